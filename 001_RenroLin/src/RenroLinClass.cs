@@ -1,0 +1,645 @@
+namespace RenroLin
+{
+    using System;
+    using System.Numerics;
+    using SelteVel;
+    using MelmeVik;
+    using FebUtil.Entities;
+
+    public partial class RenroLinClass
+    {
+        /// <summary>
+        /// Makes the given board the active one, walks upstream from it through feeding circuits
+        /// and parent boards, and accumulates per-unit impedances plus the nearest upstream
+        /// protective devices, RCD rating, UPS and transformer data. When the network data stays
+        /// usable, it then computes the board's fault currents and stores them on the board. A null
+        /// argument keeps the previously active board, so m_ActiveDistributor must already be set
+        /// in that case; the upstream walk is skipped and only the reset and final calculation run.
+        /// </summary>
+        public void SetActiveDistributor(CircuitDistributor activeDistributor)
+        {
+            CircuitDistributor distributor;
+            CircuitDistributor distributor2;
+            FebCircuit circuit;
+            CircuitTransformer transformer;
+            double rcdIn;
+            if (activeDistributor != null)
+            {
+                this.m_ActiveDistributor = activeDistributor;
+            }
+            // Clears every result and reference from an earlier selection before anything is
+            // collected, so values from a previously selected board never leak into this one.
+            this.m_TapOffCircuitsInActiveBts = null;
+            this.m_ActiveDistributor.Ik3pMax = Complex.Zero;
+            this.m_ActiveDistributor.Ik2pMax = Complex.Zero;
+            this.m_ActiveDistributor.Ik1pMax = Complex.Zero;
+            this.m_ActiveDistributor.IefMax = Complex.Zero;
+            this.m_ActiveDistributor.Ik3pMin = Complex.Zero;
+            this.m_ActiveDistributor.Ik2pMin = Complex.Zero;
+            this.m_ActiveDistributor.Ik1pMin = Complex.Zero;
+            this.m_ActiveDistributor.IefMin = Complex.Zero;
+            foreach (BrgCircuitCable cable in this.m_BrgCables.Values)
+            {
+                cable.CableInCircuit = null;
+                cable.IsActive = false;
+            }
+            foreach (BrgProtectiveDevice device in this.m_BrgProtectiveDevices.Values)
+            {
+                device.ProtectiveDeviceInCircuit = null;
+                device.IsActive = false;
+            }
+            foreach (BrgTransformer transformer2 in this.m_BrgTransformers.Values)
+            {
+                transformer2.TransformerInCircuit = null;
+            }
+            this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit = null;
+            this.m_BrgBts[BrgBtsEnum.BtsInTerminator].BtsInCircuit = null;
+            // Both impedance matrices are accumulated with += further down, so they must start at
+            // zero for every impedance kind and every state.
+            for (int i = 0; i < FebMath.MAXIMP; i++)
+            {
+                for (int j = 0; j < this.m_NoOfStates; j++)
+                {
+                    this.m_DistributionBoardImp[i, j] = Complex.Zero;
+                    this.m_DistributionBoardImpUps[i, j] = Complex.Zero;
+                }
+            }
+            this.m_BrgCables[CircuitCableEnum.Primary].Ubase = this.m_ActiveDistributor.Ubase;
+            this.m_UpstreamShortCircuitProtectiveDeviceCircuit = null;
+            this.m_UpstreamOverloadProtectiveDeviceCircuit = null;
+            this.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice = false;
+            this.m_NConductorAvailableUpstream = true;
+            this.m_PEConductorAvailableUpstream = true;
+            this.m_EquipotentialBondingExistUpstream = false;
+            this.m_EarthElectrodeExistUpstream = false;
+            this.m_UpstreamRcdIn = 0.0;
+            this.m_CalulatingForNetTransformer = false;
+            this.m_UpstremNetDataAvailable = false;
+            this.m_UpstreamTransformer = false;
+            this.m_UpstreamTransformerIs3Phase = false;
+            this.m_UpsUpstream = null;
+            this.m_UpsUpstreamVectorGroup = VectorGroupEnum.Dyn11;
+            this.m_UpsUpstreamCurrentRatio = 1.0;
+            this.m_ITsystemSuppliedFromTNsystemLxN = false;
+            this.m_TNsystemSuppliedFromITsystemLxLy = false;
+            this.m_TransformersPhaseDisplacement = 0;
+            // With a test-button RCCB used for insulation monitoring, its rated residual current
+            // is the starting value; any smaller positive rating found upstream replaces it.
+            if (this.m_Plant.PlantDesignCriteriaData.PlantInsulationMonitoring == InsulationMonitoringEnum.TestButtonInPlantRccb)
+            {
+                this.m_UpstreamRcdIn = this.m_Plant.PlantDesignCriteriaData.PlantInsulationMonitoringRatedResidualIn;
+            }
+            // flag is true only when network data is defined and, for a high-voltage network,
+            // every circuit on the high-voltage board carries a transformer. Each
+            // AddNetworkCircuitCableImpedance call can clear it, and once it is false no further
+            // impedance is added and no fault currents are computed.
+            bool flag = false;
+            if (this.m_Plant.NetworkDefinition.DataDefined)
+            {
+                flag = true;
+                if (this.m_Plant.NetworkDefinition is HighVoltageNetwork)
+                {
+                    for (int k = 0; k < this.m_Plant.HighVoltageDistributionBoard.DbCircuits.Count; k++)
+                    {
+                        if (this.m_Plant.HighVoltageDistributionBoard.DbCircuits[k].TransformerInCircuit == null)
+                        {
+                            flag = false;
+                            break;
+                        }
+                    }
+                }
+            }
+            this.m_BrgCables[CircuitCableEnum.Primary].NConductorAvailable = this.m_NConductorAvailableUpstream;
+            this.m_BrgCables[CircuitCableEnum.Primary].PEConductorAvailable = this.m_PEConductorAvailableUpstream;
+            // Per-unit base impedance is Ubase squared over Sbase. For example, Ubase 400 V with
+            // Sbase 1 MVA gives 0.16 ohm. The high-voltage board takes the start board's voltage.
+            double d = (activeDistributor == this.m_Plant.HighVoltageDistributionBoard) ? this.m_Plant.StartDistributionBoard.Ubase : this.m_ActiveDistributor.Ubase;
+            double num6 = (d * d) / FebMath.Sbase;
+            CircuitDistributor nodeDistributor;
+            if (this.m_Plant.NetworkDefinition is HighVoltageNetwork)
+            {
+                nodeDistributor = this.m_Plant.HighVoltageDistributionBoard;
+            }
+            else
+            {
+                nodeDistributor = this.m_Plant.StartDistributionBoard;
+            }
+            int nodeNo = nodeDistributor.NodeNo;
+            CircuitDistributor distributorFromEqualNodeNumberArray = null;
+            bool flag2 = false;
+            bool flag3 = false;
+            // num8 is the squared transformer ratio impedance factor. Impedances found on the far
+            // side of a transformer are divided by it to refer them to the active board's voltage
+            // level. It starts at 1 because no transformer has been passed yet.
+            double num8 = 1.0;
+            if (activeDistributor != null)
+            {
+                distributor = this.m_ActiveDistributor;
+                this.m_EarthElectrodeExistUpstream |= distributor.EarthElectrode != EarthElectrodeEnum.None;
+                this.m_EquipotentialBondingExistUpstream |= distributor.EquipotentialBonding;
+                this.m_TNsystemSuppliedFromITsystemLxLy = distributor.TNsystemSuppliedFromITsystemLxLy;
+                this.m_ITsystemSuppliedFromTNsystemLxN = distributor.ITsystemSuppliedFromTNsystemLxN;
+                this.m_TransformersPhaseDisplacement = this.m_ActiveDistributor.TransformersPhaseDisplacement;
+                distributor2 = distributor.ParentDistributor;
+                circuit = distributor.FeedingCircuit;
+                // Each pass handles one feeding circuit and then steps to the parent board. The
+                // walk ends at the top, or returns early at a circuit with no cable that is not a
+                // group node, trunking or branch connection.
+                while ((distributor2 != null) && (circuit != null))
+                {
+                    // The first board met that sits in the node matrix becomes the node used for
+                    // the matrix impedances. flag2 then marks everything further upstream as
+                    // covered by that matrix entry.
+                    if (distributor.NodeInMatrix)
+                    {
+                        if (((EarthingArrangement.IsIT(distributor.EarthingArrangement) && this.m_EquipotentialBondingExistUpstream) && (distributorFromEqualNodeNumberArray == null)) && !this.m_UpstreamTransformer)
+                        {
+                            distributorFromEqualNodeNumberArray = distributor;
+                        }
+                        if (!flag2)
+                        {
+                            nodeDistributor = distributor;
+                            nodeNo = nodeDistributor.NodeNo;
+                            flag2 = true;
+                        }
+                    }
+                    d = distributor.Ubase;
+                    num6 = (d * d) / FebMath.Sbase;
+                    // RCD ratings only count on the active board's side of the first transformer.
+                    // The smallest positive rating wins; a value of 0 or less means none has been
+                    // found yet.
+                    if (!this.m_UpstreamTransformer)
+                    {
+                        if (circuit.RcdInCircuit != null)
+                        {
+                            rcdIn = circuit.RcdInCircuit.RatedResidualReleaseCurrent;
+                            if ((rcdIn > 0.0) && ((this.m_UpstreamRcdIn <= 0.0) || (this.m_UpstreamRcdIn > rcdIn)))
+                            {
+                                this.m_UpstreamRcdIn = rcdIn;
+                            }
+                        }
+                        if ((circuit.ShortCircuitCircuitProtectiveDevice != null) && (circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed != null))
+                        {
+                            rcdIn = circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.InRCD;
+                            if ((rcdIn > 0.0) && ((this.m_UpstreamRcdIn <= 0.0) || (this.m_UpstreamRcdIn > rcdIn)))
+                            {
+                                this.m_UpstreamRcdIn = rcdIn;
+                            }
+                        }
+                        if ((circuit.OverloadCircuitProtectiveDevice != null) && (circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceUsed != null))
+                        {
+                            rcdIn = circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceUsed.InRCD;
+                            if ((rcdIn > 0.0) && ((this.m_UpstreamRcdIn <= 0.0) || (this.m_UpstreamRcdIn > rcdIn)))
+                            {
+                                this.m_UpstreamRcdIn = rcdIn;
+                            }
+                        }
+                    }
+                    // Protective devices are only taken from the side of any UPS that feeds the
+                    // board. A short-circuit-only upstream device still leaves the search for an
+                    // overload device open.
+                    if (this.m_UpsUpstream == null)
+                    {
+                        if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit == null) || (this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit))
+                        {
+                            if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit == null) && (circuit.OverloadCircuitProtectiveDevice != null))
+                            {
+                                this.m_UpstreamOverloadProtectiveDeviceCircuit = circuit;
+                                this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit = circuit.OverloadCircuitProtectiveDevice;
+                                this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].LocationId = CircuitCableEnum.UpstreamOverload;
+                                this.m_UpstreamOlPdVectorGroup = this.m_UpsUpstreamVectorGroup;
+                                // Records whether the overload device sits further upstream than
+                                // the short-circuit device that was already found.
+                                this.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice = this.m_UpstreamShortCircuitProtectiveDeviceCircuit != null;
+                                // Decides which cable the overload device protects, and at which
+                                // voltage. A device at the circuit end sees the secondary cable at
+                                // the board's voltage, unless the circuit has no secondary cable
+                                // and no transformer, in which case it sees the primary cable.
+                                if (circuit.IsOverloadCircuitProtectiveDeviceAtEnd)
+                                {
+                                    if ((circuit.SecondaryCable == null) && (circuit.TransformerInCircuit == null))
+                                    {
+                                        this.m_BrgCables[CircuitCableEnum.UpstreamOverload].CableInCircuit = circuit.PrimaryCable;
+                                        this.m_BrgCables[CircuitCableEnum.UpstreamOverload].Ubase = distributor.ParentDistributor.Ubase;
+                                    }
+                                    else
+                                    {
+                                        this.m_BrgCables[CircuitCableEnum.UpstreamOverload].CableInCircuit = circuit.SecondaryCable;
+                                        this.m_BrgCables[CircuitCableEnum.UpstreamOverload].Ubase = distributor.Ubase;
+                                    }
+                                }
+                                else
+                                {
+                                    this.m_BrgCables[CircuitCableEnum.UpstreamOverload].CableInCircuit = circuit.PrimaryCable;
+                                    this.m_BrgCables[CircuitCableEnum.UpstreamOverload].Ubase = distributor.ParentDistributor.Ubase;
+                                }
+                            }
+                            // A circuit that carries a UPS is never taken as the upstream
+                            // short-circuit device.
+                            if (((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit == null) && (circuit.ShortCircuitCircuitProtectiveDevice != null)) && (circuit.UpsInCircuit == null))
+                            {
+                                this.m_UpstreamShortCircuitProtectiveDeviceCircuit = circuit;
+                                this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit = circuit.ShortCircuitCircuitProtectiveDevice;
+                                if (this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit != null)
+                                {
+                                    this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit;
+                                }
+                                else
+                                {
+                                    this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceFunction = circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction;
+                                }
+                                this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].LocationId = CircuitCableEnum.UpstreamShortCircuit;
+                                this.m_BrgCables[CircuitCableEnum.UpstreamShortCircuit].CableInCircuit = circuit.PrimaryCable;
+                                // A cable fed straight from the high-voltage board is rated at
+                                // this board's voltage rather than at the high-voltage one.
+                                if (distributor.ParentDistributor == this.m_Plant.HighVoltageDistributionBoard)
+                                {
+                                    this.m_BrgCables[CircuitCableEnum.UpstreamShortCircuit].Ubase = distributor.Ubase;
+                                }
+                                else
+                                {
+                                    this.m_BrgCables[CircuitCableEnum.UpstreamShortCircuit].Ubase = distributor.ParentDistributor.Ubase;
+                                }
+                                this.m_UpstreamScPdVectorGroup = this.m_UpsUpstreamVectorGroup;
+                            }
+                        }
+                    }
+                    // UPS circuit. The output path (transformer and cables) is added first. The
+                    // accumulated matrix is then copied to m_DistributionBoardImpUps, the
+                    // impedance through the UPS alone. Only after that does any static-switch
+                    // bypass path add to m_DistributionBoardImp.
+                    if (circuit.UpsInCircuit != null)
+                    {
+                        this.m_UpsUpstream = circuit.UpsInCircuit;
+                        this.m_UpsUpstreamCircuit = circuit;
+                        if (this.m_UpsUpstream.OutputFeederTransformer)
+                        {
+                            if ((circuit.UpsOutputSecondaryCable != null) && flag)
+                            {
+                                flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsOutputSecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                            }
+                            this.m_UpstreamTransformer = true;
+                            transformer = circuit.UpsOutputTransformer;
+                            Complex[] cArray = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
+                            if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
+                            {
+                                this.m_UpstreamTransformerIs3Phase = true;
+                                flag3 = true;
+                            }
+                            for (int i = 0; i < FebMath.MAXIMP; i++)
+                            {
+                                for (int j = 0; j < this.m_NoOfStates; j++)
+                                {
+                                    this.m_DistributionBoardImp[i, j] += cArray[i] / num8;
+                                }
+                            }
+                            this.m_UpsUpstreamVectorGroup = transformer.VectorGroup;
+                            this.m_UpsUpstreamCurrentRatio = transformer.TransformerRatio(false);
+                            // A UPS's rated voltage is line-to-line. For boards without a neutral
+                            // it is divided by the square root of 3 to give the base. For example,
+                            // 400 V gives about 230.9 V.
+                            d = this.m_UpsUpstream.UnSecondary;
+                            if (!LiveConductorArrangement.IsLineAndN(distributor.LiveConductorArrangement))
+                            {
+                                d /= FebMath.SQR3;
+                            }
+                            num6 = (d * d) / FebMath.Sbase;
+                            num8 = Math.Pow(transformer.TransformerRatioImpedanceFactor(false, d, distributor.Ubase), 2.0);
+                        }
+                        if ((circuit.UpsOutputPrimaryCable != null) && flag)
+                        {
+                            flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsOutputPrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                        }
+                        for (int k = 0; k < FebMath.MAXIMP; k++)
+                        {
+                            for (int m = 0; m < this.m_NoOfStates; m++)
+                            {
+                                // This snapshot must be taken before the bypass impedances below
+                                // are added, or the UPS-only path would include them.
+                                this.m_DistributionBoardImpUps[k, m] = this.m_DistributionBoardImp[k, m];
+                            }
+                        }
+                        if (this.m_UpsUpstream.StaticSwitch)
+                        {
+                            if (this.m_UpsUpstream.SeparateFeederStaticSwitch)
+                            {
+                                if (this.m_UpsUpstream.SwitchFeederTransformer)
+                                {
+                                    transformer = circuit.UpsSwitchTransformer;
+                                    d = this.m_UpsUpstream.UnSecondary;
+                                    if (!LiveConductorArrangement.IsLineAndN(distributor.LiveConductorArrangement))
+                                    {
+                                        d /= FebMath.SQR3;
+                                    }
+                                    num6 = (d * d) / FebMath.Sbase;
+                                    if (circuit.UpsSwitchSecondaryCable != null)
+                                    {
+                                        if (flag)
+                                        {
+                                            flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsSwitchSecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                        }
+                                    }
+                                    this.m_UpstreamTransformer = true;
+                                    Complex[] cArray2 = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
+                                    if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
+                                    {
+                                        this.m_UpstreamTransformerIs3Phase = true;
+                                        flag3 = true;
+                                    }
+                                    for (int n = 0; n < FebMath.MAXIMP; n++)
+                                    {
+                                        for (int num14 = 0; num14 < this.m_NoOfStates; num14++)
+                                        {
+                                            this.m_DistributionBoardImp[n, num14] += cArray2[n] / num8;
+                                        }
+                                    }
+                                    // The bypass transformer ratio multiplies the existing factor,
+                                    // so further-upstream impedances are scaled through both
+                                    // transformers.
+                                    num8 *= Math.Pow(transformer.TransformerRatioImpedanceFactor(false, distributor2.Ubase, d), 2.0);
+                                }
+                                d = distributor.ParentDistributor.Ubase;
+                                num6 = (d * d) / FebMath.Sbase;
+                                if (circuit.UpsSwitchPrimaryCable != null)
+                                {
+                                    if (flag)
+                                    {
+                                        flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsSwitchPrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                if (this.m_UpsUpstream.PrimaryFeederTransformer)
+                                {
+                                    transformer = circuit.TransformerInCircuit;
+                                    d = this.m_UpsUpstream.UnPrimary;
+                                    if (!LiveConductorArrangement.IsLineAndN(circuit.LiveConductorArrangement))
+                                    {
+                                        d /= FebMath.SQR3;
+                                    }
+                                    num6 = (d * d) / FebMath.Sbase;
+                                    if ((circuit.SecondaryCable != null) && flag)
+                                    {
+                                        flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.SecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                    }
+                                    this.m_UpstreamTransformer = true;
+                                    Complex[] cArray3 = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
+                                    if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
+                                    {
+                                        this.m_UpstreamTransformerIs3Phase = true;
+                                        flag3 = true;
+                                    }
+                                    for (int num15 = 0; num15 < FebMath.MAXIMP; num15++)
+                                    {
+                                        for (int num16 = 0; num16 < this.m_NoOfStates; num16++)
+                                        {
+                                            this.m_DistributionBoardImp[num15, num16] += cArray3[num15] / num8;
+                                        }
+                                    }
+                                    num8 *= Math.Pow(transformer.TransformerRatioImpedanceFactor(false, distributor2.Ubase, d), 2.0);
+                                }
+                                d = distributor.ParentDistributor.Ubase;
+                                num6 = (d * d) / FebMath.Sbase;
+                                if ((circuit.PrimaryCable != null) && flag)
+                                {
+                                    flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.PrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                }
+                            }
+                            // In this branch the walk moves up here. The non-UPS branch moves up
+                            // further down.
+                            distributor = distributor2;
+                            if ((distributor is CircuitBusbarTrunking) && flag)
+                            {
+                                // On trunking, the tap-off distance of this circuit sets how much
+                                // busbar length lies in the fault path. The absolute value is
+                                // used, so the direction sign is dropped.
+                                double num11 = Math.Abs(((CircuitBusbarTrunking)distributor).TapOffDistance[distributor.CircuitPositionInCircuitList(circuit)]);
+                                flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, null, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, (CircuitBusbarTrunking) distributor, num11);
+                            }
+                            if (((distributorFromEqualNodeNumberArray == null) && EarthingArrangement.IsIT(distributor.EarthingArrangement)) && (this.m_EquipotentialBondingExistUpstream && distributor.NodeInMatrix))
+                            {
+                                distributorFromEqualNodeNumberArray = distributor;
+                            }
+                            circuit = distributor.FeedingCircuit;
+                            distributor2 = distributor.ParentDistributor;
+                        }
+                        else
+                        {
+                            // A UPS without a static switch does not pass upstream fault current.
+                            // Clearing distributor2 ends the walk at this point.
+                            distributor = distributor2;
+                            distributor2 = null;
+                        }
+                    }
+                    else
+                    {
+                        if ((circuit.SecondaryCable != null) && flag)
+                        {
+                            flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, circuit.SecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                        }
+                        if (circuit.TransformerInCircuit != null)
+                        {
+                            // A transformer feeding the start board itself is not treated as an
+                            // upstream transformer.
+                            this.m_UpstreamTransformer = distributor != this.m_Plant.StartDistributionBoard;
+                            transformer = circuit.TransformerInCircuit;
+                            // Once the matrix node has been reached (flag2), its impedance comes
+                            // from the matrix, so transformer impedance is not added again here.
+                            if (!flag2)
+                            {
+                                Complex[] cArray4 = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
+                                for (int num17 = 0; num17 < FebMath.MAXIMP; num17++)
+                                {
+                                    for (int num18 = 0; num18 < this.m_NoOfStates; num18++)
+                                    {
+                                        this.m_DistributionBoardImp[num17, num18] += cArray4[num17] / num8;
+                                    }
+                                }
+                                num8 = Math.Pow(transformer.TransformerRatioImpedanceFactor(false, distributor2.Ubase, distributor.Ubase), 2.0);
+                            }
+                            if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
+                            {
+                                this.m_UpstreamTransformerIs3Phase = distributor != this.m_Plant.StartDistributionBoard;
+                                if (!flag2)
+                                {
+                                    flag3 = true;
+                                }
+                            }
+                            d = distributor.ParentDistributor.Ubase;
+                            num6 = (d * d) / FebMath.Sbase;
+                            if ((circuit.PrimaryCable != null) && flag)
+                            {
+                                flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, circuit.PrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                            }
+                            // Without a UPS, one transformer sets the vector group and a second
+                            // one resets it to Dyn11. Current ratios multiply along the path.
+                            if (this.m_UpsUpstream == null)
+                            {
+                                if (this.m_UpsUpstreamVectorGroup == VectorGroupEnum.Dyn11)
+                                {
+                                    this.m_UpsUpstreamVectorGroup = transformer.VectorGroup;
+                                }
+                                else
+                                {
+                                    this.m_UpsUpstreamVectorGroup = VectorGroupEnum.Dyn11;
+                                }
+                                this.m_UpsUpstreamCurrentRatio *= transformer.TransformerRatio(false);
+                            }
+                        }
+                        else if (circuit.PrimaryCable != null)
+                        {
+                            if (flag)
+                            {
+                                flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, circuit.PrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                            }
+                        }
+                        else if (!(distributor is GroupNode) && !(distributor is CircuitBusbarTrunking) && !(distributor2 is BranchNode))
+                        {
+                            // The circuit has no cable or transformer and the board is not a group
+                            // node, trunking or branch connection. The path cannot be resolved, so
+                            // nothing further is computed.
+                            return;
+                        }
+                        if (!this.m_UpstreamTransformer)
+                        {
+                            if (distributor.ParentDistributor.EarthElectrode != EarthElectrodeEnum.None)
+                            {
+                                this.m_EarthElectrodeExistUpstream = true;
+                            }
+                            if (distributor.ParentDistributor.EquipotentialBonding)
+                            {
+                                this.m_EquipotentialBondingExistUpstream = true;
+                            }
+                        }
+                        distributor = distributor2;
+                        if ((distributor is CircuitBusbarTrunking) && flag)
+                        {
+                            double num12 = Math.Abs(((CircuitBusbarTrunking)distributor).TapOffDistance[distributor.CircuitPositionInCircuitList(circuit)]);
+                            flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, null, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, (CircuitBusbarTrunking) distributor, num12);
+                        }
+                        if ((((distributorFromEqualNodeNumberArray == null) && EarthingArrangement.IsIT(distributor.EarthingArrangement)) && (this.m_EquipotentialBondingExistUpstream && distributor.NodeInMatrix)) && !this.m_UpstreamTransformer)
+                        {
+                            distributorFromEqualNodeNumberArray = distributor;
+                        }
+                        circuit = distributor.FeedingCircuit;
+                        distributor2 = distributor.ParentDistributor;
+                    }
+                }
+            }
+            if (flag)
+            {
+                // A negative node number means no matrix node was found. In that case, the
+                // low-voltage network source impedance is added only when no UPS blocks it, unless
+                // its static switch bypasses it, or the start board is DC or not three-line.
+                if (nodeNo >= 0)
+                {
+                    this.AddImpedancesForDistributorInMatrix(nodeDistributor, distributorFromEqualNodeNumberArray, flag3, num8);
+                }
+                else
+                {
+                    bool flag4 = ((this.m_UpsUpstream == null) || EarthingArrangement.IsDC(this.m_Plant.StartDistributionBoard.EarthingArrangement)) || (!LiveConductorArrangement.Is3Line(this.m_Plant.StartDistributionBoard.LiveConductorArrangement));
+                    if (this.m_UpsUpstream != null)
+                    {
+                        flag4 = flag4 || this.m_UpsUpstream.StaticSwitch;
+                    }
+                    if (flag4 && this.m_Plant.NetworkDefinition is LowVoltageNetwork)
+                    {
+                        this.AddImpedancesForLowVoltageNetwork(num6);
+                    }
+                }
+                if (this.m_ActiveDistributor is CircuitBusbarTrunking)
+                {
+                    CircuitBusbarTrunking trunking2;
+                    this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit = (CircuitBusbarTrunking) this.m_ActiveDistributor;
+                    if (((CircuitBusbarTrunking) this.m_ActiveDistributor).EndPointFeeding)
+                    {
+                        // A trunking fed from its end uses the full length. A centre-fed trunking
+                        // uses the longer of its two sides, which is the worst-case distance.
+                        this.m_BrgBts[BrgBtsEnum.BtsInDistributor].Length = Math.Abs(((CircuitBusbarTrunking)this.m_ActiveDistributor).Length);
+                    }
+                    else
+                    {
+                        this.m_BrgBts[BrgBtsEnum.BtsInDistributor].Length = Math.Max(((CircuitBusbarTrunking)this.m_ActiveDistributor).LengthToLeft, (((CircuitBusbarTrunking)this.m_ActiveDistributor).Length - ((CircuitBusbarTrunking)this.m_ActiveDistributor).LengthToLeft));
+                    }
+                    if (((CircuitBusbarTrunking) this.m_ActiveDistributor).BtsUsed != null)
+                    {
+                        CircuitLayingConfiguration laying2 = new CircuitLayingConfiguration();
+                        laying2.WiringCode3 = WiringCode3Enum.Unknown;
+                        laying2.AmbientTemperature = ((CircuitBusbarTrunking)(trunking2 = (CircuitBusbarTrunking) this.m_ActiveDistributor)).AmbientTemperature;
+                        // The impedances are divided by the primary cable's Zbase, which gives
+                        // them in per-unit.
+                        this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsImpedances = ((CableBtsApplied)trunking2.BtsUsed).Impedances(this.m_Plant.NetworkDefinition.SystemFrequency, this.m_ActiveDistributor.LiveConductorArrangement, this.m_ActiveDistributor.EarthingArrangement, true, false, trunking2.DesignBasis, laying2, 1, 1.0 / this.m_BrgCables[CircuitCableEnum.Primary].Zbase);
+                    }
+                }
+                this.m_BrgCables[CircuitCableEnum.Primary].NConductorAvailable = this.m_NConductorAvailableUpstream;
+                this.m_BrgCables[CircuitCableEnum.Primary].PEConductorAvailable = this.m_PEConductorAvailableUpstream;
+                this.m_BrgCables[CircuitCableEnum.Primary].EarthingArrangement = this.m_ActiveDistributor.EarthingArrangement;
+                this.m_BrgCables[CircuitCableEnum.Primary].LiveConductorArrangement = this.m_ActiveDistributor.LiveConductorArrangement;
+                this.m_BrgCables[CircuitCableEnum.Primary].Ubase = this.m_ActiveDistributor.Ubase;
+                // The board is modelled as a zero-length circuit ending at a copy of itself, so
+                // the generic fault-current calculation yields the values at the board terminals.
+                this.m_ActiveTerminator = (CircuitTermination) this.m_ActiveDistributor.CopyShallow();
+                this.m_UpstremNetDataAvailable = true;
+                this.m_BrgCables[CircuitCableEnum.Primary].Length = 0.0;
+                this.m_BrgCables[CircuitCableEnum.Primary].IsActive = true;
+                this.m_BrgCables[CircuitCableEnum.Primary].ClearCableImpedances();
+                this.m_ActiveCircuit = new FebCircuit {
+                    FebPlant = this.m_Plant,
+                    DesignBasis = this.m_ActiveTerminator.DesignBasis,
+                    FirstConnectedElement = this.m_ActiveTerminator,
+                    LiveConductorArrangement = this.m_ActiveDistributor.LiveConductorArrangement,
+                    FedFrom = this.m_ActiveDistributor
+                };
+                this.m_CalulatingForDistributor = true;
+                this.m_BrgPdShortCircuitEnum = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
+                this.m_BrgPdOverloadEnum = CircuitProtectiveDeviceEnum.UpstreamOverload;
+                this.CalculateFaultCurrents();
+                if (this.m_UpsUpstream != null)
+                {
+                    for (int num9 = 0; num9 < FebMath.MAXCUR; num9++)
+                    {
+                        // UPS current limits apply only to current kinds where a fault current
+                        // actually flows through the UPS path. The UPS values are given in a unit
+                        // 1000 times smaller than the one used here, so they are divided by 1000.
+                        if (this.m_BrgCables[CircuitCableEnum.Primary].IkCableUps[CircuitCableEnum.Primary][num9, 0].Magnitude > 0.0)
+                        {
+                            this.m_IkUpsShortTime[num9] = new Complex(this.m_UpsUpstream.ShortTimeI / 1000.0, 0.0);
+                            this.m_IkUpsLongTime[num9] = new Complex(this.m_UpsUpstream.LongTimeI / 1000.0, 0.0);
+                            this.m_IkUpsOverloadLimit[num9] = new Complex(this.m_UpsUpstream.ThermalOverloadLimit / 1000.0, 0.0);
+                        }
+                        else
+                        {
+                            this.m_IkUpsLongTime[num9] = Complex.Zero;
+                            this.m_IkUpsShortTime[num9] = Complex.Zero;
+                            this.m_IkUpsOverloadLimit[num9] = Complex.Zero;
+                        }
+                    }
+                    this.TransformIkThroughTransformerReverse(this.m_IkUpsShortTime, this.m_UpsUpstreamCurrentRatio, this.m_UpsUpstreamVectorGroup, EarthingArrangement.IsIT(this.m_ActiveDistributor.EarthingArrangement));
+                    this.TransformIkThroughTransformerReverse(this.m_IkUpsLongTime, this.m_UpsUpstreamCurrentRatio, this.m_UpsUpstreamVectorGroup, EarthingArrangement.IsIT(this.m_ActiveDistributor.EarthingArrangement));
+                    this.TransformIkThroughTransformerReverse(this.m_IkUpsOverloadLimit, this.m_UpsUpstreamCurrentRatio, this.m_UpsUpstreamVectorGroup, EarthingArrangement.IsIT(this.m_ActiveDistributor.EarthingArrangement));
+                }
+                // Index layout used here: 0, 3, 6 and 9 are the maxima, and 2, 5, 8 and 11 are the
+                // minima, for three-phase, two-phase, single-phase and earth fault.
+                Complex[] cArray5 = this.GetFaultCurrentsForCable(CircuitCableEnum.Primary);
+                this.m_ActiveDistributor.Ik3pMax = cArray5[0];
+                this.m_ActiveDistributor.Ik2pMax = cArray5[3];
+                this.m_ActiveDistributor.Ik1pMax = cArray5[6];
+                this.m_ActiveDistributor.IefMax = cArray5[9];
+                this.m_ActiveDistributor.Ik3pMin = cArray5[2];
+                this.m_ActiveDistributor.Ik2pMin = cArray5[5];
+                this.m_ActiveDistributor.Ik1pMin = cArray5[8];
+                this.m_ActiveDistributor.IefMin = cArray5[11];
+                // The loop impedance is stored only for the Swedish, UK and Finnish design bases.
+                if ((DesignBasis.IsSweden(this.m_Plant.StartDistributionBoard.DesignBasis) || DesignBasis.IsUK(this.m_Plant.StartDistributionBoard.DesignBasis)) || DesignBasis.IsFinland(this.m_Plant.StartDistributionBoard.DesignBasis))
+                {
+                    this.m_ActiveDistributor.Zloop = this.GetLoopImpedanceTotal();
+                }
+                // The cached results are marked stale so that later requests recompute them for
+                // the new selection.
+                this.m_FaultCurrentsCalculated = false;
+                this.m_VoltageDropsCalculated = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace SolmeRa.pc7 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
+    public delegate void AnswerCompletedEventHandler(object sender, AnswerCompletedEventArgs e);
+}

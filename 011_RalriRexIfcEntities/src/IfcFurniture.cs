@@ -1,0 +1,33 @@
+using RalriRex.StepFile;
+
+namespace RalriRex.IfcEntities
+{
+    /// <summary>
+    /// Furniture instance; adds an optional predefined type after the furnishing element
+    /// attributes.
+    /// </summary>
+    public class IfcFurniture : IfcFurnishingElement
+    {
+        #region Attributes
+        protected IfcFurnitureTypeEnum? _PredefinedType;
+        public IfcFurnitureTypeEnum? PredefinedType { get => _PredefinedType; set => _PredefinedType = value; }
+        #endregion
+
+        #region Override Methods
+        public override void ParceStepRepresentation(IfcStepFile ifcFile)
+        {
+            _AttributeNo = 1;
+            base.ParceStepRepresentation(ifcFile);
+            // Read after the base attributes; a missing value stays null rather than taking a
+            // default.
+            _PredefinedType = ifcFile.GetNullableEnumItem<IfcFurnitureTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFurnitureTypeEnum.CHAIR);
+        }
+        public override void GenerateStepRepresentation(IfcStepFile ifcFile)
+        {
+            base.GenerateStepRepresentation(ifcFile);
+            // Written last so the write order matches the read order.
+            ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,419 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Windows.Forms;
+
+using PriletixUtil.Entities;
+using PriletixUtil.DbAccess;
+using PriletixUtil.Operations;
+using PriletixUtil.BusinessObjects;
+using PriletixUtil.DbInterface;
+using PriletixUtil.DbInterface.Access;
+using PriletixUtil.UserSearch;
+
+using PriletixAddress;
+using MelmeVik;
+
+using PriletixGui.WinForms;
+
+namespace TalmeRa
+{
+    public partial class StoreRegDataToFileFrm : PriletixDokBaseForm
+    {
+        /// <summary>
+        /// Returns the per-category record counts from the file header without importing anything.
+        /// Missing slots are reported as 0.
+        /// </summary>
+        public int[] ReadRegistryBinaryFileListOfContent(string readFileName)
+        {
+            int[] arrayoffSum = new int[15];
+
+            for (int x = 0; x < 15; x++)
+            {
+                arrayoffSum[x] = 0;
+            }
+
+            using (System.IO.FileStream fs1 = new System.IO.FileStream(readFileName, System.IO.FileMode.Open))
+            {
+                PriletixBinaryReader frFile = new PriletixBinaryReader(fs1);
+
+                frFile.MfcStringRead();
+
+                Version version = new Version(frFile.MfcStringRead());
+
+                frFile.MfcStringRead();
+
+                for (int x = 0; x < 15; x++)
+                {
+                    // Files older than 5.5.02 store no counts for slots 9 to 11, so those are
+                    // skipped to keep the following reads aligned; they stay 0.
+                    if (version >= new Version("5.5.02") || x < 9 || x > 11)
+                    { 
+                    arrayoffSum[x] = frFile.MfcIntRead();
+                    }
+                    // Slots 5 to 8 are reported one higher than the stored count. The same
+                    // adjustment is made in ReadRegistryBinaryFile, so both must change together.
+                    if (x >= 5 && x <= 8)
+                    {
+                        arrayoffSum[x]++;
+                    }
+                }
+            }
+            return arrayoffSum;
+        }
+
+
+
+        /// <summary>
+        /// Restores the file section by section on the background worker. Returns true on success,
+        /// false on cancel or error, and sets e.Cancel when the user cancels.
+        /// </summary>
+        public bool ReadRegistryBinaryFile(string readFileName, bool backup, DoWorkEventArgs e)
+        {
+            // Create array for statistics about read data
+
+            int[] arrayoffSum = new int[15];
+
+            for (int x = 0; x < 15; x++)
+            {
+                arrayoffSum[x] = 0;
+            }
+
+            try
+            {
+
+
+                // Open file for reading
+                using (System.IO.FileStream fs = new FileStream(readFileName, FileMode.Open))
+                {
+
+                    // Read file header
+                    PriletixBinaryReader frFile = new PriletixBinaryReader(fs);
+
+                    frFile.MfcStringRead();
+
+                    Version version = new Version(frFile.MfcStringRead());
+                    frFile.FileVersion = version;
+
+                    frFile.MfcStringRead();
+
+                    for (int x = 0; x < 15; x++)
+                    {
+                        // Same version rule as in ReadRegistryBinaryFileListOfContent: before
+                        // 5.5.02 slots 9 to 11 are absent from the file, and reading them would
+                        // shift every later field.
+                        if (version >= new Version("5.5.02") || x < 9 || x > 11) 
+                        { 
+                        arrayoffSum[x] = frFile.MfcIntRead();
+                        }
+                        if (x >= 5 && x <= 8)
+                        {
+                            arrayoffSum[x]++;
+                        }
+                    }
+
+                    // Three counter values always follow the count table, so they are read only
+                    // when counter record 1 exists; if it is missing, the stream is left before
+                    // them and the section readers start at the wrong offset.
+                    var ct = PriletixDa_tabases.PriletixUserReg.Counters.FindById(1);
+
+                    if (ct != null)
+                    {
+                        // Math.Max keeps the database counters from going backwards, so order
+                        // numbers issued after the backup are not handed out again. Example:
+                        // stored 120, file 95 gives 120.
+                        ct.OrderCount = Math.Max(ct.OrderCount, frFile.MfcIntRead());
+                        // The year and department values are read as int and narrowed to short; a
+                        // value outside the short range wraps rather than failing.
+                        ct.OrderYear = Math.Max(ct.OrderYear, (short)frFile.MfcIntRead());
+                        ct.DepartmentCounter = Math.Max(ct.DepartmentCounter, (short)frFile.MfcIntRead());
+
+                        PriletixDa_tabases.PriletixUserReg.Counters.Update(ct);
+                    }
+ 
+                    // Cancellation is checked only between sections, so a section already started
+                    // always finishes, and earlier imports are kept once the user cancels.
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+                    // Each section is read even when its checkbox is off, because the sections lie
+                    // back to back in the stream and must be consumed in file order; the flag only
+                    // decides whether records are imported.
+                    ReadAddressesFromRegistryBinaryFile(frFile, version, chk1Address.Checked);
+                  
+
+                    // A collection between sections releases the records of the finished section
+                    // before the next one is read.
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    // The address and contact lookups are taken after addresses are imported, so
+                    // records in later sections can refer to addresses restored from this same
+                    // file.
+                    var addresses = _ureg.Addresses.FindSelectedValues(
+                        new List<FE_Address>
+                        {
+                            FE_Address.Address,
+                            FE_Address.Plz,
+                            FE_Address.City,
+                            FE_Address.Id,
+                            FE_Address.Shipping,
+                            FE_Address.Customer
+                        }
+                    );
+
+                    var contactPersons = _ureg.ContactPersons.FindSelectedValues(
+                        new List<FE_ContactPerson>
+                        {
+                            FE_ContactPerson.Name,
+                            FE_ContactPerson.FirstName,
+                            FE_ContactPerson.Id,
+                        }
+                    );
+
+                    ReadOrdersFromRegistryBinaryFile(frFile, version, chk2Order.Checked, addresses, contactPersons);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadProjectsFromRegistryBinaryFile(frFile, version, chk3Proj.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+                    // Projects are looked up after the project section so installations can link
+                    // to projects restored in this run.
+                    var projects = _ureg.Projects.FindSelectedValues(
+                        new List<FE_Project>
+                        {
+                            FE_Project.Name,
+                            FE_Project.NetworkDesignation,
+                            FE_Project.Id
+                        });
+
+
+                    ReadInstallationsFromRegistryBinaryFile(frFile,version, chk4Inst.Checked, projects, addresses, contactPersons);
+
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadUsersFromRegistryBinaryFile(frFile, version, chk5User.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadCablesFromRegistryBinaryFile(frFile, version, chk6Cable.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadBtsFromRegistryBinaryFile(frFile, version, chk7Busbar.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadProtectiveDevicesFromRegistryBinaryFile(frFile, version, chk8ProtDev.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadProtectiveDeviceTablesFromRegistryBinaryFile(frFile, version, chk9PdTable.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+                    // Transformer, generator and UPS sections exist only in files newer than
+                    // 5.5.1; for older files they are skipped and the ISAF section follows
+                    // protective device tables directly.
+                    if (version > new Version("5.5.1"))
+                    { 
+                    ReadTransformersFromRegistryBinaryFile(frFile, version, chk10Trafo.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadGeneratorsFromRegistryBinaryFile(frFile, version, chk11Gen.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadUpsFromRegistryBinaryFile(frFile, version, chk12Ups.Checked);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+                    }
+
+
+                    ReadIsafsFromRegistryBinaryFile(frFile, version, chk13Isaf.Checked, addresses, contactPersons);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    ReadDocsFromRegistryBinaryFile(frFile, version, chk14ConfSt.Checked, addresses, contactPersons);
+
+
+                    GC.Collect();
+
+                    if (backgroundWorker1.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        return false;
+                    }
+
+
+                    // Unlike the other sections, the test instrument and certificate sections are
+                    // read only when chosen. They come last in the stream, so skipping them
+                    // affects no later read.
+                    if (chk15BsCert.Checked)
+                    {
+                        ReadBsTestInstrumentsFromRegistryBinaryFile(frFile, version);
+
+
+                        GC.Collect();
+
+                        if (backgroundWorker1.CancellationPending)
+                        {
+                            e.Cancel = true;
+                            return false;
+                        }
+
+
+                        ReadBsCertFromRegistryBinaryFile(frFile, version, addresses, contactPersons);
+
+
+                        GC.Collect();
+
+                        if (backgroundWorker1.CancellationPending)
+                        {
+                            e.Cancel = true;
+                            return false;
+                        }
+
+                    }
+
+                }
+
+                // This runs on the background worker thread, so the text box is updated through
+                // Invoke on the UI thread.
+                txtMessage.Invoke(new MethodInvoker(delegate
+                {
+                    txtMessage.StringValue = PriletixText.GetRCString("IDS_REGDUMP_11");
+                    txtMessage.ReadOnlyColour = PriletixEditColourType.Normal;
+                }));
+
+
+                return true;
+
+            }
+            catch (Exception ex)
+            {
+                // Any read or import error ends the restore with a red message carrying the
+                // exception text. Sections imported before the error stay in the database.
+                txtMessage.Invoke(new MethodInvoker(delegate
+                {
+                    txtMessage.StringValue = PriletixText.GetRCString("IDS_REGDUMP_12") + System.Environment.NewLine + ex.Message;
+                    txtMessage.ReadOnlyColour = PriletixEditColourType.Red;
+                }));
+
+
+            }
+
+            // Reached only after an exception; success returns true and cancellation returns false
+            // earlier.
+            return false;
+        }
+
+    }
+}

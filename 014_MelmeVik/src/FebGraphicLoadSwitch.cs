@@ -1,0 +1,63 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+
+namespace MelmeVik {
+    /// <summary>
+    /// This class contains graphical handling for the load switch symbol.
+    /// </summary>
+    public class FebGraphicLoadSwitch : FebGraphicObject {
+        #region Constructor
+        /// <summary>
+        /// Constructor showing full instance parameter list
+        /// </summary>
+        /// <param name="febobj">FebObject</param>
+        /// <param name="representationView">FebGraphicRepresentation</param>
+        public FebGraphicLoadSwitch( FebObject febobj, FebGraphicRepresentation representationView) {
+            _FebObj = febobj;
+            _RepresentationView = representationView;
+            _HorisontalWidth = 5.0F;
+            _VerticalHeight = 12.0F;                                                                                          
+        }
+        #endregion
+
+        #region Draw methods
+        /// <summary>
+        /// symbol definition
+        /// </summary>
+        public override GraphicsPath FebSymbol {
+            get {
+                // Built once by the shared switch factory and cached for every load switch.
+                if (FebGraphicObject._LoadSwitchSymbol == null) {
+                    FebGraphicObject._LoadSwitchSymbol = FebGraphicObject.CreateSymbolSwitch();
+                }
+                return FebGraphicObject._LoadSwitchSymbol;
+            }
+        }
+        /// <summary>
+        /// Drawing the object text
+        /// Only the name is writen in the symbol
+        /// </summary>
+        /// <param name="grf">Graphics</param>
+        /// <param name="fontPenBrush">FebFontPenBrush</param>
+        public override void DrawText(Graphics grf, FebFontPenBrush fontPenBrush) {
+            // The offsets must stay equal to the ones in EnclosingPrintRectangle so the measured
+            // text matches the drawn text.
+            InternalDrawText(grf, fontPenBrush, 5F, 2F, 0.0F, 12F, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
+        }
+
+        public override RectangleF EnclosingPrintRectangle(Graphics grf, FebFontPenBrush fontPenBrush) {
+            // symbol rectangle coordinates
+            Matrix MtrxTransform = new Matrix();
+            MtrxTransform.Rotate(_Rotation, MatrixOrder.Append);
+            MtrxTransform.Translate(_XposPrint, _YposPrint, MatrixOrder.Append);
+            GraphicsPath localSymbol = (GraphicsPath)FebSymbol.Clone();
+            localSymbol.Transform(MtrxTransform);
+            RectangleF rfSymbol = localSymbol.GetBounds();
+            // Same offsets as DrawText.
+            RectangleF rfText = GetTextMeasure(grf, fontPenBrush, _XposPrint, _YposPrint, 5F, 2F, 0.0F, 12F, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
+            return EnclosingSymbolUnionEnclosingText(rfSymbol, rfText);
+        }
+
+        #endregion
+   }
+}

@@ -1,0 +1,612 @@
+ using System;
+namespace SolreRen.Rpt1
+{
+    /// <summary>
+    /// Summary description for Rpt01_A1p.
+    /// </summary>
+    partial class Rpt01_A1p
+    {
+        private GrapeCity.ActiveReports.SectionReportModel.Detail detail;
+        private GrapeCity.ActiveReports.SectionReportModel.PageHeader pageHeader;
+        private GrapeCity.ActiveReports.SectionReportModel.PageFooter pageFooter;
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        #region ActiveReport Designer generated code
+
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape8;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape7;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape6;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape5;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape2;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape4;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape3;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape1;
+        private GrapeCity.ActiveReports.SectionReportModel.Picture bmpFebdokLogo;
+        private GrapeCity.ActiveReports.SectionReportModel.Picture bmpFirma;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCtrName;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCtrDep;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCtrStreet;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCtrPostalCode;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCtrCity;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox6;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCtrPhone;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox8;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtInstStreet;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtInstPostCode;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtInstCity;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox13;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCustName;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCustStreet;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCustPostAdr;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCustPostCode;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCustCity;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox9;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportInfo reportInfo1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox10;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtDistributionBoardKind;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtRefDes;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtFebdokVersion;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtFebdokDate;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape9;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtSystemVolt;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox11;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportInfo reportInfoPage;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportInfo reportInfoPageCount;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label1;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label2;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupHeader groupHeader1;
+        private GrapeCity.ActiveReports.SectionReportModel.GroupFooter groupFooter1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtDatum;
+        private GrapeCity.ActiveReports.SectionReportModel.Shape shape10;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtElementKind1;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCustDep;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtPageNo;
+        private GrapeCity.ActiveReports.Data.Field fPageStart;
+
+        /// <summary>
+        /// Required method for ActiveReport1 support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Rpt01_A1p));
+            GrapeCity.ActiveReports.Data.XMLDataSource xmlDataSource1 = new GrapeCity.ActiveReports.Data.XMLDataSource();
+            this.shape8 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.shape7 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.shape6 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.shape5 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.shape2 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.shape4 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.shape3 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.shape1 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.bmpFebdokLogo = new GrapeCity.ActiveReports.SectionReportModel.Picture();
+            this.bmpFirma = new GrapeCity.ActiveReports.SectionReportModel.Picture();
+            this.txtCtrName = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCtrDep = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCtrStreet = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCtrPostalCode = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCtrCity = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox6 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCtrPhone = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox8 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtInstStreet = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtInstPostCode = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtInstCity = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox13 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCustName = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCustStreet = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCustPostAdr = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCustPostCode = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCustCity = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox9 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.reportInfo1 = new GrapeCity.ActiveReports.SectionReportModel.ReportInfo();
+            this.textBox10 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtDistributionBoardKind = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtRefDes = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtFebdokVersion = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtFebdokDate = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.shape9 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.txtSystemVolt = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox11 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.reportInfoPage = new GrapeCity.ActiveReports.SectionReportModel.ReportInfo();
+            this.reportInfoPageCount = new GrapeCity.ActiveReports.SectionReportModel.ReportInfo();
+            this.label1 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label2 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.txtDatum = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.shape10 = new GrapeCity.ActiveReports.SectionReportModel.Shape();
+            this.txtElementKind1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtCustDep = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtPageNo = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
+            this.pageHeader = new GrapeCity.ActiveReports.SectionReportModel.PageHeader();
+            this.pageFooter = new GrapeCity.ActiveReports.SectionReportModel.PageFooter();
+            this.groupHeader1 = new GrapeCity.ActiveReports.SectionReportModel.GroupHeader();
+            this.groupFooter1 = new GrapeCity.ActiveReports.SectionReportModel.GroupFooter();
+            this.fPageStart = new GrapeCity.ActiveReports.Data.Field();
+            ((System.ComponentModel.ISupportInitialize)(this.bmpFebdokLogo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmpFirma)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrDep)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrStreet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrPostalCode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrCity)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrPhone)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInstStreet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInstPostCode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInstCity)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustStreet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustPostAdr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustPostCode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustCity)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportInfo1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDistributionBoardKind)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRefDes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFebdokVersion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFebdokDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSystemVolt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportInfoPage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportInfoPageCount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDatum)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtElementKind1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustDep)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPageNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // shape8
+            // 
+            resources.ApplyResources(this.shape8, "shape8");
+            this.shape8.Name = "shape8";
+            this.shape8.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // shape7
+            // 
+            resources.ApplyResources(this.shape7, "shape7");
+            this.shape7.Name = "shape7";
+            this.shape7.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // shape6
+            // 
+            resources.ApplyResources(this.shape6, "shape6");
+            this.shape6.Name = "shape6";
+            this.shape6.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // shape5
+            // 
+            resources.ApplyResources(this.shape5, "shape5");
+            this.shape5.Name = "shape5";
+            this.shape5.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // shape2
+            // 
+            resources.ApplyResources(this.shape2, "shape2");
+            this.shape2.Name = "shape2";
+            this.shape2.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // shape4
+            // 
+            resources.ApplyResources(this.shape4, "shape4");
+            this.shape4.Name = "shape4";
+            this.shape4.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // shape3
+            // 
+            resources.ApplyResources(this.shape3, "shape3");
+            this.shape3.Name = "shape3";
+            this.shape3.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // shape1
+            // 
+            resources.ApplyResources(this.shape1, "shape1");
+            this.shape1.Name = "shape1";
+            this.shape1.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // bmpFebdokLogo
+            // 
+            resources.ApplyResources(this.bmpFebdokLogo, "bmpFebdokLogo");
+            this.bmpFebdokLogo.ImageData = null;
+            this.bmpFebdokLogo.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.bmpFebdokLogo.Name = "bmpFebdokLogo";
+            this.bmpFebdokLogo.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
+            // 
+            // bmpFirma
+            // 
+            resources.ApplyResources(this.bmpFirma, "bmpFirma");
+            this.bmpFirma.ImageData = null;
+            this.bmpFirma.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.bmpFirma.Name = "bmpFirma";
+            this.bmpFirma.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
+            // 
+            // txtCtrName
+            // 
+            this.txtCtrName.CanGrow = false;
+            this.txtCtrName.DataField = "../../../ProjectData/Contractor/Name";
+            resources.ApplyResources(this.txtCtrName, "txtCtrName");
+            this.txtCtrName.Name = "txtCtrName";
+            // 
+            // txtCtrDep
+            // 
+            this.txtCtrDep.CanGrow = false;
+            this.txtCtrDep.DataField = "../../../ProjectData/Contractor/Department";
+            resources.ApplyResources(this.txtCtrDep, "txtCtrDep");
+            this.txtCtrDep.MultiLine = false;
+            this.txtCtrDep.Name = "txtCtrDep";
+            // 
+            // txtCtrStreet
+            // 
+            this.txtCtrStreet.CanGrow = false;
+            this.txtCtrStreet.DataField = "../../../ProjectData/Contractor/StreetAddress";
+            resources.ApplyResources(this.txtCtrStreet, "txtCtrStreet");
+            this.txtCtrStreet.Name = "txtCtrStreet";
+            // 
+            // txtCtrPostalCode
+            // 
+            this.txtCtrPostalCode.CanGrow = false;
+            this.txtCtrPostalCode.DataField = "../../../ProjectData/Contractor/PostalCode";
+            resources.ApplyResources(this.txtCtrPostalCode, "txtCtrPostalCode");
+            this.txtCtrPostalCode.MultiLine = false;
+            this.txtCtrPostalCode.Name = "txtCtrPostalCode";
+            // 
+            // txtCtrCity
+            // 
+            this.txtCtrCity.CanGrow = false;
+            this.txtCtrCity.DataField = "../../../ProjectData/Contractor/PostalDistrict";
+            resources.ApplyResources(this.txtCtrCity, "txtCtrCity");
+            this.txtCtrCity.Name = "txtCtrCity";
+            // 
+            // textBox6
+            // 
+            this.textBox6.CanGrow = false;
+            resources.ApplyResources(this.textBox6, "textBox6");
+            this.textBox6.Name = "textBox6";
+            // 
+            // txtCtrPhone
+            // 
+            this.txtCtrPhone.CanGrow = false;
+            this.txtCtrPhone.DataField = "../../../ProjectData/Contractor/PhoneNumber";
+            resources.ApplyResources(this.txtCtrPhone, "txtCtrPhone");
+            this.txtCtrPhone.Name = "txtCtrPhone";
+            // 
+            // textBox8
+            // 
+            this.textBox8.CanGrow = false;
+            resources.ApplyResources(this.textBox8, "textBox8");
+            this.textBox8.Name = "textBox8";
+            // 
+            // txtInstStreet
+            // 
+            this.txtInstStreet.DataField = "../../../ProjectData/Installation/StreetName";
+            resources.ApplyResources(this.txtInstStreet, "txtInstStreet");
+            this.txtInstStreet.Name = "txtInstStreet";
+            // 
+            // txtInstPostCode
+            // 
+            this.txtInstPostCode.DataField = "../../../ProjectData/Installation/PostalCode";
+            resources.ApplyResources(this.txtInstPostCode, "txtInstPostCode");
+            this.txtInstPostCode.Name = "txtInstPostCode";
+            // 
+            // txtInstCity
+            // 
+            this.txtInstCity.DataField = "../../../ProjectData/Installation/PostalDistrict";
+            resources.ApplyResources(this.txtInstCity, "txtInstCity");
+            this.txtInstCity.Name = "txtInstCity";
+            // 
+            // textBox13
+            // 
+            resources.ApplyResources(this.textBox13, "textBox13");
+            this.textBox13.Name = "textBox13";
+            // 
+            // txtCustName
+            // 
+            this.txtCustName.DataField = "../../../ProjectData/Customer/Name";
+            resources.ApplyResources(this.txtCustName, "txtCustName");
+            this.txtCustName.Name = "txtCustName";
+            // 
+            // txtCustStreet
+            // 
+            this.txtCustStreet.DataField = "../../../ProjectData/Customer/StreetAddress";
+            resources.ApplyResources(this.txtCustStreet, "txtCustStreet");
+            this.txtCustStreet.Name = "txtCustStreet";
+            // 
+            // txtCustPostAdr
+            // 
+            this.txtCustPostAdr.DataField = "../../../ProjectData/Customer/PostalAddress";
+            resources.ApplyResources(this.txtCustPostAdr, "txtCustPostAdr");
+            this.txtCustPostAdr.Name = "txtCustPostAdr";
+            // 
+            // txtCustPostCode
+            // 
+            this.txtCustPostCode.DataField = "../../../ProjectData/Customer/PostalCode";
+            resources.ApplyResources(this.txtCustPostCode, "txtCustPostCode");
+            this.txtCustPostCode.Name = "txtCustPostCode";
+            // 
+            // txtCustCity
+            // 
+            this.txtCustCity.DataField = "../../../ProjectData/Customer/PostalDistrict";
+            resources.ApplyResources(this.txtCustCity, "txtCustCity");
+            this.txtCustCity.Name = "txtCustCity";
+            // 
+            // textBox9
+            // 
+            resources.ApplyResources(this.textBox9, "textBox9");
+            this.textBox9.Name = "textBox9";
+            // 
+            // reportInfo1
+            // 
+            this.reportInfo1.CanGrow = false;
+            this.reportInfo1.FormatString = "{RunDateTime}";
+            resources.ApplyResources(this.reportInfo1, "reportInfo1");
+            this.reportInfo1.MultiLine = false;
+            this.reportInfo1.Name = "reportInfo1";
+            // 
+            // textBox10
+            // 
+            this.textBox10.DataField = "../../../ProjectData/Installation/Name";
+            resources.ApplyResources(this.textBox10, "textBox10");
+            this.textBox10.Name = "textBox10";
+            // 
+            // txtDistributionBoardKind
+            // 
+            resources.ApplyResources(this.txtDistributionBoardKind, "txtDistributionBoardKind");
+            this.txtDistributionBoardKind.Name = "txtDistributionBoardKind";
+            // 
+            // txtRefDes
+            // 
+            resources.ApplyResources(this.txtRefDes, "txtRefDes");
+            this.txtRefDes.Name = "txtRefDes";
+            // 
+            // txtFebdokVersion
+            // 
+            resources.ApplyResources(this.txtFebdokVersion, "txtFebdokVersion");
+            this.txtFebdokVersion.Name = "txtFebdokVersion";
+            // 
+            // txtFebdokDate
+            // 
+            resources.ApplyResources(this.txtFebdokDate, "txtFebdokDate");
+            this.txtFebdokDate.Name = "txtFebdokDate";
+            // 
+            // shape9
+            // 
+            resources.ApplyResources(this.shape9, "shape9");
+            this.shape9.Name = "shape9";
+            this.shape9.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // txtSystemVolt
+            // 
+            resources.ApplyResources(this.txtSystemVolt, "txtSystemVolt");
+            this.txtSystemVolt.Name = "txtSystemVolt";
+            // 
+            // textBox11
+            // 
+            this.textBox11.DataField = "../../../ProjectData/Installation/DistributionSystem";
+            resources.ApplyResources(this.textBox11, "textBox11");
+            this.textBox11.Name = "textBox11";
+            // 
+            // reportInfoPage
+            // 
+            this.reportInfoPage.FormatString = "{PageNumber}";
+            resources.ApplyResources(this.reportInfoPage, "reportInfoPage");
+            this.reportInfoPage.Name = "reportInfoPage";
+            // 
+            // reportInfoPageCount
+            // 
+            this.reportInfoPageCount.FormatString = "{PageCount}";
+            resources.ApplyResources(this.reportInfoPageCount, "reportInfoPageCount");
+            this.reportInfoPageCount.Name = "reportInfoPageCount";
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            // 
+            // label2
+            // 
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.Name = "label2";
+            // 
+            // txtDatum
+            // 
+            resources.ApplyResources(this.txtDatum, "txtDatum");
+            this.txtDatum.Name = "txtDatum";
+            // 
+            // shape10
+            // 
+            resources.ApplyResources(this.shape10, "shape10");
+            this.shape10.Name = "shape10";
+            this.shape10.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
+            // 
+            // txtElementKind1
+            // 
+            this.txtElementKind1.DataField = "ElementKind";
+            resources.ApplyResources(this.txtElementKind1, "txtElementKind1");
+            this.txtElementKind1.Name = "txtElementKind1";
+            // 
+            // txtCustDep
+            // 
+            this.txtCustDep.CanGrow = false;
+            this.txtCustDep.DataField = "../../../ProjectData/Customer/Department";
+            resources.ApplyResources(this.txtCustDep, "txtCustDep");
+            this.txtCustDep.MultiLine = false;
+            this.txtCustDep.Name = "txtCustDep";
+            // 
+            // txtPageNo
+            // 
+            resources.ApplyResources(this.txtPageNo, "txtPageNo");
+            this.txtPageNo.Name = "txtPageNo";
+            // 
+            // detail
+            // 
+            this.detail.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.txtElementKind1});
+            this.detail.Height = 0.2362205F;
+            this.detail.Name = "detail";
+            this.detail.Visible = false;
+            this.detail.Format += new System.EventHandler(this.detail_Format);
+            // 
+            // pageHeader
+            // 
+            this.pageHeader.Height = 0F;
+            this.pageHeader.Name = "pageHeader";
+            // 
+            // pageFooter
+            // 
+            this.pageFooter.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.shape8,
+            this.shape7,
+            this.shape6,
+            this.shape5,
+            this.shape2,
+            this.shape4,
+            this.shape3,
+            this.shape1,
+            this.bmpFebdokLogo,
+            this.bmpFirma,
+            this.txtCtrName,
+            this.txtCtrDep,
+            this.txtCtrStreet,
+            this.txtCtrPostalCode,
+            this.txtCtrCity,
+            this.textBox6,
+            this.txtCtrPhone,
+            this.textBox8,
+            this.txtInstStreet,
+            this.txtInstPostCode,
+
+
+            this.txtInstCity,
+            this.textBox13,
+            this.txtCustName,
+            this.txtCustStreet,
+            this.txtCustPostAdr,
+            this.txtCustPostCode,
+            this.txtCustCity ,
+            this.textBox9,
+            this.reportInfo1,
+            this.textBox10,
+            this.txtDistributionBoardKind,
+            this.txtRefDes,
+            this.txtFebdokVersion,
+            this.txtFebdokDate, 
+            this.shape9,
+            this.txtSystemVolt,  
+            this.textBox11,
+            this.reportInfoPage,
+            this.reportInfoPageCount,
+            this.label1,
+            this.label2,
+            this.txtDatum,    
+            this.txtCustDep,
+            this.txtPageNo});
+            this.pageFooter.Height = 1.095139F;
+            this.pageFooter.Name = "pageFooter";
+            this.pageFooter.Format += new System.EventHandler(this.pageFooter_Format);
+            // 
+            // groupHeader1
+            // 
+            this.groupHeader1.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.shape10});
+            this.groupHeader1.DataField = "../../PageNumber";
+            this.groupHeader1.Height = 31.0315F;
+            this.groupHeader1.Name = "groupHeader1";
+            this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
+            // 
+            // groupFooter1
+            // 
+            this.groupFooter1.Height = 0F;
+            this.groupFooter1.Name = "groupFooter1";
+            this.groupFooter1.NewPage = GrapeCity.ActiveReports.SectionReportModel.NewPage.After;
+            // 
+            // fPageStart
+            // 
+            this.fPageStart.DefaultValue = null;
+            this.fPageStart.FieldType = GrapeCity.ActiveReports.Data.FieldTypeEnum.Int;
+            this.fPageStart.Formula = null;
+            this.fPageStart.Name = "fPageStart";
+            this.fPageStart.Tag = null;
+            // 
+            // Rpt01_A1p
+            // 
+            this.MasterReport = false;
+            this.CalculatedFields.Add(this.fPageStart);
+            xmlDataSource1.FileURL = "\\\\psf\\Home\\Documents\\FEBDOKversion\\FEBDOKfiles\\OtherFiles\\Reports\\FebDok_Dokume" +
+    "nts_XML\\FEBDOK_DocumentXML_Type01.xml";
+            xmlDataSource1.RecordsetPattern = "//DrawingElement";
+            this.DataSource = xmlDataSource1;
+            this.PageSettings.DefaultPaperSize = false;
+            this.PageSettings.Margins.Bottom = 0.39375F;
+            this.PageSettings.Margins.Left = 0.7874016F;
+            this.PageSettings.Margins.Right = 0.39375F;
+            this.PageSettings.Margins.Top = 0.3937008F;
+            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
+            this.PageSettings.PaperName = "Custom paper";
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 22.16535F;
+            this.Sections.Add(this.pageHeader);
+            this.Sections.Add(this.groupHeader1);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.groupFooter1);
+            this.Sections.Add(this.pageFooter);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color" +
+                        ": Black; ddo-char-set: 0; vertical-align: middle", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold; ddo-char-set: 204", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+            this.ReportStart += new System.EventHandler(this.Rpt01_A1p_ReportStart);
+            this.ReportEnd += new System.EventHandler(this.Rpt01_A1p_ReportEnd);
+            ((System.ComponentModel.ISupportInitialize)(this.bmpFebdokLogo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bmpFirma)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrDep)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrStreet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrPostalCode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrCity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCtrPhone)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInstStreet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInstPostCode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInstCity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustStreet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustPostAdr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustPostCode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustCity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportInfo1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDistributionBoardKind)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRefDes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFebdokVersion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFebdokDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSystemVolt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportInfoPage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportInfoPageCount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDatum)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtElementKind1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustDep)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPageNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+
+        #endregion
+    }
+}
