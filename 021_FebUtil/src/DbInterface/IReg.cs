@@ -1,4 +1,3 @@
-using FebUtil.DbInterface.BaseManager;
 using FebUtil.DbInterface.IManager;
 using FebUtil.Entities;
 

@@ -2,18 +2,6 @@ using System.Windows.Forms;
 
 namespace FebUtil.Entities
 {
-    /// <summary>
-    /// The kind of protective device.
-    /// </summary>
-    public enum BreakerClassEnum
-    {
-        MCB,
-        MCCB,
-        Fuse,
-        MotorProtection,
-        EarthFaultModule,
-        Contactor
-    }
 
     /// <summary>
     /// Single-member tests, one for each breaker class.

@@ -1,143 +1,10 @@
 using System;
 using System.Windows.Forms;
-using FebUtil.UIEntities;
-using FebUtil.Utilities;
 
 namespace FebUtil.Entities
 {
-    /// <summary>
-    /// Names of countries using IEC 60364 based regulations.
-    /// </summary>
-    public enum CountryEnum
-    {
-        no,
-        dk,
-        fi,
-        se,
-        uk
-    };
 
 
-    /// <summary>
-    /// Names of design basis.
-    /// </summary>
-    public enum DesignBasisEnum
-    {
-        /// <summary>
-        /// FEB-91 is the Norwegian national regulation for low-voltage installations.
-        /// </summary>
-        FEB91,
-
-        /// <summary>
-        /// NEK 400:1998 is the Norwegian national regulation for low-voltage installations (CENELEC HD 60364 based).
-        /// </summary>
-        NEK400_1998,
-
-        /// <summary>
-        /// NEK 400:2002 is the Norwegian national regulation for low-voltage installations (CENELEC HD 60364 based).
-        /// </summary>
-        NEK400_2002,
-
-        /// <summary>
-        /// NEK 400:2006 is the Norwegian national regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        NEK400_2006,
-
-        /// <summary>
-        /// NEK 400:2010 is the Norwegian national regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        NEK400_2010,
-
-        /// <summary>
-        /// NEK 400:2014 is the Norwegian national regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        NEK400_2014,
-
-        /// <summary>
-        /// NEK 400:2018 is the Norwegian national regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        NEK400_2018,
-
-        /// <summary>
-        /// SS 4241424 ed.5 is the Swedish national regulation (relating to CENELEC HD 60364).
-        /// </summary>
-        SS4241424_ED5,
-
-        /// <summary>
-        /// SS 4241424 ed.6 is the Swedish national regulation (relating to CENELEC HD 60364).
-        /// </summary>
-        SS4241424_ED6,
-
-        /// <summary>
-        /// SS 4364000:2003 is the Swedish national regulation (harmonized with IEC 60364).
-        /// </summary>
-        SS4364000_2003,
-
-        /// <summary>
-        /// SS 4364000:2009 is the Swedish national regulation (harmonized with IEC 60364).
-        /// </summary>
-        SS4364000_2009,
-
-        /// <summary>
-        /// SS 4364000:2017 is the Swedish national regulation (harmonized with IEC 60364).
-        /// </summary>
-        SS4364000_2017,
-
-        /// <summary>
-        /// DK Regulations are the Danish regulations for low voltage installations (based on CENELEC 60364).
-        /// </summary>
-        DK_IEC60364,
-
-        /// <summary>
-        /// DK Regulations are the Danish regulations for low voltage installations (based on CENELEC 60364).
-        /// </summary>
-        DK_IEC60364_52A,
-
-        /// <summary>
-        /// DK Reg. 2017 are the Danish regulations for low voltage installations (based on CENELEC 60364).
-        /// </summary>
-        DK_REG_2017,
-
-        /// <summary>
-        /// SFS 144:2000 is the Finnish national regulation (CENELEC HD 60364 based).
-        /// </summary>
-        SFS144_2000,
-
-        /// <summary>
-        /// SFS 600:2007 is the Finnish national regulation (CENELEC HD 60364 based).
-        /// </summary>
-        SFS600_2007,
-
-        /// <summary>
-        /// SFS 6000:2012 is the Finnish national regulation (based on IEC 60364).
-        /// </summary>
-        SFS6000_2012,
-
-        /// <summary>
-        /// SFS 6000:2017 is the Finnish national regulation (based on IEC 60364).
-        /// </summary>
-        SFS6000_2017,
-
-        /// <summary>
-        /// BS 7671:2008 is the UK regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        BS7671_2008, 
-
-        /// <summary>
-        /// BS 7671 Amd.1:2011 is the UK regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        BS7671_AMD1_2011, 
-
-        /// <summary>
-        /// BS 7671 Amd.2:2013 is the UK regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        BS7671_AMD2_2013, 
-
-        /// <summary>
-        /// BS 7671 Amd.3:2015 is the UK regulation for low-voltage installations (based on IEC 60364).
-        /// </summary>
-        BS7671_AMD3_2015,
-    }
 
     /// <summary>
     /// Maps each design basis to its country, its regulation family and the requirements it
@@ -510,6 +377,43 @@ namespace FebUtil.Entities
                 return true ;
             return false;
         
+        }
+
+        /// <summary>
+        /// The BS 7671 editions and amendments.
+        /// </summary>
+        public static Boolean IsBritishStandard(this DesignBasisEnum designBasis)
+        {
+            return designBasis == DesignBasisEnum.BS7671_2008 ||
+                   designBasis == DesignBasisEnum.BS7671_AMD1_2011 ||
+                   designBasis == DesignBasisEnum.BS7671_AMD2_2013 ||
+                   designBasis == DesignBasisEnum.BS7671_AMD3_2015;
+        }
+
+        /// <summary>
+        /// The design bases of the UK group (the 400 block), which take the UK building
+        /// regulations.
+        /// </summary>
+        public static Boolean IsUKGroupBREG(this DesignBasisEnum designBasis)
+        {
+            return designBasis.IsUK();
+        }
+
+        /// <summary>
+        /// Design bases with the IEC 60364-4-41 rules for general (socket-outlet) circuits.
+        /// </summary>
+        public static Boolean IsGeneralElectricCircuit(this DesignBasisEnum designBasis)
+        {
+            return designBasis.IsIEC();
+        }
+
+        /// <summary>
+        /// No design basis in DesignBasisEnum is a regulation for temporary electric supplies, so
+        /// this is false for every member.
+        /// </summary>
+        public static Boolean IsTemporaryElectricSupply(this DesignBasisEnum designBasis)
+        {
+            return false;
         }
     }
 

@@ -8,12 +8,23 @@ namespace FebUtil.Entities
     {
         public IAddress Organization { get; set; }
         public IContactPerson Person { get; set; }
+
+        /// <summary>
+        /// True when neither the organization nor the person holds anything.
+        /// </summary>
+        public bool IsEmpty
+        {
+            get { return (Organization == null || Organization.IsEmpty) && (Person == null || Person.IsEmpty); }
+        }
+
+        public OrganizationAndPerson CopyDeep()
+        {
+            return new OrganizationAndPerson
+            {
+                Organization = Organization?.CopyDeep(),
+                Person = Person?.CopyDeep()
+            };
+        }
     }
 
-    public enum AddressUsageEnum
-    {
-        Import,
-        ParsingByName,
-        ParsingByAddress
-    }
 }

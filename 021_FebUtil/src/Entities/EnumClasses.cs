@@ -93,25 +93,6 @@ namespace FebUtil.Entities
         GeneratorSupply
     }
 
-    public enum LiveConductorArrangementEnum
-    {
-        /// <summary>
-        /// L1_L2_L3_PEN is -1, so L1_L2_L3_N takes the value 0.
-        /// </summary>
-        L1_L2_L3_PEN = -1,
-        L1_L2_L3_N,
-        L1_L2_L3,
-        L1_L2,
-        L1_L3,
-        L2_L3,
-        L1_N,
-        L2_N,
-        L3_N,
-        L1_L2_N,
-        L1_L3_N,  
-        L2_L3_N,
-        Lp_Lm
-    }
 
     public enum InsulationMaterialEnum
     {
@@ -211,51 +192,11 @@ namespace FebUtil.Entities
 
     #region Users
 
-    public enum SmtpConfigurationEnum
-    {
-        Auto,
-        Windows,
-        Smtp,
-    }
 
-    public enum SmtpAuthenticationEnum
-    {
-        Auto,
-        Login,
-        CramMd5,
-        Ntlm,
-    }
     #endregion
 
     #region FEBdoc
 
-    public enum VectorGroupEnum
-    {
-        /// <summary>
-        /// none is 0, for a transformer whose vector group is unknown.
-        /// </summary>
-        none,
-        Dd0,
-        Dd6,
-        Dy1,
-        Dy5,
-        Dy7,
-        Dy11,
-        Dz0,
-        Dz6,
-        Yd1,
-        Yd5,
-        Yd7,
-        Yd11,
-        Yy0,
-        Yy6,
-        Yz5,
-        Yz11,
-        Zd0,
-        Zd6,
-        Zy5,
-        Zy11
-    }
 
     #endregion
 

@@ -1,6 +1,5 @@
 using System;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Interfaces;
 
 namespace FebUtil.Entities
 {

@@ -1,7 +1,5 @@
 using System;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Interfaces;
-using FebUtil.DataContainers;
 
 namespace FebUtil.Entities
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Interfaces;
 
 namespace FebUtil.Entities
 {

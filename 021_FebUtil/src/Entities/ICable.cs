@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Interfaces;
 
 namespace FebUtil.Entities
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using FebUtil.Core;
 using FebUtil.Entities.BaseClasses;
 
 namespace FebUtil.Entities

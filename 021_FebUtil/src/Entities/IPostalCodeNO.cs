@@ -1,4 +1,3 @@
-using FebUtil.Core;
 using FebUtil.Entities.BaseClasses;
 
 namespace FebUtil.Entities

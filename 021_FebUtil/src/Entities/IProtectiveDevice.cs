@@ -1,5 +1,4 @@
 using System;
-using FebUtil.Core;
 using FebUtil.Entities.BaseClasses;
 
 namespace FebUtil.Entities

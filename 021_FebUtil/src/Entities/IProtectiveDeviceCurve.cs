@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FebUtil.Core;
 using FebUtil.Entities.BaseClasses;
 
 namespace FebUtil.Entities

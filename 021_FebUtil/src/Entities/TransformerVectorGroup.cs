@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using FebUtil.UIEntities;
-using FebUtil.Utilities;
 
 namespace FebUtil.Entities
 {

@@ -1,36 +1,8 @@
 using System;
 using System.Windows.Forms;
-using FebUtil.UIEntities;
-using FebUtil.Utilities;
 
 namespace FebUtil.Entities
 {
-    /// <summary>
-    /// The tripping characteristic of a protective device. It is separate from BreakerClassEnum,
-    /// and the predicates below group members that overlap.
-    /// </summary>
-    public enum TrippingClassEnum
-    {
-        MCB,
-        ThermalMagneticStandard,
-        ThermalMagneticShortCircuit,
-        ElectronicStandard,
-        ElectronicShortCircuit,
-        ElectronicTimeDelayed,
-        ElectronicMotorProtection,
-        ElectronicBimetal,
-        Bimetal,
-        MotorProtection,
-        EarthFaultRelease,
-        HRC,
-        Diazed,
-        Neozed,
-        Minized,
-        Silized,
-        SoftStarter,
-        RCBO,
-        MCBOverload
-    }
 
 
     public static class TrippingClass

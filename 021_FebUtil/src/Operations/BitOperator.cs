@@ -7,15 +7,15 @@ namespace FebUtil.Operations
     {
         public static int BitValue(int bit) => (int)UInt32BitValue(bit);
 
-        public static bool IsBitSet(int value, int bit) => (value & BitValue(bit)) != 0;
+        public static bool IsBitSet(this int value, int bit) => (value & BitValue(bit)) != 0;
 
-        public static int BitSet(int value, int bit) => value | BitValue(bit);
+        public static int BitSet(this int value, int bit) => value | BitValue(bit);
 
         /// <summary>
         /// Clearing a bit by subtraction only happens when the bit is set, so the value can never
         /// go below zero or borrow from another bit.
         /// </summary>
-        public static int BitUnset(int value, int bit) => IsBitSet(value, bit) ? value - BitValue(bit) : value;
+        public static int BitUnset(this int value, int bit) => IsBitSet(value, bit) ? value - BitValue(bit) : value;
 
         public static uint UInt32BitValue(int bit)
         {
@@ -29,14 +29,14 @@ namespace FebUtil.Operations
             return bitVal;
         }
 
-        public static bool IsBitSet(uint value, int bit) => (value & UInt32BitValue(bit)) != 0;
+        public static bool IsBitSet(this uint value, int bit) => (value & UInt32BitValue(bit)) != 0;
 
-        public static uint BitSet(uint value, int bit) => value | UInt32BitValue(bit);
+        public static uint BitSet(this uint value, int bit) => value | UInt32BitValue(bit);
 
-        public static uint BitUnset(uint value, int bit) => IsBitSet(value, bit) ? value - UInt32BitValue(bit) : value;
+        public static uint BitUnset(this uint value, int bit) => IsBitSet(value, bit) ? value - UInt32BitValue(bit) : value;
 
-        public static int SetBit(int input, int bit, bool value) => value ? BitSet(input, bit) : BitUnset(input, bit);
+        public static int SetBit(this int input, int bit, bool value) => value ? BitSet(input, bit) : BitUnset(input, bit);
 
-        public static uint SetBit(uint input, int bit, bool value) => value ? BitSet(input, bit) : BitUnset(input, bit);
+        public static uint SetBit(this uint input, int bit, bool value) => value ? BitSet(input, bit) : BitUnset(input, bit);
     }
 }

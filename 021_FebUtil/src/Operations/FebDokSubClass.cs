@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
-using FebDa_tabases;
+using static FebUtil.Operations.FebDa_tabases;
 using FebUtil.Entities;
 using Microsoft.Win32;
 
@@ -144,7 +144,7 @@ namespace FebUtil.Operations
         /// Returns -1 for a null address and 0 when nothing matches; callers treat both as "not
         /// found" through the &lt;= 0 check.
         /// </summary>
-        public static int GetAddressId(IAddress address)
+        public static int GetAddressId(this IAddress address)
         {
             if (address == null) return -1;
             string guid = address.Guid;
@@ -167,18 +167,18 @@ namespace FebUtil.Operations
         {
             IAddress address = null;
             address = FebUserReg.Addresses.FindFirst(
-                        id:null,
-                        name:name,
-                        department: department,
-                        streetAddress: streetAddress,
-                        postOfficeBox: postOfficeBox,
-                        zipCode: zipCode);
+                        ID:null,
+                        CompanyName:name,
+                        CompanyDepartment: department,
+                        StreetAddress: streetAddress,
+                        PostOfficeBox: postOfficeBox,
+                        Code: zipCode);
 
             // Matching by details comes first; the Guid is only a fallback, so a record with
             // changed details is still found by its Guid.
             if (address == null && !string.IsNullOrWhiteSpace(guid))
             {
-                address = FebUserReg.Addresses.FindFirst(id:null, guid: guid);
+                address = FebUserReg.Addresses.FindFirst(ID:null, GUID: guid);
             }
 
             if (address == null)
@@ -194,7 +194,7 @@ namespace FebUtil.Operations
         }
 
 
-        public static int GetContactPersonId(IContactPerson person, int addressId)
+        public static int GetContactPersonId(this IContactPerson person, int addressId)
         {
 
             // Without a positive address ID there is nothing to scope the name search to, so 0 is
@@ -222,13 +222,13 @@ namespace FebUtil.Operations
             IContactPerson person = null;
 
             person = FebUserReg.ContactPersons.FindFirst(
-                id: null,
-                addressId: addressId,
-                name: personName);
+                ID: null,
+                AddressId: addressId,
+                PersonName: personName);
 
             if (person == null && !string.IsNullOrWhiteSpace(personGuid))
             {
-                person = FebUserReg.ContactPersons.FindFirst(id: null, guid: personGuid);
+                person = FebUserReg.ContactPersons.FindFirst(ID: null, GUID: personGuid);
             }
 
             if (person == null)

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 
-namespace BelteNo.Entities
+namespace FebUtil.Entities
 {
     /// <summary>
     /// Selectivity table between one upstream and one downstream breaker type, carrying the row

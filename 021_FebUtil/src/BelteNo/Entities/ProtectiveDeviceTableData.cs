@@ -1,9 +1,9 @@
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace BelteNo.Entities
+namespace FebUtil.Entities
 {
     /// <summary>
     /// One stored row of a selectivity table, with a fixed width of twenty-five values per row.

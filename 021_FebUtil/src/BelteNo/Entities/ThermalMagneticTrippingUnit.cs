@@ -1,7 +1,7 @@
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 using System;
 
-namespace BelteNo.Entities
+namespace FebUtil.Entities
 {
     /// <summary>
     /// Thermal-magnetic trip unit with optional thermal and magnetic adjustment ranges and lower

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FebUtil.DbInterface.BaseManager;
 using FebUtil.Entities;
 
 namespace FebUtil.DbInterface.IManager

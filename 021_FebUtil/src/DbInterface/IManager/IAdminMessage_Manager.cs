@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.OleDb;
-using FebUtil.DbInterface.BaseManager;
 using FebUtil.Entities;
 
 namespace FebUtil.DbInterface.IManager

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FebUtil.DbInterface.BaseManager;
 using FebUtil.Entities;
 
 namespace FebUtil.DbInterface.IManager

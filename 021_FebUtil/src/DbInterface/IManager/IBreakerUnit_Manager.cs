@@ -9,7 +9,7 @@ namespace FebUtil.DbInterface.IManager
     /// most also take either a criteria object or one optional argument per column. The plain
     /// FindAll and FindFirst take only the per-column form.
     /// </summary>
-    public interface IBreakerUnit_Manager : Manager.ITableManager<IBreakerUnit, FE_BreakerUnit>
+    public interface IBreakerUnit_Manager : ITableManager<IBreakerUnit, FE_BreakerUnit>
     {
         /// <summary>
         /// Every parameter is nullable and defaults to null, so callers name only the attributes
@@ -65,8 +65,8 @@ namespace FebUtil.DbInterface.IManager
         /// The criteria overload has no default for criteria. A call with no arguments therefore
         /// resolves to the per-column overload below, not to this one.
         /// </summary>
-        List<IBreakerUnit> FullFindAll(Base.CriteriaBase<FE_BreakerUnit> criteria,
-            params Base.SortCriteria<FE_BreakerUnit>[] sortParameters);
+        List<IBreakerUnit> FullFindAll(CriteriaBase<FE_BreakerUnit> criteria,
+            params SortCriteria<FE_BreakerUnit>[] sortParameters);
 
         /// <summary>
         /// Per-column form of FullFindAll. Its parameter list must stay identical to FindAll.
@@ -94,8 +94,8 @@ namespace FebUtil.DbInterface.IManager
         /// Criteria overload. The sortParameters array sets the order, which decides which record
         /// counts as the first one.
         /// </summary>
-        IBreakerUnit FullFindFirst(Base.CriteriaBase<FE_BreakerUnit> criteria,
-            params Base.SortCriteria<FE_BreakerUnit>[] sortParameters);
+        IBreakerUnit FullFindFirst(CriteriaBase<FE_BreakerUnit> criteria,
+            params SortCriteria<FE_BreakerUnit>[] sortParameters);
 
         /// <summary>
         /// Per-column form of FullFindFirst. It takes no sort argument, so the order that picks the
@@ -129,8 +129,8 @@ namespace FebUtil.DbInterface.IManager
         /// <summary>
         /// Lazy counterpart of FullFindAll, with the same criteria and sort signature.
         /// </summary>
-        List<IBreakerUnit> LazyFindAll(Base.CriteriaBase<FE_BreakerUnit> criteria,
-            params Base.SortCriteria<FE_BreakerUnit>[] sortParameters);
+        List<IBreakerUnit> LazyFindAll(CriteriaBase<FE_BreakerUnit> criteria,
+            params SortCriteria<FE_BreakerUnit>[] sortParameters);
 
         /// <summary>
         /// Per-column form of LazyFindAll. Its parameter list must stay identical to FindAll.
@@ -157,8 +157,8 @@ namespace FebUtil.DbInterface.IManager
         /// <summary>
         /// Lazy counterpart of FullFindFirst. The sort order decides which match is returned.
         /// </summary>
-        IBreakerUnit LazyFindFirst(Base.CriteriaBase<FE_BreakerUnit> criteria,
-            params Base.SortCriteria<FE_BreakerUnit>[] sortParameters);
+        IBreakerUnit LazyFindFirst(CriteriaBase<FE_BreakerUnit> criteria,
+            params SortCriteria<FE_BreakerUnit>[] sortParameters);
 
         /// <summary>
         /// Per-column form of LazyFindFirst. Its parameter list must stay identical to FindAll.

@@ -7,7 +7,7 @@ namespace FebUtil.DbInterface.IManager
     /// Manager contract for busbar trunking type records. It offers far fewer filter attributes
     /// than the breaker manager.
     /// </summary>
-    public interface IBusbarTrunkingType_Manager : Manager.ITableManager<IBusbarTrunkingType, FE_BusbarTrunkingType>
+    public interface IBusbarTrunkingType_Manager : ITableManager<IBusbarTrunkingType, FE_BusbarTrunkingType>
     {
         /// <summary>
         /// All three filters are optional and named, for example FindAll(Manufacturer: m).
@@ -25,7 +25,7 @@ namespace FebUtil.DbInterface.IManager
         /// </summary>
         void FullSave(IBusbarTrunkingType target);
         int FullInsert(IBusbarTrunkingType target);
-        List<IBusbarTrunkingType> FullFindAll(Base.CriteriaBase<FE_BusbarTrunkingType> criteria);
+        List<IBusbarTrunkingType> FullFindAll(CriteriaBase<FE_BusbarTrunkingType> criteria);
 
         List<IBusbarTrunkingType> FullFindAll(int? ID = null, string Manufacturer = null, string Name = null);
 
@@ -36,7 +36,7 @@ namespace FebUtil.DbInterface.IManager
         /// </summary>
         IBusbarTrunkingType FullFindFirst(string manufacturer = null, string Name = null);
 
-        IBusbarTrunkingType FullFindFirst(Base.CriteriaBase<FE_BusbarTrunkingType> criteria);
+        IBusbarTrunkingType FullFindFirst(CriteriaBase<FE_BusbarTrunkingType> criteria);
 
         IBusbarTrunkingType FullFindFirst(int? ID = null, string Manufacturer = null, string Name = null);
 
@@ -46,13 +46,13 @@ namespace FebUtil.DbInterface.IManager
         /// </summary>
         List<IBusbarTrunkingType> LazyFindAll(string manufacturer = null, string Name = null);
 
-        List<IBusbarTrunkingType> LazyFindAll(Base.CriteriaBase<FE_BusbarTrunkingType> criteria);
+        List<IBusbarTrunkingType> LazyFindAll(CriteriaBase<FE_BusbarTrunkingType> criteria);
         List<IBusbarTrunkingType> LazyFindAll(int? ID = null, string Manufacturer = null, string Name = null);
         /// <summary>
         /// Same ambiguity applies between this overload and the ID overload below.
         /// </summary>
         IBusbarTrunkingType LazyFindFirst(string manufacturer = null, string Name = null);
-        IBusbarTrunkingType LazyFindFirst(Base.CriteriaBase<FE_BusbarTrunkingType> criteria);
+        IBusbarTrunkingType LazyFindFirst(CriteriaBase<FE_BusbarTrunkingType> criteria);
         IBusbarTrunkingType LazyFindFirst(int? ID = null, string Manufacturer = null, string Name = null);
         /// <summary>
         /// Takes an int rather than an entity; the parameter is named p.

@@ -1439,5 +1439,10 @@ namespace FebUtil.Entities.LazyLoading
                 Entity.DistributionBoards = value;
             }
         }
+
+        public IBS7671Certificate Clone()
+        {
+            return new BS7671Certificate_Lazy(Entity.Clone());
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using FebUtil.Entities.BaseClasses;
 using System;
-using FebUtil.Entities.GenericClasses;
 
 namespace FebUtil.Entities.LazyLoading
 {

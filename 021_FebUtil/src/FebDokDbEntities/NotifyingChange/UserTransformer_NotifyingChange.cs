@@ -2,7 +2,7 @@ using System;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
 
-namespace FebDokDbEntities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
 
-namespace FebDokEntities.LazyLoading
+namespace FebUtil.Entities.LazyLoading
 {
     /// <summary>
     /// A UserGenerator view that can be created from an id alone. Each property reads and writes

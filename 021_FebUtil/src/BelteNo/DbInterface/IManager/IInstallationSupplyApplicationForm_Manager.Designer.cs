@@ -1,13 +1,10 @@
-namespace BelteNo.DbInterface.IManager
+namespace FebUtil.DbInterface.IManager
 {
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;
     using System.Drawing.Design;
-    using BelteNo.Entities;
-    using BelteNo.EntityManager.Core;
-    using BelteNo.EntityManager.BasicManager.Core;
-    using BelteNo.DataAccess;
+    using FebUtil.Entities;
 
     // generatorMetadata start
     public interface IInstallationSupplyApplicationForm_Manager :

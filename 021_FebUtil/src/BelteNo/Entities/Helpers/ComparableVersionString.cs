@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace BelteNo.Entities.Helpers
+namespace FebUtil.Entities.Helpers
 {
     public class ComparableVersionString : IComparable, IComparable<ComparableVersionString>
     {

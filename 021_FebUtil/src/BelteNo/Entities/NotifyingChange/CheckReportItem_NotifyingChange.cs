@@ -8,10 +8,10 @@ using System.CodeDom.Compiler;
 
 
 
-using BelteNo.Entities.BaseClasses;
-using BelteNo.Entities;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
   /// <summary>
   /// Wraps an ICheckReportItem so bound forms see every edit. Reads and writes go straight to

@@ -7,10 +7,10 @@ using System.CodeDom.Compiler;
 
 
 
-using BelteNo.Entities.BaseClasses;
-using BelteNo.Entities;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
   /// <summary>
   /// Notifying wrapper for IContactPerson. Besides pass-through properties it re-wraps copies, so

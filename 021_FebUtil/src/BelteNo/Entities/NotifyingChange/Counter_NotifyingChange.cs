@@ -7,10 +7,10 @@ using System.CodeDom.Compiler;
 
 
 
-using BelteNo.Entities.BaseClasses;
-using BelteNo.Entities;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
   /// <summary>
   /// Wraps the same Counter/ICounter pair as Counters_NotifyingChange but declares no ICounter

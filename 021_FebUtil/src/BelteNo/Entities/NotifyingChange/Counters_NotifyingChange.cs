@@ -7,10 +7,10 @@ using System.CodeDom.Compiler;
 
 
 
-using BelteNo.Entities.BaseClasses;
-using BelteNo.Entities;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
   /// <summary>
   /// Wraps ICounter and also implements ICounter and IEntityWithId, unlike Counter_NotifyingChange.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using BelteNo.Entities.BaseClasses;
-namespace BelteNo.Entities.NotifyingChange
+using FebUtil.Entities.BaseClasses;
+namespace FebUtil.Entities.NotifyingChange
 {
     /// <summary>
     /// Wraps an IInstallationSupplyApplicationForm so that each property setter writes through to

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using BelteNo.Entities.BaseClasses;
-namespace BelteNo.Entities.NotifyingChange
+using FebUtil.Entities.BaseClasses;
+namespace FebUtil.Entities.NotifyingChange
 {
     /// <summary>
     /// Wraps an ILSIGRadjustment so that setters notify bound controls. The copy and range methods

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
 
     #region public class LSIGRprotection_NotifyingChange : NotifyingChange_Base<LSIGRprotection, ILSIGRprotection>, ILSIGRprotection, IEntityWithId

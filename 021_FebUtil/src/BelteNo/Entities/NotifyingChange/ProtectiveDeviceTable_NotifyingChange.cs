@@ -1,8 +1,8 @@
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 using System;
 using System.Collections.Generic;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
     /// <summary>
     /// Wraps an IProtectiveDeviceTable so that every setter writes straight through to the wrapped

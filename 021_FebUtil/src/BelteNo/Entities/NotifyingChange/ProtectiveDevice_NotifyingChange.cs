@@ -1,7 +1,7 @@
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 using System;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
     /// <summary>
     /// Wraps an IProtectiveDevice. Each setter writes to the record and then raises a notification

@@ -1,6 +1,6 @@
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 
-namespace BelteNo.Entities.NotifyingChange
+namespace FebUtil.Entities.NotifyingChange
 {
     /// <summary>
     /// Wraps an IThermalMagneticTrippingUnit. Every setter writes through to the record and then
