@@ -88,8 +88,9 @@ namespace FebUtil.Operations
                     break;
                 }
             }
-            // If the area is larger than every entry, i ends equal to Count, and this line reads
-            // past the end of the list.
+            // An area larger than every entry keeps the reactance of the largest entry.
+            if (i == DefaultImpedances.Count)
+                return DefaultImpedances[i - 1].Reactance;
             reac1 = DefaultImpedances[i - 1].Reactance;
             reac2 = DefaultImpedances[i].Reactance;
             a1 = DefaultImpedances[i - 1].CrossSectionArea;

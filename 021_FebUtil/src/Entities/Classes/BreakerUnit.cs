@@ -139,10 +139,10 @@ namespace FebUtil.Entities
             SelfProtectingTime = from.SelfProtectingTime;
             SelfProtectingCurrentTolerance = from.SelfProtectingCurrentTolerance;
             SelfProtectingTimeTolerance = from.SelfProtectingTimeTolerance;
-            BUEans = from.BUEans;
-            BUIcs = from.BUIcs;
-            Curves_I2t = from.Curves_I2t;
-            Curves_IpI = from.Curves_IpI;
+            BUEans = from.BUEans == null ? null : from.BUEans.ConvertAll(e => { BreakerUnitEan copy = new BreakerUnitEan(); copy.CopyData(e); return (IBreakerUnitEan)copy; });
+            BUIcs = from.BUIcs == null ? null : from.BUIcs.ConvertAll(e => { BreakerUnitIc copy = new BreakerUnitIc(); copy.CopyData(e); return (IBreakerUnitIc)copy; });
+            Curves_I2t = from.Curves_I2t == null ? null : from.Curves_I2t.ConvertAll(c => c.CopyDeep());
+            Curves_IpI = from.Curves_IpI == null ? null : from.Curves_IpI.ConvertAll(c => c.CopyDeep());
         }
     }
 }

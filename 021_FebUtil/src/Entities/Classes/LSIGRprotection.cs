@@ -76,14 +76,46 @@ namespace FebUtil.Entities
             TolerancePM = from.TolerancePM;
             ToleranceTimePM = from.ToleranceTimePM;
             SIseparate = from.SIseparate;
-            IAdjustment = from.IAdjustment;
-            TAdjustment = from.TAdjustment;
-            I2TAdjustment = from.I2TAdjustment;
+            if (from.IAdjustment != null)
+            {
+                IAdjustment = new LSIGRadjustment();
+                IAdjustment.CopyData(from.IAdjustment);
+            }
+            if (from.TAdjustment != null)
+            {
+                TAdjustment = new LSIGRadjustment();
+                TAdjustment.CopyData(from.TAdjustment);
+            }
+            if (from.I2TAdjustment != null)
+            {
+                I2TAdjustment = new LSIGRadjustment();
+                I2TAdjustment.CopyData(from.I2TAdjustment);
+            }
         }
 
+        /// <summary>
+        /// Removes adjustments whose maximum value is not above 0, as ThermalMagneticTrippingUnit
+        /// does; returns true when one was removed.
+        /// </summary>
         public bool CorrectExistanceOfAdjustments()
         {
-            throw new NotImplementedException(); // TODO
+            bool isModified = false;
+            if (IAdjustment != null && IAdjustment.GetMaxValue() <= 0)
+            {
+                IAdjustment = null;
+                isModified = true;
+            }
+            if (TAdjustment != null && TAdjustment.GetMaxValue() <= 0)
+            {
+                TAdjustment = null;
+                isModified = true;
+            }
+            if (I2TAdjustment != null && I2TAdjustment.GetMaxValue() <= 0)
+            {
+                I2TAdjustment = null;
+                isModified = true;
+            }
+            return isModified;
         }
     }
 }

@@ -1,6 +1,9 @@
 using FebUtil.Entities.BaseClasses;
 using System.Collections.Generic;
 using System;
+using System.Globalization;
+using System.Linq;
+using FebUtil.Operations;
 
 namespace FebUtil.Entities
 {
@@ -67,19 +70,39 @@ namespace FebUtil.Entities
         public IBreakerUnit BreakerUnit { get; set; }
         public ITrippingUnit TrippingUnit { get; set; }
 
+        /// <summary>
+        /// The manufacturer table (discrimination or back-up) for upstreamDevice above this device,
+        /// at the lowest voltage level not below voltageLevelMin; null when the register holds none.
+        /// </summary>
         public IProtectiveDeviceTable FindProtectiveDeviceTable(IProtectiveDevice upstreamDevice, float voltageLevelMin, bool discriminationTable = true)
         {
-            throw new NotImplementedException(); // TODO
+            return FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables
+                .FindAll(ManufacturerUpstream: upstreamDevice.Manufacturer, BreakerTypeUpstream: upstreamDevice.BreakerUnitType,
+                    ManufacturerDownstream: Manufacturer, BreakerTypeDownstream: BreakerUnitType, DiscriminationTable: discriminationTable)
+                .Where(t => t.VoltageLevel >= voltageLevelMin)
+                .OrderBy(t => t.VoltageLevel)
+                .FirstOrDefault();
         }
 
         public void AppendBreakerUnit(IBreakerUnit bu)
         {
-            throw new NotImplementedException(); // TODO
+            BreakerUnit = bu;
+            BreakerUnitID = bu.ID;
         }
 
         public void AppendTrippingUnit(ITrippingUnit tu)
         {
-            throw new NotImplementedException(); // TODO
+            TrippingUnit = tu;
+            TrippingUnitID = tu.ID;
+        }
+
+        /// <summary>
+        /// The device as named in lists: breaker unit type, tripping unit type and rated current.
+        /// </summary>
+        public static string GetStandardPdId(IProtectiveDevice protectiveDevice)
+        {
+            return string.Format(CultureInfo.CurrentCulture, "{0} - {1} {2}A", protectiveDevice.BreakerUnitType,
+                protectiveDevice.TrippingUnitType, protectiveDevice.RatedInProtection);
         }
 
         public void CopyData(IProtectiveDevice from)
@@ -139,8 +162,16 @@ namespace FebUtil.Entities
             ExistAs3pN = from.ExistAs3pN;
             ReleasedForPublication = from.ReleasedForPublication;
             PublishedForUse = from.PublishedForUse;
-            BreakerUnit = from.BreakerUnit;
-            TrippingUnit = from.TrippingUnit;
+            if (from.BreakerUnit != null)
+            {
+                BreakerUnit = new BreakerUnit();
+                BreakerUnit.CopyData(from.BreakerUnit);
+            }
+            if (from.TrippingUnit != null)
+            {
+                TrippingUnit = new TrippingUnit();
+                TrippingUnit.CopyData(from.TrippingUnit);
+            }
         }
     }
 }

@@ -20,14 +20,35 @@ namespace FebUtil.Entities
         public List<CurvePoint> Curve { get; set; }
         public List<CurvePoint> MeltingCurve { get; set; }
 
+        /// <summary>
+        /// A copy with its own point lists (new CurvePoint objects), as the wrappers make it.
+        /// </summary>
         public IProtectiveDeviceCurve CopyShallow()
         {
-            return (IProtectiveDeviceCurve)MemberwiseClone();
+            ProtectiveDeviceCurve copy = (ProtectiveDeviceCurve)MemberwiseClone();
+            copy.Curve = CopyPoints(Curve);
+            copy.MeltingCurve = CopyPoints(MeltingCurve);
+            return copy;
         }
 
         public IProtectiveDeviceCurve CopyDeep()
         {
-            throw new NotImplementedException(); // TODO
+            // CopyShallow already copies every curve point.
+            return CopyShallow();
+        }
+
+        private static List<CurvePoint> CopyPoints(List<CurvePoint> points)
+        {
+            if (points == null)
+            {
+                return null;
+            }
+            List<CurvePoint> copy = new List<CurvePoint>(points.Count);
+            foreach (CurvePoint p in points)
+            {
+                copy.Add(new CurvePoint(p.X, p.Y));
+            }
+            return copy;
         }
 
         public void CopyData(IProtectiveDeviceCurve from)
@@ -38,8 +59,8 @@ namespace FebUtil.Entities
             CurveType = from.CurveType;
             RatedInProtection = from.RatedInProtection;
             Uoperational = from.Uoperational;
-            Curve = from.Curve;
-            MeltingCurve = from.MeltingCurve;
+            Curve = CopyPoints(from.Curve);
+            MeltingCurve = CopyPoints(from.MeltingCurve);
         }
     }
 }

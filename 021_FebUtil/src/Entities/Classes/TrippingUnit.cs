@@ -125,32 +125,79 @@ namespace FebUtil.Entities
             ZoneDiscriminationAvailable = from.ZoneDiscriminationAvailable;
             ReleasedForPublication = from.ReleasedForPublication;
             PublishedForUse = from.PublishedForUse;
-            Modules = from.Modules;
-            LProtection = from.LProtection;
-            SProtection = from.SProtection;
-            IProtection = from.IProtection;
-            GProtection = from.GProtection;
-            ThermalMagnetic = from.ThermalMagnetic;
+            // Child records are copied into new objects; a null one in the source keeps what this
+            // unit already holds (as in ThermalMagneticTrippingUnit.CopyData).
+            if (from.Modules != null)
+            {
+                Modules = new List<ITrippingUnitInModule>();
+                foreach (ITrippingUnitInModule module in from.Modules)
+                {
+                    TrippingUnitInModule copy = new TrippingUnitInModule();
+                    copy.CopyData(module);
+                    Modules.Add(copy);
+                }
+            }
+            LProtection = CopyProtection(from.LProtection, LProtection);
+            SProtection = CopyProtection(from.SProtection, SProtection);
+            IProtection = CopyProtection(from.IProtection, IProtection);
+            GProtection = CopyProtection(from.GProtection, GProtection);
+            if (from.ThermalMagnetic != null)
+            {
+                ThermalMagnetic = new ThermalMagneticTrippingUnit();
+                ThermalMagnetic.CopyData(from.ThermalMagnetic);
+            }
         }
 
+        private static ILSIGRprotection CopyProtection(ILSIGRprotection from, ILSIGRprotection current)
+        {
+            if (from == null)
+            {
+                return current;
+            }
+            LSIGRprotection copy = new LSIGRprotection();
+            copy.CopyData(from);
+            return copy;
+        }
+
+        /// <summary>
+        /// The thermal part's correction; 1 for units without one.
+        /// </summary>
         public float AmbientTemperatureCorrection(float ambientTemperature = 9999)
         {
-            throw new NotImplementedException(); // TODO
+            return ThermalMagnetic != null ? ThermalMagnetic.AmbientTemperatureCorrection(ambientTemperature) : 1;
         }
 
         public List<CurvePoint> GetUpperCurve(float Xmultiplicator = 1, bool useSetValues = false, float setValueThermal = 1, float setValueShortTime = 0, float setValueInstantaneous = 0, float setThermalTimeDelay = 0, float setShortTimeTimeDelay = 0, float setShortTimeI2tTimeDelay = 0, bool useLongTimeFunction = true, bool useShortTimeFunction = true, bool useShortTimeI2tFunction = false, bool useInstantaneousFunction = true, float ambientTemperature = 9999, float selfProtectingCurrent = 0, float selfProtectingTime = 0, float selfProtectingCurrentTolerance = 0, float selfProtectingTimeTolerance = 0)
         {
-            throw new NotImplementedException(); // TODO
+            // The time/current band builder (L/S/I/G functions, thermal-magnetic part, tolerances) is not written yet.
+            throw new NotImplementedException();
         }
 
         public List<CurvePoint> GetLowerCurve(float Xmultiplicator = 1, bool useSetValues = false, float setValueThermal = 1, float setValueShortTime = 0, float setValueInstantaneous = 0, float setThermalTimeDelay = 0, float setShortTimeTimeDelay = 0, float setShortTimeI2tTimeDelay = 0, bool useLongTimeFunction = true, bool useShortTimeFunction = true, bool useShortTimeI2tFunction = false, bool useInstantaneousFunction = true, float ambientTemperature = 9999, float selfProtectingCurrent = 0, float selfProtectingTime = 0, float selfProtectingCurrentTolerance = 0, float selfProtectingTimeTolerance = 0)
         {
-            throw new NotImplementedException(); // TODO
+            // The time/current band builder (L/S/I/G functions, thermal-magnetic part, tolerances) is not written yet.
+            throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Removes the adjustments with no setting range from every function; true when any was
+        /// removed.
+        /// </summary>
         public bool CorrectExistanceOfAdjustments()
         {
-            throw new NotImplementedException(); // TODO
+            bool isModified = false;
+            foreach (ILSIGRprotection protection in new[] { LProtection, SProtection, IProtection, GProtection })
+            {
+                if (protection != null && protection.CorrectExistanceOfAdjustments())
+                {
+                    isModified = true;
+                }
+            }
+            if (ThermalMagnetic != null && ThermalMagnetic.CorrectExistanceOfAdjustments())
+            {
+                isModified = true;
+            }
+            return isModified;
         }
     }
 }

@@ -34,18 +34,22 @@ namespace FebUtil.Entities.LazyLoading
 
         /// <summary>
         /// The clone shares its Entity reference with this wrapper, so the two curve lists are
-        /// rebuilt on that same shared record rather than on a separate one.
+        /// rebuilt on that same shared record rather than on a separate one. The old lists are
+        /// read before they are replaced, since replacing them on the shared record replaces
+        /// them for this wrapper too.
         /// </summary>
         public IProtectiveDeviceCurve CopyShallow()
         {
             var ppdc = (ProtectiveDeviceCurve_Lazy)MemberwiseClone();
+            var curve = Entity.Curve;
+            var meltingCurve = Entity.MeltingCurve;
             // Each point is copied into a new CurvePoint, so the new list holds none of the old
             // point objects.
             ppdc.Entity.Curve = new List<CurvePoint>();
-            foreach (var v in Entity.Curve)
+            foreach (var v in curve)
                 ppdc.Entity.Curve.Add(new CurvePoint(v.X, v.Y));
             ppdc.Entity.MeltingCurve = new List<CurvePoint>();
-            foreach (var v in Entity.MeltingCurve)
+            foreach (var v in meltingCurve)
                 ppdc.Entity.MeltingCurve.Add(new CurvePoint(v.X, v.Y));
             return ppdc;
         }

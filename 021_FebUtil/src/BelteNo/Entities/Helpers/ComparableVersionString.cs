@@ -19,7 +19,7 @@ namespace FebUtil.Entities.Helpers
         public int CompareTo(object obj)
         {
             var comparableVersionString = obj as ComparableVersionString;
-            if (comparableVersionString != null)
+            if ((object)comparableVersionString != null)
             {
                 return CompareTo(comparableVersionString);
             }

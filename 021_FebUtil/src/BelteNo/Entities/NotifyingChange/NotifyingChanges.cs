@@ -1009,25 +1009,28 @@ namespace FebUtil.Entities.NotifyingChange
 
         /// <summary>
         /// Starts from a memberwise copy of this wrapper, then replaces both point lists with
-        /// freshly built ones.
+        /// freshly built ones. The copy shares the wrapped entity, so the old lists are read
+        /// before they are replaced.
         /// </summary>
         public IProtectiveDeviceCurve CopyShallow()
         {
             ProtectiveDeviceCurve_NotifyingChange result = (ProtectiveDeviceCurve_NotifyingChange)this.MemberwiseClone();
+            List<CurvePoint> curve = this.Entity.Curve;
+            List<CurvePoint> meltingCurve = this.Entity.MeltingCurve;
             // Each point is rebuilt from its X and Y, so the new list holds new CurvePoint objects
             // rather than the original ones. The new list keeps the same order and count; an empty
             // source gives an empty list.
             result.Entity.Curve = new List<CurvePoint>();
             // The source list must not be null, because foreach over a null list throws
             // NullReferenceException.
-            foreach (CurvePoint e in this.Entity.Curve)
+            foreach (CurvePoint e in curve)
             {
                 result.Entity.Curve.Add(new CurvePoint(e.X, e.Y));
             }
             result.Entity.MeltingCurve = new List<CurvePoint>();
             // Same rule as for Curve: MeltingCurve must be non-null, and its order and count are
             // kept.
-            foreach (CurvePoint e in this.Entity.MeltingCurve)
+            foreach (CurvePoint e in meltingCurve)
             {
                 result.Entity.MeltingCurve.Add(new CurvePoint(e.X, e.Y));
             }
