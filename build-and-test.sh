@@ -7,12 +7,12 @@ export MONO_IOMAP=all
 dotnet build FebDok.sln -nologo -v q -clp:ErrorsOnly || exit 1
 [ -x setup/setup.sh ] && { bash setup/setup.sh || exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-rm -f bin/Debug/tests/results.xml
-xvfb-run -a mono "$runner" bin/Debug/tests/Tests.dll -noappdomain -parallel none -xml bin/Debug/tests/results.xml
+rm -f bin/results.xml
+xvfb-run -a mono "$runner" bin/Tests.dll -noappdomain -parallel none -xml bin/results.xml
 python3 - <<'PY'
 import xml.etree.ElementTree as ET, sys
 try:
-    r = ET.parse('bin/Debug/tests/results.xml').getroot()
+    r = ET.parse('bin/results.xml').getroot()
 except Exception:
     print('0 passed, 1 failed'); sys.exit(1)
 p = sum(int(a.get('passed', 0)) for a in r.iter('assembly'))

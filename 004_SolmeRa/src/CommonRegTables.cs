@@ -82,7 +82,7 @@ namespace SolmeRa
 			// The encryption flag is set before InitConnectionString, which sets it again. The two
 			// lines must receive the same value.
 			this._encryptDb = encryptDb;
-			this.OperatingProgram = FebUtil.DbInterface.Operator.Unknown;
+			this.OperatingProgram = FebUtil.DbInterface.Operator.FebDok;
 			this.InitConnectionString(connectionString, encryptDb);
 			// Cache_Manager receives this instance, so it is created only after the connection
 			// fields are filled.
@@ -107,8 +107,8 @@ namespace SolmeRa
 			// compared ordinally, and case-sensitively, with the stored hash.
 			return string.Equals(FebUtil.Operations.PasswordService.HashPassword(
 					  password,
-					  FebUtil.Operations.InputAlphabetEnum.HexToHex,
-					  FebUtil.Operations.OutputAlphabetEnum.LatinSmall_and_Symbols)
+					  FebUtil.Operations.InputAlphabetEnum.Ascii,
+					  FebUtil.Operations.OutputAlphabetEnum.Ascii)
 					, "DB_PASSWORD_HASH_PLACEHOLDER");
 		}
 
@@ -435,7 +435,7 @@ namespace SolmeRa
 
 		public void UpdateDatabaseVersion()
 		{
-			// Passes OperatingProgram, which stays Operator.Unknown until Unlock sets it.
+			// Passes OperatingProgram, which stays Operator.FebDok until Unlock sets it.
 			SolmeRa.Custom.DbVersionUpdater.UpdateToLatestVersion(this, RegEnum, OperatingProgram);
 		}
 
@@ -443,7 +443,7 @@ namespace SolmeRa
 		/// Builds a throwaway adapter from RegEnum, dbOption and op, always with encryption on. It
 		/// does not touch this instance's adapter or connection string.
 		/// </summary>
-		public bool TestConnection(string dbOption, FebUtil.DbInterface.Operator op = FebUtil.DbInterface.Operator.Unknown)
+		public bool TestConnection(string dbOption, FebUtil.DbInterface.Operator op = FebUtil.DbInterface.Operator.FebDok)
 		{
 			var t_dbAdapter = SolmeRa.DbUtils.DbAdapters.DbAdapterDispenser.GetAdapter(SolmeRa.DbUtils.Helpers.ConnectionStrings.GetDbConnectionString(this.RegEnum, dbOption, op), true);
 
@@ -490,36 +490,36 @@ namespace SolmeRa
 		public void TestValidity(Action<string> callback)
 		{
 			// Only the GUID column is fetched. With a null filter, every row is read.
-			var t_Cables = this.Cables.FindSelectedValues(new List<FE_Cable> { FE_Cable.GUID }, null);
+			var t_Cables = this.Cables.FindSelectedValues(new List<FE_Cable> { FE_Cable.Guid }, null);
 			// N counts distinct values that occur more than once, not the surplus rows. For
 			// example, A, A, A, B, B, C gives N = 2. An empty table gives 0. Null GUIDs group
 			// together, so two or more nulls count as one duplicate value.
 			int N = t_Cables.Select(v => (string)v[0]).GroupBy(g => g).Where(g => g.Count() > 1).Count();
 			callback(string.Format("{0} GUIDs are used by two or more Cables.", N)); 
 
-			var t_BusbarTrunkings = this.BusbarTrunkings.FindSelectedValues(new List<FE_BusbarTrunking> { FE_BusbarTrunking.GUID }, null);
+			var t_BusbarTrunkings = this.BusbarTrunkings.FindSelectedValues(new List<FE_BusbarTrunking> { FE_BusbarTrunking.Guid }, null);
 			N = t_BusbarTrunkings.Select(v => (string)v[0]).GroupBy(g => g).Where(g => g.Count() > 1).Count();
 			callback(string.Format("{0} GUIDs are used by two or more BusbarTrunkings.", N));
 
-			var t_ProtectiveDevices = this.ProtectiveDevices.FindSelectedValues(new List<FE_ProtectiveDevice> { FE_ProtectiveDevice.GUID }, null);
+			var t_ProtectiveDevices = this.ProtectiveDevices.FindSelectedValues(new List<FE_ProtectiveDevice> { FE_ProtectiveDevice.Guid }, null);
 			N = t_ProtectiveDevices.Select(v => (string)v[0]).GroupBy(g => g).Where(g => g.Count() > 1).Count();
 			callback(string.Format("{0} GUIDs are used by two or more ProtectiveDevices.", N));
 
-			var t_TrippingUnits = this.TrippingUnits.FindSelectedValues(new List<FE_TrippingUnit> { FE_TrippingUnit.GUID }, null);
+			var t_TrippingUnits = this.TrippingUnits.FindSelectedValues(new List<FE_TrippingUnit> { FE_TrippingUnit.Guid }, null);
 			N = t_TrippingUnits.Select(v => (string)v[0]).GroupBy(g => g).Where(g => g.Count() > 1).Count();
 			callback(string.Format("{0} GUIDs are used by two or more TrippingUnits.", N));
 
-			var t_BreakerUnits = this.BreakerUnits.FindSelectedValues(new List<FE_BreakerUnit> { FE_BreakerUnit.GUID }, null);
+			var t_BreakerUnits = this.BreakerUnits.FindSelectedValues(new List<FE_BreakerUnit> { FE_BreakerUnit.Guid }, null);
 			N = t_BreakerUnits.Select(v => (string)v[0]).GroupBy(g => g).Where(g => g.Count() > 1).Count();
 			callback(string.Format("{0} GUIDs are used by two or more BreakerUnits.", N));
 
-			var t_BreakerUnitEans = this.BreakerUnitEans.FindSelectedValues(new List<FE_BreakerUnitEan> { FE_BreakerUnitEan.BreakerUnitEanId }, null);
+			var t_BreakerUnitEans = this.BreakerUnitEans.FindSelectedValues(new List<FE_BreakerUnitEan> { FE_BreakerUnitEan.ID }, null);
 			// The id is compared through ToString instead of a string cast, because this column is
 			// an id rather than a GUID string.
 			N = t_BreakerUnitEans.Select(v => v[0].ToString()).GroupBy(g => g).Where(g => g.Count() > 1).Count();
 			callback(string.Format("{0} IDs are used by two or more BreakerUnitEans.", N));
 
-			var t_ProtectiveDeviceTables = this.ProtectiveDeviceTables.FindSelectedValues(new List<FE_ProtectiveDeviceTable> { FE_ProtectiveDeviceTable.GUID }, null);
+			var t_ProtectiveDeviceTables = this.ProtectiveDeviceTables.FindSelectedValues(new List<FE_ProtectiveDeviceTable> { FE_ProtectiveDeviceTable.Guid }, null);
 			N = t_ProtectiveDeviceTables.Select(v => (string)v[0]).GroupBy(g => g).Where(g => g.Count() > 1).Count();
 			callback(string.Format("{0} GUIDs are used by two or more ProtectiveDeviceTables.", N));
 

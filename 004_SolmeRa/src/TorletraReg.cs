@@ -1,5 +1,4 @@
 using FebUtil.DbInterface;
-using FebUtil.AppConstants;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.Managers.DbTables;
 
@@ -25,7 +24,7 @@ namespace SolmeRa
         /// <param name="password">password</param>
         /// <param name="dbSelectOption">must be "test" if we wants to use a test-database (DefConstants.C_DB_TEST). Only effective for Norway</param>
         /// <param name="op">OperConvertOnOff parameter in connection string</param>
-        public TorletraReg(string password, string dbSelectOption = "", Operator op = Operator.OperConvertOff)
+        public TorletraReg(string password, string dbSelectOption = "", Operator op = Operator.FebDok)
         {
             // If the password check fails the constructor returns before any connection string is
             // set, so the object exists but has no connection; callers get no exception here.
@@ -34,7 +33,7 @@ namespace SolmeRa
 
             // Only torletra2 is requested here; dbSelectOption and op only shape the resulting
             // connection string.
-            string connectionString = ConnectionStrings.GetDbConnectionString(RegEnum.torletra2, dbSelectOption, op);
+            string connectionString = ConnectionStrings.GetDbConnectionString(RegEnum.TorletraReg, dbSelectOption, op);
             // Always passes true for encryptDb, unlike the two-argument constructor, which takes
             // it from the caller.
             InitConnectionString(connectionString, true);
@@ -83,7 +82,7 @@ namespace SolmeRa
         {
             get
             {
-                return RegEnum.torletra2;
+                return RegEnum.TorletraReg;
             }
         }
 

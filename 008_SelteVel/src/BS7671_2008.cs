@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
-using PriletixUtil;
-using PriletixUtil.Iksmerkin;
-using PriletixUtil.Entities;
-using PriletixGui;
-using PriletixUtil.Styrivaer;
+using FebUtil;
+using FebUtil.Entities;
+using FebGui;
 
 
 namespace SelteVel
@@ -632,7 +630,7 @@ namespace SelteVel
         #region 4J1 Single core cables or multicore cables, installed in conduits or ducts
         #region 4J1-LD Cables in Free air, Cables installed On wall
         /// <summary>
-        /// Same layout as 4H1, for CrossLinkedPe and MineralPvcSheath_75oC.
+        /// Same layout as 4H1, for XLPE.
         /// </summary>
         private static readonly float[,] m_rTable4J1 = new float[,]{
             //          1     2     3     4     5     6     7     8     9     10    11
@@ -1345,7 +1343,7 @@ namespace SelteVel
                     {
                         if (circuitLaying.WiringCode5 == WiringCode5Enum.InConduits)
                         {
-                            if (cableLaying.CableKind == CableKindEnum.Multicore)
+                            if (cableLaying.CableKind == CableKindEnum.MultiCore)
                                 rGroupingCorrectionFactor = m_rTable4C3B[circuitLaying.WiringCode2Index, circuitLaying.WiringCode4Index(cableLaying.CableKind) + 1];
                             else
                                 rGroupingCorrectionFactor = m_rTable4C3A[circuitLaying.WiringCode2Index, circuitLaying.WiringCode4Index(cableLaying.CableKind) + 1];
@@ -1678,7 +1676,7 @@ namespace SelteVel
                 // insulation to the m_rEra3 rating tables; otherwise the m_rEra5 tables are used.
                 case RefInstMethodsEnum.BS_ERA_G:
                     //1C only, 06/03/2009 added multi core cable laying options
-                    if ((cableLaying.InsulationMaterial == InsulationMaterialEnum.Thermoplastic) || cableLaying.UseTableForPvc)
+                    if ((cableLaying.InsulationMaterial == InsulationMaterialEnum.PVC) || cableLaying.UseTableForPvc)
                     {
                         if (cableLaying.NumberOfCoresInCable == 1)
                         {
@@ -1690,7 +1688,7 @@ namespace SelteVel
                                 // goes in as the rating column; the code passed as
                                 // iResistivityCode is iLiveConductorsIndex.
                                 iResistivityCode = 2 - circuitLaying.WiringCode5Index(loadLaying.NumberOfLiveConductors, cableLaying.CableKind);
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table01, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table11, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1700,7 +1698,7 @@ namespace SelteVel
                                 // Same count-down, from 4, for the five-column tables:
                                 // WiringCode5Index 0 reads column 4, and 4 or more lists nothing.
                                 iResistivityCode = 4 - circuitLaying.WiringCode5Index(loadLaying.NumberOfLiveConductors, cableLaying.CableKind);
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table02, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table12, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1714,14 +1712,14 @@ namespace SelteVel
                             // resistivity row.
                             if (loadLaying.NumberOfLiveConductors <= 2)
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table04, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table14, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                             }
                             else
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table05, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table15, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1735,7 +1733,7 @@ namespace SelteVel
                             if (loadLaying.NumberOfLiveConductors <= 2)
                             {
                                 iResistivityCode = 2 - circuitLaying.WiringCode5Index(loadLaying.NumberOfLiveConductors, cableLaying.CableKind);
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table01, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table11, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1743,7 +1741,7 @@ namespace SelteVel
                             else
                             {
                                 iResistivityCode = 4 - circuitLaying.WiringCode5Index(loadLaying.NumberOfLiveConductors, cableLaying.CableKind);
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table02, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table12, iResistivityCode, m_rEra3Table64, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1753,14 +1751,14 @@ namespace SelteVel
                         {
                             if (loadLaying.NumberOfLiveConductors <= 2)
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table04, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table14, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                             }
                             else
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table05, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table15, 1, m_rEra3Table63, iLiveConductorsIndex, 0, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1773,13 +1771,13 @@ namespace SelteVel
                 // m_rEra3Table76, 75 or 74 instead of 64 or 63.
                 case RefInstMethodsEnum.BS_ERA_D:
                     //06/03/2009 added multi core cable laying options
-                    if (cableLaying.InsulationMaterial == InsulationMaterialEnum.Thermoplastic || cableLaying.UseTableForPvc)
+                    if (cableLaying.InsulationMaterial == InsulationMaterialEnum.PVC || cableLaying.UseTableForPvc)
                     {
                         if (cableLaying.NumberOfCoresInCable == 1)
                         {
                             if (loadLaying.NumberOfLiveConductors <= 2)
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table01, 3, m_rEra3Table76, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table11, 3, m_rEra3Table76, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1790,7 +1788,7 @@ namespace SelteVel
                                 // from 5 over five rating columns. Index 0 reads column 5, and 5
                                 // or more lists nothing.
                                 iResistivityCode = 5 - circuitLaying.WiringCode5Index(loadLaying.NumberOfLiveConductors, cableLaying.CableKind);
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table02, iResistivityCode, m_rEra3Table75, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table12, iResistivityCode, m_rEra3Table75, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1800,14 +1798,14 @@ namespace SelteVel
                         {
                             if (loadLaying.NumberOfLiveConductors <= 2)
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table04, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table14, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                             }
                             else
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra3Table05, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra3Table15, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1820,7 +1818,7 @@ namespace SelteVel
                         {
                             if (loadLaying.NumberOfLiveConductors <= 2)
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table01, 3, m_rEra3Table76, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table11, 3, m_rEra3Table76, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1828,7 +1826,7 @@ namespace SelteVel
                             else
                             {
                                 iResistivityCode = 5 - circuitLaying.WiringCode5Index(loadLaying.NumberOfLiveConductors, cableLaying.CableKind);
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table02, iResistivityCode, m_rEra3Table75, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table12, iResistivityCode, m_rEra3Table75, iLiveConductorsIndex, 1, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1838,14 +1836,14 @@ namespace SelteVel
                         {
                             if (loadLaying.NumberOfLiveConductors <= 2)
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table04, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table14, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                             }
                             else
                             {
-                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                                     GetIzFromEraTable(m_rEra5Table05, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 else
                                     GetIzFromEraTable(m_rEra5Table15, 2, m_rEra3Table74, iLiveConductorsIndex, 2, circuitLaying.WiringCode4Index(cableLaying.CableKind), rAllInOneCorrectionFactor, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -1910,13 +1908,13 @@ namespace SelteVel
                     // reports no sizes for that combination.
                     iSituation = 0;
                     // Copper cables whose CableKind is Singlecore and whose insulation is
-                    // thermoplastic or MineralBare, or that use the PVC tables, are handled here
+                    // PVC, or that use the PVC tables, are handled here
                     // and return early. The later copper branches therefore only see other
                     // CableKind values, and these returns also skip the 4C6 step at the end.
                     // Methods D, F, G and RM118 to RM120 match no case here and end with no rows.
-                    if (cableLaying.CableKind == CableKindEnum.Singlecore && cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                    if (cableLaying.CableKind == CableKindEnum.SingleCore && cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                     {
-                        if (cableLaying.InsulationMaterial == InsulationMaterialEnum.Thermoplastic || cableLaying.InsulationMaterial == InsulationMaterialEnum.MineralBare || cableLaying.UseTableForPvc)
+                        if (cableLaying.InsulationMaterial == InsulationMaterialEnum.PVC || cableLaying.UseTableForPvc)
                         {
                             switch (circuitLaying.WiringCode1)
                             {
@@ -1957,9 +1955,9 @@ namespace SelteVel
                     // From here on the branches split on NumberOfCoresInCable, a property separate
                     // from CableKind. A value of 0 or below matches neither the single-core nor
                     // the multicore branch and adds no rows.
-                    if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                    if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                     {
-                        if (cableLaying.InsulationMaterial == InsulationMaterialEnum.Thermoplastic || cableLaying.InsulationMaterial == InsulationMaterialEnum.MineralBare || cableLaying.UseTableForPvc)
+                        if (cableLaying.InsulationMaterial == InsulationMaterialEnum.PVC || cableLaying.UseTableForPvc)
                         {
                             // Armoured cables read 4D3 (one core) or 4D4 (more cores); unarmoured
                             // cables read 4D1 or 4D2.
@@ -2083,11 +2081,10 @@ namespace SelteVel
                         }
                         else
                         {
-                            // Copper with CrossLinkedPe, Ethylene_PropyleneRubber or
-                            // MineralPvcSheath_75oC reads the 4E tables. ButylRubberBasedCompound
-                            // and MineralPvcSheathThan_70oC read the 4G tables below. Any other
+                            // Copper with XLPE or EPR reads the 4E tables. MI and MI_PVC read the
+                            // 4G tables below. Any other
                             // insulation adds no rows.
-                            if (cableLaying.InsulationMaterial == InsulationMaterialEnum.CrossLinkedPe || cableLaying.InsulationMaterial == InsulationMaterialEnum.Ethylene_PropyleneRubber || cableLaying.InsulationMaterial == InsulationMaterialEnum.MineralPvcSheath_75oC)
+                            if (cableLaying.InsulationMaterial == InsulationMaterialEnum.XLPE || cableLaying.InsulationMaterial == InsulationMaterialEnum.EPR)
                             {
                                 if (!cableLaying.UseTableForPvc)
                                 {
@@ -2207,7 +2204,7 @@ namespace SelteVel
                                     }
                                 }
                             }
-                            else if (cableLaying.InsulationMaterial == InsulationMaterialEnum.ButylRubberBasedCompound || cableLaying.InsulationMaterial == InsulationMaterialEnum.MineralPvcSheathThan_70oC)
+                            else if (cableLaying.InsulationMaterial == InsulationMaterialEnum.MI || cableLaying.InsulationMaterial == InsulationMaterialEnum.MI_PVC)
                             {
                                 // This branch ignores CableArmour and NumberOfCoresInCable; the
                                 // table depends only on CableKind and WiringCode6. One iSituation
@@ -2242,20 +2239,20 @@ namespace SelteVel
                                         break;
                                 }
 
-                                // MineralPvcSheathThan_70oC, or a WiringCode6 whose integer value
+                                // MI_PVC, or a WiringCode6 whose integer value
                                 // is 0, selects 4G1; anything else selects 4G2. The Singlecore
                                 // tables of both pairs stop at 4.0, so no larger size is listed
                                 // for them.
-                                if (cableLaying.InsulationMaterial == InsulationMaterialEnum.MineralPvcSheathThan_70oC || (int)circuitLaying.WiringCode6 == 0)
+                                if (cableLaying.InsulationMaterial == InsulationMaterialEnum.MI_PVC || (int)circuitLaying.WiringCode6 == 0)
                                 {
-                                    if (cableLaying.CableKind == CableKindEnum.Singlecore)
+                                    if (cableLaying.CableKind == CableKindEnum.SingleCore)
                                         GetIzFromTable(m_rTable4G1LD, iSituation, rTemperatureCorrectionFactor, rGroupingCorrectionFactor, circuitLaying.UserCorrectionFactor, rLoadCurrentFactor, rRatioRatedCurrentLoadCurrent, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                     else
                                         GetIzFromTable(m_rTable4G1HD, iSituation, rTemperatureCorrectionFactor, rGroupingCorrectionFactor, circuitLaying.UserCorrectionFactor, rLoadCurrentFactor, rRatioRatedCurrentLoadCurrent, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                 }
                                 else
                                 {
-                                    if (cableLaying.CableKind == CableKindEnum.Singlecore)
+                                    if (cableLaying.CableKind == CableKindEnum.SingleCore)
                                         GetIzFromTable(m_rTable4G2LD, iSituation, rTemperatureCorrectionFactor, rGroupingCorrectionFactor, circuitLaying.UserCorrectionFactor, rLoadCurrentFactor, rRatioRatedCurrentLoadCurrent, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
                                     else
                                         GetIzFromTable(m_rTable4G2HD, iSituation, rTemperatureCorrectionFactor, rGroupingCorrectionFactor, circuitLaying.UserCorrectionFactor, rLoadCurrentFactor, rRatioRatedCurrentLoadCurrent, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
@@ -2267,10 +2264,8 @@ namespace SelteVel
                     {
                         // Non-copper conductors follow the same decision tree as copper. The 4H
                         // tables serve thermoplastic-type insulation and the 4J tables
-                        // CrossLinkedPe or MineralPvcSheath_75oC. Any other insulation,
-                        // Ethylene_PropyleneRubber and ButylRubberBasedCompound included, adds no
-                        // rows.
-                        if (cableLaying.InsulationMaterial == InsulationMaterialEnum.Thermoplastic || cableLaying.InsulationMaterial == InsulationMaterialEnum.MineralBare || cableLaying.UseTableForPvc)
+                        // XLPE. Any other insulation, EPR and MI included, adds no rows.
+                        if (cableLaying.InsulationMaterial == InsulationMaterialEnum.PVC || cableLaying.UseTableForPvc)
                         {
                             if (cableLaying.CableArmour)
                             {
@@ -2386,7 +2381,7 @@ namespace SelteVel
                                 }
                             }
                         }
-                        else if (cableLaying.InsulationMaterial == InsulationMaterialEnum.CrossLinkedPe || cableLaying.InsulationMaterial == InsulationMaterialEnum.MineralPvcSheath_75oC)
+                        else if (cableLaying.InsulationMaterial == InsulationMaterialEnum.XLPE)
                         {
                             if (cableLaying.CableArmour)
                             {

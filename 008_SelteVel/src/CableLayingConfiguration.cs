@@ -1,4 +1,3 @@
-using PriletixUtil.Entities.Interface;
 
 namespace SelteVel
 {
@@ -15,9 +14,9 @@ namespace SelteVel
             OperationalTemperature = 70.0;
             ProtectiveScreen = false;
             CableArmour = false;
-            CableKind = PriletixUtil.Entities.CableKindEnum.Simpel;
-            InsulationMaterial = PriletixUtil.Entities.InsulationMaterialEnum.PVC;
-            ConductorMaterial = PriletixUtil.Entities.ConductorMaterialEnum.Material_E;
+            CableKind = FebUtil.Entities.CableKindEnum.SingleCore;
+            InsulationMaterial = FebUtil.Entities.InsulationMaterialEnum.PVC;
+            ConductorMaterial = FebUtil.Entities.ConductorMaterialEnum.CU;
             UseTableForPvc = false;
         }
 
@@ -38,9 +37,9 @@ namespace SelteVel
         public double OperationalTemperature { get; set; }
         public bool ProtectiveScreen { get; set; }
         public bool CableArmour { get; set; }
-        public PriletixUtil.Entities.CableKindEnum CableKind { get; set; }
-        public PriletixUtil.Entities.InsulationMaterialEnum InsulationMaterial { get; set; }
-        public PriletixUtil.Entities.ConductorMaterialEnum ConductorMaterial { get; set; }
+        public FebUtil.Entities.CableKindEnum CableKind { get; set; }
+        public FebUtil.Entities.InsulationMaterialEnum InsulationMaterial { get; set; }
+        public FebUtil.Entities.ConductorMaterialEnum ConductorMaterial { get; set; }
         /// <summary>
         /// When true, XLPE and EPR cables are corrected with the 70 degree PVC limit instead of 90.
         /// </summary>

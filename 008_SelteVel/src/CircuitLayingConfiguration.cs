@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using FebUtil;
 using FebUtil.Entities;
-using FebUtil.Entities.Installation;
 
 using WiringCode = System.Int32;
 using FebGui;
@@ -21,7 +20,7 @@ namespace SelteVel
 		public CircuitLayingConfiguration()
 		{
 			// Default design basis
-			_DesignBasis = DesignBasisEnum.NorgeUtenEstetiskeKrav;
+			_DesignBasis = DesignBasisEnum.NEK400_2018;
 
 			// Set wiring codes to default
 			WiringCode1 = RefInstMethodsEnum.NO_A1;
@@ -53,7 +52,7 @@ namespace SelteVel
 		#endregion Constructors
 
 		#region Properties
-		DesignBasisEnum _DesignBasis = DesignBasisEnum.NorgeUtenEstetiskeKrav;
+		DesignBasisEnum _DesignBasis = DesignBasisEnum.NEK400_2018;
 		/// <summary>
 		/// Use the corresponding design basis to the building.
 		/// </summary>
@@ -75,12 +74,13 @@ namespace SelteVel
 						case DesignBasisEnum.FEB91:
 							WiringCode1 = RefInstMethodsEnum.FEB91_A;
 							break;
-						case DesignBasisEnum.NEK400:
-						case DesignBasisEnum.SS436_4000:
-						case DesignBasisEnum.SS436_4000_Ed3:
-						case DesignBasisEnum.SS436_4000_Ed4:
-						case DesignBasisEnum.DK_IEC:
-						case DesignBasisEnum.DK_IEC_2:
+						case DesignBasisEnum.NEK400_1998:
+						case DesignBasisEnum.NEK400_2002:
+						case DesignBasisEnum.SS4364000_2003:
+						case DesignBasisEnum.SS4364000_2009:
+						case DesignBasisEnum.SS4364000_2017:
+						case DesignBasisEnum.DK_IEC60364:
+						case DesignBasisEnum.DK_REG_2017:
 						case DesignBasisEnum.SFS600_2007:
 						case DesignBasisEnum.SFS6000_2012:
 						case DesignBasisEnum.SFS6000_2017:
@@ -88,27 +88,26 @@ namespace SelteVel
 							break;
 						case DesignBasisEnum.NEK400_2006:
 						case DesignBasisEnum.NEK400_2010:
-						case DesignBasisEnum.NEK_benyttelsessted_NO:
-						case DesignBasisEnum.NEK_infrastruktur:
-						case DesignBasisEnum.NorgeUtenEstetiskeKrav:
+						case DesignBasisEnum.NEK400_2014:
+						case DesignBasisEnum.NEK400_2018:
 							WiringCode1 = RefInstMethodsEnum.NO_A1;
 							break;
-						case DesignBasisEnum.SS424_Ed5:
+						case DesignBasisEnum.SS4241424_ED5:
 							WiringCode1 = RefInstMethodsEnum.SE_A;
 							break;
-						case DesignBasisEnum.SS424_Ed6:
+						case DesignBasisEnum.SS4241424_ED6:
 							WiringCode1 = RefInstMethodsEnum.SE_A1;
 							break;
 						case DesignBasisEnum.SFS144_2000:
 							WiringCode1 = RefInstMethodsEnum.FI_A1;
 							break;
-						case DesignBasisEnum.DK_A2_52:
+						case DesignBasisEnum.DK_IEC60364_52A:
 							WiringCode1 = RefInstMethodsEnum.DK_52A1;
 							break;
-						case DesignBasisEnum.BS_7671_2008:
-						case DesignBasisEnum.BS_7671_2008_A1:
-						case DesignBasisEnum.BS_7671_2008_A3:
-						case DesignBasisEnum.BS_7671_2018:
+						case DesignBasisEnum.BS7671_2008:
+						case DesignBasisEnum.BS7671_AMD1_2011:
+						case DesignBasisEnum.BS7671_AMD2_2013:
+						case DesignBasisEnum.BS7671_AMD3_2015:
 							WiringCode1 = RefInstMethodsEnum.BS_A;
 							break;
 						default:
@@ -243,7 +242,7 @@ namespace SelteVel
 		/// </summary>
 		/// <param name="noOfDesignConductors">Number of design conductors.</param>
 		/// <returns>An integer that can be used to get the name of the String variable in SetupPage.WiringCode5["index"].</returns>
-		public WiringCode WiringCode5Index(int? noOfDesignConductors = 3, CableKindEnum cableKind = CableKindEnum.NotDefined)
+		public WiringCode WiringCode5Index(int? noOfDesignConductors = 3, CableKindEnum? cableKind = null)
 		{
 			return WiringCodes.ToIndex(WiringCode5, WiringCode1, WiringCode2, WiringCode3, WiringCode4, noOfDesignConductors, cableKind);
 		}
@@ -325,14 +324,14 @@ namespace SelteVel
 			switch (WiringCode3)
 			{
 				case WiringCode3Enum.BusbarLaying:
-					return BusbarTrunkingLayingEnum.Laying;
+					return BusbarTrunkingLayingEnum.FlatProfile;
 				case WiringCode3Enum.BusbarStanding:
-					return BusbarTrunkingLayingEnum.Standing;
+					return BusbarTrunkingLayingEnum.UprightProfile;
 				case WiringCode3Enum.BusbarVertical:
 					return BusbarTrunkingLayingEnum.Vertical;
 				default:
-					// Any code 3 value that is not a busbar laying falls back to Laying.
-					return BusbarTrunkingLayingEnum.Laying;
+					// Any code 3 value that is not a busbar laying falls back to FlatProfile.
+					return BusbarTrunkingLayingEnum.FlatProfile;
 			}
 		}
 
@@ -389,7 +388,7 @@ namespace SelteVel
 				case RefInstMethodsEnum.FEB91_A:
 					if (singleCoreCable)
 					{
-						if (newDesignBasis == DesignBasisEnum.NEK400)
+						if (newDesignBasis == DesignBasisEnum.NEK400_1998 || newDesignBasis == DesignBasisEnum.NEK400_2002)
 						{
 							// Individual cables
 							WiringCode1 = RefInstMethodsEnum.A1;
@@ -402,7 +401,7 @@ namespace SelteVel
 					}
 					else
 					{
-						if (newDesignBasis == DesignBasisEnum.NEK400)
+						if (newDesignBasis == DesignBasisEnum.NEK400_1998 || newDesignBasis == DesignBasisEnum.NEK400_2002)
 						{
 							// Multicore cables
 							WiringCode1 = RefInstMethodsEnum.A2;
@@ -431,9 +430,8 @@ namespace SelteVel
 					WiringCode4 = WiringCodes.ToWiringCode4Enum(distanceFromSurface, WiringCode1, ParallelCircuitsEnum.NoParallelCircuits, WiringCode5Enum.NotRelevant);
 					break;
 				case RefInstMethodsEnum.FEB91_D:
-					if ((newDesignBasis == DesignBasisEnum.NEK_benyttelsessted_NO ||
-						newDesignBasis == DesignBasisEnum.NEK_infrastruktur ||
-						newDesignBasis == DesignBasisEnum.NorgeUtenEstetiskeKrav))
+					if ((newDesignBasis == DesignBasisEnum.NEK400_2014 ||
+						newDesignBasis == DesignBasisEnum.NEK400_2018))
 						WiringCode1 = RefInstMethodsEnum.D1;
 					else
 						WiringCode1 = RefInstMethodsEnum.D;
@@ -688,7 +686,7 @@ namespace SelteVel
 		public void ConvertFromSS4241424Ed5ToSS4241424Ed6()
 		{
 			// Not the same design basis
-			if (DesignBasis != DesignBasisEnum.SS424_Ed6)
+			if (DesignBasis != DesignBasisEnum.SS4241424_ED6)
 			{
 				// Convert
 				switch (WiringCode1)
@@ -821,7 +819,7 @@ namespace SelteVel
 		public void ConvertFromSS4241424Ed6ToSS4241424Ed5(bool isSingleCoreUnit)
 		{
 			// Not the same design basis
-			if (!FebUtil.Entities.DesignBasis.IsNewerThan(DesignBasis, DesignBasisEnum.SS424_Ed6))
+			if (!FebUtil.Entities.DesignBasis.IsNewerThan(DesignBasis, DesignBasisEnum.SS4241424_ED6))
 			{
 				// Convert
 				switch (WiringCode1)
@@ -945,9 +943,9 @@ namespace SelteVel
 		/// <param name="newDesignBasis">The new design basis after converting SS4241424Ed5 -> SS4364000.</param>
 		public void ConvertFromSS4241424Ed5ToSS4364000(DesignBasisEnum newDesignBasis)
 		{
-			// Only bases not newer than SS424_Ed5 are converted. In every converted case, codes 6
+			// Only bases not newer than SS4241424_ED5 are converted. In every converted case, codes 6
 			// to 9 are cleared after the switch.
-			if (!FebUtil.Entities.DesignBasis.IsNewerThan(DesignBasis, DesignBasisEnum.SS424_Ed5))
+			if (!FebUtil.Entities.DesignBasis.IsNewerThan(DesignBasis, DesignBasisEnum.SS4241424_ED5))
 			{
 				// Convert
 				switch (WiringCode1)
@@ -1007,7 +1005,7 @@ namespace SelteVel
 						break;
 
 					case RefInstMethodsEnum.SE_MV:
-						if (newDesignBasis == DesignBasisEnum.SS436_4000)
+						if (newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode1 = RefInstMethodsEnum.D;
 							if (WiringCode6 == WiringCode6Enum.SE_NoConduits)
@@ -1031,8 +1029,8 @@ namespace SelteVel
 							}
 						}
 
-						// 07 becomes 10 only for SS436_4000, while 12 becomes 10 for every target.
-						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_07 && newDesignBasis == DesignBasisEnum.SS436_4000)
+						// 07 becomes 10 only for SS4364000_2003, while 12 becomes 10 for every target.
+						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_07 && newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_10;
 						}
@@ -1084,7 +1082,7 @@ namespace SelteVel
 		/// <param name="newDesignBasis">The new design basis after converting SS4241424Ed6 -> SS4364000.</param>
 		public void ConvertFromSS4241424Ed6ToSS4364000(DesignBasisEnum newDesignBasis)
 		{
-			if (!FebUtil.Entities.DesignBasis.IsNewerThan(DesignBasis, DesignBasisEnum.SS424_Ed6))
+			if (!FebUtil.Entities.DesignBasis.IsNewerThan(DesignBasis, DesignBasisEnum.SS4241424_ED6))
 			{
 				// Convert
 				switch (WiringCode1)
@@ -1100,7 +1098,7 @@ namespace SelteVel
 						break;
 
 					case RefInstMethodsEnum.SE_D1:
-						if (newDesignBasis == DesignBasisEnum.SS436_4000)
+						if (newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode1 = RefInstMethodsEnum.D;
 							WiringCode5 = WiringCode5Enum.InConduits;
@@ -1110,15 +1108,15 @@ namespace SelteVel
 							WiringCode1 = RefInstMethodsEnum.D1;
 						}
 
-						// For SS436_4000, both 05 and 07 become 10. For other targets only 07
-						// changes, to 08. Because the SS436_4000 check runs first, the final check
+						// For SS4364000_2003, both 05 and 07 become 10. For other targets only 07
+						// changes, to 08. Because the SS4364000_2003 check runs first, the final check
 						// never sees 07 for that target.
-						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_05 && newDesignBasis == DesignBasisEnum.SS436_4000)
+						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_05 && newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_10;
 						}
 
-						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_07 && newDesignBasis == DesignBasisEnum.SS436_4000)
+						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_07 && newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_10;
 						}
@@ -1127,12 +1125,12 @@ namespace SelteVel
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_08;
 						}
 
-						// This clears the InConduits value set above for SS436_4000.
+						// This clears the InConduits value set above for SS4364000_2003.
 						WiringCode5 = WiringCode5Enum.NotRelevant;
 						break;
 
 					case RefInstMethodsEnum.SE_D2:
-						if (newDesignBasis == DesignBasisEnum.SS436_4000)
+						if (newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode1 = RefInstMethodsEnum.D;
 							WiringCode5 = WiringCode5Enum.DirectInGround;
@@ -1142,12 +1140,12 @@ namespace SelteVel
 							WiringCode1 = RefInstMethodsEnum.D2;
 						}
 
-						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_05 && newDesignBasis == DesignBasisEnum.SS436_4000)
+						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_05 && newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_10;
 						}
 
-						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_07 && newDesignBasis == DesignBasisEnum.SS436_4000)
+						if (WiringCode3 == WiringCode3Enum.ThermalResistivity_07 && newDesignBasis == DesignBasisEnum.SS4364000_2003)
 						{
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_10;
 						}
@@ -1156,7 +1154,7 @@ namespace SelteVel
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_08;
 						}
 
-						// This clears the DirectInGround value set above for SS436_4000.
+						// This clears the DirectInGround value set above for SS4364000_2003.
 						WiringCode5 = WiringCode5Enum.NotRelevant;
 						break;
 
@@ -1417,15 +1415,15 @@ namespace SelteVel
 			// basis is switched to newDesignBasis.
 			switch (newDesignBasis)
 			{
-				case DesignBasisEnum.NEK400:
+				case DesignBasisEnum.NEK400_1998:
+				case DesignBasisEnum.NEK400_2002:
 				case DesignBasisEnum.NEK400_2006:
 				case DesignBasisEnum.NEK400_2010:
-				case DesignBasisEnum.SS436_4000:
-					if ((_DesignBasis == DesignBasisEnum.NEK_benyttelsessted_NO ||
-						_DesignBasis == DesignBasisEnum.NEK_infrastruktur ||
-						_DesignBasis == DesignBasisEnum.NorgeUtenEstetiskeKrav ||
-						_DesignBasis == DesignBasisEnum.SS436_4000_Ed3 ||
-						_DesignBasis == DesignBasisEnum.SS436_4000_Ed4) &&
+				case DesignBasisEnum.SS4364000_2003:
+					if ((_DesignBasis == DesignBasisEnum.NEK400_2014 ||
+						_DesignBasis == DesignBasisEnum.NEK400_2018 ||
+						_DesignBasis == DesignBasisEnum.SS4364000_2009 ||
+						_DesignBasis == DesignBasisEnum.SS4364000_2017) &&
 						(WiringCode1 == RefInstMethodsEnum.D1 || WiringCode1 == RefInstMethodsEnum.D2))
 					{
 						// Code 3 is validated against D1/D2 while WiringCode1 still holds them. An
@@ -1455,15 +1453,15 @@ namespace SelteVel
 						WiringCode1 = RefInstMethodsEnum.D;
 					}
 					break;
-				case DesignBasisEnum.NEK_benyttelsessted_NO:
-				case DesignBasisEnum.NEK_infrastruktur:
-				case DesignBasisEnum.NorgeUtenEstetiskeKrav:
-				case DesignBasisEnum.SS436_4000_Ed3:
-				case DesignBasisEnum.SS436_4000_Ed4:
-					if (_DesignBasis == DesignBasisEnum.NEK400 ||
+				case DesignBasisEnum.NEK400_2014:
+				case DesignBasisEnum.NEK400_2018:
+				case DesignBasisEnum.SS4364000_2009:
+				case DesignBasisEnum.SS4364000_2017:
+					if (_DesignBasis == DesignBasisEnum.NEK400_1998 ||
+						_DesignBasis == DesignBasisEnum.NEK400_2002 ||
 						_DesignBasis == DesignBasisEnum.NEK400_2006 ||
 						_DesignBasis == DesignBasisEnum.NEK400_2010 ||
-						_DesignBasis == DesignBasisEnum.SS436_4000)
+						_DesignBasis == DesignBasisEnum.SS4364000_2003)
 					{
 						if (WiringCode1 == RefInstMethodsEnum.D)
 						{
@@ -1548,7 +1546,8 @@ namespace SelteVel
 			#region Mutate inputparameters
 			switch (_DesignBasis)
 			{
-				case DesignBasisEnum.NEK400:
+				case DesignBasisEnum.NEK400_1998:
+				case DesignBasisEnum.NEK400_2002:
 				case DesignBasisEnum.NEK400_2006:
 				case DesignBasisEnum.NEK400_2010:
 					if ((wc1 == 11 || wc1 == 12))
@@ -1563,7 +1562,7 @@ namespace SelteVel
 						wc3 = Math.Min(Math.Max(wc1, 0), 4);
 					}
 					break;
-				case DesignBasisEnum.SS424_Ed5:
+				case DesignBasisEnum.SS4241424_ED5:
 					switch (WiringCode1)
 					{
 						case RefInstMethodsEnum.SE_D1:
@@ -1598,7 +1597,7 @@ namespace SelteVel
 							break;
 					}
 					break;
-				case DesignBasisEnum.SS424_Ed6:
+				case DesignBasisEnum.SS4241424_ED6:
 					switch (WiringCode1)
 					{
 						case RefInstMethodsEnum.SE_D1:
@@ -1616,10 +1615,10 @@ namespace SelteVel
 							break;
 					}
 					break;
-				case DesignBasisEnum.DK_IEC:
-				case DesignBasisEnum.DK_IEC_2:
+				case DesignBasisEnum.DK_IEC60364:
+				case DesignBasisEnum.DK_REG_2017:
 					break;
-				case DesignBasisEnum.DK_A2_52:
+				case DesignBasisEnum.DK_IEC60364_52A:
 					{
 						// With method S and a known cable kind, a fixed set of codes is written
 						// and the method returns early. None of the conversions at the end run on
@@ -1642,12 +1641,12 @@ namespace SelteVel
 						// other's slots. The same swap is applied in ConvertToOldStructure.
 						Swap(ref wc2, ref wc3);
 					} break;
-				case DesignBasisEnum.BS_7671_2008:
-				case DesignBasisEnum.BS_7671_2008_A1:
-				case DesignBasisEnum.BS_7671_2008_A3:
-				case DesignBasisEnum.BS_7671_2018:
+				case DesignBasisEnum.BS7671_2008:
+				case DesignBasisEnum.BS7671_AMD1_2011:
+				case DesignBasisEnum.BS7671_AMD2_2013:
+				case DesignBasisEnum.BS7671_AMD3_2015:
 					if (cableInsulationMaterial == InsulationMaterialEnum.PVC ||
-						cableInsulationMaterial == InsulationMaterialEnum.XLPOLYOLEFIN)
+						cableInsulationMaterial == InsulationMaterialEnum.XLPE)
 					{
 						// Old codes 6 and 7 are swapped only for PVC or XLPOLYOLEFIN insulation.
 						// For other insulation materials they stay in place.
@@ -1717,29 +1716,29 @@ namespace SelteVel
 				case DesignBasisEnum.FEB91:
 					m_strReferenceInstallationMethods = FEB91.m_strReferenceInstallationMethods;
 					break;
-				case DesignBasisEnum.NEK400:
+				case DesignBasisEnum.NEK400_1998:
+				case DesignBasisEnum.NEK400_2002:
 				case DesignBasisEnum.NEK400_2006:
 				case DesignBasisEnum.NEK400_2010:
-				case DesignBasisEnum.NEK_benyttelsessted_NO:
-				case DesignBasisEnum.NEK_infrastruktur:
-				case DesignBasisEnum.NorgeUtenEstetiskeKrav:
-				case DesignBasisEnum.SS436_4000:
-				case DesignBasisEnum.SS436_4000_Ed3:
-				case DesignBasisEnum.SS436_4000_Ed4:
-				case DesignBasisEnum.DK_IEC_2:
+				case DesignBasisEnum.NEK400_2014:
+				case DesignBasisEnum.NEK400_2018:
+				case DesignBasisEnum.SS4364000_2003:
+				case DesignBasisEnum.SS4364000_2009:
+				case DesignBasisEnum.SS4364000_2017:
+				case DesignBasisEnum.DK_REG_2017:
 				case DesignBasisEnum.SFS6000_2017:
 					m_strReferenceInstallationMethods = NEK400.m_strReferenceInstallationMethods;
 					break;
-				case DesignBasisEnum.SS424_Ed5:
+				case DesignBasisEnum.SS4241424_ED5:
 					m_strReferenceInstallationMethods = SS4241424_Ed5.m_strReferenceInstallationMethods;
 					break;
-				case DesignBasisEnum.SS424_Ed6:
+				case DesignBasisEnum.SS4241424_ED6:
 					m_strReferenceInstallationMethods = SS4241424_Ed6.m_strReferenceInstallationMethods;
 					break;
-				case DesignBasisEnum.DK_IEC:
+				case DesignBasisEnum.DK_IEC60364:
 					m_strReferenceInstallationMethods = DKIEC.m_strReferenceInstallationMethods;
 					break;
-				case DesignBasisEnum.DK_A2_52:
+				case DesignBasisEnum.DK_IEC60364_52A:
 					m_strReferenceInstallationMethods = DK52A.m_strReferenceInstallationMethods;
 					break;
 				case DesignBasisEnum.SFS144_2000:
@@ -1749,10 +1748,10 @@ namespace SelteVel
 				case DesignBasisEnum.SFS6000_2012:
 					m_strReferenceInstallationMethods = SFS600_2007.m_strReferenceInstallationMethods;
 					break;
-				case DesignBasisEnum.BS_7671_2008:
-				case DesignBasisEnum.BS_7671_2008_A1:
-				case DesignBasisEnum.BS_7671_2008_A3:
-				case DesignBasisEnum.BS_7671_2018:
+				case DesignBasisEnum.BS7671_2008:
+				case DesignBasisEnum.BS7671_AMD1_2011:
+				case DesignBasisEnum.BS7671_AMD2_2013:
+				case DesignBasisEnum.BS7671_AMD3_2015:
 					m_strReferenceInstallationMethods = BS7671_2008.m_strReferenceInstallationMethods;
 					break;
 				default:
@@ -1782,7 +1781,7 @@ namespace SelteVel
 			#region Mutate inputparameters
 			switch (_DesignBasis)
 			{
-				case DesignBasisEnum.SS424_Ed5:
+				case DesignBasisEnum.SS4241424_ED5:
 					switch (WiringCode1)
 					{
 						case RefInstMethodsEnum.SE_D1:
@@ -1815,7 +1814,7 @@ namespace SelteVel
 							break;
 					}
 					break;
-				case DesignBasisEnum.SS424_Ed6:
+				case DesignBasisEnum.SS4241424_ED6:
 					switch (WiringCode1)
 					{
 						case RefInstMethodsEnum.SE_D1:
@@ -1833,17 +1832,17 @@ namespace SelteVel
 							break;
 					}
 					break;
-				case DesignBasisEnum.DK_A2_52:
-					// Under DK_A2_52 this swap is applied for every method. On input, the fixed S
+				case DesignBasisEnum.DK_IEC60364_52A:
+					// Under DK_IEC60364_52A this swap is applied for every method. On input, the fixed S
 					// case returns before its swap runs.
 					Swap(ref wc2, ref wc3);
 					break;
-				case DesignBasisEnum.BS_7671_2008:
-				case DesignBasisEnum.BS_7671_2008_A1:
-				case DesignBasisEnum.BS_7671_2008_A3:
-				case DesignBasisEnum.BS_7671_2018:
+				case DesignBasisEnum.BS7671_2008:
+				case DesignBasisEnum.BS7671_AMD1_2011:
+				case DesignBasisEnum.BS7671_AMD2_2013:
+				case DesignBasisEnum.BS7671_AMD3_2015:
 					if (cableInsulationMaterial == InsulationMaterialEnum.PVC ||
-						cableInsulationMaterial == InsulationMaterialEnum.XLPOLYOLEFIN)
+						cableInsulationMaterial == InsulationMaterialEnum.XLPE)
 					{
 						Swap(ref wc6, ref wc7);
 					}

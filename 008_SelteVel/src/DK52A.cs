@@ -1,7 +1,6 @@
 using System;
 using FebUtil.Entities;
 using FebUtil.Operations;
-using Data;
 
 namespace SelteVel
 {
@@ -248,7 +247,7 @@ namespace SelteVel
                 temp1 = temp1 * cableLaying.NumberOfParallelCables * circuitLaying.UserCorrectionFactor;
 
                 // Get default conductor areas.
-                float[] crossSectionalAreas = CableCalc.CrossSectionalAreas(cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper ? ConductorMaterialEnum.Copper : ConductorMaterialEnum.Aluminium);
+                float[] crossSectionalAreas = CableCalc.CrossSectionalAreas(cableLaying.ConductorMaterial == ConductorMaterialEnum.CU ? ConductorMaterialEnum.CU : ConductorMaterialEnum.AL);
 
                 // Table A2 is used for PVC insulation, and also for any insulation when
                 // UseTableForPvc is set. Otherwise table A3 is used.
@@ -261,7 +260,7 @@ namespace SelteVel
                         temp2 = temp1;
                     SetIz(circuitLaying.WiringCode1, circuitLaying.WiringCode4, 
                         crossSectionalAreas,
-                        cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper ? m_r52A2CU : m_r52A2AL,
+                        cableLaying.ConductorMaterial == ConductorMaterialEnum.CU ? m_r52A2CU : m_r52A2AL,
                         temp2,
                         gfk,
                         loadLaying.LoadCurrent,
@@ -272,7 +271,7 @@ namespace SelteVel
                 {
                     SetIz(circuitLaying.WiringCode1, circuitLaying.WiringCode4, 
                         crossSectionalAreas,
-                        cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper ? m_r52A3CU : m_r52A3AL,
+                        cableLaying.ConductorMaterial == ConductorMaterialEnum.CU ? m_r52A3CU : m_r52A3AL,
                         temp2,
                         gfk,
                         loadLaying.LoadCurrent,
@@ -310,10 +309,10 @@ namespace SelteVel
             for (int i = 0; i < numberOfCrossSectionalAreas; i++)
             {
                 crossSectionalAreasAndIz[i, 0] = crossSectionalAreas[i];
-                // The column is the reference installation method, taken as an index under DK_52A.
+                // The column is the reference installation method, taken as an index under DK_IEC60364_52A.
                 // A value of 0 in a table cell marks a combination with no rating.
                 crossSectionalAreasAndIz[i, 1] = Math.Round(totalCorrectionFactor * 
-                    tableData[i, WiringCodes.ToIndex(wiringCode1, DesignBasisEnum.DK_52A)], 1);
+                    tableData[i, WiringCodes.ToIndex(wiringCode1, DesignBasisEnum.DK_IEC60364_52A)], 1);
 
                 // Good when a Load Current is smaller or equal to the Allowable Current (75% of Iz)
                 if (wiringdCode4 != WiringCode4Enum.DK_75Rule || loadCurrent > 0.75 * crossSectionalAreasAndIz[i, 1])

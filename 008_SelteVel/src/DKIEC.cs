@@ -1,7 +1,6 @@
 using System;
 using FebUtil.Entities;
 using FebUtil.Operations;
-using Data;
 
 namespace SelteVel
 {
@@ -87,7 +86,7 @@ namespace SelteVel
             if (circuitLaying.WiringCode1 == RefInstMethodsEnum.DK_801A || circuitLaying.WiringCode1 == RefInstMethodsEnum.DK_801B)
             {
                 // Any conductor material other than copper uses the aluminium values.
-                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.Copper)
+                if (cableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
                 {
                     numberOfCrossSectionalAreas = m_r801CUAreal.GetLength(0);
                     for (int i = 0; i < numberOfCrossSectionalAreas; i++)

@@ -1,7 +1,6 @@
 using System;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.Interface;
-using PriletixUtil.Operations;
+using FebUtil.Entities;
+using FebUtil.Operations;
 
 namespace SelteVel
 {
@@ -58,16 +57,10 @@ namespace SelteVel
                     else
                         maxConductorTemperature = 90;
                     break;
-                case InsulationMaterialEnum.Mineral:
+                case InsulationMaterialEnum.MI:
                     maxConductorTemperature = 105;
                     break;
-                case InsulationMaterialEnum.LSZH:
-                    maxConductorTemperature = 100;
-                    break;
-                case InsulationMaterialEnum.Butyl:
-                    maxConductorTemperature = 90;
-                    break;
-                case InsulationMaterialEnum.Silicone:
+                case InsulationMaterialEnum.SiliconeRubber:
                     maxConductorTemperature = 65;
                     break;
                 default:
@@ -78,7 +71,7 @@ namespace SelteVel
 
             // Any conductor that is not aluminium is treated as the default material for the
             // temperature coefficient.
-            ConductorMaterialEnum conductorMat = (cableLaying.ConductorMaterial == ConductorMaterialEnum.Material_AL) ? ConductorMaterialEnum.Material_AL : ConductorMaterialEnum.Material_E;
+            ConductorMaterialEnum conductorMat = (cableLaying.ConductorMaterial == ConductorMaterialEnum.AL) ? ConductorMaterialEnum.AL : ConductorMaterialEnum.CU;
             Double temp_coeff = CableCalc.GetTemperatureCoefficient(conductorMat);
 
             // Square root of the ratio of temperature rise above ambient, each side scaled by
@@ -99,53 +92,54 @@ namespace SelteVel
             string[] wc1s;
             switch (designBasis)
             {
-                case DesignBasisEnum.PRILETIX91:
-                    wc1s = PRILETIX91.m_strReferenceInstallationMethods;
+                case DesignBasisEnum.FEB91:
+                    wc1s = FEB91.m_strReferenceInstallationMethods;
                     break;
-                case DesignBasisEnum.NEK400:
-                case DesignBasisEnum.NEK400_PRILETIX91:
-                case DesignBasisEnum.NEK400_OnshoreJumperAx_Fix:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
                     wc1s = NEK400.m_strReferenceInstallationMethods; //NEK400 Tabel 16 (Tabel A.52.C.1)
                     // For these NEK400 variants indices 11 and 12 are both read as index 5.
                     if (wc1 == 11 || wc1 == 12) wc1 = 5; //A1-2 -> A1-1
                     break;
-                case DesignBasisEnum.NEK400_PMPC:
-                case DesignBasisEnum.NEK400_PMPC_PRILETIX91:
-                case DesignBasisEnum.NEK400_OnshoreJumperAx_PMPC:
-                case DesignBasisEnum.NEK_Kabel_Eksterne_Felter:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
                     wc1s = NEK400.m_strReferenceInstallationMethods;
                     break;
-                case DesignBasisEnum.NEK400_Cat:
-                case DesignBasisEnum.NEK400_BewERT:
-                case DesignBasisEnum.NEK400_1722:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.DK_REG_2017:
                     wc1s = NEK400.m_strReferenceInstallationMethods;
                     // For these NEK400 variants index 5 is read as index 11, the reverse of the
                     // mapping above.
                     if (wc1 == 5) wc1 = 11; //A1-1 -> A1-2
                     break;
-                case DesignBasisEnum.SS4241424_Ed5_PRILETIX91:
+                case DesignBasisEnum.SS4241424_ED5:
                     wc1s = SS4241424_Ed5.m_strReferenceInstallationMethods;
                     break;
-                case DesignBasisEnum.SS4241424_Ed6_PRILETIX91:
+                case DesignBasisEnum.SS4241424_ED6:
                     wc1s = SS4241424_Ed6.m_strReferenceInstallationMethods;
                     break;
-                case DesignBasisEnum.DKIEC:
+                case DesignBasisEnum.DK_IEC60364:
                     wc1s = DKIEC.m_strReferenceInstallationMethods;
                     break;
-                case DesignBasisEnum.DK52A:
+                case DesignBasisEnum.DK_IEC60364_52A:
                     wc1s = DK52A.m_strReferenceInstallationMethods;
                     break;
                 case DesignBasisEnum.SFS144_2000:
                     wc1s = SFS144_2000.m_strReferenceInstallationMethods;
                     break;
                 case DesignBasisEnum.SFS600_2007:
-                case DesignBasisEnum.SFS600_2007_OnshoreJumperAx_Fix:
+                case DesignBasisEnum.SFS6000_2012:
                     wc1s = SFS600_2007.m_strReferenceInstallationMethods;
                     break;
                 case DesignBasisEnum.BS7671_2008:
-                case DesignBasisEnum.BS7671_PRILETIX92:
-                case DesignBasisEnum.BS7671_PMPC:
-                case DesignBasisEnum.BS7671_PMPC_PRILETIX292:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     wc1s = BS7671_2008.m_strReferenceInstallationMethods;
                     break;
                 default:

@@ -1,4 +1,3 @@
-using PriletixUtil.Entities.Interface;
 
 namespace SelteVel
 {
@@ -32,7 +31,7 @@ namespace SelteVel
             return IzObjectStatic.GetRefenceInstallationMethod(circuitLaying);
         }
 
-        public int GetRefenceInstallationMethodCode(PriletixUtil.Entities.DesignBasisEnum activeDesign, string strRefenceInstallationMethod)
+        public int GetRefenceInstallationMethodCode(FebUtil.Entities.DesignBasisEnum activeDesign, string strRefenceInstallationMethod)
         {
             return IzObjectStatic.GetRefenceInstallationMethodCode(activeDesign, strRefenceInstallationMethod);
         }
@@ -40,7 +39,7 @@ namespace SelteVel
         /// <summary>
         /// The public name says busbar while the call goes to the busbar trunking method.
         /// </summary>
-        public RefInstMethodsEnum GetBusbarLayingMethodCode(PriletixUtil.Entities.DesignBasisEnum activeDesign)
+        public RefInstMethodsEnum GetBusbarLayingMethodCode(FebUtil.Entities.DesignBasisEnum activeDesign)
         {
             return IzObjectStatic.GetBusbarTrunkingLayingMethodCode(activeDesign);
         }
@@ -82,7 +81,7 @@ namespace SelteVel
         /// <summary>
         /// The code methods turn a measured value into the index used for the active design basis.
         /// </summary>
-        public int GetNumberOfParallelCircuitsCode(PriletixUtil.Entities.DesignBasisEnum activeDesign, int numberOfParallelCircuits)
+        public int GetNumberOfParallelCircuitsCode(FebUtil.Entities.DesignBasisEnum activeDesign, int numberOfParallelCircuits)
         {
             return IzObjectStatic.GetNumberOfParallelCircuitsCode(activeDesign, numberOfParallelCircuits);
         }
@@ -92,7 +91,7 @@ namespace SelteVel
             return IzObjectStatic.GetSoilConductivity(circuitLaying, cableLaying, loadLaying);
         }
 
-        public int GetSoilConductivityCode(PriletixUtil.Entities.DesignBasisEnum activeDesign, double soilConductivity)
+        public int GetSoilConductivityCode(FebUtil.Entities.DesignBasisEnum activeDesign, double soilConductivity)
         {
             return IzObjectStatic.GetSoilConductivityCode(activeDesign, soilConductivity);
         }
@@ -102,7 +101,7 @@ namespace SelteVel
             return IzObjectStatic.GetDistanceBetweenParallelCircuits(circuitLaying, cableLaying, loadLaying);
         }
 
-        public int GetDistanceBetweenParallelCircuitsCode(PriletixUtil.Entities.DesignBasisEnum activeDesign, double distanceBetweenParallelCircuits)
+        public int GetDistanceBetweenParallelCircuitsCode(FebUtil.Entities.DesignBasisEnum activeDesign, double distanceBetweenParallelCircuits)
         {
             return IzObjectStatic.GetDistanceBetweenParallelCircuitsCode(activeDesign, distanceBetweenParallelCircuits);
         }

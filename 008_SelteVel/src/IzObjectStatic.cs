@@ -44,33 +44,33 @@ namespace SelteVel {
                        , loadLaying: loadLaying
                        , protectiveDeviceLaying: protectiveDeviceLaying
                        , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                       , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                       , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
-                case DesignBasisEnum.DK_Corrected:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
+                case DesignBasisEnum.DK_REG_2017:
 
-                    // The NEK variants and DK_Corrected all use the NEK400 tables here.
+                    // The NEK variants and DK_REG_2017 all use the NEK400 tables here.
                     NEK400.FindIz(
                         circuitLaying: circuitLaying
                         , cableLaying: cableLaying
                         , loadLaying: loadLaying
                         , protectiveDeviceLaying: protectiveDeviceLaying
                         , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                        , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                        , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
 
                     break;
 
-                case DesignBasisEnum.SS424_Ed5:
+                case DesignBasisEnum.SS4241424_ED5:
 
                     SS4241424_Ed5.FindIz(
                          circuitLaying: circuitLaying
@@ -78,11 +78,11 @@ namespace SelteVel {
                        , loadLaying: loadLaying
                        , protectiveDeviceLaying: protectiveDeviceLaying
                        , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                       , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                       , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
 
                     break;
 
-                case DesignBasisEnum.SS424_Ed6:
+                case DesignBasisEnum.SS4241424_ED6:
 
                     SS4241424_Ed6.FindIz(
                          circuitLaying: circuitLaying
@@ -90,13 +90,13 @@ namespace SelteVel {
                         , loadLaying: loadLaying
                         , protectiveDeviceLaying: protectiveDeviceLaying
                         , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                        , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                        , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
 
                     break;
 
-                // DK_IEC has its own Iz tables here. Other methods below send it to NEK400 or to
+                // DK_IEC60364 has its own Iz tables here. Other methods below send it to NEK400 or to
                 // DKIEC depending on the quantity.
-                case DesignBasisEnum.DK_IEC:
+                case DesignBasisEnum.DK_IEC60364:
 
                     DKIEC.FindIz(
                          circuitLaying: circuitLaying
@@ -104,11 +104,11 @@ namespace SelteVel {
                         , loadLaying: loadLaying
                         , protectiveDeviceLaying: protectiveDeviceLaying
                         , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                        , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                        , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
 
                     break;
 
-                case DesignBasisEnum.DK_52a:
+                case DesignBasisEnum.DK_IEC60364_52A:
 
                     DK52A.FindIz(
                          circuitLaying: circuitLaying
@@ -116,10 +116,10 @@ namespace SelteVel {
                        , loadLaying: loadLaying
                        , protectiveDeviceLaying: protectiveDeviceLaying
                        , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                       , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                       , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
                     break;
 
-                case DesignBasisEnum.SFS_144_2000:
+                case DesignBasisEnum.SFS144_2000:
 
                     SFS144_2000.FindIz(
                          circuitLaying: circuitLaying
@@ -127,28 +127,28 @@ namespace SelteVel {
                         , loadLaying: loadLaying
                         , protectiveDeviceLaying: protectiveDeviceLaying
                         , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                        , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                        , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
 
                     break;
 
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
 
-                    // SFS_600_2004 is calculated with the 2007 rules.
+                    // SFS6000_2012 is calculated with the 2007 rules.
                     SFS600_2007.FindIz(
                          circuitLaying: circuitLaying
                         , cableLaying: cableLaying
                         , loadLaying: loadLaying
                         , protectiveDeviceLaying: protectiveDeviceLaying
                         , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                        , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                        , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
 
                     break;
 
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
 
                     // All BS7671 editions listed use the 2008 implementation.
                     BS7671_2008.FindIz(
@@ -157,7 +157,7 @@ namespace SelteVel {
                         , loadLaying: loadLaying
                         , protectiveDeviceLaying: protectiveDeviceLaying
                         , numberOfCrossSectionalAreas: out numberOfCrossSectionalAreas
-                        , crossSectionalAreas_Iz: ref crossSectionalAreasAndIz);
+                        , crossSectionalAreasAndIz: ref crossSectionalAreasAndIz);
 
                     break;
 
@@ -236,7 +236,7 @@ namespace SelteVel {
             // The list is built with anticipatedLoad 0.0, so the index refers to the unfiltered
             // list for the design basis. It can differ from a list built with a real load.
             List<RefInstMethodsEnum> lstWiringCode1 =
-                WiringCodes.ListOfRefInstMethodsEnum(theDesignBasis: activeDesign, anticipatedLoad: 0.0);
+                WiringCodes.ListOfRefInstMethodsEnum(designBasis: activeDesign, anticipatedLoad: 0.0);
 
             for (int i = 0; i < lstWiringCode1.Count; i++) {
                 // The short texts are compared exactly, so case and spacing must match what
@@ -281,49 +281,49 @@ namespace SelteVel {
                 case DesignBasisEnum.FEB91:
                     str = FEB91.GetParallelCircuitText(circuitLaying); break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                // DK_IEC and DK_Corrected use the NEK400 text here.
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_Corrected:
+                // DK_IEC60364 and DK_REG_2017 use the NEK400 text here.
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_REG_2017:
 
                     str = NEK400.GetParallelCircuitText(circuitLaying);
                     break;
 
-                // SS424_Ed5 has no parallel-circuit text, so the empty string is returned.
-                case DesignBasisEnum.SS424_Ed5:
+                // SS4241424_ED5 has no parallel-circuit text, so the empty string is returned.
+                case DesignBasisEnum.SS4241424_ED5:
                     break;
 
-                case DesignBasisEnum.SS424_Ed6:
+                case DesignBasisEnum.SS4241424_ED6:
                     str = SS4241424_Ed6.GetParallelCircuitText(circuitLaying);
                     break;
 
-                case DesignBasisEnum.DK_52a:
+                case DesignBasisEnum.DK_IEC60364_52A:
                     str = DK52A.GetParallelCircuitText(circuitLaying);
                     break;
 
-                case DesignBasisEnum.SFS_144_2000:
+                case DesignBasisEnum.SFS144_2000:
                     str = SFS144_2000.GetParallelCircuitText(circuitLaying);
                     break;
 
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
                     str = SFS600_2007.GetParallelCircuitText(circuitLaying);
                     break;
 
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     str = BS7671_2008.GetParallelCircuitText(circuitLaying);
                     break;
 
@@ -349,7 +349,7 @@ namespace SelteVel {
         /// <param name="bComplete"></param>
         /// <returns>The text as for instance '|1. 3 Enkeltledere i aluminiumskabelrende eller utilgængelig kabelkanal (under gulv, i loftrum), fastgjort til loftroftet'</returns>
         public static string GetLayingMethodText2(CircuitLayingConfiguration circuitLaying, bool bComplete) {
-            // Stays empty for SS424_Ed6 and the BS7671 editions, which produce no second
+            // Stays empty for SS4241424_ED6 and the BS7671 editions, which produce no second
             // laying-method text.
             string str = "";
             switch (circuitLaying.DesignBasis) {
@@ -358,50 +358,50 @@ namespace SelteVel {
                     // each implementation.
                     str = FEB91.GetLayingMethodText2(circuitLaying, bComplete); break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                // DK_IEC and DK_Corrected share the NEK400 wording.
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_Corrected:
+                // DK_IEC60364 and DK_REG_2017 share the NEK400 wording.
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_REG_2017:
 
                     str = NEK400.GetLayingMethodText2(circuitLaying, bComplete);
                     break;
 
-                case DesignBasisEnum.SS424_Ed5:
+                case DesignBasisEnum.SS4241424_ED5:
                     str = SS4241424_Ed5.GetLayingMethodText2(circuitLaying, bComplete);
                     break;
 
-                // SS424_Ed6 has no text of its own here and returns "".
-                case DesignBasisEnum.SS424_Ed6:
+                // SS4241424_ED6 has no text of its own here and returns "".
+                case DesignBasisEnum.SS4241424_ED6:
                     break;
 
-                case DesignBasisEnum.DK_52a:
+                case DesignBasisEnum.DK_IEC60364_52A:
                     str = DK52A.GetLayingMethodText2(circuitLaying, bComplete);
                     break;
 
-                case DesignBasisEnum.SFS_144_2000:
+                case DesignBasisEnum.SFS144_2000:
                     str = SFS144_2000.GetLayingMethodText2(circuitLaying, bComplete);
                     break;
 
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
                     str = SFS600_2007.GetLayingMethodText2(circuitLaying, bComplete);
                     break;
 
                 // The BS7671 editions return "" as well.
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     break;
 
                 default:
@@ -423,55 +423,55 @@ namespace SelteVel {
                     groupingCorrectionFactor = FEB91.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                // DK_Corrected is grouped with NEK here, while DK_IEC has its own factor below.
-                case DesignBasisEnum.DK_Corrected:
+                // DK_REG_2017 is grouped with NEK here, while DK_IEC60364 has its own factor below.
+                case DesignBasisEnum.DK_REG_2017:
 
                     groupingCorrectionFactor = NEK400.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
 
                     break;
 
-                case DesignBasisEnum.SS424_Ed5:
+                case DesignBasisEnum.SS4241424_ED5:
                     groupingCorrectionFactor = SS4241424_Ed5.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
-                case DesignBasisEnum.SS424_Ed6:
+                case DesignBasisEnum.SS4241424_ED6:
                     groupingCorrectionFactor = SS4241424_Ed6.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
-                case DesignBasisEnum.DK_IEC:
-                    // DK_IEC uses DKIEC for grouping, consistent with its FindIz, but not with its
+                case DesignBasisEnum.DK_IEC60364:
+                    // DK_IEC60364 uses DKIEC for grouping, consistent with its FindIz, but not with its
                     // parallel-circuit text.
                     groupingCorrectionFactor = DKIEC.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
-                case DesignBasisEnum.DK_52a:
+                case DesignBasisEnum.DK_IEC60364_52A:
                     groupingCorrectionFactor = DK52A.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
-                case DesignBasisEnum.SFS_144_2000:
+                case DesignBasisEnum.SFS144_2000:
                     groupingCorrectionFactor = SFS144_2000.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
                     groupingCorrectionFactor = SFS600_2007.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     groupingCorrectionFactor = BS7671_2008.GetGroupingCorrectionFactor(circuitLaying, cableLaying, loadLaying);
                     break;
 
@@ -494,52 +494,52 @@ namespace SelteVel {
                     temperatureCorrectionFactor = FEB91.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                // DK_Corrected is again handled by NEK400.
-                case DesignBasisEnum.DK_Corrected:
+                // DK_REG_2017 is again handled by NEK400.
+                case DesignBasisEnum.DK_REG_2017:
 
                     temperatureCorrectionFactor = NEK400.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.SS424_Ed5:
+                case DesignBasisEnum.SS4241424_ED5:
                     temperatureCorrectionFactor = SS4241424_Ed5.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.SS424_Ed6:
+                case DesignBasisEnum.SS4241424_ED6:
                     temperatureCorrectionFactor = SS4241424_Ed6.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.DK_IEC:
+                case DesignBasisEnum.DK_IEC60364:
                     temperatureCorrectionFactor = DKIEC.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.DK_52a:
+                case DesignBasisEnum.DK_IEC60364_52A:
                     temperatureCorrectionFactor = DK52A.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.SFS_144_2000:
+                case DesignBasisEnum.SFS144_2000:
                     temperatureCorrectionFactor = SFS144_2000.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
                     temperatureCorrectionFactor = SFS600_2007.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     temperatureCorrectionFactor = BS7671_2008.GetTemperatureCorrectionFactor(circuitLaying, cableLaying);
                     break;
 
@@ -564,31 +564,31 @@ namespace SelteVel {
             int numberOfParallelCircuits = 0;
             switch (circuitLaying.DesignBasis) {
                 case DesignBasisEnum.FEB91:
-                case DesignBasisEnum.SS424_Ed5:
-                case DesignBasisEnum.SS424_Ed6:
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_52a:
-                case DesignBasisEnum.SFS_144_2000:
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.SS4241424_ED5:
+                case DesignBasisEnum.SS4241424_ED6:
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_IEC60364_52A:
+                case DesignBasisEnum.SFS144_2000:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                case DesignBasisEnum.DK_Corrected:
+                case DesignBasisEnum.DK_REG_2017:
                     // For D1 and FI_D1 the selected list index is itself taken as the count,
                     // instead of being translated by NEK400.
                     if (circuitLaying.WiringCode1 == RefInstMethodsEnum.D1 || circuitLaying.WiringCode1 == RefInstMethodsEnum.FI_D1) {
@@ -615,33 +615,33 @@ namespace SelteVel {
             switch (activeDesign) {
                 case DesignBasisEnum.FEB91:
 
-                case DesignBasisEnum.SS424_Ed5:
-                case DesignBasisEnum.SS424_Ed6:
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_52a:
-                case DesignBasisEnum.SFS_144_2000:
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.SS4241424_ED5:
+                case DesignBasisEnum.SS4241424_ED6:
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_IEC60364_52A:
+                case DesignBasisEnum.SFS144_2000:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
 
                     j = 0;
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                case DesignBasisEnum.DK_Corrected:
+                case DesignBasisEnum.DK_REG_2017:
                     // NEK400 does the mapping from count to code.
                     j = NEK400.GetNumberOfParallelCircuitsCode(numberOfParallelCircuits);
 
@@ -667,43 +667,43 @@ namespace SelteVel {
             // which callers must read as "not applicable".
             switch (circuitLaying.DesignBasis) {
                 case DesignBasisEnum.FEB91:
-                case DesignBasisEnum.SS424_Ed5:
-                case DesignBasisEnum.SS424_Ed6:
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_52a:
-                case DesignBasisEnum.SFS_144_2000:
+                case DesignBasisEnum.SS4241424_ED5:
+                case DesignBasisEnum.SS4241424_ED6:
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_IEC60364_52A:
+                case DesignBasisEnum.SFS144_2000:
                    
                     break;
 
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
-                    // SFS_600_2004 shares the 2007 soil table.
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
+                    // SFS6000_2012 shares the 2007 soil table.
                     soilConductivity = SFS600_2007.GetSoilConductivity(circuitLaying, cableLaying, loadLaying);
 
 
                     break;
 
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                case DesignBasisEnum.DK_Corrected:
+                case DesignBasisEnum.DK_REG_2017:
 
 
-                    // DK_Corrected uses the NEK400 soil values.
+                    // DK_REG_2017 uses the NEK400 soil values.
                     soilConductivity = NEK400.GetSoilConductivity(circuitLaying, cableLaying, loadLaying);
                     break;
 
@@ -722,41 +722,41 @@ namespace SelteVel {
             int k = 0;
             switch (activeDesign) {
                 case DesignBasisEnum.FEB91:
-                case DesignBasisEnum.SS424_Ed5:
-                case DesignBasisEnum.SS424_Ed6:
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_52a:
-                case DesignBasisEnum.SFS_144_2000:
+                case DesignBasisEnum.SS4241424_ED5:
+                case DesignBasisEnum.SS4241424_ED6:
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_IEC60364_52A:
+                case DesignBasisEnum.SFS144_2000:
                     k = 0;
                     break;
 
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
                     // SFS600_2007 maps the value to its own code list, so codes are not comparable
                     // across design bases.
                     k = SFS600_2007.GetSoilConductivityCode(soilConductivity);
                     break;
 
                 // The BS7671 editions fall through with k still 0.
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
 
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                case DesignBasisEnum.DK_Corrected:
+                case DesignBasisEnum.DK_REG_2017:
                     k = NEK400.GetSoilConductivityCode(soilConductivity);
 
                     break;
@@ -769,7 +769,7 @@ namespace SelteVel {
         }
 
         /// <summary>
-        /// Spacing between parallel circuits is only defined for the NEK group and DK_Corrected.
+        /// Spacing between parallel circuits is only defined for the NEK group and DK_REG_2017.
         /// Everything else returns 0.
         /// </summary>
         public static double GetDistanceBetweenParallelCircuits(CircuitLayingConfiguration circuitLaying, CableLayingConfiguration cableLaying, LoadLayingConfiguration loadLaying) {
@@ -778,33 +778,33 @@ namespace SelteVel {
 
             switch (circuitLaying.DesignBasis) {
                 case DesignBasisEnum.FEB91:
-                case DesignBasisEnum.SS424_Ed5:
-                case DesignBasisEnum.SS424_Ed6:
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_52a:
-                case DesignBasisEnum.SFS_144_2000:
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.SS4241424_ED5:
+                case DesignBasisEnum.SS4241424_ED6:
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_IEC60364_52A:
+                case DesignBasisEnum.SFS144_2000:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     // 0 here means the quantity does not apply to this basis.
                     distanceBetweenParallelCircuits = 0;
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                case DesignBasisEnum.DK_Corrected:
+                case DesignBasisEnum.DK_REG_2017:
                     distanceBetweenParallelCircuits = NEK400.GetDistanceBetweenParallelCircuits(circuitLaying, cableLaying, loadLaying);
                     break;
 
@@ -824,34 +824,34 @@ namespace SelteVel {
             int ii;
             switch (activeDesign) {
                 case DesignBasisEnum.FEB91:
-                case DesignBasisEnum.SS424_Ed5:
-                case DesignBasisEnum.SS424_Ed6:
-                case DesignBasisEnum.DK_IEC:
-                case DesignBasisEnum.DK_52a:
-                case DesignBasisEnum.SFS_144_2000:
-                case DesignBasisEnum.SFS_600_2004:
-                case DesignBasisEnum.SFS_600_2007:
-                case DesignBasisEnum.BS7671_3rd:
-                case DesignBasisEnum.BS7671_4th:
-                case DesignBasisEnum.BS7671_4th_Corrected:
-                case DesignBasisEnum.BS7671_4th_Amended:
+                case DesignBasisEnum.SS4241424_ED5:
+                case DesignBasisEnum.SS4241424_ED6:
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_IEC60364_52A:
+                case DesignBasisEnum.SFS144_2000:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
 
                     ii = 0;
 
                     break;
 
-                case DesignBasisEnum.NEK:
-                case DesignBasisEnum.NEK_Corrected_2010:
-                case DesignBasisEnum.NEK_Corrected_2012:
-                case DesignBasisEnum.NEK_Corrected_Draft_2014:
-                case DesignBasisEnum.NEK_Corrected_2016:
-                case DesignBasisEnum.NEK_Corrected_2017:
-                case DesignBasisEnum.NEK_Corrected_Draft_2021:
-                case DesignBasisEnum.NEK_PA_2012_Draft_2014:
-                case DesignBasisEnum.NEK_PA_Corrected_2016:
-                case DesignBasisEnum.NEK_PA_Corrected_2017:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.SFS6000_2017:
 
-                case DesignBasisEnum.DK_Corrected:
+                case DesignBasisEnum.DK_REG_2017:
 
                     // The code comes from NEK400's own spacing list.
                     ii = NEK400.GetDistanceBetweenParallelCircuitsCode(distanceBetweenParallelCircuits);
@@ -883,11 +883,11 @@ namespace SelteVel {
             // 0.0 gives the same list the code lookup above uses.
             List<RefInstMethodsEnum> lstWiringCode1 =
                 WiringCodes.ListOfRefInstMethodsEnum(
-                    theDesignBasis: designBasis
+                    designBasis: designBasis
                     , anticipatedLoad: anticipatedLoad);
 
             foreach (RefInstMethodsEnum wc in lstWiringCode1) {
-                lstWiringCode1Items.Add(new WiringCode1Item(wiringCode1: wc));
+                lstWiringCode1Items.Add(new WiringCode1Item(wiringCode: wc));
             }
 
             return lstWiringCode1Items;
@@ -907,7 +907,7 @@ namespace SelteVel {
                     refInstMethod: refInstMethod);
 
             foreach (ParallelCircuitsEnum parallelCircuitsEnumItem in lstParalleCircuitEnums) {
-                lstParalleCircuitsItems.Add(new WiringCode2Item(wiringCode2: parallelCircuitsEnumItem));
+                lstParalleCircuitsItems.Add(new WiringCode2Item(wiringCode: parallelCircuitsEnumItem));
             }
 
             return lstParalleCircuitsItems;
@@ -933,7 +933,7 @@ namespace SelteVel {
                     , cableInsulationMaterial: cableInsulationMaterial);
 
             foreach (WiringCode3Enum wiringCode3EnumItem in lstWiringCode3Enums) {
-                lstWiringCode3Items.Add(new WiringCode3Item(wiringCode3: wiringCode3EnumItem));
+                lstWiringCode3Items.Add(new WiringCode3Item(wiringCode: wiringCode3EnumItem));
             }
 
             return lstWiringCode3Items;
@@ -959,7 +959,7 @@ namespace SelteVel {
                     , cableKind: cableKind);
 
             foreach (WiringCode4Enum wiringCode4Enum in lstWiringCode4EnumEnums) {
-                lstWiringCode4EnumItems.Add(new WiringCode4Item(wiringCode4: wiringCode4Enum));
+                lstWiringCode4EnumItems.Add(new WiringCode4Item(wiringCode: wiringCode4Enum));
             }
 
             return lstWiringCode4EnumItems;
@@ -984,7 +984,7 @@ namespace SelteVel {
                     , cableKind: cableKind);
 
             foreach (WiringCode5Enum wiringCode5Enum in lstWiringCode5EnumItem) {
-                lstWiringCode5EnumItems.Add(new WiringCode5Item(wiringCode5: wiringCode5Enum));
+                lstWiringCode5EnumItems.Add(new WiringCode5Item(wiringCode: wiringCode5Enum));
             }
 
             return lstWiringCode5EnumItems;
@@ -1008,7 +1008,7 @@ namespace SelteVel {
                     , insulationMaterial: insulationMaterial);
 
             foreach (WiringCode6Enum wiringCode6Enum in lstWiringCode6Enums) {
-                lstWiringCode6Items.Add(new WiringCode6Item(wiringCode6: wiringCode6Enum));
+                lstWiringCode6Items.Add(new WiringCode6Item(wiringCode: wiringCode6Enum));
             }
 
             return lstWiringCode6Items;
@@ -1039,7 +1039,7 @@ namespace SelteVel {
                     , insulationMaterial: insulationMaterial);
 
             foreach (WiringCode7Enum wiringCode7Enum in lstWiringCode7Enums) {
-                lstWiringCode7Items.Add(new WiringCode7Item(wiringCode7: wiringCode7Enum));
+                lstWiringCode7Items.Add(new WiringCode7Item(wiringCode: wiringCode7Enum));
             }
 
             return lstWiringCode7Items;
@@ -1063,7 +1063,7 @@ namespace SelteVel {
                     , lineConductorCsa: lineConductorCsa);
 
             foreach (WiringCode8Enum wiringCode8Enum in lstWiringCode8Enums) {
-                lstWiringCode8Items.Add(new WiringCode8Item(wiringCode8: wiringCode8Enum));
+                lstWiringCode8Items.Add(new WiringCode8Item(wiringCode: wiringCode8Enum));
             }
 
             return lstWiringCode8Items;
@@ -1084,7 +1084,7 @@ namespace SelteVel {
                    , cableKind: cableKind);
 
             foreach (WiringCode9Enum wiringCode9Enum in lstWiringCode9Enums) {
-                lstWiringCode9Items.Add(new WiringCode9Item(wiringCode9: wiringCode9Enum));
+                lstWiringCode9Items.Add(new WiringCode9Item(wiringCode: wiringCode9Enum));
             }
 
             return lstWiringCode9Items;

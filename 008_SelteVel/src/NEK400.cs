@@ -667,12 +667,10 @@ namespace SelteVel
             float[] CrossSectionalAreas;
 
             // Index 0 is the first insulation slot and also the fallback for unlisted materials.
-            // Index 1 is PVC_125, or XLPE/PEX unless UseTableForPvc forces slot 0. Index 2 is MI
-            // and TPE.
+            // Index 1 is EPR, or XLPE unless UseTableForPvc forces slot 0. Index 2 is MI.
             switch (cableLaying.InsulationMaterial)
             {
                 case InsulationMaterialEnum.XLPE:
-                case InsulationMaterialEnum.PEX:
                     if (cableLaying.UseTableForPvc)
                         iInsulationMaterial = 0;
                     else
@@ -681,10 +679,7 @@ namespace SelteVel
                 case InsulationMaterialEnum.MI:
                     iInsulationMaterial = 2;
                     break;
-                case InsulationMaterialEnum.TPE:
-                    iInsulationMaterial = 2;
-                    break;
-                case InsulationMaterialEnum.PVC_125:
+                case InsulationMaterialEnum.EPR:
                     iInsulationMaterial = 1;
                     break;
                 default:
@@ -696,7 +691,7 @@ namespace SelteVel
             // the aluminium area list.
             switch (cableLaying.ConductorMaterial)
             {
-                case ConductorMaterialEnum.Cupper:
+                case ConductorMaterialEnum.CU:
                     iConductorMaterial = 0;
                     break;
                 default:
@@ -918,7 +913,7 @@ namespace SelteVel
 
             // The number and order of areas come from this list. SetIzD1D2 indexes its fixed
             // arrays by position in it.
-            CrossSectionalAreas = FebUtil.Operations.CableCalc.CrossSectionalAreas(iConductorMaterial == 0 ? ConductorMaterialEnum.Cupper : ConductorMaterialEnum.Aluminium);
+            CrossSectionalAreas = FebUtil.Operations.CableCalc.CrossSectionalAreas(iConductorMaterial == 0 ? ConductorMaterialEnum.CU : ConductorMaterialEnum.AL);
             switch (circuitLaying.WiringCode1)
             {
                 #region A1, A2, B1, B2, D, FI_A1, FI_A2, FI_B1, FI_B2, FI_C, FI_D1

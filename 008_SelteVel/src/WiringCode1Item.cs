@@ -1,10 +1,9 @@
-using PriletixUtil.Entities.Interface;
 
 namespace SelteVel
 {
     /// <summary>
-    /// Interface mod PRILETIX91 som dikterer hvordan feltkoden for 
-    /// installation method i PRILETIX91 kalk skal grupperes og udfyldes
+    /// Interface mod FEB91 som dikterer hvordan feltkoden for 
+    /// installation method i FEB91 kalk skal grupperes og udfyldes
     /// </summary>
     public class WiringCode1Item
     {

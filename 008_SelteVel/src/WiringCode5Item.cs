@@ -1,4 +1,3 @@
-using PriletixUtil.Entities.Interface;
 
 namespace SelteVel
 {

@@ -46,7 +46,7 @@ namespace SelteVel
         /// <returns>RefInstMethodsEnum</returns>
         public static RefInstMethodsEnum ToRefInstMethodsEnum(this int index, DesignBasisEnum designBasis, double anticipatedLoad = 0.0)
         {
-            // The anticipated load is passed through here, so for DK_DS439_2019 the list may be
+            // The anticipated load is passed through here, so for DK_IEC60364 the list may be
             // shorter than the one ToIndex searched. For example, with a load of 40 only 801A is
             // appended, so an index taken from a zero-load list that pointed at 801B falls off the
             // end.
@@ -412,7 +412,7 @@ namespace SelteVel
             // depends on it. Add new methods at the end to keep existing indexes valid.
             switch (designBasis)
             {
-                case DesignBasisEnum.NO_FEB1991:
+                case DesignBasisEnum.FEB91:
                     wiringCode2.Add(RefInstMethodsEnum.FEB91_A);
                     wiringCode2.Add(RefInstMethodsEnum.FEB91_B);
                     wiringCode2.Add(RefInstMethodsEnum.FEB91_C);
@@ -427,7 +427,8 @@ namespace SelteVel
                     wiringCode2.Add(RefInstMethodsEnum.FEB91_N);
                     wiringCode2.Add(RefInstMethodsEnum.S);
                     break;
-                case DesignBasisEnum.NO_NEK400_ED2002:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
                     wiringCode2.Add(RefInstMethodsEnum.A1);
                     wiringCode2.Add(RefInstMethodsEnum.A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -442,8 +443,8 @@ namespace SelteVel
                     break;
                 // The 2006 and 2010 editions share a list that uses the Norwegian A1 and A2
                 // variants instead of the generic ones.
-                case DesignBasisEnum.NO_NEK400_ED2006:
-                case DesignBasisEnum.NO_NEK400_ED2010:
+                case DesignBasisEnum.NEK400_2006:
+                case DesignBasisEnum.NEK400_2010:
                     wiringCode2.Add(RefInstMethodsEnum.NO_A1);
                     wiringCode2.Add(RefInstMethodsEnum.NO_A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -458,9 +459,8 @@ namespace SelteVel
                     break;
                 // From the 2014 edition on, D is split into D1 and D2, which shifts every later
                 // position by one compared with earlier editions.
-                case DesignBasisEnum.NO_NEK400_ED2014:
-                case DesignBasisEnum.NO_NEK400_ED2018:
-                case DesignBasisEnum.NO_NEK400_ED2022:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
                     wiringCode2.Add(RefInstMethodsEnum.NO_A1);
                     wiringCode2.Add(RefInstMethodsEnum.NO_A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -474,7 +474,7 @@ namespace SelteVel
                     wiringCode2.Add(RefInstMethodsEnum.S);
                     wiringCode2.Add(RefInstMethodsEnum.NO_N);
                     break;
-                case DesignBasisEnum.SWE_SEK96:
+                case DesignBasisEnum.SS4241424_ED5:
                     wiringCode2.Add(RefInstMethodsEnum.SE_A);
                     wiringCode2.Add(RefInstMethodsEnum.SE_BG);
                     wiringCode2.Add(RefInstMethodsEnum.SE_BV);
@@ -487,7 +487,7 @@ namespace SelteVel
                     wiringCode2.Add(RefInstMethodsEnum.SE_STY_ED5);
                     wiringCode2.Add(RefInstMethodsEnum.S);
                     break;
-                case DesignBasisEnum.SWE_87001:
+                case DesignBasisEnum.SS4241424_ED6:
                     wiringCode2.Add(RefInstMethodsEnum.SE_A1);
                     wiringCode2.Add(RefInstMethodsEnum.SE_C);
                     wiringCode2.Add(RefInstMethodsEnum.SE_D1);
@@ -498,7 +498,7 @@ namespace SelteVel
                     wiringCode2.Add(RefInstMethodsEnum.SE_STY_ED6);
                     wiringCode2.Add(RefInstMethodsEnum.S);
                     break;
-                case DesignBasisEnum.DEU_VDE0298:
+                case DesignBasisEnum.SS4364000_2003:
                     wiringCode2.Add(RefInstMethodsEnum.A1);
                     wiringCode2.Add(RefInstMethodsEnum.A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -512,10 +512,10 @@ namespace SelteVel
                     break;
                 // These four design bases share the same method list, so changing it affects all
                 // of them.
-                case DesignBasisEnum.DEU_DIN_VDE_0228:
-                case DesignBasisEnum.DEU_DIN_VDE_0298:
-                case DesignBasisEnum.DK_HD60364:
-                case DesignBasisEnum.FIN_ABB3490:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
+                case DesignBasisEnum.DK_REG_2017:
+                case DesignBasisEnum.SFS6000_2017:
                     wiringCode2.Add(RefInstMethodsEnum.A1);
                     wiringCode2.Add(RefInstMethodsEnum.A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -528,7 +528,7 @@ namespace SelteVel
                     wiringCode2.Add(RefInstMethodsEnum.G);
                     wiringCode2.Add(RefInstMethodsEnum.S);
                     break;
-                case DesignBasisEnum.DK_DS439_2019:
+                case DesignBasisEnum.DK_IEC60364:
                     wiringCode2.Add(RefInstMethodsEnum.A1);
                     wiringCode2.Add(RefInstMethodsEnum.A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -549,7 +549,7 @@ namespace SelteVel
                     break;
                 // The older Danish basis uses the 52A table, plus busbar S and the same
                 // load-limited 801 methods.
-                case DesignBasisEnum.DK_DS439_2009:
+                case DesignBasisEnum.DK_IEC60364_52A:
                     wiringCode2.Add(RefInstMethodsEnum.DK_52A1);
                     wiringCode2.Add(RefInstMethodsEnum.DK_52A2);
                     wiringCode2.Add(RefInstMethodsEnum.DK_52A3);
@@ -563,7 +563,7 @@ namespace SelteVel
                     break;
                 // Finland's earlier basis uses the FI_ variants. The 2020 basis below uses the
                 // generic methods, except for FI_D2.
-                case DesignBasisEnum.FIN_AXB_2010:
+                case DesignBasisEnum.SFS144_2000:
                     wiringCode2.Add(RefInstMethodsEnum.FI_A1);
                     wiringCode2.Add(RefInstMethodsEnum.FI_A2);
                     wiringCode2.Add(RefInstMethodsEnum.FI_B1);
@@ -576,7 +576,7 @@ namespace SelteVel
                     wiringCode2.Add(RefInstMethodsEnum.FI_G);
                     wiringCode2.Add(RefInstMethodsEnum.S);
                     break;
-                case DesignBasisEnum.FIN_SFS6000_2020:
+                case DesignBasisEnum.SFS600_2007:
                     wiringCode2.Add(RefInstMethodsEnum.A1);
                     wiringCode2.Add(RefInstMethodsEnum.A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -589,7 +589,7 @@ namespace SelteVel
                     wiringCode2.Add(RefInstMethodsEnum.G);
                     wiringCode2.Add(RefInstMethodsEnum.S);
                     break;
-                case DesignBasisEnum.FIN_SFS6000_2010:
+                case DesignBasisEnum.SFS6000_2012:
                     wiringCode2.Add(RefInstMethodsEnum.A1);
                     wiringCode2.Add(RefInstMethodsEnum.A2);
                     wiringCode2.Add(RefInstMethodsEnum.B1);
@@ -604,10 +604,10 @@ namespace SelteVel
                 // All British editions, including the ERA basis, share one list that starts with
                 // the lettered methods, continues with the numbered reference methods and ends
                 // with busbar.
-                case DesignBasisEnum.GBR_BS7671_2001:
-                case DesignBasisEnum.GBR_BS7671_2008:
-                case DesignBasisEnum.GBR_BS7671_ERA:
-                case DesignBasisEnum.GBR_BS7671_2018:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     wiringCode2.Add(RefInstMethodsEnum.BS_A);
                     wiringCode2.Add(RefInstMethodsEnum.BS_B);
                     wiringCode2.Add(RefInstMethodsEnum.BS_C);
@@ -1222,10 +1222,9 @@ namespace SelteVel
             {
                 case RefInstMethodsEnum.C:
                 case RefInstMethodsEnum.FI_C:
-                    // && binds tighter than ||, so this reads as (single-core and more than 2
-                    // conductors and PVC 90) OR XLPE 90. Any cable with XLPE 90 insulation gets
-                    // the options whatever its kind or conductor count.
-                    if (cableKind.HasValue && CableKind.IsSingleCoreCable(cableKind.Value) && noOfDesignConductors > 2 && cableInsulationMaterial == InsulationMaterialEnum.PVC_90_degC || cableInsulationMaterial == InsulationMaterialEnum.XLPE_90_degC)
+                    // Single-core mineral cables (MI or MI_PVC) with more than 2 conductors
+                    // get the options.
+                    if (cableKind.HasValue && CableKind.IsSingleCoreCable(cableKind.Value) && noOfDesignConductors > 2 && (cableInsulationMaterial == InsulationMaterialEnum.MI || cableInsulationMaterial == InsulationMaterialEnum.MI_PVC))
                     {
                         wiringCode2.Add(WiringCode3Enum.Threefoil);
                         wiringCode2.Add(WiringCode3Enum.Flat);
@@ -1380,10 +1379,8 @@ namespace SelteVel
             {
                 case RefInstMethodsEnum.C:
                 case RefInstMethodsEnum.FI_C:
-                    // This uses the same precedence as the list condition, so XLPE 90 alone is
-                    // enough to default to Threefoil. The default and the list must keep the same
-                    // condition.
-                    if (cableKind.HasValue && CableKind.IsSingleCoreCable(cableKind.Value) && noOfDesignConductors > 2 && cableInsulationMaterial == InsulationMaterialEnum.PVC_90_degC || cableInsulationMaterial == InsulationMaterialEnum.XLPE_90_degC)
+                    // The default and the list must keep the same condition.
+                    if (cableKind.HasValue && CableKind.IsSingleCoreCable(cableKind.Value) && noOfDesignConductors > 2 && (cableInsulationMaterial == InsulationMaterialEnum.MI || cableInsulationMaterial == InsulationMaterialEnum.MI_PVC))
                     {
                         return WiringCode3Enum.Threefoil;
                     }
@@ -2480,10 +2477,10 @@ namespace SelteVel
                 case RefInstMethodsEnum.BS_E:
                 case RefInstMethodsEnum.BS_F:
                 case RefInstMethodsEnum.BS_G:
-                    // When the insulation is PVC 90, the touching options replace everything else.
+                    // When the insulation is MI, the touching options replace everything else.
                     // The early return skips the second switch, so the British temperature options
                     // are never added for these methods in that case.
-                    if (insulationMaterial == InsulationMaterialEnum.PVC_90_degC)
+                    if (insulationMaterial == InsulationMaterialEnum.MI)
                     {
                         wiringCode6.Add(WiringCode6Enum.Mineral_Touching);
                         wiringCode6.Add(WiringCode6Enum.Mineral_NoTouching);
@@ -2492,7 +2489,7 @@ namespace SelteVel
                     break;
             }
             // This is reached only when the first switch did not return, that is, for methods
-            // outside the first group or with insulation other than PVC 90.
+            // outside the first group or with insulation other than MI.
             switch (refInstMethod)
             {
                 case RefInstMethodsEnum.SE_BG:
@@ -2530,9 +2527,9 @@ namespace SelteVel
                 case RefInstMethodsEnum.BS_RM120:
                 case RefInstMethodsEnum.BS_ERA_G:
                 case RefInstMethodsEnum.BS_ERA_D:
-                    // Temperature options for British methods appear only for free-hanging cables
-                    // or mineral insulation, otherwise the list is empty.
-                    if (cableKind == CableKindEnum.FreeHangingCable || insulationMaterial == InsulationMaterialEnum.Mineral)
+                    // Temperature options for British methods appear only for mineral
+                    // insulation, otherwise the list is empty.
+                    if (insulationMaterial == InsulationMaterialEnum.MI)
                     {
                         wiringCode6.Add(WiringCode6Enum.BS_Max);
                         wiringCode6.Add(WiringCode6Enum.BS_40);
@@ -2575,9 +2572,9 @@ namespace SelteVel
                 case RefInstMethodsEnum.BS_E:
                 case RefInstMethodsEnum.BS_F:
                 case RefInstMethodsEnum.BS_G:
-                    // The default follows the same two-stage precedence as the list, so PVC 90
+                    // The default follows the same two-stage precedence as the list, so MI
                     // defaults to Mineral_Touching before the British check runs.
-                    if (insulationMaterial == InsulationMaterialEnum.PVC_90_degC)
+                    if (insulationMaterial == InsulationMaterialEnum.MI)
                     {
                         return WiringCode6Enum.Mineral_Touching;
                     }
@@ -2611,7 +2608,7 @@ namespace SelteVel
                 case RefInstMethodsEnum.BS_ERA_D:
                     // BS_Max comes first in the British temperature list and is the default
                     // whenever that list exists.
-                    if (cableKind == CableKindEnum.FreeHangingCable || insulationMaterial == InsulationMaterialEnum.Mineral)
+                    if (insulationMaterial == InsulationMaterialEnum.MI)
                     {
                         return WiringCode6Enum.BS_Max;
                     }
@@ -3028,9 +3025,9 @@ namespace SelteVel
             var wiringCode8 = new List<WiringCode8Enum>();
             switch (refInstMethod)
             {
-                // SE_I3 and SE_I5 have four depth steps, and SE_MV adds a fifth.
-                case RefInstMethodsEnum.SE_I3:
-                case RefInstMethodsEnum.SE_I5:
+                // SE_D1 and SE_D2 have four depth steps, and SE_MV adds a fifth.
+                case RefInstMethodsEnum.SE_D1:
+                case RefInstMethodsEnum.SE_D2:
                     wiringCode8.Add(WiringCode8Enum.SE_DepthLess071);
                     wiringCode8.Add(WiringCode8Enum.SE_DepthLess091);
                     wiringCode8.Add(WiringCode8Enum.SE_DepthLess111);
@@ -3118,7 +3115,7 @@ namespace SelteVel
         public static WiringCode8Enum DefaultWiringCode8(this RefInstMethodsEnum refInstMethod, WiringCode7Enum wiringCode7 = WiringCode7Enum.NotRelevant, double? lineConductorCsa = null)
         {
             // The Swedish methods default to the shallowest depth step.
-            if (refInstMethod == RefInstMethodsEnum.SE_I3 || refInstMethod == RefInstMethodsEnum.SE_I5 || refInstMethod == RefInstMethodsEnum.SE_MV)
+            if (refInstMethod == RefInstMethodsEnum.SE_D1 || refInstMethod == RefInstMethodsEnum.SE_D2 || refInstMethod == RefInstMethodsEnum.SE_MV)
             {
                 return WiringCode8Enum.SE_DepthLess071;
             }

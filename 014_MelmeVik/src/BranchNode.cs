@@ -18,7 +18,7 @@ namespace MelmeVik
 
         public override CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return CircuitTerminationTypeEnum.BranchPoint; }
+            get { return CircuitTerminationTypeEnum.BranchNode; }
         }
 
         /// <summary>

@@ -294,20 +294,20 @@ namespace MelmeVik {
             {
                 if (DesignBasis.IsUK(circuitLaying.DesignBasis))
                 {
-                    circuitLaying.WiringCode1 = RefInstMethodsEnum.BTS_UK;
+                    circuitLaying.WiringCode1 = RefInstMethodsEnum.BS_BTS;
                 }
                 else
                 {
-                    circuitLaying.WiringCode1 = RefInstMethodsEnum.BTS3P36MBC;
+                    circuitLaying.WiringCode1 = RefInstMethodsEnum.S;
                 }
-                circuitLaying.WiringCode2 = ParallelCircuitsEnum.SINGLELAYER1LAYER;
-                circuitLaying.WiringCode3 = WiringCode3Enum.SUSPENDEDHORIZONTALLY;
-                circuitLaying.WiringCode4 = WiringCode4Enum.SPACEDMIN300MM;
-                circuitLaying.WiringCode5 = WiringCode5Enum.SURFACEFLEXIBLE;
-                circuitLaying.WiringCode6 = WiringCode6Enum.RESIDUALHEATING80mmMAX;
-                circuitLaying.WiringCode7 = WiringCode7Enum.NONE;
-                circuitLaying.WiringCode8 = WiringCode8Enum.NONE;
-                circuitLaying.WiringCode9 = WiringCode9Enum.NONE;
+                circuitLaying.WiringCode2 = ParallelCircuitsEnum.NotRelevant;
+                circuitLaying.WiringCode3 = WiringCode3Enum.BusbarLaying;
+                circuitLaying.WiringCode4 = WiringCode4Enum.NotRelevant;
+                circuitLaying.WiringCode5 = WiringCode5Enum.NotRelevant;
+                circuitLaying.WiringCode6 = WiringCode6Enum.NotRelevant;
+                circuitLaying.WiringCode7 = WiringCode7Enum.NotRelevant;
+                circuitLaying.WiringCode8 = WiringCode8Enum.NotRelevant;
+                circuitLaying.WiringCode9 = WiringCode9Enum.NotRelevant;
             }
             // Maps ambient temperature to slots 3-14. For example, 30 degrees gives round(6) + 1 =
             // 7, which is the 30 degree factor. Values are clamped below 10 and above 65 degrees.

@@ -86,7 +86,7 @@ namespace MelmeVik
         {
             if (PEconductor)
                 return _CableUsed.CableArmourArea > 0.0
-                    ? CableCalc.GetTemperatureCorrection(conductorTemperature, ConductorMaterialEnum.steel)
+                    ? CableCalc.GetTemperatureCorrection(conductorTemperature, ConductorMaterialEnum.ST)
                     : CableCalc.GetTemperatureCorrection(conductorTemperature, _CableUsed.PEConductorMaterial);
             return CableCalc.GetTemperatureCorrection(conductorTemperature, _CableUsed.LineConductorMaterial);
         }
@@ -178,7 +178,7 @@ namespace MelmeVik
             double r0 = _CableUsed.RLineLineConductors/2;
 
             double f0C, f0PE, f1C, f2C, f1PE, f2PE, f3PE;
-            if (designBasis == DesignBasisEnum.IEC)
+            if (designBasis.IsIEC())
             {
                 f0C = TemperatureCorrection(layingConfiguration.AmbientTemperature);
                 f0PE = TemperatureCorrection(layingConfiguration.AmbientTemperature, true);
@@ -198,9 +198,9 @@ namespace MelmeVik
                 // PEConductorCsa, so that value must be positive here.
                 if (_CableUsed.NoOfLiveCoresInCable > 1 && _CableUsed.ScreenDiameter > 0.0)
                     t0 = 1000.0*CableCalc.GetSpecificResistance(
-                        _CableUsed.PEConductorMaterial == ConductorMaterialEnum.aluminium
-                            ? ConductorMaterialEnum.aluminium
-                            : ConductorMaterialEnum.copper)/_CableUsed.PEConductorCsa;
+                        _CableUsed.PEConductorMaterial == ConductorMaterialEnum.AL
+                            ? ConductorMaterialEnum.AL
+                            : ConductorMaterialEnum.CU)/_CableUsed.PEConductorCsa;
             }
             else
             {
@@ -239,9 +239,9 @@ namespace MelmeVik
                 // In this condition the PE path is smaller than the line conductor, either copper
                 // with less PE area than line area or aluminium above 35 mm²; only then can a
                 // separate or unbundled PE take the ambient-based P3 factor.
-                if ((_CableUsed.LineConductorMaterial == ConductorMaterialEnum.copper &&
+                if ((_CableUsed.LineConductorMaterial == ConductorMaterialEnum.CU &&
                      _CableUsed.PEConductorCsa + _CableUsed.ExternalPEConductorCsa < _CableUsed.LineConductorCsa)
-                    || (_CableUsed.LineConductorMaterial == ConductorMaterialEnum.aluminium &&
+                    || (_CableUsed.LineConductorMaterial == ConductorMaterialEnum.AL &&
                         _CableUsed.LineConductorCsa > 35))
                 {
                     // && binds tighter than ||, so this reads (no screen, no armour and at most
@@ -316,30 +316,30 @@ namespace MelmeVik
                     double t, t1;
                     switch (layingConfiguration.WiringCode7)
                     {
-                        case WiringCode7Enum.steel_armour:
-                            t = CableCalc.GetResistance(_CableUsed.CableArmourArea, ConductorMaterialEnum.steel);
+                        case WiringCode7Enum.BS_Armour_ArmourExternalPE:
+                            t = CableCalc.GetResistance(_CableUsed.CableArmourArea, ConductorMaterialEnum.ST);
                             // The copper resistance table is indexed by the wiring-code position
                             // plus a fixed offset chosen by sheath type (+4 for steel armour, +7
                             // for mineral sheath).
-                            t1 = CableCalc.Resistances(ConductorMaterialEnum.copper)[WiringCodes.ToIndex(
+                            t1 = CableCalc.Resistances(ConductorMaterialEnum.CU)[WiringCodes.ToIndex(
                                 layingConfiguration.WiringCode8,
                                 layingConfiguration.WiringCode1,
-                                WiringCode7Enum.direct_output)+4];
+                                WiringCode7Enum.NotRelevant)+4];
                             break;
-                        case WiringCode7Enum.mineral_sheath:
+                        case WiringCode7Enum.BS_Armour_ExternalPEOnly:
                             t = 0.0;
-                            t1 = CableCalc.Resistances(ConductorMaterialEnum.copper)[WiringCodes.ToIndex(
+                            t1 = CableCalc.Resistances(ConductorMaterialEnum.CU)[WiringCodes.ToIndex(
                                 layingConfiguration.WiringCode8,
                                 layingConfiguration.WiringCode1,
-                                WiringCode7Enum.direct_output) + 7];
+                                WiringCode7Enum.NotRelevant) + 7];
                             break;
-                        case WiringCode7Enum.external_pe_conductor:
-                            t = CableCalc.GetResistance(_CableUsed.CableArmourArea, ConductorMaterialEnum.steel);
+                        case WiringCode7Enum.BS_Armour_ArmourInternalConductor:
+                            t = CableCalc.GetResistance(_CableUsed.CableArmourArea, ConductorMaterialEnum.ST);
                             t1 = _CableUsed.RLineLineConductors/2;
                             break;
                         // Cable cores act as the protective conductor here, so every PE term uses
                         // r0 in place of RPE, and reactances come from the neutral inductances.
-                        case WiringCode7Enum.cable_conductors:
+                        case WiringCode7Enum.BS_Armour_InternlConductorOnly:
                             t = 0.0;
                             t1 = _CableUsed.RLineLineConductors/2;
                             zPe0 = f0PE*r0;
@@ -388,16 +388,16 @@ namespace MelmeVik
                         ResistanceAdditionalCpc = f2conductor*t1;
                     }
                 }
-                else if (layingConfiguration.WiringCode7 != WiringCode7Enum.direct_output &&
-                         layingConfiguration.WiringCode7 != WiringCode7Enum.protective_trunking)
+                else if (layingConfiguration.WiringCode7 != WiringCode7Enum.NotRelevant &&
+                         layingConfiguration.WiringCode7 != WiringCode7Enum.BS_Trunking_InternalConductor)
                 {
                     // The trunking or conduit index is looked up with fixed arguments; Fr1 and Fr2
                     // are two resistance factors for that enclosure, and each produces its own set
                     // of impedances.
                     var i1 = layingConfiguration.WiringCode7Index(false, false, 3, 3,
-                        InsulationMaterialEnum.paperInsulation);
+                        InsulationMaterialEnum.PVC);
                     var t = CableCalc.GetResistance(TrunkingData.TrunkingConduitCSA[i1],
-                        ConductorMaterialEnum.steel);
+                        ConductorMaterialEnum.ST);
                     if (_CableUsed.RPE > 0.0)
                     {
                         zPe0 = 1/(1.1/(TrunkingData.TrunkingConduitFr2[i1]*t) + 1/_CableUsed.RPE);
@@ -409,7 +409,7 @@ namespace MelmeVik
                         // After this point f2conductor stops being the PE correction and becomes
                         // the steel correction at 50 °C; the zLoop and zLinePe lines below use the
                         // new value.
-                        f2conductor = CableCalc.GetTemperatureCorrection(50.0, ConductorMaterialEnum.steel);
+                        f2conductor = CableCalc.GetTemperatureCorrection(50.0, ConductorMaterialEnum.ST);
 
                         t0 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[i1]*t) + 1/t1);
                         zPe1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[i1]*t) + 1/(f1PE*_CableUsed.RPE));
@@ -421,7 +421,7 @@ namespace MelmeVik
                     }
                     else
                     {
-                        f2conductor = CableCalc.GetTemperatureCorrection(50.0, ConductorMaterialEnum.steel);
+                        f2conductor = CableCalc.GetTemperatureCorrection(50.0, ConductorMaterialEnum.ST);
                         t0 = TrunkingData.TrunkingConduitFr2[i1]*t;
                         ResistanceArmour = f2conductor*t0;
                         zPe0 = f0PE*t0;
@@ -472,7 +472,7 @@ namespace MelmeVik
                 // A zero-sequence neutral resistance of zero or less means no data, so the loop
                 // via PE is used instead; a plain three-line arrangement always takes that route.
                 if (_CableUsed.R0N <= 0.0 ||
-                    liveConductorArrangement == LiveConductorArrangementEnum.threeLine)
+                    liveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
                 {
                     m[3] = new Complex(zLoop0, xl0N);
                     m[4] = new Complex(zLoop1, xl0N);
@@ -611,7 +611,7 @@ namespace MelmeVik
         {
             // Only mineral-sheathed cable computes k from temperatures; every other insulation
             // uses the fixed k tables in OldK2S2LiveConductor.
-            if (_CableUsed.InsulationMaterial != InsulationMaterialEnum.mineralNaturalRubberSheath)
+            if (_CableUsed.InsulationMaterial != InsulationMaterialEnum.MI)
                 return OldK2S2LiveConductor(designBasis, conductorMaterial, conductorCsa);
             // k²S², e.g. k = 115 and S = 10 mm² give 1,322,500 A²s.
             var z =
@@ -628,7 +628,7 @@ namespace MelmeVik
             double f0 = _CableUsed.MaxOperationalTemperature;
             double num3 = _CableUsed.MaxShortCircuitTemperature;
 
-            if (_CableUsed.InsulationMaterial != InsulationMaterialEnum.mineralNaturalRubberSheath)
+            if (_CableUsed.InsulationMaterial != InsulationMaterialEnum.MI)
                 return OldK2S2PEConductor(designBasis);
 
             double z;
@@ -661,16 +661,16 @@ namespace MelmeVik
                 num3 = 200.0;
                 switch (_CableUsed.InsulationMaterial)
                 {
-                    case InsulationMaterialEnum.paperInsulation:
+                    case InsulationMaterialEnum.PVC:
                         if (_CableUsed.MaxOperationalTemperature < 90.0)
                             f0 = 60.0;
                         else
                             f0 = 80.0;
                         break;
-                    case InsulationMaterialEnum.xlpeOrEprInsulatedCopperWire:
+                    case InsulationMaterialEnum.XLPE:
                         f0 = 80.0;
                         break;
-                    case InsulationMaterialEnum.pvcInsulatedCopperConductor:
+                    case InsulationMaterialEnum.EPR:
                         if (_CableUsed.MaxOperationalTemperature < 86.0)
                         {
                             f0 = 55.0;
@@ -681,11 +681,11 @@ namespace MelmeVik
                             num3 = 220.0;
                         }
                         break;
-                    case InsulationMaterialEnum.xlpeOrEprInsulatedAluminiumConductor:
+                    case InsulationMaterialEnum.MI:
                         f0 = 105.0;
                         num3 = 250.0;
                         break;
-                    case InsulationMaterialEnum.eprInsulatedCopperConductor:
+                    case InsulationMaterialEnum.MI_PVC:
                         f0 = 70.0;
                         break;
                 }
@@ -705,33 +705,33 @@ namespace MelmeVik
         {
             double num;
             var insulationMaterial = _CableUsed.InsulationMaterial;
-            if (designBasis == DesignBasisEnum.IEC)
+            if (designBasis.IsIEC())
             {
                 // A non-short-circuit | is used; both sides are plain comparisons, so the result
                 // matches ||.
-                if (insulationMaterial == InsulationMaterialEnum.paperInsulation |
-                    insulationMaterial == InsulationMaterialEnum.pgaInsulation)
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 74 : 115;
+                if (insulationMaterial == InsulationMaterialEnum.PVC |
+                    insulationMaterial == InsulationMaterialEnum.EPR)
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 74 : 115;
                 else
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 87 : 135;
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 87 : 135;
             }
-            else if (insulationMaterial == InsulationMaterialEnum.paperInsulation |
-                     insulationMaterial == InsulationMaterialEnum.pgaInsulation)
+            else if (insulationMaterial == InsulationMaterialEnum.PVC |
+                     insulationMaterial == InsulationMaterialEnum.EPR)
             {
                 if (_CableUsed.MaxOperationalTemperature > 70.0f)
                     if (conductorCsa > 300.0)
-                        num = conductorMaterial == ConductorMaterialEnum.aluminium ? 57 : 86;
+                        num = conductorMaterial == ConductorMaterialEnum.AL ? 57 : 86;
                     else
-                        num = conductorMaterial == ConductorMaterialEnum.aluminium ? 66 : 100;
+                        num = conductorMaterial == ConductorMaterialEnum.AL ? 66 : 100;
                 else if (conductorCsa > 300.0)
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 68 : 103;
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 68 : 103;
                 else
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 76 : 115;
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 76 : 115;
             }
-            else if (insulationMaterial == InsulationMaterialEnum.eprInsulatedCopperConductor)
+            else if (insulationMaterial == InsulationMaterialEnum.MI_PVC)
                 num = conductorCsa > 300.0 ? 115 : 135;
             else
-                num = conductorMaterial == ConductorMaterialEnum.aluminium ? 94 : 143;
+                num = conductorMaterial == ConductorMaterialEnum.AL ? 94 : 143;
 
             return num*num*conductorCsa*conductorCsa;
         }
@@ -746,20 +746,20 @@ namespace MelmeVik
             if (_CableUsed.ExternalPEConductorCsa > 0.0f)
             {
                 var externalMaterial = _CableUsed.ExternalPEConductorMaterial;
-                if (insulationMaterial == InsulationMaterialEnum.paperInsulation)
+                if (insulationMaterial == InsulationMaterialEnum.PVC)
                 {
                     if (_CableUsed.ExternalPEConductorCsa <= 300.0f)
-                        num = externalMaterial == ConductorMaterialEnum.aluminium ? 95 : 143;
+                        num = externalMaterial == ConductorMaterialEnum.AL ? 95 : 143;
                     else
-                        num = externalMaterial == ConductorMaterialEnum.aluminium ? 88 : 133;
+                        num = externalMaterial == ConductorMaterialEnum.AL ? 88 : 133;
                 }
-                else if (insulationMaterial == InsulationMaterialEnum.pgaInsulation)
+                else if (insulationMaterial == InsulationMaterialEnum.EPR)
                 {
-                    num = externalMaterial == ConductorMaterialEnum.aluminium ? 105 : 159;
+                    num = externalMaterial == ConductorMaterialEnum.AL ? 105 : 159;
                 }
                 else
                 {
-                    num = externalMaterial == ConductorMaterialEnum.aluminium ? 116 : 176;
+                    num = externalMaterial == ConductorMaterialEnum.AL ? 116 : 176;
                 }
 
                 z = num*num*_CableUsed.ExternalPEConductorCsa*_CableUsed.ExternalPEConductorCsa;
@@ -774,34 +774,34 @@ namespace MelmeVik
 
             if (_CableUsed.NoOfLiveCoresInCable == 1)
             {
-                if (insulationMaterial == InsulationMaterialEnum.paperInsulation)
+                if (insulationMaterial == InsulationMaterialEnum.PVC)
                     if (conductorCsa <= 300.0)
-                        num = conductorMaterial == ConductorMaterialEnum.aluminium ? 95 : 143;
+                        num = conductorMaterial == ConductorMaterialEnum.AL ? 95 : 143;
                     else
-                        num = conductorMaterial == ConductorMaterialEnum.aluminium ? 88 : 133;
-                else if (insulationMaterial == InsulationMaterialEnum.pvcInsulatedCopperConductor)
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 105 : 159;
+                        num = conductorMaterial == ConductorMaterialEnum.AL ? 88 : 133;
+                else if (insulationMaterial == InsulationMaterialEnum.EPR)
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 105 : 159;
                 else
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 116 : 176;
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 116 : 176;
             }
             else if (_CableUsed.ScreenAvailable && _CableUsed.ScreenDiameter > 0.0f)
             {
-                if (insulationMaterial == InsulationMaterialEnum.paperInsulation)
+                if (insulationMaterial == InsulationMaterialEnum.PVC)
                     if (_CableUsed.MaxOperationalTemperature < 90.0)
-                        num = conductorMaterial == ConductorMaterialEnum.aluminium ? 93 : 141;
+                        num = conductorMaterial == ConductorMaterialEnum.AL ? 93 : 141;
                     else
-                        num = conductorMaterial == ConductorMaterialEnum.aluminium ? 85 : 128;
-                else if (conductorMaterial == ConductorMaterialEnum.aluminium)
+                        num = conductorMaterial == ConductorMaterialEnum.AL ? 85 : 128;
+                else if (conductorMaterial == ConductorMaterialEnum.AL)
                     num = 85;
                 else
                     num = 128;
             }
-            else if (insulationMaterial == InsulationMaterialEnum.paperInsulation)
+            else if (insulationMaterial == InsulationMaterialEnum.PVC)
                 if (conductorCsa <= 300.0)
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 76 : 115;
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 76 : 115;
                 else
-                    num = conductorMaterial == ConductorMaterialEnum.aluminium ? 68 : 103;
-            else if (conductorMaterial == ConductorMaterialEnum.aluminium)
+                    num = conductorMaterial == ConductorMaterialEnum.AL ? 68 : 103;
+            else if (conductorMaterial == ConductorMaterialEnum.AL)
                 num = 94;
             else
                 num = 143;
@@ -823,7 +823,7 @@ namespace MelmeVik
             if (_CableUsed.CableArmourArea <= 0.0)
                 return 0.0;
             double num;
-            if (_CableUsed.InsulationMaterial == InsulationMaterialEnum.paperInsulation)
+            if (_CableUsed.InsulationMaterial == InsulationMaterialEnum.PVC)
                 num = _CableUsed.MaxOperationalTemperature < 90.0f ? 51 : 46;
             else
                 num = 46;

@@ -151,7 +151,7 @@ namespace MelmeVik
                 CritList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Version, CheckReportVersion));
                 // Sorting by reference designation puts each group row before its items, because
                 // an item is attached to the last group seen.
-                IList<ICheckReportContent> ChkRptCnts = FebDa_tabases.FebTorletraReg.CheckReportContents.FindAll(CriteriaBase<FE_CheckReportContent>.Equals(FE_CheckReportContent.CheckReportId, CheckReport.ID), 0, null, new SortCriteria<FE_CheckReportContent> { SortEnum = FE_CheckReportContent.ReferenceDesignation, SortAscending = true });
+                IList<ICheckReportContent> ChkRptCnts = FebDa_tabases.FebTorletraReg.CheckReportContents.FindAll(CriteriaBase<FE_CheckReportContent>.Equals(FE_CheckReportContent.CheckReportId, CheckReport.ID), 0, null, new SortCriteria<FE_CheckReportContent> { SortEnum = FE_CheckReportContent.CheckReportItemSortOrder, SortAscending = true });
                 CheckReportGroupInstance CheckRptGrp = null;
                 CheckReportItemInstance CheckRptItm = null;
                 List<object> ChkRptItmFilterList = new List<object>();

@@ -98,7 +98,7 @@ namespace MelmeVik
 
         public override DistributionBoardOperationEnum DistributionBoardOperation
         {
-            get { return DistributionBoardOperationEnum.Forward; }
+            get { return DistributionBoardOperationEnum.Skilled; }
         }
 
         public BtsApplied BtsUsed

@@ -80,43 +80,50 @@ namespace MelmeVik {
                             this.LayingConfiguration.ConvertFromFEB91ToNEK400(value, isSingle);
                             break;
 
-                        case DesignBasisEnum.NEK400:
+                        case DesignBasisEnum.NEK400_1998:
+                        case DesignBasisEnum.NEK400_2002:
+                        case DesignBasisEnum.NEK400_2006:
+                        case DesignBasisEnum.NEK400_2010:
+                        case DesignBasisEnum.NEK400_2014:
+                        case DesignBasisEnum.NEK400_2018:
                             if (value == DesignBasisEnum.FEB91) {
                                 this.LayingConfiguration.ConvertFromNEK400ToFEB91();
                                 break;
                             }
-                            // For NEK400 to any other non-FEB91 basis, the two BURWENIR methods
-                            // map to their MDC equivalents, and the D1/D2 conversion is skipped
+                            // For NEK400 to any other non-FEB91 basis, the Norwegian NO_A1 and
+                            // NO_A2 methods map to A1 and A2, and the D1/D2 conversion is skipped
                             // for them.
-                            if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.BTS_CU3DD_BURWENIR) {
-                                this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.MDC_VIRA2DD_E;
+                            if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.NO_A1) {
+                                this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.A1;
                                 break;
                             }
-                            if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.BTS_CU3DD_BURWENIR_TIDIG) {
-                                this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.MDC_VIRA2DD_E_TIDIG;
+                            if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.NO_A2) {
+                                this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.A2;
                                 break;
                             }
                             this.LayingConfiguration.ConvertBetweenD1D2andD(value);
                             break;
 
-                        case DesignBasisEnum.SIN400_2d3d4d5d6:
-                        case DesignBasisEnum.SIN415_1d2d3d4d5d6:
-                        case DesignBasisEnum.SIN433_2d3d4d5d6:
-                        case DesignBasisEnum.IEC_60364:
-                        case DesignBasisEnum.IEC_60364_UK:
+                        case DesignBasisEnum.DK_IEC60364:
+                        case DesignBasisEnum.DK_IEC60364_52A:
+                        case DesignBasisEnum.DK_REG_2017:
+                        case DesignBasisEnum.BS7671_2008:
+                        case DesignBasisEnum.BS7671_AMD1_2011:
+                        case DesignBasisEnum.BS7671_AMD2_2013:
+                        case DesignBasisEnum.BS7671_AMD3_2015:
                             if (value == DesignBasisEnum.FEB91) {
                                 this.LayingConfiguration.ConvertFromNEK400ToFEB91();
                                 break;
                             }
-                            if (value == DesignBasisEnum.NEK400) {
+                            if (value.IsNEK400()) {
                                 // This is the reverse mapping of the NEK400 case above, so a round
                                 // trip restores the original method.
-                                if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.MDC_VIRA2DD_E) {
-                                    this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.BTS_CU3DD_BURWENIR;
+                                if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.A1) {
+                                    this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.NO_A1;
                                     break;
                                 }
-                                if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.MDC_VIRA2DD_E_TIDIG) {
-                                    this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.BTS_CU3DD_BURWENIR_TIDIG;
+                                if (this.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.A2) {
+                                    this.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.NO_A2;
                                     break;
                                 }
                                 this.LayingConfiguration.ConvertBetweenD1D2andD(value);
@@ -125,72 +132,72 @@ namespace MelmeVik {
                             this.LayingConfiguration.ConvertBetweenD1D2andD(value);
                             break;
 
-                        case DesignBasisEnum.PN128_4203_Ed5:
-                            if (value == DesignBasisEnum.PN128_4203_Ed6) {
+                        case DesignBasisEnum.SS4241424_ED5:
+                            if (value == DesignBasisEnum.SS4241424_ED6) {
                                 this.LayingConfiguration.ConvertFromSS4241424Ed5ToSS4241424Ed6();
                                 break;
                             }
                             this.LayingConfiguration.ConvertFromSS4241424Ed5ToSS4364000(value);
                             break;
 
-                        case DesignBasisEnum.PN128_4203_Ed6:
-                            if (value == DesignBasisEnum.PN128_4203_Ed5) {
+                        case DesignBasisEnum.SS4241424_ED6:
+                            if (value == DesignBasisEnum.SS4241424_ED5) {
                                 this.LayingConfiguration.ConvertFromSS4241424Ed6ToSS4241424Ed5(isSingle);
                                 break;
                             }
                             this.LayingConfiguration.ConvertFromSS4241424Ed6ToSS4364000(value);
                             break;
 
-                        case DesignBasisEnum.SS4360402:
-                        case DesignBasisEnum.SS4360403:
-                        case DesignBasisEnum.SS4360404:
+                        case DesignBasisEnum.SS4364000_2003:
+                        case DesignBasisEnum.SS4364000_2009:
+                        case DesignBasisEnum.SS4364000_2017:
                             this.LayingConfiguration.ConvertBetweenD1D2andD(value);
                             break;
 
-                        case DesignBasisEnum.SFS6000_2006:
+                        case DesignBasisEnum.SFS144_2000:
                             this.LayingConfiguration.ConvertFromSFS144_2000ToNewerFIdesign(value);
                             break;
 
-                        case DesignBasisEnum.SFS6000_2007:
+                        case DesignBasisEnum.SFS600_2007:
                             switch (value) {
-                                case DesignBasisEnum.SFS6000_2006:
+                                case DesignBasisEnum.SFS144_2000:
                                     this.LayingConfiguration.ConvertFromNewerFIdesignToSFS144_2000();
                                     break;
 
-                                case DesignBasisEnum.SFS6000_2011:
                                 case DesignBasisEnum.SFS6000_2012:
+                                case DesignBasisEnum.SFS6000_2017:
                                     this.LayingConfiguration.ConvertFromSFS144_2000ToNewerFIdesign(value);
-                                    break;
-                            }
-                            break;
-
-                        case DesignBasisEnum.SFS6000_2011:
-                            switch (value) {
-                                case DesignBasisEnum.SFS6000_2006:
-                                    this.LayingConfiguration.ConvertFromNewerFIdesignToSFS144_2000();
-                                    break;
-
-                                case DesignBasisEnum.SFS6000_2007:
-                                    this.LayingConfiguration.ConvertFromNewerFIdesignToSFS600_2007();
-                                    break;
-
-                                case DesignBasisEnum.SFS6000_2012:
-                                    this.LayingConfiguration.ConvertFromSFS6000_2012ToNewerFIdesign(value);
                                     break;
                             }
                             break;
 
                         case DesignBasisEnum.SFS6000_2012:
                             switch (value) {
-                                case DesignBasisEnum.SFS6000_2006:
+                                case DesignBasisEnum.SFS144_2000:
                                     this.LayingConfiguration.ConvertFromNewerFIdesignToSFS144_2000();
                                     break;
 
-                                case DesignBasisEnum.SFS6000_2007:
+                                case DesignBasisEnum.SFS600_2007:
                                     this.LayingConfiguration.ConvertFromNewerFIdesignToSFS600_2007();
                                     break;
 
-                                case DesignBasisEnum.SFS6000_2011:
+                                case DesignBasisEnum.SFS6000_2017:
+                                    this.LayingConfiguration.ConvertFromSFS6000_2012ToNewerFIdesign(value);
+                                    break;
+                            }
+                            break;
+
+                        case DesignBasisEnum.SFS6000_2017:
+                            switch (value) {
+                                case DesignBasisEnum.SFS144_2000:
+                                    this.LayingConfiguration.ConvertFromNewerFIdesignToSFS144_2000();
+                                    break;
+
+                                case DesignBasisEnum.SFS600_2007:
+                                    this.LayingConfiguration.ConvertFromNewerFIdesignToSFS600_2007();
+                                    break;
+
+                                case DesignBasisEnum.SFS6000_2012:
                                     this.LayingConfiguration.ConvertFromNewerFIdesignToSFS6000_2012();
                                     break;
                             }

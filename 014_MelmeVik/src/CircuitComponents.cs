@@ -22,7 +22,7 @@ namespace MelmeVik
 		
 		private double _RatedResidualReleaseCurrent = 30;
 		
-		private FebUtil.Entities.RcdTypeEnum _RcdType = FebUtil.Entities.RcdTypeEnum.RCDG;
+		private FebUtil.Entities.RcdTypeEnum _RcdType = FebUtil.Entities.RcdTypeEnum.TypeA;
 		
 		/// <summary>
 		/// A shallow copy is enough here because every field is a value type.

@@ -1,4 +1,3 @@
-using PriletixUtil.XmlOut;
 using System;
 
 namespace MelmeVik
@@ -14,9 +13,9 @@ namespace MelmeVik
 
         #region Properties
 
-        public override PriletixUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
+        public override FebUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return PriletixUtil.Entities.CircuitTerminationTypeEnum.ControlLoad; }
+            get { return FebUtil.Entities.CircuitTerminationTypeEnum.ControlCircuit; }
         }
 
         private int _NoOfCores = 2;
@@ -25,17 +24,17 @@ namespace MelmeVik
 
         #region Misc
 
-        public override PriletixObject CopyShallow()
+        public override FebObject CopyShallow()
         {
             return (CircuitControlLoad)MemberwiseClone();
         }
 
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true)
+        public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
             return CopyShallow();
         }
 
-        public override void CopyData(PriletixObject from)
+        public override void CopyData(FebObject from)
         {
             base.CopyData(from);
             // The source must be a control load; the field is copied directly, bypassing the

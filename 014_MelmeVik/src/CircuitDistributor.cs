@@ -104,7 +104,7 @@ namespace MelmeVik
 
         #region ========== Get/Set Functions for variables =============
 
-        public override CircuitTerminationTypeEnum CircuitTerminationType => CircuitTerminationTypeEnum.Distributor;
+        public override CircuitTerminationTypeEnum CircuitTerminationType => CircuitTerminationTypeEnum.DistributionBoard;
 
         /// <summary>
         /// The cast throws if the source is not a CircuitDistributor. Load currents are deep-copied
@@ -160,14 +160,14 @@ namespace MelmeVik
                 }
                 _LiveConductorArrangement = value;
                 // Under L1L2L3N, generator circuits are forced to carry the neutral as well.
-                if (_LiveConductorArrangement == LiveConductorArrangementEnum.L1L2L3N)
+                if (_LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
                 {
                     // For S systems generator 3 line in TN-C net (4.3.03)
                     foreach (var circuit in DbCircuits)
                     {
                         if (circuit.CircuitTerminator is CircuitGenerator)
                         {
-                            circuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3N;
+                            circuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                         }
                     }
                 }
@@ -197,17 +197,17 @@ namespace MelmeVik
                     switch (value)
                     {
                         case EarthingArrangementEnum.DC:   // DC
-                            SetEarthingArrangementToDCorITorTT(value, LiveConductorArrangementEnum.DC);  // While this is done the _EarthingArrangement value is set
+                            SetEarthingArrangementToDCorITorTT(value, LiveConductorArrangementEnum.Lp_Lm);  // While this is done the _EarthingArrangement value is set
                             break;
                         case EarthingArrangementEnum.IT:
                             // Under IT, a 3-line-plus-N layout drops its neutral.
                             if (FebUtil.Entities.LiveConductorArrangement.Is3LineAndN(_LiveConductorArrangement))
                             {
-                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3;
+                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                             }
-                            else if (LiveConductorArrangement == LiveConductorArrangementEnum.DC)
+                            else if (LiveConductorArrangement == LiveConductorArrangementEnum.Lp_Lm)
                             {
-                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                             }
                             else if (FebUtil.Entities.LiveConductorArrangement.Is2LineAndN(_LiveConductorArrangement))
                             {
@@ -215,27 +215,27 @@ namespace MelmeVik
                                 {
                                     if (FebUtil.Entities.LiveConductorArrangement.Is3Line(_ParentDistributor.LiveConductorArrangement))
                                     {
-                                        newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3;
+                                        newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                     }
                                     else
                                     {
                                         switch (_ParentDistributor.LiveConductorArrangement)
                                         {
-                                            case LiveConductorArrangementEnum.L1L2N:
-                                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                                            case LiveConductorArrangementEnum.L1_L2_N:
+                                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                                 break;
-                                            case LiveConductorArrangementEnum.L1L3N:
-                                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1L3;
+                                            case LiveConductorArrangementEnum.L1_L3_N:
+                                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                                                 break;
-                                            case LiveConductorArrangementEnum.L2L3N:
-                                                newLiveConductorArrangement = LiveConductorArrangementEnum.L2L3;
+                                            case LiveConductorArrangementEnum.L2_L3_N:
+                                                newLiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                                                 break;
                                         }
                                     }
                                 }
                                 else // Supplied directly from source
                                 {
-                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3;
+                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                 }
                             }
                             else if (FebUtil.Entities.LiveConductorArrangement.IsLineAndN(_LiveConductorArrangement))
@@ -251,14 +251,14 @@ namespace MelmeVik
                                         {
                                             switch (_LiveConductorArrangement)
                                             {
-                                                case LiveConductorArrangementEnum.L1N:
-                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                                                case LiveConductorArrangementEnum.L1_N:
+                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                                     break;
-                                                case LiveConductorArrangementEnum.L2N:
-                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L2L3;
+                                                case LiveConductorArrangementEnum.L2_N:
+                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                                                     break;
-                                                case LiveConductorArrangementEnum.L3N:
-                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1L3;
+                                                case LiveConductorArrangementEnum.L3_N:
+                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                                                     break;
                                             }
                                         }
@@ -266,17 +266,17 @@ namespace MelmeVik
                                         {
                                             if (FebUtil.Entities.LiveConductorArrangement.Is2LineAndN(_ParentDistributor.LiveConductorArrangement))
                                             {
-                                                if (_ParentDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1L2N)
+                                                if (_ParentDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                                                 {
-                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                                 }
-                                                else if (_ParentDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1L3N)
+                                                else if (_ParentDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L3_N)
                                                 {
-                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1L3;
+                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                                                 }
                                                 else
                                                 {
-                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L2L3;
+                                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                                                 }
                                             }
                                             else // Parent can only be L1L2/L1L3/L2L3
@@ -288,7 +288,7 @@ namespace MelmeVik
                                 }
                                 else // Supplied directly from source
                                 {
-                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                                    newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                 }
                             }
                             SetEarthingArrangementToDCorITorTT(value, newLiveConductorArrangement);  // While this is done the _EarthingArrangement value is set
@@ -297,9 +297,9 @@ namespace MelmeVik
                         // neutral and no transformer sits in the feeding circuit. Otherwise the
                         // current layout is kept.
                         case EarthingArrangementEnum.TT:
-                            if (_LiveConductorArrangement == LiveConductorArrangementEnum.DC)
+                            if (_LiveConductorArrangement == LiveConductorArrangementEnum.Lp_Lm)
                             {
-                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                                newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                             }
                             else if (FebUtil.Entities.LiveConductorArrangement.Is3LineAndN(_LiveConductorArrangement))
                             {
@@ -307,7 +307,7 @@ namespace MelmeVik
                                 {
                                     if (FeedingCircuit?.TransformerInCircuit == null)
                                     {
-                                        newLiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3;
+                                        newLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                     }
                                 }
                             }
@@ -328,7 +328,7 @@ namespace MelmeVik
                         case EarthingArrangementEnum.TN_C_S:
                         // Every TN variant and ImpNet share the TN handling. That method decides
                         // itself whether a neutral is added.
-                        case EarthingArrangementEnum.ImpNet:
+                        case EarthingArrangementEnum.IMP_NET:
                             SetEarthingArrangementToTN(value);  // While this is done the _EarthingArrangement value is set
                             break;
                     }
@@ -1084,7 +1084,7 @@ namespace MelmeVik
                 {
                     if (FebUtil.Entities.LiveConductorArrangement.Is3Line(circuit.LiveConductorArrangement))
                     {
-                        newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3;
+                        newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                     }
                     else if (FebUtil.Entities.LiveConductorArrangement.Is2LineAndN(circuit.LiveConductorArrangement))
                     {
@@ -1098,14 +1098,14 @@ namespace MelmeVik
                     {
                         switch (circuit.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.L1N:
-                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                            case LiveConductorArrangementEnum.L1_N:
+                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                 break;
-                            case LiveConductorArrangementEnum.L2N:
-                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1L3;
+                            case LiveConductorArrangementEnum.L2_N:
+                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                                 break;
                             default:
-                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L2L3;
+                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                                 break;
                         }
                     }
@@ -1116,7 +1116,7 @@ namespace MelmeVik
                     {
                         if (FebUtil.Entities.LiveConductorArrangement.Is3LineOnly(LiveConductorArrangement) && circuit.TransformerInCircuit == null)
                         {
-                            newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3;
+                            newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                         }
                     }
                     else if (FebUtil.Entities.LiveConductorArrangement.Is2LineAndN(circuit.LiveConductorArrangement))
@@ -1165,9 +1165,9 @@ namespace MelmeVik
                 if (_EarthingArrangement != newEarthingArrangement)
                 {
                     // Set new value - if L1L2L3 change to L1L2L3N!
-                    if (_LiveConductorArrangement == LiveConductorArrangementEnum.L1L2L3)
+                    if (_LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
                     {
-                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3N;
+                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                     }
 
                     _EarthingArrangement = newEarthingArrangement;
@@ -1177,7 +1177,7 @@ namespace MelmeVik
                     {
                         if (FeedingCircuit?.TransformerInCircuit != null)
                         {
-                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3N;
+                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                         }
                     }
                 }
@@ -1187,17 +1187,17 @@ namespace MelmeVik
                 // Under TN-C-S, every line-only layout on this node gains a neutral.
                 switch (_LiveConductorArrangement)
                 {
-                    case LiveConductorArrangementEnum.L1L2L3:
-                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3N;
+                    case LiveConductorArrangementEnum.L1_L2_L3:
+                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                         break;
-                    case LiveConductorArrangementEnum.L1L2:
-                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1L2N;
+                    case LiveConductorArrangementEnum.L1_L2:
+                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N;
                         break;
-                    case LiveConductorArrangementEnum.L1L3:
-                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1L3N;
+                    case LiveConductorArrangementEnum.L1_L3:
+                        _LiveConductorArrangement = LiveConductorArrangementEnum.L1_L3_N;
                         break;
-                    case LiveConductorArrangementEnum.L2L3:
-                        _LiveConductorArrangement = LiveConductorArrangementEnum.L2L3N;
+                    case LiveConductorArrangementEnum.L2_L3:
+                        _LiveConductorArrangement = LiveConductorArrangementEnum.L2_L3_N;
                         break;
                 }
                 // TN-C-S - the change (TN-C -> TN-C-S) upstream is not allowd to propagate downstream in that case!
@@ -1206,17 +1206,17 @@ namespace MelmeVik
                 {
                     switch (FeedingCircuit.LiveConductorArrangement)
                     {
-                        case LiveConductorArrangementEnum.L1L2L3N:
-                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1L2L3;
+                        case LiveConductorArrangementEnum.L1_L2_L3_N:
+                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                             break;
-                        case LiveConductorArrangementEnum.L1L2N:
-                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                        case LiveConductorArrangementEnum.L1_L2_N:
+                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                             break;
-                        case LiveConductorArrangementEnum.L1L3N:
-                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1L3;
+                        case LiveConductorArrangementEnum.L1_L3_N:
+                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                             break;
-                        case LiveConductorArrangementEnum.L2L3N:
-                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L2L3;
+                        case LiveConductorArrangementEnum.L2_L3_N:
+                            FeedingCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                             break;
                     }
                 }
@@ -1680,12 +1680,12 @@ namespace MelmeVik
             // First for this distributor
             if (dwelling)
             {
-                if (DistributionBoardOperation == DistributionBoardOperationEnum.UnskilledAndSkilled)
+                if (DistributionBoardOperation == DistributionBoardOperationEnum.Unskilled)
                 {
                     return true;
                 }
             }
-            else if (DistributionBoardOperation != DistributionBoardOperationEnum.SkilledOnly)
+            else if (DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
             {
                 return true;
             }
@@ -1719,7 +1719,7 @@ namespace MelmeVik
                         }
                     }
                 }
-                else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Unspecified)
+                else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                 {
                     if (ParentDistributor != null)
                     {
@@ -1788,14 +1788,14 @@ namespace MelmeVik
                     if (dwelling)
                     {
                         if (((CircuitDistributor)circuit.CircuitTerminator).DistributionBoardOperation ==
-                            DistributionBoardOperationEnum.UnskilledAndSkilled)
+                            DistributionBoardOperationEnum.Unskilled)
                         {
                             continue;
                         }
                         return false;
                     }
                     if (((CircuitDistributor)circuit.CircuitTerminator).DistributionBoardOperation ==
-                        DistributionBoardOperationEnum.SkilledOnly)
+                        DistributionBoardOperationEnum.Skilled)
                     {
                         return false;
                     }
@@ -1998,7 +1998,7 @@ namespace MelmeVik
             {
                 if (FeedingCircuit.PrimaryCable != null || FeedingCircuit.SecondaryCable != null || FeedingCircuit.TransformerInCircuit != null)
                 {
-                    var cpd = new CircuitProtectiveDevice { ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SeparatePlaceAtEnd };
+                    var cpd = new CircuitProtectiveDevice { ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd };
                     FeedingCircuit.InsertBeforeEndOfCircuit(cpd);
                     FeedingCircuit.RelocateOverloadCircuitProtectiveDevice(true);
                 }

@@ -1,4 +1,3 @@
-using PriletixUtil.XmlOut;
 
 namespace MelmeVik
 {
@@ -13,20 +12,20 @@ namespace MelmeVik
 
         #region Properties
 
-        public override PriletixUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
+        public override FebUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return PriletixUtil.Entities.CircuitTerminationTypeEnum.FixedLoad; }
+            get { return FebUtil.Entities.CircuitTerminationTypeEnum.FixedLoad; }
         }
         #endregion
 
         #region Misc
 
-        public override PriletixObject CopyShallow()
+        public override FebObject CopyShallow()
         {
             return (CircuitFixedLoad)MemberwiseClone();
         }
 
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true)
+        public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
             return CopyShallow();
         }
@@ -34,19 +33,19 @@ namespace MelmeVik
         /// <summary>
         /// The source must be a fixed load, otherwise the cast throws.
         /// </summary>
-        public override void CopyData(PriletixObject from)
+        public override void CopyData(FebObject from)
         {
             base.CopyData(from);
             this._FixedLoadType = ((CircuitFixedLoad)from).FixedLoadType;
         }
 
-        public PriletixUtil.Entities.FixedLoadTypeEnum FixedLoadType
+        public FebUtil.Entities.FixedLoadTypeEnum FixedLoadType
         {
             get { return _FixedLoadType; }
             set { _FixedLoadType = value; }
         }
 
-        protected PriletixUtil.Entities.FixedLoadTypeEnum _FixedLoadType;
+        protected FebUtil.Entities.FixedLoadTypeEnum _FixedLoadType;
         #endregion
     }
 }

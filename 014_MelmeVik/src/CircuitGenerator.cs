@@ -20,7 +20,7 @@ namespace MelmeVik
         {
             _CosPhi = 0.8;
             _NoOfLineConductors = 3;
-            _LiveConductorArrangement = LiveConductorArrangementEnum.Raw3;
+            _LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
         }
        
         public override FebObject CopyShallow()

@@ -1,4 +1,3 @@
-using PriletixUtil.XmlOut;
 using System;
 
 namespace MelmeVik
@@ -14,20 +13,20 @@ namespace MelmeVik
 
         #region Properties
 
-        public override PriletixUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
+        public override FebUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return PriletixUtil.Entities.CircuitTerminationTypeEnum.AsynchronousMotorLoad; }
+            get { return FebUtil.Entities.CircuitTerminationTypeEnum.Motor; }
         }
         #endregion
 
         #region Misc
 
-        public override PriletixObject CopyShallow()
+        public override FebObject CopyShallow()
         {
             return (CircuitMotorLoad)MemberwiseClone();
         }
 
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true)
+        public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
             return CopyShallow();
         }
@@ -36,7 +35,7 @@ namespace MelmeVik
         /// The source must be a motor load; values are copied straight into the fields, so the
         /// setter clamps are not reapplied.
         /// </summary>
-        public override void CopyData(PriletixObject from)
+        public override void CopyData(FebObject from)
         {
             base.CopyData(from);
             CircuitMotorLoad f = (CircuitMotorLoad)from;
@@ -96,7 +95,7 @@ namespace MelmeVik
         {
             get
             {
-                return PriletixMath.GetAdjustedValue( this._Pn / ( this._CosPhi * this._Efficiency ) );
+                return FebMath.GetAdjustedValue( this._Pn / ( this._CosPhi * this._Efficiency ) );
             }
             set
             {

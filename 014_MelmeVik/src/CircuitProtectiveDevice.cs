@@ -360,7 +360,7 @@ namespace MelmeVik
                 // -1 signals "no device". The InAmp properties below pass that -1 on when they
                 // multiply by it.
                 if (ProtectiveDeviceUsed == null) return -1;
-                if (_FebPlant.PlantDesignCriteriaData.InAmbientTemperatureAdjustment == InAmbientTemperatureAdjustmentEnum.NoDeRate)
+                if (_FebPlant.PlantDesignCriteriaData.InAmbientTemperatureAdjustment == InAmbientTemperatureAdjustmentEnum.NoAdjustment)
                     return ProtectiveDeviceUsed.RatedInProtection;
                 else
                     return Math.Round(ProtectiveDeviceUsed.TrippingUnit.AmbientTemperatureCorrection((float)_AmbientTemperature) * ProtectiveDeviceUsed.RatedInProtection, 2);
@@ -665,7 +665,7 @@ namespace MelmeVik
             // ratio, and only for different devices.
             if ((ratioUpstream >= 0.9 * ratioDownstream) && (this.ProtectiveDeviceUsed.Guid != downstreamDevice.ProtectiveDeviceUsed.Guid))
             {
-                disTable = FebDokInstance.RetrieveProtectiveDeviceTableBackup(this.ProtectiveDeviceUsed, downstreamDevice.ProtectiveDeviceUsed, (float)operationalVoltage, true);
+                disTable = FebDokInstance.RetrieveProtectiveDeviceTableBackup(this.ProtectiveDeviceUsed, downstreamDevice.ProtectiveDeviceUsed, (float)operationalVoltage, true, _FebPlant?.OverviewLists.ListOfProtectiveDeviceTables);
                 if (disTable != null)
                 {
                     discLimitTable = this.GetDiscriminationTableValue(disTable, downstreamDevice);

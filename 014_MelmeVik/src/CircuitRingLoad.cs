@@ -1,4 +1,3 @@
-using PriletixUtil.XmlOut;
 
 namespace MelmeVik
 {
@@ -17,20 +16,20 @@ namespace MelmeVik
 
         #region Properties
 
-        public override PriletixUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
+        public override FebUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return PriletixUtil.Entities.CircuitTerminationTypeEnum.RingTermination; }
+            get { return FebUtil.Entities.CircuitTerminationTypeEnum.RingCircuit; }
         }
         #endregion
 
         #region Misc
 
-        public override PriletixObject CopyShallow()
+        public override FebObject CopyShallow()
         {
             return (CircuitRingLoad)MemberwiseClone();
         }
 
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true)
+        public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
             return CopyShallow();
         }

@@ -1,4 +1,3 @@
-using PriletixUtil.XmlOut;
 
 namespace MelmeVik
 {
@@ -13,9 +12,9 @@ namespace MelmeVik
 
         #region Properties
 
-        public override PriletixUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
+        public override FebUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return PriletixUtil.Entities.CircuitTerminationTypeEnum.Spare; }
+            get { return FebUtil.Entities.CircuitTerminationTypeEnum.SpareCircuit; }
         }
         #endregion
 
@@ -24,12 +23,12 @@ namespace MelmeVik
         /// <summary>
         /// A memberwise copy shares any reference fields with the source.
         /// </summary>
-        public override PriletixObject CopyShallow()
+        public override FebObject CopyShallow()
         {
             return (CircuitSpareCircuit)MemberwiseClone();
         }
 
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true)
+        public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
             return CopyShallow();
         }

@@ -195,7 +195,7 @@ namespace MelmeVik
 
                 // Arrangements with two lines and N, and an unset arrangement, count N as one more
                 // conductor.
-                if (_LiveConductorArrangement == LiveConductorArrangementEnum.None
+                if (_LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N
                         || FebUtil.Entities.LiveConductorArrangement.Is2LineAndN(_LiveConductorArrangement))
                     return _NoOfLineConductors + 1;
                 else
@@ -216,7 +216,7 @@ namespace MelmeVik
                     return FebMath.LineNeutralToLineLineRatedVoltage(Un);
                 }
                 else if (this is CircuitDistributedLoad &&
-                    _LiveConductorArrangement == LiveConductorArrangementEnum.None)
+                    _LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
                 {
                     return FebMath.LineNeutralToLineLineRatedVoltage(Un);
                 }
@@ -327,7 +327,7 @@ namespace MelmeVik
             {
                 // Only the two-lines-and-N single-phase arrangement uses the reference voltage
                 // directly; all others divide it by sqrt3. 400 V gives about 231 V.
-                if (_LiveConductorArrangement == LiveConductorArrangementEnum.Line2LineAndNSin)
+                if (_LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                     return SystemReferenceVoltage;
                 else
                     return SystemReferenceVoltage / FebMath.SQR3;

@@ -1,7 +1,6 @@
-using PriletixUtil;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
-using PriletixUtil.XmlOut;
+using FebUtil;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
 using System;
 using System.Numerics;
 
@@ -11,18 +10,18 @@ namespace MelmeVik
     /// Wraps a transformer record and derives impedances, ratios and voltage checks from its
     /// ratings.
     /// </summary>
-    public class CircuitTransformer : PriletixObject
+    public class CircuitTransformer : FebObject
     {
         #region Construction and death
 
-        public override PriletixObject CopyShallow() => (CircuitTransformer)this.MemberwiseClone();
-        public override PriletixObject CopyDeep( Boolean onlyOneLevel = true ) => this.CopyShallow();
+        public override FebObject CopyShallow() => (CircuitTransformer)this.MemberwiseClone();
+        public override FebObject CopyDeep( Boolean onlyOneLevel = true ) => this.CopyShallow();
 
         /// <summary>
         /// Transformer identity fields are copied onto this object's record, which the getter
         /// creates if missing, rather than sharing the source record.
         /// </summary>
-        public override void CopyData( PriletixObject from )
+        public override void CopyData( FebObject from )
         {
             base.CopyData( from );
             CircuitTransformer f = (CircuitTransformer)from;
@@ -253,7 +252,7 @@ namespace MelmeVik
         public Double TransformerRatioImpedanceFactor( Boolean primaryToSecondary, Double voltageReferenceA, Double voltageReferenceB )
         {
             Double DefaultValue = 1.0;
-            if ( PriletixPlant.PlantDesignCriteriaData.TransformerCalculationMethod == TransformerCalculationMethodEnum.BelowIsOriginalValue )
+            if ( FebPlant.PlantDesignCriteriaData.TransformerCalculationMethod == TransformerCalculationMethodEnum.OldMethod )
             {
                 return DefaultValue;
             }
@@ -272,9 +271,9 @@ namespace MelmeVik
             Int32 i;
             Complex ZP;
             Complex ZZ;
-            Complex[] retComp = new Complex[PriletixMath.MAXIMP];
+            Complex[] retComp = new Complex[FebMath.MAXIMP];
 
-            for ( i = 0; i < PriletixMath.MAXIMP; i++ )
+            for ( i = 0; i < FebMath.MAXIMP; i++ )
             {
                 retComp[i] = new Complex( 0.0, 0.0 );
             }
@@ -282,7 +281,7 @@ namespace MelmeVik
             {
                 // Divided by zBase to get per-unit values against the caller's base.
                 ZP = ZPositiveSequence( toPrimarySide ) / zBase;
-                if ( VectorGroup != VectorGroupEnum.SingleLine )
+                if ( VectorGroup != VectorGroupEnum.none )
                 {
                     // Slots 0 to 5 hold the positive-sequence impedance of a three-phase unit.
                     for ( i = 0; i <= 5; i++ )
@@ -311,8 +310,8 @@ namespace MelmeVik
                             // added, leaving 2·ZP/√3.
                             ZZ = new Complex( 0.0, 0.0 );
                         }
-                        retComp[( Int32 )Oneline.Z_TrRzer] = ( retComp[( Int32 )Oneline.Z_TrRzer] + ZZ ) / PriletixMath.SQR3;
-                        retComp[( Int32 )Oneline.Z_TrXzer] = ( retComp[( Int32 )Oneline.Z_TrXzer] + ZZ ) / PriletixMath.SQR3;
+                        retComp[( Int32 )Oneline.Z_TrRzer] = ( retComp[( Int32 )Oneline.Z_TrRzer] + ZZ ) / FebMath.SQR3;
+                        retComp[( Int32 )Oneline.Z_TrXzer] = ( retComp[( Int32 )Oneline.Z_TrXzer] + ZZ ) / FebMath.SQR3;
                     }
                 }
                 else
@@ -329,8 +328,8 @@ namespace MelmeVik
                     }
                     if ( ITsystemAsTNsystem == true )
                     {
-                        retComp[( Int32 )Oneline.Z_TrRzer] = PriletixMath.SQR3 * ZP;
-                        retComp[( Int32 )Oneline.Z_TrXzer] = PriletixMath.SQR3 * ZP;
+                        retComp[( Int32 )Oneline.Z_TrRzer] = FebMath.SQR3 * ZP;
+                        retComp[( Int32 )Oneline.Z_TrXzer] = FebMath.SQR3 * ZP;
                     }
                     else
                     {
@@ -365,7 +364,7 @@ namespace MelmeVik
         {
             get
             {
-                for ( PriletixObject fco = ConnectedUpstreamInCircuit; fco != null; fco = fco.ConnectedUpstreamInCircuit )
+                for ( FebObject fco = ConnectedUpstreamInCircuit; fco != null; fco = fco.ConnectedUpstreamInCircuit )
                 {
                     if ( fco is CircuitUps )
                     {
@@ -393,7 +392,7 @@ namespace MelmeVik
             get
             {
                 // The first UPS or termination found downstream decides the result.
-                for ( PriletixObject fco = ConnectedDownstreamInCircuit; fco != null; fco = fco.ConnectedDownstreamInCircuit )
+                for ( FebObject fco = ConnectedDownstreamInCircuit; fco != null; fco = fco.ConnectedDownstreamInCircuit )
                 {
                     if ( fco is CircuitUps )
                     {

@@ -555,7 +555,7 @@ namespace MelmeVik
                     _SwitchCircuit.FebPlant = this.FebPlant;
                     _SwitchCircuit.DesignBasis = this.DesignBasis;
                     ((CircuitProtectiveDevice)(_SwitchCircuit.FirstConnectedElement)).
-                        ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.CIRCUIT_BREAKER_QF_ONLY;
+                        ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsSwitch;
                 }
                 else
                 {
@@ -791,7 +791,7 @@ namespace MelmeVik
     {
         public override CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return CircuitTerminationTypeEnum.DISTRIBUTION_BOARD;}
+            get { return CircuitTerminationTypeEnum.DistributionBoard;}
         }
 
         public override FebObject CopyShallow()

@@ -1,4 +1,3 @@
-using PriletixUtil.XmlOut;
 
 namespace MelmeVik
 {
@@ -13,20 +12,20 @@ namespace MelmeVik
 
         #region Properties
 
-        public override PriletixUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
+        public override FebUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return PriletixUtil.Entities.CircuitTerminationTypeEnum.VariableLoad; }
+            get { return FebUtil.Entities.CircuitTerminationTypeEnum.VariableLoad; }
         }
         #endregion
 
         #region Misc
 
-        public override PriletixObject CopyShallow()
+        public override FebObject CopyShallow()
         {
             return (CircuitVariableLoad)MemberwiseClone();
         }
 
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true)
+        public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
             return CopyShallow();
         }
@@ -34,7 +33,7 @@ namespace MelmeVik
         /// <summary>
         /// The source must be a variable load, otherwise the cast throws.
         /// </summary>
-        public override void CopyData(PriletixObject from)
+        public override void CopyData(FebObject from)
         {
             base.CopyData(from);
             this._HasSocketOutlets = ((CircuitVariableLoad)from).HasSocketOutlets;

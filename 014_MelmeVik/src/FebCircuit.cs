@@ -9,7 +9,7 @@ namespace MelmeVik
 		public List<CheckReportInstance> CheckReportsInCircuit = new List<CheckReportInstance>();
 
 		private string _TerminalNumber;
-		private FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum _ProtectiveDeviceFunction = FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.OverloadProtection;
+		private FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum _ProtectiveDeviceFunction = FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.Combined;
 
 		private bool _FelDesign;
 		private bool _FelI2Iz;
@@ -113,8 +113,8 @@ namespace MelmeVik
 		public FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum ProtectiveDeviceFunction
 		{
 			get { return _ProtectiveDeviceFunction; }
-			// Values at or above NotDefined are silently ignored, so the previous function stays.
-			set { if (value < FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.NotDefined) { _ProtectiveDeviceFunction = value; } }
+			// Values above UpsOutputEnd are silently ignored, so the previous function stays.
+			set { if (value <= FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd) { _ProtectiveDeviceFunction = value; } }
 		}
 
 		public bool FelDesign { get { return _FelDesign; } set { _FelDesign = value; } }
@@ -237,14 +237,14 @@ namespace MelmeVik
 							{
 								switch(value)
 								{
-									case FebUtil.Entities.LiveConductorArrangementEnum.L1:
-										fcd.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L1N;
+									case FebUtil.Entities.LiveConductorArrangementEnum.L1_L2:
+										fcd.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L1_L2_N;
 										break;
-									case FebUtil.Entities.LiveConductorArrangementEnum.L2:
-										fcd.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L2N;
+									case FebUtil.Entities.LiveConductorArrangementEnum.L1_L3:
+										fcd.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L1_L3_N;
 										break;
-									case FebUtil.Entities.LiveConductorArrangementEnum.L3:
-										fcd.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L3N;
+									case FebUtil.Entities.LiveConductorArrangementEnum.L2_L3:
+										fcd.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L2_L3_N;
 										break;
 								}
 							}
@@ -569,7 +569,7 @@ namespace MelmeVik
 				if (FirstConnectedElement != null)
 				{
 					// First connected is Overload/Circuit Protective Device
-					if (FirstConnectedElement is CircuitProtectiveDevice && ProtectiveDeviceFunction != FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.IsolationDeviceUp)
+					if (FirstConnectedElement is CircuitProtectiveDevice && ProtectiveDeviceFunction != FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.Overload)
 						return (CircuitProtectiveDevice)FirstConnectedElement;
 
 					// Is there a transformer in circuit
@@ -577,8 +577,8 @@ namespace MelmeVik
 					if (transformer != null)
 					{
 						// Overload/Circuit Protective Device before transformer?
-						if ((ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.OverloadProtection ||
-							ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.OverloadAndCircuitBreaker) &&
+						if ((ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.Combined ||
+							ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.Separate) &&
 							transformer.ConnectedDownstreamInCircuit is CircuitProtectiveDevice)
 							return (CircuitProtectiveDevice)transformer.ConnectedDownstreamInCircuit;
 					}
@@ -635,7 +635,7 @@ namespace MelmeVik
 						return (CircuitProtectiveDevice)prevDev;
 					if (foundPd == 1)
 					{
-						if (ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.IsolationDeviceUp || ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.IsolationDeviceDown)
+						if (ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.Overload || ProtectiveDeviceFunction == FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.OverloadEnd)
 							return (CircuitProtectiveDevice)foundDev;
 					}
 				}

@@ -10,7 +10,8 @@ using FebGui.WinForms;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Operations;
-using FebUtil.Operations.FebDa_tabases;
+using static FebUtil.Operations.FebDa_tabases;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -32,7 +33,7 @@ namespace MelmeVik
             {
                 if (checkForTempFiles && testModus == false)
                 {
-                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(installationId: -plantRecordId);
+                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(InstallationId: -plantRecordId);
                     if (febPlantFileFromDb != null)
                     {
                         string nameText = dbPlant.Name;
@@ -42,8 +43,8 @@ namespace MelmeVik
                         }
                         DialogResult boxDialog = FebMessageBox.ShowTxtId(
                             "IDS_MSG_INSTALLATION_TEMPORARY_FILE_EXISTS",
-                            MessageBoxButtons.YesNoCancel,
                             nameText,
+                            MessageBoxButtons.YesNoCancel,
                             MessageBoxIcon.None,
                             MessageBoxDefaultButton.Button1);
 
@@ -53,7 +54,7 @@ namespace MelmeVik
                                 return null;
 
                             case DialogResult.No:
-                                febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(installationId: plantRecordId);
+                                febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(InstallationId: plantRecordId);
                                 break;
 
                             case DialogResult.Yes:
@@ -63,12 +64,12 @@ namespace MelmeVik
                     }
                     else
                     {
-                        febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(installationId: plantRecordId);
+                        febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(InstallationId: plantRecordId);
                     }
                 }
                 else
                 {
-                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(installationId: plantRecordId);
+                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(InstallationId: plantRecordId);
                 }
 
                 if (febPlantFileFromDb != null)
@@ -147,7 +148,7 @@ namespace MelmeVik
                         }
                         if (febPlant.IsafForPlant != null)
                         {
-                            IInstallationSupplyApplicationForm dbIsafForPlant = FebUserReg.InstallationSupplyApplicationForms.FullFindFirst(guidInstallation: febPlant.IsafForPlant.Guid);
+                            IInstallationSupplyApplicationForm dbIsafForPlant = FebUserReg.InstallationSupplyApplicationForms.FullFindFirst(GUID: febPlant.IsafForPlant.Guid);
                             if (dbIsafForPlant != null)
                             {
                                 febPlant.IsafForPlant = dbIsafForPlant;
@@ -155,7 +156,7 @@ namespace MelmeVik
                         }
                         if (febPlant.PlantMetadata.PlantLicensee.Organization.LicenseNumber == FebLicenseInfo.LicenseNumber)
                         {
-                            febPlant.GetDeclarationOfConformancesFromDatabase(replaceIfExists: false);
+                            febPlant.GetDeclarationOfConformancesFromDatabase(removeDocs: false);
                         }
                         febPlant.PlantMetadata.ProjectId = dbPlant.ProjectId;
                         febPlant.PlantMetadata.ProjectName = dbPlant.ProjectName;
@@ -287,7 +288,7 @@ namespace MelmeVik
             {
                 if (newInstallation == false)
                 {
-                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(installationId: plantRecordIdForFiles);
+                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(InstallationId: plantRecordIdForFiles);
                 }
                 if (febPlantFileFromDb == null)
                 {
@@ -345,15 +346,15 @@ namespace MelmeVik
                             dbPlant.DesignBasis = DesignBasis.ToText(febPlant.StartDistributionBoard.DesignBasis);
                             if (febPlant.NetworkDefinition is LowVoltageNetwork)
                             {
-                                dbPlant.InstallationStart = NetworkDefinitionEnum.LvPcc;
+                                dbPlant.InstallationStart = NetworkDefinitionEnum.LVnetwork;
                             }
                             else if (febPlant.NetworkDefinition is HighVoltageNetwork)
                             {
-                                dbPlant.InstallationStart = NetworkDefinitionEnum.HvPcc;
+                                dbPlant.InstallationStart = NetworkDefinitionEnum.HVnetwork;
                             }
                             else
                             {
-                                dbPlant.InstallationStart = NetworkDefinitionEnum.Transformer;
+                                dbPlant.InstallationStart = NetworkDefinitionEnum.GeneratorSupply;
                             }
                         }
                         else
@@ -361,7 +362,7 @@ namespace MelmeVik
                             dbPlant.SystemEarthingArrangement = "";
                             dbPlant.SystemVoltage = 0.0F;
                             dbPlant.DesignBasis = "";
-                            dbPlant.InstallationStart = NetworkDefinitionEnum.Undefined;
+                            dbPlant.InstallationStart = NetworkDefinitionEnum.Unspecified;
                         }
                         dbPlant.CreationDate = (febPlant.PlantMetadata.CreatedDateTime == null) ? DateTime.Now : (DateTime)febPlant.PlantMetadata.CreatedDateTime;
                         dbPlant.LastModified = (febPlant.PlantMetadata.LastModifiedDateTime == null) ? DateTime.Now : (DateTime)febPlant.PlantMetadata.LastModifiedDateTime;
@@ -457,7 +458,7 @@ namespace MelmeVik
             {
                 if (newInstallation == false)
                 {
-                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(installationId: IDbPlant.ID);
+                    febPlantFileFromDb = FebUserReg.InstallationFiles.FindFirst(InstallationId: IDbPlant.ID);
                 }
                 if (febPlantFileFromDb == null)
                 {
@@ -509,15 +510,15 @@ namespace MelmeVik
                         IDbPlant.DesignBasis = DesignBasis.ToText(febPlant.StartDistributionBoard.DesignBasis);
                         if (febPlant.NetworkDefinition is LowVoltageNetwork)
                         {
-                            IDbPlant.InstallationStart = NetworkDefinitionEnum.LvPcc;
+                            IDbPlant.InstallationStart = NetworkDefinitionEnum.LVnetwork;
                         }
                         else if (febPlant.NetworkDefinition is HighVoltageNetwork)
                         {
-                            IDbPlant.InstallationStart = NetworkDefinitionEnum.HvPcc;
+                            IDbPlant.InstallationStart = NetworkDefinitionEnum.HVnetwork;
                         }
                         else
                         {
-                            IDbPlant.InstallationStart = NetworkDefinitionEnum.Transformer;
+                            IDbPlant.InstallationStart = NetworkDefinitionEnum.GeneratorSupply;
                         }
                     }
                     else
@@ -525,7 +526,7 @@ namespace MelmeVik
                         IDbPlant.SystemEarthingArrangement = "";
                         IDbPlant.SystemVoltage = 0.0F;
                         IDbPlant.DesignBasis = "";
-                        IDbPlant.InstallationStart = NetworkDefinitionEnum.Undefined;
+                        IDbPlant.InstallationStart = NetworkDefinitionEnum.Unspecified;
                     }
                     IDbPlant.CreationDate = (febPlant.PlantMetadata.CreatedDateTime == null) ? DateTime.Now : (DateTime)febPlant.PlantMetadata.CreatedDateTime;
                     IDbPlant.LastModified = (febPlant.PlantMetadata.LastModifiedDateTime == null) ? DateTime.Now : (DateTime)febPlant.PlantMetadata.LastModifiedDateTime;
@@ -635,7 +636,7 @@ namespace MelmeVik
                         {
                             testRev += test[i];
                         }
-                        String pw = Pa_sswordService.HashP_assword(testRev, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Base64);
+                        String pw = PasswordService.HashPassword(testRev, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Ascii);
 
                         testRev = Encoding.Unicode.GetByteCount(test).ToString("d3");
                         outFile.Write(Encoding.Unicode.GetBytes(testRev), 0, Encoding.Unicode.GetByteCount(testRev));
@@ -713,7 +714,7 @@ namespace MelmeVik
             {
                 testrev += test[i];
             }
-            string pw = Pa_sswordService.HashP_assword(testrev, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Base64);
+            string pw = PasswordService.HashPassword(testrev, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Ascii);
             inFile.Read(readBytesFile, 0, Encoding.Unicode.GetByteCount(pw));
             testrev = Encoding.Unicode.GetString(readBytesFile, 0, Encoding.Unicode.GetByteCount(pw));
 
@@ -807,7 +808,7 @@ namespace MelmeVik
                 {
                     testRev += test[i];
                 }
-                string pw = Pa_sswordService.HashP_assword(testRev, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Base64);
+                string pw = PasswordService.HashPassword(testRev, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Ascii);
                 inFile.Read(readBytesFile, 0, Encoding.Unicode.GetByteCount(pw));
                 testRev = Encoding.Unicode.GetString(readBytesFile, 0, Encoding.Unicode.GetByteCount(pw));
 

@@ -29,16 +29,8 @@ namespace MelmeVik
                 // counter 7 with "FEBDOK_8" already taken gives "FEBDOK_9" and leaves the counter
                 // at 9.
                 febPlant.PlantDesignCriteriaData.LastGeneratedIdSequenceNumber++;
-                // The text prefix depends only on the license country. The numeric part comes from
-                // one counter, so switching country never reuses a number.
-                if (FebLicenseInfo.LicenseCountry == FebUtil.Entities.CountryEnum.CH)
-                {
-                    refDes = "GENIE_" + febPlant.PlantDesignCriteriaData.LastGeneratedIdSequenceNumber;
-                }
-                else
-                {
-                    refDes = "FEBDOK_" + febPlant.PlantDesignCriteriaData.LastGeneratedIdSequenceNumber;
-                }
+                // The numeric part comes from one counter, so a number is never reused.
+                refDes = "FEBDOK_" + febPlant.PlantDesignCriteriaData.LastGeneratedIdSequenceNumber;
                 // The loop ends only when the whole plant check passes. The counter grows every
                 // pass, so designations already in use are stepped over one by one.
                 retry = !IsReferenceDesignationUnambiguous(refDes, febPlant);
@@ -162,7 +154,7 @@ namespace MelmeVik
             - max 10 characters, (abcdefghij)
             - if more then 5 circuits, then following the rule: ABC1Z10 gets ABC...1010
         */
-        public static string GenerateCircuitId(CircuitDistributor distributor, bool applyParentCircuitId, int circuitNumberIncrement, string oldCircuitId="")
+        public static string GenerateCircuitId(CircuitDistributor distributor, bool applyParentCircuitId, int circuitNumberIncrement = 1, string oldCircuitId="")
         {
             // Builds the next free id under a distributor: prefix + (highest matching number +
             // increment), zero-padded to a width when one is known. Ids longer than 10 characters

@@ -389,7 +389,7 @@ namespace MelmeVik
         {
             get
             {
-                return (FebDokAdmin && FebLicenseInfo.LicenseKind == LicenseVersionEnum.ASP_Host && FebLicenseInfo.LicenseNumber == LicenseeAspHost.Organization.LicenseNumber);
+                return (FebDokAdmin && FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost && FebLicenseInfo.LicenseNumber == LicenseeAspHost.Organization.LicenseNumber);
             }
         }
 
@@ -490,7 +490,7 @@ namespace MelmeVik
 
             // Equal frame and window colours are read as "colours never set". Defaults are then
             // loaded and written back to the user record.
-            if (LogedInUser.DialogColors[DialogColor.FrameColor] == LogedInUser.DialogColors[DialogColor.WindowColor])
+            if (LogedInUser.DialogColors[DialogColor.DlgWindowBackground] == LogedInUser.DialogColors[DialogColor.CircuitDlgDiagramBackground])
             {
                 FebColors.SetOriginalColours();
                 FebColors.RetrieveDefaultColors(LogedInUser);
@@ -543,33 +543,33 @@ namespace MelmeVik
         {
             switch (designBasis)
             {
-                case DesignBasisEnum.NEK401_NormalCircuit:
-                case DesignBasisEnum.NEK400_NormalCircuit:
-                case DesignBasisEnum.ISO_GB_50054_NormalCircuit:
-                case DesignBasisEnum.NEK400_2010_NormalCircuit:
-                case DesignBasisEnum.NEK400_2014_NormalCircuit:
-                case DesignBasisEnum.NEK400_2018_NormalCircuit:
-                case DesignBasisEnum.NEK400_2022_NormalCircuit:
+                case DesignBasisEnum.FEB91:
+                case DesignBasisEnum.NEK400_1998:
+                case DesignBasisEnum.NEK400_2002:
+                case DesignBasisEnum.NEK400_2010:
+                case DesignBasisEnum.NEK400_2014:
+                case DesignBasisEnum.NEK400_2018:
+                case DesignBasisEnum.NEK400_2006:
                     return DefaultCableTypeNO;
-                case DesignBasisEnum.SEK440_NormalCircuit:
-                case DesignBasisEnum.SEK445_NormalCircuit:
-                case DesignBasisEnum.LRF_92_1101_NormalCircuit:
+                case DesignBasisEnum.DK_IEC60364:
+                case DesignBasisEnum.DK_IEC60364_52A:
+                case DesignBasisEnum.DK_REG_2017:
                     return DefaultCableTypeDK;
-                case DesignBasisEnum.SFS_6000_NormalCircuit:
-                case DesignBasisEnum.SFS_6001_NormalCircuit:
-                case DesignBasisEnum.SFS_6002_NormalCircuit:
-                case DesignBasisEnum.SFS_6003_NormalCircuit:
+                case DesignBasisEnum.SFS144_2000:
+                case DesignBasisEnum.SFS600_2007:
+                case DesignBasisEnum.SFS6000_2012:
+                case DesignBasisEnum.SFS6000_2017:
                     return DefaultCableTypeFI;
-                case DesignBasisEnum.SKILTK_2013_NormalCircuit:
-                case DesignBasisEnum.SKILTK_2014_NormalCircuit:
-                case DesignBasisEnum.SoS_2016_NormalCircuit:
-                case DesignBasisEnum.SoS_2017_NormalCircuit:
-                case DesignBasisEnum.SoS_2021_NormalCircuit:
+                case DesignBasisEnum.SS4241424_ED5:
+                case DesignBasisEnum.SS4241424_ED6:
+                case DesignBasisEnum.SS4364000_2003:
+                case DesignBasisEnum.SS4364000_2009:
+                case DesignBasisEnum.SS4364000_2017:
                     return DefaultCableTypeSE;
-                case DesignBasisEnum.BS_7671_1992_NormalCircuit:
-                case DesignBasisEnum.BS_7671_1999_NormalCircuit:
-                case DesignBasisEnum.BS_7671_2001_NormalCircuit:
-                case DesignBasisEnum.BS_7671_2005_NormalCircuit:
+                case DesignBasisEnum.BS7671_2008:
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                case DesignBasisEnum.BS7671_AMD3_2015:
                     return DefaultCableTypeUK;
                 default:
                     return "";
@@ -625,7 +625,7 @@ namespace MelmeVik
         /// </summary>
         public static string ProtectiveDeviceTableReleaseType(FebUtil.Entities.IProtectiveDevice ipd)
         {
-            if ((BreakerClassEnumStatic.IsMCB(ipd.BreakerClass)) || (ipd.BreakerClass == BreakerClassEnum.HPFC))
+            if ((BreakerClassEnumStatic.IsMCB(ipd.BreakerClass)) || (ipd.BreakerClass == BreakerClassEnum.EarthFaultModule))
             {
                 return ipd.TrippingUnit.CurveDesignation;
             }
@@ -633,7 +633,7 @@ namespace MelmeVik
             {
                 if (TrippingClass.IsElectronic(ipd.TrippingClass))
                 {
-                    if (ipd.TrippingClass == TrippingClassEnum.Electronic_FDW_2)
+                    if (ipd.TrippingClass == TrippingClassEnum.ElectronicShortCircuit)
                     {
                         return "_FDW_2";
                     }
@@ -651,7 +651,7 @@ namespace MelmeVik
                 }
                 else
                 {
-                    if (ipd.TrippingClass == TrippingClassEnum.Light_FDW_5)
+                    if (ipd.TrippingClass == TrippingClassEnum.Bimetal)
                     {
                         return "_FDW_5";
                     }
@@ -669,7 +669,7 @@ namespace MelmeVik
                             {
                                 return "_FDW_4";
                             }
-                            else if (ipd.TrippingClass == TrippingClassEnum.B5_G_FDW_4)
+                            else if (ipd.TrippingClass == TrippingClassEnum.ThermalMagneticShortCircuit)
                             {
                                 return "_FDW_4";
                             }
@@ -953,9 +953,9 @@ namespace MelmeVik
                     // Electronic_FDW_2 and _3 are stepped down to _FDW_1 once before the release
                     // type is dropped. These tracked classes are not used in the filters, so that
                     // step only retries the same query.
-                    if (currentDownstreamTrippingClass_x == TrippingClassEnum.Electronic_FDW_2 || currentDownstreamTrippingClass_x == TrippingClassEnum.Electronic_FDW_3)
+                    if (currentDownstreamTrippingClass_x == TrippingClassEnum.ElectronicShortCircuit || currentDownstreamTrippingClass_x == TrippingClassEnum.ElectronicTimeDelayed)
                     {
-                        currentDownstreamTrippingClass_x = TrippingClassEnum.Electronic_FDW_1;
+                        currentDownstreamTrippingClass_x = TrippingClassEnum.ElectronicStandard;
                     }
                     else
                     {
@@ -972,9 +972,9 @@ namespace MelmeVik
                         break;
                     }
 
-                    if (currentUpstreamTrippingClass_x == TrippingClassEnum.Electronic_FDW_2 || currentUpstreamTrippingClass_x == TrippingClassEnum.Electronic_FDW_3)
+                    if (currentUpstreamTrippingClass_x == TrippingClassEnum.ElectronicShortCircuit || currentUpstreamTrippingClass_x == TrippingClassEnum.ElectronicTimeDelayed)
                     {
-                        currentUpstreamTrippingClass_x = TrippingClassEnum.Electronic_FDW_1;
+                        currentUpstreamTrippingClass_x = TrippingClassEnum.ElectronicStandard;
                     }
                     else
                     {
@@ -1376,7 +1376,7 @@ namespace MelmeVik
             {
                 counter.OrderCount++;
                 newid = counter.OrderYear.ToString("d4") + "/" + counter.OrderCount.ToString("d4");
-            } while (FebDa_tabases.FebUserReg.Orders.FindFirst(externalId: newid) != null);
+            } while (FebDa_tabases.FebUserReg.Orders.FindFirst(OrderNumber: newid) != null);
 
             return newid;
         }

@@ -9,6 +9,7 @@ using FebUtil.DbInterface.IManager;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Operations;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -481,7 +482,7 @@ namespace MelmeVik
 
       FebUtil.Entities.ICable CableUsed;
       List<CriteriaBase<FE_Cable>> criteria = new List<CriteriaBase<FE_Cable>>();
-      criteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.FeCable_Manufacturer, manufacturer));
+      criteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, manufacturer));
       criteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.ID, cableId));
       ICable_Manager manAccCable;
       // Manufacturers starting with '!' are looked up in the user register; all others are looked
@@ -495,7 +496,7 @@ namespace MelmeVik
         manAccCable = FebDa_tabases.FebTorletraReg.Cables;
         // Only the shared register is filtered by design basis and current availability.
         // User-register cables are found even when obsolete.
-        criteria.Add(manAccCable.AvailableByDesign(StartDistributionBoard.DesignBasis, AvailableVsObsolete.OnlyCurrentlyAvailable));
+        criteria.Add(manAccCable.AvailableByDesign(StartDistributionBoard.DesignBasis, AvailableVsObsolete.AvailableOnly));
       }
 
       CableUsed = manAccCable.FindFirst(CriteriaBase<FE_Cable>.And(criteria.ToArray()));
@@ -516,7 +517,7 @@ namespace MelmeVik
 
       FebUtil.Entities.IBusbarTrunking btsUsed;
       List<CriteriaBase<FE_BusbarTrunking>> criteria = new List<CriteriaBase<FE_BusbarTrunking>>();
-      criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.FeBusbarTrunking_Manufacturer, btsManufacturer));
+      criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.Manufacturer, btsManufacturer));
       criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.ID, busbarTrunkingId));
       IBusbarTrunking_Manager manAccBts;
       // Same register choice as for cables, but busbar trunking from the shared register is not
@@ -808,37 +809,37 @@ namespace MelmeVik
         case 5:  // IT
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.IT;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.IT;
-          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.OneLineConductor;
+          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
           StartDistributionBoard.NoOfLineConductors = 3;
           break;
         case 4: // TNC-S
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN_C_S;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C_S;
-          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.TwoLineConductors;
+          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
           StartDistributionBoard.NoOfLineConductors = 2;
           break;
         case 3: // TNC
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN_C;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C;
           StartDistributionBoard.NoOfLineConductors = 3;
-          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.OneLineConductor;
+          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
           break;
         case 2: // TT
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TT;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TT;
-          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.OneLineConductor;
+          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
           StartDistributionBoard.NoOfLineConductors = 3;
           break;
         case 1: // TNS
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN_S;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_S;
-          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.OneLineConductorAndNeutral;
+          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
           StartDistributionBoard.NoOfLineConductors = 3;
           break;
         default: // TN default
-          _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN;
-          StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN;
-          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.OneLineConductorAndNeutral;
+          _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN_C_S;
+          StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C_S;
+          StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
           StartDistributionBoard.NoOfLineConductors = 3;
           break;
       }
@@ -850,7 +851,7 @@ namespace MelmeVik
 
       //Systemvoltage
       _NetworkDefinition.SystemVoltage = Convert.ToDouble(KeySetting.GetValue("Usys"));
-      NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.ViaConductor;
+      NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
       StartDistributionBoard.SystemReferenceVoltage = _NetworkDefinition.SystemVoltage;
       StartDistributionBoard.Un = _NetworkDefinition.SystemVoltage;
 
@@ -865,20 +866,20 @@ namespace MelmeVik
       //Design basis
       switch (FebLicenseInfo.LicenseCountry)
       {
-        case CountryEnum.Denmark:
-          StartDistributionBoard.DesignBasis = DesignBasisEnum.IEC;
+        case CountryEnum.dk:
+          StartDistributionBoard.DesignBasis = DesignBasisEnum.DK_REG_2017;
           break;
-        case CountryEnum.Finland:
-          StartDistributionBoard.DesignBasis = DesignBasisEnum.Finnish;
+        case CountryEnum.fi:
+          StartDistributionBoard.DesignBasis = DesignBasisEnum.SFS6000_2017;
           break;
-        case CountryEnum.Norway:
-          StartDistributionBoard.DesignBasis = DesignBasisEnum.Norwegian;
+        case CountryEnum.no:
+          StartDistributionBoard.DesignBasis = DesignBasisEnum.NEK400_2018;
           break;
-        case CountryEnum.Sweden:
-          StartDistributionBoard.DesignBasis = DesignBasisEnum.Swedish;
+        case CountryEnum.se:
+          StartDistributionBoard.DesignBasis = DesignBasisEnum.SS4364000_2017;
           break;
-        case CountryEnum.United_Kingdom:
-          StartDistributionBoard.DesignBasis = DesignBasisEnum.UK;
+        case CountryEnum.uk:
+          StartDistributionBoard.DesignBasis = DesignBasisEnum.BS7671_AMD3_2015;
           break;
       }
       NetworkDefinition.DesignBasis = StartDistributionBoard.DesignBasis;
@@ -980,7 +981,7 @@ namespace MelmeVik
     {
       // DIN_42_103 is kept once chosen. Otherwise it is selected only if both the start board and
       // any high voltage board report true.
-      if (PlantDesignCriteriaData.TransformerCalculationMethod == TransformerCalculationMethodEnum.DIN_42_103)
+      if (PlantDesignCriteriaData.TransformerCalculationMethod == TransformerCalculationMethodEnum.NewMethod)
         return;
       bool allUsed = false;
       allUsed = StartDistributionBoard.CheckForTransformerCalculationMethod(false);
@@ -990,7 +991,7 @@ namespace MelmeVik
       }
       if (allUsed)
       {
-        PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.DIN_42_103;
+        PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.NewMethod;
       }
     }
 
@@ -1030,7 +1031,7 @@ namespace MelmeVik
         case "6.0.79":
           foreach (FebObjectInCircuit tmpObjInCircuit in InternalListOfObjects)
           {
-            if ((tmpObjInCircuit.Circuit.DesignBasis == DesignBasisEnum.IEC))
+            if (tmpObjInCircuit.Circuit.DesignBasis.IsDenmark())
             {
               return false;
             }
@@ -1039,7 +1040,7 @@ namespace MelmeVik
         case "6.0.0":
           foreach (FebObjectInCircuit tmpObjInCircuit in InternalListOfObjects)
           {
-            if ((tmpObjInCircuit.Circuit.DesignBasis == DesignBasisEnum.IEC | tmpObjInCircuit.Circuit.DesignBasis == DesignBasisEnum.Finnish))
+            if (tmpObjInCircuit.Circuit.DesignBasis.IsDenmark() | tmpObjInCircuit.Circuit.DesignBasis.IsFinland())
             {
               return false;
             }

@@ -23,17 +23,17 @@ namespace MelmeVik
         /// The defaults below set the calculation method used when a plant is created and no other
         /// value is assigned.
         /// </summary>
-        private FebUtil.Entities.CfactorsEnum _CfactorsUsage = CfactorsEnum.UseInCalculationsOfMinMaxCurrents;
+        private FebUtil.Entities.CfactorsEnum _CfactorsUsage = CfactorsEnum.IEC60909_2016_6P;
 
-        private FebUtil.Entities.UpsCalculationMethodEnum _UpsCalculationMethod = UpsCalculationMethodEnum.KeepOutputPowerConstant;
+        private FebUtil.Entities.UpsCalculationMethodEnum _UpsCalculationMethod = UpsCalculationMethodEnum.NewMethod;
 
-        private FebUtil.Entities.UpsI2tCalculationMethodEnum _UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.UtilizeTableData;
+        private FebUtil.Entities.UpsI2tCalculationMethodEnum _UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.NewMethod;
 
-        private FebUtil.Entities.TransformerCalculationMethodEnum _TransformerCalculationMethod = TransformerCalculationMethodEnum.UseMaxValue;
+        private FebUtil.Entities.TransformerCalculationMethodEnum _TransformerCalculationMethod = TransformerCalculationMethodEnum.NewMethod;
 
-        private FebUtil.Entities.BtsCheckMethodEnum _BtsCheckMethod = BtsCheckMethodEnum.EvaluateIt2ActingTimes;
+        private FebUtil.Entities.BtsCheckMethodEnum _BtsCheckMethod = BtsCheckMethodEnum.NewMethod;
 
-        private FebUtil.Entities.InAmbientTemperatureAdjustmentEnum _InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.AlwaysRequired;
+        private FebUtil.Entities.InAmbientTemperatureAdjustmentEnum _InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.Adjust;
 
         private bool _VoltageDropBasedOnAggregatetLoadCurrents;
 
@@ -188,7 +188,7 @@ namespace MelmeVik
                 // A plant without insulation monitoring has no rated residual current, so the
                 // value is reset to 0. Setting PlantInsulationMonitoringRatedResidualIn afterwards
                 // can still store a non-zero value.
-                if (_PlantInsulationMonitoring == InsulationMonitoringEnum.PlantWithoutInsulationMonitoring)
+                if (_PlantInsulationMonitoring == InsulationMonitoringEnum.None)
                 {
                     _PlantInsulationMonitoringRatedResidualIn = 0.0;
                 }

@@ -6,6 +6,7 @@ using SelteVel;
 using System;
 using System.Drawing.Design;
 using System.Windows.Forms;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -347,20 +348,20 @@ namespace MelmeVik
 
             // Returns 0 when no installation with this name exists, whatever edition was asked
             // for.
-            ii = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(name: name);
+            ii = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(InstallationName: name);
             if (ii == null)
             {
                 return nameEd;
             }
 
             nameEd = nameEdition;
-            ii = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(name: name, nameEdition: nameEd);
+            ii = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(InstallationName: name, InstallationEdition: nameEd);
             // Counts upward from the requested edition until it finds one that is not registered,
             // e.g. 2 becomes 4 if editions 2 and 3 are taken.
             while (ii != null)
             {
                 nameEd++;
-                ii = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(name: name, nameEdition: nameEd);
+                ii = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(InstallationName: name, InstallationEdition: nameEd);
             }
 
             return nameEd;

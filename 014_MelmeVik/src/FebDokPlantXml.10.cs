@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Utilities;
 
 namespace MelmeVik
 {

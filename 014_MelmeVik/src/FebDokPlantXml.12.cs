@@ -1,13 +1,12 @@
 using FebUtil;
-using FebUtil.Data;
 using FebUtil.Entities;
 using FebUtil.Operations;
-using FebUtil.Operations.FebDa_tabases;
-using FebUtil.Operations.FebDataConversion;
+using static FebUtil.Operations.FebDa_tabases;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using Version = System.Version;
 
 
 namespace MelmeVik {
@@ -250,7 +249,7 @@ namespace MelmeVik {
         child = parentNode;
       }
 
-      OrganizationAndPerson febOrganizationPerson = new();
+      OrganizationAndPerson febOrganizationPerson = new() { Organization = new Address(), Person = new ContactPerson() };
       string id = null;
 
       id = LoadObjectFromXml(child, id, "Person");
@@ -275,7 +274,7 @@ namespace MelmeVik {
       }
 
       id = null;
-      // The constructor's organisation GUID is the fallback when the element is missing.
+      // The new organisation's GUID is the fallback when the element is missing.
       id = LoadObjectFromXml(child, febOrganizationPerson.Organization.Guid, "Organization");
 
       if (!string.IsNullOrWhiteSpace(id)) {
@@ -374,16 +373,16 @@ namespace MelmeVik {
             circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3;
             break;
 
-          case LiveConductorArrangementEnum.L1_L2_L3_N2:
-            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N_out;
+          case LiveConductorArrangementEnum.L1_L2_N:
+            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2;
             break;
 
-          case LiveConductorArrangementEnum.L1_L2_L3_N3:
-            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N_in;
+          case LiveConductorArrangementEnum.L1_L3_N:
+            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L3;
             break;
 
-          case LiveConductorArrangementEnum.L1_L2_L3_N_PEN:
-            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_PEN;
+          case LiveConductorArrangementEnum.L2_L3_N:
+            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L2_L3;
             break;
         }
       }
@@ -415,24 +414,24 @@ namespace MelmeVik {
         if (circuit.CircuitTerminator is CircuitDistributor terminator) {
           if (terminator.EarthingArrangement.IsTN_C_S() && circuit.LiveConductorArrangement.IsWithN()) {
             // The cases listed are arrangements without N, while the guard requires IsWithN();
-            // each maps a plain arrangement to its counterpart with N, e.g. L1_L2_L3_PEN becomes
-            // L1_L2_L3_N_PEN.
+            // each maps a plain arrangement to its counterpart with N, e.g. L2_L3 becomes
+            // L2_L3_N.
             switch (circuit.LiveConductorArrangement) {
 
               case LiveConductorArrangementEnum.L1_L2_L3:
                 circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
                 break;
 
-              case LiveConductorArrangementEnum.L1_L2_L3_N_out:
-                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N2;
+              case LiveConductorArrangementEnum.L1_L2:
+                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_N;
                 break;
 
-              case LiveConductorArrangementEnum.L1_L2_L3_N_in:
-                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N3;
+              case LiveConductorArrangementEnum.L1_L3:
+                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L3_N;
                 break;
 
-              case LiveConductorArrangementEnum.L1_L2_L3_PEN:
-                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N_PEN;
+              case LiveConductorArrangementEnum.L2_L3:
+                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L2_L3_N;
                 break;
             }
           }

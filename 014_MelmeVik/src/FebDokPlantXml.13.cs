@@ -4,10 +4,8 @@ using System.Xml.Linq;
 using System.Numerics;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Entities.ExtensionMethods;
 using SelteVel;
-using FebUtil.Tools.ExtensionMethods;
-using FebUtil.Tools;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -446,13 +444,13 @@ namespace MelmeVik
                 // Under the Tab523101_2Ed4 design basis, a reference installation that the table
                 // does not allow is replaced by a fixed in-air set of codes, and codes 5 to 9 are
                 // cleared to 0.
-                if (circuitLayingConfiguration.DesignBasis == DesignBasisEnum.Tab523101_2Ed4 && !WiringCodes.IsRefenceInstallationLegal(circuitLayingConfiguration.WiringCode1, circuitLayingConfiguration.DesignBasis))
+                if (circuitLayingConfiguration.DesignBasis == DesignBasisEnum.DK_IEC60364_52A && !WiringCodes.IsRefenceInstallationLegal(circuitLayingConfiguration.WiringCode1, circuitLayingConfiguration.DesignBasis))
                 {
                     // Invalid code, change to Air install
-                    circuitLayingConfiguration.WiringCode1 = RefInstMethodsEnum.D31;
-                    circuitLayingConfiguration.WiringCode2 = ParallelCircuitsEnum.e1;
-                    circuitLayingConfiguration.WiringCode3 = WiringCode3Enum.f71;
-                    circuitLayingConfiguration.WiringCode4 = WiringCode4Enum.K2;
+                    circuitLayingConfiguration.WiringCode1 = RefInstMethodsEnum.DK_52A1;
+                    circuitLayingConfiguration.WiringCode2 = ParallelCircuitsEnum.NoParallelCircuits;
+                    circuitLayingConfiguration.WiringCode3 = WiringCode3Enum.NotRelevant;
+                    circuitLayingConfiguration.WiringCode4 = WiringCode4Enum.NotRelevant;
                     circuitLayingConfiguration.WiringCode5 = 0;
                     circuitLayingConfiguration.WiringCode6 = 0;
                     circuitLayingConfiguration.WiringCode7 = 0;
@@ -483,9 +481,9 @@ namespace MelmeVik
 
             // Applies to both stored and converted codes: with reference method C1, a WiringCode3
             // of f43 is not accepted and is replaced by the single-core value f31.
-            if (circuitLayingConfiguration.WiringCode1 == RefInstMethodsEnum.C1 && circuitLayingConfiguration.WiringCode3 == WiringCode3Enum.f43)
+            if (circuitLayingConfiguration.WiringCode1 == RefInstMethodsEnum.C && circuitLayingConfiguration.WiringCode3 == WiringCode3Enum.NotRelevant)
             {
-                circuitLayingConfiguration.WiringCode3 = WiringCode3Enum.f31; // Invalid WC3 - change to single-core
+                circuitLayingConfiguration.WiringCode3 = WiringCode3Enum.NotRelevant; // Invalid WC3 - change to single-core
             } 
 
             return circuitLayingConfiguration;

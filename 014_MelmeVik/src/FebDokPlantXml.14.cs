@@ -7,7 +7,6 @@ using System.Numerics;
 using System.Linq;
 using System.Windows.Forms;
 
-using FebUtil.Functions;
 using FebUtil.Entities;
 
 namespace MelmeVik

@@ -6,6 +6,7 @@ using System.Xml.Linq;
 using SelteVel;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
+using Version = System.Version;
 
 namespace MelmeVik
 {

@@ -380,7 +380,7 @@ namespace MelmeVik
             {
                 SaveObjectToXml(
                     cableNode,
-                    (cable.Availability[c] == Availability.Available || cable.Availability[c] == Availability.AvailableObsolete),
+                    (cable.Availability[c] == Availability.Available || cable.Availability[c] == Availability.Obsolete),
                     "AvailableIn" + c.ToString().ToUpper()
                 );
             }
@@ -439,7 +439,7 @@ namespace MelmeVik
             // Cable is obsolete if any of its country/availability combinations is obsolete
             SaveObjectToXml(
                 cableNode,
-                ((cable.Availability == null) || (cable.Availability.Count(a => (a.Value == Availability.AvailableObsolete)) != 0)),
+                ((cable.Availability == null) || (cable.Availability.Count(a => (a.Value == Availability.Obsolete)) != 0)),
                 "Obsolete"
             );
 
@@ -448,7 +448,7 @@ namespace MelmeVik
             {
                 SaveObjectToXml(
                     cableNode,
-                    (cable.Availability[c] == Availability.AvailableObsolete),
+                    (cable.Availability[c] == Availability.Obsolete),
                     "ObsoleteIn" + c.ToString().ToUpper()
                 );
             }

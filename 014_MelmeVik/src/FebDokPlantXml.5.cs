@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
-using MelmeVik.Utilities;
 using FebUtil;
 using FebUtil.Entities;
 
@@ -533,7 +532,7 @@ namespace MelmeVik
       SaveObjectToXml(protecionNode, iLSIGRprotection.Tp2, "Tp2");
       // For protection type G, Ip3, Ip4, Tp3 and Tp4 are not written. Every other type, including
       // M, writes all four points.
-      if (iLSIGRprotection.ProtectionType != ProtectionTypeEnum.G) // No more values for G-curve
+      if (iLSIGRprotection.ProtectionType != ProtectionTypeEnum.Type_G) // No more values for G-curve
       {
         SaveObjectToXml(protecionNode, iLSIGRprotection.Ip3, "Ip3");
         SaveObjectToXml(protecionNode, iLSIGRprotection.Ip4, "Ip4");
@@ -560,7 +559,7 @@ namespace MelmeVik
       SaveILSIGRAdjustmentToXml(protecionNode, iLSIGRprotection.IAdjustment, "IAdjustment");
       SaveILSIGRAdjustmentToXml(protecionNode, iLSIGRprotection.TAdjustment, "TAdjustment");
 
-      if (iLSIGRprotection.ProtectionType == ProtectionTypeEnum.I || iLSIGRprotection.ProtectionType == ProtectionTypeEnum.M)
+      if (iLSIGRprotection.ProtectionType == ProtectionTypeEnum.Type_L || iLSIGRprotection.ProtectionType == ProtectionTypeEnum.Type_S)
       {
         SaveObjectToXml(protecionNode, iLSIGRprotection.I2Tcurve, "I2Tcurve");
         SaveILSIGRAdjustmentToXml(protecionNode, iLSIGRprotection.I2TAdjustment, "I2TAdjustment");

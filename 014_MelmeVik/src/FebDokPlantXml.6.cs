@@ -1,4 +1,3 @@
-using dk.valbelor.FEBdok;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using System;

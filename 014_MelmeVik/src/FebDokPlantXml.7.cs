@@ -9,6 +9,7 @@ using FebUtil.Entities;
 using FebUtil;
 using FebGui.WinForms;
 using FebUtil.Operations;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -114,13 +115,13 @@ namespace MelmeVik
                         // arrangement is forced to L3.
                         if (!LiveConductorArrangement.Is3Line(cct.LiveConductorArrangement))
                         {
-                            cct.LiveConductorArrangement = LiveConductorArrangementEnum.L3;
+                            cct.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                         }
                     }
                     if (EarthingArrangement.IsIT(FebPlant.StartDistributionBoard.EarthingArrangement) ||
                         EarthingArrangement.IsDC(FebPlant.StartDistributionBoard.EarthingArrangement))
                     {
-                        FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.NoEarthing;
+                        FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
                     }
                     // The phase displacement is taken from the first HV circuit only. This throws
                     // if the HV board has no circuits, and the outer catch then rejects the whole
@@ -154,7 +155,7 @@ namespace MelmeVik
                         if (EarthingArrangement.IsIT(FebPlant.StartDistributionBoard.EarthingArrangement) ||
                             EarthingArrangement.IsDC(FebPlant.StartDistributionBoard.EarthingArrangement))
                         {
-                            FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.NoEarthing;
+                            FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
                         }
                     }
                     else
@@ -191,17 +192,17 @@ namespace MelmeVik
                             // Other arrangements are copied unchanged.
                             if (EarthingArrangement.IsTN_C_S(FebPlant.StartDistributionBoard.EarthingArrangement))
                             {
-                                if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L3N) {
-                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.L3;
+                                if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N) {
+                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                 }
-                                else if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L2N) {
-                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.L2;
+                                else if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N) {
+                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                 }
-                                else if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1N) {
-                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.L1;
+                                else if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N) {
+                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                                 }
-                                else if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.DCNplus) {
-                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.DCplus;
+                                else if (FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.Lp_Lm) {
+                                    ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
                                 }
                                 else {
                                     ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = FebPlant.StartDistributionBoard.LiveConductorArrangement;
@@ -212,7 +213,7 @@ namespace MelmeVik
                                 ((LowVoltageNetwork)FebPlant.NetworkDefinition).LiveConductorArrangement = FebPlant.StartDistributionBoard.LiveConductorArrangement;
                             }
 
-                            FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.NoEarthing;
+                            FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
                             FebPlant.NetworkDefinition.DataDefined = it;
                         }
                 }
@@ -423,11 +424,11 @@ namespace MelmeVik
             }
 
             // Until attribute is used
-            Pdc.TransformerCalculationMethod = TransformerCalculationMethodEnum.All_Normal;
+            Pdc.TransformerCalculationMethod = TransformerCalculationMethodEnum.OldMethod;
             // These defaults apply when the file has no element for them. The matching reads
             // further down overwrite them when the element is present.
-            Pdc.BtsCheckMethod = BtsCheckMethodEnum.PreviousCalcMethod;
-            Pdc.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.PreviousCalcMethod;
+            Pdc.BtsCheckMethod = BtsCheckMethodEnum.OldMethod;
+            Pdc.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.OldMethod;
             // Until attribute is used
 
             Pdc.CfactorsUsage = (CfactorsEnum)LoadObjectFromXml(node, Pdc.CfactorsUsage, "CfactorsUsage");
@@ -438,7 +439,7 @@ namespace MelmeVik
             Pdc.TransformerCalculationMethod = (TransformerCalculationMethodEnum)LoadObjectFromXml(node, Pdc.TransformerCalculationMethod, "TransformerCalculationMethod");
             Pdc.BtsCheckMethod = (BtsCheckMethodEnum)LoadObjectFromXml(node, Pdc.BtsCheckMethod, "BtsCheckMethod");
             // The fallback here is LowestCircuitTemp rather than the object's current value.
-            Pdc.InAmbientTemperatureAdjustment = (InAmbientTemperatureAdjustmentEnum)LoadObjectFromXml(node, InAmbientTemperatureAdjustmentEnum.LowestCircuitTemp, "InAmbientTemperatureAdjustment");
+            Pdc.InAmbientTemperatureAdjustment = (InAmbientTemperatureAdjustmentEnum)LoadObjectFromXml(node, InAmbientTemperatureAdjustmentEnum.NoAdjustment, "InAmbientTemperatureAdjustment");
             Pdc.VoltageDropBasedOnAggregatetLoadCurrents = LoadObjectFromXml(node, Pdc.VoltageDropBasedOnAggregatetLoadCurrents, "VoltageDropBasedOnAggregatetLoadCurrents");
             Pdc.VoltageDropCalculatedFromDistributor = LoadObjectFromXml(node, Pdc.VoltageDropCalculatedFromDistributor, "VoltageDropCalculatedFromDistributor");
             Pdc.VoltageDropWarningLevelTotal = LoadObjectFromXml(node, Pdc.VoltageDropWarningLevelTotal, "VoltageDropWarningLevelTotal");
@@ -520,16 +521,16 @@ namespace MelmeVik
                     if (pd.BreakerUnitType[0] == '!' || pd.TrippingUnitType[0] == '!' || pd.Manufacturer[0] == '!')
                     {
                         // Own device
-                        pd.DefinitionType = DefinitionEnum.UserDefined;
-                        pd.BreakerUnit.DefinitionType = DefinitionEnum.UserDefined;
-                        pd.TrippingUnit.DefinitionType = DefinitionEnum.UserDefined;
+                        pd.DefinitionType = DefinitionEnum.SelfDefined;
+                        pd.BreakerUnit.DefinitionType = DefinitionEnum.SelfDefined;
+                        pd.TrippingUnit.DefinitionType = DefinitionEnum.SelfDefined;
                     }
                     else
                     {
                         // Profi device
-                        pd.DefinitionType = DefinitionEnum.ProfiDef;
-                        pd.BreakerUnit.DefinitionType = DefinitionEnum.ProfiDef;
-                        pd.TrippingUnit.DefinitionType = DefinitionEnum.ProfiDef;
+                        pd.DefinitionType = DefinitionEnum.TorletraReg;
+                        pd.BreakerUnit.DefinitionType = DefinitionEnum.TorletraReg;
+                        pd.TrippingUnit.DefinitionType = DefinitionEnum.TorletraReg;
                     }
                 }
 
@@ -544,7 +545,7 @@ namespace MelmeVik
                 {
                     IProtectiveDevice refPD = null;
 
-                    if (pd.DefinitionType == DefinitionEnum.ProfiDef)
+                    if (pd.DefinitionType == DefinitionEnum.TorletraReg)
                     {
                         refPD = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindByGuid(pd.Guid);
                     }
@@ -555,7 +556,7 @@ namespace MelmeVik
 
                     if (refPD == null)
                     {
-                        refPD = pd.GetProtectiveDeviceFromDatabase(pd.DefinitionType == DefinitionEnum.ProfiDef);
+                        refPD = pd.GetProtectiveDeviceFromDatabase(pd.DefinitionType == DefinitionEnum.TorletraReg);
                     }
 
                     pd.CopyDataFromProtectiveDevice(refPD);

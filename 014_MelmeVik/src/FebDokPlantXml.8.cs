@@ -165,15 +165,15 @@ namespace MelmeVik
                 // value, which falls before that date, so such units are converted too.
                 bool omvandlaKaraktaristikMedKategori = TU.LastModified < new DateTime(2020, 05, 08) || TU.Manufacturer == "Siemens";
 
-                TU.LProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.LProtection), ProtectionTypeEnum.Thermal, omvandlaKaraktaristikMedKategori);
+                TU.LProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.LProtection), ProtectionTypeEnum.Type_L, omvandlaKaraktaristikMedKategori);
                 // Each curve flag is derived only from whether its protection section loaded, so a
                 // flag stored in the file is never consulted.
                 TU.Lcurve = TU.LProtection != null;
-                TU.SProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.SProtection), ProtectionTypeEnum.Magnetic, omvandlaKaraktaristikMedKategori);
+                TU.SProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.SProtection), ProtectionTypeEnum.Type_S, omvandlaKaraktaristikMedKategori);
                 TU.Scurve = TU.SProtection != null;
-                TU.IProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.IProtection), ProtectionTypeEnum.MagneticI, omvandlaKaraktaristikMedKategori);
+                TU.IProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.IProtection), ProtectionTypeEnum.Type_I, omvandlaKaraktaristikMedKategori);
                 TU.Icurve = TU.IProtection != null;
-                TU.GProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.GProtection), ProtectionTypeEnum.RCD, omvandlaKaraktaristikMedKategori);
+                TU.GProtection = LoadILSIGRProtectionFromXml(TUnit, nameof(TU.GProtection), ProtectionTypeEnum.Type_G, omvandlaKaraktaristikMedKategori);
                 TU.Gcurve = TU.GProtection != null;
                 // Returns null when there is no Modules element and an empty list when the element
                 // has no TrippUnitModule children. Callers see these two cases differently.
@@ -233,8 +233,8 @@ namespace MelmeVik
             }
 
             // The lower and upper curves are read whether or not I5 is positive.
-            tm.LowerCurve = LoadPDCurveFromXml(node, nameof(tm.LowerCurve), CurveTypeEnum.LowerTrippingCurve);
-            tm.UpperCurve = LoadPDCurveFromXml(node, nameof(tm.UpperCurve), CurveTypeEnum.UpperTrippingCurve);
+            tm.LowerCurve = LoadPDCurveFromXml(node, nameof(tm.LowerCurve), CurveTypeEnum.TrippingUnit_Lower);
+            tm.UpperCurve = LoadPDCurveFromXml(node, nameof(tm.UpperCurve), CurveTypeEnum.TrippingUnit_Upper);
 
             return tm;
         }
@@ -301,13 +301,13 @@ namespace MelmeVik
             // to every I2t curve: fuses get the fuse I2t type, all other classes the general one.
             if (BreakerClassEnumStatic.IsFuse(BU.BreakerClass))
             {
-                BU.Curves_I2t = LoadPDCurveListFromXml(BUnit, nameof(BU.Curves_I2t), CurveTypeEnum.Curve_I2t_Fuse);
+                BU.Curves_I2t = LoadPDCurveListFromXml(BUnit, nameof(BU.Curves_I2t), CurveTypeEnum.MeltingCurveBreakingCurve);
             }
             else
             {
-                BU.Curves_I2t = LoadPDCurveListFromXml(BUnit, nameof(BU.Curves_I2t), CurveTypeEnum.Curve_I2t);
+                BU.Curves_I2t = LoadPDCurveListFromXml(BUnit, nameof(BU.Curves_I2t), CurveTypeEnum.BreakerUnit_I2t);
             }
-            BU.Curves_IpI = LoadPDCurveListFromXml(BUnit, nameof(BU.Curves_IpI), CurveTypeEnum.Curve_IpI);
+            BU.Curves_IpI = LoadPDCurveListFromXml(BUnit, nameof(BU.Curves_IpI), CurveTypeEnum.BreakerUnit_IpI);
             BU.DataVerified = LoadObjectFromXml(BUnit, BU.DataVerified, nameof(BU.DataVerified));
             BU.DiscriminationUse = LoadObjectFromXml(BUnit, BU.DiscriminationUse, nameof(BU.DiscriminationUse));
             BU.ExistAs1p = LoadObjectFromXml(BUnit, BU.ExistAs1p, nameof(BU.ExistAs1p));

@@ -6,6 +6,7 @@ using System.Xml.Linq;
 using System.Windows.Forms;
 using System.IO.Compression;
 using FebUtil.Entities;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -107,7 +108,7 @@ namespace MelmeVik
 
             // LR protection stores only two current and time points, so Ip3, Ip4, Tp3 and Tp4 keep
             // their defaults for it.
-            if (ProtectionType != ProtectionTypeEnum.LR)
+            if (ProtectionType != ProtectionTypeEnum.Type_G)
             {
                 LSIGRProtection.Ip3 = LoadObjectFromXml(Node, LSIGRProtection.Ip3, "Ip3");
                 LSIGRProtection.Ip4 = LoadObjectFromXml(Node, LSIGRProtection.Ip4, "Ip4");
@@ -150,7 +151,7 @@ namespace MelmeVik
 
             // Only LS and LSI protections carry an I2t curve and its adjustment. For other types
             // I2Tadjustment is left at its default.
-            if (ProtectionType == ProtectionTypeEnum.LS || ProtectionType == ProtectionTypeEnum.LSI)
+            if (ProtectionType == ProtectionTypeEnum.Type_L || ProtectionType == ProtectionTypeEnum.Type_S)
             {
                 LSIGRProtection.I2Tcurve = LoadObjectFromXml(Node, LSIGRProtection.I2Tcurve, "I2Tcurve");
                 LSIGRProtection.I2TAdjustment = LoadILSIGRAdjustmentFromXml(Node, "I2TAdjustment");
@@ -214,9 +215,9 @@ namespace MelmeVik
                 if (FebPlant.PlantMetadata.FebDokVersion < new Version("6.0.22"))
                 {
                     if (cable.CableUsed.CableId[0] == '!')
-                        cable.CableUsed.DefinitionType = DefinitionEnum.Manual;
+                        cable.CableUsed.DefinitionType = DefinitionEnum.SelfDefined;
                     else
-                        cable.CableUsed.DefinitionType = DefinitionEnum.Database;
+                        cable.CableUsed.DefinitionType = DefinitionEnum.TorletraReg;
                 }
                 cablesInPlant.Add(cableCount);
             }
@@ -239,7 +240,7 @@ namespace MelmeVik
             foreach (CountryEnum country in Enum.GetValues(typeof(CountryEnum)))
             {
                 if (!LoadObjectFromXml(CableUsed, false, string.Format("AvailableIn{0}", country.ToString().ToUpper())))
-                    Cable.Availability.Add(country, Availability.NotApplicable);
+                    Cable.Availability.Add(country, Availability.NotAvailable);
                 else
                 {
                     // This overload returns null when the element is absent, and that null is what
@@ -381,9 +382,9 @@ namespace MelmeVik
                 if (FebPlant.PlantMetadata.FebDokVersion < new Version("6.0.22"))
                 {
                     if (bts.BtsUsed.BusbarTrunkingId[0] == '!')
-                        bts.BtsUsed.DefinitionType = DefinitionEnum.Manual;
+                        bts.BtsUsed.DefinitionType = DefinitionEnum.SelfDefined;
                     else
-                        bts.BtsUsed.DefinitionType = DefinitionEnum.Database;
+                        bts.BtsUsed.DefinitionType = DefinitionEnum.TorletraReg;
                 }
                 // Correction factors depend on the network's system frequency, so the network
                 // definition must already be loaded before busbar trunking is read.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using FebUtil.Entities;
 using FebUtil.Operations;
+using Version = System.Version;
 
 namespace MelmeVik
 {

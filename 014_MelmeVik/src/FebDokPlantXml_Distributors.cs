@@ -31,7 +31,7 @@ namespace MelmeVik {
                     // LoadCircuitFromXml.
                     if ((distributor is BranchNode) && circuit.UpsInCircuit != null) {
                         circuit.ProtectiveDeviceFunction =
-                            CircuitProtectiveDeviceFunctionEnum.CircuitProtectiveDevice;
+                            CircuitProtectiveDeviceFunctionEnum.Combined;
                     }
                     // A distributed load with a neutral is fed line-to-neutral. This repeats the
                     // assignment made inside LoadCircuitFromXml, using the arrangement as it
@@ -158,10 +158,10 @@ namespace MelmeVik {
                         if (((CircuitDistributedLoad)circuit.CircuitTerminator).BranchingLength <= 0 ||
                             !((CircuitDistributedLoad)circuit.CircuitTerminator).ProtectiveDeviceAtEachLoad) {
                             if (distributor is JunctionBox) {
-                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.None;
+                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                             }
                             else {
-                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.CircuitProtectiveDevice;
+                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                             }
                         }
                         else {
@@ -169,10 +169,10 @@ namespace MelmeVik {
                             // covers overload. Inside a junction box the role becomes the
                             // distributed-load role instead.
                             if (distributor is JunctionBox) {
-                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.DistributedLoad;
+                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
                             }
                             else {
-                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.CircuitProtectiveDeviceForOverload;
+                                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
                             }
                         }
                         // Loads with a neutral get the distributor's line-to-neutral voltage, and
@@ -254,10 +254,10 @@ namespace MelmeVik {
                     if (circuit.FirstConnectedElement is CircuitProtectiveDevice) {
                         circuit.ProtectiveDeviceFunction =
                             CircuitProtectiveDeviceFunctionEnum
-                                .SpareCircuitProtectiveDevice;
+                                .Combined;
                     }
                     else {
-                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.None;
+                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                     }
                 }
             }
@@ -268,7 +268,7 @@ namespace MelmeVik {
                 if (!highVoltageDistributionBoard && distributor != null) {
                     CircuitTermination cTerm;
                     if (distributor is JunctionBox) {
-                        cTerm = new CircuitFixedLoad { FixedLoadType = FixedLoadTypeEnum.Resistive };
+                        cTerm = new CircuitFixedLoad { FixedLoadType = FixedLoadTypeEnum.FixedLoad };
                     }
                     else {
                         var distBoard = new DistributionBoard();
@@ -335,11 +335,11 @@ namespace MelmeVik {
                 circuit.PEbrokenInParallelConductorsForEarthFault = false;
                 if (circuit.UpsInCircuit.OutputProtectiveDevice) {
                     circuit.ProtectiveDeviceFunction =
-                        CircuitProtectiveDeviceFunctionEnum.CircuitProtectiveDeviceForOverload;
+                        CircuitProtectiveDeviceFunctionEnum.Overload;
                 }
                 else {
                     circuit.ProtectiveDeviceFunction =
-                        CircuitProtectiveDeviceFunctionEnum.CircuitProtectiveDevice;
+                        CircuitProtectiveDeviceFunctionEnum.Combined;
                 }
                 // Add short-circuit protection
                 // UPS must have short-circuit protection inside the UPS-unit, so add a dummy protective device upstream
@@ -352,7 +352,7 @@ namespace MelmeVik {
                 // Add protectives for output fault and overload downstream of UPS
                 if (circuit.ShortCircuitCircuitProtectiveDevice != null) {
                     circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction =
-                        CircuitProtectiveDeviceFunctionEnum.UpsInShortCircuitProtectiveDevice;
+                        CircuitProtectiveDeviceFunctionEnum.UpsInput;
                 }
                 if (circuit.OverloadCircuitProtectiveDevice != null) {
                     // An output device at the end of the circuit covers both short circuit and
@@ -360,16 +360,16 @@ namespace MelmeVik {
                     if (circuit.UpsInCircuit.OutputProtectiveDeviceAtEnd) {
                         circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceFunction =
                             CircuitProtectiveDeviceFunctionEnum
-                                .UpsOutShortCircuitAndOverloadProtectiveDevice;
+                                .UpsOutputEnd;
                     }
                     else {
                         circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceFunction =
-                            CircuitProtectiveDeviceFunctionEnum.UpsOutOverloadProtectiveDevice;
+                            CircuitProtectiveDeviceFunctionEnum.UpsOutput;
                     }
                 }
                 if (circuit.UpsSwitchProtectiveDevice != null) {
                     circuit.UpsSwitchProtectiveDevice.ProtectiveDeviceFunction =
-                        CircuitProtectiveDeviceFunctionEnum.UpsOutSwitchProtectiveDevice;
+                        CircuitProtectiveDeviceFunctionEnum.UpsSwitch;
                 }
             }
 
@@ -405,9 +405,9 @@ namespace MelmeVik {
 
             //Check external generator to use live arrangement of the terminator itself
             if ((circuit.CircuitTerminator is CircuitGenerator) &&
-                distributor.LiveConductorArrangement == LiveConductorArrangementEnum.LPE)
+                distributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
             {
-                circuit.LiveConductorArrangement = LiveConductorArrangementEnum.LPE;
+                circuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
             }
             return circuit;
         }

@@ -12,7 +12,7 @@ namespace MelmeVik
         {
             _FebObj = febobj;
             _RepresentationView = representationView;
-            if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+            if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
             {
                 _HorisontalWidth = 5f;
                 _VerticalHeight = 5f;
@@ -33,7 +33,7 @@ namespace MelmeVik
             get
             {
                 // Overview: a stub from y -5 to -2.5 that meets the top of the triangle.
-                if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+                if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
                 {
                     if (_BranchNodeOverviewSymbol == null)
                     {

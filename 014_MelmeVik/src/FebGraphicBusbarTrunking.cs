@@ -12,7 +12,7 @@ namespace MelmeVik
         {
             _FebObj = febobj;
             _RepresentationView = representationView;
-            if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+            if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
             {
                 _HorisontalWidth = 3f;
                 _VerticalHeight = 5f;
@@ -35,7 +35,7 @@ namespace MelmeVik
             {
                 // Overview and feeding views share a stub that ends 0.6 above the origin, at the
                 // top edge of the bar that DrawSymbol draws.
-                if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview ||
+                if (RepresentationView == FebGraphicRepresentation.OverviewDiagram ||
                     RepresentationView == FebGraphicRepresentation.DistributionBoardDiagramFeeding)
                 {
                     if (_BusbarTrunkingOverviewSymbol == null)
@@ -107,7 +107,7 @@ namespace MelmeVik
             get
             {
                 //Remember that it is shared!
-                if ((_FebTrackingSymbol == null) && (RepresentationView != FebGraphicRepresentation.DistributionBoardOverview))
+                if ((_FebTrackingSymbol == null) && (RepresentationView != FebGraphicRepresentation.OverviewDiagram))
                 {
                     _FebTrackingSymbol = new GraphicsPath();
                     _FebTrackingSymbol.AddLine(0f, 0f, 0f, 12f); //Plus-down line
@@ -131,7 +131,7 @@ namespace MelmeVik
         {
             // In the overview the trunking is a bar 1.2 high from Xmin to Xmax around Ypos, with a
             // centre line. Ymin and Ymax are not used here.
-            if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+            if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
             {
                 //Prepare for translate and rotate of symbol drawing
                 Matrix matrix = new Matrix();

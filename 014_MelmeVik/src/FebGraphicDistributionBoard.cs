@@ -11,7 +11,7 @@ namespace MelmeVik
         {
             _FebObj = febobj;
             _RepresentationView = representationView;
-            if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+            if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
             {
                 _HorisontalWidth = 5f;
                 _VerticalHeight = 5f;
@@ -33,7 +33,7 @@ namespace MelmeVik
             {
                 // The overview and the feeding diagram share the same symbols. Every other view
                 // gets the detailed symbol.
-                if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview ||
+                if (RepresentationView == FebGraphicRepresentation.OverviewDiagram ||
                     RepresentationView ==
                     FebGraphicRepresentation.DistributionBoardDiagramFeeding) // GraphicsPath is symbol used in overview dlgs and feeding diagram!
                 {

@@ -256,7 +256,7 @@ namespace MelmeVik
             {
                 // In the three distribution board views the part is a line, so the tracking area
                 // is a band 10 units thick around that line instead of the symbol bounds.
-                if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview ||
+                if (RepresentationView == FebGraphicRepresentation.OverviewDiagram ||
                     RepresentationView == FebGraphicRepresentation.DistributionBoardDiagram ||
                     RepresentationView ==
                     FebGraphicRepresentation.DistributionBoardDiagramFeeding)

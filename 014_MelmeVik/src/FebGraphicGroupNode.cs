@@ -12,7 +12,7 @@ namespace MelmeVik
         {
             _FebObj = febobj;
             _RepresentationView = representationView;
-            if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+            if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
             {
                 _HorisontalWidth = 5f;
                 _VerticalHeight = 5f;
@@ -32,7 +32,7 @@ namespace MelmeVik
         {
             get
             {
-                if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+                if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
                 {
                     // Overview: a stub from y -5 to -2, then a separate 3 by 2 rectangle between y
                     // -2 and 0. StartFigure keeps the stub from joining the rectangle.

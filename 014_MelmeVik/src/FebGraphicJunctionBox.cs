@@ -13,7 +13,7 @@ namespace MelmeVik
         {
             _FebObj = febobj;
             _RepresentationView = representationView;
-            if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+            if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
             {
                 _HorisontalWidth = 5f;
                 _VerticalHeight = 5f;
@@ -33,7 +33,7 @@ namespace MelmeVik
         {
             get
             {
-                if (RepresentationView == FebGraphicRepresentation.DistributionBoardOverview)
+                if (RepresentationView == FebGraphicRepresentation.OverviewDiagram)
                 {
                     // Overview: a stub from y -5 to -3, then a circle 3 across between y -3 and 0.
                     if (_JunctionBoxOverviewSymbol == null)

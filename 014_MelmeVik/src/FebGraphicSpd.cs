@@ -111,7 +111,7 @@ namespace MelmeVik {
         public override float Width(Graphics grf, FebFontPenBrush fontPenBrush) {
             // Only the unrotated normal view reserves the symbol width plus the measured width of
             // the reference designation.
-            if ((_Rotation == 0F) && (this.RepresentationView==FebGraphicRepresentation.NormalDiagramDefault)) {
+            if ((_Rotation == 0F) && (this.RepresentationView==FebGraphicRepresentation.DistributionBoardDiagram)) {
                 return (this.HorisontalWidth + grf.MeasureString(_FebObj.ReferenceDesignation, fontPenBrush.GetFont()).Width);
             } else {
                 return (base.Width(grf, fontPenBrush));

@@ -39,6 +39,26 @@ namespace MelmeVik
         public static int MAXERRORCODESCOMMON = 9;
         public static int MAXERRORCODESCABLE = 10;
 
+        /// <summary>
+        /// Slots of a node's impedance array (MAXIMP long), in the layout RenroLin adds cable
+        /// impedances into: triples of (max, min, minus) for the positive sequence (0-2), the
+        /// negative sequence (3-5), the zero sequence over N (6-8) and over PE (9-11), then the
+        /// line-line (12-14), line-N (15-17) and line-PE (18-20) loops, the earth loop at the
+        /// utility (21-22) and the positive sequence at conductor temperature (29).
+        /// </summary>
+        public enum Impedances
+        {
+            Zposmax = 0, Zposmin = 1, ZL3min = 2,
+            Zm = 3, ZLm = 4, ZLmin = 5,
+            ZNmax = 6, ZNmin = 7, ZmN = 8,
+            ZPEmax = 9, ZPEmin = 10, ZmPE = 11,
+            ZLxLymax = 12, ZLxLymin = 13, ZLxLymmin = 14,
+            ZLxNmax = 15, ZLxNmin = 16, ZLmN = 17,
+            ZLxPEmax = 18, ZLxPEmin = 19, ZLmPE = 20,
+            ZPEucmax = 21, ZPEucmin = 22,
+            ZImpNet = 29
+        }
+
         #endregion
 
         public static double Sbase = 1e+06;
@@ -74,7 +94,7 @@ namespace MelmeVik
         /// <summary>
         /// Getting right the Cmax with respect to the combined document settings ('IEC Ikmeth', 'IEC Piku')
         /// </summary>
-        public static double Cmax(double Usys, CfactorsEnum useNewFactors = CfactorsEnum.EN60909_2016_6P)
+        public static double Cmax(double Usys, CfactorsEnum useNewFactors = CfactorsEnum.IEC60909_2016_6P)
         {
             // si no hay UN configurados por default el factor de tensión es 1.1 (esto lo pedí para evitar errores de cálculo)
             // Cmax <= Ucurved/Uinital 
@@ -108,7 +128,7 @@ namespace MelmeVik
         /// <summary>
         /// Getting right the Cmin with respect to the combined document settings ('IEC Ikmeth', 'IEC Piku')
         /// </summary>
-        public static double Cmin(double Usys, CfactorsEnum useNewFactors = CfactorsEnum.EN60909_2016_6P, bool inUK = false)
+        public static double Cmin(double Usys, CfactorsEnum useNewFactors = CfactorsEnum.IEC60909_2016_6P, bool inUK = false)
         {
             // A negative Usys returns 1.0 whatever the standard or inUK.
             if (Usys < 0)//FEB-8740

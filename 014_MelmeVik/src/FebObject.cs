@@ -23,7 +23,7 @@ namespace MelmeVik
         protected DateTime?_LastModifiedDateTime = DateTime.Now;
         protected FebObject _ConnectedDownstreamInCircuit;
         protected FebObject _ConnectedUpstreamInCircuit;
-        protected FebUtil.Entities.DesignBasisEnum _DesignBasis = FebUtil.Entities.DesignBasisEnum.RftA;
+        protected FebUtil.Entities.DesignBasisEnum _DesignBasis = FebUtil.Entities.DesignBasisEnum.NEK400_2018;
         protected FebCircuit _PartOfCircuit;
 
         protected FebObject()

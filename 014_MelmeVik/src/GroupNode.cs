@@ -11,7 +11,7 @@ namespace MelmeVik
     {
         public override FebUtil.Entities.CircuitTerminationTypeEnum CircuitTerminationType
         {
-            get { return FebUtil.Entities.CircuitTerminationTypeEnum.Group; }
+            get { return FebUtil.Entities.CircuitTerminationTypeEnum.GroupNode; }
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace MelmeVik
         {
             get
             {
-                if (_JunctionBoxUsage != JunctionBoxLoadTypeEnum.OutletBox)
+                if (_JunctionBoxUsage != JunctionBoxLoadTypeEnum.SocketOutlet)
                 {
                     return false;
                 }
@@ -133,7 +133,7 @@ namespace MelmeVik
         {
             get
             {
-                if (_JunctionBoxUsage == JunctionBoxLoadTypeEnum.OutletBox)
+                if (_JunctionBoxUsage == JunctionBoxLoadTypeEnum.SocketOutlet)
                 {
                     return false;
                 }

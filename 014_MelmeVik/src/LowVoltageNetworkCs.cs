@@ -3,10 +3,8 @@ using System.Globalization;
 using System.Linq;
 using System.Numerics;
 using Microsoft.Win32;
-using MelmeVik.Entities;
-using PriletixUtil.Entities;
-using PriletixUtil.Math;
-using PriletixUtil.Operations;
+using FebUtil.Entities;
+using FebUtil.Operations;
 
 namespace MelmeVik
 {
@@ -33,7 +31,7 @@ namespace MelmeVik
 
         #region privates
 
-        private LiveConductorArrangementEnum _LiveConductorArrangement = LiveConductorArrangementEnum._3PhaseAndPE;
+        private LiveConductorArrangementEnum _LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
         private bool _UpdateImpedances = true;
 
         private bool _SendEvents;
@@ -103,7 +101,7 @@ namespace MelmeVik
         /// MemberwiseClone also copies the event delegate fields, so the copy raises events to the
         /// same subscribers.
         /// </summary>
-        public override PriletixObject CopyShallow()
+        public override FebObject CopyShallow()
         {
             return (LowVoltageNetwork)this.MemberwiseClone();
         }
@@ -111,7 +109,7 @@ namespace MelmeVik
         /// <summary>
         /// No member is copied any deeper than in the shallow copy, whatever onlyOneLevel is.
         /// </summary>
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true)
+        public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
             return CopyShallow();
         }
@@ -564,13 +562,13 @@ namespace MelmeVik
                     //  re-calculated every time through the field's Lost Focus method)
                     // note: similar code appears in UpdateOnIk2pMin() 
                     Complex MinImp = new Complex(_RLxLyMin, _XLxLyMin);
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
                     }
                     else
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
                     }
                     // An all-zero impedance makes the complex division give an infinite magnitude,
                     // not zero, so the cap applied next matters.
@@ -683,13 +681,13 @@ namespace MelmeVik
                     //  re-calculated every time through the field's Lost Focus method)
                     // note: similar code appears in UpdateOnIk2pMin() 
                     Complex MinImp = new Complex(_RLxLyMin, _XLxLyMin);
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
                     }
                     else
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
                     }
                     _Ik2pMin = MinImp.Magnitude;
                     if (_Ik2pMin > 0)
@@ -753,15 +751,15 @@ namespace MelmeVik
                 {
                     _ZloopMax = Math.Max(value, 0.0);
                     // A typed loop impedance is turned back into Ij1pMax = c·U / (√3·Zloop). With
-                    // no plant the Cactual factor set is used instead of ise1. A zero loop divides
-                    // by zero and gives an infinite current.
-                    if (PriletixPlant == null)
+                    // no plant the IEC60909_2016_6P factor set is used. A zero loop divides by zero
+                    // and gives an infinite current.
+                    if (FebPlant == null)
                     {
-                        this.Ij1pMax = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.Cactual) * _SystemVoltage / (PriletixMath.SQR3 * _ZloopMax);
+                        this.Ij1pMax = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * _ZloopMax);
                     }
                     else
                     {
-                        this.Ij1pMax = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * _ZloopMax);
+                        this.Ij1pMax = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * _ZloopMax);
                     }
                     // Only the Ij1pMax field is announced here. Any impedances changed by the
                     // Ij1pMax setter raise their own events.
@@ -784,13 +782,13 @@ namespace MelmeVik
                 {
                     _ZloopMin = Math.Max(value, 0.0);
                     // Minimum counterpart of ZloopMax, using Cmin and the design-basis flag.
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        this.Ij1pMin = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.Cactual, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _ZloopMin);
+                        this.Ij1pMin = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _ZloopMin);
                     }
                     else
                     {
-                        this.Ij1pMin = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _ZloopMin);
+                        this.Ij1pMin = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _ZloopMin);
                     }
                     if (_SendEvents && LowVoltageNetworkFieldUpdate != null)
                     {
@@ -826,17 +824,17 @@ namespace MelmeVik
             // instead.
             if (_Ik3pMax > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
                     // Applies Zpos = c·U / (√3·Ik3·phasor). Example: U = 400, Ik3 = 10 and a
                     // factor of 1 give |Z| = 400 / 17.32 = 23.09, which splits into R = 18.48 and
-                    // X = 13.86 at cosφ 0.8. With no plant the ise1 factor set is used; otherwise
+                    // X = 13.86 at cosφ 0.8. With no plant the IEC60909_2016_6P set is used; otherwise
                     // the plant's configured set is used.
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (PriletixMath.SQR3 * _Ik3pMax * MaxImp);
+                    MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * _Ik3pMax * MaxImp);
                 }
                 else
                 {
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * _Ik3pMax * MaxImp);
+                    MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * _Ik3pMax * MaxImp);
                 }
             }
             else
@@ -857,10 +855,10 @@ namespace MelmeVik
             this.UpdateOnIj1pMax();
 
             // Ik2pMin
-            Ik2pMax = PriletixMath.SQR3 * _Ik3pMax / 2.0; // since now Ik2pMax >= Ik2pMin
+            Ik2pMax = FebMath.SQR3 * _Ik3pMax / 2.0; // since now Ik2pMax >= Ik2pMin
             // The minimum two-phase current may not exceed √3/2·Ik3pMax. Example: Ik3pMax 1.5
             // allows at most 1.299, so a stored Ik2pMin of 1.5 is reduced and a warning is raised.
-            if (_Ik3pMax < 2.0 * _Ik2pMin / PriletixMath.SQR3)
+            if (_Ik3pMax < 2.0 * _Ik2pMin / FebMath.SQR3)
             {
                 if (_SendEvents && LowVoltageNetworkShowMessage != null)
                 {
@@ -870,7 +868,7 @@ namespace MelmeVik
                 }
                 // Assigning through the property setter also recomputes the minimum impedances
                 // from the reduced current.
-                Ik2pMin = PriletixMath.SQR3 * _Ik3pMax / 2.0;
+                Ik2pMin = FebMath.SQR3 * _Ik3pMax / 2.0;
                 if (_SendEvents && LowVoltageNetworkFieldUpdate != null)
                 {
                     LowVoltageNetworkUpdateEventArgs e = new LowVoltageNetworkUpdateEventArgs();
@@ -894,15 +892,15 @@ namespace MelmeVik
             Complex MaxImp = new Complex(_CosphiIk2pMax, -Math.Sin(Math.Acos(_CosphiIk2pMax)));
             if (_Ik2pMax > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
                     // For a line-to-line fault the loop impedance is c·U / Ik2, with no √3 in the
                     // divisor. Example: U = 400, Ik2 = 8.66 and a factor of 1 give |Z| = 46.19.
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (_Ik2pMax * MaxImp);
+                    MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (_Ik2pMax * MaxImp);
                 }
                 else
                 {
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (_Ik2pMax * MaxImp);
+                    MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (_Ik2pMax * MaxImp);
                 }
             }
             else
@@ -933,26 +931,26 @@ namespace MelmeVik
             bool fixed5 = false;
             // The N impedance exists only when the arrangement includes a neutral. Without one, ZN
             // is left unchanged.
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
             {
                 Complex MaxImp = new Complex(_CosphiIk1pMax, -Math.Sin(Math.Acos(_CosphiIk1pMax)));
-                if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(LiveConductorArrangement) == true)
+                if (FebUtil.Entities.LiveConductorArrangement.Is3Line(LiveConductorArrangement) == true)
                 {
                     // A power factor of 0 is treated like a missing current here and yields a zero
                     // impedance.
                     if (_Ik1pMax > 0.0 && _CosphiIk1pMax > 0.0)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
                             // Applies Z0N = c·√3·U / (Ik1·phasor) − 2·Zpos, because the
                             // single-phase loop is 2·Zpos + Z0N. Example: U = 400, Ik1 = 3.5 and a
                             // factor of 1 give a loop of magnitude 197.9; twice Zpos is then
                             // subtracted from it.
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * PriletixMath.SQR3 * _SystemVoltage / (_Ik1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * FebMath.SQR3 * _SystemVoltage / (_Ik1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
                         }
                         else
                         {
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * PriletixMath.SQR3 * _SystemVoltage / (_Ik1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * FebMath.SQR3 * _SystemVoltage / (_Ik1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
                         }
                     }
                     else
@@ -1020,13 +1018,13 @@ namespace MelmeVik
                     // directly: Z = c·U / (√3·Ik1·phasor).
                     if (_Ik1pMax > 0d && _CosphiIk1pMax > 0.0)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (PriletixMath.SQR3 * _Ik1pMax * MaxImp);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * _Ik1pMax * MaxImp);
                         }
                         else
                         {
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * _Ik1pMax * MaxImp);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * _Ik1pMax * MaxImp);
                         }
                     }
                     else
@@ -1072,19 +1070,19 @@ namespace MelmeVik
                 SystemEarthingArrangement == EarthingArrangementEnum.TN_S)
             {
                 Complex MaxImp = new Complex(_CosphiIj1pMax, -Math.Sin(Math.Acos(_CosphiIj1pMax)));
-                if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(LiveConductorArrangement) == true)
+                if (FebUtil.Entities.LiveConductorArrangement.Is3Line(LiveConductorArrangement) == true)
                 {
                     if (_Ij1pMax > 0.0 && _CosphiIj1pMax > 0.0)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
                             // Applies the same loop formula as for N, using the earth-fault
                             // current: Z0PE = c·√3·U / (Ij1·phasor) − 2·Zpos.
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * PriletixMath.SQR3 * _SystemVoltage / (_Ij1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * FebMath.SQR3 * _SystemVoltage / (_Ij1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
                         }
                         else
                         {
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * PriletixMath.SQR3 * _SystemVoltage / (_Ij1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * FebMath.SQR3 * _SystemVoltage / (_Ij1pMax * MaxImp) - 2.0 * new Complex(_RposMax, _XposMax);
                         }
                     }
                     else
@@ -1140,13 +1138,13 @@ namespace MelmeVik
                 {
                     if (_Ij1pMax > 0.0 && _CosphiIj1pMax > 0.0)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMax * MaxImp);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMax * MaxImp);
                         }
                         else
                         {
-                            MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMax * MaxImp);
+                            MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMax * MaxImp);
                         }
                     }
                     else
@@ -1185,13 +1183,13 @@ namespace MelmeVik
 
             // Ik3pMax
             Complex MaxImp = new Complex(_RposMax, _XposMax);
-            if (PriletixPlant == null)
+            if (FebPlant == null)
             {
-                MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (PriletixMath.SQR3 * MaxImp);
+                MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * MaxImp);
             }
             else
             {
-                MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * MaxImp);
+                MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * MaxImp);
             }
             _Ik3pMax = MaxImp.Magnitude;
             // With no current the power factor defaults to 1, so later phasor construction still
@@ -1211,7 +1209,7 @@ namespace MelmeVik
                 LowVoltageNetworkFieldUpdate(this, e);
             }
             // Ik2pMin
-            Ik2pMin = Math.Min(_Ik2pMin, PriletixMath.SQR3 * _Ik3pMax / 2.0);
+            Ik2pMin = Math.Min(_Ik2pMin, FebMath.SQR3 * _Ik3pMax / 2.0);
             // Ik1pMax
             if (_R0NMax > 0.0 || _X0NMax > 0.0)
             {
@@ -1234,7 +1232,7 @@ namespace MelmeVik
                 return;
             }
 
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
             {
                 // The single-phase loop impedance is 2·Zpos + Z0N. Example: Zpos 18.48 + j13.86
                 // and Z0N 10 + j5 give 46.96 + j32.72.
@@ -1242,13 +1240,13 @@ namespace MelmeVik
                 // An all-zero loop gives a zero current instead of dividing by zero.
                 if (MaxImp.Magnitude > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * PriletixMath.SQR3 * _SystemVoltage / MaxImp;
+                        MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * FebMath.SQR3 * _SystemVoltage / MaxImp;
                     }
                     else
                     {
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * PriletixMath.SQR3 * _SystemVoltage / MaxImp;
+                        MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * FebMath.SQR3 * _SystemVoltage / MaxImp;
                     }
                 }
                 else
@@ -1293,13 +1291,13 @@ namespace MelmeVik
                 Complex MaxImp = new Complex(2.0 * _RposMax + _R0PEMax, 2.0 * _XposMax + _X0PEMax);
                 if (MaxImp.Magnitude > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * PriletixMath.SQR3 * _SystemVoltage / MaxImp;
+                        MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * FebMath.SQR3 * _SystemVoltage / MaxImp;
                     }
                     else
                     {
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * PriletixMath.SQR3 * _SystemVoltage / MaxImp;
+                        MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * FebMath.SQR3 * _SystemVoltage / MaxImp;
                     }
                 }
                 else
@@ -1341,14 +1339,14 @@ namespace MelmeVik
             Complex MaxImp = new Complex(_RLxLyMax, _XLxLyMax);
             if (MaxImp.Magnitude > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
                     // The line-to-line current is c·U / |ZLxLy|, the inverse of UpdateOnIk2pMax.
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / MaxImp;
+                    MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / MaxImp;
                 }
                 else
                 {
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / MaxImp;
+                    MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / MaxImp;
                 }
             }
             else
@@ -1386,19 +1384,19 @@ namespace MelmeVik
 
             // Only arrangements with a neutral have an Lx-N loop. Otherwise this method changes
             // nothing.
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
             {
                 Complex MaxImp = new Complex(_RLxNMax, _XLxNMax);
                 if (MaxImp.Magnitude > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
                         // Ik1 = c·U / (√3·ZLxN) for the direct line-to-N loop.
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (PriletixMath.SQR3 * MaxImp);
+                        MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * MaxImp);
                     }
                     else
                     {
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * MaxImp);
+                        MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * MaxImp);
                     }
                 }
                 else
@@ -1436,18 +1434,18 @@ namespace MelmeVik
             }
 
             // ZLxPE changes take effect here only for arrangements with a neutral.
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
             {
                 Complex MaxImp = new Complex(_RLxPEMax, _XLxPEMax);
                 if (MaxImp.Magnitude > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (PriletixMath.SQR3 * MaxImp);
+                        MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * MaxImp);
                     }
                     else
                     {
-                        MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * MaxImp);
+                        MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * MaxImp);
                     }
                 }
                 else
@@ -1485,15 +1483,15 @@ namespace MelmeVik
             Complex MaxImp = new Complex(_CosphiIj1pMax, -Math.Sin(Math.Acos(_CosphiIj1pMax)));
             if (_Ij1pMax > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
                     // Dividing by the unit phasor only rotates the result, so its magnitude is
                     // unaffected by the power factor.
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, CfactorsEnum.ise1) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMax * MaxImp);
+                    MaxImp = FebMath.Cmax(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMax * MaxImp);
                 }
                 else
                 {
-                    MaxImp = PriletixMath.Cmax(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMax * MaxImp);
+                    MaxImp = FebMath.Cmax(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMax * MaxImp);
                 }
             }
             else
@@ -1524,21 +1522,21 @@ namespace MelmeVik
             Complex MinImp = new Complex(_CosphiIk2pMin, -Math.Sin(Math.Acos(_CosphiIk2pMin)));
             // For three-line arrangements the minimum two-phase current sets Zpos(min) through Ik2
             // = c·U / (2·Zpos); two-line arrangements set ZLxLy directly.
-            if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(this.LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.Is3Line(this.LiveConductorArrangement) == true)
             {
                 // Zpos (min), 3L
                 if (_Ik2pMin > 0d && _CosphiIk2pMin > 0d)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
                         // Applies Zpos(min) = c·U / (2·Ik2min·phasor). Example: U = 400, Ik2min =
                         // 1.5 and a factor of 1 give |Z| = 133.3. Cmin also takes the design-basis
                         // flag.
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * _Ik2pMin * MinImp);
+                        MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * _Ik2pMin * MinImp);
                     }
                     else
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * _Ik2pMin * MinImp);
+                        MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * _Ik2pMin * MinImp);
                     }
                 }
                 else
@@ -1563,15 +1561,15 @@ namespace MelmeVik
                 // 2L
                 if (_Ik2pMin > 0.0 && _CosphiIk2pMin > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
                         // For two lines the line-to-line loop is c·U / (Ik2·phasor) with no factor
                         // of 2.
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (_Ik2pMin * MinImp);
+                        MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (_Ik2pMin * MinImp);
                     }
                     else
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (_Ik2pMin * MinImp);
+                        MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (_Ik2pMin * MinImp);
                     }
                 }
                 else
@@ -1603,22 +1601,22 @@ namespace MelmeVik
             // throws messages as required
 
             // Zposmin and ZNmin (3L + N)
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(this.LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(this.LiveConductorArrangement) == true)
             {
                 Complex MinImp = new Complex(_CosphiIk1pMin, -Math.Sin(Math.Acos(_CosphiIk1pMin)));
-                if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(this.LiveConductorArrangement) == true)
+                if (FebUtil.Entities.LiveConductorArrangement.Is3Line(this.LiveConductorArrangement) == true)
                 {
                     if (_Ik1pMin > 0d && _CosphiIk1pMin > 0d)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
                             // Applies Z0N(min) = c·√3·U / (Ik1min·phasor) − 2·Zpos(min), mirroring
                             // the maximum case but using Cmin.
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / (_Ik1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
+                            MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / (_Ik1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
                         }
                         else
                         {
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / (_Ik1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
+                            MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / (_Ik1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
                         }
                     }
                     else
@@ -1674,13 +1672,13 @@ namespace MelmeVik
                 {
                     if (_Ik1pMin > 0d && _CosphiIk1pMin > 0.0)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _Ik1pMin * MinImp);
+                            MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _Ik1pMin * MinImp);
                         }
                         else
                         {
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _Ik1pMin * MinImp);
+                            MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _Ik1pMin * MinImp);
                         }
                     }
                     else
@@ -1726,17 +1724,17 @@ namespace MelmeVik
                 SystemEarthingArrangement == EarthingArrangementEnum.TN_S)
             {
                 Complex MinImp = new Complex(_CosphiIj1pMin, -Math.Sin(Math.Acos(_CosphiIj1pMin)));
-                if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(this.LiveConductorArrangement) == true)
+                if (FebUtil.Entities.LiveConductorArrangement.Is3Line(this.LiveConductorArrangement) == true)
                 {
                     if (_Ij1pMin > 0d && _CosphiIj1pMin > 0d)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / (_Ij1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
+                            MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / (_Ij1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
                         }
                         else
                         {
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / (_Ij1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
+                            MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / (_Ij1pMin * MinImp) - 2.0 * new Complex(_RposMin, _XposMin);
                         }
                     }
                     else
@@ -1788,13 +1786,13 @@ namespace MelmeVik
                 {
                     if (_Ij1pMin > 0.0 && _CosphiIj1pMin > 0.0)
                     {
-                        if (PriletixPlant == null)
+                        if (FebPlant == null)
                         {
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMin * MinImp);
+                            MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMin * MinImp);
                         }
                         else
                         {
-                            MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMin * MinImp);
+                            MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMin * MinImp);
                         }
                     }
                     else
@@ -1839,13 +1837,13 @@ namespace MelmeVik
             // zero current instead of dividing by zero.
             if (MinImp.Magnitude > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * MinImp);
+                    MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * MinImp);
                 }
                 else
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * MinImp);
+                    MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (2.0 * MinImp);
                 }
             }
             else
@@ -1862,7 +1860,7 @@ namespace MelmeVik
                 _CosphiIk2pMin = 1.0;
             }
             // Ik3pMax
-            if (_Ik3pMax < 2.0 * _Ik2pMin / PriletixMath.SQR3)
+            if (_Ik3pMax < 2.0 * _Ik2pMin / FebMath.SQR3)
             {
                 if (_SendEvents && LowVoltageNetworkShowMessage != null)
                 {
@@ -1872,7 +1870,7 @@ namespace MelmeVik
                 }
                 // Assigning through the property also recomputes Zpos(max) and everything that
                 // depends on it.
-                Ik3pMax = 2.0 * _Ik2pMin / PriletixMath.SQR3;
+                Ik3pMax = 2.0 * _Ik2pMin / FebMath.SQR3;
                 if (_SendEvents && LowVoltageNetworkFieldUpdate != null)
                 {
                     LowVoltageNetworkUpdateEventArgs e = new LowVoltageNetworkUpdateEventArgs();
@@ -1903,20 +1901,20 @@ namespace MelmeVik
         /// </summary>
         private void UpdateOnZ0NMin()
         {
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
             {
                 // The minimum single-phase loop is 2·Zpos(min) + Z0N(min), with current c·√3·U /
                 // |loop|.
                 Complex MinImp = new Complex(2.0 * _RposMin + _R0NMin, 2.0 * _XposMin + _X0NMin);
                 if (MinImp.Magnitude > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / MinImp;
                     }
                     else
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / MinImp;
                     }
                 }
                 else
@@ -1960,13 +1958,13 @@ namespace MelmeVik
                 Complex MinImp = new Complex(2.0 * _RposMin + _R0PEMin, 2.0 * _XposMin + _X0PEMin);
                 if (MinImp.Magnitude > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / MinImp;
                     }
                     else
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * PriletixMath.SQR3 * _SystemVoltage / MinImp;
+                        MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * FebMath.SQR3 * _SystemVoltage / MinImp;
                     }
                 }
                 else
@@ -2008,13 +2006,13 @@ namespace MelmeVik
             Complex MinImp = new Complex(_RLxLyMin, _XLxLyMin);
             if (MinImp.Magnitude > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
+                    MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
                 }
                 else
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
+                    MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / MinImp;
                 }
             }
             else
@@ -2050,18 +2048,18 @@ namespace MelmeVik
                 return;
             }
 
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
             {
                 Complex MinImp = new Complex(_RLxNMin, _XLxNMin);
                 if (MinImp.Magnitude > 0.0)
                 {
-                    if (PriletixPlant == null)
+                    if (FebPlant == null)
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * MinImp);
+                        MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * MinImp);
                     }
                     else
                     {
-                        MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * MinImp);
+                        MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * MinImp);
                     }
                 }
                 else
@@ -2101,13 +2099,13 @@ namespace MelmeVik
             Complex MinImp = new Complex(_RLxPEMin, _XLxPEMin);
             if (MinImp.Magnitude > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * MinImp);
+                    MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * MinImp);
                 }
                 else
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * MinImp);
+                    MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * MinImp);
                 }
             }
             else
@@ -2145,13 +2143,13 @@ namespace MelmeVik
             Complex MinImp = new Complex(_CosphiIj1pMin, -Math.Sin(Math.Acos(_CosphiIj1pMin)));
             if (_Ij1pMin > 0.0)
             {
-                if (PriletixPlant == null)
+                if (FebPlant == null)
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, CfactorsEnum.ise1, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMin * MinImp);
+                    MinImp = FebMath.Cmin(_SystemVoltage, CfactorsEnum.IEC60909_2016_6P, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMin * MinImp);
                 }
                 else
                 {
-                    MinImp = PriletixMath.Cmin(_SystemVoltage, PriletixPlant.PlantDesignCriteriaData.CfactorsUsage, PriletixUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (PriletixMath.SQR3 * _Ij1pMin * MinImp);
+                    MinImp = FebMath.Cmin(_SystemVoltage, FebPlant.PlantDesignCriteriaData.CfactorsUsage, FebUtil.Entities.DesignBasis.IsUK(DesignBasis)) * _SystemVoltage / (FebMath.SQR3 * _Ij1pMin * MinImp);
                 }
             }
             else
@@ -2181,14 +2179,14 @@ namespace MelmeVik
             bool DataOK = true;
 
             // Ik3pmax and Ik2pmin
-            if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.Is3Line(LiveConductorArrangement) == true)
             {
                 if (Ik3pMax <= 0 || Ik2pMin <= 0)
                 {
                     DataOK = false;
                 }
             }
-            else if (PriletixUtil.Entities.LiveConductorArrangement.Is2Line(LiveConductorArrangement) == true)
+            else if (FebUtil.Entities.LiveConductorArrangement.Is2Line(LiveConductorArrangement) == true)
             {
                 if (Ik2pMax <= 0 || Ik2pMin <= 0)
                 {
@@ -2196,7 +2194,7 @@ namespace MelmeVik
                 }
             }
             // Ik1pmax, Ik1pmin
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true &&
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true &&
                 this.SystemEarthingArrangement != EarthingArrangementEnum.TN_C_S)
             {
                 if (Ik1pMax <= 0 || Ik1pMin <= 0)
@@ -2225,7 +2223,7 @@ namespace MelmeVik
         /// and then rebuilds all impedances in a single pass. For DC every power factor is 1,
         /// meaning purely resistive. CosphiIk2pMax is not reset in the AC branch.
         /// </summary>
-        public void SetPriletixDokDefaultValues()
+        public void SetFebDokDefaultValues()
         {
             _Ik3pMax = 10;
             if (EarthingArrangement.IsDC(SystemEarthingArrangement) == true)
@@ -2259,7 +2257,7 @@ namespace MelmeVik
         {
             // Values come from the current user's "Setting" subkey. If the subkey is missing, RK
             // is null and the first read throws.
-            RegistryKey RK = PriletixDokKeys.KeyPriletixDokCurrentUser.OpenSubKey("Setting");
+            RegistryKey RK = FebDokKeys.KeyFebDokCurrentUser.OpenSubKey("Setting");
 
             // Data for plant calculations
             CultureInfo EnglishUS = new CultureInfo("en-GB");
@@ -2295,21 +2293,21 @@ namespace MelmeVik
             // The positive-sequence or line-to-line impedances are set up first. The N and PE
             // steps that follow subtract 2·Zpos from their loop impedance, so they depend on it
             // being current.
-            if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(_LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.Is3Line(_LiveConductorArrangement) == true)
             {
                 this.UpdateOnIk3pMax();
             }
-            else if (PriletixUtil.Entities.LiveConductorArrangement.Is2Line(_LiveConductorArrangement) == true)
+            else if (FebUtil.Entities.LiveConductorArrangement.Is2Line(_LiveConductorArrangement) == true)
             {
                 this.UpdateOnIk2pMax();
             }
             // A line-and-N arrangement has no line-to-line fault, so the minimum two-phase step is
             // skipped for it.
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsLineAndN(_LiveConductorArrangement) == false)
+            if (FebUtil.Entities.LiveConductorArrangement.IsLineAndN(_LiveConductorArrangement) == false)
             {
                 this.UpdateOnIk2pMin();
             }
-            if (PriletixUtil.Entities.LiveConductorArrangement.IsWithN(_LiveConductorArrangement) == true)
+            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(_LiveConductorArrangement) == true)
             {
                 this.UpdateOnIk1pMax();
                 this.UpdateOnIk1pMin();
@@ -2343,104 +2341,104 @@ namespace MelmeVik
         public Complex[] LowVoltageNetImpedances()
         {
             // Slots that are not written here keep the default complex zero.
-            Complex[] NetImpz = new Complex[PriletixMath.MAXIMP];
+            Complex[] NetImpz = new Complex[FebMath.MAXIMP];
 
             // The start distribution board's arrangements are read here, not this network's own,
-            // and PriletixPlant must not be null.
-            if (PriletixUtil.Entities.LiveConductorArrangement.Is3Line(this.PriletixPlant.StartDistributionBoard.LiveConductorArrangement) == true)
+            // and FebPlant must not be null.
+            if (FebUtil.Entities.LiveConductorArrangement.Is3Line(this.FebPlant.StartDistributionBoard.LiveConductorArrangement) == true)
             {
-                NetImpz[(int)PriletixMath.Impedances.Zposmax] = new Complex(RposMax, XposMax);
-                NetImpz[(int)PriletixMath.Impedances.Zposmin] = new Complex(RposMin, XposMin);
+                NetImpz[(int)FebMath.Impedances.Zposmax] = new Complex(RposMax, XposMax);
+                NetImpz[(int)FebMath.Impedances.Zposmin] = new Complex(RposMin, XposMin);
                 // In three-line systems the minimum-side slots reuse Zpos(min), and Zm uses
                 // Zpos(max).
-                NetImpz[(int)PriletixMath.Impedances.ZL3min] = new Complex(RposMin, XposMin);
-                NetImpz[(int)PriletixMath.Impedances.Zm] = new Complex(RposMax, XposMax);
-                NetImpz[(int)PriletixMath.Impedances.ZLm] = new Complex(RposMin, XposMin);
-                NetImpz[(int)PriletixMath.Impedances.ZLmin] = new Complex(RposMin, XposMin);
-                NetImpz[(int)PriletixMath.Impedances.ZImpNet] = new Complex(RposMin, XposMin);
+                NetImpz[(int)FebMath.Impedances.ZL3min] = new Complex(RposMin, XposMin);
+                NetImpz[(int)FebMath.Impedances.Zm] = new Complex(RposMax, XposMax);
+                NetImpz[(int)FebMath.Impedances.ZLm] = new Complex(RposMin, XposMin);
+                NetImpz[(int)FebMath.Impedances.ZLmin] = new Complex(RposMin, XposMin);
+                NetImpz[(int)FebMath.Impedances.ZImpNet] = new Complex(RposMin, XposMin);
 
-                if (EarthingArrangement.IsTN(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true ||
-                    EarthingArrangement.IsImpNet(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true)
+                if (EarthingArrangement.IsTN(FebPlant.StartDistributionBoard.EarthingArrangement) == true ||
+                    EarthingArrangement.IsImpNet(FebPlant.StartDistributionBoard.EarthingArrangement) == true)
                 {
-                    NetImpz[(int)PriletixMath.Impedances.ZPEmax] = new Complex(R0PEMax, X0PEMax);
-                    NetImpz[(int)PriletixMath.Impedances.ZPEmin] = new Complex(R0PEMin, X0PEMin);
-                    NetImpz[(int)PriletixMath.Impedances.ZmPE] = new Complex(R0PEMin, X0PEMin);
+                    NetImpz[(int)FebMath.Impedances.ZPEmax] = new Complex(R0PEMax, X0PEMax);
+                    NetImpz[(int)FebMath.Impedances.ZPEmin] = new Complex(R0PEMin, X0PEMin);
+                    NetImpz[(int)FebMath.Impedances.ZmPE] = new Complex(R0PEMin, X0PEMin);
                     // max should be N in TN_S and PE in TN_StotalN
-                    if ((EarthingArrangement.IsTN_S(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true ||
-                        EarthingArrangement.IsImpNet(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true) &&
-                        PriletixPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum._3Phase)
+                    if ((EarthingArrangement.IsTN_S(FebPlant.StartDistributionBoard.EarthingArrangement) == true ||
+                        EarthingArrangement.IsImpNet(FebPlant.StartDistributionBoard.EarthingArrangement) == true) &&
+                        FebPlant.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
                     {
                         //N separate only in (3L + N)
-                        NetImpz[(int)PriletixMath.Impedances.ZNmax] = new Complex(R0NMax, X0NMax);
-                        NetImpz[(int)PriletixMath.Impedances.ZNmin] = new Complex(R0NMin, X0NMin);
-                        NetImpz[(int)PriletixMath.Impedances.ZmN] = new Complex(R0NMin, X0NMin);
+                        NetImpz[(int)FebMath.Impedances.ZNmax] = new Complex(R0NMax, X0NMax);
+                        NetImpz[(int)FebMath.Impedances.ZNmin] = new Complex(R0NMin, X0NMin);
+                        NetImpz[(int)FebMath.Impedances.ZmN] = new Complex(R0NMin, X0NMin);
                     }
                     else
                     {
                         // same as PE
-                        NetImpz[(int)PriletixMath.Impedances.ZNmax] = new Complex(R0PEMax, X0PEMax);
-                        NetImpz[(int)PriletixMath.Impedances.ZNmin] = new Complex(R0PEMin, X0PEMin);
-                        NetImpz[(int)PriletixMath.Impedances.ZmN] = new Complex(R0PEMin, X0PEMin);
+                        NetImpz[(int)FebMath.Impedances.ZNmax] = new Complex(R0PEMax, X0PEMax);
+                        NetImpz[(int)FebMath.Impedances.ZNmin] = new Complex(R0PEMin, X0PEMin);
+                        NetImpz[(int)FebMath.Impedances.ZmN] = new Complex(R0PEMin, X0PEMin);
                     }
                 }
-                else if (EarthingArrangement.IsTT(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true ||
-                    PriletixUtil.Entities.LiveConductorArrangement.Is3LineAndN(PriletixPlant.StartDistributionBoard.LiveConductorArrangement) == true)
+                else if (EarthingArrangement.IsTT(FebPlant.StartDistributionBoard.EarthingArrangement) == true ||
+                    FebUtil.Entities.LiveConductorArrangement.Is3LineAndN(FebPlant.StartDistributionBoard.LiveConductorArrangement) == true)
                 {
                     // For TT, or for three lines with N outside TN, only the N slots are filled.
-                    NetImpz[(int)PriletixMath.Impedances.ZNmax] = new Complex(R0NMax, X0NMax);
-                    NetImpz[(int)PriletixMath.Impedances.ZNmin] = new Complex(R0NMin, X0NMin);
-                    NetImpz[(int)PriletixMath.Impedances.ZmN] = new Complex(R0NMin, X0NMin);
+                    NetImpz[(int)FebMath.Impedances.ZNmax] = new Complex(R0NMax, X0NMax);
+                    NetImpz[(int)FebMath.Impedances.ZNmin] = new Complex(R0NMin, X0NMin);
+                    NetImpz[(int)FebMath.Impedances.ZmN] = new Complex(R0NMin, X0NMin);
                 }
             }
             else
             {
                 // two lines (+N) (or line and N, or with any (or none) conductors of the set L2, L3, N previously linked with L1)
-                if (PriletixUtil.Entities.LiveConductorArrangement.Is2Line(PriletixPlant.StartDistributionBoard.LiveConductorArrangement) == true)
+                if (FebUtil.Entities.LiveConductorArrangement.Is2Line(FebPlant.StartDistributionBoard.LiveConductorArrangement) == true)
                 {
                     // The line-to-line slots are filled only for two-line boards.
-                    NetImpz[(int)PriletixMath.Impedances.ZLxLymax] = new Complex(RLxLyMax, XLxLyMax);
-                    NetImpz[(int)PriletixMath.Impedances.ZLxLymin] = new Complex(RLxLyMin, XLxLyMin);
-                    NetImpz[(int)PriletixMath.Impedances.ZLxLymmin] = new Complex(RLxLyMin, XLxLyMin);
+                    NetImpz[(int)FebMath.Impedances.ZLxLymax] = new Complex(RLxLyMax, XLxLyMax);
+                    NetImpz[(int)FebMath.Impedances.ZLxLymin] = new Complex(RLxLyMin, XLxLyMin);
+                    NetImpz[(int)FebMath.Impedances.ZLxLymmin] = new Complex(RLxLyMin, XLxLyMin);
                 }
 
-                if (EarthingArrangement.IsTN(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true ||
-                    EarthingArrangement.IsImpNet(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true)
+                if (EarthingArrangement.IsTN(FebPlant.StartDistributionBoard.EarthingArrangement) == true ||
+                    EarthingArrangement.IsImpNet(FebPlant.StartDistributionBoard.EarthingArrangement) == true)
                 {
-                    NetImpz[(int)PriletixMath.Impedances.ZLxPEmax] = new Complex(RLxPEMax, XLxPEMax);
-                    NetImpz[(int)PriletixMath.Impedances.ZLxPEmin] = new Complex(RLxPEMin, XLxPEMin);
-                    NetImpz[(int)PriletixMath.Impedances.ZLmPE] = new Complex(RLxPEMin, XLxPEMax);
+                    NetImpz[(int)FebMath.Impedances.ZLxPEmax] = new Complex(RLxPEMax, XLxPEMax);
+                    NetImpz[(int)FebMath.Impedances.ZLxPEmin] = new Complex(RLxPEMin, XLxPEMin);
+                    NetImpz[(int)FebMath.Impedances.ZLmPE] = new Complex(RLxPEMin, XLxPEMax);
                     // _max should be N in TN_S and PE in TN_StotalN
-                    if (EarthingArrangement.IsTN_S(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true ||
-                        EarthingArrangement.IsImpNet(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true)
+                    if (EarthingArrangement.IsTN_S(FebPlant.StartDistributionBoard.EarthingArrangement) == true ||
+                        EarthingArrangement.IsImpNet(FebPlant.StartDistributionBoard.EarthingArrangement) == true)
                     {
-                        NetImpz[(int)PriletixMath.Impedances.ZLxNmax] = new Complex(RLxNMax, XLxNMax);
-                        NetImpz[(int)PriletixMath.Impedances.ZLxNmin] = new Complex(RLxNMin, XLxNMin);
-                        NetImpz[(int)PriletixMath.Impedances.ZLmN] = new Complex(RLxNMin, XLxNMax);
+                        NetImpz[(int)FebMath.Impedances.ZLxNmax] = new Complex(RLxNMax, XLxNMax);
+                        NetImpz[(int)FebMath.Impedances.ZLxNmin] = new Complex(RLxNMin, XLxNMin);
+                        NetImpz[(int)FebMath.Impedances.ZLmN] = new Complex(RLxNMin, XLxNMax);
                     }
                     else
                     {
                         // same as PE
-                        NetImpz[(int)PriletixMath.Impedances.ZLxNmax] = new Complex(RLxPEMax, XLxPEMax);
-                        NetImpz[(int)PriletixMath.Impedances.ZLxNmin] = new Complex(RLxPEMin, XLxPEMin);
-                        NetImpz[(int)PriletixMath.Impedances.ZLmN] = new Complex(RLxPEMin, XLxPEMax);
+                        NetImpz[(int)FebMath.Impedances.ZLxNmax] = new Complex(RLxPEMax, XLxPEMax);
+                        NetImpz[(int)FebMath.Impedances.ZLxNmin] = new Complex(RLxPEMin, XLxPEMin);
+                        NetImpz[(int)FebMath.Impedances.ZLmN] = new Complex(RLxPEMin, XLxPEMax);
                     }
                 }
-                else if (EarthingArrangement.IsTT(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true ||
-                    PriletixUtil.Entities.LiveConductorArrangement.IsLineAndN(PriletixPlant.StartDistributionBoard.LiveConductorArrangement) == true)
+                else if (EarthingArrangement.IsTT(FebPlant.StartDistributionBoard.EarthingArrangement) == true ||
+                    FebUtil.Entities.LiveConductorArrangement.IsLineAndN(FebPlant.StartDistributionBoard.LiveConductorArrangement) == true)
                 {
-                    NetImpz[(int)PriletixMath.Impedances.ZLxNmax] = new Complex(RLxNMax, XLxNMax);
-                    NetImpz[(int)PriletixMath.Impedances.ZLxNmin] = new Complex(RLxNMin, XLxNMin);
-                    NetImpz[(int)PriletixMath.Impedances.ZLmN] = new Complex(RLxNMin, XLxNMax);
+                    NetImpz[(int)FebMath.Impedances.ZLxNmax] = new Complex(RLxNMax, XLxNMax);
+                    NetImpz[(int)FebMath.Impedances.ZLxNmin] = new Complex(RLxNMin, XLxNMin);
+                    NetImpz[(int)FebMath.Impedances.ZLmN] = new Complex(RLxNMin, XLxNMax);
                     // note: for 'this' earthing arrangement there are no conductors (PE or equivalent) to be defined
                 }
             }
             // The PEuc slots are filled for any TN board, whatever the line arrangement.
-            if (EarthingArrangement.IsTN(PriletixPlant.StartDistributionBoard.EarthingArrangement) == true)
+            if (EarthingArrangement.IsTN(FebPlant.StartDistributionBoard.EarthingArrangement) == true)
             {
                 // note: PE and "PE used instead of N" at the utility (TN_Cs) are the same
                 // in calculations [the same in (_UK = true)]
-                NetImpz[(int)PriletixMath.Impedances.ZPEucmax] = new Complex(RPEuc, XPEuc);
-                NetImpz[(int)PriletixMath.Impedances.ZPEucmin] = new Complex(RPEuc, XPEuc);
+                NetImpz[(int)FebMath.Impedances.ZPEucmax] = new Complex(RPEuc, XPEuc);
+                NetImpz[(int)FebMath.Impedances.ZPEucmin] = new Complex(RPEuc, XPEuc);
             }
             return NetImpz;
 
@@ -2449,22 +2447,6 @@ namespace MelmeVik
         #endregion
 
     }
-
-    #endregion
-
-    #region Event Classes
-
-    /// <summary>
-    /// Adds no members to its base; it exists so that the event has its own argument type.
-    /// </summary>
-    public class LowVoltageNetworkUpdateEventArgs : NetworkDefinitionUpdateEventArgs
-    {
-    }
-
-    public class LowVoltageNetworkShowMessageEventArgs : NetworkDefinitionShowMessageEventArgs
-    {
-    }
-
 
     #endregion
 

@@ -1,9 +1,7 @@
 using System;
-using PriletixMath = MelmeVik.PriletixUtil.PriletixMath;
 using System.Drawing.Design;
 using System.Windows.Forms.Design;
 using System.Numerics;
-using MelmeVik.PriletixUtil;
 
 namespace MelmeVik
 {
@@ -33,22 +31,22 @@ namespace MelmeVik
         #endregion
 
         #region override Copy
-        public override PriletixObject CopyShallow() { return (HighVoltageNetwork)MemberwiseClone(); }
+        public override FebObject CopyShallow() { return (HighVoltageNetwork)MemberwiseClone(); }
         /// <summary>
         /// Deep copy is the same as the shallow copy, so any reference-type members are shared with
         /// the source.
         /// </summary>
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true) { return CopyShallow(); }
+        public override FebObject CopyDeep(bool onlyOneLevel = true) { return CopyShallow(); }
         #endregion
 
         #region override
 
-        public override PriletixDokPlant PriletixPlant
+        public override FebDokPlant FebPlant
         {
             // Only stores the plant reference, with no further updates.
             set
             {
-                _PriletixPlant = value;
+                _FebPlant = value;
             }
         }
 
@@ -60,9 +58,9 @@ namespace MelmeVik
                 if(_SystemVoltage != value)
                 {
                     _SystemVoltage = value;
-                    if (_PriletixPlant.HighVoltageDistributionBoard != null)
+                    if (_FebPlant.HighVoltageDistributionBoard != null)
                     {
-                        foreach (PriletixCircuit circuit in _PriletixPlant.HighVoltageDistributionBoard.DbCircuits)
+                        foreach (FebCircuit circuit in _FebPlant.HighVoltageDistributionBoard.DbCircuits)
                         {
                             var xfmr = circuit.TransformerInCircuit;
                             if (xfmr != null)
@@ -70,7 +68,7 @@ namespace MelmeVik
                                 // Only transformers whose primary voltage falls out of range of
                                 // the new system voltage are reset. They are flagged DataDefined =
                                 // false so their data is treated as no longer defined.
-                                if (!PriletixMath.IsVoltageWithinRange(xfmr.UnPrimary, _SystemVoltage))
+                                if (!FebMath.IsVoltageWithinRange(xfmr.UnPrimary, _SystemVoltage))
                                 {
                                     xfmr.UnPrimary = _SystemVoltage;
                                     xfmr.DataDefined = false;
@@ -98,8 +96,8 @@ namespace MelmeVik
                     // Compared before clamping, so any value below 0.1 kV is stored as 0.1. The
                     // value is in kV while the board's Un is in volts, hence the factor 1000.
                     _HVnetVoltage = Math.Max(value, 0.1);
-                    if (_PriletixPlant != null && _PriletixPlant.HighVoltageDistributionBoard != null)
-                        _PriletixPlant.HighVoltageDistributionBoard.Un = _HVnetVoltage * 1000.0;
+                    if (_FebPlant != null && _FebPlant.HighVoltageDistributionBoard != null)
+                        _FebPlant.HighVoltageDistributionBoard.Un = _HVnetVoltage * 1000.0;
                 }
             }
         }
@@ -198,20 +196,20 @@ namespace MelmeVik
 
     public class GeneratorSupplyNetwork: NetworkDefinition
     {
-        private PriletixCircuit _GeneratorSupplyCircuit;
+        private FebCircuit _GeneratorSupplyCircuit;
 
         #region override Copy
         public override
-        PriletixObject CopyShallow() { return (GeneratorSupplyNetwork)MemberwiseClone(); }
+        FebObject CopyShallow() { return (GeneratorSupplyNetwork)MemberwiseClone(); }
 
         /// <summary>
         /// The copy shares the cached supply circuit reference with the source.
         /// </summary>
-        public override PriletixObject CopyDeep(bool onlyOneLevel = true) { return CopyShallow(); }
+        public override FebObject CopyDeep(bool onlyOneLevel = true) { return CopyShallow(); }
         #endregion
 
         #region new members
-        public PriletixCircuit GeneratorSupplyCircuit
+        public FebCircuit GeneratorSupplyCircuit
         {
             get
             {
@@ -220,7 +218,7 @@ namespace MelmeVik
                 if (_GeneratorSupplyCircuit == null)
                 {
                     // search for generator supply circuit in DB Start
-                    foreach (PriletixCircuit circuit in _PriletixPlant.StartDistributionBoard.DbCircuits)
+                    foreach (FebCircuit circuit in _FebPlant.StartDistributionBoard.DbCircuits)
                     {
                         if (circuit.CircuitTerminator is CircuitGenerator)
                         {
@@ -233,12 +231,12 @@ namespace MelmeVik
                     CircuitGenerator cGenerator = new CircuitGenerator();
                     // The generator takes the start board's voltage so the new circuit matches its
                     // feeding board.
-                    cGenerator.Un = PriletixPlant.StartDistributionBoard.Un;
+                    cGenerator.Un = FebPlant.StartDistributionBoard.Un;
 
 
-                    _GeneratorSupplyCircuit = new PriletixCircuit();
-                    _GeneratorSupplyCircuit.PriletixPlant = _PriletixPlant;
-                    _GeneratorSupplyCircuit.FedFrom = _PriletixPlant.StartDistributionBoard;
+                    _GeneratorSupplyCircuit = new FebCircuit();
+                    _GeneratorSupplyCircuit.FebPlant = _FebPlant;
+                    _GeneratorSupplyCircuit.FedFrom = _FebPlant.StartDistributionBoard;
                     _GeneratorSupplyCircuit.DesignBasis = _DesignBasis;
 
                     _GeneratorSupplyCircuit.FirstConnectedElement = new CircuitProtectiveDevice(); ;
@@ -246,8 +244,8 @@ namespace MelmeVik
                     _GeneratorSupplyCircuit.FirstConnectedElement.ConnectedDownstreamInCircuit = new CircuitCable();
                     _GeneratorSupplyCircuit.FirstConnectedElement.ConnectedDownstreamInCircuit.ConnectedDownstreamInCircuit = cGenerator;
                     
-                    _GeneratorSupplyCircuit.LiveConductorArrangement = _PriletixPlant.StartDistributionBoard.LiveConductorArrangement;
-                    _PriletixPlant.StartDistributionBoard.DbCircuits.Add(_GeneratorSupplyCircuit);
+                    _GeneratorSupplyCircuit.LiveConductorArrangement = _FebPlant.StartDistributionBoard.LiveConductorArrangement;
+                    _FebPlant.StartDistributionBoard.DbCircuits.Add(_GeneratorSupplyCircuit);
 
                 }
                 return _GeneratorSupplyCircuit;

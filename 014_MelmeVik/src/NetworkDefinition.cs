@@ -12,7 +12,7 @@ namespace MelmeVik
   /// </summary>
   public abstract class NetworkDefinition : FebObject
   {
-    protected EarthingArrangementEnum _SystemEarthingArrangement = EarthingArrangementEnum.TNC_S;
+    protected EarthingArrangementEnum _SystemEarthingArrangement = EarthingArrangementEnum.TN_C_S;
     protected double _SystemVoltage = 400.0;
     protected double _SystemFrequency = 50.0; //Hz
     protected double _IdesignEarthFaultMax = 1000.0; // A
@@ -37,7 +37,7 @@ namespace MelmeVik
         this._SystemEarthingArrangement = value;
         // Choosing DSJ forces the frequency to 0; switching back to another arrangement does not
         // restore it, so the frequency must be set again.
-        if (this._SystemEarthingArrangement == EarthingArrangementEnum.DSJ)
+        if (this._SystemEarthingArrangement == EarthingArrangementEnum.DC)
         {
           this._SystemFrequency = 0.0;
         }

@@ -67,19 +67,19 @@ namespace MelmeVik
 						{
 							List<CriteriaBase<FE_ProtectiveDevice>> pdCriteriaList = new List<CriteriaBase<FE_ProtectiveDevice>>();
 							pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, PDC.Manufacturer_4));
-							pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerType, PDC.BreakerType_4));
+							pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerUnitType, PDC.BreakerType_4));
 							// A breaker size of zero or less in the conversion row means "use the
 							// device's own rated current" as the breaker size.
 							if (PDC.BreakerSize_4 > 0)
 							{
-								pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerSize, PDC.BreakerSize_4));
+								pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerUnitRatedIn, PDC.BreakerSize_4));
 							}
 							else
 							{
-								pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerSize, PD.ProtectiveDeviceAppliedInstance.RatedInProtection));
+								pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerUnitRatedIn, PD.ProtectiveDeviceAppliedInstance.RatedInProtection));
 							}
-							pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerCapacity, PDC.BreakerCapacity_4));
-							pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.RatedIn, PD.ProtectiveDeviceAppliedInstance.RatedInProtection));
+							pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.PerformanceClass, PDC.BreakerCapacity_4));
+							pdCriteriaList.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.RatedInProtection, PD.ProtectiveDeviceAppliedInstance.RatedInProtection));
 							// The residual current is only a criterion for RCD devices (InRCD >
 							// 0).
 							if (PD.ProtectiveDeviceAppliedInstance.InRCD > 0)

@@ -8,6 +8,7 @@ using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Operations;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -897,11 +898,11 @@ namespace MelmeVik
                 {
                     if (DesignBasis.IsUK(febPlant.StartDistributionBoard.DesignBasis))
                     {
-                        febPlant.PlantDesignCriteriaData.CfactorsUsage = CfactorsEnum.TNB;
+                        febPlant.PlantDesignCriteriaData.CfactorsUsage = CfactorsEnum.IEC60909_1988;
                     }
                     else
                     {
-                        febPlant.PlantDesignCriteriaData.CfactorsUsage = CfactorsEnum.EN61439;
+                        febPlant.PlantDesignCriteriaData.CfactorsUsage = CfactorsEnum.IEC60909_2001;
                     }
                 }
 
@@ -911,9 +912,9 @@ namespace MelmeVik
                 }
 
                 // These three methods are not stored in the file and always start at these values.
-                febPlant.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.UseIcc;
-                febPlant.PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.Use250PercentInRating;
-                febPlant.PlantDesignCriteriaData.InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.InTemperatureFactors;
+                febPlant.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.OldMethod;
+                febPlant.PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.OldMethod;
+                febPlant.PlantDesignCriteriaData.InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.Adjust;
 
                 // The five ambient temperature flags and the earthed star point flag are read only
                 // to advance the stream.
@@ -969,7 +970,7 @@ namespace MelmeVik
                     febPlant.HighVoltageDistributionBoard = new DistributionBoard();
                     febPlant.HighVoltageDistributionBoard.FebPlant = febPlant;
                     febPlant.HighVoltageDistributionBoard.DesignBasis = febPlant.StartDistributionBoard.DesignBasis;
-                    febPlant.HighVoltageDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TR;
+                    febPlant.HighVoltageDistributionBoard.EarthingArrangement = EarthingArrangementEnum.IT;
                     febPlant.HighVoltageDistributionBoard.ReferenceDesignation = "HVNET";
                 }
                 else if (jk == 2)
@@ -989,10 +990,10 @@ namespace MelmeVik
                 switch (earthingArrangement)
                 {
                     case 0:
-                        febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TR;
+                        febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.IT;
                         break;
                     case 1:
-                        febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.RC;
+                        febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TT;
                         break;
                     case 2:
                         febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN_C;
@@ -1004,12 +1005,12 @@ namespace MelmeVik
                         febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN_S;
                         break;
                     case 5:
-                        febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.DC_TPN;
+                        febPlant.NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.IMP_NET;
                         break;
                 }
-                // A DC_TPN system needs the impedance-earthed-net option, and the same exceptions
+                // An IMP_NET system needs the impedance-earthed-net option, and the same exceptions
                 // apply as for the generator check.
-                if (febPlant.NetworkDefinition.SystemEarthingArrangement == EarthingArrangementEnum.DC_TPN)
+                if (febPlant.NetworkDefinition.SystemEarthingArrangement == EarthingArrangementEnum.IMP_NET)
                 {
                     febPlant.PlantMetadata.PlantLicenseeFeatureOptions = BitOperator.BitSet(febPlant.PlantMetadata.PlantLicenseeFeatureOptions, (int)FeatureOptionsEnum.SystemEarthingArrangementToDCTPN);
                     if (!FebLicenseInfo.OptionImpedanceEarthedNet && febPlant.PlantMetadata.PlantLicensee.Organization.LicenseNumber != FebLicenseInfo.LicenseNumber && !noOptionChecking)
@@ -1248,8 +1249,8 @@ namespace MelmeVik
                         circuit.ReferenceDesignation = "HV0" + (i + 1).ToString();
                         circuit.FebPlant = febPlant;
                         circuit.DesignBasis = febPlant.NetworkDefinition.DesignBasis;
-                        circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Standard;
-                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Protection;
+                        circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3;
+                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                         circuit.FedFrom = febPlant.HighVoltageDistributionBoard;
                         circuit.FirstConnectedElement = ctr;
                         // Every high voltage transformer feeds the same start board downstream.
@@ -1315,7 +1316,7 @@ namespace MelmeVik
                         {
                             
                             //if Guid not found get it from database
-                            if (cable.DefinitionType == DefinitionEnum.UserSpecifiedNotPersistentInDatabase)
+                            if (cable.DefinitionType == DefinitionEnum.SelfDefined)
                             {
                                 cable.Guid = FebGuid.CreateIfcGuid();
                             }
@@ -1374,7 +1375,7 @@ namespace MelmeVik
                         if (String.IsNullOrWhiteSpace(bts.Guid))
                         {
                             //if Guid not found get it from database
-                            if (bts.DefinitionType == DefinitionEnum.UserSpecifiedNotPersistentInDatabase)
+                            if (bts.DefinitionType == DefinitionEnum.SelfDefined)
                             {
                                 bts.Guid = FebGuid.CreateIfcGuid();
                             }
@@ -1383,8 +1384,8 @@ namespace MelmeVik
                                 //Check if Guid is in database
                                 if (listOfBts == null)
                                 {
-                                    var dbBts = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(manufacturer: bts.Manufacturer,
-                                        busbarTrunkingId: bts.BusbarTrunkingId);
+                                    var dbBts = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(Manufacturer: bts.Manufacturer,
+                                        BusbarTrunkingId: bts.BusbarTrunkingId);
                                     if (dbBts == null)
                                     {
                                         //if bts not found in database use the new Guid created for this bts
@@ -1515,19 +1516,19 @@ namespace MelmeVik
                             // identical devices share one overview item.
                             circuitProtectiveDevice.ProtectiveDeviceUsed =
                                 febPlant.OverviewLists.AddProtectiveDeviceApplied(
-                                    circuitProtectiveDevice.ProtectiveDeviceUsed, LiveConductorArrangementEnum.Standard, 3, 1);
+                                    circuitProtectiveDevice.ProtectiveDeviceUsed, LiveConductorArrangementEnum.L1_L2_L3, 3, 1);
                             if (febPlant.NetworkDefinition is GeneratorSupplyNetwork && i == 0)
                             {
                                 var devCircuit = febPlant.StartDistributionBoard.DbCircuits[0];
-                                devCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.General;
-                                circuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.General;
+                                devCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+                                circuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                                 devCircuit.InsertDeviceUpstreamOfDevice(circuitProtectiveDevice, devCircuit.FirstConnectedElement);
                             }
                             else if (febPlant.NetworkDefinition is HighVoltageNetwork && i < febPlant.HighVoltageDistributionBoard.DbCircuits.Count)
                             {
                                 var devCircuit = febPlant.HighVoltageDistributionBoard.DbCircuits[i];
-                                devCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Control_disconnecting_device;
-                                circuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Control_disconnecting_device;
+                                devCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
+                                circuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
 
                                 // When a cable was already placed after the transformer, the
                                 // device goes after that cable. Otherwise it goes before the

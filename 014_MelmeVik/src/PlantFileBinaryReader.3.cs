@@ -4,7 +4,8 @@ using System.Collections.Generic;
 using FebUtil;
 using FebUtil.Entities;
 using FebUtil.Operations;
-using FebUtil.Operations.FebDa_tabases;
+using static FebUtil.Operations.FebDa_tabases;
+using Version = System.Version;
  
 
 // ReSharper disable CheckNamespace

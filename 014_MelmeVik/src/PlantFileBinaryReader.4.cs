@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebGui.IO;
-using FebDokIz.Pla.V1;
+using Version = System.Version;
 
 namespace MelmeVik
 {

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.Windows;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Entities.Internal;
-using FebUtil.Entities.Tools;
 using FebUtil.Operations;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -32,7 +31,7 @@ namespace MelmeVik
             // with an unsupported group still loads.
             if (string.IsNullOrWhiteSpace(tempStr))
             {
-                transformer.VectorGroup = VectorGroupEnum.NoneDefined;
+                transformer.VectorGroup = VectorGroupEnum.none;
             }
             else if (tempStr == "Dd0")
             {
@@ -92,7 +91,7 @@ namespace MelmeVik
             }
             else
             {
-                transformer.VectorGroup = VectorGroupEnum.NoneDefined;
+                transformer.VectorGroup = VectorGroupEnum.none;
             }
 
             transformer.Sn = reader.ReadSingle();
@@ -121,7 +120,7 @@ namespace MelmeVik
                 // above, so this read must stay after the text mapping.
                 if (reader.ReadInt32() > 1)
                 {
-                    transformer.VectorGroup = VectorGroupEnum.NoneDefined;
+                    transformer.VectorGroup = VectorGroupEnum.none;
                 }
             }
 
@@ -418,11 +417,11 @@ namespace MelmeVik
                     tempCurve = new ProtectiveDeviceCurve();
                     // The I2t curve is read with the fuse flag of this breaker class, while the
                     // Ipi curve always passes false.
-                    ReadProtectiveDeviceCurveFromBinaryFile(reader, tempCurve, CurveTypeEnum.I2t, breakerUnit.BreakerClass.IsFuse(), fileVersion);
+                    ReadProtectiveDeviceCurveFromBinaryFile(reader, tempCurve, CurveTypeEnum.BreakerUnit_I2t, breakerUnit.BreakerClass.IsFuse(), fileVersion);
                     breakerUnit.Curves_I2t.Add(tempCurve);
 
                     tempCurve = new ProtectiveDeviceCurve();
-                    ReadProtectiveDeviceCurveFromBinaryFile(reader, tempCurve, CurveTypeEnum.Ipi, false, fileVersion);
+                    ReadProtectiveDeviceCurveFromBinaryFile(reader, tempCurve, CurveTypeEnum.BreakerUnit_IpI, false, fileVersion);
                     breakerUnit.Curves_IpI.Add(tempCurve);
                 }
                 for (var k = 0; k < performanceClasses.Count; k++)
@@ -557,7 +556,7 @@ namespace MelmeVik
                 trippingUnit.PublishedForUse = reader.MfcBoolRead();
             }
 
-            if (trippingUnit.TrippingClass.IsElectronic() || fileVersion < new Version("4.0.03") && trippingUnit.TrippingClass == TrippingClassEnum.Electronic)
+            if (trippingUnit.TrippingClass.IsElectronic() || fileVersion < new Version("4.0.03") && trippingUnit.TrippingClass == TrippingClassEnum.ElectronicStandard)
             {
                 #region I Electronic Tripping Units
 
@@ -664,9 +663,9 @@ namespace MelmeVik
                 // The lower curve precedes the upper curve in the file; swapping these reads would
                 // load each into the other.
                 trippingUnit.ThermalMagnetic.LowerCurve = new ProtectiveDeviceCurve();
-                ReadProtectiveDeviceCurveFromBinaryFile(reader, trippingUnit.ThermalMagnetic.LowerCurve, CurveTypeEnum.LowerCurve, false, fileVersion);
+                ReadProtectiveDeviceCurveFromBinaryFile(reader, trippingUnit.ThermalMagnetic.LowerCurve, CurveTypeEnum.TrippingUnit_Lower, false, fileVersion);
                 trippingUnit.ThermalMagnetic.UpperCurve = new ProtectiveDeviceCurve();
-                ReadProtectiveDeviceCurveFromBinaryFile(reader, trippingUnit.ThermalMagnetic.UpperCurve, CurveTypeEnum.UpperCurve, false, fileVersion);
+                ReadProtectiveDeviceCurveFromBinaryFile(reader, trippingUnit.ThermalMagnetic.UpperCurve, CurveTypeEnum.TrippingUnit_Upper, false, fileVersion);
 
                 #endregion
             }

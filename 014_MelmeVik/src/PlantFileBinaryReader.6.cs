@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -169,9 +170,9 @@ namespace MelmeVik
             // instead, except that a fuse designated FUC is mapped to I2T.
             if (devCurveType == 0)
             {
-                if (curveType == CurveTypeEnum.FUC && isFuse)
+                if (curveType == CurveTypeEnum.BreakerUnit_I2t && isFuse)
                 {
-                    protDevCurve.CurveType = CurveTypeEnum.I2T;
+                    protDevCurve.CurveType = CurveTypeEnum.MeltingCurveBreakingCurve;
                 }
                 else
                 {
@@ -196,9 +197,9 @@ namespace MelmeVik
             }
 
             //- Transform FuseCurveOldData into MeltingCurve
-            if (protDevCurve.CurveType == CurveTypeEnum.I2T || isFuse)
+            if (protDevCurve.CurveType == CurveTypeEnum.MeltingCurveBreakingCurve || isFuse)
             {
-                protDevCurve.CurveType = CurveTypeEnum.I2T;
+                protDevCurve.CurveType = CurveTypeEnum.MeltingCurveBreakingCurve;
                 protDevCurve.MeltingCurve = new List<CurvePoint>();
                 if (protDevCurve.Curve.Count > 8)
                 {
@@ -314,7 +315,7 @@ namespace MelmeVik
                 }
                 else
                 {
-                    cable.DefinitionType = DefinitionEnum.Predefined;
+                    cable.DefinitionType = DefinitionEnum.TorletraReg;
                 }
             }
             else
@@ -325,7 +326,7 @@ namespace MelmeVik
                 }
                 else
                 {
-                    cable.DefinitionType = DefinitionEnum.Predefined;
+                    cable.DefinitionType = DefinitionEnum.TorletraReg;
                 }
             }
             // This flag is read only to keep the stream aligned. Its value is not used.
@@ -343,7 +344,7 @@ namespace MelmeVik
             {
                 cable.MaxOperationalTemperature = 70;
             }
-            else if (cable.InsulationMaterial == InsulationMaterialEnum.Silicone)
+            else if (cable.InsulationMaterial == InsulationMaterialEnum.SiliconeRubber)
             {
                 cable.MaxOperationalTemperature = 105;
             }
@@ -371,7 +372,7 @@ namespace MelmeVik
             cable.Availability = new Dictionary<CountryEnum, Availability>();
             foreach (CountryEnum country in Enum.GetValues(typeof(CountryEnum)))
             {
-                cable.Availability.Add(country, productOnMarket ? Availability.Preferred : Availability.NotClassified);
+                cable.Availability.Add(country, productOnMarket ? Availability.Available : Availability.NotAvailable);
             }
 
             cable.MaxShortCircuitTemperature = reader.ReadSingle();
@@ -432,9 +433,9 @@ namespace MelmeVik
             else
             {
                 cable.NConductorMaterial = cable.LineConductorMaterial;
-                cable.PEConductorMaterial = ConductorMaterialEnum.NotDefined;
+                cable.PEConductorMaterial = ConductorMaterialEnum.Unspecified;
                 cable.ExternalPEConductorCsa = 0;
-                cable.ExternalPEConductorMaterial = ConductorMaterialEnum.NotDefined;
+                cable.ExternalPEConductorMaterial = ConductorMaterialEnum.Unspecified;
                 cable.ExternalPEConductorDistance = 0;
                 cable.RLineLineConductors = 0;
                 cable.LLineLineConductors = 0;
@@ -481,11 +482,11 @@ namespace MelmeVik
                 // NotClassified.
                 if (conductorShape == "C")
                 {
-                    cable.ConductorShape = ConductorShapeEnum.Compacted;
+                    cable.ConductorShape = ConductorShapeEnum.Circular;
                 }
                 else
                 {
-                    cable.ConductorShape = ConductorShapeEnum.NotClassified;
+                    cable.ConductorShape = ConductorShapeEnum.Shaped;
                 }
             }
             else
@@ -493,7 +494,7 @@ namespace MelmeVik
                 cable.ConductorEquivalentDiameter = 0;
                 cable.ConductorInsulationThickness = 0;
                 cable.ConductorNumberOfStrands = 0;
-                cable.ConductorShape = ConductorShapeEnum.Compacted;
+                cable.ConductorShape = ConductorShapeEnum.Circular;
             }
         }
         #endregion
@@ -517,11 +518,11 @@ namespace MelmeVik
             // string, maps to Full.
             if (!string.IsNullOrEmpty(conductorRatio) && conductorRatio[0] == 'F')
             {
-                bts.NPENConductorRatio = ConductorRatioEnum.Half;
+                bts.NPENConductorRatio = ConductorRatioEnum.H;
             }
             else
             {
-                bts.NPENConductorRatio = ConductorRatioEnum.Full;
+                bts.NPENConductorRatio = ConductorRatioEnum.F;
             }
             if (fileVersion >= new Version("2.0.15"))
             {
@@ -531,12 +532,12 @@ namespace MelmeVik
                 }
                 else
                 {
-                    bts.DefinitionType = DefinitionEnum.Predefined;
+                    bts.DefinitionType = DefinitionEnum.TorletraReg;
                 }
             }
             else
             {
-                bts.DefinitionType = DefinitionEnum.Predefined;
+                bts.DefinitionType = DefinitionEnum.TorletraReg;
             }
 
             bts.MaxVoltageLevel = reader.ReadSingle();
@@ -797,21 +798,21 @@ namespace MelmeVik
                 {
                     if (networkStart is HighVoltageNetwork)
                     {
-                        networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.HV;
+                        networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
                     }
                     else
                     {
-                        networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.SecondLV;
+                        networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.AtDistributionBoard;
                     }
                 }
                 else
                 {
-                    networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.NotClassified;
+                    networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
                 }
             }
             else
             {
-                networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.NotClassified;
+                networkStart.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
             }
             // The earthing resistance and reactance are present only in files later than 5.3.54.
             // In older files both keep their current values.

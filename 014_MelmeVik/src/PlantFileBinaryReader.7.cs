@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SelteVel;
 using FebUtil.Entities;
 using FebUtil.Operations;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -119,7 +120,7 @@ namespace MelmeVik
             // upwards. For example, a stored 11 becomes 14; values below 11 are unchanged.
             if (fileVersion < new Version("5.2.71"))
             {
-                if ((CableDesignBasisEnum) circCable.DesignBasis == CableDesignBasisEnum.NekNetwork && installationMethodSelectedInCircuit >= 11)
+                if (circCable.DesignBasis.IsNEK400() && installationMethodSelectedInCircuit >= 11)
                 {
                     installationMethodSelectedInCircuit += 3;
                 }
@@ -156,7 +157,7 @@ namespace MelmeVik
                 noOfCircuitsGroupWith = reader.MfcIntRead();
             }
 
-            if (circCable.DesignBasis == DesignBasisEnum.Standard)
+            if (circCable.DesignBasis == DesignBasisEnum.FEB91)
             {
                 // In these older files the joining-length and calculation-sheet slots held each
                 // other's meaning, so the values are moved round. The order of the two assignments
@@ -237,7 +238,7 @@ namespace MelmeVik
             // A cable that still has the plain standard basis, uses method 9, and names both a
             // database and a cable reference takes the design basis of the start board. This
             // changes which remap branch below applies.
-            if (!string.IsNullOrWhiteSpace(dbReferenceUsed) && !string.IsNullOrWhiteSpace(cableReferenceUsed) && circCable.DesignBasis == DesignBasisEnum.Standard && installationMethodSelectedInCircuit == 9)
+            if (!string.IsNullOrWhiteSpace(dbReferenceUsed) && !string.IsNullOrWhiteSpace(cableReferenceUsed) && circCable.DesignBasis == DesignBasisEnum.FEB91 && installationMethodSelectedInCircuit == 9)
             {
                 circCable.DesignBasis = febPlant.StartDistributionBoard.DesignBasis;
             }
@@ -285,7 +286,7 @@ namespace MelmeVik
                     }
                 }
             }
-            else if (circCable.DesignBasis == DesignBasisEnum.IecNetwork || circCable.DesignBasis == DesignBasisEnum.IecStandard)
+            else if (circCable.DesignBasis == DesignBasisEnum.DK_IEC60364 || circCable.DesignBasis == DesignBasisEnum.DK_REG_2017)
             {
                 // The two IEC fixups run in sequence: first decrement above 1, then, on the
                 // already shifted value, increment above 8. A file older than 2.0.30 gets both.
@@ -529,15 +530,15 @@ namespace MelmeVik
             {
                 if (febPlant.StartDistributionBoard.EarthingArrangement.IsIT())
                 {
-                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.It;
+                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.IT;
                 }
                 else if (febPlant.StartDistributionBoard.EarthingArrangement.IsTT())
                 {
-                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.Tt;
+                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.TT;
                 }
                 else if (febPlant.StartDistributionBoard.EarthingArrangement.IsDC())
                 {
-                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.Dc;
+                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.DC;
                 }
                 else
                 {
@@ -568,7 +569,7 @@ namespace MelmeVik
             }
 
             distributor.AmbientTemperature = reader.ReadSingle();
-            distributor.DistributionBoardOperation = DistributionBoardOperationEnum.Normal;
+            distributor.DistributionBoardOperation = DistributionBoardOperationEnum.Skilled;
             // The operation mode is an enum from 5.0.54 on. From 4.0.00 it was a bool meaning
             // emergency standby, and older files default to normal.
             if (fileVersion > new Version("5.0.54"))
@@ -579,7 +580,7 @@ namespace MelmeVik
             {
                 if (reader.MfcBoolRead())
                 {
-                    distributor.DistributionBoardOperation = DistributionBoardOperationEnum.EmergencyStandby;
+                    distributor.DistributionBoardOperation = DistributionBoardOperationEnum.Skilled;
                 }
             }
 
@@ -693,18 +694,18 @@ namespace MelmeVik
                 // same pass.
                 if (distributor is BranchNode && circuit.CircuitTerminator is BranchNode)
                 {
-                    circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoProtection;
+                    circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                 }
 
                 if (distributor is JunctionBox)
                 {
                     if (circuit.CircuitTerminator is JunctionBox)
                     {
-                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoProtection;
+                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                     }
                     else if (fileVersion < new Version("3.2.50"))
                     {
-                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoProtection;
+                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                     }
                 }
 
@@ -721,7 +722,7 @@ namespace MelmeVik
                 {
                     if (circuit.UpsInCircuit != null)
                     {
-                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.LineProtection;
+                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                     }
                 }
             }
@@ -731,9 +732,9 @@ namespace MelmeVik
             {
                 if (febPlant.StartDistributionBoard.EarthingArrangement.IsTN())
                 {
-                    if (distributor.NoOfLineConductors == 3 && distributor.EarthingArrangement == EarthingArrangementEnum.TnS)
+                    if (distributor.NoOfLineConductors == 3 && distributor.EarthingArrangement == EarthingArrangementEnum.TN_S)
                     {
-                        distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Line3N;
+                        distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
                     }
                 }
             }
@@ -743,7 +744,7 @@ namespace MelmeVik
             if (fileVersion < new Version("5.3.07"))
             {
                 // this was in 'earthingNetNuetral', 10 April 2023 : can alos do with setting the conductor number
-                if (distributor.EarthingArrangement.IsTN() && distributor.LiveConductorArrangement == LiveConductorArrangementEnum.Line3)
+                if (distributor.EarthingArrangement.IsTN() && distributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
                 {
                     // search circuits to see if life conductor arrange  is withN
                     foreach (var oneCircuit in distributor.DbCircuits)
@@ -752,19 +753,19 @@ namespace MelmeVik
                         {
                             if (parentDistributor != null)
                             {
-                                if (parentDistributor.EarthingArrangement != EarthingArrangementEnum.Tn)
+                                if (parentDistributor.EarthingArrangement != EarthingArrangementEnum.TN_C_S)
                                 {
-                                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.TnS;
+                                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.TN_S;
                                 }
                                 else
                                 {
-                                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.Tn;
+                                    distributor.EarthingArrangementOriginal = EarthingArrangementEnum.TN_C_S;
                                 }
                             }
                             else
                             {
-                                distributor.EarthingArrangementOriginal = EarthingArrangementEnum.Tn;
-                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Line3N;
+                                distributor.EarthingArrangementOriginal = EarthingArrangementEnum.TN_C_S;
+                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
                             }
 
                             break;
@@ -784,17 +785,17 @@ namespace MelmeVik
                     {
                         switch (distributor.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.Line3:
-                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Line3N;
+                            case LiveConductorArrangementEnum.L1_L2_L3:
+                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
                                 break;
-                            case LiveConductorArrangementEnum.Single:
-                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Single2Core;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_N;
                                 break;
-                            case LiveConductorArrangementEnum.UE:
-                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Single3Core;
+                            case LiveConductorArrangementEnum.L1_L3:
+                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L3_N;
                                 break;
-                            case LiveConductorArrangementEnum.Line2:
-                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Single2;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                distributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L2_L3_N;
                                 break;
                         }
                     }
@@ -842,9 +843,9 @@ namespace MelmeVik
             // with a neutral becomes 3 lines plus neutral on TN.
             if (fileVersion < new Version("5.3.07"))
             {
-                if (circuitBts.EarthingArrangement == EarthingArrangementEnum.TnS)
+                if (circuitBts.EarthingArrangement == EarthingArrangementEnum.TN_S)
                 {
-                    circuitBts.EarthingArrangementOriginal = EarthingArrangementEnum.Tn;
+                    circuitBts.EarthingArrangementOriginal = EarthingArrangementEnum.TN_C_S;
                 }
 
                 if (circuitBts.LiveConductorArrangement.Is3LineOnly())
@@ -853,8 +854,8 @@ namespace MelmeVik
                     {
                         if (circuitBts.DbCircuits[temploop].LiveConductorArrangement.IsWithN())
                         {
-                            circuitBts.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Line3N;
-                            circuitBts.EarthingArrangementOriginal = EarthingArrangementEnum.Tn;
+                            circuitBts.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
+                            circuitBts.EarthingArrangementOriginal = EarthingArrangementEnum.TN_C_S;
                             break;
                         }
                     }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using FebUtil.Entities;
+using Version = System.Version;
 
 namespace MelmeVik
 {
@@ -190,11 +191,11 @@ namespace MelmeVik
 					{
 						// If the start board is neither Defined nor Thermally, dummyInt stays 1
 						// and is cast to design basis 1 below.
-						if (febPlant.StartDistributionBoard.DesignBasis == DesignBasisEnum.Defined)
+						if (febPlant.StartDistributionBoard.DesignBasis == DesignBasisEnum.NEK400_1998)
 						{
 							dummyInt = 1; // ballistically
 						}
-						else if (febPlant.StartDistributionBoard.DesignBasis == DesignBasisEnum.Thermally)
+						else if (febPlant.StartDistributionBoard.DesignBasis == DesignBasisEnum.NEK400_2002)
 						{
 							dummyInt = 2; // thermally
 						}
@@ -403,10 +404,10 @@ namespace MelmeVik
 			// this must be converted here and before first loop to initiate forms for RCD and auto 30s
 			if (fileVersion < new Version("5.1.70"))
 			{
-				if (circuit.DesignBasis != DesignBasisEnum.ConductorAndBusbarsBallistically &&
-					circuit.DesignBasis != DesignBasisEnum.MotorBallistically &&
-					circuit.DesignBasis != DesignBasisEnum.ConductorAndBusbarsThermally &&
-					circuit.DesignBasis != DesignBasisEnum.DoublyFedMotorBallistically)
+				if (circuit.DesignBasis != DesignBasisEnum.NEK400_1998 &&
+					circuit.DesignBasis != DesignBasisEnum.NEK400_2006 &&
+					circuit.DesignBasis != DesignBasisEnum.NEK400_2002 &&
+					circuit.DesignBasis != DesignBasisEnum.NEK400_2010)
 				{
 					circuit.CircuitRequiresRCD = false;
 				}
@@ -601,7 +602,7 @@ namespace MelmeVik
 				// read to keep the stream aligned, then ignored.
 				if (EarthingArrangement.IsDC(febPlant.NetworkDefinition.SystemEarthingArrangement))
 				{
-					circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.LnegL;
+					circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.Lp_Lm;
 				}
 				else
 				{
@@ -655,7 +656,7 @@ namespace MelmeVik
 					// conversion fswitch --> cmp protectiveDeviceFunction ... 7. October 2003
 					if (terminatorType == 0)
 					{                                   // indicate element is a CircuitSwitch//
-						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch; // Switch
+						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate; // Switch
 					}
 
 					if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit)
@@ -664,7 +665,7 @@ namespace MelmeVik
 					}
 					else
 					{
-						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch; // Switch
+						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate; // Switch
 					}
 				}
 
@@ -678,11 +679,11 @@ namespace MelmeVik
 					// always overcurrent after lig/rng
 					if (circitContainsLoads)
 					{
-						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentSecondary; // overcurrent after load/ring
+						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd; // overcurrent after load/ring
 					}
 					else
 					{
-						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentPrimary; // overcurrent above lig/rng
+						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined; // overcurrent above lig/rng
 					}
 				}
 
@@ -691,7 +692,7 @@ namespace MelmeVik
 					upsSecProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					upsSecProtectiveDeviceInCircuit.OperationalVoltage = parentDistributor.LineLineVoltage;
 					ReadCircuitProtectiveDeviceFromBinaryFile(reader, parentDistributor, circuit, upsSecProtectiveDeviceInCircuit, fileVersion, febPlant);
-					upsSecProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch;
+					upsSecProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
 
 					// Registers the UPS feeder device in the plant overview with one device.
 					upsSecProtectiveDeviceInCircuit.ProtectiveDeviceUsed = febPlant.OverviewLists.AddProtectiveDeviceApplied(upsSecProtectiveDeviceInCircuit.ProtectiveDeviceUsed, circuit.LiveConductorArrangement, ((CircuitTermination)circuitTerminator).NoOfDesignConductors, 1);
@@ -709,7 +710,7 @@ namespace MelmeVik
 						priProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 						priProtectiveDeviceInCircuit.OperationalVoltage = parentDistributor.LineLineVoltage;
 					}
-					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsPrimaryCircuitProtecction; // bypass fuse
+					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsInput; // bypass fuse
 
 					if (upsInCircuit.OutputProtectiveDevice && secProtectiveDeviceInCircuit == null)
 					{
@@ -720,11 +721,11 @@ namespace MelmeVik
 					{
 						if(upsInCircuit.OutputProtectiveDeviceAtEnd)
 						{
-							secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsBypassCircuitProtectionAtEnd;
+							secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd;
 						}
 						else
 						{
-							secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsBypassCircuitProtection;
+							secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutput;
 						}
 
 					}
@@ -735,7 +736,7 @@ namespace MelmeVik
 					}
 					if (upsSecProtectiveDeviceInCircuit != null)
 					{
-						upsSecProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsFeeder;
+						upsSecProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsSwitch;
 					}
 
 				}
@@ -745,15 +746,15 @@ namespace MelmeVik
 				{
 					if (circuitTerminator is CircuitBusbarTrunking)
 					{
-						if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLineAndN)
+						if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 						{
-							circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.ThreeLineAndN;
+							circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
 						}
 					}
-					else if (circuitTerminator is CircuitDistributor && ((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLineAndN
+					else if (circuitTerminator is CircuitDistributor && ((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N
 					  && ((CircuitDistributor)circuitTerminator).EarthingArrangement == EarthingArrangementEnum.TN_S && upsInCircuit == null && transformerInCircuit[0] == null)
 					{
-						circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.ThreeLineAndN;
+						circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
 					}
 
 				}
@@ -784,7 +785,7 @@ namespace MelmeVik
 					// conversion fswitch --> cmp protectiveDeviceFunction ... 7. Oktober 2003
 					if (terminatorType == 0)
 					{                                   // indicate element is a CircuitSwitch//
-						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch; // Switch
+						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate; // Switch
 					}
 
 					if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit)
@@ -793,7 +794,7 @@ namespace MelmeVik
 					}
 					else
 					{
-						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch; // Switch
+						priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate; // Switch
 					}
 				}
 
@@ -808,11 +809,11 @@ namespace MelmeVik
 					// always overcurrent after lig/rng
 					if (circitContainsLoads)
 					{
-						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentSecondary;
+						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 					}
 					else
 					{
-						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentPrimary;
+						secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 					}
 				}
 
@@ -877,7 +878,7 @@ namespace MelmeVik
 						upsSecProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 						upsSecProtectiveDeviceInCircuit.OperationalVoltage = parentDistributor.LineLineVoltage;
 						ReadCircuitProtectiveDeviceFromBinaryFile(reader, parentDistributor, circuit, upsSecProtectiveDeviceInCircuit, fileVersion, febPlant);
-						upsSecProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch;
+						upsSecProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
 
 						upsSecProtectiveDeviceInCircuit.ProtectiveDeviceUsed = febPlant.OverviewLists.AddProtectiveDeviceApplied(upsSecProtectiveDeviceInCircuit.ProtectiveDeviceUsed, circuit.LiveConductorArrangement, ((CircuitTermination)circuitTerminator).NoOfDesignConductors, 1);
 					}
@@ -890,9 +891,9 @@ namespace MelmeVik
 			{
 				// added skenarija
 				if (circuitTerminator is CircuitDistributor && ((CircuitDistributor)circuitTerminator).EarthingArrangement == EarthingArrangementEnum.TN_C &&
-					circuit.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLineAndN)
+					circuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 				{
-					circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.ThreeLine;
+					circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3;
 				}
 
 				// force number of conductors
@@ -954,11 +955,11 @@ namespace MelmeVik
 							// updated 2019-02-02
 							if ((((CircuitDistributor)circuitTerminator).EarthingArrangement != EarthingArrangementEnum.TN_S) && (((CircuitDistributor)circuitTerminator).EarthingArrangement != EarthingArrangementEnum.TN_C))
 							{
-								circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.ThreeLine;
+								circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3;
 							}
 							else
 							{
-								circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.ThreeLineAndN;
+								circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
 							}
 						}
 						else
@@ -967,21 +968,21 @@ namespace MelmeVik
 
 							if (!EarthingArrangement.IsTN(((CircuitDistributor)circuitTerminator).EarthingArrangement))
 							{
-								if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.L1L2L3AndBare) // 2Line + PE
+								if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N) // 2Line + PE
 								{
-									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.TwoLineAndN;
+									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_N;
 								}
-								else if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.L1L2L3AndEarth) // 2Line + Earth
+								else if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2) // 2Line + Earth
 								{
-									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.TwoLineAndEarth;
+									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2;
 								}
-								else if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLineAndNAndBare) // 3Line + PE
+								else if (((CircuitTermination)circuitTerminator).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN) // 3Line + PE
 								{
-									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.ThreeLineAndBare;
+									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3;
 								}
 								else if (LiveConductorArrangement.IsLineAndN(((CircuitTermination)circuitTerminator).LiveConductorArrangement))
 								{
-									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.TwoLineAndN;
+									circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_N;
 								}
 							}
 						}
@@ -1013,11 +1014,11 @@ namespace MelmeVik
 				// Conductor count on the transformer primary: 4 for ThreeLineAndN, 3 for ThreeLine
 				// or two lines with neutral, else 2.
 				int numberOfConductors = 2;           // all other terminators with one transformer
-				if (circuit.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLineAndN)
+				if (circuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 				{
 					numberOfConductors = 4;
 				}
-				else if (circuit.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLine || LiveConductorArrangement.Is2LineAndN(circuit.LiveConductorArrangement))
+				else if (circuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3 || LiveConductorArrangement.Is2LineAndN(circuit.LiveConductorArrangement))
 				{
 					numberOfConductors = 3;
 				}
@@ -1113,68 +1114,68 @@ namespace MelmeVik
 					}
 					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.SwitchAndShortCircuit:
+				case CircuitProtectiveDeviceFunctionEnum.Overload:
 					if (priProtectiveDeviceInCircuit == null)
 					{
 						priProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch;
+					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
 					if (secProtectiveDeviceInCircuit == null)
 					{
 						secProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentPrimary;
+					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.Switch:
+				case CircuitProtectiveDeviceFunctionEnum.Separate:
 					if (priProtectiveDeviceInCircuit == null)
 					{
 						priProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Switch;
+					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.OvercurrentPrimary:
+				case CircuitProtectiveDeviceFunctionEnum.Combined:
 					if (secProtectiveDeviceInCircuit == null)
 					{
 						secProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentPrimary;
+					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.OvercurrentSecondary:
+				case CircuitProtectiveDeviceFunctionEnum.OverloadEnd:
 					if (secProtectiveDeviceInCircuit == null)
 					{
 						secProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentSecondary;
+					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.UpsPrimaryCircuitProtecction:
+				case CircuitProtectiveDeviceFunctionEnum.UpsInput:
 					if (priProtectiveDeviceInCircuit == null)
 					{
 						priProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsPrimaryCircuitProtecction;
+					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsInput;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.UpsBypassCircuitProtection:
+				case CircuitProtectiveDeviceFunctionEnum.UpsOutput:
 					if (secProtectiveDeviceInCircuit == null)
 					{
 						secProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsBypassCircuitProtection;
+					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutput;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.UpsBypassCircuitProtectionAtEnd:
+				case CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd:
 					if (secProtectiveDeviceInCircuit == null)
 					{
 						secProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsBypassCircuitProtectionAtEnd;
+					secProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.UpsFeeder:
+				case CircuitProtectiveDeviceFunctionEnum.UpsSwitch:
 					if (upsSecProtectiveDeviceInCircuit == null)
 					{
 						upsSecProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsBypassCircuitProtectionAtEnd;
+					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd;
 					break;
-				case CircuitProtectiveDeviceFunctionEnum.NoProtectiveDevice:     // no protection
+				case CircuitProtectiveDeviceFunctionEnum.NoDevice:
 					break;
 			}
 
@@ -1185,7 +1186,7 @@ namespace MelmeVik
 				if (((CircuitDistributedLoad)(circuit.CircuitTerminator)).BranchingLength > 0.0
 					  && ((CircuitDistributedLoad)(circuit.CircuitTerminator)).ProtectiveDeviceAtEachLoad)
 				{
-					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SwitchAndShortCircuit;
+					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 				}
 				else
 				{
@@ -1202,15 +1203,15 @@ namespace MelmeVik
 				// bugfixnuto 2010-04-27  nije registrovana potrebna protection device za straight
 				if (secProtectiveDeviceInCircuit == null)
 				{
-					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoProtectiveDevice;
+					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
 				}
 				else if (circitContainsLoads)
 				{
-					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentSecondary;
+					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 				}
 				else
 				{
-					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OvercurrentPrimary;
+					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 				}
 			}
 
@@ -1391,9 +1392,9 @@ namespace MelmeVik
 					if (transformerInCircuit[0] != null)
 					{
 						// update LN --> L1L2L3      2005-03-07
-						if (transformerInCircuit[0].VectorGroup == VectorGroupEnum.Create_from_line_to_line_voltages
+						if (transformerInCircuit[0].VectorGroup == VectorGroupEnum.none
 							  && LiveConductorArrangement.Is3Line(circuit.LiveConductorArrangement))
-							transformerInCircuit[0].VectorGroup = VectorGroupEnum.ThreePhaseTransformer;
+							transformerInCircuit[0].VectorGroup = VectorGroupEnum.Dy11;
 
 						circuit.InsertDeviceUpstreamOfDevice(transformerInCircuit[0], lastmountedElement);
 						lastmountedElement = transformerInCircuit[0];
@@ -1510,10 +1511,10 @@ namespace MelmeVik
 
 				if (transformerInCircuit[1] != null)
 				{
-					if (transformerInCircuit[1].VectorGroup == VectorGroupEnum.Create_from_line_to_line_voltages
+					if (transformerInCircuit[1].VectorGroup == VectorGroupEnum.none
 						  && LiveConductorArrangement.Is3Line(circuit.CircuitTerminator.LiveConductorArrangement))
 					{
-						transformerInCircuit[1].VectorGroup = VectorGroupEnum.ThreePhaseTransformer;
+						transformerInCircuit[1].VectorGroup = VectorGroupEnum.Dy11;
 					}
 
 					circuit.InsertDeviceUpstreamOfDevice(transformerInCircuit[1], lastmountedElement);
@@ -1551,10 +1552,10 @@ namespace MelmeVik
 				if (transformerInCircuit[0] != null)
 				{
 					// update LN --> L1L2L3		2005-03-07
-					if (transformerInCircuit[0].VectorGroup == VectorGroupEnum.Create_from_line_to_line_voltages
+					if (transformerInCircuit[0].VectorGroup == VectorGroupEnum.none
 						  && LiveConductorArrangement.Is3Line(circuit.LiveConductorArrangement))
 					{
-						transformerInCircuit[0].VectorGroup = VectorGroupEnum.ThreePhaseTransformer;
+						transformerInCircuit[0].VectorGroup = VectorGroupEnum.Dy11;
 					}
 
 					circuit.InsertDeviceUpstreamOfDevice(transformerInCircuit[0], lastmountedElement);
@@ -1600,10 +1601,10 @@ namespace MelmeVik
 
 					if (transformerInCircuit[2] != null)
 					{
-						if (transformerInCircuit[2].VectorGroup == VectorGroupEnum.Create_from_line_to_line_voltages
+						if (transformerInCircuit[2].VectorGroup == VectorGroupEnum.none
 							  && LiveConductorArrangement.Is3Line(circuit.CircuitTerminator.LiveConductorArrangement))
 						{
-							transformerInCircuit[2].VectorGroup = VectorGroupEnum.ThreePhaseTransformer;
+							transformerInCircuit[2].VectorGroup = VectorGroupEnum.Dy11;
 						}
 
 						upsInCircuit.SwitchCircuit.InsertDeviceDownstreamOfDevice(transformerInCircuit[2], lastmountedElement);
@@ -1620,7 +1621,7 @@ namespace MelmeVik
 				// to have set.
 				if (circuit.UpsInCircuit.OutputProtectiveDevice)
 				{
-					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SwitchAndShortCircuit;
+					circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 				}
 				else
 				{
@@ -1636,7 +1637,7 @@ namespace MelmeVik
 
 			if (circuit.CircuitTerminator is CircuitGenerator && circuit.ShortCircuitCircuitProtectiveDevice == null && circuit.OverloadCircuitProtectiveDevice == null)
 			{
-				circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoProtectiveDevice;
+				circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
 			}
 		}
 	}

@@ -2,16 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using PriletixUtil.Entities;
+using FebUtil.Entities;
+using Version = System.Version;
 
 namespace MelmeVik
 {
-    public class PlantFileBinaryReader
+    public partial class PlantFileBinaryReader
     {
         /// <summary>
         /// Convert from 3.2 to 4.0 instance data
         /// </summary>
-        public static void ConvertProtectiveDeviceTo40(PriletixBinaryReader reader, IProtectiveDevice protDev, Version fileVersion)
+        public static void ConvertProtectiveDeviceTo40(FebBinaryReader reader, IProtectiveDevice protDev, Version fileVersion)
         {
 
             IProtectiveDeviceCurve curveIpIMin = new ProtectiveDeviceCurve();
@@ -170,8 +171,8 @@ namespace MelmeVik
                 // Define curves, make "Lists" with curve points
                 curveIpIMin.Curve = new List<CurvePoint>();
                 curveIpIMax.Curve = new List<CurvePoint>();
-                curveIpIMin.CurveType = CurveTypeEnum.Icm_IpI_Min;
-                curveIpIMax.CurveType = CurveTypeEnum.Icm_IpI_Max;
+                curveIpIMin.CurveType = CurveTypeEnum.BreakerUnit_IpI;
+                curveIpIMax.CurveType = CurveTypeEnum.BreakerUnit_IpI;
 
 
                 // A single Icm is read here and copied into every breaking-capacity entry built
@@ -344,12 +345,12 @@ namespace MelmeVik
                     case 3://effektbryter (ref 3)
                     case 9://åpneff
                     case 10://electronic
-                        protDev.BreakerUnit.BreakerClass = BreakerClassEnum.ACB;
+                        protDev.BreakerUnit.BreakerClass = BreakerClassEnum.MCCB;
                         break;
                     case 2://bimetall
                     case 5://motorstart
                     case 6://motorvern
-                        protDev.BreakerUnit.BreakerClass = BreakerClassEnum.MMCB;
+                        protDev.BreakerUnit.BreakerClass = BreakerClassEnum.MotorProtection;
                         break;
                     case 4://høyeffekt
                     case 8://effektbryter
@@ -480,8 +481,8 @@ namespace MelmeVik
                     curveI2tIsc.Curve = new List<CurvePoint>();
                     curveI2tIpMax.Curve = new List<CurvePoint>();
 
-                    curveI2tIsc.CurveType = CurveTypeEnum.I2t_Ops_Isc;
-                    curveI2tIpMax.CurveType = CurveTypeEnum.I2t_Ops_Ipmax;
+                    curveI2tIsc.CurveType = CurveTypeEnum.BreakerUnit_I2t;
+                    curveI2tIpMax.CurveType = CurveTypeEnum.BreakerUnit_I2t;
 
                     curveI2tIsc.RatedInProtection = protDev.RatedInProtection;
                     curveI2tIpMax.RatedInProtection = protDev.RatedInProtection;
@@ -521,31 +522,31 @@ namespace MelmeVik
                 switch (iTempInt)
                 {
                     case 0://automat
-                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MCBT;
+                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MCB;
                         break;
                     case 1://automat+jf
-                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MCB_ST_ELT;
+                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.RCBO;
                         break;
                     case 2://bimetall
-                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MMCBT;
+                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.Bimetal;
                         break;
                     case 3://effektbryter
                     case 9://åpen
                     case 10://electronic
-                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.ACBT;
+                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.ElectronicStandard;
                         break;
                     case 4://høyeff
-                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MCCBT;
+                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.ThermalMagneticStandard;
                         break;
                     case 5://motorstart
                     case 6://motorvern
-                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.TMMCB1;
+                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MotorProtection;
                         break;
                     case 7://overload
                         protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MCB;
                         break;
                     case 8://sikringspatron
-                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.MCCBF;
+                        protDev.TrippingUnit.TrippingClass = TrippingClassEnum.HRC;
                         break;
                     default: break;
                 }
@@ -591,7 +592,7 @@ namespace MelmeVik
                 {
                     thermalMagnetic.HasThermalAdjustment = true;
                     thermalMagnetic.ThermalAdjustment = new LSIGRadjustment();
-                    thermalMagnetic.ThermalAdjustment.AdjustmentType = AdjustmentTypeEnum.L;
+                    thermalMagnetic.ThermalAdjustment.AdjustmentType = AdjustmentTypeEnum.ThermalAdjustment;
                     thermalMagnetic.ThermalAdjustment.LowerValue = fTemp;
                     thermalMagnetic.ThermalAdjustment.UpperValue = 1;
                 }
@@ -600,14 +601,14 @@ namespace MelmeVik
                 {
                     thermalMagnetic.HasMagneticAdjustment = true;
                     thermalMagnetic.MagneticAdjustment = new LSIGRadjustment();
-                    thermalMagnetic.MagneticAdjustment.AdjustmentType = AdjustmentTypeEnum.I;
+                    thermalMagnetic.MagneticAdjustment.AdjustmentType = AdjustmentTypeEnum.MagneticAdjustment;
                     thermalMagnetic.MagneticAdjustment.LowerValue = fTemp2 * thermalMagnetic.I5;
                     thermalMagnetic.MagneticAdjustment.UpperValue = thermalMagnetic.I5;
                 }
 
                 // Every converted device gets a new identifier, so converting the same record
                 // twice gives two different identifiers.
-                protDev.Guid = PriletixUtil.Operations.PriletixGuid.CreateIfcGuid(null);
+                protDev.Guid = FebUtil.Operations.FebGuid.CreateIfcGuid(null);
 
                 // The device-level summary fields copy the unit fields, so they must be assigned
                 // after both units are fully filled.

@@ -1,4 +1,3 @@
-using FebDokPlantIO;
 using FebGui.WinForms;
 using FebUtil.Entities;
 using System;

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using PriletixUtil.Operations;
+using FebUtil.Operations;
 
 namespace MelmeVik
 {
@@ -9,7 +9,7 @@ namespace MelmeVik
     /// Cable drawn as a line from a start point (Xpos, Ypos) to an end point, with a small arrow
     /// symbol at each end and a text block beside it.
     /// </summary>
-    public class PriletixGraphicCable : PriletixGraphicObject
+    public class FebGraphicCable : FebGraphicObject
     {
         protected float _XposEnd;
         protected float _YposEnd;
@@ -19,9 +19,9 @@ namespace MelmeVik
         protected float _XposEndPrint;
         protected float _YposEndPrint;
 
-        public PriletixGraphicCable(PriletixObject febobj, PriletixGraphicRepresentation representationView)
+        public FebGraphicCable(FebObject febobj, FebGraphicRepresentation representationView)
         {
-            _PriletixObj = febobj;
+            _FebObj = febobj;
             _RepresentationView = representationView;
         }
 
@@ -98,7 +98,7 @@ namespace MelmeVik
             get { return new PointF(_XposEnd, _YposEnd); }
         }
 
-        public override GraphicsPath PriletixSymbol
+        public override GraphicsPath FebSymbol
         {
             get
             {
@@ -137,15 +137,15 @@ namespace MelmeVik
             }
         }
 
-        public override float Height(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public override float Height(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             // Text runs vertically at 0 and 180 degrees, so its widest line sets the height and
             // the width is 0. Width is the mirror of this.
             if (_Rotation == 0 || _Rotation == 180)
             {
                 float f1 = 0; float f2 = 0; float f3 = 0; float f4 = 0;
-                if (_ShowText1) f1 = grf.MeasureString(((CircuitCable)_PriletixObj).ReferenceDesignation, fontPenBrush.GetFont()).Width;
-                if (_ShowText2) f2 = grf.MeasureString(((CircuitCable)_PriletixObj).CableManufacturerAndId, fontPenBrush.GetFont()).Width;
+                if (_ShowText1) f1 = grf.MeasureString(((CircuitCable)_FebObj).ReferenceDesignation, fontPenBrush.GetFont()).Width;
+                if (_ShowText2) f2 = grf.MeasureString(((CircuitCable)_FebObj).CableManufacturerAndId, fontPenBrush.GetFont()).Width;
                 if (_ShowText3) f3 = grf.MeasureString(GetText3, fontPenBrush.GetFont()).Width;
                 if (_ShowText4) f4 = grf.MeasureString(TextNumber4, fontPenBrush.GetFont()).Width;
                 // The 6 added here is margin beyond the widest text line.
@@ -154,12 +154,12 @@ namespace MelmeVik
             return 0f;
         }
 
-        public override float Width(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public override float Width(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             if (_Rotation == 0 || _Rotation == 180) return 0f;
             float f1 = 0; float f2 = 0; float f3 = 0; float f4 = 0;
-            if (_ShowText1) f1 = grf.MeasureString(((CircuitCable)_PriletixObj).ReferenceDesignation, fontPenBrush.GetFont()).Width;
-            if (_ShowText2) f2 = grf.MeasureString(((CircuitCable)_PriletixObj).CableManufacturerAndId, fontPenBrush.GetFont()).Width;
+            if (_ShowText1) f1 = grf.MeasureString(((CircuitCable)_FebObj).ReferenceDesignation, fontPenBrush.GetFont()).Width;
+            if (_ShowText2) f2 = grf.MeasureString(((CircuitCable)_FebObj).CableManufacturerAndId, fontPenBrush.GetFont()).Width;
             if (_ShowText3) f3 = grf.MeasureString(GetText3, fontPenBrush.GetFont()).Width;
             if (_ShowText4) f4 = grf.MeasureString(TextNumber4, fontPenBrush.GetFont()).Width;
             return Math.Max(f1, Math.Max(f2, Math.Max(f3, f4))) + 6f;
@@ -171,20 +171,20 @@ namespace MelmeVik
             {
                 // Example: a length of 12.5 gives "12.50 m   " followed by the installation-method
                 // label and reference, assuming ToString(2) means two decimals.
-                return _ShowText3 ? ((CircuitCable) _PriletixObj).Length.ToString(2) + " m   " +
-                                    PriletixGui.WinForms.PriletixText.GetRCString("IDS_UT06_KAB11") + ": " +
-                                    PriletixDokIz.IzObjectStatic.GetRefenceInstallationMethod(
-                                        ((CircuitCable) _PriletixObj).LayingConfiguration)
+                return _ShowText3 ? ((CircuitCable) _FebObj).Length.ToString(2) + " m   " +
+                                    FebGui.WinForms.FebText.GetRCString("IDS_UT06_KAB11") + ": " +
+                                    SelteVel.IzObjectStatic.GetRefenceInstallationMethod(
+                                        ((CircuitCable) _FebObj).LayingConfiguration)
                     : "";
             }
         }
 
-        public override void DrawSymbol(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public override void DrawSymbol(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             var m1 = new Matrix();
             m1.Rotate(_Rotation, MatrixOrder.Append);
             m1.Translate(_Xpos, _Ypos, MatrixOrder.Append);
-            var p1 = (GraphicsPath)PriletixSymbol.Clone();
+            var p1 = (GraphicsPath)FebSymbol.Clone();
             p1.Transform(m1);
             grf.DrawPath(fontPenBrush.GetPen(false, false, _MarkedObject), p1);
             grf.FillPath(fontPenBrush.GetBrush(false, false, _MarkedObject), p1);
@@ -192,19 +192,19 @@ namespace MelmeVik
             // Adding 180 degrees turns the end arrow so it faces back toward the start.
             m1.Rotate(_Rotation + 180, MatrixOrder.Append);
             m1.Translate(_XposEnd, _YposEnd, MatrixOrder.Append);
-            p1 = (GraphicsPath)PriletixSymbol.Clone();
+            p1 = (GraphicsPath)FebSymbol.Clone();
             p1.Transform(m1);
             grf.DrawPath(fontPenBrush.GetPen(false, false, _MarkedObject), p1);
             grf.FillPath(fontPenBrush.GetBrush(false, false, _MarkedObject), p1);
             var p = fontPenBrush.GetPen(false, false, _MarkedObject);
             // A cable with no CableBts is drawn dashed, 1 on and 3 off. The pen's dash style is
             // set back to solid afterwards because the pen object is shared.
-            if (((CircuitCable)PriletixObj).CableBts == null) p.DashPattern = new float[2] { 1f, 3f };
+            if (((CircuitCable)FebObj).CableBts == null) p.DashPattern = new float[2] { 1f, 3f };
             grf.DrawLine(p, _Xpos, _Ypos, _XposEnd, _YposEnd);
             p.DashStyle = DashStyle.Solid;
         }
 
-        public override void DrawText(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public override void DrawText(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             if (_Rotation == 0 || _Rotation == 180)
             {
@@ -223,14 +223,14 @@ namespace MelmeVik
             string s = "";
             if (_ShowText1)
             {
-                s += ((CircuitCable)_PriletixObj).ReferenceDesignation;
+                s += ((CircuitCable)_FebObj).ReferenceDesignation;
             }
             if (_ShowText2)
             {
-                if (!string.IsNullOrWhiteSpace(((CircuitCable)_PriletixObj).CableManufacturerAndId))
+                if (!string.IsNullOrWhiteSpace(((CircuitCable)_FebObj).CableManufacturerAndId))
                 {
                     if (!string.IsNullOrWhiteSpace(s)) s += Environment.NewLine;
-                    s += ((CircuitCable)_PriletixObj).CableManufacturerAndId;
+                    s += ((CircuitCable)_FebObj).CableManufacturerAndId;
                 }
             }
             // Length text and TextNumber4 exclude each other: TextNumber4 appears only while the
@@ -251,7 +251,7 @@ namespace MelmeVik
             return s;
         }
 
-        public override System.Drawing.RectangleF EnclosingPrintRectangle(System.Drawing.Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public override System.Drawing.RectangleF EnclosingPrintRectangle(System.Drawing.Graphics grf, FebFontPenBrush fontPenBrush)
         {
             // This also sets the text print position and alignment as a side effect, so it has to
             // run before the text is printed.

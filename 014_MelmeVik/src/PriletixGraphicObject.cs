@@ -2,15 +2,15 @@ using System;
 
 using System.Linq;
 
-using PriletixUtil;
-using PriletixUtil.Entities;
+using FebUtil;
+using FebUtil.Entities;
 using System.Drawing;
 
 using System.Drawing.Drawing2D;
 
 namespace MelmeVik
 {
-    public abstract class PriletixGraphicObject
+    public abstract class FebGraphicObject
     {
         #region Statiske variabler
         protected static GraphicsPath _BellTransformerSymbol;
@@ -77,11 +77,11 @@ namespace MelmeVik
         #endregion
 
         #region Member variabler
-        protected GraphicsPath _PriletixTrackingSymbol = null;
+        protected GraphicsPath _FebTrackingSymbol = null;
 
-        protected PriletixObject _PriletixObj;
+        protected FebObject _FebObj;
         protected string _GuidForObjectBelongingTo;
-        protected PriletixGraphicRepresentation _RepresentationView; //Hvilken representativ grafisk repræsentation (skema, einline, kommunikation, osv.)
+        protected FebGraphicRepresentation _RepresentationView; //Hvilken representativ grafisk repræsentation (skema, einline, kommunikation, osv.)
         protected float _Xpos; // Angiver sidens øverste venstre hjørne
         protected float _Ypos;  // Angiver sidens øverste venstre hjørne
         protected float _Rotation; //0, 90, 180 eller 270 grader
@@ -99,8 +99,8 @@ namespace MelmeVik
 
         protected float _TextXPosPrint;  // Kan flyttes i forhold og på plads i tegningen
         protected float _TextYPosPrint;  // Kan flyttes i forhold og på plads i tegningen
-        private PriletixGraphicObject _PriletixGraphicObjectUpstream;  // En: Upstream graphic object A graphic node has max one upsream object(The parent object).
-        private PriletixGraphicObject _PriletixGraphicObjectDownstream;  // Downstream objects are child objects in a node
+        private FebGraphicObject _FebGraphicObjectUpstream;  // En: Upstream graphic object A graphic node has max one upsream object(The parent object).
+        private FebGraphicObject _FebGraphicObjectDownstream;  // Downstream objects are child objects in a node
         protected PointF[] InitialTextPos;
 
         protected float _HorisontalWidth = 12;
@@ -108,83 +108,83 @@ namespace MelmeVik
         protected StringAlignment[] InitialHorizontalTextAlignment = new StringAlignment[] { StringAlignment.Far, StringAlignment.Near, StringAlignment.Far, StringAlignment.Near }; // 0 = horizontalText, 1 = vertialText, 2 = horisontalTextRotated, 3 = vertialTextRotated
         #endregion
 
-        public abstract GraphicsPath PriletixSymbol { get; }
+        public abstract GraphicsPath FebSymbol { get; }
 
-        public abstract RectangleF EnclosingPrintRectangle(Graphics grf, PriletixFontPenBrush fontPenBrush);
+        public abstract RectangleF EnclosingPrintRectangle(Graphics grf, FebFontPenBrush fontPenBrush);
         #region Statiske metoder  
 
         /// <summary>
-        /// Statisk metode til at oprettet et korrekt PriletixGraphicObject
+        /// Statisk metode til at oprettet et korrekt FebGraphicObject
         /// </summary>
         /// <param name="circObject"></param>
         /// <param name="representationView"></param>
         /// <returns></returns>
-        public static PriletixGraphicObject CreateGraphicObject(PriletixObject circObject, PriletixGraphicRepresentation representationView)
+        public static FebGraphicObject CreateGraphicObject(FebObject circObject, FebGraphicRepresentation representationView)
         {
             // The dispatch matches on the runtime type's simple name, not its namespace or base
-            // type, so a renamed or derived PriletixObject type falls through and yields null.
+            // type, so a renamed or derived FebObject type falls through and yields null.
             // Callers must handle null for any unlisted type.
             switch (circObject.GetType().Name)
             {
-                case "PriletixCircuit":
-                    return new PriletixGraphicCircuit(circObject, representationView);
+                case "FebCircuit":
+                    return new FebGraphicCircuit(circObject, representationView);
                 case "CircuitProtectiveDevice":
-                    return new PriletixGraphicProtectiveDevice(circObject, representationView);
+                    return new FebGraphicProtectiveDevice(circObject, representationView);
                 case "CircuitCable":
-                    return new PriletixGraphicCable(circObject, representationView);
+                    return new FebGraphicCable(circObject, representationView);
                 case "CircuitUps":
-                    return new PriletixGraphicUps(circObject, representationView);
+                    return new FebGraphicUps(circObject, representationView);
                 case "CircuitTransformer":
-                    return new PriletixGraphicTransformer(circObject, representationView);
+                    return new FebGraphicTransformer(circObject, representationView);
                 case "CircuitSPD":
-                    return new PriletixGraphicSpd(circObject, representationView);
+                    return new FebGraphicSpd(circObject, representationView);
                 case "CircuitRCM":
-                    return new PriletixGraphicRcm(circObject, representationView);
+                    return new FebGraphicRcm(circObject, representationView);
                 case "CircuitRCD":
-                    return new PriletixGraphicRcd(circObject, representationView);
+                    return new FebGraphicRcd(circObject, representationView);
                 case "CircuitMeter":
-                    return new PriletixGraphicMeter(circObject, representationView);
+                    return new FebGraphicMeter(circObject, representationView);
                 case "CircuitLoadSwitch":
-                    return new PriletixGraphicLoadSwitch(circObject, representationView);
+                    return new FebGraphicLoadSwitch(circObject, representationView);
                 case "CircuitDisconnector":
-                    return new PriletixGraphicDisconnector(circObject, representationView);
+                    return new FebGraphicDisconnector(circObject, representationView);
                 case "CircuitContactor":
-                    return new PriletixGraphicContactor(circObject, representationView);
+                    return new FebGraphicContactor(circObject, representationView);
                 case "CircuitLoadSwitchDisconnector":
-                    return new PriletixGraphicLoadSwitchDisconnector(circObject, representationView);
+                    return new FebGraphicLoadSwitchDisconnector(circObject, representationView);
                 case "CircuitDistributedLoad":
-                    return new PriletixGraphicDistributedLoad(circObject, representationView);
+                    return new FebGraphicDistributedLoad(circObject, representationView);
                 case "DistributionBoard":
-                    return new PriletixGraphicDistributionBoard(circObject, representationView);
+                    return new FebGraphicDistributionBoard(circObject, representationView);
                 case "CircuitBusbarTrunking":
-                    return new PriletixGraphicBusbarTrunking(circObject, representationView);
+                    return new FebGraphicBusbarTrunking(circObject, representationView);
                 case "GroupNode":
-                    return new PriletixGraphicGroupNode(circObject, representationView);
+                    return new FebGraphicGroupNode(circObject, representationView);
                 case "BranchNode":
-                    return new PriletixGraphicBranchNode(circObject, representationView);
+                    return new FebGraphicBranchNode(circObject, representationView);
                 case "JunctionBox":
-                    return new PriletixGraphicJunctionBox(circObject, representationView);
+                    return new FebGraphicJunctionBox(circObject, representationView);
                 case "CircuitGenerator":
-                    return new PriletixGraphicGenerator(circObject, representationView);
+                    return new FebGraphicGenerator(circObject, representationView);
                 case "CircuitVariableLoad":
-                    return new PriletixGraphicVariableLoad(circObject, representationView);
+                    return new FebGraphicVariableLoad(circObject, representationView);
                 case "CircuitFixedLoad":
                     // A fixed load whose FixedLoadType is ARTIFICIAL_LIGHT_POD is drawn as a
                     // luminaire; every other fixed load type gets the generic fixed load symbol.
-                    if (((CircuitFixedLoad)circObject).FixedLoadType == FixedLoadTypeEnum.ARTIFICIAL_LIGHT_POD)
-                        return new PriletixGraphicLuminaire(circObject, representationView);
+                    if (((CircuitFixedLoad)circObject).FixedLoadType == FixedLoadTypeEnum.Luminaire)
+                        return new FebGraphicLuminaire(circObject, representationView);
                     else
-                        return new PriletixGraphicFixedLoad(circObject, representationView);
+                        return new FebGraphicFixedLoad(circObject, representationView);
                 case "CircuitMotorLoad":
-                    return new PriletixGraphicMotorLoad(circObject, representationView);
+                    return new FebGraphicMotorLoad(circObject, representationView);
                 case "CircuitControlLoad":
-                    return new PriletixGraphicControlLoad(circObject, representationView);
+                    return new FebGraphicControlLoad(circObject, representationView);
                 case "CircuitRingLoad":
-                    return new PriletixGraphicRingLoad(circObject, representationView);
+                    return new FebGraphicRingLoad(circObject, representationView);
                 case "CircuitSpareCircuit":
-                    return new PriletixGraphicSpareCircuit(circObject, representationView);
+                    return new FebGraphicSpareCircuit(circObject, representationView);
                 case "CircuitBellTransformer":
-                    return new PriletixGraphicBellTransformer(circObject, representationView);
+                    return new FebGraphicBellTransformer(circObject, representationView);
             }
             return null;
         }
@@ -436,11 +436,11 @@ namespace MelmeVik
         #endregion
 
         #region Symbolegenskaber
-        protected virtual GraphicsPath PriletixTrackingSymbol { get { return _PriletixTrackingSymbol; } }
+        protected virtual GraphicsPath FebTrackingSymbol { get { return _FebTrackingSymbol; } }
 
-        public virtual GraphicsPath PriletixTerminalSymbol { get { return null; } }
+        public virtual GraphicsPath FebTerminalSymbol { get { return null; } }
 
-        public virtual GraphicsPath PriletixLetterSymbol { get { return null; } }
+        public virtual GraphicsPath FebLetterSymbol { get { return null; } }
 
         public virtual RectangleF TrackingRect
         {
@@ -448,7 +448,7 @@ namespace MelmeVik
             {
                 // With no symbol, the tracking rectangle is empty rather than throwing. Callers
                 // can test IsEmpty.
-                if (PriletixSymbol == null)
+                if (FebSymbol == null)
                     return RectangleF.Empty;
 
                 // This uses the same rotate-then-translate order as DrawSymbol, so the tracking
@@ -458,16 +458,16 @@ namespace MelmeVik
                 m.Translate(_Xpos, _Ypos, MatrixOrder.Append);
 
                 GraphicsPath gp = null;
-                // The null check reads the virtual PriletixTrackingSymbol, but the clone reads the
-                // _PriletixTrackingSymbol field. An override that returns a path while the field
+                // The null check reads the virtual FebTrackingSymbol, but the clone reads the
+                // _FebTrackingSymbol field. An override that returns a path while the field
                 // stays null would pass the check and then fail on the clone.
-                if (PriletixTrackingSymbol != null)
+                if (FebTrackingSymbol != null)
                 {
-                    gp = (GraphicsPath)_PriletixTrackingSymbol.Clone();
+                    gp = (GraphicsPath)_FebTrackingSymbol.Clone();
                 }
                 else
                 {
-                    gp = (GraphicsPath)PriletixSymbol.Clone();
+                    gp = (GraphicsPath)FebSymbol.Clone();
                 }
                 gp.Transform(m);
                 return gp.GetBounds();
@@ -478,7 +478,7 @@ namespace MelmeVik
         #endregion
 
         #region Properties
-        public PriletixObject PriletixObj { get { return _PriletixObj; } set { _PriletixObj = value; } }
+        public FebObject FebObj { get { return _FebObj; } set { _FebObj = value; } }
 
         public string GuidForObjectBelongingTo
         {
@@ -494,16 +494,16 @@ namespace MelmeVik
         {
             get
             {
-                if (_PriletixObj != null)
+                if (_FebObj != null)
                 {
-                    if (_PriletixObj is CircuitProtectiveDevice)
-                        return ((CircuitProtectiveDevice)_PriletixObj).HasCheckErrors;
-                    if (_PriletixObj is CircuitTransformer)
-                        return ((CircuitTransformer)_PriletixObj).IsIncompatibleWithCircuit;
-                    if (_PriletixObj is CircuitUps)
-                        return ((CircuitUps)_PriletixObj).IsIncompatibleWithCircuit;
-                    if (_PriletixObj is CircuitGenerator)
-                        return ((CircuitGenerator)_PriletixObj).IsIncompatibleWithCircuit;
+                    if (_FebObj is CircuitProtectiveDevice)
+                        return ((CircuitProtectiveDevice)_FebObj).HasCheckErrors;
+                    if (_FebObj is CircuitTransformer)
+                        return ((CircuitTransformer)_FebObj).IsIncompatibleWithCircuit;
+                    if (_FebObj is CircuitUps)
+                        return ((CircuitUps)_FebObj).IsIncompatibleWithCircuit;
+                    if (_FebObj is CircuitGenerator)
+                        return ((CircuitGenerator)_FebObj).IsIncompatibleWithCircuit;
                 }
                 return false;
             }
@@ -515,12 +515,12 @@ namespace MelmeVik
             {
                 // Only protective devices report warnings. HasCheckWarningsOnly is read, so a
                 // device that has errors is not also counted here.
-                return _PriletixObj != null && _PriletixObj is CircuitProtectiveDevice && ((CircuitProtectiveDevice)_PriletixObj).HasCheckWarningsOnly;
+                return _FebObj != null && _FebObj is CircuitProtectiveDevice && ((CircuitProtectiveDevice)_FebObj).HasCheckWarningsOnly;
             }
         }
 
 
-        public PriletixGraphicRepresentation RepresentationView { get { return _RepresentationView; } set { _RepresentationView = value; } }
+        public FebGraphicRepresentation RepresentationView { get { return _RepresentationView; } set { _RepresentationView = value; } }
         public float Xpos { get { return _Xpos; } set { _Xpos = value; } }
         public float Ypos { get { return _Ypos; } set { _Ypos = value; } }
         public float Rotation { get { return _Rotation; } set { _Rotation = value; } }
@@ -536,7 +536,7 @@ namespace MelmeVik
 
         public virtual string TextString3 { get { return ""; }}
 
-        public virtual string TextString4 { get { return _PriletixObj == null ? "" : _PriletixObj.Description; } }
+        public virtual string TextString4 { get { return _FebObj == null ? "" : _FebObj.Description; } }
 
         /// <summary>
         /// Angiver sidens øverste venstre hjørne
@@ -566,17 +566,17 @@ namespace MelmeVik
         public float TextXPosPrint { get { return _TextXPosPrint; } set { _TextXPosPrint = value; } }
         public float TextYPosPrint { get { return _TextYPosPrint; } set { _TextYPosPrint = value; } }
         /// <summary>
-        /// PriletixGraphicObjectUpstream: A PriletixGraphicObject can have one and only one upstream object
+        /// FebGraphicObjectUpstream: A FebGraphicObject can have one and only one upstream object
         /// </summary>
-        public PriletixGraphicObject PriletixGraphicObjectUpstream {
-            get { return _PriletixGraphicObjectUpstream; }
-            set { _PriletixGraphicObjectUpstream = value; } }
+        public FebGraphicObject FebGraphicObjectUpstream {
+            get { return _FebGraphicObjectUpstream; }
+            set { _FebGraphicObjectUpstream = value; } }
         /// <summary>
-        /// PriletixGraphicObjectDownstream: A PriletixGraphicProtectiveDevice object can have 0 to many downstream objects
+        /// FebGraphicObjectDownstream: A FebGraphicProtectiveDevice object can have 0 to many downstream objects
         /// </summary>
-        public PriletixGraphicObject PriletixGraphicObjectDownstream {
-            get { return _PriletixGraphicObjectDownstream; }
-            set { _PriletixGraphicObjectDownstream = value; }
+        public FebGraphicObject FebGraphicObjectDownstream {
+            get { return _FebGraphicObjectDownstream; }
+            set { _FebGraphicObjectDownstream = value; }
 
         }
         
@@ -613,7 +613,7 @@ namespace MelmeVik
         }
 
         // Den viste (roterede) højde
-        public virtual float Height(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public virtual float Height(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             // Height and width swap for 90 and 270 degrees, because the unrotated horizontal width
             // becomes the shown height. Angles outside 0, 90, 180 and 270 fall into the swapped
@@ -625,7 +625,7 @@ namespace MelmeVik
         }
 
         // Den viste (roterede) længde
-        public  virtual float Width(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public  virtual float Width(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             if (_Rotation == 0 || _Rotation == 180)
                 return _HorisontalWidth;
@@ -635,7 +635,7 @@ namespace MelmeVik
 
 
         // Tegne symbolet på en TargetDocument
-        public virtual void DrawSymbol(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public virtual void DrawSymbol(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             // The order is rotate first, then translate, both appended. The symbol turns about its
             // own origin (0,0) and is then moved to (_Xpos, _Ypos). Translating first would swing
@@ -647,7 +647,7 @@ namespace MelmeVik
             // The shared symbol path is cloned before Transform because Transform changes the path
             // in place. Without the clone, every draw would move the shared symbol again and
             // positions would add up.
-            GraphicsPath gp = (GraphicsPath)PriletixSymbol.Clone();
+            GraphicsPath gp = (GraphicsPath)FebSymbol.Clone();
             gp.Transform(m);
 
             grf.DrawPath(fontPenBrush.GetPen(HasErrors, HasWarnings, _MarkedObject), gp);
@@ -655,7 +655,7 @@ namespace MelmeVik
 
         // Tegne symbolet på en TargetDocument
         
-        public virtual void DrawSymbol(Graphics grf, PriletixFontPenBrush fontPenBrush, GraphicsPath symbol)
+        public virtual void DrawSymbol(Graphics grf, FebFontPenBrush fontPenBrush, GraphicsPath symbol)
         {
             // Unlike the other overloads, this one transforms the passed path in place. The
             // caller's path is left rotated and moved after the call, so passing a shared static
@@ -668,31 +668,31 @@ namespace MelmeVik
 
             grf.DrawPath(fontPenBrush.GetPen(HasErrors, HasWarnings, _MarkedObject), symbol);
         }
-        public virtual void DrawSymbol(Graphics grf, PriletixFontPenBrush fontPenBrush, Boolean indicateErrors = false, Boolean indicateWarnings = false, Boolean isMarked = false)
+        public virtual void DrawSymbol(Graphics grf, FebFontPenBrush fontPenBrush, Boolean indicateErrors = false, Boolean indicateWarnings = false, Boolean isMarked = false)
         {
             Matrix m = new Matrix();
             m.Rotate(_Rotation, MatrixOrder.Append);
             m.Translate(_Xpos, _Ypos, MatrixOrder.Append);
 
-            GraphicsPath gp = (GraphicsPath) PriletixSymbol.Clone();
+            GraphicsPath gp = (GraphicsPath) FebSymbol.Clone();
             gp.Transform(m);
             
             grf.DrawPath(fontPenBrush.GetPen(indicateErrors, indicateWarnings, isMarked), gp);
         }
-        public virtual void DrawSymbolWithFill(Graphics grf, PriletixFontPenBrush fontPenBrush, Boolean indicateErrors = false, Boolean indicateWarnings = false, Boolean isMarked = false)
+        public virtual void DrawSymbolWithFill(Graphics grf, FebFontPenBrush fontPenBrush, Boolean indicateErrors = false, Boolean indicateWarnings = false, Boolean isMarked = false)
         {
             Matrix m = new Matrix();
             m.Rotate(_Rotation, MatrixOrder.Append);
             m.Translate(_Xpos, _Ypos, MatrixOrder.Append);
 
-            GraphicsPath gp = (GraphicsPath)PriletixSymbol.Clone();
+            GraphicsPath gp = (GraphicsPath)FebSymbol.Clone();
             gp.Transform(m);
 
             grf.DrawPath(fontPenBrush.GetPen(indicateErrors, indicateWarnings, isMarked), gp);
             grf.FillPath(fontPenBrush.GetBrush(indicateErrors, indicateWarnings, isMarked), gp);
         }
 
-        public virtual void DrawSymbolWithText(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public virtual void DrawSymbolWithText(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             // The terminal path's first point ends a line from the object origin, and its second
             // point becomes the anchor. The symbol and letter are only translated to that anchor,
@@ -701,10 +701,10 @@ namespace MelmeVik
             m.Rotate(_Rotation, MatrixOrder.Append);
             m.Translate(_Xpos, _Ypos, MatrixOrder.Append);
 
-            // PriletixTerminalSymbol and PriletixLetterSymbol return null in this base class. Only
+            // FebTerminalSymbol and FebLetterSymbol return null in this base class. Only
             // subclasses that override both can use this method, and the terminal path needs at
             // least two points.
-            GraphicsPath gp = (GraphicsPath)PriletixTerminalSymbol.Clone();
+            GraphicsPath gp = (GraphicsPath)FebTerminalSymbol.Clone();
             gp.Transform(m);
             float x = gp.PathPoints[1].X;
             float y = gp.PathPoints[1].Y;
@@ -715,11 +715,11 @@ namespace MelmeVik
             m.Reset();
             m.Translate(x, y, MatrixOrder.Append);
             
-            gp = (GraphicsPath)PriletixSymbol.Clone();
+            gp = (GraphicsPath)FebSymbol.Clone();
             gp.Transform(m);
             grf.DrawPath(fontPenBrush.GetPen(HasErrors, HasWarnings, _MarkedObject), gp);
 
-            gp = (GraphicsPath)PriletixLetterSymbol.Clone();
+            gp = (GraphicsPath)FebLetterSymbol.Clone();
             // The letter symbol is filled, not stroked, because it holds glyph outlines. The
             // filled letter sits inside the stroked frame.
             gp.Transform(m);
@@ -727,14 +727,14 @@ namespace MelmeVik
         }
         
         // Tegn teksten
-        public virtual void DrawText(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public virtual void DrawText(Graphics grf, FebFontPenBrush fontPenBrush)
         {
 
         }
 
         // xMovement -> the distance from the object's (xPos and xPos + xMovement) x position
         // yMovement -> the number of lines of text
-        protected void InternalDrawText(Graphics grf, PriletixFontPenBrush fontPenBrush, float xMovement1, float xMovement2, float yMovement1, float yMovement2, StringAlignment horizontalUnrotated = StringAlignment.Far, StringAlignment verticalUnrotated = StringAlignment.Near, StringAlignment horizontalRotated = StringAlignment.Near, StringAlignment verticalRotated = StringAlignment.Far)
+        protected void InternalDrawText(Graphics grf, FebFontPenBrush fontPenBrush, float xMovement1, float xMovement2, float yMovement1, float yMovement2, StringAlignment horizontalUnrotated = StringAlignment.Far, StringAlignment verticalUnrotated = StringAlignment.Near, StringAlignment horizontalRotated = StringAlignment.Near, StringAlignment verticalRotated = StringAlignment.Far)
         {
             float fsize = fontPenBrush.GetFont().Size;
             // The text box is a fixed 40 units wide. Longer lines wrap inside it, and with Far
@@ -787,7 +787,7 @@ namespace MelmeVik
         }
             
 
-        public void DrawString(Graphics grf, PriletixFontPenBrush fontPenBrush, string textString, float xPos, float yPos, StringAlignment horizontal = StringAlignment.Near, StringAlignment vertical = StringAlignment.Near, bool vertialText = false)
+        public void DrawString(Graphics grf, FebFontPenBrush fontPenBrush, string textString, float xPos, float yPos, StringAlignment horizontal = StringAlignment.Near, StringAlignment vertical = StringAlignment.Near, bool vertialText = false)
         {
             StringFormat sFormat = new StringFormat();
             sFormat.Alignment = horizontal;
@@ -811,9 +811,9 @@ namespace MelmeVik
             string txt = "";
 
             // When _ShowText1 is set, ReferenceDesignation is read without a null check, so
-            // _PriletixObj must be set.
+            // _FebObj must be set.
             if (_ShowText1)
-                txt = _PriletixObj.ReferenceDesignation;
+                txt = _FebObj.ReferenceDesignation;
 
             if (ShowText2)
             {
@@ -853,7 +853,7 @@ namespace MelmeVik
             return txt;
         }
 
-        protected RectangleF GetTextMeasure(Graphics grf, PriletixFontPenBrush fontPenBrush, float xPos, float yPos, float xMovement1, float xMovement2, float yMovement1, float yMovement2, StringAlignment horizontalUnrotated = StringAlignment.Far, StringAlignment verticalUnrotated = StringAlignment.Near, StringAlignment horizontalRotated = StringAlignment.Near, StringAlignment verticalRotated = StringAlignment.Far)
+        protected RectangleF GetTextMeasure(Graphics grf, FebFontPenBrush fontPenBrush, float xPos, float yPos, float xMovement1, float xMovement2, float yMovement1, float yMovement2, StringAlignment horizontalUnrotated = StringAlignment.Far, StringAlignment verticalUnrotated = StringAlignment.Near, StringAlignment horizontalRotated = StringAlignment.Near, StringAlignment verticalRotated = StringAlignment.Far)
         {
             float fsize = fontPenBrush.GetFont().Size;
 
@@ -867,7 +867,7 @@ namespace MelmeVik
                 // The measuring width grows to fit the reference designation, plus 1 unit of
                 // slack, so that line never wraps. The minimum is still 40, the width the draw
                 // routine uses. A designation measuring 52.3 gives a width of 53.3.
-                width = Math.Max(40, grf.MeasureString(_PriletixObj.ReferenceDesignation, fontPenBrush.GetFont()).Width+1);
+                width = Math.Max(40, grf.MeasureString(_FebObj.ReferenceDesignation, fontPenBrush.GetFont()).Width+1);
             }
             RectangleF rectVertText;
             rectVertText = new RectangleF();

@@ -1,8 +1,8 @@
 using System.Drawing;
 using System.Linq;
 using System.Drawing.Drawing2D;
-using PriletixUtil.Operations;
-using PriletixUtil.Entities;
+using FebUtil.Operations;
+using FebUtil.Entities;
 
 namespace MelmeVik
 {
@@ -11,9 +11,9 @@ namespace MelmeVik
     /// labels printed beside it. The symbol is chosen from the breaker class and tripping class of
     /// the device assigned to the circuit.
     /// </summary>
-    public class PriletixGraphicProtectiveDevice : PriletixGraphicObject
+    public class FebGraphicProtectiveDevice : FebGraphicObject
     {
-        private GraphicsPath _PriletixSymbol;
+        private GraphicsPath _FebSymbol;
 
         public int NoOfParallelDevices
         {
@@ -25,9 +25,9 @@ namespace MelmeVik
         /// </summary>
         private int _NoOfParallelDevices = 1;
 
-        public PriletixGraphicProtectiveDevice(PriletixObject febobj, PriletixGraphicRepresentation representationView)
+        public FebGraphicProtectiveDevice(FebObject febobj, FebGraphicRepresentation representationView)
         {
-            _PriletixObj = febobj;
+            _FebObj = febobj;
             _RepresentationView = representationView;
             // Nominal symbol size: every device path below runs from y = 0 to y = 12 and stays
             // within about x = -1..2.
@@ -36,15 +36,15 @@ namespace MelmeVik
         }
 
 
-        public override GraphicsPath PriletixSymbol
+        public override GraphicsPath FebSymbol
         {
             get
             {
                 // With no device assigned, the dashed placeholder is returned and the cached
                 // symbol is cleared, so a later assignment builds its symbol again.
-                if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed == null)
+                if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed == null)
                 {
-                    _PriletixSymbol = null;
+                    _FebSymbol = null;
                     if (_NoSelectedProtectiveDevice == null)
                     {
                         _NoSelectedProtectiveDevice = new GraphicsPath();
@@ -79,25 +79,25 @@ namespace MelmeVik
                 }
                 // The symbol is chosen once and cached. Changing the device class without first
                 // clearing the device keeps the old symbol.
-                if (_PriletixSymbol == null)
+                if (_FebSymbol == null)
                 {
-                    if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.BreakerClass == BreakerClassEnum.Contactor)
+                    if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerClass == BreakerClassEnum.Contactor)
                     {
                         if (_ContactorSymbol == null)
                         {
                             _ContactorSymbol = CreateSymbolContactor();
                         }
-                        _PriletixSymbol = _ContactorSymbol;
+                        _FebSymbol = _ContactorSymbol;
                     }
                     else
                     {
                         // Tripping classes not listed here leave the symbol null. The null then
                         // reaches callers that clone it, such as EnclosingPrintRectangle.
-                        switch (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.TrippingClass)
+                        switch (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.TrippingClass)
                         {
-                            case TrippingClassEnum.ThermomagneticShort:
-                            case TrippingClassEnum.ThermomagneticLong:
-                            case TrippingClassEnum.ThermomagneticReleaseWithElectronicAdditionalTripping:
+                            case TrippingClassEnum.Bimetal:
+                            case TrippingClassEnum.ElectronicBimetal:
+                            case TrippingClassEnum.SoftStarter:
                                 if (_BimetalSymbol == null)
                                 {
                                     _BimetalSymbol = new GraphicsPath();
@@ -109,13 +109,13 @@ namespace MelmeVik
                                     _BimetalSymbol.AddLine(2, 7, 0, 7);
                                     _BimetalSymbol.AddLine(0, 7, 0, 12);
                                 }
-                                _PriletixSymbol = _BimetalSymbol;
+                                _FebSymbol = _BimetalSymbol;
                                 break;
-                            case TrippingClassEnum.FuseBNEN602361gTthWithGL:
-                            case TrippingClassEnum.FuseBNEN602361gTwWithOtherUtilization:
-                            case TrippingClassEnum.FuseHRC:
-                            case TrippingClassEnum.FuseBNEN602361gTthInAirWithQFEK:
-                            case TrippingClassEnum.FuseBNEN602361gTthInAirWithNoQFEK:
+                            case TrippingClassEnum.Diazed:
+                            case TrippingClassEnum.Neozed:
+                            case TrippingClassEnum.HRC:
+                            case TrippingClassEnum.Minized:
+                            case TrippingClassEnum.Silized:
                                 if (_FuseSymbol == null)
                                 {
                                     _FuseSymbol = new GraphicsPath();
@@ -124,41 +124,41 @@ namespace MelmeVik
                                     _FuseSymbol.AddLine(0, 0, 0, 12);
                                     _FuseSymbol.AddRectangle(new RectangleF(-1, 3, 2, 6));
                                 }
-                                _PriletixSymbol = _FuseSymbol;
+                                _FebSymbol = _FuseSymbol;
                                 break;
-                            case TrippingClassEnum.ThermomagneticRelease:
-                            case TrippingClassEnum.ThermomagneticReleaseWithElectronicTripping:
-                            case TrippingClassEnum.ThermomagneticReleaseWithElectronicAdditionalTripping3P:
-                            case TrippingClassEnum.ThermomagneticShortTime3mTwice:
-                            case TrippingClassEnum.ThermomagneticShortD:
-                            case TrippingClassEnum.ThermomagneticReleaseElQfek400AWithFreeSetting:
-                            case TrippingClassEnum.ThermomagneticShortTime9d:
-                            case TrippingClassEnum.ThermomagneticReleaseWithElectronicAdditionalTrippingDC:
+                            case TrippingClassEnum.ThermalMagneticStandard:
+                            case TrippingClassEnum.ElectronicStandard:
+                            case TrippingClassEnum.ElectronicShortCircuit:
+                            case TrippingClassEnum.ElectronicTimeDelayed:
+                            case TrippingClassEnum.ThermalMagneticShortCircuit:
+                            case TrippingClassEnum.ElectronicMotorProtection:
+                            case TrippingClassEnum.MotorProtection:
+                            case TrippingClassEnum.EarthFaultRelease:
                                 if (_MccbSymbol == null)
                                 {
                                     _MccbSymbol = CreateSymbolMCCB();
                                 }
-                                _PriletixSymbol = _MccbSymbol;
+                                _FebSymbol = _MccbSymbol;
                                 break;
-                            case TrippingClassEnum.CircuitBreakerAc:
-                            case TrippingClassEnum.CircuitBreakerAcDc:
+                            case TrippingClassEnum.MCB:
+                            case TrippingClassEnum.MCBOverload:
                                 if (_McbSymbol == null)
                                 {
                                     _McbSymbol = CreateSymbolMCB(false);
                                 }
-                                _PriletixSymbol = _McbSymbol;
+                                _FebSymbol = _McbSymbol;
                                 break;
-                            case TrippingClassEnum.RcmAc:
+                            case TrippingClassEnum.RCBO:
                                 if (_RcboSymbol == null)
                                 {
                                     _RcboSymbol = CreateSymbolRCBO();
                                 }
-                                _PriletixSymbol = _RcboSymbol;
+                                _FebSymbol = _RcboSymbol;
                                 break;
                         }
                     }
                 }
-                return _PriletixSymbol;
+                return _FebSymbol;
             }
         }
 
@@ -168,20 +168,20 @@ namespace MelmeVik
             {
                 // Each label is empty when no device is assigned. DrawText uses an empty or
                 // whitespace result to hide that label line.
-                if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed == null) return "";
+                if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed == null) return "";
                 string TextString2 = "";
 
                 // Rcbo and Hrc show rated current with the curve designation. Every other class
                 // shows the thermal setting of the circuit, Ir.
-                switch (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.BreakerClass)
+                switch (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerClass)
                 {
-                    case BreakerClassEnum.Rcbo:
-                    case BreakerClassEnum.Hrc:
-                        TextString2 = ((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.RatedInProtection.ToString(2) + " A";
-                        TextString2 += " / " + ((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.TrippingUnit.CurveDesignation;
+                    case BreakerClassEnum.EarthFaultModule:
+                    case BreakerClassEnum.Fuse:
+                        TextString2 = ((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.RatedInProtection.ToString(2) + " A";
+                        TextString2 += " / " + ((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.TrippingUnit.CurveDesignation;
                         break;
                     default:
-                        TextString2 = "Ir = " + ((CircuitProtectiveDevice)_PriletixObj).ThermalSetValueInAmp.ToString(2) + " A";
+                        TextString2 = "Ir = " + ((CircuitProtectiveDevice)_FebObj).ThermalSetValueInAmp.ToString(2) + " A";
                         break;
                 }
                 return TextString2;
@@ -192,27 +192,27 @@ namespace MelmeVik
         {
             get
             {
-                if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed == null) return "";
+                if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed == null) return "";
                 string TextString3 = "";
 
-                switch (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.BreakerClass)
+                switch (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerClass)
                 {
-                    case BreakerClassEnum.Rcbo:
+                    case BreakerClassEnum.EarthFaultModule:
                         {
                             // Shows the residual rating only when it is positive, so a zero value
                             // leaves the line blank.
-                            if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.InRCD > 0.0)
+                            if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.InRCD > 0.0)
                             {
-                                TextString3 = ((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.InRCD.ToString(2) + " mA";
+                                TextString3 = ((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.InRCD.ToString(2) + " mA";
                             }
                             break;
                         }
-                    case BreakerClassEnum.Hrc:
+                    case BreakerClassEnum.Fuse:
                         {
                             break;
                         }
                     default:
-                        TextString3 = "In = " + ((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.RatedInProtection.ToString(2) + " A";
+                        TextString3 = "In = " + ((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.RatedInProtection.ToString(2) + " A";
                         break;
                 }
                 return TextString3;
@@ -223,7 +223,7 @@ namespace MelmeVik
         {
             get
             {
-                if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed == null) return "";
+                if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed == null) return "";
                 // With parallel devices the count replaces the Iu text. DrawText also draws the
                 // count separately, so the two paths must stay consistent.
                 if (_NoOfParallelDevices > 1)
@@ -232,13 +232,13 @@ namespace MelmeVik
                 }
                 string TextString4 = "";
 
-                switch (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.BreakerClass)
+                switch (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerClass)
                 {
-                    case BreakerClassEnum.Rcbo:
-                    case BreakerClassEnum.Hrc:
+                    case BreakerClassEnum.EarthFaultModule:
+                    case BreakerClassEnum.Fuse:
                         break;
                     default:
-                        TextString4 = "Iu = " + ((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.BreakerUnitRatedIn.ToString(2) + " A";
+                        TextString4 = "Iu = " + ((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerUnitRatedIn.ToString(2) + " A";
                         break;
                 }
                 return TextString4;
@@ -249,28 +249,28 @@ namespace MelmeVik
         /// Only labels 2 and 3 get their visibility flags reset here; the other flags keep whatever
         /// was set elsewhere.
         /// </summary>
-        public override void DrawText(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public override void DrawText(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             _ShowText2 = !string.IsNullOrWhiteSpace(TextString2);
             _ShowText3 = !string.IsNullOrWhiteSpace(TextString3);
 
-            if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed != null)
+            if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed != null)
             {
                 // Vertical offset of the parallel-count label when rotated. It is 2 for most
                 // classes and 5 for Rcbo, which matches the larger text offset Rcbo uses.
                 float f234 = 2; 
-                switch (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.BreakerClass)
+                switch (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerClass)
                 {
-                    case BreakerClassEnum.Mcb:
+                    case BreakerClassEnum.MCB:
                         // The offsets and alignments in each case must match the matching case in
                         // EnclosingPrintRectangle, or the print bounds will not cover the drawn
                         // text.
                         InternalDrawText(grf, fontPenBrush, 3.5f, 2, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                         break;
-                    case BreakerClassEnum.Mcpb:
-                    case BreakerClassEnum.Mccb:
+                    case BreakerClassEnum.MotorProtection:
+                    case BreakerClassEnum.MCCB:
                     case BreakerClassEnum.Contactor:
-                        if (TrippingClass.IsBimetal(((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.TrippingClass))
+                        if (TrippingClass.IsBimetal(((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.TrippingClass))
                         {
                             InternalDrawText(grf, fontPenBrush, 3.5f, 2.5f, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                         }
@@ -279,10 +279,10 @@ namespace MelmeVik
                             InternalDrawText(grf, fontPenBrush, 3.5f, 1, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                         }
                         break;
-                    case BreakerClassEnum.Hrc:
+                    case BreakerClassEnum.Fuse:
                         InternalDrawText(grf, fontPenBrush, 2, 2, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                         break;
-                    case BreakerClassEnum.Rcbo:
+                    case BreakerClassEnum.EarthFaultModule:
                         InternalDrawText(grf, fontPenBrush, 5, 1, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                         f234 = 5;
                         break;
@@ -308,18 +308,18 @@ namespace MelmeVik
         /// Print bounds: the rotated symbol at the print position, united with the text box
         /// measured using the same offsets as DrawText.
         /// </summary>
-        public override RectangleF EnclosingPrintRectangle(Graphics grf, PriletixFontPenBrush fontPenBrush)
+        public override RectangleF EnclosingPrintRectangle(Graphics grf, FebFontPenBrush fontPenBrush)
         {
             var m1 = new Matrix();
             // The rotation is appended before the translation, so the symbol turns about its own
             // origin and is then moved to the print position.
             m1.Rotate(_Rotation, MatrixOrder.Append);
             m1.Translate(_XposPrint, _YposPrint, MatrixOrder.Append);
-            var p1 = (GraphicsPath)PriletixSymbol.Clone();
+            var p1 = (GraphicsPath)FebSymbol.Clone();
             p1.Transform(m1);
             RectangleF r1 = p1.GetBounds();
             // The placeholder has no labels, so only the symbol bounds count.
-            if (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed == null)
+            if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed == null)
             {
                 return r1;
             }
@@ -327,15 +327,15 @@ namespace MelmeVik
             // symbol bounds take effect.
             RectangleF r2 = new RectangleF(0, 0, 0, 0);
 
-            switch (((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.BreakerClass)
+            switch (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerClass)
             {
-                case BreakerClassEnum.Mcb:
+                case BreakerClassEnum.MCB:
                     r2 = GetTextMeasure(grf, fontPenBrush, _XposPrint, _YposPrint, 3.5f, 2, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                     break;
-                case BreakerClassEnum.Mcpb:
-                case BreakerClassEnum.Mccb:
+                case BreakerClassEnum.MotorProtection:
+                case BreakerClassEnum.MCCB:
                 case BreakerClassEnum.Contactor:
-                    if (TrippingClass.IsBimetal(((CircuitProtectiveDevice)_PriletixObj).ProtectiveDeviceUsed.TrippingClass))
+                    if (TrippingClass.IsBimetal(((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.TrippingClass))
                     {
                         r2 = GetTextMeasure(grf, fontPenBrush, _XposPrint, _YposPrint, 3.5f, 2.5f, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                     }
@@ -344,10 +344,10 @@ namespace MelmeVik
                         r2 = GetTextMeasure(grf, fontPenBrush, _XposPrint, _YposPrint, 3.5f, 1, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                     }
                     break;
-                case BreakerClassEnum.Hrc:
+                case BreakerClassEnum.Fuse:
                     r2 = GetTextMeasure(grf, fontPenBrush, _XposPrint, _YposPrint, 2, 2, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                     break;
-                case BreakerClassEnum.Rcbo:
+                case BreakerClassEnum.EarthFaultModule:
                     r2 = GetTextMeasure(grf, fontPenBrush, _XposPrint, _YposPrint, 5, 1, 0f, 12f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
                     break;
             }

@@ -4,9 +4,7 @@ namespace MelmeVik {
 	using System.Collections.Generic;
 	using System.Linq;
 	using FebUtil.Entities;
-	using FebUtil.DbInterface.Expression;
 	using FebUtil.Entities.BaseClasses;
-	using FebUtil.DbInterface.ManagerImplementation;
 	using FebUtil.DbInterface.IManager;
 	using FebUtil.DbInterface;
 
@@ -185,9 +183,9 @@ namespace MelmeVik {
 
         protected override List<FE_ProtectiveDevice> GetIdProperties() {
             return new List<FE_ProtectiveDevice>(){
-                FE_ProtectiveDevice.guid,
-                FE_ProtectiveDevice.id_pd,
-                FE_ProtectiveDevice.last_modified
+                FE_ProtectiveDevice.Guid,
+                FE_ProtectiveDevice.ID,
+                FE_ProtectiveDevice.LastModified
             };
         }
 
@@ -220,9 +218,9 @@ namespace MelmeVik {
 
         protected override List<FE_Cable> GetIdProperties() {
             return new List<FE_Cable>(){
-                FE_Cable.guid,
-                FE_Cable.id_cable,
-                FE_Cable.last_modified
+                FE_Cable.Guid,
+                FE_Cable.ID,
+                FE_Cable.LastModified
             };
         }
 
@@ -251,9 +249,9 @@ namespace MelmeVik {
 
         protected override List<FE_BusbarTrunking> GetIdProperties() {
             return new List<FE_BusbarTrunking>(){
-                FE_BusbarTrunking.guid,
-                FE_BusbarTrunking.id_bus,
-                FE_BusbarTrunking.last_modified
+                FE_BusbarTrunking.Guid,
+                FE_BusbarTrunking.ID,
+                FE_BusbarTrunking.LastModified
             };
         }
 
@@ -285,9 +283,9 @@ namespace MelmeVik {
 
         protected override List<FE_BreakerUnit> GetIdProperties() {
             return new List<FE_BreakerUnit>(){
-                FE_BreakerUnit.guid,
-                FE_BreakerUnit.id_breaker,
-                FE_BreakerUnit.last_modified
+                FE_BreakerUnit.Guid,
+                FE_BreakerUnit.ID,
+                FE_BreakerUnit.LastModified
             };
         }
 
@@ -316,9 +314,9 @@ namespace MelmeVik {
 
         protected override List<FE_TrippingUnit> GetIdProperties() {
             return new List<FE_TrippingUnit>(){
-                FE_TrippingUnit.guid,
-                FE_TrippingUnit.id_tripping_unit,
-                FE_TrippingUnit.last_modified
+                FE_TrippingUnit.Guid,
+                FE_TrippingUnit.ID,
+                FE_TrippingUnit.LastModified
             };
         }
 
@@ -347,9 +345,9 @@ namespace MelmeVik {
 
         protected override List<FE_UserTransformer> GetIdProperties() {
             return new List<FE_UserTransformer>(){
-                FE_UserTransformer.guid,
-                FE_UserTransformer.id_pd,
-                FE_UserTransformer.last_modified
+                FE_UserTransformer.Guid,
+                FE_UserTransformer.ID,
+                FE_UserTransformer.LastModified
             };
         }
 
@@ -378,9 +376,9 @@ namespace MelmeVik {
 
         protected override List<FE_UserGenerator> GetIdProperties() {
             return new List<FE_UserGenerator>(){
-                FE_UserGenerator.guid,
-                FE_UserGenerator.id_pd,
-                FE_UserGenerator.last_modified
+                FE_UserGenerator.Guid,
+                FE_UserGenerator.ID,
+                FE_UserGenerator.LastModified
             };
         }
 
@@ -409,9 +407,9 @@ namespace MelmeVik {
 
         protected override List<FE_UserUps> GetIdProperties() {
             return new List<FE_UserUps>(){
-                FE_UserUps.guid,
-                FE_UserUps.id_pd,
-                FE_UserUps.last_modified,
+                FE_UserUps.Guid,
+                FE_UserUps.ID,
+                FE_UserUps.LastModified,
             };
         }
 

@@ -1,10 +1,8 @@
 using SelteVel;
 using FebGui;
-using FebGui.Filters;
 using FebUtil.DbInterface;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Operations;
-using FebUtil.Windows.Forms.Dialogs;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -107,7 +105,7 @@ namespace MelmeVik
         /// </summary>
         public bool IsCircuitBreakerDevice
         {
-            get { return this.BreakerClass == FebUtil.Entities.BreakerClassEnum.CircuitBreaker; }
+            get { return this.BreakerClass == FebUtil.Entities.BreakerClassEnum.MCCB; }
         }
 
 
@@ -116,7 +114,7 @@ namespace MelmeVik
        /// </summary>
         public bool IsFuseForSkilledOperation
         {
-            get { return TrippingClass == FebUtil.Entities.TrippingClassEnum.Fuse_ForSkilledOperation; }
+            get { return TrippingClass == FebUtil.Entities.TrippingClassEnum.HRC; }
         }
 
         /// <summary>
@@ -124,7 +122,7 @@ namespace MelmeVik
         /// </summary>
         public bool IsMotorProtectionDevice
         {
-            get { return (TrippingClass == FebUtil.Entities.TrippingClassEnum.ElectronicForMotorPtotection || TrippingClass == FebUtil.Entities.TrippingClassEnum.ThermalMagneticForMotorProtection); }
+            get { return (TrippingClass == FebUtil.Entities.TrippingClassEnum.ElectronicMotorProtection || TrippingClass == FebUtil.Entities.TrippingClassEnum.MotorProtection); }
         }
 
         private FebDokPlant _FebPlant=null;
@@ -403,10 +401,10 @@ namespace MelmeVik
         {
             // Molded case breakers always use the first article slot, whatever the conductor
             // arrangement.
-            if (BreakerClass == FebUtil.Entities.BreakerClassEnum.MoldedCaseCircuitBreaker)
+            if (BreakerClass == FebUtil.Entities.BreakerClassEnum.MCCB)
                 return 0;
 
-            if (liveConductorArrangement == FebUtil.Entities.LiveConductorArrangementEnum.LineN)
+            if (liveConductorArrangement == FebUtil.Entities.LiveConductorArrangementEnum.L1_L2_L3_N)
             {
                 // A line-plus-neutral arrangement maps to a 3-pole article when three conductors
                 // are designed, and to 4-pole for any other count.
@@ -417,7 +415,7 @@ namespace MelmeVik
             }
             else
             {
-                if (liveConductorArrangement == FebUtil.Entities.LiveConductorArrangementEnum.DoubleLine)
+                if (liveConductorArrangement == FebUtil.Entities.LiveConductorArrangementEnum.L1_L2_L3)
                     return 2; // 3p
                 else
                 {

@@ -53,15 +53,16 @@ namespace FebUpdate
     private WebClient webClient = new WebClient();
     private WebBrowser webBrowser1 = new WebBrowser();
     private bool UseTestServer = false;
+    private string LicenseServerUrl = "";
 
     private ServiceProxy _serviceProxy;
 
     private void InitProxy()
     {
       if (UseTestServer)
-        _serviceProxy = new ServiceProxy(ClientProtocolEnum.http);
+        _serviceProxy = new ServiceProxy(ClientProtocolEnum.testdev_NLSwebservice, LicenseServerUrl);
       else
-        _serviceProxy = new ServiceProxy(ClientProtocolEnum.https);
+        _serviceProxy = new ServiceProxy(ClientProtocolEnum.LsFebdok, LicenseServerUrl);
     }
 
     public FebUpdateDlg()
@@ -70,11 +71,12 @@ namespace FebUpdate
       FebColors.SetOriginalColours();
       Standard(this, components);
 
-      FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", Operator.E_xact);
+      FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", Operator.FebDok);
       ureg = FebDa_tabases.FebUserReg;
 
       Microsoft.Win32.RegistryKey rKey = FebDokKeys.KeyFebDokCurrentUser.OpenSubKey("License");
       UseTestServer = ((string)(rKey.GetValue("UseTestServer", "FALSE")) == "TRUE");
+      LicenseServerUrl = (string)rKey.GetValue("LicenseServerUrl", "");
 
       InitProxy();
 
@@ -92,7 +94,10 @@ namespace FebUpdate
       // If a new exe was downloaded, start it
       //  otherwise copy the MDB file over the database
 
-      if (MessageBox.Show(Resources.strDownload1, Resources.strDownload2, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+      // A failed or cancelled download is neither started nor copied over the database
+      if (e.Error != null)
+        MessageBox.Show(e.Error.Message);
+      if (e.Error == null && !e.Cancelled && MessageBox.Show(Resources.strDownload1, Resources.strDownload2, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
       {
         try
         {
@@ -160,8 +165,8 @@ namespace FebUpdate
         progressBar1.Minimum = 0;
         lblProgress.Text = "Porting to SQL";
 
-        string dirMdb = C_onnectionSt_rings.GetMdbCo_nnectionStri_ng(strTorletraDb, strSystemDb);
-        string dirSql = C_onnectionSt_rings.GetDbCo_nnectio_nStrin_g(RegEnum.SystemDb, "", Operator.E_xact);
+        string dirMdb = ConnectionStrings.GetMdbConnectionString(strTorletraDb, strSystemDb);
+        string dirSql = ConnectionStrings.GetDbConnectionString(RegEnum.TorletraReg, "", Operator.FebDok);
         HarryPorter hp = new HarryPorter(null, null);
         hp.StatusChanged += new ChangedEventHandler(OnPorterStatusChanged);
         hp.CloneDatabases(dirMdb, dirSql, true, false);

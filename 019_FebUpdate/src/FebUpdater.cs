@@ -166,8 +166,8 @@ namespace FebUpdate
                 }
                 if ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", "") == "SQL")
                 {
-                    var _cString = SolmeRa.DbUtils.Helpers.C_onnectionSt_rings.GetMdbCo_nnectionStri_ng(strTorletraDb, strSystemDB);
-                    var _SqlConn = SolmeRa.DbUtils.Helpers.C_onnectionSt_rings.GetDbCo_nnectio_nStrin_g(RegEnum.Torletra, "", Operator.Update);
+                    var _cString = SolmeRa.DbUtils.Helpers.ConnectionStrings.GetMdbConnectionString(strTorletraDb, strSystemDB);
+                    var _SqlConn = SolmeRa.DbUtils.Helpers.ConnectionStrings.GetDbConnectionString(RegEnum.TorletraReg, "", Operator.FebDok);
                     var hp = new HarryPorter(null, null);
                     hp.StatusChanged += Hp_StatusChanged;
                     hp.CloneDatabases(_cString, _SqlConn, true, false);

@@ -1,3 +1,4 @@
+using FebGui.WinForms;
 using System;
 using System.Windows.Forms;
 
@@ -95,56 +96,44 @@ namespace VelnoTia
             // txtTotalCount
             // 
             this.txtTotalCount.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-            this.txtTotalCount.Blue = false;
-            this.txtTotalCount.Dimmed = false;
+            this.txtTotalCount.ReadOnlyColour = FebEditColourType.Normal;
             this.txtTotalCount.ForeColor = System.Drawing.Color.Black;
             this.txtTotalCount.Location = new System.Drawing.Point(262, 132);
             this.txtTotalCount.Name = "txtTotalCount";
             this.txtTotalCount.ReadOnly = true;
-            this.txtTotalCount.Red = false;
             this.txtTotalCount.Size = new System.Drawing.Size(76, 20);
             this.txtTotalCount.TabIndex = 0;
             this.txtTotalCount.TabStop = false;
             this.txtTotalCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtTotalCount.Violet = false;
             this.txtTotalCount.Visible = false;
-            this.txtTotalCount.Yellow = false;
             // 
             // txtActualCount
             // 
             this.txtActualCount.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-            this.txtActualCount.Blue = false;
-            this.txtActualCount.Dimmed = false;
+            this.txtActualCount.ReadOnlyColour = FebEditColourType.Normal;
             this.txtActualCount.ForeColor = System.Drawing.Color.Black;
             this.txtActualCount.Location = new System.Drawing.Point(106, 132);
             this.txtActualCount.Name = "txtActualCount";
             this.txtActualCount.ReadOnly = true;
-            this.txtActualCount.Red = false;
             this.txtActualCount.Size = new System.Drawing.Size(76, 20);
             this.txtActualCount.TabIndex = 1;
             this.txtActualCount.TabStop = false;
             this.txtActualCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtActualCount.Violet = false;
             this.txtActualCount.Visible = false;
-            this.txtActualCount.Yellow = false;
             // 
             // txtFebMessage
             // 
             this.txtFebMessage.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-            this.txtFebMessage.Blue = false;
-            this.txtFebMessage.Dimmed = false;
+            this.txtFebMessage.ReadOnlyColour = FebEditColourType.Normal;
             this.txtFebMessage.ForeColor = System.Drawing.Color.Black;
             this.txtFebMessage.Location = new System.Drawing.Point(21, 12);
             this.txtFebMessage.Multiline = true;
             this.txtFebMessage.Name = "txtFebMessage";
             this.txtFebMessage.ReadOnly = true;
-            this.txtFebMessage.Red = false;
             this.txtFebMessage.Size = new System.Drawing.Size(363, 104);
             this.txtFebMessage.TabIndex = 2;
             this.txtFebMessage.TabStop = false;
             this.txtFebMessage.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtFebMessage.Violet = false;
-            this.txtFebMessage.Yellow = false;
             // 
             // lblTotalCount
             // 

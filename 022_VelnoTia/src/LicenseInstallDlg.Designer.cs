@@ -1,3 +1,4 @@
+using FebGui.WinForms;
 namespace VelnoTia
 {
 	internal partial class LicenseInstallDlg
@@ -80,66 +81,50 @@ namespace VelnoTia
 			// txtLicenseeZipCode
 			// 
 			this.txtLicenseeZipCode.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseeZipCode.Blue = false;
-			this.txtLicenseeZipCode.Dimmed = false;
+			this.txtLicenseeZipCode.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseeZipCode.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseeZipCode.Location = new System.Drawing.Point(7, 165);
 			this.txtLicenseeZipCode.Name = "txtLicenseeZipCode";
 			this.txtLicenseeZipCode.ReadOnly = true;
-			this.txtLicenseeZipCode.Red = false;
 			this.txtLicenseeZipCode.Size = new System.Drawing.Size(84, 21);
 			this.txtLicenseeZipCode.TabIndex = 4;
 			this.txtLicenseeZipCode.TabStop = false;
-			this.txtLicenseeZipCode.Violet = false;
-			this.txtLicenseeZipCode.Yellow = false;
 			// 
 			// txtLicenseePOB
 			// 
 			this.txtLicenseePOB.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseePOB.Blue = false;
-			this.txtLicenseePOB.Dimmed = false;
+			this.txtLicenseePOB.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseePOB.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseePOB.Location = new System.Drawing.Point(8, 136);
 			this.txtLicenseePOB.Name = "txtLicenseePOB";
 			this.txtLicenseePOB.ReadOnly = true;
-			this.txtLicenseePOB.Red = false;
 			this.txtLicenseePOB.Size = new System.Drawing.Size(514, 21);
 			this.txtLicenseePOB.TabIndex = 3;
 			this.txtLicenseePOB.TabStop = false;
-			this.txtLicenseePOB.Violet = false;
-			this.txtLicenseePOB.Yellow = false;
 			// 
 			// txtLicenseeZipName
 			// 
 			this.txtLicenseeZipName.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseeZipName.Blue = false;
-			this.txtLicenseeZipName.Dimmed = false;
+			this.txtLicenseeZipName.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseeZipName.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseeZipName.Location = new System.Drawing.Point(99, 165);
 			this.txtLicenseeZipName.Name = "txtLicenseeZipName";
 			this.txtLicenseeZipName.ReadOnly = true;
-			this.txtLicenseeZipName.Red = false;
 			this.txtLicenseeZipName.Size = new System.Drawing.Size(422, 21);
 			this.txtLicenseeZipName.TabIndex = 5;
 			this.txtLicenseeZipName.TabStop = false;
-			this.txtLicenseeZipName.Violet = false;
-			this.txtLicenseeZipName.Yellow = false;
 			// 
 			// txtLicenseeCountry
 			// 
 			this.txtLicenseeCountry.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseeCountry.Blue = false;
-			this.txtLicenseeCountry.Dimmed = false;
+			this.txtLicenseeCountry.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseeCountry.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseeCountry.Location = new System.Drawing.Point(7, 194);
 			this.txtLicenseeCountry.Name = "txtLicenseeCountry";
 			this.txtLicenseeCountry.ReadOnly = true;
-			this.txtLicenseeCountry.Red = false;
 			this.txtLicenseeCountry.Size = new System.Drawing.Size(514, 21);
 			this.txtLicenseeCountry.TabIndex = 6;
 			this.txtLicenseeCountry.TabStop = false;
-			this.txtLicenseeCountry.Violet = false;
-			this.txtLicenseeCountry.Yellow = false;
 			// 
 			// lblNumberOfLicencesTransfered
 			// 
@@ -152,104 +137,80 @@ namespace VelnoTia
 			// txtNumberOfLicensesInstalled
 			// 
 			this.txtNumberOfLicensesInstalled.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtNumberOfLicensesInstalled.Blue = false;
-			this.txtNumberOfLicensesInstalled.Dimmed = false;
+			this.txtNumberOfLicensesInstalled.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtNumberOfLicensesInstalled.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtNumberOfLicensesInstalled.ForeColor = System.Drawing.Color.Black;
 			this.txtNumberOfLicensesInstalled.Location = new System.Drawing.Point(455, 359);
 			this.txtNumberOfLicensesInstalled.Name = "txtNumberOfLicensesInstalled";
 			this.txtNumberOfLicensesInstalled.ReadOnly = true;
-			this.txtNumberOfLicensesInstalled.Red = false;
 			this.txtNumberOfLicensesInstalled.Size = new System.Drawing.Size(111, 21);
 			this.txtNumberOfLicensesInstalled.TabIndex = 7;
 			this.txtNumberOfLicensesInstalled.TabStop = false;
-			this.txtNumberOfLicensesInstalled.Violet = false;
-			this.txtNumberOfLicensesInstalled.Yellow = false;
 			// 
 			// txtNumberOfLicensesAvailable
 			// 
 			this.txtNumberOfLicensesAvailable.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtNumberOfLicensesAvailable.Blue = false;
-			this.txtNumberOfLicensesAvailable.Dimmed = false;
+			this.txtNumberOfLicensesAvailable.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtNumberOfLicensesAvailable.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtNumberOfLicensesAvailable.ForeColor = System.Drawing.Color.Black;
 			this.txtNumberOfLicensesAvailable.Location = new System.Drawing.Point(455, 389);
 			this.txtNumberOfLicensesAvailable.Name = "txtNumberOfLicensesAvailable";
 			this.txtNumberOfLicensesAvailable.ReadOnly = true;
-			this.txtNumberOfLicensesAvailable.Red = false;
 			this.txtNumberOfLicensesAvailable.Size = new System.Drawing.Size(111, 21);
 			this.txtNumberOfLicensesAvailable.TabIndex = 8;
 			this.txtNumberOfLicensesAvailable.TabStop = false;
-			this.txtNumberOfLicensesAvailable.Violet = false;
-			this.txtNumberOfLicensesAvailable.Yellow = false;
 			// 
 			// txtNumberOfLicenseDepartments
 			// 
 			this.txtNumberOfLicenseDepartments.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtNumberOfLicenseDepartments.Blue = false;
-			this.txtNumberOfLicenseDepartments.Dimmed = false;
+			this.txtNumberOfLicenseDepartments.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtNumberOfLicenseDepartments.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtNumberOfLicenseDepartments.ForeColor = System.Drawing.Color.Black;
 			this.txtNumberOfLicenseDepartments.Location = new System.Drawing.Point(455, 419);
 			this.txtNumberOfLicenseDepartments.Name = "txtNumberOfLicenseDepartments";
 			this.txtNumberOfLicenseDepartments.ReadOnly = true;
-			this.txtNumberOfLicenseDepartments.Red = false;
 			this.txtNumberOfLicenseDepartments.Size = new System.Drawing.Size(111, 21);
 			this.txtNumberOfLicenseDepartments.TabIndex = 9;
 			this.txtNumberOfLicenseDepartments.TabStop = false;
-			this.txtNumberOfLicenseDepartments.Violet = false;
-			this.txtNumberOfLicenseDepartments.Yellow = false;
 			// 
 			// txtNumberOfLicencesTransfered
 			// 
 			this.txtNumberOfLicencesTransfered.BackColor = System.Drawing.Color.White;
-			this.txtNumberOfLicencesTransfered.Blue = false;
-			this.txtNumberOfLicencesTransfered.Dimmed = false;
+			this.txtNumberOfLicencesTransfered.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtNumberOfLicencesTransfered.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtNumberOfLicencesTransfered.ForeColor = System.Drawing.Color.Black;
 			this.txtNumberOfLicencesTransfered.Location = new System.Drawing.Point(455, 449);
 			this.txtNumberOfLicencesTransfered.Name = "txtNumberOfLicencesTransfered";
-			this.txtNumberOfLicencesTransfered.Red = false;
 			this.txtNumberOfLicencesTransfered.Size = new System.Drawing.Size(111, 21);
 			this.txtNumberOfLicencesTransfered.TabIndex = 10;
-			this.txtNumberOfLicencesTransfered.Violet = false;
-			this.txtNumberOfLicencesTransfered.Yellow = false;
 			this.txtNumberOfLicencesTransfered.TextChanged += new System.EventHandler(this.txtNumberOfLicencesTransfered_TextChanged);
 			// 
 			// txtLicenseNumber
 			// 
 			this.txtLicenseNumber.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseNumber.Blue = false;
-			this.txtLicenseNumber.Dimmed = false;
+			this.txtLicenseNumber.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtLicenseNumber.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseNumber.Location = new System.Drawing.Point(197, 27);
 			this.txtLicenseNumber.Name = "txtLicenseNumber";
 			this.txtLicenseNumber.ReadOnly = true;
-			this.txtLicenseNumber.Red = false;
 			this.txtLicenseNumber.Size = new System.Drawing.Size(91, 21);
 			this.txtLicenseNumber.TabIndex = 11;
 			this.txtLicenseNumber.TabStop = false;
-			this.txtLicenseNumber.Violet = false;
-			this.txtLicenseNumber.Yellow = false;
 			// 
 			// txtLicenseCode
 			// 
 			this.txtLicenseCode.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseCode.Blue = false;
-			this.txtLicenseCode.Dimmed = false;
+			this.txtLicenseCode.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtLicenseCode.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseCode.Location = new System.Drawing.Point(394, 62);
 			this.txtLicenseCode.Name = "txtLicenseCode";
 			this.txtLicenseCode.ReadOnly = true;
-			this.txtLicenseCode.Red = false;
 			this.txtLicenseCode.Size = new System.Drawing.Size(172, 21);
 			this.txtLicenseCode.TabIndex = 12;
 			this.txtLicenseCode.TabStop = false;
 			this.txtLicenseCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.txtLicenseCode.Violet = false;
-			this.txtLicenseCode.Yellow = false;
 			// 
 			// lblLicenseNumber
 			// 
@@ -287,68 +248,52 @@ namespace VelnoTia
 			// txtLicensePropertyName
 			// 
 			this.txtLicensePropertyName.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicensePropertyName.Blue = false;
-			this.txtLicensePropertyName.Dimmed = false;
+			this.txtLicensePropertyName.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicensePropertyName.ForeColor = System.Drawing.Color.Black;
 			this.txtLicensePropertyName.Location = new System.Drawing.Point(7, 78);
 			this.txtLicensePropertyName.MaxLength = 40;
 			this.txtLicensePropertyName.Name = "txtLicensePropertyName";
 			this.txtLicensePropertyName.ReadOnly = true;
-			this.txtLicensePropertyName.Red = false;
 			this.txtLicensePropertyName.Size = new System.Drawing.Size(514, 21);
 			this.txtLicensePropertyName.TabIndex = 7;
 			this.txtLicensePropertyName.TabStop = false;
-			this.txtLicensePropertyName.Violet = false;
-			this.txtLicensePropertyName.Yellow = false;
 			// 
 			// txtLicenseeAddress
 			// 
 			this.txtLicenseeAddress.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseeAddress.Blue = false;
-			this.txtLicenseeAddress.Dimmed = false;
+			this.txtLicenseeAddress.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseeAddress.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseeAddress.Location = new System.Drawing.Point(8, 107);
 			this.txtLicenseeAddress.Name = "txtLicenseeAddress";
 			this.txtLicenseeAddress.ReadOnly = true;
-			this.txtLicenseeAddress.Red = false;
 			this.txtLicenseeAddress.Size = new System.Drawing.Size(514, 21);
 			this.txtLicenseeAddress.TabIndex = 2;
 			this.txtLicenseeAddress.TabStop = false;
-			this.txtLicenseeAddress.Violet = false;
-			this.txtLicenseeAddress.Yellow = false;
 			// 
 			// txtLicenseeDepartment
 			// 
 			this.txtLicenseeDepartment.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseeDepartment.Blue = false;
-			this.txtLicenseeDepartment.Dimmed = false;
+			this.txtLicenseeDepartment.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseeDepartment.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseeDepartment.Location = new System.Drawing.Point(8, 49);
 			this.txtLicenseeDepartment.Name = "txtLicenseeDepartment";
 			this.txtLicenseeDepartment.ReadOnly = true;
-			this.txtLicenseeDepartment.Red = false;
 			this.txtLicenseeDepartment.Size = new System.Drawing.Size(514, 21);
 			this.txtLicenseeDepartment.TabIndex = 1;
 			this.txtLicenseeDepartment.TabStop = false;
-			this.txtLicenseeDepartment.Violet = false;
-			this.txtLicenseeDepartment.Yellow = false;
 			// 
 			// txtLicenseeName
 			// 
 			this.txtLicenseeName.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseeName.Blue = false;
-			this.txtLicenseeName.Dimmed = false;
+			this.txtLicenseeName.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseeName.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseeName.Location = new System.Drawing.Point(8, 20);
 			this.txtLicenseeName.MaxLength = 40;
 			this.txtLicenseeName.Name = "txtLicenseeName";
 			this.txtLicenseeName.ReadOnly = true;
-			this.txtLicenseeName.Red = false;
 			this.txtLicenseeName.Size = new System.Drawing.Size(514, 21);
 			this.txtLicenseeName.TabIndex = 0;
 			this.txtLicenseeName.TabStop = false;
-			this.txtLicenseeName.Violet = false;
-			this.txtLicenseeName.Yellow = false;
 			this.txtLicenseeName.Leave += new System.EventHandler(this.txtLicenseeName_Leave);
 			// 
 			// lblNumberOfLicensesInstalled
@@ -408,20 +353,16 @@ namespace VelnoTia
 			// txtLicenseVersion
 			// 
 			this.txtLicenseVersion.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtLicenseVersion.Blue = false;
-			this.txtLicenseVersion.Dimmed = false;
+			this.txtLicenseVersion.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtLicenseVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtLicenseVersion.ForeColor = System.Drawing.Color.Black;
 			this.txtLicenseVersion.Location = new System.Drawing.Point(395, 28);
 			this.txtLicenseVersion.Name = "txtLicenseVersion";
 			this.txtLicenseVersion.ReadOnly = true;
-			this.txtLicenseVersion.Red = false;
 			this.txtLicenseVersion.Size = new System.Drawing.Size(171, 21);
 			this.txtLicenseVersion.TabIndex = 17;
 			this.txtLicenseVersion.TabStop = false;
 			this.txtLicenseVersion.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.txtLicenseVersion.Violet = false;
-			this.txtLicenseVersion.Yellow = false;
 			// 
 			// lblLicenseVersion
 			// 
@@ -434,19 +375,15 @@ namespace VelnoTia
 			// txtTotalNumberOfAccessRights
 			// 
 			this.txtTotalNumberOfAccessRights.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-			this.txtTotalNumberOfAccessRights.Blue = false;
-			this.txtTotalNumberOfAccessRights.Dimmed = false;
+			this.txtTotalNumberOfAccessRights.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtTotalNumberOfAccessRights.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
 			this.txtTotalNumberOfAccessRights.ForeColor = System.Drawing.Color.Black;
 			this.txtTotalNumberOfAccessRights.Location = new System.Drawing.Point(454, 332);
 			this.txtTotalNumberOfAccessRights.Name = "txtTotalNumberOfAccessRights";
 			this.txtTotalNumberOfAccessRights.ReadOnly = true;
-			this.txtTotalNumberOfAccessRights.Red = false;
 			this.txtTotalNumberOfAccessRights.Size = new System.Drawing.Size(111, 21);
 			this.txtTotalNumberOfAccessRights.TabIndex = 19;
 			this.txtTotalNumberOfAccessRights.TabStop = false;
-			this.txtTotalNumberOfAccessRights.Violet = false;
-			this.txtTotalNumberOfAccessRights.Yellow = false;
 			// 
 			// lblTotalNumberOfAccessRights
 			// 

@@ -1,3 +1,4 @@
+using FebGui.WinForms;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -319,11 +320,11 @@ namespace VelnoTia
                                                     TorletraApp.LicenseAgreementCancelledDate.Value.ToShortDateString();
                 if (TorletraApp.LicenseAgreementCancelled)
                 {
-                    txtNumberOfLicensesInstalled.Red    = true;
+                    txtNumberOfLicensesInstalled.ReadOnlyColour = FebEditColourType.Red;
                 }
                 else if (TorletraApp.LicenseAgreementCancelledDate < DateTime.Now.AddDays(28))
                 {
-                    txtNumberOfLicensesInstalled.Yellow = true;
+                    txtNumberOfLicensesInstalled.ReadOnlyColour = FebEditColourType.Yellow;
                 }
             }
             else if (TorletraApp.LicenseDateExpiring)
@@ -336,11 +337,11 @@ namespace VelnoTia
                 // yellow.
                 if (TorletraApp.LicenseDateExpiringDate < DateTime.Now)
                 {
-                    txtNumberOfLicensesInstalled.Red    = true;
+                    txtNumberOfLicensesInstalled.ReadOnlyColour = FebEditColourType.Red;
                 }
                 else if (TorletraApp.LicenseDateExpiringDate < DateTime.Now.AddDays(28))
                 {
-                    txtNumberOfLicensesInstalled.Yellow = true;
+                    txtNumberOfLicensesInstalled.ReadOnlyColour = FebEditColourType.Yellow;
                 }
             }
             else

@@ -1,3 +1,4 @@
+using FebGui.WinForms;
 using Microsoft.Win32;
 
 using System;
@@ -299,54 +300,42 @@ namespace VelnoTia
       this.txtMessage.AcceptsReturn = true;
       this.txtMessage.AcceptsTab = true;
       this.txtMessage.BackColor = SystemColors.GradientInactiveCaption;
-      this.txtMessage.Blue = false;
-      this.txtMessage.Dimmed = false;
+      this.txtMessage.ReadOnlyColour = FebEditColourType.Normal;
       this.txtMessage.ForeColor = Color.Black;
       this.txtMessage.Location = new Point(16, 15);
       this.txtMessage.Margin = new System.Windows.Forms.Padding(4);
       this.txtMessage.Multiline = true;
       this.txtMessage.Name = "txtMessage";
       this.txtMessage.ReadOnly = true;
-      this.txtMessage.Red = false;
       this.txtMessage.Size = new Size(679, 162);
       this.txtMessage.TabIndex = 0;
       this.txtMessage.TabStop = false;
-      this.txtMessage.Violet = false;
-      this.txtMessage.Yellow = false;
       // 
       // txtSerialNumber
       // 
       this.txtSerialNumber.BackColor = SystemColors.GradientInactiveCaption;
-      this.txtSerialNumber.Blue = false;
+      this.txtSerialNumber.ReadOnlyColour = FebEditColourType.Normal;
       this.txtSerialNumber.CharacterCasing = CharacterCasing.Upper;
-      this.txtSerialNumber.Dimmed = false;
       this.txtSerialNumber.ForeColor = Color.Black;
       this.txtSerialNumber.Location = new Point(177, 201);
       this.txtSerialNumber.MaxLength = 50;
       this.txtSerialNumber.Name = "txtSerialNumber";
       this.txtSerialNumber.ReadOnly = true;
-      this.txtSerialNumber.Red = false;
       this.txtSerialNumber.Size = new Size(398, 22);
       this.txtSerialNumber.TabIndex = 1;
       this.txtSerialNumber.TabStop = false;
-      this.txtSerialNumber.Violet = false;
-      this.txtSerialNumber.Yellow = false;
       // 
       // txtLockCode
       // 
       this.txtLockCode.BackColor = Color.White;
-      this.txtLockCode.Blue = false;
+      this.txtLockCode.ReadOnlyColour = FebEditColourType.Normal;
       this.txtLockCode.CharacterCasing = CharacterCasing.Upper;
-      this.txtLockCode.Dimmed = false;
       this.txtLockCode.ForeColor = Color.Black;
       this.txtLockCode.Location = new Point(177, 240);
       this.txtLockCode.MaxLength = 50;
       this.txtLockCode.Name = "txtLockCode";
-      this.txtLockCode.Red = false;
       this.txtLockCode.Size = new Size(398, 22);
       this.txtLockCode.TabIndex = 0;
-      this.txtLockCode.Violet = false;
-      this.txtLockCode.Yellow = false;
       this.txtLockCode.TextChanged += new EventHandler(txtLockCode_TextChanged);
       // 
       // lblSerialNumber

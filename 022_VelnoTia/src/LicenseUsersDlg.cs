@@ -1,3 +1,4 @@
+using FebGui.WinForms;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -198,32 +199,24 @@ namespace VelnoTia
       // txtMaxNumberOfUsers
       // 
       this.txtMaxNumberOfUsers.BackColor = SystemColors.GradientInactiveCaption;
-      this.txtMaxNumberOfUsers.Blue = false;
-      this.txtMaxNumberOfUsers.Dimmed = false;
+      this.txtMaxNumberOfUsers.ReadOnlyColour = FebEditColourType.Normal;
       this.txtMaxNumberOfUsers.ForeColor = Color.Black;
       this.txtMaxNumberOfUsers.Location = new Point(553, 33);
       this.txtMaxNumberOfUsers.Name = "txtMaxNumberOfUsers";
       this.txtMaxNumberOfUsers.ReadOnly = true;
-      this.txtMaxNumberOfUsers.Red = false;
       this.txtMaxNumberOfUsers.Size = new Size(43, 20);
       this.txtMaxNumberOfUsers.TabIndex = 0;
-      this.txtMaxNumberOfUsers.Violet = false;
-      this.txtMaxNumberOfUsers.Yellow = false;
       // 
       // txtActualNumberOfUsers
       // 
       this.txtActualNumberOfUsers.BackColor = SystemColors.GradientInactiveCaption;
-      this.txtActualNumberOfUsers.Blue = false;
-      this.txtActualNumberOfUsers.Dimmed = false;
+      this.txtActualNumberOfUsers.ReadOnlyColour = FebEditColourType.Normal;
       this.txtActualNumberOfUsers.ForeColor = Color.Black;
       this.txtActualNumberOfUsers.Location = new Point(553, 59);
       this.txtActualNumberOfUsers.Name = "txtActualNumberOfUsers";
       this.txtActualNumberOfUsers.ReadOnly = true;
-      this.txtActualNumberOfUsers.Red = false;
       this.txtActualNumberOfUsers.Size = new Size(43, 20);
       this.txtActualNumberOfUsers.TabIndex = 1;
-      this.txtActualNumberOfUsers.Violet = false;
-      this.txtActualNumberOfUsers.Yellow = false;
       // 
       // lblMaxNumberOfUsers
       // 
@@ -286,34 +279,26 @@ namespace VelnoTia
       // txtActualNumberOfUsersLicense
       // 
       this.txtActualNumberOfUsersLicense.BackColor = SystemColors.GradientInactiveCaption;
-      this.txtActualNumberOfUsersLicense.Blue = false;
-      this.txtActualNumberOfUsersLicense.Dimmed = false;
+      this.txtActualNumberOfUsersLicense.ReadOnlyColour = FebEditColourType.Normal;
       this.txtActualNumberOfUsersLicense.ForeColor = Color.Black;
       this.txtActualNumberOfUsersLicense.Location = new Point(504, 59);
       this.txtActualNumberOfUsersLicense.Name = "txtActualNumberOfUsersLicense";
       this.txtActualNumberOfUsersLicense.ReadOnly = true;
-      this.txtActualNumberOfUsersLicense.Red = false;
       this.txtActualNumberOfUsersLicense.Size = new Size(43, 20);
       this.txtActualNumberOfUsersLicense.TabIndex = 9;
-      this.txtActualNumberOfUsersLicense.Violet = false;
       this.txtActualNumberOfUsersLicense.Visible = false;
-      this.txtActualNumberOfUsersLicense.Yellow = false;
       // 
       // txtMaxNumberOfUsersLicense
       // 
       this.txtMaxNumberOfUsersLicense.BackColor = SystemColors.GradientInactiveCaption;
-      this.txtMaxNumberOfUsersLicense.Blue = false;
-      this.txtMaxNumberOfUsersLicense.Dimmed = false;
+      this.txtMaxNumberOfUsersLicense.ReadOnlyColour = FebEditColourType.Normal;
       this.txtMaxNumberOfUsersLicense.ForeColor = Color.Black;
       this.txtMaxNumberOfUsersLicense.Location = new Point(504, 33);
       this.txtMaxNumberOfUsersLicense.Name = "txtMaxNumberOfUsersLicense";
       this.txtMaxNumberOfUsersLicense.ReadOnly = true;
-      this.txtMaxNumberOfUsersLicense.Red = false;
       this.txtMaxNumberOfUsersLicense.Size = new Size(43, 20);
       this.txtMaxNumberOfUsersLicense.TabIndex = 8;
-      this.txtMaxNumberOfUsersLicense.Violet = false;
       this.txtMaxNumberOfUsersLicense.Visible = false;
-      this.txtMaxNumberOfUsersLicense.Yellow = false;
       // 
       // LicenseUsersDlg
       // 

@@ -1,3 +1,4 @@
+using FebGui.WinForms;
 using System;
 using System.Windows.Forms;
 
@@ -151,11 +152,11 @@ namespace VelnoTia
             this.btnRemoveAttachment = new System.Windows.Forms.Button();
             this.btnSendEmail = new System.Windows.Forms.Button();
             this.btnEndDialog = new System.Windows.Forms.Button();
-            this.txtEmailMessage = new VelnoTia.FebEdit();
-            this.txtEmailSubject = new VelnoTia.FebEdit();
-            this.txtEmailFrom = new VelnoTia.FebEdit();
-            this.txtEmailCopyTo = new VelnoTia.FebEdit();
-            this.txtEmailTo = new VelnoTia.FebEdit();
+            this.txtEmailMessage = new FebGui.WinForms.FebEdit();
+            this.txtEmailSubject = new FebGui.WinForms.FebEdit();
+            this.txtEmailFrom = new FebGui.WinForms.FebEdit();
+            this.txtEmailCopyTo = new FebGui.WinForms.FebEdit();
+            this.txtEmailTo = new FebGui.WinForms.FebEdit();
             this.SuspendLayout();
             // 
             // label1
@@ -252,75 +253,55 @@ namespace VelnoTia
             // txtEmailMessage
             // 
             this.txtEmailMessage.BackColor = System.Drawing.Color.White;
-            this.txtEmailMessage.Blue = false;
-            this.txtEmailMessage.Dimmed = false;
+            this.txtEmailMessage.ReadOnlyColour = FebEditColourType.Normal;
             this.txtEmailMessage.ForeColor = System.Drawing.Color.Black;
             this.txtEmailMessage.Location = new System.Drawing.Point(16, 142);
             this.txtEmailMessage.Multiline = true;
             this.txtEmailMessage.Name = "txtEmailMessage";
-            this.txtEmailMessage.Red = false;
             this.txtEmailMessage.Size = new System.Drawing.Size(470, 218);
             this.txtEmailMessage.TabIndex = 8;
-            this.txtEmailMessage.Violet = false;
-            this.txtEmailMessage.Yellow = false;
             // 
             // txtEmailSubject
             // 
             this.txtEmailSubject.BackColor = System.Drawing.Color.White;
-            this.txtEmailSubject.Blue = false;
-            this.txtEmailSubject.Dimmed = false;
+            this.txtEmailSubject.ReadOnlyColour = FebEditColourType.Normal;
             this.txtEmailSubject.ForeColor = System.Drawing.Color.Black;
             this.txtEmailSubject.Location = new System.Drawing.Point(144, 106);
             this.txtEmailSubject.Name = "txtEmailSubject";
-            this.txtEmailSubject.Red = false;
             this.txtEmailSubject.Size = new System.Drawing.Size(342, 20);
             this.txtEmailSubject.TabIndex = 7;
-            this.txtEmailSubject.Violet = false;
-            this.txtEmailSubject.Yellow = false;
             this.txtEmailSubject.TextChanged += new System.EventHandler(this.txtEmailSubject_TextChanged);
             // 
             // txtEmailFrom
             // 
             this.txtEmailFrom.BackColor = System.Drawing.Color.White;
-            this.txtEmailFrom.Blue = false;
-            this.txtEmailFrom.Dimmed = false;
+            this.txtEmailFrom.ReadOnlyColour = FebEditColourType.Normal;
             this.txtEmailFrom.ForeColor = System.Drawing.Color.Black;
             this.txtEmailFrom.Location = new System.Drawing.Point(144, 77);
             this.txtEmailFrom.Name = "txtEmailFrom";
-            this.txtEmailFrom.Red = false;
             this.txtEmailFrom.Size = new System.Drawing.Size(342, 20);
             this.txtEmailFrom.TabIndex = 6;
-            this.txtEmailFrom.Violet = false;
-            this.txtEmailFrom.Yellow = false;
             this.txtEmailFrom.TextChanged += new System.EventHandler(this.txtEmailFrom_TextChanged);
             // 
             // txtEmailCopyTo
             // 
             this.txtEmailCopyTo.BackColor = System.Drawing.Color.White;
-            this.txtEmailCopyTo.Blue = false;
-            this.txtEmailCopyTo.Dimmed = false;
+            this.txtEmailCopyTo.ReadOnlyColour = FebEditColourType.Normal;
             this.txtEmailCopyTo.ForeColor = System.Drawing.Color.Black;
             this.txtEmailCopyTo.Location = new System.Drawing.Point(144, 48);
             this.txtEmailCopyTo.Name = "txtEmailCopyTo";
-            this.txtEmailCopyTo.Red = false;
             this.txtEmailCopyTo.Size = new System.Drawing.Size(342, 20);
             this.txtEmailCopyTo.TabIndex = 5;
-            this.txtEmailCopyTo.Violet = false;
-            this.txtEmailCopyTo.Yellow = false;
             // 
             // txtEmailTo
             // 
             this.txtEmailTo.BackColor = System.Drawing.Color.White;
-            this.txtEmailTo.Blue = false;
-            this.txtEmailTo.Dimmed = false;
+            this.txtEmailTo.ReadOnlyColour = FebEditColourType.Normal;
             this.txtEmailTo.ForeColor = System.Drawing.Color.Black;
             this.txtEmailTo.Location = new System.Drawing.Point(144, 19);
             this.txtEmailTo.Name = "txtEmailTo";
-            this.txtEmailTo.Red = false;
             this.txtEmailTo.Size = new System.Drawing.Size(342, 20);
             this.txtEmailTo.TabIndex = 1;
-            this.txtEmailTo.Violet = false;
-            this.txtEmailTo.Yellow = false;
             this.txtEmailTo.TextChanged += new System.EventHandler(this.txtEmailTo_TextChanged);
             // 
             // SendEmailDlg

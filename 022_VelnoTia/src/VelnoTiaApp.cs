@@ -1,10 +1,8 @@
 using System;
 using VelnoTia;
-using VelnoTia.TorletraUtils;
 using VelnoTia.NlsLogic.LsModels;
 using TmsLibrary;
 using Microsoft.Win32;
-using VelnoTia.TorletraLicLibrary;
 
 namespace VelnoTia
 {
@@ -175,7 +173,7 @@ namespace VelnoTia
         /// </summary>
         public int NumberOfUsersLoggedOn()
         {
-            return TorletraApp.NumberOfUsersLoggedOn("----");
+            return TorletraApp.NumberOfUsersLoggedOn("-----");
         }
 
         /// <summary>
@@ -189,7 +187,7 @@ namespace VelnoTia
         /// <summary>
         /// Write the license data to file
         /// </summary>
-        public bool WriteLicenseFile(string licenseFileName)
+        public bool WriteLicenseFile(string licenseFileName = "")
         {
             TorletraApp.SaveLicenseData(true);
             if (String.IsNullOrEmpty(licenseFileName))
@@ -207,7 +205,7 @@ namespace VelnoTia
         /// </summary>
         /// <param name="licenseFileName">Name of the license file to read</param>
         /// <param name="acceptOldVersion">Accept older versions of file</param>
-        public bool ReadLicenseFile(string licenseFileName, bool acceptOldVersion)
+        public bool ReadLicenseFile(string licenseFileName = "", bool acceptOldVersion = false)
         {
             int readResult = 0;
             if (string.IsNullOrEmpty(licenseFileName))

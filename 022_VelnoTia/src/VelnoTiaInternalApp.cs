@@ -24,6 +24,7 @@ namespace VelnoTia
     using System.Threading;
     using Properties;
     using LsClient;
+    using FebUtil.Operations;
 
     class VelnoTiaInternalApp
     {
@@ -37,6 +38,7 @@ namespace VelnoTia
         private int DeveloperMode;
         private bool ShowDetailedMessages;
         private bool UseTestServer;
+        private string LicenseServerUrl;
 
         public VelnoTiaInternalApp()
         {
@@ -568,6 +570,7 @@ namespace VelnoTia
             if (ShowDetailedMessages && showMessageBox) MessageBox.Show("TorletraLlicense LicenseInit: Registry key found");
 
             UseTestServer = (string)mk.GetValue("UseTestServer", "FALSE") == "TRUE";
+            LicenseServerUrl = (string)mk.GetValue("LicenseServerUrl", "");
             DeveloperMode = (int)mk.GetValue("DeveloperMode", (int)-1);
 
             LicenseFileName = mk.GetValue("LicensePath", "").ToString();
@@ -2807,15 +2810,13 @@ namespace VelnoTia
                     tempUser.WriteFile(UsersFile);
                 }
                 LockFile.WriteByte(0);
+                LicenseMaxNumberOfLicensesInstalled = i + additionalAccessRights;
                 newLength = Math.Max(newLength, LicenseMaxNumberOfLicensesInstalled + 1);
                 usersNewLength = Math.Max(usersNewLength, LicenseMaxNumberOfLicensesInstalled * MaxUserNameLength);
 
                 LockFile.SetLength(newLength);
                 UsersFile.SetLength(usersNewLength);
                 UsersFile.Flush();
-
-
-                LicenseMaxNumberOfLicensesInstalled = i + additionalAccessRights;
 
             }
             catch
@@ -3906,7 +3907,7 @@ namespace VelnoTia
             get
             {
                 if (licenseServer == null)
-                    licenseServer = UseTestServer ? new ServiceProxy(ClientProtocolEnum.testdev_NLSwebservice) : new ServiceProxy(ClientProtocolEnum.LsFebdok);
+                    licenseServer = UseTestServer ? new ServiceProxy(ClientProtocolEnum.testdev_NLSwebservice, LicenseServerUrl) : new ServiceProxy(ClientProtocolEnum.LsFebdok, LicenseServerUrl);
                 return licenseServer;
             }
         }

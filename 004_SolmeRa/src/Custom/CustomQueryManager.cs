@@ -5,9 +5,9 @@ using System.Linq;
 using System.Text;
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.DbUtils.Helpers;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities.Helpers;
+using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities.Helpers;
 
 namespace SolmeRa.Custom
 {
@@ -27,9 +27,9 @@ namespace SolmeRa.Custom
             get
             {
                 if (DbAdapter is SqlEncryptedDbAdapter)
-                    return AdapterEnum.CompactDB;
+                    return AdapterEnum.SqlAdapter;
                 if (DbAdapter is OleDbAdapter)
-                    return AdapterEnum.OleDb;
+                    return AdapterEnum.OleDbAdapter;
                 // Any adapter other than the two recognised kinds has no AdapterEnum value, so
                 // reading this property throws.
                 throw new NotSupportedException();

@@ -155,7 +155,7 @@ namespace SolmeRa.Custom
                 {
                     // On SQL Server a unique constraint on the column already guarantees no
                     // duplicates, so the scan is skipped; other adapters are always scanned.
-                    if (queryManager.AdapterType == AdapterEnum.MsSql && queryManager.UniqueConstraintExists(tableName, columnName))
+                    if (queryManager.AdapterType == AdapterEnum.SqlAdapter && queryManager.UniqueConstraintExists(tableName, columnName))
                     {
                         return;
                     }
@@ -384,12 +384,12 @@ namespace SolmeRa.Custom
 
                     switch (Register)
                     {
-                        case RegEnum.User:
+                        case RegEnum.UserReg:
 
                             ExecuteListOfTransactions(Transformations[version].UserRegTransformations, version);
 
                             break;
-                        case RegEnum.Torletra:
+                        case RegEnum.TorletraReg:
 
                             ExecuteListOfTransactions(Transformations[version].TorletraRegTransformations, version);
 

@@ -1,4 +1,5 @@
 using FebUtil.DbInterface;
+using IManager = FebUtil.DbInterface.IManager;
 using FebUtil.DbInterface.IManager;
 using FebUtil.Entities;
 using FebUtil.Entities.Helpers;
@@ -65,28 +66,28 @@ namespace SolmeRa.Custom
             {
                 throw new Exception("Missing Version-record ID=1");
             }
-            // The Fe register keeps its own version in record 2 and is updated from that; every
+            // The catalogue register (TorletraReg) keeps its own version in record 2 and is updated from that; every
             // other register starts from record 1.
-            Updater updater = new Updater(regRef, reg, reg == RegEnum.Fe ? _DBVersion[2] : _DBVersion[1]);
+            Updater updater = new Updater(regRef, reg, reg == RegEnum.TorletraReg ? _DBVersion[2] : _DBVersion[1]);
             bool updateMade;
             updater.Update(out updateMade);
             switch (reg)
             {
-                case RegEnum.Fe:
+                case RegEnum.TorletraReg:
                     // The new version is saved only when it is newer than the stored one, so
                     // running again after an update writes nothing.
                     if (new ComparableVersionString(LatestVersion[reg].VersionString) > _DBVersion[2])
                         SaveLatestVersion(2, regRef, LatestVersion[reg]);
                     break;
-                case RegEnum.Fd:
+                case RegEnum.UserReg:
                     break;
             }
             if (new ComparableVersionString(LatestVersion[reg].VersionString) > _DBVersion[1])
-                SaveLatestVersion(1, regRef, LatestVersion[RegEnum.Fd]);
+                SaveLatestVersion(1, regRef, LatestVersion[RegEnum.UserReg]);
         }
         private static void SaveLatestVersion(int id, CommonRegTables regReference, IVersion toVersion)
         {
-            regReference.Versions.UpdateAll(new Dictionary<FE_Version, object>() { { FE_Version.VersionNumber, toVersion.VersionString }, { FE_Version.VersionDate, toVersion.VersionDate } }, new List<int>() { id });
+            regReference.Versions.UpdateAll(new Dictionary<FE_Version, object>() { { FE_Version.VersionString, toVersion.VersionString }, { FE_Version.VersionDate, toVersion.VersionDate } }, new List<int>() { id });
         }
 
 
@@ -99,8 +100,8 @@ namespace SolmeRa.Custom
             {
                 return new Dictionary<FebUtil.DbInterface.RegEnum, IVersion>()
                 {
-                    { RegEnum.Fd, new FebUtil.Entities.Version(){VersionString = FdVersion.V6_0_92.ToString(),VersionDate = new DateTime(2021,1,26)} },
-                    { RegEnum.Fe, new FebUtil.Entities.Version(){VersionString = FdVersion.V6_0_93.ToString(),VersionDate = new DateTime(2021,2,8)}}
+                    { RegEnum.UserReg, new FebUtil.Entities.Version(){VersionString = FdVersion.V6_0_92.ToString(),VersionDate = new DateTime(2021,1,26)} },
+                    { RegEnum.TorletraReg, new FebUtil.Entities.Version(){VersionString = FdVersion.V6_0_93.ToString(),VersionDate = new DateTime(2021,2,8)}}
             };
             }
         }

@@ -1,5 +1,5 @@
 using System;
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 
 namespace SolmeRa.Indexers
 {

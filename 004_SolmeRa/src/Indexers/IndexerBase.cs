@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BelteNo.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 using System.Collections;
 
 namespace SolmeRa.Indexers

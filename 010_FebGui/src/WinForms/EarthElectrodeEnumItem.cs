@@ -13,37 +13,38 @@ namespace FebGui.WinForms
         {
             switch (earthElectrode)
             {
-                case EarthElectrodeEnum.None:
+                case EarthElectrodeEnum.NoElectrode:
                     return FebText.GetRCString("IDS_JORDING_0");
-                case EarthElectrodeEnum.RodDriven:
-                    return FebText.GetRCString("IDS_JORDING_4");
-                case EarthElectrodeEnum.RodDrilled:
-                    return FebText.GetRCString("IDS_JORDING_5");
-                case EarthElectrodeEnum.PlateBuried:
-                    return FebText.GetRCString("IDS_JORDING_6");
-                case EarthElectrodeEnum.PlateSurface:
-                    return FebText.GetRCString("IDS_JORDING_7");
-                case EarthElectrodeEnum.Tape:
-                    return FebText.GetRCString("IDS_JORDING_8");
-                case EarthElectrodeEnum.Wire:
-                    return FebText.GetRCString("IDS_JORDING_9");
-                case EarthElectrodeEnum.Structural:
-                    return FebText.GetRCString("IDS_JORDING_10");
-                case EarthElectrodeEnum.Foundation:
-                    return FebText.GetRCString("IDS_JORDING_11");
-                case EarthElectrodeEnum.Liquid:
-                    return FebText.GetRCString("IDS_JORDING_12");
-                case EarthElectrodeEnum.Gas:
-                    return FebText.GetRCString("IDS_JORDING_13");
-                case EarthElectrodeEnum.Pole:
-                    return FebText.GetRCString("IDS_JORDING_14");
                 case EarthElectrodeEnum.Rod:
                     return FebText.GetRCString("IDS_JORDING_15");
-                case EarthElectrodeEnum.Ring:
-                    return FebText.GetRCString("IDS_JORDING_16");
-                case EarthElectrodeEnum.Other:
-                    // Other has no text of its own and reuses the unspecified text from the SPD
-                    // type enum.
+                case EarthElectrodeEnum.TapeWire:
+                    return FebText.GetRCString("IDS_JORDING_8") + " / " + FebText.GetRCString("IDS_JORDING_9");
+                case EarthElectrodeEnum.Plate:
+                    return FebText.GetRCString("IDS_JORDING_6");
+                case EarthElectrodeEnum.Foundation:
+                    return FebText.GetRCString("IDS_JORDING_11");
+                case EarthElectrodeEnum.ConcreateReinforcement:
+                    return FebText.GetRCString("IDS_JORDING_10");
+                // The combined kinds are named by their two parts.
+                case EarthElectrodeEnum.TapeWireFoundation:
+                    return Combined(EarthElectrodeEnum.TapeWire, EarthElectrodeEnum.Foundation);
+                case EarthElectrodeEnum.TapeWireRod:
+                    return Combined(EarthElectrodeEnum.TapeWire, EarthElectrodeEnum.Rod);
+                case EarthElectrodeEnum.TapeWireReinforcement:
+                    return Combined(EarthElectrodeEnum.TapeWire, EarthElectrodeEnum.ConcreateReinforcement);
+                case EarthElectrodeEnum.TapeWirePlate:
+                    return Combined(EarthElectrodeEnum.TapeWire, EarthElectrodeEnum.Plate);
+                case EarthElectrodeEnum.FoundationPlate:
+                    return Combined(EarthElectrodeEnum.Foundation, EarthElectrodeEnum.Plate);
+                case EarthElectrodeEnum.FoundationReinforcement:
+                    return Combined(EarthElectrodeEnum.Foundation, EarthElectrodeEnum.ConcreateReinforcement);
+                case EarthElectrodeEnum.RodPlate:
+                    return Combined(EarthElectrodeEnum.Rod, EarthElectrodeEnum.Plate);
+                case EarthElectrodeEnum.RodReinforcement:
+                    return Combined(EarthElectrodeEnum.Rod, EarthElectrodeEnum.ConcreateReinforcement);
+                case EarthElectrodeEnum.Unspecified:
+                    // Unspecified has no text of its own and reuses the unspecified text from the
+                    // SPD type enum.
                     return FebText.GetRCString("enum_SpdTypeEnum_Unspecified");
                 default:
                     // Values without a case show this fixed, untranslated text.
@@ -51,10 +52,15 @@ namespace FebGui.WinForms
             }
         }
 
+        private static string Combined(EarthElectrodeEnum first, EarthElectrodeEnum second)
+        {
+            return first.ToText() + " + " + second.ToText();
+        }
+
         /// <summary>
         /// Reverse lookup compares against the same localized texts, so it only matches text
         /// produced in the current language. When two values share a text, the first in enum order
-        /// wins. Unmatched or null input gives None.
+        /// wins. Unmatched or null input gives NoElectrode.
         /// </summary>
         public static EarthElectrodeEnum ToEarthElectrodeEnum(this string earthElectrodeString)
         {
@@ -64,7 +70,7 @@ namespace FebGui.WinForms
                     return e;
             }
 
-            return EarthElectrodeEnum.None;
+            return EarthElectrodeEnum.NoElectrode;
         }
     }
 

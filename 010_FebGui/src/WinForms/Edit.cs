@@ -423,9 +423,8 @@ namespace FebGui.WinForms
                 {
                     this.TextChanged -= new System.EventHandler(this.FebEdit_TextChanged);
                     this.Text = this.Text + " ***";
-                    // Both lines remove the handler, so once a field is marked it stops handling
-                    // user edits. Marking twice adds " ***" twice.
-                    this.TextChanged -= new System.EventHandler(this.FebEdit_TextChanged);
+                    // Marking twice adds " ***" twice.
+                    this.TextChanged += new System.EventHandler(this.FebEdit_TextChanged);
                 }
                 else
                 {

@@ -461,16 +461,16 @@ namespace FebGui.WinForms
                 CultureInfo cultureInfo;
                 switch (country)
                 {
-                    case CountryEnum.DK:
+                    case CountryEnum.dk:
                         cultureInfo = new CultureInfo("da-DK");
                         break;
-                    case CountryEnum.FI:
+                    case CountryEnum.fi:
                         cultureInfo = new CultureInfo("fi-FI");
                         break;
-                    case CountryEnum.NO:
+                    case CountryEnum.no:
                         cultureInfo = new CultureInfo("nb-NO");
                         break;
-                    case CountryEnum.SE:
+                    case CountryEnum.se:
                         cultureInfo = new CultureInfo("sv-SE");
                         break;
                     default:

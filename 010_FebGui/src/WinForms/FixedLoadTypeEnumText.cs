@@ -12,7 +12,7 @@ namespace FebGui.WinForms
     }
 
     /// <summary>
-    /// Unmatched text, including null or text from another language, returns Undefined.
+    /// Unmatched text, including null or text from another language, returns FixedLoad.
     /// </summary>
     public static FixedLoadTypeEnum ToFixedLoadTypeEnum(this string fixedLoadTypeString)
     {
@@ -23,7 +23,7 @@ namespace FebGui.WinForms
           return (FixedLoadTypeEnum)value;
         }
       }
-      return FixedLoadTypeEnum.Undefined;
+      return FixedLoadTypeEnum.FixedLoad;
     }
   }
 

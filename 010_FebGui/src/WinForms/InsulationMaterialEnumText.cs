@@ -30,8 +30,8 @@ namespace FebGui.WinForms
     }
 
     /// <summary>
-    /// Maps stored short codes; both "PEX" and "XLPE" give PEX, and any unknown code, including
-    /// null, gives NotSet rather than PVC.
+    /// Maps stored short codes; both "PEX" and "XLPE" give XLPE, and any unknown code, including
+    /// null, gives PVC.
     /// </summary>
     public static InsulationMaterialEnum ToInsulationMaterialEnumFromOldCode(this string insulationMaterialCode)
     {
@@ -51,13 +51,13 @@ namespace FebGui.WinForms
 
         case "PEX":
         case "XLPE":
-          return InsulationMaterialEnum.PEX;
+          return InsulationMaterialEnum.XLPE;
 
         case "SiliconeRubber":
           return InsulationMaterialEnum.SiliconeRubber;
 
         default:
-          return InsulationMaterialEnum.NotSet;
+          return InsulationMaterialEnum.PVC;
       }
     }
   }

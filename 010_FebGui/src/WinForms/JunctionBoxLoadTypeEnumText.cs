@@ -13,7 +13,7 @@ namespace FebGui.WinForms
 
     /// <summary>
     /// Compares against the current localized text only, so text saved in another language does not
-    /// round-trip and yields Undefined.
+    /// round-trip and yields JunctionBox.
     /// </summary>
     public static JunctionBoxLoadTypeEnum ToJunctionBoxLoadTypeEnum(this string junctionBoxLoadTypeString)
     {
@@ -24,7 +24,7 @@ namespace FebGui.WinForms
           return (JunctionBoxLoadTypeEnum)value;
         }
       }
-      return JunctionBoxLoadTypeEnum.Undefined;
+      return JunctionBoxLoadTypeEnum.JunctionBox;
     }
   }
 

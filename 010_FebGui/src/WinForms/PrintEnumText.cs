@@ -34,7 +34,7 @@ namespace FebGui.WinForms
     }
 
     /// <summary>
-    /// Unmatched text falls back to Stående.
+    /// Unmatched text falls back to Portrait.
     /// </summary>
     public static PrintOrientationEnum ToPrintOrientationEnum(this string printOrientationString)
     {
@@ -45,7 +45,7 @@ namespace FebGui.WinForms
           return (PrintOrientationEnum)value;
         }
       }
-      return PrintOrientationEnum.Stående;
+      return PrintOrientationEnum.Portrait;
     }
   }
 }

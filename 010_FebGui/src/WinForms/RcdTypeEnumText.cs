@@ -19,7 +19,7 @@ namespace FebGui.WinForms
 
     /// <summary>
     /// Pass the same country used to produce the text, otherwise the comparison may miss; no match
-    /// gives NotConnected.
+    /// gives TypeAC.
     /// </summary>
     public static RcdTypeEnum ToRcdTypeEnum(this string rcdTypeString, CountryEnum? country = null)
     {
@@ -31,7 +31,7 @@ namespace FebGui.WinForms
         }
       }
 
-      return RcdTypeEnum.NotConnected;
+      return RcdTypeEnum.TypeAC;
     }
   }
 

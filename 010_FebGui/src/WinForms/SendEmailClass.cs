@@ -32,7 +32,7 @@ namespace FebGui.WinForms
       }
       else
       {
-        frm.FileAttachment = null;
+        frm.FileAttachment = "";
       }
       frm.ShowDialog();
       return frm.EmailSent;

@@ -287,7 +287,7 @@ namespace FebGui.WinForms
 			try
 				{
 				await Mailer.SendAsync();
-				// Done
+				EmailSent = true;
 				}
 
 			catch (MailBeeException ex)

@@ -15,8 +15,8 @@ namespace FebGui.WinForms
 
         /// <summary>
         /// Reverse lookup compares against ToText with the same country, so a string made for
-        /// another country finds no match. Unmatched text yields T1, so it cannot be told apart
-        /// from a real T1.
+        /// another country finds no match. Unmatched text yields Type1, so it cannot be told apart
+        /// from a real Type1.
         /// </summary>
         public static SpdTypeEnum ToSpdTypeEnum(this string spdTypeString, CountryEnum? country = null)
         {
@@ -25,7 +25,7 @@ namespace FebGui.WinForms
                 if (spdTypeString == spdType.ToText(country))
                     return spdType;
             }
-            return SpdTypeEnum.T1;
+            return SpdTypeEnum.Type1;
         }
     }
 

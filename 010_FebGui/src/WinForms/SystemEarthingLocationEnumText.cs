@@ -11,7 +11,7 @@ namespace FebGui.WinForms
     }
 
     /// <summary>
-    /// Matches only exact localized text, case included; anything else falls back to Private. If
+    /// Matches only exact localized text, case included; anything else falls back to AtDistributionBoard. If
     /// two members share a text, the first in declaration order wins.
     /// </summary>
     public static SystemEarthingLocationEnum ToSystemEarthingLocationEnumEnum(this string systemEarthingLocationString)
@@ -23,7 +23,7 @@ namespace FebGui.WinForms
           return (SystemEarthingLocationEnum)value;
         }
       }
-      return SystemEarthingLocationEnum.Private;
+      return SystemEarthingLocationEnum.AtDistributionBoard;
     }
   }
 

@@ -15,41 +15,41 @@ namespace FebGui.WinForms
             {
                 case TrippingClassEnum.MCB:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_MCB");
-                case TrippingClassEnum.MCB_RCBO:
+                case TrippingClassEnum.RCBO:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_RCBO");
-                case TrippingClassEnum.MCB_OVERLOAD_PROTECTION_RELEASE_THERMAL_OR_ELECTRONIC:
+                case TrippingClassEnum.MCBOverload:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_MCB_OVERLOAD");
-                case TrippingClassEnum.THERMAL_MAGNETIC_RELEASE_STANDARD:
+                case TrippingClassEnum.ThermalMagneticStandard:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_THERMAL_MAGNETIC_STANDARD");
-                case TrippingClassEnum.THERMAL_MAGNETIC_RELEASE_SHORT_CIRCUIT:
+                case TrippingClassEnum.ThermalMagneticShortCircuit:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_THERMAL_MAGNETIC_SHORT_CIRCUIT");
-                case TrippingClassEnum.ELECTRONIC_RELEASE_STANDARD:
+                case TrippingClassEnum.ElectronicStandard:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_ELECTRONIC_STANDARD");
-                case TrippingClassEnum.ELECTRONIC_RELEASE_SHORT_CIRCUIT:
+                case TrippingClassEnum.ElectronicShortCircuit:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_ELECTRONIC_SHORT_CIRCUIT");
-                case TrippingClassEnum.ELECTRONIC_RELEASE_TIME_DELAYED_SHORT_CIRCUIT:
+                case TrippingClassEnum.ElectronicTimeDelayed:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_ELECTRONIC_TIME_DELAYED");
-                case TrippingClassEnum.ELECTRONIC_RELEASE_MOTOR_PROTECTION:
+                case TrippingClassEnum.ElectronicMotorProtection:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_ELECTRONIC_MOTOR_PROTECTION");
-                case TrippingClassEnum.ELECTRONIC_RELEASE_BIMETAL_MOTOR_PROTECTION:
+                case TrippingClassEnum.ElectronicBimetal:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_ELECTRONIC_BIMETAL");
-                case TrippingClassEnum.BIMETAL_RELEASE_MOTOR_PROTECTION:
+                case TrippingClassEnum.Bimetal:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_BIMETAL");
-                case TrippingClassEnum.MOTOR_PROTECTION_SWITCH:
+                case TrippingClassEnum.MotorProtection:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_MOTOR_PROTECTION");
-                case TrippingClassEnum.FUSE_HRC:
+                case TrippingClassEnum.HRC:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_HRC");
-                case TrippingClassEnum.FUSE_DIAZED:
+                case TrippingClassEnum.Diazed:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_DIAZED");
-                case TrippingClassEnum.FUSE_NEOZED:
+                case TrippingClassEnum.Neozed:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_NEOZED");
-                case TrippingClassEnum.FUSE_MINIZED:
+                case TrippingClassEnum.Minized:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_MINIZED");
-                case TrippingClassEnum.FUSE_SILIZED:
+                case TrippingClassEnum.Silized:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_SILIZED");
-                case TrippingClassEnum.EARTH_FAULT_RELEASE:
+                case TrippingClassEnum.EarthFaultRelease:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_EARTH_FAULT_RELEASE");
-                case TrippingClassEnum.SOFTSTARTER:
+                case TrippingClassEnum.SoftStarter:
                     return FebText.GetRCString("IDS_TRIPPING_CLASS_SOFTSTARTER");
                 default:
                     return "FAILURE";

@@ -6,17 +6,17 @@ namespace FebGui.WinForms
     public static class VectorGroupEnumText
     {
         /// <summary>
-        /// Only NONE is localized; every other group shows its enum name as is.
+        /// Only none is localized; every other group shows its enum name as is.
         /// </summary>
         public static string ToText(this VectorGroupEnum vectorGroup)
         {
-            if (vectorGroup == VectorGroupEnum.NONE)
+            if (vectorGroup == VectorGroupEnum.none)
                 return FebText.GetRCString("enum_VectorGroupEnum_" + vectorGroup.ToString());
             return vectorGroup.ToString();
         }
 
         /// <summary>
-        /// Unmatched text falls back to NONE, the same value as a real "none" choice.
+        /// Unmatched text falls back to none, the same value as a real "none" choice.
         /// </summary>
         public static VectorGroupEnum ToVectorGroupEnum(this string vectorGroupString)
         {
@@ -25,7 +25,7 @@ namespace FebGui.WinForms
                 if (vectorGroupString == vectorGroup.ToText())
                     return vectorGroup;
             }
-            return VectorGroupEnum.NONE;
+            return VectorGroupEnum.none;
         }
     }
 

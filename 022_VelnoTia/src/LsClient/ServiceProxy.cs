@@ -23,9 +23,10 @@ namespace VelnoTia.LsClient {
         #region Constructors (1)
         /// <summary>
         /// The enum value picks the endpoint proxy; a value with no case here throws
-        /// NotImplementedException.
+        /// NotImplementedException. A given url (the LicenseServerUrl setting) replaces the proxy's
+        /// own address.
         /// </summary>
-        public ServiceProxy(ClientProtocolEnum clientpProtocol = ClientProtocolEnum.LsFebdok) {
+        public ServiceProxy(ClientProtocolEnum clientpProtocol = ClientProtocolEnum.LsFebdok, string url = null) {
             switch (clientpProtocol) {
                 case ClientProtocolEnum.LsFebdok:
                     _clientProtocol = new LSProxy_ls_febdok_no();
@@ -45,6 +46,8 @@ namespace VelnoTia.LsClient {
                 default:
                     throw new NotImplementedException();
             }
+            if (!string.IsNullOrEmpty(url))
+                _clientProtocol.Url = url;
             // Use the default credentials for the default web proxy and send POST requests
             // without waiting for an HTTP 100 Continue response.
             if (WebRequest.DefaultWebProxy != null)

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using SolmeRa.Managers.Views;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IManager;
+using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
 
 namespace SolmeRa.DbUtils.DbAdapters {
     public enum SqlAdapterExceptionType {

@@ -1,6 +1,7 @@
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.Managers.Views;
-using PriletixUtil.DbInterface;
+using FebUtil.DbInterface;
+using IManager = FebUtil.DbInterface.IManager;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
@@ -398,13 +399,13 @@ namespace SolmeRa.DbUtils.DbAdapters
             {
                 switch (type)
                 {
-                    case IManager.TableColumnIndexType.DoNotAllowNulls:
+                    case IManager.TableColumnIndexType.DisallowNull:
                         appendix = " WITH DISALLOW NULL";
                         break;
-                    case IManager.TableColumnIndexType.IgnoreNulls:
+                    case IManager.TableColumnIndexType.IgnoreNull:
                         appendix = " WITH IGNORE NULL";
                         break;
-                    case IManager.TableColumnIndexType.PrimariKey:
+                    case IManager.TableColumnIndexType.Primary:
                         appendix = " WITH PRIMARY";
                         break;
                     default:
@@ -516,7 +517,7 @@ namespace SolmeRa.DbUtils.DbAdapters
 
             Type DBEngineType = Type.GetTypeFromCLSID(new Guid("CD7791B9-43FD-42C5-AE42-8DD2811F0419"));
 
-            Microsoft.Office.Interop.Access.Dao.DBEngine dbEngine = (Microsoft.Office.Interop.Access.Dao.DBEngine)Activator.CreateInstance(DBEngineType);
+            Microsoft.Office.Interop.Access.Dao.DBEngine dbEngine = new Microsoft.Office.Interop.Access.Dao.DBEngine();
 
             Microsoft.Office.Interop.Access.Dao.Database db = dbEngine.OpenDatabase(pathName, false, false, "MS Access;PWD=" + dbPassword);
             // All existing rows of the target table are deleted before copying, so the table ends
@@ -643,10 +644,10 @@ namespace SolmeRa.DbUtils.DbAdapters
             var param = string.Format("{0}_{1}", _critParaPrefix, _critValues.Count);
             switch (criteria.CriteriaMode)
             {
-                case CriteriaModeEnum.NotCriteria:
+                case CriteriaModeEnum.Not:
                     NotCriteria<String> notCriteria = (NotCriteria<String>)criteria;
                     return "NOT (" + GenerateCriteriaString(notCriteria.NegatedCriteria) + ")";
-                case CriteriaModeEnum.AndCriteria:
+                case CriteriaModeEnum.And:
                     LinkCriteria<String> andCriteria = (LinkCriteria<String>)criteria;
                     // An empty AND or OR list also becomes TRUE, so an empty filter leaves all
                     // rows selected.
@@ -655,18 +656,18 @@ namespace SolmeRa.DbUtils.DbAdapters
                         return "(" + String.Join(" AND ", andCriteria.ListOfCriteria.ConvertAll(GenerateCriteriaString).ToArray()) + ")";
                     }
                     return "TRUE";
-                case CriteriaModeEnum.OrCriteria:
+                case CriteriaModeEnum.Or:
                     LinkCriteria<String> orCriteria = (LinkCriteria<String>)criteria;
                     if (orCriteria.ListOfCriteria.Count > 0)
                     {
                         return "(" + String.Join(" OR ", orCriteria.ListOfCriteria.ConvertAll(GenerateCriteriaString).ToArray()) + ")";
                     }
                     return "TRUE";
-                case CriteriaModeEnum.IsNullCriteria:
+                case CriteriaModeEnum.IsNull:
                     return ((NullCriteria<String>)criteria).PropertyEnum + " IS NULL";
-                case CriteriaModeEnum.IsNotNullCriteria:
+                case CriteriaModeEnum.IsNotNull:
                     return ((NullCriteria<String>)criteria).PropertyEnum + " IS NOT NULL";
-                case CriteriaModeEnum.IsNotNanOrInfinityCriteria:
+                case CriteriaModeEnum.IsNan:
                     var nullCriteria = (NullCriteria<String>)criteria;
                     // Str() output for non-finite doubles is compared as text. Both the '.' and
                     // ',' spellings are listed so the match works under either decimal separator.
@@ -678,58 +679,58 @@ namespace SolmeRa.DbUtils.DbAdapters
                            "Str(" + nullCriteria.PropertyEnum + ") = '1,#IND' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '-1,#INF' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '1,#INF'";
-                case CriteriaModeEnum.CompareEqualCriteria:
+                case CriteriaModeEnum.Equals:
                     CompareCriteria<String> numCrit = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, numCrit.CriteriaValue);
                     return numCrit.CriteriaEnum + " = " + param;
-                case CriteriaModeEnum.CompareNotEqualCriteria:
+                case CriteriaModeEnum.NotEqual:
                     CompareCriteria<String> notEqualCriteria = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, notEqualCriteria.CriteriaValue);
                     return notEqualCriteria.CriteriaEnum + " <> " + param;
-                case CriteriaModeEnum.CompareLessEqualCriteria:
+                case CriteriaModeEnum.EqualsOrLess:
                     CompareCriteria<String> CompareLEqualCriteria = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, CompareLEqualCriteria.CriteriaValue);
                     return CompareLEqualCriteria.CriteriaEnum + " <= " + param;
-                case CriteriaModeEnum.CompareGreaterEqualCriteria:
+                case CriteriaModeEnum.EqualsOrMore:
                     CompareCriteria<String> CompareBEqualCriteria = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, CompareBEqualCriteria.CriteriaValue);
                     return CompareBEqualCriteria.CriteriaEnum + " >= " + param;
-                case CriteriaModeEnum.CompareLessCriteria:
+                case CriteriaModeEnum.IsLessThan:
                     CompareCriteria<String> CompareLCriteria = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, CompareLCriteria.CriteriaValue);
                     return CompareLCriteria.CriteriaEnum + " < " + param;
-                case CriteriaModeEnum.CompareGreaterCriteria:
+                case CriteriaModeEnum.IsMoreThan:
                     CompareCriteria<String> CompareBCriteria = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, CompareBCriteria.CriteriaValue);
                     return CompareBCriteria.CriteriaEnum + " > " + param;
-                case CriteriaModeEnum.TrueCriteria:
+                case CriteriaModeEnum.True:
                     return "TRUE";
-                case CriteriaModeEnum.FalseCriteria:
+                case CriteriaModeEnum.False:
                     return "FALSE";
-                case CriteriaModeEnum.CompareIsLikeCriteria:
+                case CriteriaModeEnum.EndsWith:
                     CompareCriteria<String> RightCheckCritria = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, RightCheckCritria.CriteriaValue);
                     // The wildcard goes only in front, so this matches values that end with the
                     // given text.
                     return RightCheckCritria.CriteriaEnum + " LIKE '%' + " + param;
-                case CriteriaModeEnum.CompareStartsWithCriteria:
+                case CriteriaModeEnum.BeginsWith:
                     CompareCriteria<String> LeftCheckCritria = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, LeftCheckCritria.CriteriaValue);
                     return LeftCheckCritria.CriteriaEnum + " LIKE " + param + " + '%'";
-                case CriteriaModeEnum.CompareContainsCriteria:
+                case CriteriaModeEnum.Contains:
                     CompareCriteria<String> contCrit = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, contCrit.CriteriaValue);
                     return contCrit.CriteriaEnum + " LIKE '%' + " + param + " + '%'";
-                case CriteriaModeEnum.CompareBitAndCriteria:
+                case CriteriaModeEnum.BitwiseAndEqual:
                     CompareCriteria<String> bandCrit = (CompareCriteria<String>)criteria;
                     // The bit mask is written straight into the SQL rather than bound. No entry is
                     // added to the collected values, so the parameter numbering is unaffected.
                     return string.Format("({0} BAND {1}) = {1}", bandCrit.CriteriaEnum, bandCrit.CriteriaValue);
-                case CriteriaModeEnum.CompareBitNAndCriteria:
+                case CriteriaModeEnum.BitwiseAndZero:
                     CompareCriteria<String> bnandCrit = (CompareCriteria<String>)criteria;
                     // This is true when none of the mask's bits are set in the column.
                     return string.Format("({0} BAND {1}) = 0", bnandCrit.CriteriaEnum, bnandCrit.CriteriaValue);
-                case CriteriaModeEnum.IsInCriteria:
+                case CriteriaModeEnum.IsIn:
                     var isInCrit = (IsInCriteria<String>)criteria;
                     // An empty or null set becomes FALSE, so the query matches no rows instead of
                     // producing an invalid "IN ()".
@@ -895,7 +896,7 @@ namespace SolmeRa.DbUtils.DbAdapters
         private static void CompactAndRepairAccdb(OleDbConnectionStringBuilder csBuilder, string originalPath, string tmpPath)
         {
             Type DBEngineType = Type.GetTypeFromCLSID(new Guid("CD7791B9-43FD-42C5-AE42-8DD2811F0419"));
-            var dbEngine = (Microsoft.Office.Interop.Access.Dao.DBEngine)Activator.CreateInstance(DBEngineType);
+            var dbEngine = new Microsoft.Office.Interop.Access.Dao.DBEngine();
             // The database password, when present, is passed in the connect-string form
             // ";pwd=...".
             if (csBuilder.ContainsKey("Jet OLEDB:Database Password"))
@@ -912,7 +913,7 @@ namespace SolmeRa.DbUtils.DbAdapters
         private static void CompactAndRepairDao(OleDbConnectionStringBuilder csBuilder, string originalPath, string tmpPath)
         {
             Type DBEngineType = Type.GetTypeFromCLSID(new Guid("CD7791B9-43FD-42C5-AE42-8DD2811F0419"));
-            var dbEngine = (Microsoft.Office.Interop.Access.Dao.DBEngine)Activator.CreateInstance(DBEngineType);
+            var dbEngine = new Microsoft.Office.Interop.Access.Dao.DBEngine();
             // A workgroup system database, user and password are applied to the engine only when
             // the connection string names a system database.
             if (csBuilder.ContainsKey("Jet OLEDB:System database"))
@@ -922,7 +923,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                 dbEngine.DefaultPassword = (csBuilder["Jet OLEDB:Database Password"] as string);
                 var dbName = (csBuilder["User ID"] as string);
                 var aWsPass = (csBuilder["Jet OLEDB:Database Password"] as string);
-                dbEngine.CreateWorkspace("PriletixDokWorkspace", dbName, aWsPass);
+                dbEngine.CreateWorkspace("FebDokWorkspace", dbName, aWsPass);
             }
             dbEngine.CompactDatabase(originalPath, tmpPath);
             dbEngine = null;
@@ -931,7 +932,7 @@ namespace SolmeRa.DbUtils.DbAdapters
         private static void CompactAndRepairSimpleDao(OleDbConnectionStringBuilder csBuilder, string originalPath, string tmpPath)
         {
             Type DBEngineType = Type.GetTypeFromCLSID(new Guid("CD7791B9-43FD-42C5-AE42-8DD2811F0419"));
-            var dbEngine = (Microsoft.Office.Interop.Access.Dao.DBEngine)Activator.CreateInstance(DBEngineType);
+            var dbEngine = new Microsoft.Office.Interop.Access.Dao.DBEngine();
             dbEngine.CompactDatabase(originalPath, tmpPath);
         }
 

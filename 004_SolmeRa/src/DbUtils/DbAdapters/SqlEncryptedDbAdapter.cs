@@ -7,6 +7,7 @@ using SolmeRa.DbUtils.Helpers;
 using SolmeRa.Managers;
 using SolmeRa.Managers.Views;
 using FebUtil.DbInterface;
+using IManager = FebUtil.DbInterface.IManager;
 using System.Data.Common;
 using FebUtil.DbInterface.IManager;
 
@@ -601,7 +602,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                                           @"] [int] IDENTITY(1,1) NOT NULL");
                     continue;
                 }
-                var c = col as DbColumn;
+                var c = col as FebUtil.DbInterface.IManager.DbColumn;
 
                 var type = (EncryptionOn && Encryption.EncryptedColumns.ContainsKey(tableName) && Encryption.EncryptedColumns[tableName].Contains(col.Name))
                     ? "varbinary(8000)"
@@ -937,7 +938,7 @@ namespace SolmeRa.DbUtils.DbAdapters
             {
                 // NOT wraps the whole sub-expression in parentheses, so the operator precedence of
                 // the inner AND/OR is kept.
-                case CriteriaModeEnum.Negate: // Ikke
+                case CriteriaModeEnum.Not: // Ikke
                     var negate = (NotCriteria<string>)criteria;
                     var negationString = GenerateCriteriaString(negate.NegatedCriteria, tableName);
                     return @"NOT (" + negationString + ")";
@@ -957,10 +958,10 @@ namespace SolmeRa.DbUtils.DbAdapters
                 case CriteriaModeEnum.IsNotNull:
                     var isNotNullCriteria = (NullCriteria<string>)criteria;
                     return _encrypter.EncryptColumnName(isNotNullCriteria.PropertyEnum) + @" IS NOT NULL";
-                case CriteriaModeEnum.PropertyIsInCollection:
+                case CriteriaModeEnum.IsNan:
                     // This mode always produces a condition that matches no rows.
                     return @"1 <> 1";
-                case CriteriaModeEnum.PropertyEquals: // Lik
+                case CriteriaModeEnum.Equals: // Lik
                     var equals = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, equals.CriteriaValue);
                     // On an encrypted column the stored bytes are decrypted in the query before
@@ -973,7 +974,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                                 _encrypter.EncryptColumnName(equals.CriteriaEnum),
                                 critKey);
                     return _encrypter.EncryptColumnName(equals.CriteriaEnum) + @" = " + critKey;
-                case CriteriaModeEnum.PropertyNotEqual: // Ikke Lik
+                case CriteriaModeEnum.NotEqual: // Ikke Lik
                     var notEqual = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, notEqual.CriteriaValue);
                     if (EncryptionOn && Encryption.EncryptedColumns.ContainsKey(tableName) && Encryption.EncryptedColumns[tableName].Contains(notEqual.CriteriaEnum))
@@ -983,19 +984,19 @@ namespace SolmeRa.DbUtils.DbAdapters
                                 _encrypter.EncryptColumnName(notEqual.CriteriaEnum),
                                 critKey);
                     return _encrypter.EncryptColumnName(notEqual.CriteriaEnum) + @" <> " + critKey;
-                case CriteriaModeEnum.PropertyLowerThenEqual: // Mindre enn eller lik
+                case CriteriaModeEnum.EqualsOrLess: // Mindre enn eller lik
                     var lowerThenEquals = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, lowerThenEquals.CriteriaValue);
                     return _encrypter.EncryptColumnName(lowerThenEquals.CriteriaEnum) + @" <= " + critKey;
-                case CriteriaModeEnum.PropertyGreaterThenEqual: // Større enn eller lik
+                case CriteriaModeEnum.EqualsOrMore: // Større enn eller lik
                     var greaterThenEquals = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, greaterThenEquals.CriteriaValue);
                     return _encrypter.EncryptColumnName(greaterThenEquals.CriteriaEnum) + @" >= " + critKey;
-                case CriteriaModeEnum.PropertyLowerThen: // Mindre enn 
+                case CriteriaModeEnum.IsLessThan: // Mindre enn 
                     var lowerThen = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, lowerThen.CriteriaValue);
                     return _encrypter.EncryptColumnName(lowerThen.CriteriaEnum) + @" < " + critKey;
-                case CriteriaModeEnum.PropertyGreaterThen: // Større enn
+                case CriteriaModeEnum.IsMoreThan: // Større enn
                     var greaterThen = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, greaterThen.CriteriaValue);
                     return _encrypter.EncryptColumnName(greaterThen.CriteriaEnum) + @" > " + critKey;
@@ -1005,7 +1006,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                     return "1 <> 1";
                 // The pattern is '%' + value. It matches text that ends with the value. Any % or _
                 // inside the value also act as wildcards.
-                case CriteriaModeEnum.StringContains:
+                case CriteriaModeEnum.EndsWith:
                     var contains = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, contains.CriteriaValue);
                     if (EncryptionOn && Encryption.EncryptedColumns.ContainsKey(tableName) && Encryption.EncryptedColumns[tableName].Contains(contains.CriteriaEnum))
@@ -1016,7 +1017,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                                 critKey);
                     return _encrypter.EncryptColumnName(contains.CriteriaEnum) + @" LIKE '%' + " + critKey;
                 // Matches text that begins with the value.
-                case CriteriaModeEnum.StringStartWith:
+                case CriteriaModeEnum.BeginsWith:
                     var start = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, start.CriteriaValue);
                     if (EncryptionOn && Encryption.EncryptedColumns.ContainsKey(tableName) && Encryption.EncryptedColumns[tableName].Contains(start.CriteriaEnum))
@@ -1027,7 +1028,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                                 critKey);
                     return _encrypter.EncryptColumnName(start.CriteriaEnum) + @" LIKE " + critKey + @" + '%'";
                 // Matches the value anywhere in the text.
-                case CriteriaModeEnum.StringContainsParts:
+                case CriteriaModeEnum.Contains:
                     var containsParts = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, containsParts.CriteriaValue);
                     if (EncryptionOn && Encryption.EncryptedColumns.ContainsKey(tableName) && Encryption.EncryptedColumns[tableName].Contains(containsParts.CriteriaEnum))
@@ -1039,17 +1040,17 @@ namespace SolmeRa.DbUtils.DbAdapters
                     return _encrypter.EncryptColumnName(containsParts.CriteriaEnum) + @" LIKE '%' + " + critKey + @" + '%'";
                 // True when every bit set in the value is also set in the column. Example: a
                 // column value of 6 with a value of 2 gives 6 & 2 = 2, so it matches.
-                case CriteriaModeEnum.BitWiseAndEqual:
+                case CriteriaModeEnum.BitwiseAndEqual:
                     var andEquals = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, andEquals.CriteriaValue);
                     return string.Format("{0} & {1} = {1}", _encrypter.EncryptColumnName(andEquals.CriteriaEnum), critKey);
                 // True when no bit of the value is set in the column. Example: 6 & 1 = 0, so it
                 // matches.
-                case CriteriaModeEnum.BitWiseAndZero:
+                case CriteriaModeEnum.BitwiseAndZero:
                     var andZero = (CompareCriteria<string>)criteria;
                     _critValues.Add(critKey, andZero.CriteriaValue);
                     return string.Format("{0} & {1} = 0", _encrypter.EncryptColumnName(andZero.CriteriaEnum), critKey);
-                case CriteriaModeEnum.IsInSubset:
+                case CriteriaModeEnum.IsIn:
                     var isInSubset = (IsInCriteria<string>)criteria;//in
 
                     // A null or empty set produces a condition that matches nothing, because "IN

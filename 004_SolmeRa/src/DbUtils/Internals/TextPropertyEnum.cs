@@ -1,4 +1,4 @@
-using PriletixUtil.DbInterface.IManager;
+using FebUtil.DbInterface.IManager;
 
 namespace SolmeRa.DbUtils.Internals {
     /// <summary>
@@ -15,8 +15,8 @@ namespace SolmeRa.DbUtils.Internals {
     /// <summary>
     /// One translated text for one product, identified by country and property.
     /// </summary>
-    internal interface ILanguageDependendText : PriletixUtil.Entities.BaseClasses.IEntityWithId {
-        PriletixUtil.Entities.CountryEnum CountryCode { get; set; }
+    internal interface ILanguageDependendText : FebUtil.Entities.BaseClasses.IEntityWithId {
+        FebUtil.Entities.CountryEnum CountryCode { get; set; }
         int ProductId { get; set; }
         TextPropertyEnum PropertyCode { get; set; }
         string TextValue { get; set; }

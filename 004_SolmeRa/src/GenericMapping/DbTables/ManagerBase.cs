@@ -2,11 +2,11 @@ using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.DbUtils.Internals;
 using SolmeRa.Mapping.TableMappers;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
-using PriletixUtil.Operations;
+using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Operations;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -541,7 +541,7 @@ namespace SolmeRa.GenericMapping.DbTables {
     internal void OneConnectionDeleteAll(IDbConnection con, CriteriaBase<TProperty> criteria) {
       // The delete goes through the custom query manager so it runs on the caller's connection.
       CriteriaBase<string> crit = GetStringCriteria(criteria);
-      ((this.RegisterReference.CustomQueries as Custom.CustomQueryManager).OneConnectionNonQuery(con, this.DbAdapter.GetDeleteCommand(this.TableName, crit)));
+      (this.RegisterReference.CustomQueries as Custom.CustomQueryManager).OneConnectionNonQuery(con, this.DbAdapter.GetDeleteCommand(this.TableName, crit));
     }
 
     /// <summary>
@@ -786,7 +786,8 @@ namespace SolmeRa.GenericMapping.DbTables {
     }
 
     public List<TInterface> FindAll(IEnumerable<int> ids = null) {
-      return FindAll(CriteriaBase<TProperty>.SmartIntRecapOr(Mapper.GetIdProperty(), ids));
+      // Without ids every row is found, as FindFirst() finds the first of all rows.
+      return FindAll(ids == null ? null : CriteriaBase<TProperty>.SmartIntRecapOr(Mapper.GetIdProperty(), ids));
     }
 
     public TInterface FindFirst() {
@@ -833,7 +834,7 @@ namespace SolmeRa.GenericMapping.DbTables {
     }
 
     protected void GuidifyEntity(IEntityWithGuid entity) {
-      entity.Guid = PriletixGuid.CreateIfcGuid();
+      entity.Guid = FebGuid.CreateIfcGuid();
     }
     #endregion
 

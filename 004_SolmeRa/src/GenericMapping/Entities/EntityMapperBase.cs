@@ -1,4 +1,4 @@
-using BelteNo.DbInterface;
+using FebUtil.DbInterface;
 
 namespace SolmeRa.GenericMapping.Entities
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using BelteNo.DbInterface;
-using BelteNo.DbInterface.IManager;
-using BelteNo.Entities.BaseClasses;
+using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities.BaseClasses;
 
 namespace SolmeRa.GenericMapping.Entities
 {
@@ -255,7 +255,8 @@ namespace SolmeRa.GenericMapping.Entities
 
         public List<TInterface> FindAll(IEnumerable<int> ids = null)
         {
-            return FindAll(CriteriaBase<TProperty>.SmartIntRecapOr(Mapper.GetIdProperty(), ids));
+            // Without ids every entity is found, as FindFirst() finds the first of all.
+            return FindAll(ids == null ? null : CriteriaBase<TProperty>.SmartIntRecapOr(Mapper.GetIdProperty(), ids));
         }
 
         public TInterface FindFirst()

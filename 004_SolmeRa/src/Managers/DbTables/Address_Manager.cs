@@ -1,7 +1,6 @@
 using System;
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.Mapping.TableMappers;
-using SolmeRa.Mapping.Db_Mapping;
 using System.Collections.Generic;
 using System.Linq;
 using SolmeRa;
@@ -11,12 +10,8 @@ using SolmeRa;
 using SolmeRa.DbUtils;
 using SolmeRa.GenericMapping;
 using SolmeRa.GenericMapping.DbTables;
-using SolmeRa.GenericMapping.GenericQuerying;
-using SolmeRa.GenericMapping.PropertyTranslations;
-using SolmeRa.Managers.DbCreation;
 
 using SolmeRa.Mapping;
-using SolmeRa.Mapping.Db_Mapping;
 using SolmeRa.Mapping.TableMappers;
 
 using FebUtil;
@@ -281,7 +276,7 @@ namespace SolmeRa.Managers.DbTables
             // example case sensitivity) are decided by the database.
             var allItems =
                 FindAll(
-                    CriteriaBase<FE_Address>.Equals(FE_Address.GUID, guid));
+                    CriteriaBase<FE_Address>.Equals(FE_Address.Guid, guid));
 
             // The second filter in memory keeps only rows whose Guid equals the argument exactly
             // under ordinal comparison, so a row the database returned under looser matching is

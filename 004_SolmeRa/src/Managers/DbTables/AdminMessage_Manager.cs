@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities;
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.Mapping.TableMappers;
 

@@ -1,10 +1,8 @@
-using SolmeRa.DbImplementationsSqlServer.DbManager;
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;
 using SolmeRa.Mapping.TableMappers;
 using FebUtil.DbInterface.IManager;
 using FebUtil.Entities;
-using FebUtil.Entities.RelationEntities;
 using System.Collections.Generic;
 
 namespace SolmeRa.Managers.DbTables

@@ -1,10 +1,10 @@
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;
 using SolmeRa.Mapping.TableMappers;
-using PriletixUtil;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities;
+using FebUtil;
+using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,7 +24,7 @@ namespace SolmeRa.Managers.DbTables
 			int? CertificateId = null,
 			string CertificateGuid = null,
 			string Guid = null,
-			bool? UsedInPriletixDokProject = null,
+			bool? UsedInFebDokProject = null,
 			string ReferenceDesignation = null,
 			string Location = null,
 			float? EarthLoopImpedance = null,
@@ -44,14 +44,14 @@ namespace SolmeRa.Managers.DbTables
 			short? MeasurementType3 = null,
 			short? MeasurementType4 = null,
 			short? MeasurementType5 = null
-			) => base.FindAll(BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, CertificateGuid, Guid, UsedInPriletixDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1_ID, TestInstrument2_ID, TestInstrument3_ID, TestInstrument4_ID, TestInstrument5_ID, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
+			) => base.FindAll(BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, CertificateGuid, Guid, UsedInFebDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1_ID, TestInstrument2_ID, TestInstrument3_ID, TestInstrument4_ID, TestInstrument5_ID, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
 
 		public IBS7671CertificateDistributionBoard FindFirst(
 			int? ID = null,
 			int? CertificateId = null,
 			string CertificateGuid = null,
 			string Guid = null,
-			bool? UsedInPriletixDokProject = null,
+			bool? UsedInFebDokProject = null,
 			string ReferenceDesignation = null,
 			string Location = null,
 			float? EarthLoopImpedance = null,
@@ -71,7 +71,7 @@ namespace SolmeRa.Managers.DbTables
 			short? MeasurementType3 = null,
 			short? MeasurementType4 = null,
 			short? MeasurementType5 = null
-			) => base.FindFirst( BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, CertificateGuid, Guid, UsedInPriletixDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1_ID, TestInstrument2_ID, TestInstrument3_ID, TestInstrument4_ID, TestInstrument5_ID, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
+			) => base.FindFirst( BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, CertificateGuid, Guid, UsedInFebDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1_ID, TestInstrument2_ID, TestInstrument3_ID, TestInstrument4_ID, TestInstrument5_ID, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
 
 		/// <summary>
 		/// Generates a new GUID by default before the row is written.
@@ -115,7 +115,7 @@ namespace SolmeRa.Managers.DbTables
             int? CertificateId = null,
             string Certificate_GUID = null,
             string DB_GUID = null,
-            bool? UsedInPriletixDokProject = null,
+            bool? UsedInFebDokProject = null,
             string ReferenceDesignation = null,
             string Location = null,
             float? EarthLoopImpedance = null,
@@ -137,7 +137,7 @@ namespace SolmeRa.Managers.DbTables
 			short? MeasurementType5 = null
             )
 		{
-            return FullFindAll( BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, Certificate_GUID, DB_GUID, UsedInPriletixDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1, TestInstrument2, TestInstrument3, TestInstrument4, TestInstrument5, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
+            return FullFindAll( BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, Certificate_GUID, DB_GUID, UsedInFebDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1, TestInstrument2, TestInstrument3, TestInstrument4, TestInstrument5, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
 		}
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace SolmeRa.Managers.DbTables
             // empty IN list is never sent.
             if( dbs.Count <= 0 ) return new List<IBS7671CertificateDistributionBoard>();
 
-			var circuits = RegisterReference.CertificateCircuits.FindAll( criteria: CriteriaBase<FE_BS7671CertificateCircuit>.IsIn( FE_BS7671CertificateCircuit.DBoardID, dbID ) ).ToDictionary( c => c.ID );
+			var circuits = ((UserReg)RegisterReference).CertificateCircuits.FindAll( criteria: CriteriaBase<FE_BS7671CertificateCircuit>.IsIn( FE_BS7671CertificateCircuit.DBoardID, dbID ) ).ToDictionary( c => c.ID );
 
 			foreach( BS7671CertificateCircuit circuit in circuits.Values )
 			{
@@ -202,7 +202,7 @@ namespace SolmeRa.Managers.DbTables
             // instrument is loaded and filtered in memory; this path needs RegisterReference to be
             // a UserReg, otherwise the cast yields null and the call throws.
             if( testInstIDs.Count > DbAdapter.MaxParameterCount ) testInstruments = ((RegisterReference as UserReg).CertificateTestInstruments.FindAll(null).Where(ti => testInstIDs.Contains(ti.ID))).ToDictionary(ti => ti.ID);
-            else testInstruments = RegisterReference.CertificateTestInstruments.FindAll( criteria: CriteriaBase<FE_BS7671CertificateTestInstrument>.IsIn( FE_BS7671CertificateTestInstrument.ID, testInstIDs ) ).ToDictionary( ti => ti.ID );
+            else testInstruments = ((UserReg)RegisterReference).CertificateTestInstruments.FindAll( criteria: CriteriaBase<FE_BS7671CertificateTestInstrument>.IsIn( FE_BS7671CertificateTestInstrument.ID, testInstIDs ) ).ToDictionary( ti => ti.ID );
 
             foreach ( BS7671CertificateDistributionBoard db in dbs.Values )
             {
@@ -231,7 +231,7 @@ namespace SolmeRa.Managers.DbTables
 			int? CertificateId = null,
 			string CertificateGuid = null,
 			string Guid = null,
-			bool? UsedInPriletixDokProject = null,
+			bool? UsedInFebDokProject = null,
 			string ReferenceDesignation = null,
 			string Location = null,
 			float? EarthLoopImpedance = null,
@@ -253,7 +253,7 @@ namespace SolmeRa.Managers.DbTables
 			short? MeasurementType5 = null
             )
 		{
-			return LazyFindAll( BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, CertificateGuid, Guid, UsedInPriletixDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1_ID, TestInstrument2_ID, TestInstrument3_ID, TestInstrument4_ID, TestInstrument5_ID, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
+			return LazyFindAll( BS7671CertificateDistributionBoard_Mapper.GetCriteria( ID, CertificateId, CertificateGuid, Guid, UsedInFebDokProject, ReferenceDesignation, Location, EarthLoopImpedance, ProspectiveFaultCurrent, SubMainCableType, SubMainCSA, ProtectiveDeviceRatedCurrent, OvercurrentDeviceBreakingCapacity, Comments, TestInstrument1_ID, TestInstrument2_ID, TestInstrument3_ID, TestInstrument4_ID, TestInstrument5_ID, MeasurementType1, MeasurementType2, MeasurementType3, MeasurementType4, MeasurementType5 ) );
 		}
 
 		/// <summary>
@@ -275,16 +275,16 @@ namespace SolmeRa.Managers.DbTables
 		/// Each getter runs its own query against the register when it is read, so reading every
 		/// relation of many boards costs one query per relation per board.
 		/// </summary>
-		private IxbeTor.BS7671CertificateDistributionBoard_Lazy MakeDBlazy( IBS7671CertificateDistributionBoard db )
+		private FebUtil.Entities.LazyLoading.BS7671CertificateDistributionBoard_Lazy MakeDBlazy( IBS7671CertificateDistributionBoard db )
 		{
-			return new IxbeTor.BS7671CertificateDistributionBoard_Lazy( db )
+			return new FebUtil.Entities.LazyLoading.BS7671CertificateDistributionBoard_Lazy( db )
             {
-                GetCircuits = () => RegisterReference.CertificateCircuits.FindAll( DBoardID: db.ID ),
-                GetTestInstrument1 = () => RegisterReference.CertificateTestInstruments.FindById( db.TestInstrument1_ID ),
-                GetTestInstrument2 = () => RegisterReference.CertificateTestInstruments.FindById( db.TestInstrument2_ID ),
-                GetTestInstrument3 = () => RegisterReference.CertificateTestInstruments.FindById( db.TestInstrument3_ID ),
-                GetTestInstrument4 = () => RegisterReference.CertificateTestInstruments.FindById( db.TestInstrument4_ID ),
-                GetTestInstrument5 = () => RegisterReference.CertificateTestInstruments.FindById( db.TestInstrument5_ID )
+                GetCircuits = () => ((UserReg)RegisterReference).CertificateCircuits.FindAll( DBoardID: db.ID ),
+                GetTestInstrument1 = () => ((UserReg)RegisterReference).CertificateTestInstruments.FindById( db.TestInstrument1_ID ),
+                GetTestInstrument2 = () => ((UserReg)RegisterReference).CertificateTestInstruments.FindById( db.TestInstrument2_ID ),
+                GetTestInstrument3 = () => ((UserReg)RegisterReference).CertificateTestInstruments.FindById( db.TestInstrument3_ID ),
+                GetTestInstrument4 = () => ((UserReg)RegisterReference).CertificateTestInstruments.FindById( db.TestInstrument4_ID ),
+                GetTestInstrument5 = () => ((UserReg)RegisterReference).CertificateTestInstruments.FindById( db.TestInstrument5_ID )
             };
 		}
 
@@ -320,7 +320,7 @@ namespace SolmeRa.Managers.DbTables
                 if( db.TestInstrument4 != null ) if( !testInstruments.Contains( db.TestInstrument4 ) ) testInstruments.Add( db.TestInstrument4 );
                 if( db.TestInstrument5 != null ) if( !testInstruments.Contains( db.TestInstrument5 ) ) testInstruments.Add( db.TestInstrument5 );
             }
-            (((RegisterReference as IUserReg).CertificateTestInstruments as BS7671CertificateTestInstrument_Manager)).OneConnectionInsertMultiple( con, testInstruments );
+            ((((UserReg)RegisterReference).CertificateTestInstruments as BS7671CertificateTestInstrument_Manager)).OneConnectionInsertMultiple( con, testInstruments );
 
             foreach ( IBS7671CertificateDistributionBoard db in dbs )
             {
@@ -349,7 +349,7 @@ namespace SolmeRa.Managers.DbTables
                     }
                 }
             }
-            (((RegisterReference as IUserReg).CertificateCircuits as BS7671CertificateCircuit_Manager)).OneConnectionInsertMultiple( con, circuits );
+            ((((UserReg)RegisterReference).CertificateCircuits as BS7671CertificateCircuit_Manager)).OneConnectionInsertMultiple( con, circuits );
         }
 
         /// <summary>

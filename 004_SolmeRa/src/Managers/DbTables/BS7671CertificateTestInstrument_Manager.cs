@@ -1,10 +1,10 @@
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;
 using SolmeRa.Mapping.TableMappers;
-using PriletixUtil;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities;
+using FebUtil;
+using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -32,7 +32,7 @@ namespace SolmeRa.Managers.DbTables
 		/// </summary>
 		public IBS7671CertificateTestInstrument FindByGuid( string guid )
 		{
-			return base.FindAll( CriteriaBase<FE_BS7671CertificateTestInstrument>.Equals( FE_BS7671CertificateTestInstrument.Instrument_GUID, guid ) ).FirstOrDefault( c => c.Guid == guid );
+			return base.FindAll( CriteriaBase<FE_BS7671CertificateTestInstrument>.Equals( FE_BS7671CertificateTestInstrument.Guid, guid ) ).FirstOrDefault( c => c.Guid == guid );
 		}
 		/// <summary>
 		/// Generates a new GUID by default, unlike InsertMultiple.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FebUtil;
-using FebUtil.Utils;
 using SolmeRa.Mapping.TableMappers;
 using FebUtil.Entities;
 using FebUtil.Entities.LazyLoading;
@@ -970,7 +969,7 @@ namespace SolmeRa.Managers.DbTables
                     }
                     ((this.RegisterReference as IUserReg).CertificateTestInstruments as BS7671CertificateTestInstrument_Manager).OneConnectionDeleteAll( conn, CriteriaBase<FE_BS7671CertificateTestInstrument>.Or( testInstrumentsIds.Select( id => CriteriaBase<FE_BS7671CertificateTestInstrument>.Equals( FE_BS7671CertificateTestInstrument.ID, id ) ) ) );
                     // Need to delete related circuits of certificates and test instruments before
-                    ((this.RegisterReference as IUserReg).CertificateCircuits as BS7671CertificateCircuit_Manager).OneConnectionDeleteAll( conn, CriteriaBase<FE_BS7671CertificateCircuit>.Or( dbs.Select( db => CriteriaBase<FE_BS7671CertificateCircuit>.Equals( FE_BS7671CertificateCircuit.DistributionBoardId, db.ID ) ) ) );
+                    ((this.RegisterReference as IUserReg).CertificateCircuits as BS7671CertificateCircuit_Manager).OneConnectionDeleteAll( conn, CriteriaBase<FE_BS7671CertificateCircuit>.Or( dbs.Select( db => CriteriaBase<FE_BS7671CertificateCircuit>.Equals( FE_BS7671CertificateCircuit.DBoardID, db.ID ) ) ) );
                     ((this.RegisterReference as IUserReg).CertificateDistributionBoards as BS7671CertificateDistributionBoard_Manager).OneConnectionDeleteAll( conn, CriteriaBase<FE_BS7671CertificateDistributionBoard>.Or( entities.Select( cert => CriteriaBase<FE_BS7671CertificateDistributionBoard>.Equals( FE_BS7671CertificateDistributionBoard.CertificateGuid, cert.Guid ) ) ) );
                 }
 

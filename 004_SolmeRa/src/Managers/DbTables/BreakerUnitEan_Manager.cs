@@ -1,6 +1,5 @@
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.Mapping.TableMappers;
-using SolmeRa.Mapping.Db_Mapping;
 using System.Collections.Generic;
 using SolmeRa;
 using FebUtil.Entities;
@@ -9,12 +8,8 @@ using SolmeRa;
 using SolmeRa.DbUtils;
 using SolmeRa.GenericMapping;
 using SolmeRa.GenericMapping.DbTables;
-using SolmeRa.GenericMapping.GenericQuerying;
-using SolmeRa.GenericMapping.PropertyTranslations;
-using SolmeRa.Managers.DbCreation;
 
 using SolmeRa.Mapping;
-using SolmeRa.Mapping.Db_Mapping;
 using SolmeRa.Mapping.TableMappers;
 
 using FebUtil;

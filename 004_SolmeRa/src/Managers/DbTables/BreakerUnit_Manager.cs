@@ -4,11 +4,11 @@ using System.Data;
 using System.Linq;
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.Mapping.TableMappers;
-using PriletixUtil.DbInterface;
+using FebUtil.DbInterface;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.LazyLoading;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities;
+using FebUtil.Entities.LazyLoading;
 
 namespace SolmeRa.Managers.DbTables
 {
@@ -170,7 +170,7 @@ namespace SolmeRa.Managers.DbTables
 
         public IBreakerUnit FindByGuid(string guid)
         {
-            return FindAll(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+            return FindAll(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
         }
 
         public List<IBreakerUnit> FullFindAll(CriteriaBase<FE_BreakerUnit> criteria,
@@ -200,14 +200,14 @@ namespace SolmeRa.Managers.DbTables
 
             var buEans =
                 (RegisterReference.BreakerUnitEans as BreakerUnitEan_Manager).OneConnectionFindAll(connection,
-                    CriteriaBase<FE_BreakerUnitEan>.SmartIntRecapOr(FE_BreakerUnitEan.BreakerUnit_ID, busIds));
+                    CriteriaBase<FE_BreakerUnitEan>.SmartIntRecapOr(FE_BreakerUnitEan.BreakerUnitID, busIds));
             foreach (var item in buEans)
             {
                 bus[item.BreakerUnitID].BUEans.Add(item);
             }
 
             var buIcs = (RegisterReference.BreakerUnitIcs as BreakerUnitIc_Manager).OneConnectionFindAll(connection,
-                CriteriaBase<FE_BreakerUnitIc>.SmartIntRecapOr(FE_BreakerUnitIc.Breaker_ID, busIds));
+                CriteriaBase<FE_BreakerUnitIc>.SmartIntRecapOr(FE_BreakerUnitIc.BreakerUnitID, busIds));
             foreach (var item in buIcs)
             {
                 bus[item.BreakerUnitID].BUIcs.Add(item);
@@ -216,21 +216,21 @@ namespace SolmeRa.Managers.DbTables
             var curves =
                 (RegisterReference.ProtectiveDeviceCurves as ProtectiveDeviceCurve_Manager).OneConnectionFindAll(connection,
                     CriteriaBase<FE_ProtectiveDeviceCurve>.And(
-                        CriteriaBase<FE_ProtectiveDeviceCurve>.SmartIntRecapOr(FE_ProtectiveDeviceCurve.BreakerUnit_ID, busIds),
+                        CriteriaBase<FE_ProtectiveDeviceCurve>.SmartIntRecapOr(FE_ProtectiveDeviceCurve.BreakerUnitID, busIds),
                         CriteriaBase<FE_ProtectiveDeviceCurve>.Or(
-                            CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, (int)CurveTypeEnum.I2t),
-                            CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, (int)CurveTypeEnum.IpI),
-                            CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, (int)CurveTypeEnum.Eth))))
+                            CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, (int)CurveTypeEnum.BreakerUnit_I2t),
+                            CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, (int)CurveTypeEnum.BreakerUnit_IpI),
+                            CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, (int)CurveTypeEnum.MeltingCurveBreakingCurve))))
                         .Where(c => c.Curve != null && c.Curve.Count > 0);
             foreach (var item in curves)
             {
                 switch (item.CurveType)
                 {
-                    case CurveTypeEnum.Eth:
-                    case CurveTypeEnum.I2t:
+                    case CurveTypeEnum.MeltingCurveBreakingCurve:
+                    case CurveTypeEnum.BreakerUnit_I2t:
                         bus[item.BreakerUnitID].Curves_I2t.Add(item);
                         break;
-                    case CurveTypeEnum.IpI:
+                    case CurveTypeEnum.BreakerUnit_IpI:
                         bus[item.BreakerUnitID].Curves_IpI.Add(item);
                         break;
                     default:
@@ -332,33 +332,33 @@ namespace SolmeRa.Managers.DbTables
             returned.Curves_I2t = new List<IProtectiveDeviceCurve>();
             returned.Curves_IpI = new List<IProtectiveDeviceCurve>();
 
-            var buEans = RegisterReference.BreakerUnitEans.FindAll(CriteriaBase<FE_BreakerUnitEan>.Equals(FE_BreakerUnitEan.BreakerUnit_ID, returned.ID));
+            var buEans = RegisterReference.BreakerUnitEans.FindAll(CriteriaBase<FE_BreakerUnitEan>.Equals(FE_BreakerUnitEan.BreakerUnitID, returned.ID));
             foreach (var item in buEans)
             {
                 returned.BUEans.Add(item);
             }
 
-            var buIcs = RegisterReference.BreakerUnitIcs.FindAll(CriteriaBase<FE_BreakerUnitIc>.Equals(FE_BreakerUnitIc.Breaker_ID, returned.ID));
+            var buIcs = RegisterReference.BreakerUnitIcs.FindAll(CriteriaBase<FE_BreakerUnitIc>.Equals(FE_BreakerUnitIc.BreakerUnitID, returned.ID));
             foreach (var item in buIcs)
             {
                 returned.BUIcs.Add(item);
             }
 
             var curves = RegisterReference.ProtectiveDeviceCurves.FindAll(CriteriaBase<FE_ProtectiveDeviceCurve>.And(
-                CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.BreakerUnit_ID, returned.ID),
+                CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.BreakerUnitID, returned.ID),
                 CriteriaBase<FE_ProtectiveDeviceCurve>.Or(
-                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.I2t),
-                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.IpI),
-                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.Eth)))).Where(c => c.Curve != null && c.Curve.Count > 0);
+                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.BreakerUnit_I2t),
+                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.BreakerUnit_IpI),
+                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.MeltingCurveBreakingCurve)))).Where(c => c.Curve != null && c.Curve.Count > 0);
             foreach (var item in curves)
             {
                 switch (item.CurveType)
                 {
-                    case CurveTypeEnum.Eth:
-                    case CurveTypeEnum.I2t:
+                    case CurveTypeEnum.MeltingCurveBreakingCurve:
+                    case CurveTypeEnum.BreakerUnit_I2t:
                         returned.Curves_I2t.Add(item);
                         break;
-                    case CurveTypeEnum.IpI:
+                    case CurveTypeEnum.BreakerUnit_IpI:
                         returned.Curves_IpI.Add(item);
                         break;
                     default:
@@ -450,7 +450,7 @@ namespace SolmeRa.Managers.DbTables
 
         public IBreakerUnit FullFindByGuid(string guid)
         {
-            return FullFindAll(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+            return FullFindAll(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
         }
 
         public List<IBreakerUnit> LazyFindAll(
@@ -625,16 +625,16 @@ namespace SolmeRa.Managers.DbTables
         {
             return new BreakerUnit_Lazy(breaker)
             {
-                GetEans = () => RegisterReference.BreakerUnitEans.FindAll(breakerUnitId: breaker.ID),
-                GetIcs = () => RegisterReference.BreakerUnitIcs.FindAll(breakerId: breaker.ID),
+                GetEans = () => RegisterReference.BreakerUnitEans.FindAll(BreakerUnitID: breaker.ID),
+                GetIcs = () => RegisterReference.BreakerUnitIcs.FindAll(BreakerUnitID: breaker.ID),
                 GetCurve_I2t =
                     () =>
                     {
                         List<IProtectiveDeviceCurve> list = RegisterReference.ProtectiveDeviceCurves
                             .FindAll(CriteriaBase<FE_ProtectiveDeviceCurve>.And(
-                                CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.BreakerUnit_ID, breaker.ID),
+                                CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.BreakerUnitID, breaker.ID),
                                 CriteriaBase<FE_ProtectiveDeviceCurve>.Or(
-                                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.I2t), CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType,CurveTypeEnum.Eth))))
+                                    CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.BreakerUnit_I2t), CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType,CurveTypeEnum.MeltingCurveBreakingCurve))))
                             .Where(c => c.Curve != null && c.Curve.Count > 0).ToList();
                         return list.Count == 0 ? null : list;
                     },
@@ -642,7 +642,7 @@ namespace SolmeRa.Managers.DbTables
                     () =>
                     {
                         List<IProtectiveDeviceCurve> list = RegisterReference.ProtectiveDeviceCurves
-                            .FindAll(breakerUnitId: breaker.ID, curveType: CurveTypeEnum.IpI).Where(c => c.Curve != null && c.Curve.Count > 0).ToList();
+                            .FindAll(BreakerUnitID: breaker.ID, CurveType: CurveTypeEnum.BreakerUnit_IpI).Where(c => c.Curve != null && c.Curve.Count > 0).ToList();
                         return list.Count == 0 ? null : list;
                     }
             };
@@ -701,9 +701,9 @@ namespace SolmeRa.Managers.DbTables
                     buCurves.AddRange(bu.Curves_IpI);
             }
             var buIds = buList.Select(u => u.ID);
-            (RegisterReference.BreakerUnitEans as BreakerUnitEan_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitEan>.IsIn(FE_BreakerUnitEan.BreakerUnit_ID, buIds));
-            (RegisterReference.BreakerUnitIcs as BreakerUnitIc_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitIc>.IsIn(FE_BreakerUnitIc.Breaker_ID, buIds));
-            (RegisterReference.ProtectiveDeviceCurves as ProtectiveDeviceCurve_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.IsIn(FE_ProtectiveDeviceCurve.BreakerUnit_ID, buIds));
+            (RegisterReference.BreakerUnitEans as BreakerUnitEan_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitEan>.IsIn(FE_BreakerUnitEan.BreakerUnitID, buIds));
+            (RegisterReference.BreakerUnitIcs as BreakerUnitIc_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitIc>.IsIn(FE_BreakerUnitIc.BreakerUnitID, buIds));
+            (RegisterReference.ProtectiveDeviceCurves as ProtectiveDeviceCurve_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.IsIn(FE_ProtectiveDeviceCurve.BreakerUnitID, buIds));
             (RegisterReference.BreakerUnitEans as BreakerUnitEan_Manager).OneConnectionInsertMultiple(con, buEans);
             (RegisterReference.BreakerUnitIcs as BreakerUnitIc_Manager).OneConnectionInsertMultiple(con, buIcs);
             (RegisterReference.ProtectiveDeviceCurves as ProtectiveDeviceCurve_Manager).OneConnectionInsertMultiple(con, buCurves);
@@ -745,7 +745,7 @@ namespace SolmeRa.Managers.DbTables
         internal void FullInsertMultiple(IDbConnection con, List<IBreakerUnit> bus, bool autogenerateGuid = true, bool autoTimestamp = true)
         {
             OneConnectionInsertMultiple(con, bus, autogenerateGuid, autoTimestamp);
-            var all = FindAll(CriteriaBase<FE_BreakerUnit>.IsIn(FE_BreakerUnit.GUID, bus.Select(bu => bu.Guid)));
+            var all = FindAll(CriteriaBase<FE_BreakerUnit>.IsIn(FE_BreakerUnit.Guid, bus.Select(bu => bu.Guid)));
             List<IBreakerUnitEan> buEans = new List<IBreakerUnitEan>();
             List<IBreakerUnitIc> buIcs = new List<IBreakerUnitIc>();
             List<IProtectiveDeviceCurve> buCurves = new List<IProtectiveDeviceCurve>();
@@ -802,10 +802,10 @@ namespace SolmeRa.Managers.DbTables
             using (IDbConnection con = DbAdapter.GetOpenConnection())
             {
                 OneConnectionDeleteById(con, bu.ID);
-                (RegisterReference.BreakerUnitEans as BreakerUnitEan_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitEan>.Equals(FE_BreakerUnitEan.BreakerUnit_ID, bu.ID));
-                (RegisterReference.BreakerUnitIcs as BreakerUnitIc_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitIc>.Equals(FE_BreakerUnitIc.Breaker_ID, bu.ID));
-                (RegisterReference.ProtectiveDeviceCurves as ProtectiveDeviceCurve_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.BreakerUnit_ID, bu.ID));
-                (RegisterReference.ProtectiveDevices as ProtectiveDevice_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerUnit_ID, bu.ID));
+                (RegisterReference.BreakerUnitEans as BreakerUnitEan_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitEan>.Equals(FE_BreakerUnitEan.BreakerUnitID, bu.ID));
+                (RegisterReference.BreakerUnitIcs as BreakerUnitIc_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_BreakerUnitIc>.Equals(FE_BreakerUnitIc.BreakerUnitID, bu.ID));
+                (RegisterReference.ProtectiveDeviceCurves as ProtectiveDeviceCurve_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.BreakerUnitID, bu.ID));
+                (RegisterReference.ProtectiveDevices as ProtectiveDevice_Manager).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerUnitID, bu.ID));
             }
         }
 

@@ -9,6 +9,7 @@ using SolmeRa.DbUtils.Internals;
 using SolmeRa.DbUtils.Extensions;
 using System.Data;
 using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
 
 namespace SolmeRa.Managers.DbTables
 {
@@ -68,7 +69,7 @@ namespace SolmeRa.Managers.DbTables
 
       // row indexes follow the order of this column list.
       foreach (var row in FindDistinctValues(new List<FE_BusbarTrunking> { FE_BusbarTrunking.Manufacturer, FE_BusbarTrunking.IPClass },
-        BusbarTrunkingCriteria.And(andList.ToArray()), sortCriteria: sc))
+        BusbarTrunkingCriteria.And(andList.ToArray()), sort: sc))
       {
         distinctBbtList.Add(new DistinctBusbarTrunking_2
         {
@@ -104,7 +105,7 @@ namespace SolmeRa.Managers.DbTables
       }
 
       foreach (var row in FindDistinctValues(new List<FE_BusbarTrunking> { FE_BusbarTrunking.Manufacturer, FE_BusbarTrunking.IPClass, FE_BusbarTrunking.ConductorMaterial },
-        BusbarTrunkingCriteria.And(andList.ToArray()), sortCriteria: sc))
+        BusbarTrunkingCriteria.And(andList.ToArray()), sort: sc))
       {
         distinctBbtList.Add(new DistinctBusbarTrunking_3
         {
@@ -141,7 +142,7 @@ namespace SolmeRa.Managers.DbTables
         FE_BusbarTrunking.IPClass,
         FE_BusbarTrunking.ConductorMaterial,
         FE_BusbarTrunking.NoOfLiveConductors },
-        BusbarTrunkingCriteria.And(andList.ToArray()), sortCriteria: sc))
+        BusbarTrunkingCriteria.And(andList.ToArray()), sort: sc))
       {
         // The conductor count is filtered in memory. In exact mode it must match. Otherwise any
         // count at least as large is kept: a request for 4 keeps 4 and 5 and drops 3.
@@ -266,7 +267,7 @@ namespace SolmeRa.Managers.DbTables
         var bbttm = RegisterReference.BusbarTrunkingTypes as BusbarTrunkingType_Manager;
         var ldtm = RegisterReference.LanguageDependendTexts;
 
-        onStatusChanged?.Invoke(FullReplaceAllStatus.Start, null, null, null);
+        onStatusChanged?.Invoke(FullReplaceAllStatus.ClearingTargetTables, null, null, null);
 
         // delete everything
         bbtm.OneConnectionTruncateTable(conn);
@@ -290,7 +291,7 @@ namespace SolmeRa.Managers.DbTables
 
         // Busbar Trunking Types
 
-        onStatusChanged?.Invoke(FullReplaceAllStatus.Save, typeof(BusbarTrunkingType).Name, null, null);
+        onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(BusbarTrunkingType).Name, null, null);
 
         // Entities are grouped by their incoming TypeID, and the first entity's Type in each group
         // stands for the whole group. For example, ten trunkings with TypeID 3 produce one stored
@@ -299,7 +300,7 @@ namespace SolmeRa.Managers.DbTables
           .ToDictionary(g => g.First().TypeID, g => g.First().Type);
 
         bbttm.OneConnectionInsertMultiple(conn, bbtTypesDict.Values, autogenerateGuid, autoTimestamp,
-          (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Save, typeof(BusbarTrunkingType).Name, c, t));
+          (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(BusbarTrunkingType).Name, c, t));
 
         var ldts = new List<ILanguageDependendText>();
 
@@ -312,7 +313,7 @@ namespace SolmeRa.Managers.DbTables
 
         // Busbar Trunkings
 
-        onStatusChanged?.Invoke(FullReplaceAllStatus.Save, typeof(BusbarTrunking).Name, null, null);
+        onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(BusbarTrunking).Name, null, null);
 
         foreach (var item in entities)
         {
@@ -323,7 +324,7 @@ namespace SolmeRa.Managers.DbTables
         }
 
         bbtm.OneConnectionInsertMultiple(conn, entities, autogenerateGuid, autoTimestamp,
-           (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Save, typeof(BusbarTrunking).Name, c, t));
+           (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(BusbarTrunking).Name, c, t));
 
         ldts.AddRange(LanguageDependendTextHelper<IBusbarTrunking>.RetrieveTexts(entities, new Dictionary<TextPropertyEnum, System.Func<IBusbarTrunking, Dictionary<CountryEnum, string>>>
         {
@@ -331,15 +332,15 @@ namespace SolmeRa.Managers.DbTables
         }));
 
         // Language Dependend Texts
-        onStatusChanged?.Invoke(FullReplaceAllStatus.Save, typeof(LanguageDependendText).Name, null, null);
+        onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(LanguageDependendText).Name, null, null);
 
         // Texts from both types and trunkings are inserted in one batch at the end. A Guid and a
         // timestamp are always generated for them, whatever the caller passed.
         ldtm.OneConnectionInsertMultiple(conn, ldts, true, true,
-          (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Save, typeof(LanguageDependendText).Name, c, t));
+          (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(LanguageDependendText).Name, c, t));
 
         // end
-        onStatusChanged?.Invoke(FullReplaceAllStatus.End, null, null, null);
+        onStatusChanged?.Invoke(FullReplaceAllStatus.Done, null, null, null);
       }
     }
   }

@@ -2,18 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using PriletixUtil.Parsers;
-using PriletixUtil.DbInterface.IManager;
+using FebUtil.DbInterface.IManager;
 
 using SolmeRa.DbUtils.Internals;
-using PriletixUtil.DbInterface;
+using FebUtil.DbInterface;
 using SolmeRa.Mapping.TableMappers;
 
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.Internal;
-using PriletixUtil.Entities.LazyLoading;
+using FebUtil.Entities;
+using FebUtil.Entities.LazyLoading;
 using System.Data;
-using PriletixUtil.Operations;
+using FebUtil.Operations;
 
 namespace SolmeRa.Managers.DbTables
 {
@@ -126,9 +124,9 @@ namespace SolmeRa.Managers.DbTables
         /// This maps each text property to the dictionary on the cable that receives its
         /// per-country values. A new dictionary is built on every call.
         /// </summary>
-        private Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<PriletixUtil.Entities.CountryEnum, string>>> GetPropDicFuncDic()
+        private Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<FebUtil.Entities.CountryEnum, string>>> GetPropDicFuncDic()
         {
-            return new Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<PriletixUtil.Entities.CountryEnum, string>>>()
+            return new Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<FebUtil.Entities.CountryEnum, string>>>()
             {
                 {TextPropertyEnum.CableDescription_Description, cd => cd.Descriptions},
                 {TextPropertyEnum.CableDescription_WebSite, cd => cd.WebSites}
@@ -225,7 +223,7 @@ namespace SolmeRa.Managers.DbTables
             // make ToDictionary throw.
             var dict = FindAll(criteria).ToDictionary(cd =>
             {
-                cd.Descriptions = new Dictionary<PriletixUtil.Entities.CountryEnum, string>();
+                cd.Descriptions = new Dictionary<FebUtil.Entities.CountryEnum, string>();
                 return cd.ID;
             });
 
@@ -331,7 +329,7 @@ namespace SolmeRa.Managers.DbTables
                 // The product row must be inserted first, because the language texts are keyed by
                 // cd.ID, which is read back after this call.
                 OneConnectionInsertMultiple(con, new List<ICableDescription> { cd }, true, true);
-                SaveNewLanguageDependendTexts(con, cd, new Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<PriletixUtil.Entities.CountryEnum, string>>>()
+                SaveNewLanguageDependendTexts(con, cd, new Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<FebUtil.Entities.CountryEnum, string>>>()
                 {
                     {TextPropertyEnum.CableDescription_Description, c => c.Descriptions},
                     {TextPropertyEnum.CableDescription_WebSite, c => c.WebSites}
@@ -350,7 +348,7 @@ namespace SolmeRa.Managers.DbTables
                 Save(con, cd);
                 // Only new texts are written here, through SaveNewLanguageDependendTexts. Whether
                 // existing texts are updated or removed depends on that method.
-                SaveNewLanguageDependendTexts(con, cd, new Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<PriletixUtil.Entities.CountryEnum, string>>>()
+                SaveNewLanguageDependendTexts(con, cd, new Dictionary<TextPropertyEnum, Func<ICableDescription, Dictionary<FebUtil.Entities.CountryEnum, string>>>()
                 {
                     {TextPropertyEnum.CableDescription_Description, c => c.Descriptions},
                     {TextPropertyEnum.CableDescription_WebSite, c => c.WebSites}
@@ -367,7 +365,7 @@ namespace SolmeRa.Managers.DbTables
 
             // Each distinct value is cast to string. A non-string value in the Manufacturer column
             // would make the cast throw.
-            return FindDistinctValues(FE_CableDescription.Manufacturer, CriteriaBase<FE_CableDescription>.BitwiseAndEqual(FE_CableDescription.CountryUsage, usageCode))
+            return FindDistinctValues(FE_CableDescription.Manufacturer, CriteriaBase<FE_CableDescription>.BitwiseAndEqual(FE_CableDescription.AvailableInFlags, usageCode))
                 .ConvertAll<string>(obj => (string)obj);
         }
 
@@ -380,7 +378,7 @@ namespace SolmeRa.Managers.DbTables
 
             var criteriaList = new List<CriteriaBase<FE_CableDescription>>() 
                 { 
-                    CriteriaBase<FE_CableDescription>.BitwiseAndEqual(FE_CableDescription.CountryUsage, usageCode)
+                    CriteriaBase<FE_CableDescription>.BitwiseAndEqual(FE_CableDescription.AvailableInFlags, usageCode)
                 };
 
             // When a filter value is given, the results are narrowed by equality on that column.

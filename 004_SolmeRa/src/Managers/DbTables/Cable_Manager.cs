@@ -969,7 +969,7 @@ namespace SolmeRa.Managers.DbTables
         /// </summary>
         public ICable FullFindByGuid(string guid)
         {
-            return FullFindAll(CriteriaBase<FE_Cable>.Equals(FE_Cable.GUID, guid))
+            return FullFindAll(CriteriaBase<FE_Cable>.Equals(FE_Cable.Guid, guid))
                 .FirstOrDefault(c => c.Guid == guid);
         }
 
@@ -1017,7 +1017,7 @@ namespace SolmeRa.Managers.DbTables
         /// </summary>
         public ICable FindByGuid(string guid)
         {
-            return FindAll(CriteriaBase<FE_Cable>.Equals(FE_Cable.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+            return FindAll(CriteriaBase<FE_Cable>.Equals(FE_Cable.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
         }
 
         /// <summary>
@@ -1059,7 +1059,7 @@ namespace SolmeRa.Managers.DbTables
             bool cableWithPE = false,
             bool insulatedPEN = false,
             bool singleCoreRequired = false,
-            AvailableVsObsolete aao = AvailableVsObsolete.AvailableNotObsolete)
+            AvailableVsObsolete aao = AvailableVsObsolete.AvailableOnly)
         {
             var criterias = new List<CriteriaBase<FE_Cable>>();
 
@@ -1070,12 +1070,12 @@ namespace SolmeRa.Managers.DbTables
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, manufacturer));
 
             if (cableType != null)
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.CableType, cableType));
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, cableType));
 
             if (selfDefined)
-                criterias.Add(CriteriaBase<FE_Cable>.NotEqual(FE_Cable.DefinitionType, (int)DefinitionEnum.Std));
+                criterias.Add(CriteriaBase<FE_Cable>.NotEqual(FE_Cable.DefinitionType, (int)DefinitionEnum.TorletraReg));
             else
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.DefinitionType, (int)DefinitionEnum.Std));
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.DefinitionType, (int)DefinitionEnum.TorletraReg));
 
 
             // With cableWithPE, a cable qualifies through either an internal PE conductor or an
@@ -1135,7 +1135,7 @@ namespace SolmeRa.Managers.DbTables
                 bool cableWithPE = false,
                 bool insulatedPEN = false,
                 bool singleCoreRequired = false,
-                AvailableVsObsolete aao = AvailableVsObsolete.AvailableNotObsolete)
+                AvailableVsObsolete aao = AvailableVsObsolete.AvailableOnly)
         {
             var criterias = new List<CriteriaBase<FE_Cable>>();
 
@@ -1145,7 +1145,7 @@ namespace SolmeRa.Managers.DbTables
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, manufacturer));
 
             if (cableType != null)
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.CableType, cableType));
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, cableType));
 
             if (lineConductorMaterial != null)
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.LineConductorMaterial, lineConductorMaterial.ToString()));
@@ -1173,9 +1173,9 @@ namespace SolmeRa.Managers.DbTables
 
             var req = new List<FE_Cable>
             {
-                FE_Cable.CableType, // cableType
+                FE_Cable.TypeDesignation, // cableType
                 FE_Cable.InsulationMaterial,
-                FE_Cable.Availability2 // obsolete
+                FE_Cable.ObsoleteInFlags // obsolete
             };
 
             // Each row holds the columns in the order of req, so the index casts below must be
@@ -1207,7 +1207,7 @@ namespace SolmeRa.Managers.DbTables
                 bool cableWithPE = false,
                 bool insulatedPEN = false,
                 bool singleCoreRequired = false,
-                AvailableVsObsolete aao = AvailableVsObsolete.AvailableNotObsolete)
+                AvailableVsObsolete aao = AvailableVsObsolete.AvailableOnly)
         {
             var criterias = new List<CriteriaBase<FE_Cable>>();
 
@@ -1217,7 +1217,7 @@ namespace SolmeRa.Managers.DbTables
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, manufacturer));
 
             if (cableType != null)
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.CableType, cableType));
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, cableType));
 
             if (lineConductorMaterial != null)
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.LineConductorMaterial, lineConductorMaterial.ToString()));
@@ -1249,14 +1249,14 @@ namespace SolmeRa.Managers.DbTables
 
             var req = new List<FE_Cable>
             {
-                FE_Cable.CableType, // cableType
+                FE_Cable.TypeDesignation, // cableType
                 FE_Cable.InsulationMaterial,
                 FE_Cable.NoOfLiveConductors,
                 FE_Cable.NoOfLiveCoresInCable,
                 FE_Cable.ScreenDiameter,
                 FE_Cable.MaxOperationalTemperature,
                 FE_Cable.UseTablePVC,
-                FE_Cable.Availability2, // obsolete
+                FE_Cable.ObsoleteInFlags, // obsolete
                 FE_Cable.CableKind,
                 FE_Cable.LineConductorMaterial
             };
@@ -1304,11 +1304,11 @@ namespace SolmeRa.Managers.DbTables
             bool? sortAsc = true)
         {
             var criterias = new List<CriteriaBase<FE_Cable>>();
-            criterias.Add(AvailableByDesign(designBasis, AvailableVsObsolete.AvailableNotObsolete));
+            criterias.Add(AvailableByDesign(designBasis, AvailableVsObsolete.AvailableOnly));
             if (manufacturer != null)
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, manufacturer));
             if (cableType != null)
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.CableType, cableType));
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, cableType));
             if (insulationMaterial != null)
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.InsulationMaterial, insulationMaterial));
 
@@ -1332,37 +1332,37 @@ namespace SolmeRa.Managers.DbTables
         /// Maps the design basis to its country and builds the same availability criterion as
         /// AvailableByCountry.
         /// </summary>
-        public CriteriaBase<FE_Cable> AvailableByDesign(DesignBasisEnum designBasis, AvailableVsObsolete aao = AvailableVsObsolete.AvailableNotObsolete)
+        public CriteriaBase<FE_Cable> AvailableByDesign(DesignBasisEnum designBasis, AvailableVsObsolete aao = AvailableVsObsolete.AvailableOnly)
         {
             CountryEnum country = DesignBasis.Country(designBasis);
             return AvailableByCountry(country, aao);
         }
 
-        public CriteriaBase<FE_Cable> AvailableByCountry(CountryEnum country, AvailableVsObsolete aao = AvailableVsObsolete.AvailableNotObsolete)
+        public CriteriaBase<FE_Cable> AvailableByCountry(CountryEnum country, AvailableVsObsolete aao = AvailableVsObsolete.AvailableOnly)
         {
             // Every availability test uses a mask with only the country's bit set. For example,
             // country value 3 gives mask 8. Availability marks where a cable is sold and
             // Availability2 marks where it is obsolete.
             int availableFrom = BitOperator.SetBit(0, (int)country, true);
 
-            // All matches available cables whether or not they are obsolete. AvailableNotObsolete
-            // also requires the country's Availability2 bit to be clear, and AvailableObsolete
+            // All matches available cables whether or not they are obsolete. AvailableOnly
+            // also requires the country's Availability2 bit to be clear, and ObsoleteOnly
             // requires it to be set. Any other value throws.
             switch (aao)
             {
                 case AvailableVsObsolete.All:
-                    return CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.Availability, availableFrom);
+                    return CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlags, availableFrom);
 
-                case AvailableVsObsolete.AvailableNotObsolete:
+                case AvailableVsObsolete.AvailableOnly:
                     return CriteriaBase<FE_Cable>.And(
-                        CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.Availability, availableFrom),
-                        CriteriaBase<FE_Cable>.BitwiseAndZero(FE_Cable.Availability2, availableFrom)
+                        CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlags, availableFrom),
+                        CriteriaBase<FE_Cable>.BitwiseAndZero(FE_Cable.ObsoleteInFlags, availableFrom)
                         );
 
-                case AvailableVsObsolete.AvailableObsolete:
+                case AvailableVsObsolete.ObsoleteOnly:
                     return CriteriaBase<FE_Cable>.And(
-                        CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.Availability, availableFrom),
-                        CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.Availability2, availableFrom)
+                        CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlags, availableFrom),
+                        CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.ObsoleteInFlags, availableFrom)
                         );
 
                 default:
@@ -1445,7 +1445,7 @@ namespace SolmeRa.Managers.DbTables
 
                 // Clear prior data.
 
-                onStatusChanged?.Invoke(FullReplaceAllStatus.Begin, null, null, null);
+                onStatusChanged?.Invoke(FullReplaceAllStatus.ClearingTargetTables, null, null, null);
 
                 // Order of the clearing steps: cables, then descriptions, then only the
                 // cable-related text rows. The text table is shared with other entities, so it is
@@ -1471,7 +1471,7 @@ namespace SolmeRa.Managers.DbTables
                 }
 
 
-                onStatusChanged?.Invoke(FullReplaceAllStatus.TruncateOneConnectionTable, typeof(CableDescription).Name,  null,  null);
+                onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(CableDescription).Name,  null,  null);
 
 
                 // Insert cable descriptions
@@ -1488,7 +1488,7 @@ namespace SolmeRa.Managers.DbTables
                     descritions.Values,
                     autogenerateGuid,
                     autoTimestamp,
-                    (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.TruncateOneConnectionTable, typeof(CableDescription).Name, c, t));
+                    (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(CableDescription).Name, c, t));
 
                 // Always save texts for difference language columns
                 var texts = new List<ILanguageDependendText>();
@@ -1500,7 +1500,7 @@ namespace SolmeRa.Managers.DbTables
 
 
                 // Insert Cables
-                onStatusChanged?.Invoke(FullReplaceAllStatus.TruncateOneConnectionTable, typeof(Cable).Name, null, null);
+                onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(Cable).Name, null, null);
                 // Remaps each cable's CableDescriptionID from the incoming key to the ID its
                 // description has after the insert above. This must run after the descriptions are
                 // inserted and before the cables are, or cables would be stored with stale
@@ -1515,7 +1515,7 @@ namespace SolmeRa.Managers.DbTables
                     entities,
                     autogenerateGuid,
                     autoTimestamp,
-                    (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.TruncateOneConnectionTable, typeof(Cable).Name, c, t));
+                    (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(Cable).Name, c, t));
 
                 // Always save texts for difference language columns
                 texts.AddRange(LanguageDependendTextHelper<ICable>.RetrieveTexts(entities, new Dictionary<TextPropertyEnum, Func<ICable, Dictionary<CountryEnum, string>>>()
@@ -1524,16 +1524,16 @@ namespace SolmeRa.Managers.DbTables
                   { TextPropertyEnum.Cable_ElNumber, (c) => c.ElNumbers }
                 }));
 
-                onStatusChanged?.Invoke(FullReplaceAllStatus.TruncateOneConnectionTable, typeof(LanguageDependendText).Name, null, null);
+                onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(LanguageDependendText).Name, null, null);
                 // Text rows always get a generated GUID and timestamp, whatever the caller passed
                 // for cables and descriptions. They are inserted last, in one batch, after both
                 // owning tables are filled.
                 textMgr.OneConnectionInsertMultiple(
                     connection, 
                     texts, autogenerateGuid: true, autoTimestamp:true,
-                    onProgress: (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.TruncateOneConnectionTable, typeof(LanguageDependendText).Name, c, t));
+                    onProgress: (c, t) => onStatusChanged?.Invoke(FullReplaceAllStatus.Inserting, typeof(LanguageDependendText).Name, c, t));
 
-                onStatusChanged?.Invoke(FullReplaceAllStatus.Complete, null, null, null);
+                onStatusChanged?.Invoke(FullReplaceAllStatus.Done, null, null, null);
 
             }
         }

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities.BaseClasses;
-using PriletixUtil.Entities;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IMapping;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities;
+using FebUtil.DbInterface;
 
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;
@@ -58,7 +57,7 @@ namespace SolmeRa.Managers.DbTables
         /// </summary>
         public ICheckReport FindByGuid(string guid)
         {
-            return FindAll(Criteria.Equals(FE_CheckReport.CheckReportGuid, guid)).FirstOrDefault(c => c.Guid == guid);
+            return FindAll(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
         }
 
         #endregion 

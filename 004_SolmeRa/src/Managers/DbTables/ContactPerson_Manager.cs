@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities.BaseClasses;
-using PriletixUtil.Entities;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IMapping;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities;
+using FebUtil.DbInterface;
 
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;
@@ -54,7 +53,7 @@ namespace SolmeRa.Managers.DbTables
         /// </summary>
         public IContactPerson FindByGuid(string guid)
         {
-            return FindAll(Criteria.Equals(FE_ContactPerson.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+            return FindAll(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
         }
 
         #endregion
@@ -96,7 +95,7 @@ namespace SolmeRa.Managers.DbTables
         /// </summary>
         public void DeleteByLogin(string login)
         {
-            DeleteAll(Criteria.Equals(FE_ContactPerson.EmployeeId, login));
+            DeleteAll(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.UserLogin, login));
         }
 
 

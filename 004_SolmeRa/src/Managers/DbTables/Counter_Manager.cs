@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities.BaseClasses;
-using PriletixUtil.Entities;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IMapping;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities;
+using FebUtil.DbInterface;
 
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;

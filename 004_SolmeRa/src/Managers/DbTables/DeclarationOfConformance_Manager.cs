@@ -109,11 +109,11 @@ namespace SolmeRa.Managers.DbTables
                 // 50 ids means one filtered query.
                 if (addressIds.Count > 50)
                 {
-                  addresses = RegisterReference.Addresses.FindAll().ToDictionary(a => a.ID);
+                  addresses = (RegisterReference as IUserReg).Addresses.FindAll().ToDictionary(a => a.ID);
                 }
                 else
                 {
-                  addresses = RegisterReference.Addresses.FindAll(CriteriaBase<FE_Address>.SmartIntRecapOr(FE_Address.Id, addressIds)).ToDictionary(a => a.ID);
+                  addresses = (RegisterReference as IUserReg).Addresses.FindAll(CriteriaBase<FE_Address>.SmartIntRecapOr(FE_Address.ID, addressIds)).ToDictionary(a => a.ID);
                 }
 
                 // Maps id 0 to null, so a record with no link keeps id 0 and gets a null address
@@ -171,7 +171,7 @@ namespace SolmeRa.Managers.DbTables
             if (contactPerons.Count > 0)
             {
                 Dictionary<int, IContactPerson> people = new Dictionary<int, IContactPerson>();
-                foreach (IContactPerson person in RegisterReference.ContactPersons.FindAll(contactPerons))
+                foreach (IContactPerson person in (RegisterReference as IUserReg).ContactPersons.FindAll(contactPerons))
                 {
                     // Add throws if the lookup returns two people with the same ID.
                     people.Add(person.ID, person);
@@ -247,34 +247,34 @@ namespace SolmeRa.Managers.DbTables
           output.GetClientAddress = () =>
             (output.ClientAddressId == 0) ? 
                 null : 
-                RegisterReference.Addresses.FindById(output.ClientAddressId);
+                (RegisterReference as IUserReg).Addresses.FindById(output.ClientAddressId);
 
           output.GetInspectorateAddress = () =>
             (output.InspectorateAddressId == 0) ?
                 null :
-                RegisterReference.Addresses.FindById(output.InspectorateAddressId);
+                (RegisterReference as IUserReg).Addresses.FindById(output.InspectorateAddressId);
 
           output.GetInstallationAddress = () =>
             (output.InstallationAddressId == 0) ?
                 null :
-                RegisterReference.Addresses.FindById(output.InstallationAddressId);
+                (RegisterReference as IUserReg).Addresses.FindById(output.InstallationAddressId);
 
           output.GetInstallerAddress = () =>
             (output.InstallerAddressId == 0) ?
                 null :
-                RegisterReference.Addresses.FindById(output.InstallerAddressId);
+                (RegisterReference as IUserReg).Addresses.FindById(output.InstallerAddressId);
 
           // Contact persons follow the same rule: id 0 gives null, any other id is looked up on
           // demand.
           output.GetClientContactPerson = () =>
             (output.ClientContactPersonId == 0) ?
                 null :
-                RegisterReference.ContactPersons.FindById(output.ClientContactPersonId);
+                (RegisterReference as IUserReg).ContactPersons.FindById(output.ClientContactPersonId);
 
           output.GetInstallerContactPerson = () =>
             (output.InstallerContactPersonId == 0) ?
                 null :
-                RegisterReference.ContactPersons.FindById(output.InstallerContactPersonId);
+                (RegisterReference as IUserReg).ContactPersons.FindById(output.InstallerContactPersonId);
 
         return output;
 

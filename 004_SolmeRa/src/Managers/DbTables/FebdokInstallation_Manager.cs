@@ -6,7 +6,6 @@ using FebUtil.DbInterface.IManager;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Entities.NotifyingChange;
-using FebUtil.Entities.Phopherities;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -402,7 +401,7 @@ namespace SolmeRa.Managers.DbTables
 		/// </summary>
 		public IFebdokInstallation FindByGuid(string guid)
 		{
-			return base.FindAll(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+			return base.FindAll(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
 		}
 
 		#endregion

@@ -5,7 +5,6 @@ using SolmeRa.Mapping.TableMappers;
 using FebUtil.DbInterface.IManager;
 using FebUtil.Entities;
 using System.Collections.Generic;
-using MelmeVik;
 
 namespace SolmeRa.Managers.DbTables
 {

@@ -7,7 +7,6 @@ using FebUtil.DbInterface.IManager;
 using FebUtil.Entities;
 using System;
 using System.Collections.Generic;
-using MelmeVik;
 using System.Linq;
 
 namespace SolmeRa.Managers.DbTables
@@ -332,7 +331,7 @@ namespace SolmeRa.Managers.DbTables
 		/// </summary>
 		public List<IInstallationSupplyApplicationFormPartInstallation> FindByIsafIds(params int[] ids)
 		{
-			return base.FindAll(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.SmartIntRecapOr(FE_InstallationSupplyApplicationFormPartInstallation.Isaf_ID, ids.ToList()));
+			return base.FindAll(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.SmartIntRecapOr(FE_InstallationSupplyApplicationFormPartInstallation.IsafId, ids.ToList()));
 		}
 		#endregion
 	}

@@ -46,7 +46,7 @@ namespace SolmeRa.Managers.DbTables
 		{
 			// The GUID is checked a second time in memory, so only a form whose Guid equals the
 			// argument exactly is returned. If none matches, the result is null.
-			return FindAll(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+			return FindAll(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
 		}
 
 		/// <summary>
@@ -220,7 +220,7 @@ namespace SolmeRa.Managers.DbTables
 			if (isaf == null)
 				return null;
 			//partinstallations
-			isaf.PartInstallations = (RegisterReference as IUserReg).InstallationSupplyApplicationFormPartInstallations.FindAll(isafId: isaf.ID);
+			isaf.PartInstallations = (RegisterReference as IUserReg).InstallationSupplyApplicationFormPartInstallations.FindAll(IsafId: isaf.ID);
 			//m-to-1 addresses
 			var addrIds = new List<int>() { isaf.InstallerAddressId, isaf.UtilityAddressId };
 			// The form's own address and contact IDs come first; each part installation adds its
@@ -262,7 +262,7 @@ namespace SolmeRa.Managers.DbTables
 		/// </summary>
 		public IInstallationSupplyApplicationForm FullFindByGuid(string guid)
 		{
-			return FullFindAll(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+			return FullFindAll(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
 		}
 		//***************************************************************************
 		public void FullUpdateMultiple(IEnumerable<IInstallationSupplyApplicationForm> entities)
@@ -350,8 +350,8 @@ namespace SolmeRa.Managers.DbTables
 					// When inserting, only addresses and contacts with ID 0 are written. Ones that
 					// already have an ID are neither inserted nor updated. GUIDs and timestamps
 					// are kept as given.
-					reg.Addresses.InsertMultiple(addresses.Where(a => a.ID == 0), autogenerateGuid: false, autotimestamp: false);
-					reg.ContactPersons.InsertMultiple(contacts.Where(p => p.ID == 0), autogenerateGuid: false, autotimestamp: false);
+					reg.Addresses.InsertMultiple(addresses.Where(a => a.ID == 0), autogenerateGuid: false, autoTimestamp: false);
+					reg.ContactPersons.InsertMultiple(contacts.Where(p => p.ID == 0), autogenerateGuid: false, autoTimestamp: false);
 				}
 				else
 				{
@@ -394,13 +394,13 @@ namespace SolmeRa.Managers.DbTables
 					// Each batch call runs only when its list has items. GUIDs and timestamps are
 					// kept as given.
 					if (insertAddress.Count>0)
-						reg.Addresses.InsertMultiple(insertAddress, autogenerateGuid: false, autotimestamp: false);
+						reg.Addresses.InsertMultiple(insertAddress, autogenerateGuid: false, autoTimestamp: false);
 					if (updateAddress.Count > 0)
-						reg.Addresses.UpdateMultiple(updateAddress, updateGuid: false, autotimestamp: false);
+						reg.Addresses.UpdateMultiple(updateAddress, updateGuid: false, autoTimestamp: false);
 					if (insertContact.Count > 0)
-						reg.ContactPersons.InsertMultiple(insertContact, autogenerateGuid: false, autotimestamp: false);
+						reg.ContactPersons.InsertMultiple(insertContact, autogenerateGuid: false, autoTimestamp: false);
 					if (updateContact.Count > 0)
-						reg.ContactPersons.UpdateMultiple(updateContact, updateGuid: false, autotimestamp: false);
+						reg.ContactPersons.UpdateMultiple(updateContact, updateGuid: false, autoTimestamp: false);
 				}
 
 				// Copies the IDs assigned or confirmed above into the reference fields, so the
@@ -435,7 +435,7 @@ namespace SolmeRa.Managers.DbTables
 				// On insert, the forms get new GUIDs and timestamps. The forms' IDs must be set by
 				// this call, because the part installations below take them as IsafId.
 				if (insert)
-					OneConnectionInsertMultiple(conn, entities, autogenerateGuid: true, autotimestamp: true);
+					OneConnectionInsertMultiple(conn, entities, autogenerateGuid: true, autoTimestamp: true);
 				else
 				{
 					// On update, GUIDs and timestamps are kept as given. All stored part
@@ -464,7 +464,7 @@ namespace SolmeRa.Managers.DbTables
 						}
 				}
 				((RegisterReference as IUserReg).InstallationSupplyApplicationFormPartInstallations as InstallationSupplyApplicationFormPartInstallations_Manager)
-					.OneConnectionInsertMultiple(conn, partInstallations, autogenerateGuid: true, autotimestamp: true);
+					.OneConnectionInsertMultiple(conn, partInstallations, autogenerateGuid: true, autoTimestamp: true);
 
 
 			}

@@ -131,32 +131,30 @@ namespace SolmeRa.Managers.DbTables {
                 protectionIDs.Add(protection.ID);
             }
             // Fetches all adjustments for the loaded protections in a single query on the same
-            // connection, leaving out the tolerance adjustment types, which this method never
-            // attaches. The cast assumes the registered adjustment manager is this concrete class;
-            // any other implementation gives null and throws here.
+            // connection. AdjustmentTypeEnum declares no tolerance adjustment types to leave out;
+            // the switch below skips every type it does not list. The cast assumes the registered
+            // adjustment manager is this concrete class; any other implementation gives null and
+            // throws here.
             var adjustments = (((RegisterReference.LSIGRadjustments) as LSIGRadjustment_Manager).OneConnectionFindAll(connection, CriteriaBase<FE_LSIGRadjustment>.And(
-                CriteriaBase<FE_LSIGRadjustment>.SmartIntRecapOr(FE_LSIGRadjustment.LSIGRprotectionID, protectionIDs),
-                CriteriaBase<FE_LSIGRadjustment>.And(
-                    CriteriaBase<FE_LSIGRadjustment>.NotEqual(FE_LSIGRadjustment.AdjustmentType, AdjustmentTypeEnum.AdjOfTolerance_I),
-                    CriteriaBase<FE_LSIGRadjustment>.NotEqual(FE_LSIGRadjustment.AdjustmentType, AdjustmentTypeEnum.AdjOfTolerance_t)))
+                CriteriaBase<FE_LSIGRadjustment>.SmartIntRecapOr(FE_LSIGRadjustment.LSIGRprotectionID, protectionIDs))
                 ));
             // If several adjustments of one type point at the same protection, the last one read
             // wins. Types not listed in the switch are skipped.
             foreach (var adj in adjustments) {
                 switch (adj.AdjustmentType) {
-                    case AdjustmentTypeEnum.Iadjustment:
+                    case AdjustmentTypeEnum.Protection_I:
                         // The guard skips adjustments whose protection is not in the loaded set
                         // rather than throwing.
                         if (protections.ContainsKey(adj.LSIGRprotectionID)) {
                             protections[adj.LSIGRprotectionID].IAdjustment = adj;
                         }
                         break;
-                    case AdjustmentTypeEnum.I2Tadjustment:
+                    case AdjustmentTypeEnum.Protection_I2T:
                         if (protections.ContainsKey(adj.LSIGRprotectionID)) {
                             protections[adj.LSIGRprotectionID].I2TAdjustment = adj;
                         }
                         break;
-                    case AdjustmentTypeEnum.Tadjustment:
+                    case AdjustmentTypeEnum.Protection_T:
                         if (protections.ContainsKey(adj.LSIGRprotectionID)) {
                             protections[adj.LSIGRprotectionID].TAdjustment = adj;
                         }
@@ -199,13 +197,13 @@ namespace SolmeRa.Managers.DbTables {
         private LSIGRprotection_Lazy MakeProtLazy(ILSIGRprotection prot) {
             return new LSIGRprotection_Lazy(prot) {
                                 GetI2TAdjustment = () => ( 
-                                    RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: prot.ID, AdjustmentType: AdjustmentTypeEnum.I2Tadjustment)
+                                    RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: prot.ID, AdjustmentType: AdjustmentTypeEnum.Protection_I2T)
                                 ),
                                 GetIAdjustment = () => (
-                                    RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: prot.ID, AdjustmentType: AdjustmentTypeEnum.Iadjustment)
+                                    RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: prot.ID, AdjustmentType: AdjustmentTypeEnum.Protection_I)
                                 ),
                                 GetTAdjustment = () => (
-                                    RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: prot.ID, AdjustmentType: AdjustmentTypeEnum.Tadjustment)
+                                    RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: prot.ID, AdjustmentType: AdjustmentTypeEnum.Protection_T)
                                  )};
         }
 

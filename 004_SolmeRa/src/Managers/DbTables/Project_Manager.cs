@@ -92,7 +92,7 @@ namespace SolmeRa.Managers.DbTables
         {
             // The query already filters on the GUID column; the in-memory comparison on Guid then
             // keeps only an exact, case-sensitive match. Returns null when nothing matches.
-            var result = base.FindAll(CriteriaBase<FE_Project>.Equals(FE_Project.Project_Guid, guid)).FirstOrDefault(c => c.Guid == guid);
+            var result = base.FindAll(CriteriaBase<FE_Project>.Equals(FE_Project.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
             return (result);
         }
 

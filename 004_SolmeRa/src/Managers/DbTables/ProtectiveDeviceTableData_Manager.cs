@@ -65,7 +65,7 @@ namespace SolmeRa.Managers.DbTables
             {
                 foreach (var t in ListOfTableDataTableRecordsToDelete)
                 {
-                    OneConnectionDeleteAll(connection, CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.Table_ID, t));
+                    OneConnectionDeleteAll(connection, CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.TableNumber, t));
                 }
             }
         }

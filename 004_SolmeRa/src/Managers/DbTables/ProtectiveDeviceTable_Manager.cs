@@ -7,7 +7,6 @@ namespace SolmeRa.Managers.DbTables
     using SolmeRa.DbUtils.DbAdapters;
     using SolmeRa.GenericMapping.DbTables;
     using SolmeRa.Mapping.TableMappers;
-    using SolmeRa.Utils;
     using FebUtil.DbInterface;
     using FebUtil.DbInterface.IManager;
     using FebUtil.Entities;
@@ -178,7 +177,7 @@ namespace SolmeRa.Managers.DbTables
             {
                 using (var con = DbAdapter.GetOpenConnection( ))
                 {
-                    var all = OneConnectionFindAll( con );
+                    var all = OneConnectionFindAll( con, null );
 
                     listOfTableDefinitions = all.Where( t => listOfTableGuids.Contains( t.Guid ) ).ToList( );
                     listOfExportingPdts = all.Where( t => listOfTableGuids.Contains( t.TableGUID ) ).ToList( );
@@ -202,7 +201,7 @@ namespace SolmeRa.Managers.DbTables
                                 CriteriaBase<FE_ProtectiveDeviceTable>.IsIn( FE_ProtectiveDeviceTable.Guid, guids ) ) );
 
                         listOfExportingPdts.AddRange( OneConnectionFindAll( con,
-                                CriteriaBase<FE_ProtectiveDeviceTable>.IsIn( FE_ProtectiveDeviceTable.TableGUID, guids ) ) );
+                                CriteriaBase<FE_ProtectiveDeviceTable>.IsIn( FE_ProtectiveDeviceTable.TableGuid, guids ) ) );
                     }
                 }
             }
@@ -577,7 +576,7 @@ namespace SolmeRa.Managers.DbTables
                     // most 25 values, and a duplicate key throws.
                     table.TableData.Add( data.RowNumber - 10,
                                                 TableData2FloatList( data,
-                                                Math.Min(25, table.NoRatedInUpstream)) );
+                                                Math.Min((Int16)25, table.NoRatedInUpstream)) );
                     break;
             }
         }

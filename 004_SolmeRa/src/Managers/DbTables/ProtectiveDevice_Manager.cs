@@ -1,16 +1,16 @@
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;
 using SolmeRa.Mapping.TableMappers;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities.LazyLoading;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities.LazyLoading;
 using System.Data;
 using System.Linq;
 #region Usings
 using System;
 using System.Collections.Generic;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 #endregion
 
 namespace SolmeRa.Managers.DbTables

@@ -1,12 +1,12 @@
 using SolmeRa.DbUtils.DbAdapters;
 using SolmeRa.GenericMapping.DbTables;
 using SolmeRa.Mapping.TableMappers;
-using PriletixUtil;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
-using PriletixUtil.Entities.LazyLoading;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.IManager;
+using FebUtil;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.Entities.LazyLoading;
+using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -76,8 +76,8 @@ namespace SolmeRa.Managers.DbTables
 			// Adjustments are fetched by type only and then narrowed in memory to the found units,
 			// so the query cost grows with the whole adjustment table, not with the result size.
 			var adjustments = (RegisterReference.LSIGRadjustments as LSIGRadjustment_Manager).OneConnectionFindAll(connection, CriteriaBase<FE_LSIGRadjustment>.Or(
-				CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, (int)AdjustmentTypeEnum.MagneticCurveAdjustment),
-				CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, (int)AdjustmentTypeEnum.ThermalCurveAdjustment))
+				CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, (int)AdjustmentTypeEnum.MagneticAdjustment),
+				CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, (int)AdjustmentTypeEnum.ThermalAdjustment))
 			).Where(a => tmtuIDs.Contains(a.LSIGRprotectionID));
 			foreach (ILSIGRadjustment adjustment in adjustments)
 			{
@@ -85,13 +85,13 @@ namespace SolmeRa.Managers.DbTables
 				// overwrites the earlier ones.
 				switch (adjustment.AdjustmentType)
 				{
-					case AdjustmentTypeEnum.ThermalCurveAdjustment:
+					case AdjustmentTypeEnum.ThermalAdjustment:
 						if (foundByTMTUid.ContainsKey(adjustment.LSIGRprotectionID))
 						{
 							foundByTMTUid[adjustment.LSIGRprotectionID].ThermalAdjustment = adjustment;
 						}
 						break;
-					case AdjustmentTypeEnum.MagneticCurveAdjustment:
+					case AdjustmentTypeEnum.MagneticAdjustment:
 						if (foundByTMTUid.ContainsKey(adjustment.LSIGRprotectionID))
 						{
 							foundByTMTUid[adjustment.LSIGRprotectionID].MagneticAdjustment = adjustment;
@@ -106,8 +106,8 @@ namespace SolmeRa.Managers.DbTables
 			if (tuIDs.Count > 500)
 			{
 				pdcs = (RegisterReference.ProtectiveDeviceCurves as ProtectiveDeviceCurve_Manager).OneConnectionFindAll(connection, CriteriaBase<FE_ProtectiveDeviceCurve>.Or(
-					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.Lower),
-					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.Upper)
+					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.TrippingUnit_Lower),
+					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.TrippingUnit_Upper)
 				)).Where(pdc => tuIDs.Contains(pdc.TrippingUnitID));
 			}
 			else
@@ -116,8 +116,8 @@ namespace SolmeRa.Managers.DbTables
 					CriteriaBase<FE_ProtectiveDeviceCurve>.And(
 						CriteriaBase<FE_ProtectiveDeviceCurve>.SmartIntRecapOr(FE_ProtectiveDeviceCurve.TrippingUnitID, tuIDs),
 						CriteriaBase<FE_ProtectiveDeviceCurve>.Or(
-							CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.Lower),
-							CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.Upper)
+							CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.TrippingUnit_Lower),
+							CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.TrippingUnit_Upper)
 						)
 					)
 				);
@@ -129,13 +129,13 @@ namespace SolmeRa.Managers.DbTables
 				// to Upper and Lower.
 				switch (pdc.CurveType)
 				{
-					case CurveTypeEnum.Upper:
+					case CurveTypeEnum.TrippingUnit_Upper:
 						if (foundByTUid.ContainsKey(pdc.TrippingUnitID))
 						{
 							foundByTUid[pdc.TrippingUnitID].UpperCurve = pdc;
 						}
 						break;
-					case CurveTypeEnum.Lower:
+					case CurveTypeEnum.TrippingUnit_Lower:
 						if (foundByTUid.ContainsKey(pdc.TrippingUnitID))
 						{
 							foundByTUid[pdc.TrippingUnitID].LowerCurve = pdc;
@@ -165,17 +165,17 @@ namespace SolmeRa.Managers.DbTables
 			foreach (var adjustment in RegisterReference.LSIGRadjustments.FindAll(CriteriaBase<FE_LSIGRadjustment>.And(
 				CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.LSIGRprotectionID, res.ID),
 				CriteriaBase<FE_LSIGRadjustment>.Or(
-					CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, AdjustmentTypeEnum.MagneticCurveAdjustment),
-					CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, AdjustmentTypeEnum.ThermalCurveAdjustment)
+					CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, AdjustmentTypeEnum.MagneticAdjustment),
+					CriteriaBase<FE_LSIGRadjustment>.Equals(FE_LSIGRadjustment.AdjustmentType, AdjustmentTypeEnum.ThermalAdjustment)
 				)
 			)))
 			{
 				switch (adjustment.AdjustmentType)
 				{
-					case AdjustmentTypeEnum.ThermalCurveAdjustment:
+					case AdjustmentTypeEnum.ThermalAdjustment:
 						res.ThermalAdjustment = adjustment;
 						break;
-					case AdjustmentTypeEnum.MagneticCurveAdjustment:
+					case AdjustmentTypeEnum.MagneticAdjustment:
 						res.MagneticAdjustment = adjustment;
 						break;
 				}
@@ -183,17 +183,17 @@ namespace SolmeRa.Managers.DbTables
 			foreach (var pdc in RegisterReference.ProtectiveDeviceCurves.FindAll(CriteriaBase<FE_ProtectiveDeviceCurve>.And(
 				CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.TrippingUnitID, res.TrippingUnitID),
 				CriteriaBase<FE_ProtectiveDeviceCurve>.Or(
-					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.Lower),
-					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.Upper)
+					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.TrippingUnit_Lower),
+					CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.CurveType, CurveTypeEnum.TrippingUnit_Upper)
 				)
 			)))
 			{
 				switch (pdc.CurveType)
 				{
-					case CurveTypeEnum.Upper:
+					case CurveTypeEnum.TrippingUnit_Upper:
 						res.UpperCurve = pdc;
 						break;
-					case CurveTypeEnum.Lower:
+					case CurveTypeEnum.TrippingUnit_Lower:
 						res.LowerCurve = pdc;
 						break;
 				}
@@ -236,10 +236,10 @@ namespace SolmeRa.Managers.DbTables
 		{
 			return new ThermalMagneticTrippingUnit_Lazy(tmtu)
 			{
-				GetMagneticAdjustment = () => RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: tmtu.ID, adjustmentType: AdjustmentTypeEnum.MagneticCurveAdjustment),
-				GetThermalAdjustment = () => RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: tmtu.ID, adjustmentType: AdjustmentTypeEnum.ThermalCurveAdjustment),
-				GetLowerCurve = () => RegisterReference.ProtectiveDeviceCurves.FindFirst(TrippingUnitID:tmtu.TrippingUnitID, curveType: CurveTypeEnum.Lower),
-				GetUpperCurve = () => RegisterReference.ProtectiveDeviceCurves.FindFirst(TrippingUnitID: tmtu.TrippingUnitID, curveType: CurveTypeEnum.Upper)
+				GetMagneticAdjustment = () => RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: tmtu.ID, AdjustmentType: AdjustmentTypeEnum.MagneticAdjustment),
+				GetThermalAdjustment = () => RegisterReference.LSIGRadjustments.FindFirst(LSIGRprotectionID: tmtu.ID, AdjustmentType: AdjustmentTypeEnum.ThermalAdjustment),
+				GetLowerCurve = () => RegisterReference.ProtectiveDeviceCurves.FindFirst(TrippingUnitID:tmtu.TrippingUnitID, CurveType: CurveTypeEnum.TrippingUnit_Lower),
+				GetUpperCurve = () => RegisterReference.ProtectiveDeviceCurves.FindFirst(TrippingUnitID: tmtu.TrippingUnitID, CurveType: CurveTypeEnum.TrippingUnit_Upper)
 			};
 		}
 

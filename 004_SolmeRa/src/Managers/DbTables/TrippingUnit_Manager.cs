@@ -198,7 +198,7 @@ namespace SolmeRa.Managers.DbTables
 		{
 			// The base query filters on GUID. FirstOrDefault also compares Guid exactly and
 			// returns null when there is no match.
-			return base.FindAll(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+			return base.FindAll(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
 		}
 
 		#region New - full objects functions
@@ -322,16 +322,16 @@ namespace SolmeRa.Managers.DbTables
 				{
 					switch (prot.ProtectionType)
 					{
-						case ProtectionTypeEnum.GProtection:
+						case ProtectionTypeEnum.Type_G:
 							tripDict[prot.TrippingUnitID].GProtection = prot;
 							break;
-						case ProtectionTypeEnum.IProtection:
+						case ProtectionTypeEnum.Type_I:
 							tripDict[prot.TrippingUnitID].IProtection = prot;
 							break;
-						case ProtectionTypeEnum.LProtection:
+						case ProtectionTypeEnum.Type_L:
 							tripDict[prot.TrippingUnitID].LProtection = prot;
 							break;
-						case ProtectionTypeEnum.SProtection:
+						case ProtectionTypeEnum.Type_S:
 							tripDict[prot.TrippingUnitID].SProtection = prot;
 							break;
 					}
@@ -385,16 +385,16 @@ namespace SolmeRa.Managers.DbTables
 				{
 					switch (p.ProtectionType)
 					{
-						case ProtectionTypeEnum.GProtection:
+						case ProtectionTypeEnum.Type_G:
 							result.GProtection = p;
 							break;
-						case ProtectionTypeEnum.IProtection:
+						case ProtectionTypeEnum.Type_I:
 							result.IProtection = p;
 							break;
-						case ProtectionTypeEnum.LProtection:
+						case ProtectionTypeEnum.Type_L:
 							result.LProtection = p;
 							break;
-						case ProtectionTypeEnum.SProtection:
+						case ProtectionTypeEnum.Type_S:
 							result.SProtection = p;
 							break;
 					}
@@ -490,7 +490,7 @@ namespace SolmeRa.Managers.DbTables
 		public ITrippingUnit FullFindByGuid(string guid)
 		{
 			// This returns null when no unit has this exact GUID.
-			return FullFindAll(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.GUID, guid)).FirstOrDefault(c => c.Guid == guid);
+			return FullFindAll(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.Guid, guid)).FirstOrDefault(c => c.Guid == guid);
 		}
 		#endregion  New - full objects functions
 
@@ -662,11 +662,11 @@ namespace SolmeRa.Managers.DbTables
 		private TrippingUnit_Lazy MakeTUlazy(ITrippingUnit trip)
 		{
 			return new TrippingUnit_Lazy(trip) {
-				GetGProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.GProtection),
-				GetSProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.SProtection),
-				GetIProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.IProtection),
-				GetLProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.LProtection),
-				GetTrippingUnitInModules = () => RegisterReference.TrippingUnitInModules.FindAll(TrippingUnitID: trip.ID),
+				GetGProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.Type_G),
+				GetSProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.Type_S),
+				GetIProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.Type_I),
+				GetLProtection = () => RegisterReference.LSIGRprotections.LazyFindFirst(null, trip.ID, ProtectionTypeEnum.Type_L),
+				GetTrippingUnitInModules = () => RegisterReference.TrippingUnitInModules.FindAll(TrippingUnitId: trip.ID),
 				GetThermalMagnetic = () => RegisterReference.ThermalMagneticTrippingUnits.LazyFindFirst(TrippingUnitID: trip.ID)
 			};
 		}
@@ -721,8 +721,8 @@ namespace SolmeRa.Managers.DbTables
 			// rows are deleted, because the adjustment delete that follows filters on them.
 			List<int> lsigrPi = ((LSIGRprotection_Manager)RegisterReference.LSIGRprotections).OneConnectionFindDistinctValues(con, FE_LSIGRprotection.ID, CriteriaBase<FE_LSIGRprotection>.IsIn(FE_LSIGRprotection.TrippingUnitID, tuIds)).ConvertAll(o => (int)o);
 			List<int> tmtuIds = ((ThermalMagneticTrippingUnit_Manager)RegisterReference.ThermalMagneticTrippingUnits).OneConnectionFindDistinctValues(con, FE_ThermalMagneticTrippingUnit.ID, CriteriaBase<FE_ThermalMagneticTrippingUnit>.IsIn(FE_ThermalMagneticTrippingUnit.TrippingUnitID, tuIds)).ConvertAll(o =>(int)o);
-			((LSIGRadjustment_Manager)RegisterReference.LSIGRadjustments).OneConnectionDeleteAll(con, CriteriaBase<FE_LSIGRadjustment>.Or(CriteriaBase<FE_LSIGRadjustment>.And(CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.LSIGRprotectionId, lsigrPi), CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.ProtectionTypeId, new List<int>(){1,2,3})), CriteriaBase<FE_LSIGRadjustment>.And(CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.ThermalMagneticTrippingUnitId, tmtuIds), CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.ProtectionTypeId, new List<int>(){5,4}))));
-			((ProtectiveDeviceCurve_Manager)RegisterReference.ProtectiveDeviceCurves).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.And(CriteriaBase<FE_ProtectiveDeviceCurve>.IsIn(FE_ProtectiveDeviceCurve.DeviceTypeId, new List<int>(){1,2}), CriteriaBase<FE_ProtectiveDeviceCurve>.IsIn(FE_ProtectiveDeviceCurve.DeviceId, tuIds)));
+			((LSIGRadjustment_Manager)RegisterReference.LSIGRadjustments).OneConnectionDeleteAll(con, CriteriaBase<FE_LSIGRadjustment>.Or(CriteriaBase<FE_LSIGRadjustment>.And(CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.LSIGRprotectionID, lsigrPi), CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.AdjustmentType, new List<int>(){1,2,3})), CriteriaBase<FE_LSIGRadjustment>.And(CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.LSIGRprotectionID, tmtuIds), CriteriaBase<FE_LSIGRadjustment>.IsIn(FE_LSIGRadjustment.AdjustmentType, new List<int>(){5,4}))));
+			((ProtectiveDeviceCurve_Manager)RegisterReference.ProtectiveDeviceCurves).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.And(CriteriaBase<FE_ProtectiveDeviceCurve>.IsIn(FE_ProtectiveDeviceCurve.CurveType, new List<int>(){1,2}), CriteriaBase<FE_ProtectiveDeviceCurve>.IsIn(FE_ProtectiveDeviceCurve.TrippingUnitID, tuIds)));
 			((LSIGRprotection_Manager)RegisterReference.LSIGRprotections).OneConnectionDeleteAll(con, CriteriaBase<FE_LSIGRprotection>.IsIn(FE_LSIGRprotection.ID, lsigrPi));
 			((ThermalMagneticTrippingUnit_Manager)RegisterReference.ThermalMagneticTrippingUnits).OneConnectionDeleteAll(con, CriteriaBase<FE_ThermalMagneticTrippingUnit>.IsIn(FE_ThermalMagneticTrippingUnit.ID, tmtuIds));
 			((TrippingUnitInModule_Manager)RegisterReference.TrippingUnitInModules).OneConnectionDeleteAll(con, CriteriaBase<FE_TrippingUnitInModule>.IsIn(FE_TrippingUnitInModule.TrippingUnitID, tuIds));
@@ -883,11 +883,11 @@ namespace SolmeRa.Managers.DbTables
 							.OneConnectionDeleteById(con, tu.ThermalMagnetic.ID);
 
 					}
-					((ProtectiveDeviceCurve_Manager)RegisterReference.ProtectiveDeviceCurves).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.DeviceId, tu.ID));
+					((ProtectiveDeviceCurve_Manager)RegisterReference.ProtectiveDeviceCurves).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDeviceCurve>.Equals(FE_ProtectiveDeviceCurve.TrippingUnitID, tu.ID));
 				}
 				// The delete is skipped when no adjustment was found, so no empty ID list is sent.
 				if (adjustments.Count > 0) ((LSIGRadjustment_Manager)RegisterReference.LSIGRadjustments).OneConnectionDeleteByIds(con, adjustments.ToArray());
-					((ProtectiveDevice_Manager)RegisterReference.ProtectiveDevices).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.DeviceId, tu.ID));
+					((ProtectiveDevice_Manager)RegisterReference.ProtectiveDevices).OneConnectionDeleteAll(con, CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.TrippingUnitID, tu.ID));
 			}
 		}
 

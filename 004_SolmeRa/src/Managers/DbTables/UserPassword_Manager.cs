@@ -196,7 +196,7 @@ namespace SolmeRa.Managers.DbTables
             if (usr == null) return false;
             // The hash must be built with the same input and output alphabets as HashNewPassword.
             // Otherwise stored hashes never compare equal.
-            return PasswordService.HashPassword(password, InputAlphabetEnum.ISO8859_2, OutputAlphabetEnum.ASCII_HEX) == usr.HashedPassword;
+            return PasswordService.HashPassword(password, InputAlphabetEnum.Ascii, OutputAlphabetEnum.Hexadecimal) == usr.HashedPassword;
         }
 
         public IUserPassword FindByGuid(string guid)
@@ -350,7 +350,7 @@ namespace SolmeRa.Managers.DbTables
         {
             if (!string.IsNullOrEmpty(entity.NewPassword))
             {
-                entity.HashedPassword = PasswordService.HashPassword(entity.NewPassword, InputAlphabetEnum.ISO8859_2, OutputAlphabetEnum.ASCII_HEX);
+                entity.HashedPassword = PasswordService.HashPassword(entity.NewPassword, InputAlphabetEnum.Ascii, OutputAlphabetEnum.Hexadecimal);
             }
         }
 

@@ -8,7 +8,6 @@ using SolmeRa ;
 using SolmeRa.Managers.Entities;
 using SolmeRa.GenericMapping.Entities;
 using SolmeRa.Mapping.EntityMappers;
-using FebUtil.Exceptions;
 using FebUtil.Entities.LazyLoading;
 
 namespace SolmeRa.Managers.Entities

@@ -137,14 +137,14 @@ namespace SolmeRa.Managers.Entities
                addr.IsLicenseDepartment = false ;
                addr.IsLicenseDepartmentDummy = false ;
                addr.LicenseDepartmentId = "" ;
-               UserRegReference.Addresses.Update( addr , isBulkSave: false , isRealDeletion: true ) ;
+               UserRegReference.Addresses.Update( addr , updateGuid: false , autoTimestamp: true ) ;
                }
 
 
            // The fallback address that receives everything the removed departments owned.
            // Addresses updated above no longer count as departments, so none of them can be picked
            // here. If no address is found, the loops below throw on addressUpdate.ID.
-           var addressUpdate = UserRegReference.Addresses.FindFirst( withOtherEntry: true ) ;
+           var addressUpdate = UserRegReference.Addresses.FindFirst( LicenseDepartment: true ) ;
 
 
            foreach( IProject item in UserRegReference.Projects.FindAll( CriteriaBase<FE_Project>.OrifiedObjectList( FE_Project.LicenseDepartmentId , departmentIdTexts ) ) )
@@ -159,12 +159,12 @@ namespace SolmeRa.Managers.Entities
                // An empty History is stored as null before updating.
                if (febDokInstallation.History =="")
                     febDokInstallation.History = null ;
-               UserRegReference.FebdokInstallations.Update( febDokInstallation , isBulkSave: false , isRealDeletion: true ) ;
+               UserRegReference.FebdokInstallations.Update( febDokInstallation , updateGuid: false , autoTimestamp: true ) ;
                }
            foreach( FebUtil.Entities.IContactPerson contactPerson in UserRegReference.ContactPersons.FindAll( CriteriaBase<FE_ContactPerson>.SmartIntRecapOr( FE_ContactPerson.AddressId , departmentIds ) ) )
                {
                contactPerson.AddressId = addressUpdate.ID;
-               UserRegReference.ContactPersons.Update( contactPerson , isBulkSave: false , isRealDeletion: true ) ;
+               UserRegReference.ContactPersons.Update( contactPerson , updateGuid: false , autoTimestamp: true ) ;
                }
            }
 

@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
-using SolmeRa.GenericMapping.Custom;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Operations;
-using PriletixUtil.DbInterface.IManager;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Operations;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Entities;
 using SolmeRa.Mapping.EntityMappers;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 using SolmeRa.Mapping.TableMappers;
 
 namespace SolmeRa.Managers.Entities
@@ -70,7 +69,7 @@ namespace SolmeRa.Managers.Entities
         public void DeleteAll(List<int> ids = null)
         {
             UserRegRef.ContactPersons.DeleteAll(
-                CriteriaBase<FE_ContactPerson>.OrifiedObjectList(FE_ContactPerson.Login, GetContactLoginsFromUserIds(ids)));
+                CriteriaBase<FE_ContactPerson>.OrifiedObjectList(FE_ContactPerson.UserLogin, GetContactLoginsFromUserIds(ids)));
             UserRegRef.UserPasswords.DeleteAll(CriteriaBase<FE_UserPassword>.SmartIntRecapOr(FE_UserPassword.ID, ids));
         }
 
@@ -80,7 +79,7 @@ namespace SolmeRa.Managers.Entities
         /// </summary>
         public void DeleteByLogin(string login)
         {
-            UserRegRef.ContactPersons.DeleteAll(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Login, login));
+            UserRegRef.ContactPersons.DeleteAll(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.UserLogin, login));
             UserRegRef.UserPasswords.DeleteAll(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.Login, login));
         }
 
@@ -100,7 +99,7 @@ namespace SolmeRa.Managers.Entities
             var loginIds = new List<Object>();
             foreach (var item in userPasswords)
                 loginIds.Add(item.Login);
-            var contactPersons = UserRegRef.ContactPersons.FindAll(CriteriaBase<FE_ContactPerson>.OrifiedObjectList(FE_ContactPerson.Login, loginIds));
+            var contactPersons = UserRegRef.ContactPersons.FindAll(CriteriaBase<FE_ContactPerson>.OrifiedObjectList(FE_ContactPerson.UserLogin, loginIds));
 
             return SolmeRa.Mapping.EntityMappers.User_Mapper.Fusion(userPasswords, contactPersons, GetInstanceFromRepository, false);
         }
@@ -135,7 +134,7 @@ namespace SolmeRa.Managers.Entities
             IUserPassword userPassword = UserRegRef.UserPasswords.FindFirst();
             if (userPassword == null)
                 return null;
-            IContactPerson contact = UserRegRef.ContactPersons.FindFirst(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Login, userPassword.Login));
+            IContactPerson contact = UserRegRef.ContactPersons.FindFirst(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.UserLogin, userPassword.Login));
             return SolmeRa.Mapping.EntityMappers.User_Mapper.Fusion(userPassword, contact, GetInstanceFromRepository);
         }
 
@@ -197,12 +196,12 @@ namespace SolmeRa.Managers.Entities
                 int addressId = (defaultAddress == null) ? 3
                     : defaultAddress.ID;
 
-                existingContact = new PriletixUtil.Entities.ContactPerson()
+                existingContact = new FebUtil.Entities.ContactPerson()
                 {
                     AddressId = addressId,
                     UserLogin = userPassword.Login,
                     Name = userPassword.FullName,
-                    Guid = PriletixGuid.CreateIfcGuid(null)
+                    Guid = FebGuid.CreateIfcGuid(null)
                 };
                 UserRegRef.ContactPersons.Insert(existingContact, true, true);
             }
@@ -227,7 +226,7 @@ namespace SolmeRa.Managers.Entities
             // Contacts are matched by the logins of the selected users, read before UserPasswords
             // is updated, so a changed login still finds them.
             UserRegRef.ContactPersons.UpdateAll(contactPersons,
-                CriteriaBase<FE_ContactPerson>.OrifiedObjectList(FE_ContactPerson.Login, GetContactLoginsFromUserIds(ids)));
+                CriteriaBase<FE_ContactPerson>.OrifiedObjectList(FE_ContactPerson.UserLogin, GetContactLoginsFromUserIds(ids)));
             UserRegRef.UserPasswords.UpdateAll(userPasswords, CriteriaBase<FE_UserPassword>.SmartIntRecapOr(FE_UserPassword.ID, ids));
         }
 
@@ -244,7 +243,7 @@ namespace SolmeRa.Managers.Entities
         /// </summary>
         void MoveContact(int contactId, int newAddressId)
         {
-            UserRegRef.ContactPersons.UpdateAll(new Dictionary<FE_ContactPerson, object> { { FE_ContactPerson.AddressId_FK, newAddressId } },
+            UserRegRef.ContactPersons.UpdateAll(new Dictionary<FE_ContactPerson, object> { { FE_ContactPerson.AddressId, newAddressId } },
                 new List<int> { contactId });
         }
         public void MoveUser(string login, int newAddressId)

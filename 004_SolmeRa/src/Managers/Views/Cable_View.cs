@@ -6,8 +6,9 @@ namespace SolmeRa.Managers.Views
     using SolmeRa.DbUtils.DbAdapters;
     using SolmeRa.Mapping.TableMappers;
     using SolmeRa.DbUtils.Internals;
-    using PriletixUtil.DbInterface;
-    using PriletixUtil.Entities;
+    using FebUtil.DbInterface;
+    using IManager = FebUtil.DbInterface.IManager;
+    using FebUtil.Entities;
 
     /// <summary>
     /// Loads cables together with their cable descriptions in one joined query, then attaches
@@ -70,7 +71,7 @@ namespace SolmeRa.Managers.Views
             {
 
                 
-                Dictionary<int, ICableDescription> descriptionCache = new Dictionary<int, PriletixUtil.Entities.ICableDescription>();
+                Dictionary<int, ICableDescription> descriptionCache = new Dictionary<int, FebUtil.Entities.ICableDescription>();
                 List<ICable> result = new List<ICable>();
                 using (IDbCommand cmd = DbAdapter.GetSelectViewCommand(cTable))
                 {

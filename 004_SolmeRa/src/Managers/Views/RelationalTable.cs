@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using PriletixUtil.DbInterface;
+using FebUtil.DbInterface;
 
 namespace SolmeRa.Managers.Views
 {

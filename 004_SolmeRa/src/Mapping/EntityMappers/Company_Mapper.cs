@@ -28,10 +28,10 @@ namespace SolmeRa.Mapping.EntityMappers
                 case FE_Company.ZipCode: return FE_Address.ZipCode;
                 case FE_Company.City: return FE_Address.City;
                 case FE_Company.Country: return FE_Address.Country;
-                case FE_Company.Phone: return FE_Address.Phone;
+                case FE_Company.Phone: return FE_Address.PhoneNumber;
                 case FE_Company.Mobile: return FE_Address.Mobile;
-                case FE_Company.Fax: return FE_Address.Fax;
-                case FE_Company.EMail: return FE_Address.Email;
+                case FE_Company.Fax: return FE_Address.FaxNumber;
+                case FE_Company.Email: return FE_Address.Email;
                 case FE_Company.WebPage: return FE_Address.WebPage;
                 case FE_Company.RegistrationNumber: return FE_Address.RegistrationNumber;
                 case FE_Company.RegistrationNumberSec: return FE_Address.RegistrationNumberSec;
@@ -73,7 +73,7 @@ namespace SolmeRa.Mapping.EntityMappers
         /// </summary>
         public override CriteriaBase<FE_Address> GetStandardCriteria()
         {
-            return CriteriaBase<FE_Address>.Equals(FE_Address.IsCompany, true);
+            return CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace SolmeRa.Mapping.EntityMappers
             if (Phone != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.Phone, Phone));
             if (Mobile != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.Mobile, Mobile));
             if (Fax != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.Fax, Fax));
-            if (EMail != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.EMail, EMail));
+            if (EMail != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.Email, EMail));
             if (RegistrationNumber != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.RegistrationNumber, RegistrationNumber));
             if (RegistrationNumberSec != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.RegistrationNumberSec, RegistrationNumberSec));
             if (WebPage != null) critList.Add(CriteriaBase<FE_Company>.Equals(FE_Company.WebPage, WebPage));

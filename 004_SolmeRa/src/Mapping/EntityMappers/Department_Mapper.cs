@@ -3,9 +3,9 @@ namespace SolmeRa.Mapping.EntityMappers
     using System;
     using System.Linq;
     using System.Collections.Generic;
-    using PriletixUtil.Entities;
-    using PriletixUtil.Entities.BaseClasses;
-    using PriletixUtil.DbInterface;
+    using FebUtil.Entities;
+    using FebUtil.Entities.BaseClasses;
+    using FebUtil.DbInterface;
     using SolmeRa.GenericMapping.Entities;
 
     /// <summary>
@@ -31,10 +31,10 @@ namespace SolmeRa.Mapping.EntityMappers
                     return FE_Address.ZipCode;
                 case FE_Department.City:
                     return FE_Address.City;
-                case FE_Department.EMail:
+                case FE_Department.Email:
                     return FE_Address.Email;
                 case FE_Department.Fax:
-                    return FE_Address.Fax;
+                    return FE_Address.FaxNumber;
                 case FE_Department.ID:
                     return FE_Address.ID;
                 case FE_Department.Mobile:
@@ -44,7 +44,7 @@ namespace SolmeRa.Mapping.EntityMappers
                 case FE_Department.DepartmentName:
                     return FE_Address.Department;
                 case FE_Department.Phone:
-                    return FE_Address.Phone;
+                    return FE_Address.PhoneNumber;
                 case FE_Department.PostBox:
                     return FE_Address.PostBox;
                 case FE_Department.RegistrationNumber:
@@ -97,7 +97,7 @@ namespace SolmeRa.Mapping.EntityMappers
         /// with no department counterpart, such as IsDepartment and IsSpecial, keep their stored
         /// values.
         /// </summary>
-        public override PriletixUtil.Entities.IAddress OverwriteOriginal(PriletixUtil.Entities.IAddress original, IDepartment entity)
+        public override FebUtil.Entities.IAddress OverwriteOriginal(FebUtil.Entities.IAddress original, IDepartment entity)
         {
             original.City = entity.City;
             original.Country = entity.Country;
@@ -125,8 +125,8 @@ namespace SolmeRa.Mapping.EntityMappers
         public override CriteriaBase<FE_Address> GetStandardCriteria()
         {
             return CriteriaBase<FE_Address>.And(
-                CriteriaBase<FE_Address>.Equals(FE_Address.IsDepartment, true),
-                CriteriaBase<FE_Address>.Equals(FE_Address.IsSpecial, false));
+                CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartment, true),
+                CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, false));
         }
 
         #endregion
@@ -178,7 +178,7 @@ namespace SolmeRa.Mapping.EntityMappers
             if (Fax != null)
                 criteria.Add(CriteriaBase<FE_Department>.Equals(FE_Department.Fax, Fax));
             if (EMail != null)
-                criteria.Add(CriteriaBase<FE_Department>.Equals(FE_Department.EMail, EMail));
+                criteria.Add(CriteriaBase<FE_Department>.Equals(FE_Department.Email, EMail));
 
             // With no arguments the list is empty, and the result is whatever And yields for zero
             // conditions.

@@ -114,7 +114,7 @@ namespace SolmeRa.Mapping.EntityMappers
             if (Department != null) contactCrit.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Department, Department));
             if (EMail != null) contactCrit.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.EmailAddress, EMail));
             if (Mobile != null) contactCrit.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.MobilePhone, Mobile));
-            if (AddressId != null) contactCrit.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.AddressID, AddressId));
+            if (AddressId != null) contactCrit.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.AddressId, AddressId));
 
             userCriteria = CriteriaBase<FE_UserPassword>.And(userCrit.ToArray());
             // Either list may be empty, in which case its And has no conditions.
@@ -130,7 +130,7 @@ namespace SolmeRa.Mapping.EntityMappers
             usrProps = new Dictionary<FE_UserPassword, object>();
             contProps = new Dictionary<FE_ContactPerson, object>();
             if (propsToBeUpdated.ContainsKey(FE_User.ID)) usrProps.Add(FE_UserPassword.ID, propsToBeUpdated[FE_User.ID]);
-            if (propsToBeUpdated.ContainsKey(FE_User.AddressId)) contProps.Add(FE_ContactPerson.AddressID, propsToBeUpdated[FE_User.AddressId]);
+            if (propsToBeUpdated.ContainsKey(FE_User.AddressId)) contProps.Add(FE_ContactPerson.AddressId, propsToBeUpdated[FE_User.AddressId]);
             if (propsToBeUpdated.ContainsKey(FE_User.Department)) contProps.Add(FE_ContactPerson.Department, propsToBeUpdated[FE_User.Department]);
             if (propsToBeUpdated.ContainsKey(FE_User.EMail)) contProps.Add(FE_ContactPerson.EmailAddress, propsToBeUpdated[FE_User.EMail]);
             if (propsToBeUpdated.ContainsKey(FE_User.HashedPassword)) usrProps.Add(FE_UserPassword.HashedPassword, propsToBeUpdated[FE_User.HashedPassword]);

@@ -42,12 +42,12 @@ namespace SolmeRa.Mapping.TableMappers
 
             if (CompanyName != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.CompanyName, (object)CompanyName));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.Name, (object)CompanyName));
             }
 
             if (CompanyDepartment != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.CompanyDepartment, (object)CompanyDepartment));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.Department, (object)CompanyDepartment));
             }
 
             if (StreetAddress != null)
@@ -57,19 +57,19 @@ namespace SolmeRa.Mapping.TableMappers
 
             if (PostOfficeBox != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.PostOfficeBox, (object)PostOfficeBox));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.PostBox, (object)PostOfficeBox));
             }
 
             if (Code != null)
             {
                 // The parameter is named Code, but it filters the PostalCode column, which
                 // MapEntityFromReader reads into ZipCode.
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.PostalCode, (object)Code));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.ZipCode, (object)Code));
             }
 
             if (PostalCodeName != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.PostalCodeName, (object)PostalCodeName));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.City, (object)PostalCodeName));
             }
 
             if (Country != null)
@@ -84,7 +84,7 @@ namespace SolmeRa.Mapping.TableMappers
 
             if (MobilePhoneNumber != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.MobilePhoneNumber, (object)MobilePhoneNumber));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.Mobile, (object)MobilePhoneNumber));
             }
 
             if (FaxNumber != null)
@@ -94,14 +94,14 @@ namespace SolmeRa.Mapping.TableMappers
 
             if (CompanyEmail != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.CompanyEmail, (object)CompanyEmail));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.Email, (object)CompanyEmail));
             }
 
             if (WebPage != null)
             {
                 // The parameter is named WebPage, but it filters the WebAddress column, which
                 // feeds the entity's WebPage property.
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.WebAddress, (object)WebPage));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.WebPage, (object)WebPage));
             }
 
             if (Comments != null)
@@ -115,12 +115,12 @@ namespace SolmeRa.Mapping.TableMappers
                 // MapEntityToProperties applies before saving. An equality filter therefore
                 // compares against the value in the form it was written. Passing the raw DateTime
                 // could miss rows whose stored value was converted on save.
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.ModifiedDate, (object)TimeConverter.ToTheSecond(ModifiedDate)));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.LastModified, (object)TimeConverter.ToTheSecond(ModifiedDate)));
             }
 
             if (GUID != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.GUID, (object)GUID));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.Guid, (object)GUID));
             }
 
             if (AccountNumber1 != null)
@@ -145,17 +145,17 @@ namespace SolmeRa.Mapping.TableMappers
 
             if (LicenseAddress != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.LicenseAddress, (object)LicenseAddress));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, (object)LicenseAddress));
             }
 
             if (LicenseDepartment != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.LicenseDepartment, (object)LicenseDepartment));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartment, (object)LicenseDepartment));
             }
 
             if (LicenseDepartmentDummy != null)
             {
-                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.LicenseDepartmentDummy, (object)LicenseDepartmentDummy));
+                criteria.Add(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, (object)LicenseDepartmentDummy));
             }
 
             if (IsTenderer != null)
@@ -348,30 +348,30 @@ namespace SolmeRa.Mapping.TableMappers
             // path expects a non-null integer key.
             var address = createInstanceFromId(DataReaderReader.GetInt(reader, PropertyMapping[FE_Address.ID]));
 
-            address.Name = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.CompanyName]);
-            address.Department = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.CompanyDepartment]);
+            address.Name = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.Name]);
+            address.Department = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.Department]);
             address.StreetAddress = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.StreetAddress]);
-            address.PostBox = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.PostOfficeBox]);
-            address.ZipCode = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.PostalCode]);
-            address.City = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.PostalCodeName]);
+            address.PostBox = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.PostBox]);
+            address.ZipCode = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.ZipCode]);
+            address.City = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.City]);
             address.Country = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.Country]);
             address.Phone = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.PhoneNumber]);
-            address.Mobile = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.MobilePhoneNumber]);
+            address.Mobile = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.Mobile]);
             address.Fax = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.FaxNumber]);
-            address.Email = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.CompanyEmail]);
-            address.WebPage = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.WebAddress]);
+            address.Email = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.Email]);
+            address.WebPage = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.WebPage]);
             address.Comments = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.Comments]);
             // LastModified is read with the non-nullable GetDateTime, while PriceBookDate below
             // uses GetNullableDateTime. Only PriceBookDate is treated as optional when loading.
-            address.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_Address.ModifiedDate]);
-            address.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.GUID]);
+            address.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_Address.LastModified]);
+            address.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.Guid]);
             address.AccountNumber1 = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.AccountNumber1]);
             address.AccountNumber2 = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.AccountNumber2]);
             address.RegistrationNumber = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.RegistrationNumber]);
             address.RegistrationNumberSec = DataReaderReader.GetString(reader, PropertyMapping[FE_Address.RegistrationNumberSec]);
-            address.IsLicenseAddress = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.LicenseAddress]);
-            address.IsLicenseDepartment = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.LicenseDepartment]);
-            address.IsLicenseDepartmentDummy = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.LicenseDepartmentDummy]);
+            address.IsLicenseAddress = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.IsLicenseAddress]);
+            address.IsLicenseDepartment = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.IsLicenseDepartment]);
+            address.IsLicenseDepartmentDummy = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.IsLicenseDepartmentDummy]);
             address.IsTenderer = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.IsTenderer]);
             address.IsWholesaler = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.IsWholesaler]);
             address.IsManufacturer = DataReaderReader.GetBool(reader, PropertyMapping[FE_Address.IsManufacturer]);
@@ -415,13 +415,13 @@ namespace SolmeRa.Mapping.TableMappers
             // default below. Any other integer is cast to the enum unchecked, so values outside
             // the declared members are passed through as they are.
             var addressUsage = DataReaderReader.GetNullableInt(reader, PropertyMapping[FE_Address.AddressUsage]);
-            // A NULL AddressUsage column is read as AddressUsageEnum.forte rather than failing or
+            // A NULL AddressUsage column is read as AddressUsageEnum.Installation rather than failing or
             // staying empty. Because MapEntityToProperties always writes (int)entity.AddressUsage,
             // a row loaded with NULL here is written back as the integer value of forte on its
             // next save. This means NULL cannot survive a load-and-save round trip.
             // GetPropertyFromReader applies the same default, so change both places together or
             // single-field reads will disagree with full entity reads.
-            address.AddressUsage = addressUsage == null ? AddressUsageEnum.forte : (AddressUsageEnum)addressUsage.Value;
+            address.AddressUsage = addressUsage == null ? AddressUsageEnum.Installation : (AddressUsageEnum)addressUsage.Value;
             return address;
         }
 
@@ -441,20 +441,20 @@ namespace SolmeRa.Mapping.TableMappers
 
             switch (prop)
             {
-                case FE_Address.CompanyName:
-                case FE_Address.CompanyDepartment:
+                case FE_Address.Name:
+                case FE_Address.Department:
                 case FE_Address.StreetAddress:
-                case FE_Address.PostOfficeBox:
-                case FE_Address.PostalCode:
-                case FE_Address.PostalCodeName:
+                case FE_Address.PostBox:
+                case FE_Address.ZipCode:
+                case FE_Address.City:
                 case FE_Address.Country:
                 case FE_Address.PhoneNumber:
-                case FE_Address.MobilePhoneNumber:
+                case FE_Address.Mobile:
                 case FE_Address.FaxNumber:
-                case FE_Address.CompanyEmail:
-                case FE_Address.WebAddress:
+                case FE_Address.Email:
+                case FE_Address.WebPage:
                 case FE_Address.Comments:
-                case FE_Address.GUID:
+                case FE_Address.Guid:
                 case FE_Address.AccountNumber1:
                 case FE_Address.AccountNumber2:
                 case FE_Address.RegistrationNumber:
@@ -484,9 +484,9 @@ namespace SolmeRa.Mapping.TableMappers
                     // must also be read with GetString in MapEntityFromReader, or the two paths
                     // diverge.
                     return DataReaderReader.GetString(reader, fieldValue);
-                case FE_Address.LicenseAddress:
-                case FE_Address.LicenseDepartment:
-                case FE_Address.LicenseDepartmentDummy:
+                case FE_Address.IsLicenseAddress:
+                case FE_Address.IsLicenseDepartment:
+                case FE_Address.IsLicenseDepartmentDummy:
                 case FE_Address.IsTenderer:
                 case FE_Address.IsWholesaler:
                 case FE_Address.IsManufacturer:
@@ -504,7 +504,7 @@ namespace SolmeRa.Mapping.TableMappers
                     // field gives the same value as reading the whole Address. The boxed result is
                     // an AddressUsageEnum, not an int, even though the column holds an integer and
                     // criteria compare against an int.
-                    return addressUsage == null ? AddressUsageEnum.forte : (AddressUsageEnum)addressUsage.Value;
+                    return addressUsage == null ? AddressUsageEnum.Installation : (AddressUsageEnum)addressUsage.Value;
                 case FE_Address.ID:
                 case FE_Address.LicenseDesignOptions:
                 case FE_Address.LicenseLanguageOptions:
@@ -512,7 +512,7 @@ namespace SolmeRa.Mapping.TableMappers
                     // ID and the three License option fields are grouped because all of them are
                     // read as plain ints.
                     return DataReaderReader.GetInt(reader, fieldValue);
-                case FE_Address.ModifiedDate:
+                case FE_Address.LastModified:
                     // ModifiedDate is read as non-nullable here, consistent with LastModified in
                     // MapEntityFromReader.
                     return DataReaderReader.GetDateTime(reader, fieldValue);
@@ -542,28 +542,28 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_Address, object>
             {
                 { FE_Address.ID, entity.ID },
-                { FE_Address.CompanyName, entity.Name },
-                { FE_Address.CompanyDepartment, entity.Department },
+                { FE_Address.Name, entity.Name },
+                { FE_Address.Department, entity.Department },
                 { FE_Address.StreetAddress, entity.StreetAddress },
-                { FE_Address.PostOfficeBox, entity.PostBox },
-                { FE_Address.PostalCode, entity.ZipCode },
-                { FE_Address.PostalCodeName, entity.City },
+                { FE_Address.PostBox, entity.PostBox },
+                { FE_Address.ZipCode, entity.ZipCode },
+                { FE_Address.City, entity.City },
                 { FE_Address.Country, entity.Country },
                 { FE_Address.PhoneNumber, entity.Phone },
-                { FE_Address.MobilePhoneNumber, entity.Mobile },
+                { FE_Address.Mobile, entity.Mobile },
                 { FE_Address.FaxNumber, entity.Fax },
-                { FE_Address.CompanyEmail, entity.Email },
-                { FE_Address.WebAddress, entity.WebPage },
+                { FE_Address.Email, entity.Email },
+                { FE_Address.WebPage, entity.WebPage },
                 { FE_Address.Comments, entity.Comments },
-                { FE_Address.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified) },
-                { FE_Address.GUID, entity.Guid },
+                { FE_Address.LastModified, TimeConverter.ToTheSecond(entity.LastModified) },
+                { FE_Address.Guid, entity.Guid },
                 { FE_Address.AccountNumber1, entity.AccountNumber1 },
                 { FE_Address.AccountNumber2, entity.AccountNumber2 },
                 { FE_Address.RegistrationNumber, entity.RegistrationNumber },
                 { FE_Address.RegistrationNumberSec, entity.RegistrationNumberSec },
-                { FE_Address.LicenseAddress, entity.IsLicenseAddress },
-                { FE_Address.LicenseDepartment, entity.IsLicenseDepartment },
-                { FE_Address.LicenseDepartmentDummy, entity.IsLicenseDepartmentDummy },
+                { FE_Address.IsLicenseAddress, entity.IsLicenseAddress },
+                { FE_Address.IsLicenseDepartment, entity.IsLicenseDepartment },
+                { FE_Address.IsLicenseDepartmentDummy, entity.IsLicenseDepartmentDummy },
                 { FE_Address.IsTenderer, entity.IsTenderer },
                 { FE_Address.IsWholesaler, entity.IsWholesaler },
                 { FE_Address.IsManufacturer, entity.IsManufacturer },
@@ -614,28 +614,28 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_Address, string>
             {
                 { FE_Address.ID, "ID" },
-                { FE_Address.CompanyName, "CompanyName" },
-                { FE_Address.CompanyDepartment, "CompanyDepartment" },
+                { FE_Address.Name, "CompanyName" },
+                { FE_Address.Department, "CompanyDepartment" },
                 { FE_Address.StreetAddress, "StreetAddress" },
-                { FE_Address.PostOfficeBox, "PostOfficeBox" },
-                { FE_Address.PostalCode, "PostalCode" },
-                { FE_Address.PostalCodeName, "PostalCodeName" },
+                { FE_Address.PostBox, "PostOfficeBox" },
+                { FE_Address.ZipCode, "PostalCode" },
+                { FE_Address.City, "PostalCodeName" },
                 { FE_Address.Country, "Country" },
                 { FE_Address.PhoneNumber, "PhoneNumber" },
-                { FE_Address.MobilePhoneNumber, "MobilePhoneNumber" },
+                { FE_Address.Mobile, "MobilePhoneNumber" },
                 { FE_Address.FaxNumber, "FaxNumber" },
-                { FE_Address.CompanyEmail, "CompanyEmail" },
-                { FE_Address.WebAddress, "WebAddress" },
+                { FE_Address.Email, "CompanyEmail" },
+                { FE_Address.WebPage, "WebAddress" },
                 { FE_Address.Comments, "Comments" },
-                { FE_Address.ModifiedDate, "ModifiedDate" },
-                { FE_Address.GUID, "GUID" },
+                { FE_Address.LastModified, "ModifiedDate" },
+                { FE_Address.Guid, "GUID" },
                 { FE_Address.AccountNumber1, "AccountNumber1" },
                 { FE_Address.AccountNumber2, "AccountNumber2" },
                 { FE_Address.RegistrationNumber, "RegistrationNumber" },
                 { FE_Address.RegistrationNumberSec, "RegistrationNumberSec" },
-                { FE_Address.LicenseAddress, "LicenseAddress" },
-                { FE_Address.LicenseDepartment, "LicenseDepartment" },
-                { FE_Address.LicenseDepartmentDummy, "LicenseDepartmentDummy" },
+                { FE_Address.IsLicenseAddress, "LicenseAddress" },
+                { FE_Address.IsLicenseDepartment, "LicenseDepartment" },
+                { FE_Address.IsLicenseDepartmentDummy, "LicenseDepartmentDummy" },
                 { FE_Address.IsTenderer, "IsTenderer" },
                 { FE_Address.IsWholesaler, "IsWholesaler" },
                 { FE_Address.IsManufacturer, "IsManufacturer" },

@@ -49,7 +49,7 @@ namespace SolmeRa.Mapping.TableMappers
             entity.Priority = (MessagePriority)DataReaderReader.GetInt(reader, base.PropertyMapping[FE_AdminMessage.Priority]);
             entity.StartTime = DataReaderReader.GetNullableDateTime(reader, base.PropertyMapping[FE_AdminMessage.StartTime]);
             entity.EndTime = DataReaderReader.GetNullableDateTime(reader, base.PropertyMapping[FE_AdminMessage.EndTime]);
-            entity.LogOutTime = DataReaderReader.GetNullableDateTime(reader, base.PropertyMapping[FE_AdminMessage.LogOutTime]);
+            entity.LogOutTime = DataReaderReader.GetNullableDateTime(reader, base.PropertyMapping[FE_AdminMessage.LogoutTime]);
             entity.MessageTime = DataReaderReader.GetNullableDateTime(reader, base.PropertyMapping[FE_AdminMessage.MessageTime]);
             entity.IssuedBy = (AmIssuer)DataReaderReader.GetInt(reader, base.PropertyMapping[FE_AdminMessage.IssuedBy]);
             return entity;
@@ -68,7 +68,7 @@ namespace SolmeRa.Mapping.TableMappers
                     return DataReaderReader.GetInt(reader, columnName);
                 case FE_AdminMessage.StartTime:
                 case FE_AdminMessage.EndTime:
-                case FE_AdminMessage.LogOutTime:
+                case FE_AdminMessage.LogoutTime:
                 case FE_AdminMessage.MessageTime:
                     return DataReaderReader.GetNullableDateTime(reader, columnName);
                 case FE_AdminMessage.Header:
@@ -93,7 +93,7 @@ namespace SolmeRa.Mapping.TableMappers
                 { FE_AdminMessage.ID, entity.ID },
                 { FE_AdminMessage.EndTime, TimeConverter.ToTheSecond(entity.EndTime) },
                 { FE_AdminMessage.Header, entity.Header },
-                { FE_AdminMessage.LogOutTime, TimeConverter.ToTheSecond(entity.LogOutTime) },
+                { FE_AdminMessage.LogoutTime, TimeConverter.ToTheSecond(entity.LogOutTime) },
                 { FE_AdminMessage.Priority, (int)entity.Priority },
                 { FE_AdminMessage.StartTime, TimeConverter.ToTheSecond(entity.StartTime) },
                 { FE_AdminMessage.Text, entity.Text },
@@ -109,7 +109,7 @@ namespace SolmeRa.Mapping.TableMappers
                 { FE_AdminMessage.ID, "ID" },
                 { FE_AdminMessage.EndTime, "EndTime" },
                 { FE_AdminMessage.Header, "Header" },
-                { FE_AdminMessage.LogOutTime, "LogOutTime" },
+                { FE_AdminMessage.LogoutTime, "LogOutTime" },
                 { FE_AdminMessage.Priority, "PriorityCode" },
                 { FE_AdminMessage.StartTime, "StartTime" },
                 { FE_AdminMessage.Text, "Text" },

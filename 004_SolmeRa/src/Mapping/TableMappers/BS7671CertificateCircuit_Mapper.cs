@@ -4,9 +4,9 @@ using System.Data;
 using System.Linq;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
 
 namespace SolmeRa.Mapping.TableMappers
 {
@@ -33,7 +33,7 @@ namespace SolmeRa.Mapping.TableMappers
         /// All non-null values are joined with AND, so a row matches only when every given field is
         /// equal to its value.
         /// </summary>
-        public static CriteriaBase<FE_BS7671CertificateCircuit> GetCriteria(Int32? ID = null, Int32? DBoardID = null, String DistributionBoard_GUID = null, Int16? SortingOrder = null, Boolean? UsedInPriletixDokProject = null, String Circ_GUID = null, String Circ_Col1 = null, String Circ_Col2 = null, Int16? Circ_Col3 = null, String Circ_Col4 = null, float? Circ_Col5 = null, float? Circ_Col6 = null, String Circ_Col7 = null, float? Circ_Col8 = null, float? Circ_Col9 = null, float? Test_Col10 = null, float? Test_Col11 = null, float? Test_Col12 = null, float? Test_Col13 = null, float? Test_Col14 = null, float? Test_Col15 = null, String Test_Col16 = null, float? Test_Col17 = null, float? Test_Col18 = null, String Test_Col19 = null, String Test_Col20 = null, String Circ_Col21 = null, float? Circ_Col22 = null, float? Circ_Col23 = null, float? Circ_Col24 = null, float? Test_Col25 = null, float? Test_Col26 = null)
+        public static CriteriaBase<FE_BS7671CertificateCircuit> GetCriteria(Int32? ID = null, Int32? DBoardID = null, String DistributionBoard_GUID = null, Int16? SortingOrder = null, Boolean? UsedInFebDokProject = null, String Circ_GUID = null, String Circ_Col1 = null, String Circ_Col2 = null, Int16? Circ_Col3 = null, String Circ_Col4 = null, float? Circ_Col5 = null, float? Circ_Col6 = null, String Circ_Col7 = null, float? Circ_Col8 = null, float? Circ_Col9 = null, float? Test_Col10 = null, float? Test_Col11 = null, float? Test_Col12 = null, float? Test_Col13 = null, float? Test_Col14 = null, float? Test_Col15 = null, String Test_Col16 = null, float? Test_Col17 = null, float? Test_Col18 = null, String Test_Col19 = null, String Test_Col20 = null, String Circ_Col21 = null, float? Circ_Col22 = null, float? Circ_Col23 = null, float? Circ_Col24 = null, float? Test_Col25 = null, float? Test_Col26 = null)
         {
             // The conditions are added in parameter order. Because they are joined with AND, this
             // order does not change which rows match.
@@ -48,19 +48,19 @@ namespace SolmeRa.Mapping.TableMappers
             }
             if (DistributionBoard_GUID != null)
             {
-                criterias.Add(CriteriaBase<FE_BS7671CertificateCircuit>.Equals(FE_BS7671CertificateCircuit.DistributionBoard_GUID, DistributionBoard_GUID));
+                criterias.Add(CriteriaBase<FE_BS7671CertificateCircuit>.Equals(FE_BS7671CertificateCircuit.DBoardGuid, DistributionBoard_GUID));
             }
             if (SortingOrder != null)
             {
                 criterias.Add(CriteriaBase<FE_BS7671CertificateCircuit>.Equals(FE_BS7671CertificateCircuit.SortingOrder, SortingOrder));
             }
-            if (UsedInPriletixDokProject != null)
+            if (UsedInFebDokProject != null)
             {
-                criterias.Add(CriteriaBase<FE_BS7671CertificateCircuit>.Equals(FE_BS7671CertificateCircuit.UsedInPriletixDokProject, UsedInPriletixDokProject));
+                criterias.Add(CriteriaBase<FE_BS7671CertificateCircuit>.Equals(FE_BS7671CertificateCircuit.UsedInFebDokProject, UsedInFebDokProject));
             }
             if (Circ_GUID != null)
             {
-                criterias.Add(CriteriaBase<FE_BS7671CertificateCircuit>.Equals(FE_BS7671CertificateCircuit.Circ_GUID, Circ_GUID));
+                criterias.Add(CriteriaBase<FE_BS7671CertificateCircuit>.Equals(FE_BS7671CertificateCircuit.Circ_Guid, Circ_GUID));
             }
             if (Circ_Col1 != null)
             {
@@ -182,15 +182,15 @@ namespace SolmeRa.Mapping.TableMappers
             // The DistributionBoard_GUID column fills the entity's DBoardGuid property.
             // MapEntityToProperties writes DBoardGuid back to the same column, so both sides must
             // change together if either name changes.
-            entity.DBoardGuid = DataReaderReader.GetString(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.DistributionBoard_GUID]);
+            entity.DBoardGuid = DataReaderReader.GetString(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.DBoardGuid]);
             // SortingOrder and Circ_Col3 are 16-bit columns and are read with GetInt16. The Int16?
             // parameters of GetCriteria and the GetInt16 cases in GetPropertyFromReader use the
             // same width.
             entity.SortingOrder = DataReaderReader.GetInt16(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.SortingOrder]);
-            entity.UsedInPriletixDokProject = DataReaderReader.GetBool(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.UsedInPriletixDokProject]);
+            entity.UsedInFebDokProject = DataReaderReader.GetBool(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.UsedInFebDokProject]);
             // The Circ_GUID column fills the entity's Guid property. On the write side the same
             // value is read through IEntityWithGuid.
-            entity.Guid = DataReaderReader.GetString(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.Circ_GUID]);
+            entity.Guid = DataReaderReader.GetString(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.Circ_Guid]);
             entity.Circ_Col1 = DataReaderReader.GetString(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.Circ_Col1]);
             entity.Circ_Col2 = DataReaderReader.GetString(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.Circ_Col2]);
             entity.Circ_Col3 = DataReaderReader.GetInt16(reader, this.PropertyMapping[FE_BS7671CertificateCircuit.Circ_Col3]);
@@ -237,13 +237,13 @@ namespace SolmeRa.Mapping.TableMappers
                     break;
                 case FE_BS7671CertificateCircuit.DBoardID : res = DataReaderReader.GetInt(reader,select);
                     break;
-                case FE_BS7671CertificateCircuit.DistributionBoard_GUID : res = DataReaderReader.GetString(reader,select);
+                case FE_BS7671CertificateCircuit.DBoardGuid : res = DataReaderReader.GetString(reader,select);
                     break;
                 case FE_BS7671CertificateCircuit.SortingOrder : res = DataReaderReader.GetInt16(reader,select);
                     break;
-                case FE_BS7671CertificateCircuit.UsedInPriletixDokProject : res = DataReaderReader.GetBool(reader,select);
+                case FE_BS7671CertificateCircuit.UsedInFebDokProject : res = DataReaderReader.GetBool(reader,select);
                     break;
-                case FE_BS7671CertificateCircuit.Circ_GUID : res = DataReaderReader.GetString(reader,select);
+                case FE_BS7671CertificateCircuit.Circ_Guid : res = DataReaderReader.GetString(reader,select);
                     break;
                 case FE_BS7671CertificateCircuit.Circ_Col1 : res = DataReaderReader.GetString(reader,select);
                     break;
@@ -317,10 +317,10 @@ namespace SolmeRa.Mapping.TableMappers
             {
                 {FE_BS7671CertificateCircuit.ID, ((IEntityWithId)entity).ID}, 
                 {FE_BS7671CertificateCircuit.DBoardID, entity.DBoardID}, 
-                {FE_BS7671CertificateCircuit.DistributionBoard_GUID, entity.DBoardGuid}, 
+                {FE_BS7671CertificateCircuit.DBoardGuid, entity.DBoardGuid}, 
                 {FE_BS7671CertificateCircuit.SortingOrder, entity.SortingOrder}, 
-                {FE_BS7671CertificateCircuit.UsedInPriletixDokProject, entity.UsedInPriletixDokProject}, 
-                {FE_BS7671CertificateCircuit.Circ_GUID, ((IEntityWithGuid)entity).Guid}, 
+                {FE_BS7671CertificateCircuit.UsedInFebDokProject, entity.UsedInFebDokProject}, 
+                {FE_BS7671CertificateCircuit.Circ_Guid, ((IEntityWithGuid)entity).Guid}, 
                 {FE_BS7671CertificateCircuit.Circ_Col1, entity.Circ_Col1}, 
                 {FE_BS7671CertificateCircuit.Circ_Col2, entity.Circ_Col2}, 
                 {FE_BS7671CertificateCircuit.Circ_Col3, entity.Circ_Col3}, 
@@ -361,10 +361,10 @@ namespace SolmeRa.Mapping.TableMappers
             {
                 {FE_BS7671CertificateCircuit.ID, "ID"}, 
                 {FE_BS7671CertificateCircuit.DBoardID, "DBoardID"}, 
-                {FE_BS7671CertificateCircuit.DistributionBoard_GUID, "DistributionBoard_GUID"}, 
+                {FE_BS7671CertificateCircuit.DBoardGuid, "DistributionBoard_GUID"}, 
                 {FE_BS7671CertificateCircuit.SortingOrder, "SortingOrder"}, 
-                {FE_BS7671CertificateCircuit.UsedInPriletixDokProject, "UsedInPriletixDokProject"}, 
-                {FE_BS7671CertificateCircuit.Circ_GUID, "Circ_GUID"}, 
+                {FE_BS7671CertificateCircuit.UsedInFebDokProject, "UsedInFebDokProject"}, 
+                {FE_BS7671CertificateCircuit.Circ_Guid, "Circ_GUID"}, 
                 {FE_BS7671CertificateCircuit.Circ_Col1, "Circ_Col1"}, 
                 {FE_BS7671CertificateCircuit.Circ_Col2, "Circ_Col2"}, 
                 {FE_BS7671CertificateCircuit.Circ_Col3, "Circ_Col3"}, 

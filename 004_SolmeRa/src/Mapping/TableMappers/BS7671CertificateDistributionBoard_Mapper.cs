@@ -39,9 +39,9 @@ namespace SolmeRa.Mapping.TableMappers
             if(CertificateId != null)
                 criteria.Add(CriteriaBase<FE>.Equals(FE.CertificateId, CertificateId));
             if(Certificate_GUID != null)
-                criteria.Add(CriteriaBase<FE>.Equals(FE.Certificate_GUID, Certificate_GUID));
+                criteria.Add(CriteriaBase<FE>.Equals(FE.CertificateGuid, Certificate_GUID));
             if(DB_GUID != null)
-                criteria.Add(CriteriaBase<FE>.Equals(FE.DB_GUID, DB_GUID));
+                criteria.Add(CriteriaBase<FE>.Equals(FE.Guid, DB_GUID));
             if(UsedInFebDokProject != null)
                 criteria.Add(CriteriaBase<FE>.Equals(FE.UsedInFebDokProject, UsedInFebDokProject));
             if(ReferenceDesignation != null)
@@ -107,8 +107,8 @@ namespace SolmeRa.Mapping.TableMappers
             // On the entity these properties are named CertificateGuid and Guid, but they come
             // from the Certificate_GUID and DB_GUID columns. MapEntityToProperties has to keep the
             // same pairing.
-            BS7671CertificateDistributionBoard.CertificateGuid = DataReaderReader.GetString(reader, PropertyMapping[FE.Certificate_GUID]);
-            BS7671CertificateDistributionBoard.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE.DB_GUID]);
+            BS7671CertificateDistributionBoard.CertificateGuid = DataReaderReader.GetString(reader, PropertyMapping[FE.CertificateGuid]);
+            BS7671CertificateDistributionBoard.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE.Guid]);
             BS7671CertificateDistributionBoard.UsedInFebDokProject = DataReaderReader.GetBool(reader, PropertyMapping[FE.UsedInFebDokProject]);
             BS7671CertificateDistributionBoard.ReferenceDesignation = DataReaderReader.GetString(reader, PropertyMapping[FE.ReferenceDesignation]);
             BS7671CertificateDistributionBoard.Location = DataReaderReader.GetString(reader, PropertyMapping[FE.Location]);
@@ -157,9 +157,9 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE.TestInstrument5_ID:
                     return DataReaderReader.GetInt(reader,propName);
 
-                case FE.Certificate_GUID:
+                case FE.CertificateGuid:
                 case FE.Comments:
-                case FE.DB_GUID:
+                case FE.Guid:
                 case FE.Location:
                 case FE.ReferenceDesignation:
                 case FE.SubMainCableType:
@@ -200,8 +200,8 @@ namespace SolmeRa.Mapping.TableMappers
             {
                 { FE.ID, entity.ID},
                 { FE.CertificateId, entity.CertificateId},
-                { FE.Certificate_GUID, entity.CertificateGuid},
-                { FE.DB_GUID, entity.Guid},
+                { FE.CertificateGuid, entity.CertificateGuid},
+                { FE.Guid, entity.Guid},
                 { FE.UsedInFebDokProject, entity.UsedInFebDokProject},
                 { FE.ReferenceDesignation, entity.ReferenceDesignation },
                 { FE.Location, entity.Location},
@@ -237,8 +237,8 @@ namespace SolmeRa.Mapping.TableMappers
             {
                 { FE.ID, "ID"},
                 { FE.CertificateId, "CertificateId"},
-                { FE.Certificate_GUID, "Certificate_GUID"},
-                { FE.DB_GUID, "DB_GUID"},
+                { FE.CertificateGuid, "Certificate_GUID"},
+                { FE.Guid, "DB_GUID"},
                 { FE.UsedInFebDokProject, "UsedInFebDokProject"},
                 { FE.ReferenceDesignation, "ReferenceDesignation" },
                 { FE.Location, "Location"},

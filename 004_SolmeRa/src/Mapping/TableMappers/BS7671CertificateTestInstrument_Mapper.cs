@@ -35,9 +35,9 @@ namespace SolmeRa.Mapping.TableMappers
             if(ID != null)
                 criteria.Add(CriteriaBase<FE>.Equals(FE.ID, ID));
             if(Instrument_GUID != null)
-                criteria.Add(CriteriaBase<FE>.Equals(FE.Instrument_GUID, Instrument_GUID));
+                criteria.Add(CriteriaBase<FE>.Equals(FE.Guid, Instrument_GUID));
             if(InstrumentName != null)
-                criteria.Add(CriteriaBase<FE>.Equals(FE.InstrumentName, InstrumentName));
+                criteria.Add(CriteriaBase<FE>.Equals(FE.Name, InstrumentName));
             if(Type != null)
                 criteria.Add(CriteriaBase<FE>.Equals(FE.Type, Type));
             if(SerialNumber != null)
@@ -60,8 +60,8 @@ namespace SolmeRa.Mapping.TableMappers
 
             // The entity's Guid and Name properties are read from the Instrument_GUID and
             // InstrumentName columns.
-            BS7671CertificateTestInstrument.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE.Instrument_GUID]);
-            BS7671CertificateTestInstrument.Name = DataReaderReader.GetString(reader, PropertyMapping[FE.InstrumentName]);
+            BS7671CertificateTestInstrument.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE.Guid]);
+            BS7671CertificateTestInstrument.Name = DataReaderReader.GetString(reader, PropertyMapping[FE.Name]);
             BS7671CertificateTestInstrument.Type = DataReaderReader.GetString(reader, PropertyMapping[FE.Type]);
             BS7671CertificateTestInstrument.SerialNumber = DataReaderReader.GetString(reader, PropertyMapping[FE.SerialNumber]);
             BS7671CertificateTestInstrument.AccuracyVerified = DataReaderReader.GetString(reader, PropertyMapping[FE.AccuracyVerified]);
@@ -83,8 +83,8 @@ namespace SolmeRa.Mapping.TableMappers
                     return DataReaderReader.GetInt(reader,propName);
 
                 case FE.AccuracyVerified:
-                case FE.Instrument_GUID:
-                case FE.InstrumentName:
+                case FE.Guid:
+                case FE.Name:
                 case FE.SerialNumber:
                 case FE.Type:
                     return DataReaderReader.GetString(reader,propName);
@@ -105,8 +105,8 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE, object>()
             {
                 { FE.ID, entity.ID},
-                { FE.Instrument_GUID, entity.Guid},
-                { FE.InstrumentName, entity.Name},
+                { FE.Guid, entity.Guid},
+                { FE.Name, entity.Name},
                 { FE.Type, entity.Type},
                 { FE.SerialNumber, entity.SerialNumber},
                 { FE.AccuracyVerified, entity.AccuracyVerified}
@@ -119,8 +119,8 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE, string>()
             {
                 { FE.ID, "ID"},
-                { FE.Instrument_GUID, "Instrument_GUID"},
-                { FE.InstrumentName, "InstrumentName"},
+                { FE.Guid, "Instrument_GUID"},
+                { FE.Name, "InstrumentName"},
                 { FE.Type, "Type"},
                 { FE.SerialNumber, "SerialNumber"},
                 { FE.AccuracyVerified, "AccuracyVerified"}

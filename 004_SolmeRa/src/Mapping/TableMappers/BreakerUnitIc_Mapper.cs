@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
 
 //This is a generated file
 namespace SolmeRa.Mapping.TableMappers

@@ -35,7 +35,7 @@ namespace SolmeRa.Mapping.TableMappers
         {
             var criteriaList = new List<CriteriaBase<FE_BreakerUnit>>();
             if (ID != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.ID, ID.Value)); }
-            if (GUID != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.GUID, GUID)); }
+            if (GUID != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.Guid, GUID)); }
             // BreakerClass is passed as the enum value, while DefinitionType below is cast to int.
             // The column is written as a short in MapEntityToProperties.
             if (BreakerClass != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.BreakerClass, BreakerClass.Value)); }
@@ -49,7 +49,7 @@ namespace SolmeRa.Mapping.TableMappers
             // LastModified before writing. A filter of 12:00:00.750 therefore compares as 12:00:00
             // and can match the stored value. Without the cut, an equality filter carrying
             // milliseconds would not match that stored value.
-            if (ModifiedDate != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.ModifiedDate, ModifiedDate.ToTheSecond())); }
+            if (ModifiedDate != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.LastModified, ModifiedDate.ToTheSecond())); }
             if (Uop230V != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.Uop230V, Uop230V.Value)); }
             if (Uop400V != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.Uop400V, Uop400V.Value)); }
             if (Uop440V != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.Uop440V, Uop440V.Value)); }
@@ -72,13 +72,13 @@ namespace SolmeRa.Mapping.TableMappers
             if (LimitingDevice != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.LimitingDevice, LimitingDevice.Value)); }
             if (DataVerified != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.DataVerified, DataVerified.Value)); }
             // SelfDefined has no column. It is turned into a test on DefinitionType. True keeps
-            // rows whose DefinitionType is not DefinitionEnum.None, and false keeps rows where it
+            // rows whose DefinitionType is not DefinitionEnum.TorletraReg, and false keeps rows where it
             // is None. Because the conditions are joined with And, passing SelfDefined = false
             // together with a DefinitionType other than None asks for both "equals None" and
             // "equals that type", and no row can match both.
-            if (SelfDefined != null) { if (SelfDefined.Value) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.NotEqual(FE_BreakerUnit.DefinitionType, (int)DefinitionEnum.None)); } else { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.DefinitionType, (int)DefinitionEnum.None)); } }
+            if (SelfDefined != null) { if (SelfDefined.Value) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.NotEqual(FE_BreakerUnit.DefinitionType, (int)DefinitionEnum.TorletraReg)); } else { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.DefinitionType, (int)DefinitionEnum.TorletraReg)); } }
             // The enum is cast to int for the comparison, the same way SelfDefined compares
-            // against (int)DefinitionEnum.None.
+            // against (int)DefinitionEnum.TorletraReg.
             if (DefinitionType != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.DefinitionType, (int)DefinitionType.Value)); }
             if (ObsoleteDK != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.ObsoleteDK, ObsoleteDK.Value)); }
             if (ObsoleteFI != null) { criteriaList.Add(CriteriaBase<FE_BreakerUnit>.Equals(FE_BreakerUnit.ObsoleteFI, ObsoleteFI.Value)); }
@@ -122,7 +122,7 @@ namespace SolmeRa.Mapping.TableMappers
             // caller decides how an object is created for a given ID, and the remaining fields are
             // then filled in on that object.
             var instance = createInstanceFromId(reader.GetInt(PropertyMapping[FE_BreakerUnit.ID]));
-            instance.Guid = reader.GetString(PropertyMapping[FE_BreakerUnit.GUID]);
+            instance.Guid = reader.GetString(PropertyMapping[FE_BreakerUnit.Guid]);
             // The stored class code is read as an int and cast to BreakerClassEnum. A number with
             // no matching enum member is still cast and kept as that number.
             instance.BreakerClass = (BreakerClassEnum)reader.GetInt(PropertyMapping[FE_BreakerUnit.BreakerClass]);
@@ -134,7 +134,7 @@ namespace SolmeRa.Mapping.TableMappers
             instance.Standard = reader.GetString(PropertyMapping[FE_BreakerUnit.Standard]);
             // The ModifiedDate column fills the LastModified property. The names differ, so
             // searches use ModifiedDate while the object uses LastModified.
-            instance.LastModified = reader.GetDateTime(PropertyMapping[FE_BreakerUnit.ModifiedDate]);
+            instance.LastModified = reader.GetDateTime(PropertyMapping[FE_BreakerUnit.LastModified]);
             instance.Uop230V = reader.GetBool(PropertyMapping[FE_BreakerUnit.Uop230V]);
             instance.Uop400V = reader.GetBool(PropertyMapping[FE_BreakerUnit.Uop400V]);
             instance.Uop440V = reader.GetBool(PropertyMapping[FE_BreakerUnit.Uop440V]);
@@ -206,7 +206,7 @@ namespace SolmeRa.Mapping.TableMappers
             var column = PropertyMapping[prop];
             switch (prop)
             {
-                case FE_BreakerUnit.GUID:
+                case FE_BreakerUnit.Guid:
                 case FE_BreakerUnit.Manufacturer:
                 case FE_BreakerUnit.Type:
                 case FE_BreakerUnit.Standard:
@@ -272,7 +272,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_BreakerUnit.SelfProtectingCurrentTolerance:
                 case FE_BreakerUnit.SelfProtectingTimeTolerance:
                     return reader.GetFloat(column);
-                case FE_BreakerUnit.ModifiedDate:
+                case FE_BreakerUnit.LastModified:
                     return reader.GetDateTime(column);
                 // Any FE_BreakerUnit value without a case above throws. A new property needs a
                 // case here as well as a column name.
@@ -293,7 +293,7 @@ namespace SolmeRa.Mapping.TableMappers
             // cleared in MapEntityFromReader are not written here.
             return new Dictionary<FE_BreakerUnit, object>() {
                                    { FE_BreakerUnit.ID,entity.ID},
-                                   {FE_BreakerUnit.GUID, entity.Guid},
+                                   {FE_BreakerUnit.Guid, entity.Guid},
                                    {FE_BreakerUnit.BreakerClass, (short)entity.BreakerClass},
                                    {FE_BreakerUnit.Manufacturer, entity.Manufacturer},
                                    {FE_BreakerUnit.Type, entity.Type},
@@ -301,7 +301,7 @@ namespace SolmeRa.Mapping.TableMappers
                                    {FE_BreakerUnit.Un, entity.Un},
                                    {FE_BreakerUnit.Umax, entity.Umax},
                                    {FE_BreakerUnit.Standard, entity.Standard},
-                                   {FE_BreakerUnit.ModifiedDate, entity.LastModified.ToTheSecond()},
+                                   {FE_BreakerUnit.LastModified, entity.LastModified.ToTheSecond()},
                                    {FE_BreakerUnit.Uop230V, entity.Uop230V},
                                    {FE_BreakerUnit.Uop400V, entity.Uop400V},
                                    {FE_BreakerUnit.Uop440V, entity.Uop440V},
@@ -364,7 +364,7 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_BreakerUnit, string>()
                        {
                            {FE_BreakerUnit.ID, "ID"},
-                           {FE_BreakerUnit.GUID, "GUID"},
+                           {FE_BreakerUnit.Guid, "GUID"},
                            {FE_BreakerUnit.BreakerClass, "ClassCode"},
                            {FE_BreakerUnit.Manufacturer, "Manufacturer"},
                            {FE_BreakerUnit.Type, "Type"},
@@ -372,7 +372,7 @@ namespace SolmeRa.Mapping.TableMappers
                            {FE_BreakerUnit.Un, "Un"},
                            {FE_BreakerUnit.Umax, "Umax"},
                            {FE_BreakerUnit.Standard, "Standard"},
-                           {FE_BreakerUnit.ModifiedDate, "ModifiedDate"},
+                           {FE_BreakerUnit.LastModified, "ModifiedDate"},
                            {FE_BreakerUnit.Uop230V, "Uop230V"},
                            {FE_BreakerUnit.Uop400V, "Uop400V"},
                            {FE_BreakerUnit.Uop440V, "Uop440V"},

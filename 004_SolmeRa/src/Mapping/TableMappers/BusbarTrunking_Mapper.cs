@@ -147,7 +147,7 @@ namespace SolmeRa.Mapping.TableMappers
                 // The search value is truncated to whole seconds, just as MapEntityToProperties
                 // does when saving LastModified. Without this, a timestamp carrying milliseconds,
                 // such as 12:00:00.750, would never equal the stored 12:00:00.
-                criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.ModifiedDate,
+                criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.LastModified,
                     TimeConverter.ToTheSecond(ModifiedDate)));
             }
             if (MaxVoltageLevel != null)
@@ -292,7 +292,7 @@ namespace SolmeRa.Mapping.TableMappers
             // stored.
             if (GUID != null)
             {
-                criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.GUID, GUID));
+                criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.Guid, GUID));
             }
             if (TypeID != null)
             {
@@ -343,7 +343,7 @@ namespace SolmeRa.Mapping.TableMappers
             entity.NPENConductorRatio = EnumTranslator.String2ConductorRatio(DataReaderReader.GetString(reader, PropertyMapping[FE_BusbarTrunking.NPENConductorRatio]));
             // The ModifiedDate column maps to the entity property LastModified. The names differ,
             // so renaming either one needs both sides updated.
-            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_BusbarTrunking.ModifiedDate]);
+            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_BusbarTrunking.LastModified]);
             entity.MaxVoltageLevel = DataReaderReader.GetFloat(reader, PropertyMapping[FE_BusbarTrunking.MaxVoltageLevel]);
             entity.ArticleNumber = DataReaderReader.GetString(reader, PropertyMapping[FE_BusbarTrunking.ArticleNumber]);
             entity.LineConductorCsa = DataReaderReader.GetFloat(reader, PropertyMapping[FE_BusbarTrunking.LineConductorCsa]);
@@ -381,7 +381,7 @@ namespace SolmeRa.Mapping.TableMappers
             // values written back for them.
             entity.Obsolete = DataReaderReader.GetBool(reader, PropertyMapping[FE_BusbarTrunking.Obsolete]);
             // The GUID is kept as a string in the entity, with no conversion to System.Guid.
-            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_BusbarTrunking.GUID]);
+            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_BusbarTrunking.Guid]);
             // TypeID is read as an int, like ID, and no enum conversion is applied.
             entity.TypeID = DataReaderReader.GetInt(reader, PropertyMapping[FE_BusbarTrunking.TypeID]);
             entity.ResistanceManuallyCalculated = DataReaderReader.GetBool(reader, PropertyMapping[FE_BusbarTrunking.ResistanceManuallyCalculated]);
@@ -410,7 +410,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_BusbarTrunking.BusbarTrunkingId:
                 case FE_BusbarTrunking.IPClass:
                 case FE_BusbarTrunking.ArticleNumber:
-                case FE_BusbarTrunking.GUID:
+                case FE_BusbarTrunking.Guid:
                     return DataReaderReader.GetString(reader, propertyName);
                 case FE_BusbarTrunking.ConductorMaterial:
                     return EnumTranslator.String2DefaultConductorMaterial(DataReaderReader.GetString(reader, propertyName));
@@ -461,7 +461,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_BusbarTrunking.CorrectionFactorTemperature65:
                 case FE_BusbarTrunking.MaxOperationalTemperature:
                     return DataReaderReader.GetFloat(reader, propertyName);
-                case FE_BusbarTrunking.ModifiedDate:
+                case FE_BusbarTrunking.LastModified:
                     return DataReaderReader.GetDateTime(reader, propertyName);
                 default:
                     // Reached only for a property with no case above. The exception names no
@@ -490,7 +490,7 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_BusbarTrunking.ConductorMaterial, EnumTranslator.ConductorMaterial2String(entity.ConductorMaterial)},
                 {FE_BusbarTrunking.NoOfLiveConductors, entity.NoOfLiveConductors},
                 {FE_BusbarTrunking.NPENConductorRatio, EnumTranslator.ConductorRatio2String(entity.NPENConductorRatio)},
-                {FE_BusbarTrunking.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified)},
+                {FE_BusbarTrunking.LastModified, TimeConverter.ToTheSecond(entity.LastModified)},
                 {FE_BusbarTrunking.MaxVoltageLevel, entity.MaxVoltageLevel},
                 {FE_BusbarTrunking.ArticleNumber, entity.ArticleNumber},
                 {FE_BusbarTrunking.LineConductorCsa, entity.LineConductorCsa},
@@ -524,7 +524,7 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_BusbarTrunking.CorrectionFactorTemperature60, entity.CorrectionFactorTemperature60},
                 {FE_BusbarTrunking.CorrectionFactorTemperature65, entity.CorrectionFactorTemperature65},
                 {FE_BusbarTrunking.Obsolete, entity.Obsolete},
-                {FE_BusbarTrunking.GUID, entity.Guid},
+                {FE_BusbarTrunking.Guid, entity.Guid},
                 {FE_BusbarTrunking.TypeID, entity.TypeID},
                 {FE_BusbarTrunking.ResistanceManuallyCalculated, entity.ResistanceManuallyCalculated},
                 {FE_BusbarTrunking.MaxOperationalTemperature, entity.MaxOperationalTemperature},
@@ -549,7 +549,7 @@ namespace SolmeRa.Mapping.TableMappers
                        {FE_BusbarTrunking.ConductorMaterial, "ConductorMaterial"},
                        {FE_BusbarTrunking.NoOfLiveConductors, "NoOfLiveConductors"},
                        {FE_BusbarTrunking.NPENConductorRatio, "NPENConductorRatio"},
-                       {FE_BusbarTrunking.ModifiedDate, "ModifiedDate"},
+                       {FE_BusbarTrunking.LastModified, "ModifiedDate"},
                        {FE_BusbarTrunking.MaxVoltageLevel, "MaxVoltageLevel"},
                        {FE_BusbarTrunking.ArticleNumber, "ArticleNumber"},
                        {FE_BusbarTrunking.LineConductorCsa, "LineConductorCsa"},
@@ -583,7 +583,7 @@ namespace SolmeRa.Mapping.TableMappers
                        {FE_BusbarTrunking.CorrectionFactorTemperature60, "CorrectionFactorTemperature60"},
                        {FE_BusbarTrunking.CorrectionFactorTemperature65, "CorrectionFactorTemperature65"},
                        {FE_BusbarTrunking.Obsolete, "Obsolete"},
-                       {FE_BusbarTrunking.GUID, "GUID"},
+                       {FE_BusbarTrunking.Guid, "GUID"},
                        {FE_BusbarTrunking.TypeID, "TypeID"},
                        {FE_BusbarTrunking.ResistanceManuallyCalculated, "ResistanceManuallyCalculated"},
                        {FE_BusbarTrunking.MaxOperationalTemperature, "MaxOperationalTemperature"},

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.Entities.BaseClasses;
 using SolmeRa.DbUtils.Helpers;
 
 namespace SolmeRa.Mapping.TableMappers
@@ -51,8 +51,8 @@ namespace SolmeRa.Mapping.TableMappers
             // All chosen uses are folded into one mask, so a cable matches only when it has every
             // selected use, not any of them; with no use selected no usage filter is added at all.
             if (DistributionUsage || InstallationUsage || ShipUsage || OffshoreUsage)
-                critList.Add(CriteriaBase<FE_CableDescription>.BitwiseAndEqual(FE_CableDescription.UsageFlags, EnumTranslator.GetCableUsageFlagFromDic(
-                new Dictionary<CableUsageEnum, bool>() { { CableUsageEnum.DistributionUsage, DistributionUsage }, { CableUsageEnum.InstallationUsage, InstallationUsage }, { CableUsageEnum.ShipUsage, ShipUsage }, { CableUsageEnum.OffshoreUsage, OffshoreUsage } })));
+                critList.Add(CriteriaBase<FE_CableDescription>.BitwiseAndEqual(FE_CableDescription.CableUsageFlags, EnumTranslator.GetCableUsageFlagFromDic(
+                new Dictionary<CableUsageEnum, bool>() { { CableUsageEnum.Distribution, DistributionUsage }, { CableUsageEnum.Installation, InstallationUsage }, { CableUsageEnum.Ship, ShipUsage }, { CableUsageEnum.Offshore, OffshoreUsage } })));
 
             return CriteriaBase<FE_CableDescription>.And(critList.ToArray());
         }
@@ -83,14 +83,14 @@ namespace SolmeRa.Mapping.TableMappers
 					Property = FE_CableDescription.AvailableInFlags,
 					ColumnName = "AvailableInFlags",
 					PropertyType = typeof (int),GetValueAction = e => EnumTranslator.GetCountryFlagFromDic(e.AvailableIn),
-					SetValueAction = (e, o) => (e.AvailableIn = EnumTranslator.GetCountryDicFromFlag((int)o))
+					SetValueAction = (e, o) => e.AvailableIn = EnumTranslator.GetCountryDicFromFlag((int)o)
 				},
 				new PropertyMap<ICableDescription , FE_CableDescription>()
 				{
-					Property = FE_CableDescription.UsageFlags,
+					Property = FE_CableDescription.CableUsageFlags,
 					ColumnName = "UsageFlags",
 					PropertyType = typeof (int),GetValueAction = e => EnumTranslator.GetCableUsageFlagFromDic(e.CableUsage),
-					SetValueAction = (e, o) => (e.CableUsage = EnumTranslator.GetCableUsageDicFromFlag((int)o))
+					SetValueAction = (e, o) => e.CableUsage = EnumTranslator.GetCableUsageDicFromFlag((int)o)
 				},
 				new PropertyMap<ICableDescription , FE_CableDescription>()
 				{
@@ -143,7 +143,7 @@ namespace SolmeRa.Mapping.TableMappers
 				{
 					Property = FE_CableDescription.Originator,
 					ColumnName = "Originator",
-					PropertyType = typeof (int),GetValueAction = e => (int)e.Originator,SetValueAction = (e, o) => (e.Originator = (CountryEnum)o)
+					PropertyType = typeof (int),GetValueAction = e => (int)e.Originator,SetValueAction = (e, o) => e.Originator = (CountryEnum)o
 				},
 				new PropertyMap<ICableDescription , FE_CableDescription>()
 				{

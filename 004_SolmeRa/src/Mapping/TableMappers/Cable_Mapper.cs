@@ -4,11 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using FebUtil.DbInterface;
-using FebUtil.Operations.Helpers;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using SolmeRa.DbUtils.Constants;
-using SolmeRa.Mapping.TableColumns;
 using SolmeRa.GenericMapping.DbTables;
 using SolmeRa.DbUtils.Helpers;
 using FebUtil.Operations;
@@ -71,21 +68,21 @@ namespace SolmeRa.Mapping.TableMappers
             // with the same truncation. An exact match against an untruncated value with
             // milliseconds would find nothing.
             if (ModifiedDate.HasValue)
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.ModifiedDate, TimeConverter.ToTheSecond(ModifiedDate)));
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.LastModified, TimeConverter.ToTheSecond(ModifiedDate)));
             // This filters on the same column that DefinitionType uses, which is stored as
             // "DefinitionType". True keeps rows whose value is anything other than 1. False keeps
             // only rows whose value is exactly 1.
             if (SelfDefined.HasValue)
             {
                 if (SelfDefined.Value)
-                    criterias.Add(CriteriaBase<FE_Cable>.NotEqual(FE_Cable.SelfDefined, 1));
+                    criterias.Add(CriteriaBase<FE_Cable>.NotEqual(FE_Cable.DefinitionType, 1));
                 else
-                    criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.SelfDefined, 1));
+                    criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.DefinitionType, 1));
             }
             // The enum is compared as its integer value, matching how the DefinitionType column is
             // written.
             if (DefinitionType.HasValue)
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.SelfDefined, (int)DefinitionType)); 
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.DefinitionType, (int)DefinitionType)); 
             // The enum is compared as its integer value because the InsulationCode column stores
             // the integer.
             if (InsulationMaterial.HasValue)
@@ -225,7 +222,7 @@ namespace SolmeRa.Mapping.TableMappers
             if (CableDescriptionID.HasValue)
                 criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.CableDescriptionID, CableDescriptionID));
             if (CableType != null)
-                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.CableType, CableType));
+                criterias.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, CableType));
             // Keeps cables whose AvailableInFlags column has the bit for this country set. Other
             // bits in the column do not matter.
             if (AvailableIn != null)
@@ -234,17 +231,17 @@ namespace SolmeRa.Mapping.TableMappers
                 // The country's integer value must lie within the bit range of an int for this to
                 // work.
                 int flag = BitOperator.SetBit(0, (int)AvailableIn, true);
-                criterias.Add(CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlag, flag));
+                criterias.Add(CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlags, flag));
             }
             if (AvailableNotObsoleteIn != null)
             {
                 // Availability and obsolescence are tested against the same country bit. A cable
                 // matches only if the bit is set in AvailableInFlags and clear in ObsoleteInFlags.
                 int flag = BitOperator.SetBit(0, (int)AvailableNotObsoleteIn, true);
-                criterias.Add(CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlag, flag));
+                criterias.Add(CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlags, flag));
                 // Rows whose obsolete flag for this country is set are excluded, even when the
                 // cable is marked available there.
-                criterias.Add(CriteriaBase<FE_Cable>.BitwiseAndZero(FE_Cable.ObsoleteInFlag, flag));
+                criterias.Add(CriteriaBase<FE_Cable>.BitwiseAndZero(FE_Cable.ObsoleteInFlags, flag));
             }
             // Compared with the bool as given, like UseTablePVC.
             if (ImpedanceManuallyCalculated.HasValue)
@@ -275,10 +272,10 @@ namespace SolmeRa.Mapping.TableMappers
                     PropInfo=typeof(IEntityWithId).GetProperty("ID"), PropertyType=typeof(int)},
                 new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.CableId,ColumnName="CableId",
                     PropInfo=typeof(ICable).GetProperty("CableId"), PropertyType=typeof(string), },
-                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.ModifiedDate,ColumnName="ModifiedDate",
+                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.LastModified,ColumnName="ModifiedDate",
                     PropertyType=typeof(DateTime),
                     PropInfo=typeof(IEntityWithLastModified).GetProperty("LastModified"), GetValueAction = e=>TimeConverter.ToTheSecond(e.LastModified),},
-                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.SelfDefined,ColumnName="DefinitionType",
+                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.DefinitionType,ColumnName="DefinitionType",
                     PropInfo=typeof(ICable).GetProperty("DefinitionType"), PropertyType=typeof(short),
                     GetValueAction = e=>(int)e.DefinitionType, ReadValueAction= (r,c) => (DefinitionEnum)DataReaderReader.GetInt(r, c)},
                 new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.InsulationMaterial,ColumnName="InsulationCode",
@@ -399,7 +396,7 @@ namespace SolmeRa.Mapping.TableMappers
                     PropInfo=typeof(ICable).GetProperty("ConductorShape"), PropertyType=typeof(string),
                     GetValueAction = e=>EnumTranslator.ConductorShape2String(e.ConductorShape).ToString(),
                     ReadValueAction=(r,i)=>EnumTranslator.String2ConductorShape(DataReaderReader.GetString(r, i))},
-                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.AvailableInFlag,ColumnName="AvailableInFlags",
+                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.AvailableInFlags,ColumnName="AvailableInFlags",
                     PropInfo=null, PropertyType=typeof(int),
                     GetValueAction = e=>
                     {
@@ -431,11 +428,11 @@ namespace SolmeRa.Mapping.TableMappers
                                 // ObsoleteInFlags does not turn an Obsolete country back into Yes.
                                 if (e.Availability[country] != Availability.Obsolete &&
                                     BitOperator.IsBitSet((int)o, (int)country))
-                                    e.Availability[country] = Availability.Yes;
+                                    e.Availability[country] = Availability.Available;
                             }
                         }
                     }},
-                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.ObsoleteInFlag,ColumnName="ObsoleteInFlags",
+                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.ObsoleteInFlags,ColumnName="ObsoleteInFlags",
                     PropInfo=null, PropertyType=typeof(int),
                     GetValueAction = e=>
                     {
@@ -461,7 +458,7 @@ namespace SolmeRa.Mapping.TableMappers
                             // states as reading the two columns the other way round.
                             foreach (CountryEnum country in Enum.GetValues(typeof(CountryEnum)))
                             {
-                                if (e.Availability[country] == Availability.Yes &&
+                                if (e.Availability[country] == Availability.Available &&
                                     BitOperator.IsBitSet((int)o, (int)country))
                                     e.Availability[country] = Availability.Obsolete;
                             }
@@ -469,7 +466,7 @@ namespace SolmeRa.Mapping.TableMappers
                     }},
                 new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.CableDescriptionID,ColumnName="CableDescriptionID",
                     PropInfo=typeof(ICable).GetProperty("CableDescriptionID"), PropertyType=typeof(int)},
-                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.CableType,ColumnName="CableType",
+                new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.TypeDesignation,ColumnName="CableType",
                     PropInfo=typeof(ICable).GetProperty("TypeDesignation"), PropertyType=typeof(string)},
                 new PropertyMap<ICable, FE_Cable>{Property=FE_Cable.ImpedanceManuallyCalculated,ColumnName="ImpedanceManuallyCalculated",
                     PropInfo=typeof(ICable).GetProperty("ImpedanceManuallyCalculated"), PropertyType=typeof(bool)},

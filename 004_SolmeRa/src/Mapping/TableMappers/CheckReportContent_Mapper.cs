@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 
 namespace SolmeRa.Mapping.TableMappers
 {

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
 
 #pragma warning disable 1591
 
@@ -35,7 +35,7 @@ namespace SolmeRa.Mapping.TableMappers
         /// true, Type: 2) gives And(Equals(Mandatory, true), Equals(Type, 2)), and every other
         /// field stays unconstrained.
         /// </summary>
-        public static PriletixUtil.DbInterface.CriteriaBase<FE_CheckReportItem> GetCriteria(int? ID = null, string Guid = null, string Name = null, string Description = null, string Instruction = null, bool? TORLETRA = null, bool? Mandatory = null, bool? Reporting = null, bool? NotRelevant = null, bool? MeasuredValue = null, bool? MeasureValueRequired = null, bool? CommentMandatory = null, bool? EditLock = null, bool? PreVerification = null, bool? CheckReportGroup = null, bool? CheckReportGroupDependent = null, bool? CheckReportGroupDependentActivate = null, int? ImageId = null, string MeasuredValueUnit = null, short? Type = null, bool? SubItem = null, string CheckLabel1 = null, string CheckLabel2 = null, string CheckReportGroupHeaderText1 = null, string CheckReportGroupHeaderText2 = null, string CheckReportGroupHeaderText3 = null, string CheckReportGroupHeaderText4 = null, string CheckReportGroupHeaderText5 = null, string CheckReportGroupHeaderText6 = null, string CheckReportGroupHeaderText7 = null, string Version = null, string DesignBasis = null, string Language = null, string MeasuredValueUnitSymbol = null)
+        public static FebUtil.DbInterface.CriteriaBase<FE_CheckReportItem> GetCriteria(int? ID = null, string Guid = null, string Name = null, string Description = null, string Instruction = null, bool? TORLETRA = null, bool? Mandatory = null, bool? Reporting = null, bool? NotRelevant = null, bool? MeasuredValue = null, bool? MeasureValueRequired = null, bool? CommentMandatory = null, bool? EditLock = null, bool? PreVerification = null, bool? CheckReportGroup = null, bool? CheckReportGroupDependent = null, bool? CheckReportGroupDependentActivate = null, int? ImageId = null, string MeasuredValueUnit = null, short? Type = null, bool? SubItem = null, string CheckLabel1 = null, string CheckLabel2 = null, string CheckReportGroupHeaderText1 = null, string CheckReportGroupHeaderText2 = null, string CheckReportGroupHeaderText3 = null, string CheckReportGroupHeaderText4 = null, string CheckReportGroupHeaderText5 = null, string CheckReportGroupHeaderText6 = null, string CheckReportGroupHeaderText7 = null, string Version = null, string DesignBasis = null, string Language = null, string MeasuredValueUnitSymbol = null)
         {
             var criteria = new List<CriteriaBase<FE_CheckReportItem>>();
             // A non-null int? is boxed as a plain int, so the comparison receives the value and

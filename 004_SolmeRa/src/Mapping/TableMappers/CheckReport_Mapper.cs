@@ -58,33 +58,33 @@ namespace SolmeRa.Mapping.TableMappers
             List<CriteriaBase<FE_CheckReport>> retList = new List<CriteriaBase<FE_CheckReport>>();
 
             if (ID != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.ID, ID));
-            if (CheckReportGuid != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportGuid, CheckReportGuid));
-            if (CheckReportName != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportName, CheckReportName));
-            if (CheckReportDescription != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportDescription, CheckReportDescription));
-            if (CheckReportType != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportType, CheckReportType));
-            if (CheckReportCopyright != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportCopyright, CheckReportCopyright));
-            if (CheckReportVersion != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportVersion, CheckReportVersion));
+            if (CheckReportGuid != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Guid, CheckReportGuid));
+            if (CheckReportName != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Name, CheckReportName));
+            if (CheckReportDescription != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Description, CheckReportDescription));
+            if (CheckReportType != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Type, CheckReportType));
+            if (CheckReportCopyright != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Copyright, CheckReportCopyright));
+            if (CheckReportVersion != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Version, CheckReportVersion));
             // The flag is compared only when set, so false is a real filter and not the same as
             // leaving it out.
-            if (CheckReportTORLETRA != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportTORLETRA, CheckReportTORLETRA));
-            if (CheckReportDomain != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportDomain, CheckReportDomain));
-            if (CheckReportTitle != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportTitle, CheckReportTitle));
-            if (CheckReportSubTitle != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportSubTitle, CheckReportSubTitle));
-            if (CheckReportSubTitle2 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportSubTitle2, CheckReportSubTitle2));
-            if (CheckReportFooter != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportFooter, CheckReportFooter));
-            if (CheckReportFooter2 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportFooter2, CheckReportFooter2));
-            if (CheckReportSignHeader != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportSignHeader, CheckReportSignHeader));
-            if (CheckReportSign1 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportSign1, CheckReportSign1));
-            if (CheckReportSign2 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportSign2, CheckReportSign2));
-            if (CheckReportPrefixDescription != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportPrefixDescription, CheckReportPrefixDescription));
-            if (CheckReportOldVersion != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportOldVersion, CheckReportOldVersion));
-            if (CheckReportDesignBasis != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportDesignBasis, CheckReportDesignBasis));
-            if (CheckReportLanguage != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.CheckReportLanguage, CheckReportLanguage));
+            if (CheckReportTORLETRA != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.IsTorletra, CheckReportTORLETRA));
+            if (CheckReportDomain != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Domain, CheckReportDomain));
+            if (CheckReportTitle != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Title, CheckReportTitle));
+            if (CheckReportSubTitle != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.SubTitle, CheckReportSubTitle));
+            if (CheckReportSubTitle2 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.SubTitle2, CheckReportSubTitle2));
+            if (CheckReportFooter != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Footer, CheckReportFooter));
+            if (CheckReportFooter2 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Footer2, CheckReportFooter2));
+            if (CheckReportSignHeader != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.SignHeader, CheckReportSignHeader));
+            if (CheckReportSign1 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Sign1, CheckReportSign1));
+            if (CheckReportSign2 != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Sign2, CheckReportSign2));
+            if (CheckReportPrefixDescription != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.PrefixDescription, CheckReportPrefixDescription));
+            if (CheckReportOldVersion != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.OldVersion, CheckReportOldVersion));
+            if (CheckReportDesignBasis != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.DesignBasis, CheckReportDesignBasis));
+            if (CheckReportLanguage != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Language, CheckReportLanguage));
             // The search value is cut to whole seconds because stored values are written that way
             // by MapEntityToProperties. A value with milliseconds, such as 10:15:30.250, becomes
             // 10:15:30 and can match the stored row. Without the cut it would never match. The
             // parameter is named LastModified but filters the ModifiedDate column.
-            if (LastModified != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.ModifiedDate, TimeConverter.ToTheSecond(LastModified)));
+            if (LastModified != null) retList.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.LastModified, TimeConverter.ToTheSecond(LastModified)));
 
             return CriteriaBase<FE_CheckReport>.And(retList.ToArray());
         }
@@ -104,31 +104,31 @@ namespace SolmeRa.Mapping.TableMappers
             // Entity property names differ from column names (Guid from CheckReportGuid, and so
             // on). This pairing must match MapEntityToProperties so that a row written and read
             // again keeps each value in its place.
-            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportGuid]);
-            entity.Name = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportName]);
-            entity.Description = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportDescription]);
-            entity.Type = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportType]);
-            entity.Copyright = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportCopyright]);
-            entity.Version = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportVersion]);
+            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Guid]);
+            entity.Name = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Name]);
+            entity.Description = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Description]);
+            entity.Type = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Type]);
+            entity.Copyright = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Copyright]);
+            entity.Version = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Version]);
             // Both boolean columns go through GetBool into non-nullable properties. How a NULL
             // column is returned depends on that helper.
-            entity.IsTorletra = DataReaderReader.GetBool(reader, PropertyMapping[FE_CheckReport.CheckReportTORLETRA]);
-            entity.Domain = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportDomain]);
-            entity.Title = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportTitle]);
-            entity.SubTitle = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportSubTitle]);
-            entity.SubTitle2 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportSubTitle2]);
-            entity.Footer = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportFooter]);
-            entity.Footer2 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportFooter2]);
-            entity.SignHeader = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportSignHeader]);
-            entity.Sign1 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportSign1]);
-            entity.Sign2 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportSign2]);
-            entity.PrefixDescription = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportPrefixDescription]);
-            entity.IsOldVersion = DataReaderReader.GetBool(reader, PropertyMapping[FE_CheckReport.CheckReportOldVersion]);
-            entity.DesignBasis = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportDesignBasis]);
-            entity.Language = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.CheckReportLanguage]);
+            entity.IsTorletra = DataReaderReader.GetBool(reader, PropertyMapping[FE_CheckReport.IsTorletra]);
+            entity.Domain = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Domain]);
+            entity.Title = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Title]);
+            entity.SubTitle = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.SubTitle]);
+            entity.SubTitle2 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.SubTitle2]);
+            entity.Footer = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Footer]);
+            entity.Footer2 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Footer2]);
+            entity.SignHeader = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.SignHeader]);
+            entity.Sign1 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Sign1]);
+            entity.Sign2 = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Sign2]);
+            entity.PrefixDescription = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.PrefixDescription]);
+            entity.IsOldVersion = DataReaderReader.GetBool(reader, PropertyMapping[FE_CheckReport.OldVersion]);
+            entity.DesignBasis = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.DesignBasis]);
+            entity.Language = DataReaderReader.GetString(reader, PropertyMapping[FE_CheckReport.Language]);
             // The stored ModifiedDate is already whole seconds, so a value read here can be
             // compared with one written later without a drift in milliseconds.
-            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_CheckReport.ModifiedDate]);
+            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_CheckReport.LastModified]);
 
             return entity;
         }
@@ -145,29 +145,29 @@ namespace SolmeRa.Mapping.TableMappers
             String name = PropertyMapping[prop];
             switch (prop)
             {
-                case FE_CheckReport.CheckReportGuid:
-                case FE_CheckReport.CheckReportName:
-                case FE_CheckReport.CheckReportDescription:
-                case FE_CheckReport.CheckReportType:
-                case FE_CheckReport.CheckReportCopyright:
-                case FE_CheckReport.CheckReportVersion:
-                case FE_CheckReport.CheckReportDomain:
-                case FE_CheckReport.CheckReportTitle:
-                case FE_CheckReport.CheckReportSubTitle:
-                case FE_CheckReport.CheckReportSubTitle2:
-                case FE_CheckReport.CheckReportFooter:
-                case FE_CheckReport.CheckReportFooter2:
-                case FE_CheckReport.CheckReportSignHeader:
-                case FE_CheckReport.CheckReportSign1:
-                case FE_CheckReport.CheckReportSign2:
-                case FE_CheckReport.CheckReportPrefixDescription:
-                case FE_CheckReport.CheckReportDesignBasis:
-                case FE_CheckReport.CheckReportLanguage:
+                case FE_CheckReport.Guid:
+                case FE_CheckReport.Name:
+                case FE_CheckReport.Description:
+                case FE_CheckReport.Type:
+                case FE_CheckReport.Copyright:
+                case FE_CheckReport.Version:
+                case FE_CheckReport.Domain:
+                case FE_CheckReport.Title:
+                case FE_CheckReport.SubTitle:
+                case FE_CheckReport.SubTitle2:
+                case FE_CheckReport.Footer:
+                case FE_CheckReport.Footer2:
+                case FE_CheckReport.SignHeader:
+                case FE_CheckReport.Sign1:
+                case FE_CheckReport.Sign2:
+                case FE_CheckReport.PrefixDescription:
+                case FE_CheckReport.DesignBasis:
+                case FE_CheckReport.Language:
                     return DataReaderReader.GetString(reader, name);
-                case FE_CheckReport.CheckReportTORLETRA:
-                case FE_CheckReport.CheckReportOldVersion:
+                case FE_CheckReport.IsTorletra:
+                case FE_CheckReport.OldVersion:
                     return DataReaderReader.GetBool(reader, name);
-                case FE_CheckReport.ModifiedDate:
+                case FE_CheckReport.LastModified:
                     return DataReaderReader.GetDateTime(reader, name);
                 case FE_CheckReport.ID:
                     return DataReaderReader.GetInt(reader, name);
@@ -187,27 +187,27 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_CheckReport, object>
                {
                    {FE_CheckReport.ID, entity.ID},
-                   {FE_CheckReport.CheckReportGuid, entity.Guid},
-                   {FE_CheckReport.CheckReportName, entity.Name},
-                   {FE_CheckReport.CheckReportDescription, entity.Description},
-                   {FE_CheckReport.CheckReportType, entity.Type},
-                   {FE_CheckReport.CheckReportCopyright, entity.Copyright},
-                   {FE_CheckReport.CheckReportVersion, entity.Version},
-                   {FE_CheckReport.CheckReportTORLETRA, entity.IsTorletra},
-                   {FE_CheckReport.CheckReportDomain, entity.Domain},
-                   {FE_CheckReport.CheckReportTitle, entity.Title},
-                   {FE_CheckReport.CheckReportSubTitle, entity.SubTitle},
-                   {FE_CheckReport.CheckReportSubTitle2, entity.SubTitle2},
-                   {FE_CheckReport.CheckReportFooter, entity.Footer},
-                   {FE_CheckReport.CheckReportFooter2, entity.Footer2},
-                   {FE_CheckReport.CheckReportSignHeader, entity.SignHeader},
-                   {FE_CheckReport.CheckReportSign1, entity.Sign1},
-                   {FE_CheckReport.CheckReportSign2, entity.Sign2},
-                   {FE_CheckReport.CheckReportPrefixDescription, entity.PrefixDescription},
-                   {FE_CheckReport.CheckReportOldVersion, entity.IsOldVersion},
-                   {FE_CheckReport.CheckReportDesignBasis, entity.DesignBasis},
-                   {FE_CheckReport.CheckReportLanguage, entity.Language},
-                   {FE_CheckReport.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified)}
+                   {FE_CheckReport.Guid, entity.Guid},
+                   {FE_CheckReport.Name, entity.Name},
+                   {FE_CheckReport.Description, entity.Description},
+                   {FE_CheckReport.Type, entity.Type},
+                   {FE_CheckReport.Copyright, entity.Copyright},
+                   {FE_CheckReport.Version, entity.Version},
+                   {FE_CheckReport.IsTorletra, entity.IsTorletra},
+                   {FE_CheckReport.Domain, entity.Domain},
+                   {FE_CheckReport.Title, entity.Title},
+                   {FE_CheckReport.SubTitle, entity.SubTitle},
+                   {FE_CheckReport.SubTitle2, entity.SubTitle2},
+                   {FE_CheckReport.Footer, entity.Footer},
+                   {FE_CheckReport.Footer2, entity.Footer2},
+                   {FE_CheckReport.SignHeader, entity.SignHeader},
+                   {FE_CheckReport.Sign1, entity.Sign1},
+                   {FE_CheckReport.Sign2, entity.Sign2},
+                   {FE_CheckReport.PrefixDescription, entity.PrefixDescription},
+                   {FE_CheckReport.OldVersion, entity.IsOldVersion},
+                   {FE_CheckReport.DesignBasis, entity.DesignBasis},
+                   {FE_CheckReport.Language, entity.Language},
+                   {FE_CheckReport.LastModified, TimeConverter.ToTheSecond(entity.LastModified)}
                };
         }
 
@@ -220,27 +220,27 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_CheckReport, string>
             {
                 {FE_CheckReport.ID, "ID"},
-                {FE_CheckReport.CheckReportGuid, "CheckReportGuid"},
-                {FE_CheckReport.CheckReportName, "CheckReportName"},
-                {FE_CheckReport.CheckReportDescription, "CheckReportDescription"},
-                {FE_CheckReport.CheckReportType, "CheckReportType"},
-                {FE_CheckReport.CheckReportCopyright, "CheckReportCopyright"},
-                {FE_CheckReport.CheckReportVersion, "CheckReportVersion"},
-                {FE_CheckReport.CheckReportTORLETRA, "CheckReportTORLETRA"},
-                {FE_CheckReport.CheckReportDomain, "CheckReportDomain"},
-                {FE_CheckReport.CheckReportTitle, "CheckReportTitle"},
-                {FE_CheckReport.CheckReportSubTitle, "CheckReportSubTitle"},
-                {FE_CheckReport.CheckReportSubTitle2, "CheckReportSubTitle2"},
-                {FE_CheckReport.CheckReportFooter, "CheckReportFooter"},
-                {FE_CheckReport.CheckReportFooter2, "CheckReportFooter2"},
-                {FE_CheckReport.CheckReportSignHeader, "CheckReportSignHeader"},
-                {FE_CheckReport.CheckReportSign1, "CheckReportSign1"},
-                {FE_CheckReport.CheckReportSign2, "CheckReportSign2"},
-                {FE_CheckReport.CheckReportPrefixDescription, "CheckReportPrefixDescription"},
-                {FE_CheckReport.CheckReportOldVersion, "CheckReportOldVersion"},
-                {FE_CheckReport.CheckReportDesignBasis, "CheckReportDesignBasis"},
-                {FE_CheckReport.CheckReportLanguage, "CheckReportLanguage"},
-                {FE_CheckReport.ModifiedDate, "ModifiedDate"}
+                {FE_CheckReport.Guid, "CheckReportGuid"},
+                {FE_CheckReport.Name, "CheckReportName"},
+                {FE_CheckReport.Description, "CheckReportDescription"},
+                {FE_CheckReport.Type, "CheckReportType"},
+                {FE_CheckReport.Copyright, "CheckReportCopyright"},
+                {FE_CheckReport.Version, "CheckReportVersion"},
+                {FE_CheckReport.IsTorletra, "CheckReportTORLETRA"},
+                {FE_CheckReport.Domain, "CheckReportDomain"},
+                {FE_CheckReport.Title, "CheckReportTitle"},
+                {FE_CheckReport.SubTitle, "CheckReportSubTitle"},
+                {FE_CheckReport.SubTitle2, "CheckReportSubTitle2"},
+                {FE_CheckReport.Footer, "CheckReportFooter"},
+                {FE_CheckReport.Footer2, "CheckReportFooter2"},
+                {FE_CheckReport.SignHeader, "CheckReportSignHeader"},
+                {FE_CheckReport.Sign1, "CheckReportSign1"},
+                {FE_CheckReport.Sign2, "CheckReportSign2"},
+                {FE_CheckReport.PrefixDescription, "CheckReportPrefixDescription"},
+                {FE_CheckReport.OldVersion, "CheckReportOldVersion"},
+                {FE_CheckReport.DesignBasis, "CheckReportDesignBasis"},
+                {FE_CheckReport.Language, "CheckReportLanguage"},
+                {FE_CheckReport.LastModified, "ModifiedDate"}
             };
         }
 

@@ -44,7 +44,7 @@ namespace SolmeRa.Mapping.TableMappers
 
             if (ID != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.ID, ID));
             if (AddressId != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.AddressId, AddressId));
-            if (PersonName != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.PersonName, PersonName));
+            if (PersonName != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Name, PersonName));
             if (JobTitle != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.JobTitle, JobTitle));
             if (Department != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Department, Department));
             if (EmailAddress != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.EmailAddress, EmailAddress));
@@ -53,9 +53,9 @@ namespace SolmeRa.Mapping.TableMappers
             if (MobilePhone != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.MobilePhone, MobilePhone));
             // Cut to whole seconds to match the values written by MapEntityToProperties, so
             // 08:00:00.900 searches as 08:00:00.
-            if (ModifiedDate != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.ModifiedDate, TimeConverter.ToTheSecond(ModifiedDate)));
-            if (EmployeeId != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.EmployeeId, EmployeeId));
-            if (GUID != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.GUID, GUID));
+            if (ModifiedDate != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.LastModified, TimeConverter.ToTheSecond(ModifiedDate)));
+            if (EmployeeId != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.UserLogin, EmployeeId));
+            if (GUID != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Guid, GUID));
             // DateOfBirth is cut the same way as the write side, so a search value with a time
             // part still matches the stored value.
             if (DateOfBirth != null) retList.Add(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.DateOfBirth, TimeConverter.ToTheSecond(DateOfBirth)));
@@ -78,16 +78,16 @@ namespace SolmeRa.Mapping.TableMappers
             entity.AddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_ContactPerson.AddressId]);
             // The PersonName column feeds Name, and further down EmployeeId feeds UserLogin and
             // GUID feeds Guid. MapEntityToProperties must keep the same pairs.
-            entity.Name = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.PersonName]);
+            entity.Name = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.Name]);
             entity.JobTitle = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.JobTitle]);
             entity.Department = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.Department]);
             entity.EmailAddress = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.EmailAddress]);
             entity.DirectPhone = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.DirectPhone]);
             entity.DirectFax = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.DirectFax]);
             entity.MobilePhone = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.MobilePhone]);
-            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_ContactPerson.ModifiedDate]);
-            entity.UserLogin = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.EmployeeId]);
-            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.GUID]);
+            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_ContactPerson.LastModified]);
+            entity.UserLogin = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.UserLogin]);
+            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_ContactPerson.Guid]);
             // DateOfBirth is the only nullable column read here. It uses GetNullableDateTime so a
             // missing date stays null, while ModifiedDate above uses the non-nullable reader.
             entity.DateOfBirth = DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_ContactPerson.DateOfBirth]);
@@ -107,15 +107,15 @@ namespace SolmeRa.Mapping.TableMappers
             String name = PropertyMapping[prop];
             switch (prop)
             {
-                case FE_ContactPerson.PersonName:
+                case FE_ContactPerson.Name:
                 case FE_ContactPerson.JobTitle:
                 case FE_ContactPerson.Department:
                 case FE_ContactPerson.EmailAddress:
                 case FE_ContactPerson.DirectPhone:
                 case FE_ContactPerson.DirectFax:
                 case FE_ContactPerson.MobilePhone:
-                case FE_ContactPerson.EmployeeId:
-                case FE_ContactPerson.GUID:
+                case FE_ContactPerson.UserLogin:
+                case FE_ContactPerson.Guid:
                 case FE_ContactPerson.SignatureBitmap:
                 case FE_ContactPerson.SignatureBitmapType:
                     return DataReaderReader.GetString(reader, name);
@@ -124,7 +124,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_ContactPerson.ID:
                 case FE_ContactPerson.AddressId:
                     return DataReaderReader.GetInt(reader, name);
-                case FE_ContactPerson.ModifiedDate:
+                case FE_ContactPerson.LastModified:
                     return DataReaderReader.GetDateTime(reader, name);
                 case FE_ContactPerson.DateOfBirth:
                     return DataReaderReader.GetNullableDateTime(reader, name);
@@ -145,16 +145,16 @@ namespace SolmeRa.Mapping.TableMappers
                {
                    {FE_ContactPerson.ID, entity.ID},
                    {FE_ContactPerson.AddressId, entity.AddressId},
-                   {FE_ContactPerson.PersonName, entity.Name},
+                   {FE_ContactPerson.Name, entity.Name},
                    {FE_ContactPerson.JobTitle, entity.JobTitle},
                    {FE_ContactPerson.Department, entity.Department},
                    {FE_ContactPerson.EmailAddress, entity.EmailAddress},
                    {FE_ContactPerson.DirectPhone, entity.DirectPhone},
                    {FE_ContactPerson.DirectFax, entity.DirectFax},
                    {FE_ContactPerson.MobilePhone, entity.MobilePhone},
-                   {FE_ContactPerson.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified)},
-                   {FE_ContactPerson.EmployeeId, entity.UserLogin},
-                   {FE_ContactPerson.GUID, entity.Guid},
+                   {FE_ContactPerson.LastModified, TimeConverter.ToTheSecond(entity.LastModified)},
+                   {FE_ContactPerson.UserLogin, entity.UserLogin},
+                   {FE_ContactPerson.Guid, entity.Guid},
                    {FE_ContactPerson.DateOfBirth, TimeConverter.ToTheSecond(entity.DateOfBirth)},
                    {FE_ContactPerson.ClientAdministrator, entity.ClientAdministrator},
                    {FE_ContactPerson.SignatureBitmap, entity.SignatureBitmap},
@@ -172,16 +172,16 @@ namespace SolmeRa.Mapping.TableMappers
             {
                 {FE_ContactPerson.ID, "ID"},
                 {FE_ContactPerson.AddressId, "AddressId"},
-                {FE_ContactPerson.PersonName, "PersonName"},
+                {FE_ContactPerson.Name, "PersonName"},
                 {FE_ContactPerson.JobTitle, "JobTitle"},
                 {FE_ContactPerson.Department, "Department"},
                 {FE_ContactPerson.EmailAddress, "EmailAddress"},
                 {FE_ContactPerson.DirectPhone, "DirectPhone"},
                 {FE_ContactPerson.DirectFax, "DirectFax"},
                 {FE_ContactPerson.MobilePhone, "MobilePhone"},
-                {FE_ContactPerson.ModifiedDate, "ModifiedDate"},
-                {FE_ContactPerson.EmployeeId, "EmployeeId"},
-                {FE_ContactPerson.GUID, "GUID"},
+                {FE_ContactPerson.LastModified, "ModifiedDate"},
+                {FE_ContactPerson.UserLogin, "EmployeeId"},
+                {FE_ContactPerson.Guid, "GUID"},
                 {FE_ContactPerson.DateOfBirth, "DateOfBirth"},
                 {FE_ContactPerson.ClientAdministrator, "ClientAdministrator"},
                 {FE_ContactPerson.SignatureBitmap, "SignatureBitmap"},

@@ -4,9 +4,8 @@ using System.Data;
 using System.Linq;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.Dal.Entities;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 
 namespace SolmeRa.Mapping.TableMappers
 {

@@ -5,9 +5,7 @@ using System.Text;
 using System.Data;
 using SolmeRa.GenericMapping.DbTables;
 using FebUtil.DbInterface;
-using SolmeRa.DbUtils.Sql90;
 using SolmeRa.DbUtils.Helpers;
-using SolmeRa.Sessions;
 using FebUtil.Entities;
 using System.Data.SqlClient;
 
@@ -52,17 +50,17 @@ namespace SolmeRa.Mapping.TableMappers
 			// Nullable value types are checked with HasValue and reference types with != null.
 			// Either way, an omitted argument means "any value".
 			if (ID.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ID, ID));
-			if (GUID != null) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.GUID, GUID));
+			if (GUID != null) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.Guid, GUID));
 			if (InstallationName != null) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallationName, InstallationName));
 			if (FebdokGuid != null) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.FebdokGuid, FebdokGuid));
 			if (OrderNumber != null) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.OrderNumber, OrderNumber));
 			
-			if (InstallerAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallerAddress, InstallerAddress));
-			if (InstallerContactPerson.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallerContactPerson, InstallerContactPerson));
-			if (ClientAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ClientAddress, ClientAddress));
-			if (ClientContactPerson.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ClientContactPerson, ClientContactPerson));
-			if (InstallationAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallationAddress, InstallationAddress));
-			if (InspectorateAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InspectorateAddress, InspectorateAddress));
+			if (InstallerAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallerAddressId, InstallerAddress));
+			if (InstallerContactPerson.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallerContactPersonId, InstallerContactPerson));
+			if (ClientAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ClientAddressId, ClientAddress));
+			if (ClientContactPerson.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ClientContactPersonId, ClientContactPerson));
+			if (InstallationAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallationAddressId, InstallationAddress));
+			if (InspectorateAddress.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InspectorateAddressId, InspectorateAddress));
 			if (ForeignLicense.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ForeignLicense, ForeignLicense));
 			if (SharedContract.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.SharedContract, SharedContract));
 			if (SharedContractComments != null) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.SharedContractComments, SharedContractComments));
@@ -98,7 +96,7 @@ namespace SolmeRa.Mapping.TableMappers
 			if (DocSentClientDate.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.DocSentClientDate, TimeConverter.ToTheSecond(DocSentClientDate)));
 			// ModifiedDate is stored from the entity's LastModified property, so a filter on it
 			// compares against that converted timestamp.
-			if (ModifiedDate.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ModifiedDate, TimeConverter.ToTheSecond(ModifiedDate)));
+			if (ModifiedDate.HasValue) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.LastModified, TimeConverter.ToTheSecond(ModifiedDate)));
 			if (IwafReferenceNumber != null) criteria.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.IwafReferenceNumber, IwafReferenceNumber));
 			// RecordDeleted is an ordinary filter here. Rows are only limited to non-deleted ones
 			// when the caller passes false.
@@ -125,18 +123,18 @@ namespace SolmeRa.Mapping.TableMappers
 			// only needs a change in GetPropertyMapping.
 			DeclarationOfConformance entity = createInstanceFromId(DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.ID]));
 
-			entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.GUID]);
+			entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.Guid]);
 			entity.InstallationName = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.InstallationName]);
 			entity.FebdokGuid = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.FebdokGuid]);
 			entity.OrderNumber = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.OrderNumber]);
 			// The six address and contact columns hold integer ids. They are stored on the *Id
 			// properties and are not resolved into objects here.
-			entity.InstallerAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InstallerAddress]);
-			entity.InstallerContactPersonId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InstallerContactPerson]);
-			entity.ClientAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.ClientAddress]);
-			entity.ClientContactPersonId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.ClientContactPerson]);
-			entity.InstallationAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InstallationAddress]);
-			entity.InspectorateAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InspectorateAddress]);
+			entity.InstallerAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InstallerAddressId]);
+			entity.InstallerContactPersonId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InstallerContactPersonId]);
+			entity.ClientAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.ClientAddressId]);
+			entity.ClientContactPersonId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.ClientContactPersonId]);
+			entity.InstallationAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InstallationAddressId]);
+			entity.InspectorateAddressId = DataReaderReader.GetInt(reader, PropertyMapping[FE_DeclarationOfConformance.InspectorateAddressId]);
 			entity.ForeignLicense = DataReaderReader.GetBool(reader, PropertyMapping[FE_DeclarationOfConformance.ForeignLicense]);
 			entity.SharedContract = DataReaderReader.GetBool(reader, PropertyMapping[FE_DeclarationOfConformance.SharedContract]);
 			entity.SharedContractComments = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.SharedContractComments]);
@@ -168,7 +166,7 @@ namespace SolmeRa.Mapping.TableMappers
 			entity.DocSentClientDate = DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_DeclarationOfConformance.DocSentClientDate]);
 			// ModifiedDate is read with GetDateTime into LastModified, unlike the nullable reads
 			// used for the other dates.
-			entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_DeclarationOfConformance.ModifiedDate]);
+			entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_DeclarationOfConformance.LastModified]);
 			entity.IwafReferenceNumber = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.IwafReferenceNumber]);
 			entity.RecordDeleted = DataReaderReader.GetBool(reader, PropertyMapping[FE_DeclarationOfConformance.RecordDeleted]);
 			entity.DocLicense = DataReaderReader.GetString(reader, PropertyMapping[FE_DeclarationOfConformance.DocLicense]);
@@ -194,7 +192,7 @@ namespace SolmeRa.Mapping.TableMappers
             switch (prop)
             {
                                 // Text columns.
-                                case FE_DeclarationOfConformance.GUID:
+                                case FE_DeclarationOfConformance.Guid:
 				case FE_DeclarationOfConformance.InstallationName:
 				case FE_DeclarationOfConformance.FebdokGuid:
 				case FE_DeclarationOfConformance.OrderNumber:
@@ -231,12 +229,12 @@ namespace SolmeRa.Mapping.TableMappers
 
 				// Integer columns: the row id, the address and contact ids, and DocNek400Edition.
 				case FE_DeclarationOfConformance.ID:
-				case FE_DeclarationOfConformance.InstallerAddress:
-				case FE_DeclarationOfConformance.InstallerContactPerson:
-				case FE_DeclarationOfConformance.ClientAddress:
-				case FE_DeclarationOfConformance.ClientContactPerson:
-				case FE_DeclarationOfConformance.InstallationAddress:
-				case FE_DeclarationOfConformance.InspectorateAddress:
+				case FE_DeclarationOfConformance.InstallerAddressId:
+				case FE_DeclarationOfConformance.InstallerContactPersonId:
+				case FE_DeclarationOfConformance.ClientAddressId:
+				case FE_DeclarationOfConformance.ClientContactPersonId:
+				case FE_DeclarationOfConformance.InstallationAddressId:
+				case FE_DeclarationOfConformance.InspectorateAddressId:
 				case FE_DeclarationOfConformance.DocNek400Edition:
 					return DataReaderReader.GetInt(reader, dbColumn);
 
@@ -254,7 +252,7 @@ namespace SolmeRa.Mapping.TableMappers
 				case FE_DeclarationOfConformance.IwafSentInspectorateDate:
 				case FE_DeclarationOfConformance.IwafSentClientDate:
 				case FE_DeclarationOfConformance.DocSentClientDate:
-				case FE_DeclarationOfConformance.ModifiedDate:
+				case FE_DeclarationOfConformance.LastModified:
 					return DataReaderReader.GetNullableDateTime(reader, dbColumn);
 
                 // Reached only for an enum member not listed above.
@@ -273,16 +271,16 @@ namespace SolmeRa.Mapping.TableMappers
 			// ID is included with the other values. How it is used on insert versus update is
 			// decided by the base class.
 			propertyValues[FE_DeclarationOfConformance.ID] = entity.ID;
-			propertyValues[FE_DeclarationOfConformance.GUID] = entity.Guid;
+			propertyValues[FE_DeclarationOfConformance.Guid] = entity.Guid;
 			propertyValues[FE_DeclarationOfConformance.InstallationName] = entity.InstallationName;
 			propertyValues[FE_DeclarationOfConformance.FebdokGuid] = entity.FebdokGuid;
 			propertyValues[FE_DeclarationOfConformance.OrderNumber] = entity.OrderNumber;
-			propertyValues[FE_DeclarationOfConformance.InstallerAddress] = entity.InstallerAddressId;
-			propertyValues[FE_DeclarationOfConformance.InstallerContactPerson] = entity.InstallerContactPersonId;
-			propertyValues[FE_DeclarationOfConformance.ClientAddress] = entity.ClientAddressId;
-			propertyValues[FE_DeclarationOfConformance.ClientContactPerson] = entity.ClientContactPersonId;
-			propertyValues[FE_DeclarationOfConformance.InstallationAddress] = entity.InstallationAddressId;
-			propertyValues[FE_DeclarationOfConformance.InspectorateAddress] = entity.InspectorateAddressId;
+			propertyValues[FE_DeclarationOfConformance.InstallerAddressId] = entity.InstallerAddressId;
+			propertyValues[FE_DeclarationOfConformance.InstallerContactPersonId] = entity.InstallerContactPersonId;
+			propertyValues[FE_DeclarationOfConformance.ClientAddressId] = entity.ClientAddressId;
+			propertyValues[FE_DeclarationOfConformance.ClientContactPersonId] = entity.ClientContactPersonId;
+			propertyValues[FE_DeclarationOfConformance.InstallationAddressId] = entity.InstallationAddressId;
+			propertyValues[FE_DeclarationOfConformance.InspectorateAddressId] = entity.InspectorateAddressId;
 			propertyValues[FE_DeclarationOfConformance.ForeignLicense] = entity.ForeignLicense;
 			propertyValues[FE_DeclarationOfConformance.SharedContract] = entity.SharedContract;
 			propertyValues[FE_DeclarationOfConformance.SharedContractComments] = entity.SharedContractComments;
@@ -315,7 +313,7 @@ namespace SolmeRa.Mapping.TableMappers
 			propertyValues[FE_DeclarationOfConformance.DocSentClientDate] = TimeConverter.ToTheSecond(entity.DocSentClientDate);
 			// The entity property LastModified is written to the ModifiedDate column. The name
 			// differs only on the entity side.
-			propertyValues[FE_DeclarationOfConformance.ModifiedDate] = TimeConverter.ToTheSecond(entity.LastModified);
+			propertyValues[FE_DeclarationOfConformance.LastModified] = TimeConverter.ToTheSecond(entity.LastModified);
 			propertyValues[FE_DeclarationOfConformance.IwafReferenceNumber] = entity.IwafReferenceNumber;
 			propertyValues[FE_DeclarationOfConformance.RecordDeleted] = entity.RecordDeleted;
 			propertyValues[FE_DeclarationOfConformance.DocLicense] = entity.DocLicense;
@@ -337,16 +335,16 @@ namespace SolmeRa.Mapping.TableMappers
 			// The column names currently equal the enum member names. The enum names themselves
 			// are never used as column names, so only the strings here must track the schema.
 			mapping[FE_DeclarationOfConformance.ID] = "ID";
-			mapping[FE_DeclarationOfConformance.GUID] = "GUID";
+			mapping[FE_DeclarationOfConformance.Guid] = "GUID";
 			mapping[FE_DeclarationOfConformance.InstallationName] = "InstallationName";
 			mapping[FE_DeclarationOfConformance.FebdokGuid] = "FebdokGuid";
 			mapping[FE_DeclarationOfConformance.OrderNumber] = "OrderNumber";
-			mapping[FE_DeclarationOfConformance.InstallerAddress] = "InstallerAddress";
-			mapping[FE_DeclarationOfConformance.InstallerContactPerson] = "InstallerContactPerson";
-			mapping[FE_DeclarationOfConformance.ClientAddress] = "ClientAddress";
-			mapping[FE_DeclarationOfConformance.ClientContactPerson] = "ClientContactPerson";
-			mapping[FE_DeclarationOfConformance.InstallationAddress] = "InstallationAddress";
-			mapping[FE_DeclarationOfConformance.InspectorateAddress] = "InspectorateAddress";
+			mapping[FE_DeclarationOfConformance.InstallerAddressId] = "InstallerAddress";
+			mapping[FE_DeclarationOfConformance.InstallerContactPersonId] = "InstallerContactPerson";
+			mapping[FE_DeclarationOfConformance.ClientAddressId] = "ClientAddress";
+			mapping[FE_DeclarationOfConformance.ClientContactPersonId] = "ClientContactPerson";
+			mapping[FE_DeclarationOfConformance.InstallationAddressId] = "InstallationAddress";
+			mapping[FE_DeclarationOfConformance.InspectorateAddressId] = "InspectorateAddress";
 			mapping[FE_DeclarationOfConformance.ForeignLicense] = "ForeignLicense";
 			mapping[FE_DeclarationOfConformance.SharedContract] = "SharedContract";
 			mapping[FE_DeclarationOfConformance.SharedContractComments] = "SharedContractComments";
@@ -374,7 +372,7 @@ namespace SolmeRa.Mapping.TableMappers
 			mapping[FE_DeclarationOfConformance.DocTechnicalSpecification] = "DocTechnicalSpecification";
 			mapping[FE_DeclarationOfConformance.DocDescription] = "DocDescription";
 			mapping[FE_DeclarationOfConformance.DocSentClientDate] = "DocSentClientDate";
-			mapping[FE_DeclarationOfConformance.ModifiedDate] = "ModifiedDate";
+			mapping[FE_DeclarationOfConformance.LastModified] = "ModifiedDate";
 			mapping[FE_DeclarationOfConformance.IwafReferenceNumber] = "IwafReferenceNumber";
 			mapping[FE_DeclarationOfConformance.RecordDeleted] = "RecordDeleted";
 			mapping[FE_DeclarationOfConformance.DocLicense] = "DocLicense";

@@ -4,9 +4,9 @@ using System.Data;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
 
 namespace SolmeRa.Mapping.TableMappers {
     /// <summary>
@@ -43,7 +43,7 @@ namespace SolmeRa.Mapping.TableMappers {
             if(InstallationId.HasValue) crit.Add(CriteriaBase<FE_InstallationFile>.Equals(FE_InstallationFile.InstallationId, InstallationId));
             // The GUID is checked against null rather than HasValue because it is a reference
             // type.
-            if(InstallationGuid!=null) crit.Add(CriteriaBase<FE_InstallationFile>.Equals(FE_InstallationFile.Installation_GUID, InstallationGuid));
+            if(InstallationGuid!=null) crit.Add(CriteriaBase<FE_InstallationFile>.Equals(FE_InstallationFile.InstallationGuid, InstallationGuid));
             if(InstallationFileLength.HasValue) crit.Add(CriteriaBase<FE_InstallationFile>.Equals(FE_InstallationFile.InstallationFileLength, InstallationFileLength));
             if(InstallationFileBinary != null) crit.Add(CriteriaBase<FE_InstallationFile>.Equals(FE_InstallationFile.InstallationFileBinary, InstallationFileBinary));
             // Every supplied filter must hold at once, since they are combined with And.
@@ -65,7 +65,7 @@ namespace SolmeRa.Mapping.TableMappers {
             entity.InstallationId = DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationFile.InstallationId]);
             entity.InstallationFileLength = DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationFile.InstallationFileLength]);
             entity.InstallationFileBinary = DataReaderReader.GetBytes(reader, PropertyMapping[FE_InstallationFile.InstallationFileBinary]);
-            entity.InstallationGuid = DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationFile.Installation_GUID]);
+            entity.InstallationGuid = DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationFile.InstallationGuid]);
             return entity;
         }
 
@@ -83,7 +83,7 @@ namespace SolmeRa.Mapping.TableMappers {
             case FE_InstallationFile.InstallationId:
             case FE_InstallationFile.InstallationFileLength:
                 return DataReaderReader.GetInt(reader, str);
-            case FE_InstallationFile.Installation_GUID:
+            case FE_InstallationFile.InstallationGuid:
                 return DataReaderReader.GetString(reader, str);
 
             default:
@@ -105,7 +105,7 @@ namespace SolmeRa.Mapping.TableMappers {
                 { FE_InstallationFile.InstallationId, entity.InstallationId },
                 { FE_InstallationFile.InstallationFileLength, entity.InstallationFileLength },
                 { FE_InstallationFile.InstallationFileBinary, entity.InstallationFileBinary },
-                { FE_InstallationFile.Installation_GUID, entity.InstallationGuid }
+                { FE_InstallationFile.InstallationGuid, entity.InstallationGuid }
             };
             return dict;
         }
@@ -118,7 +118,7 @@ namespace SolmeRa.Mapping.TableMappers {
                 { FE_InstallationFile.InstallationId, "InstallationId" },
                 { FE_InstallationFile.InstallationFileLength, "InstallationFileLength" },
                 { FE_InstallationFile.InstallationFileBinary, "InstallationFile" },
-                { FE_InstallationFile.Installation_GUID, "Installation_GUID" }
+                { FE_InstallationFile.InstallationGuid, "Installation_GUID" }
             };
             return dictionary;
         }

@@ -51,114 +51,114 @@ namespace SolmeRa.Mapping.TableMappers
 
       if (FebDokId != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationFebDokId, FebDokId));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.FebDokId, FebDokId));
       }
 
       if (ModifiedDate.HasValue)
       {
         // The filter date is cut to whole seconds, as MapEntityToProperties does before writing.
         // Without this, a value such as 10:15:30.250 would never equal the stored 10:15:30.
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ModifiedDate, TimeConverter.ToTheSecond(ModifiedDate)));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.LastModified, TimeConverter.ToTheSecond(ModifiedDate)));
       }
 
       if (Name != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationName, Name));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.Name, Name));
       }
 
       if (Application != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplication, Application));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.Application, Application));
       }
 
       if (Owner.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwner, Owner));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OwnerAddressId, Owner));
       }
 
       if (OwnerContactPerson.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwnerContactPerson, OwnerContactPerson));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OwnerContactId, OwnerContactPerson));
       }
 
       if (PartInstalationAddressPostalCode != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPostalCode, PartInstalationAddressPostalCode));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressPostalCode, PartInstalationAddressPostalCode));
       }
 
       if (AddressMunicipalityNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressMunicipalityNumber, AddressMunicipalityNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressMunicipalityNumber, AddressMunicipalityNumber));
       }
 
       if (AddressStreetNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetNumber, AddressStreetNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetNumber, AddressStreetNumber));
       }
 
       if (AddressStreetName != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetName, AddressStreetName));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetName, AddressStreetName));
       }
 
       if (AddressHouseNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressHouseNumber, AddressHouseNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressHouseNumber, AddressHouseNumber));
       }
 
       if (AddressCadastralUnitNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressCadastralUnitNumber, AddressCadastralUnitNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressCadastralUnitNumber, AddressCadastralUnitNumber));
       }
 
       if (AddressPropertyUnitNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPropertyUnitNumber, AddressPropertyUnitNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressPropertyUnitNumber, AddressPropertyUnitNumber));
       }
 
       if (AddressLeaseholdSectionUnitNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressLeaseholdSectionUnitNumber, AddressLeaseholdSectionUnitNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressLeaseholdSectionUnitNumber, AddressLeaseholdSectionUnitNumber));
       }
 
       if (AddressStaircaseNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStaircaseNumber, AddressStaircaseNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressStaircaseNumber, AddressStaircaseNumber));
       }
 
       if (AddressFloorNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressFloorNumber, AddressFloorNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressFloorNumber, AddressFloorNumber));
       }
 
       if (AddressApartmentNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressApartmentNumber, AddressApartmentNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressApartmentNumber, AddressApartmentNumber));
       }
 
       if (AddressSsbNumber != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressSsbNumber, AddressSsbNumber));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.AddressSsbNumber, AddressSsbNumber));
       }
 
       if (UtilityCustomer.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomer, UtilityCustomer));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerAddressId, UtilityCustomer));
       }
 
       if (UtilityCustomerOwner.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerOwner, UtilityCustomerOwner));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerContactId, UtilityCustomerOwner));
       }
 
       if (OlpdKindExisting.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindExisting, OlpdKindExisting));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindExisting, OlpdKindExisting));
       }
 
       if (OlpdNoOfLiveConductorsExisting.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsExisting, OlpdNoOfLiveConductorsExisting));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsExisting, OlpdNoOfLiveConductorsExisting));
       }
 
       // The float filters are exact equality tests, so a value must match the stored float exactly
@@ -166,169 +166,169 @@ namespace SolmeRa.Mapping.TableMappers
       // does not.
       if (OlpdRatedCurrentExisting.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentExisting, OlpdRatedCurrentExisting));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentExisting, OlpdRatedCurrentExisting));
       }
 
       if (OlpdKindeToBe.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindToBe, OlpdKindeToBe));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindToBe, OlpdKindeToBe));
       }
 
       if (OlpdNoOfLiveConductorsToBe.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsToBe, OlpdNoOfLiveConductorsToBe));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsToBe, OlpdNoOfLiveConductorsToBe));
       }
 
       if (OlpdRatedCurrentToBe.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentToBe, OlpdRatedCurrentToBe));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentToBe, OlpdRatedCurrentToBe));
       }
 
       if (ExpectedPowerDemand.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedPowerDemand, ExpectedPowerDemand));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ExpectedPowerDemand, ExpectedPowerDemand));
       }
 
       if (ExpectedEnergyDemand.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedEnergyDemand, ExpectedEnergyDemand));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ExpectedEnergyDemand, ExpectedEnergyDemand));
       }
 
       if (ApplicationMeterId != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterId, ApplicationMeterId));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterId, ApplicationMeterId));
       }
 
       if (ApplicationMeterLocation != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterLocation, ApplicationMeterLocation));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterLocation, ApplicationMeterLocation));
       }
 
       if (ExpectedWorkClosingDate.HasValue)
       {
         // Cut to whole seconds for the same reason as ModifiedDate, so that an in-memory date
         // still matches the value that was saved.
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedWorkClosingDate, TimeConverter.ToTheSecond(ExpectedWorkClosingDate)));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ExpectedWorkClosingDate, TimeConverter.ToTheSecond(ExpectedWorkClosingDate)));
       }
 
       if (ExpectedConnectingDate.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedConnectingDate, TimeConverter.ToTheSecond(ExpectedConnectingDate)));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ExpectedConnectingDate, TimeConverter.ToTheSecond(ExpectedConnectingDate)));
       }
 
       if (ApplicationComments != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationComments, ApplicationComments));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ApplicationComments, ApplicationComments));
       }
 
       if (UtilityReplyComments != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationUtilityReplyComments, UtilityReplyComments));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.UtilityReplyComments, UtilityReplyComments));
       }
 
       if (MeterId != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterId, MeterId));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterId, MeterId));
       }
 
       if (MeterLocation != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterLocation, MeterLocation));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterLocation, MeterLocation));
       }
 
       if (MeterIntegratedWithOtherMeter.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithOtherMeter, MeterIntegratedWithOtherMeter));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithOtherMeter, MeterIntegratedWithOtherMeter));
       }
 
       if (MeterIntegratedWithMeterId != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithMeterId, MeterIntegratedWithMeterId));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithMeterId, MeterIntegratedWithMeterId));
       }
 
       if (MeterNew.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterNew, MeterNew));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterNew, MeterNew));
       }
 
       if (MeterMounted.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterMounted, MeterMounted));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterMounted, MeterMounted));
       }
 
       if (MeterSealBroken.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterSealBroken, MeterSealBroken));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterSealBroken, MeterSealBroken));
       }
 
       if (MeterTestConnected.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterTestConnected, MeterTestConnected));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterTestConnected, MeterTestConnected));
       }
 
       if (MeterDemounted.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterDemounted, MeterDemounted));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterDemounted, MeterDemounted));
       }
 
       if (MeterCurrentTransformerModified.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerModified, MeterCurrentTransformerModified));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerModified, MeterCurrentTransformerModified));
       }
 
       if (MeterCurrentTransformerFrom.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerFrom, MeterCurrentTransformerFrom));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerFrom, MeterCurrentTransformerFrom));
       }
 
       if (MeterCurrentTransformerTo.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerTo, MeterCurrentTransformerTo));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerTo, MeterCurrentTransformerTo));
       }
 
       if (MeterReconstruction.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterReconstruction, MeterReconstruction));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.MeterReconstruction, MeterReconstruction));
       }
 
       if (BranchFeederWork.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationBranchFeederWork, BranchFeederWork));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.BranchFeederWork, BranchFeederWork));
       }
 
       if (ConnectionComments != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionComments, ConnectionComments));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ConnectionComments, ConnectionComments));
       }
 
       if (WantedConnectingDate.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationWantedConnectingDate, TimeConverter.ToTheSecond(WantedConnectingDate)));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.WantedConnectingDate, TimeConverter.ToTheSecond(WantedConnectingDate)));
       }
 
       if (ConnectingAgreedWith != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectingAgreedWith, ConnectingAgreedWith));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ConnectingAgreedWith, ConnectingAgreedWith));
       }
 
       if (ConnectionApplicationSentDate.HasValue)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentDate, TimeConverter.ToTheSecond(ConnectionApplicationSentDate)));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentDate, TimeConverter.ToTheSecond(ConnectionApplicationSentDate)));
       }
 
       if (ConnectionApplicationSentSignature != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentSignature, ConnectionApplicationSentSignature));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentSignature, ConnectionApplicationSentSignature));
       }
 
       if (ConnectionFinishedVersion != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersion, ConnectionFinishedVersion));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersion, ConnectionFinishedVersion));
       }
 
       if (ConnectionFinishedVersionOld != null)
       {
-        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersionOld, ConnectionFinishedVersionOld));
+        exprs.Add(CriteriaBase<FE_InstallationSupplyApplicationFormPartInstallation>.Equals(FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersionOld, ConnectionFinishedVersionOld));
       }
 
       // The tests are combined in the order the arguments are checked. That order does not change
@@ -348,70 +348,70 @@ namespace SolmeRa.Mapping.TableMappers
 
       entity.IsafId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.IsafId]);
       entity.PartInstallationId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationId]);
-      entity.FebDokId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationFebDokId]);
+      entity.FebDokId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.FebDokId]);
       // ModifiedDate is read with the non-nullable getter here, while the other date columns are
       // read as nullable.
-      entity.LastModified = SolmeRa.DbUtils.Helpers.DataReaderReader.GetDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ModifiedDate]);
-      entity.Name = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationName]);
-      entity.Application = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplication]);
+      entity.LastModified = SolmeRa.DbUtils.Helpers.DataReaderReader.GetDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.LastModified]);
+      entity.Name = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.Name]);
+      entity.Application = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.Application]);
       // The entity names differ from the columns here. PartInstallationOwner fills OwnerAddressId,
       // and PartInstallationOwnerContactPerson fills OwnerContactId. MapEntityToProperties writes
       // them back under the same pairing.
-      entity.OwnerAddressId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwner]);
-      entity.OwnerContactId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwnerContactPerson]);
-      entity.AddressPostalCode = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPostalCode]);
-      entity.AddressMunicipalityNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressMunicipalityNumber]);
-      entity.AddressStreetNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetNumber]);
-      entity.AddressStreetName = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetName]);
-      entity.AddressHouseNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressHouseNumber]);
-      entity.AddressCadastralUnitNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressCadastralUnitNumber]);
-      entity.AddressPropertyUnitNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPropertyUnitNumber]);
-      entity.AddressLeaseholdSectionUnitNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressLeaseholdSectionUnitNumber]);
-      entity.AddressStaircaseNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStaircaseNumber]);
-      entity.AddressFloorNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressFloorNumber]);
-      entity.AddressApartmentNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressApartmentNumber]);
-      entity.AddressSsbNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressSsbNumber]);
+      entity.OwnerAddressId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OwnerAddressId]);
+      entity.OwnerContactId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OwnerContactId]);
+      entity.AddressPostalCode = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressPostalCode]);
+      entity.AddressMunicipalityNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressMunicipalityNumber]);
+      entity.AddressStreetNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetNumber]);
+      entity.AddressStreetName = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetName]);
+      entity.AddressHouseNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressHouseNumber]);
+      entity.AddressCadastralUnitNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressCadastralUnitNumber]);
+      entity.AddressPropertyUnitNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressPropertyUnitNumber]);
+      entity.AddressLeaseholdSectionUnitNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressLeaseholdSectionUnitNumber]);
+      entity.AddressStaircaseNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressStaircaseNumber]);
+      entity.AddressFloorNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressFloorNumber]);
+      entity.AddressApartmentNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressApartmentNumber]);
+      entity.AddressSsbNumber = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.AddressSsbNumber]);
       // UtilityCustomer fills UtilityCustomerAddressId and UtilityCustomerOwner fills
       // UtilityCustomerContactId. This mirrors the pairing used when writing the entity.
-      entity.UtilityCustomerAddressId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomer]);
-      entity.UtilityCustomerContactId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerOwner]);
-      entity.OlpdKindExisting = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindExisting]);
-      entity.OlpdNoOfLiveConductorsExisting = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsExisting]);
-      entity.OlpdRatedCurrentExisting = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentExisting]);
-      entity.OlpdKindToBe = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindToBe]);
-      entity.OlpdNoOfLiveConductorsToBe = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsToBe]);
-      entity.OlpdRatedCurrentToBe = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentToBe]);
-      entity.ExpectedPowerDemand = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedPowerDemand]);
-      entity.ExpectedEnergyDemand = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedEnergyDemand]);
-      entity.ApplicationMeterId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterId]);
-      entity.ApplicationMeterLocation = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterLocation]);
+      entity.UtilityCustomerAddressId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerAddressId]);
+      entity.UtilityCustomerContactId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerContactId]);
+      entity.OlpdKindExisting = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindExisting]);
+      entity.OlpdNoOfLiveConductorsExisting = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsExisting]);
+      entity.OlpdRatedCurrentExisting = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentExisting]);
+      entity.OlpdKindToBe = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindToBe]);
+      entity.OlpdNoOfLiveConductorsToBe = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsToBe]);
+      entity.OlpdRatedCurrentToBe = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentToBe]);
+      entity.ExpectedPowerDemand = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ExpectedPowerDemand]);
+      entity.ExpectedEnergyDemand = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ExpectedEnergyDemand]);
+      entity.ApplicationMeterId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterId]);
+      entity.ApplicationMeterLocation = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterLocation]);
       // These planning dates are read as nullable, so an empty column stays null instead of taking
       // a default date.
-      entity.ExpectedWorkClosingDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedWorkClosingDate]);
-      entity.ExpectedConnectingDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedConnectingDate]);
-      entity.ApplicationComments = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationComments]);
-      entity.UtilityReplyComments = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationUtilityReplyComments]);
-      entity.MeterId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterId]);
-      entity.MeterLocation = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterLocation]);
-      entity.MeterIntegratedWithOtherMeter = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithOtherMeter]);
-      entity.MeterIntegratedWithMeterId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithMeterId]);
-      entity.MeterNew = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterNew]);
-      entity.MeterMounted = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterMounted]);
-      entity.MeterSealBroken = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterSealBroken]);
-      entity.MeterTestConnected = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterTestConnected]);
-      entity.MeterDemounted = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterDemounted]);
-      entity.MeterCurrentTransformerModified = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerModified]);
-      entity.MeterCurrentTransformerFrom = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerFrom]);
-      entity.MeterCurrentTransformerTo = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerTo]);
-      entity.MeterReconstruction = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterReconstruction]);
-      entity.BranchFeederWork = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationBranchFeederWork]);
-      entity.ConnectionComments = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionComments]);
-      entity.WantedConnectingDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationWantedConnectingDate]);
-      entity.ConnectingAgreedWith = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectingAgreedWith]);
-      entity.ConnectionApplicationSentDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentDate]);
-      entity.ConnectionApplicationSentSignature = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentSignature]);
-      entity.ConnectionFinishedVersion = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersion]);
-      entity.ConnectionFinishedVersionOld = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersionOld]);
+      entity.ExpectedWorkClosingDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ExpectedWorkClosingDate]);
+      entity.ExpectedConnectingDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ExpectedConnectingDate]);
+      entity.ApplicationComments = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ApplicationComments]);
+      entity.UtilityReplyComments = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.UtilityReplyComments]);
+      entity.MeterId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterId]);
+      entity.MeterLocation = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterLocation]);
+      entity.MeterIntegratedWithOtherMeter = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithOtherMeter]);
+      entity.MeterIntegratedWithMeterId = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithMeterId]);
+      entity.MeterNew = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterNew]);
+      entity.MeterMounted = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterMounted]);
+      entity.MeterSealBroken = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterSealBroken]);
+      entity.MeterTestConnected = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterTestConnected]);
+      entity.MeterDemounted = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterDemounted]);
+      entity.MeterCurrentTransformerModified = SolmeRa.DbUtils.Helpers.DataReaderReader.GetBool(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerModified]);
+      entity.MeterCurrentTransformerFrom = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerFrom]);
+      entity.MeterCurrentTransformerTo = SolmeRa.DbUtils.Helpers.DataReaderReader.GetFloat(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerTo]);
+      entity.MeterReconstruction = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.MeterReconstruction]);
+      entity.BranchFeederWork = SolmeRa.DbUtils.Helpers.DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.BranchFeederWork]);
+      entity.ConnectionComments = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ConnectionComments]);
+      entity.WantedConnectingDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.WantedConnectingDate]);
+      entity.ConnectingAgreedWith = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ConnectingAgreedWith]);
+      entity.ConnectionApplicationSentDate = SolmeRa.DbUtils.Helpers.DataReaderReader.GetNullableDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentDate]);
+      entity.ConnectionApplicationSentSignature = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentSignature]);
+      entity.ConnectionFinishedVersion = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersion]);
+      entity.ConnectionFinishedVersionOld = SolmeRa.DbUtils.Helpers.DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersionOld]);
       return entity;
     }
 
@@ -428,75 +428,75 @@ namespace SolmeRa.Mapping.TableMappers
       {
         case FE_InstallationSupplyApplicationFormPartInstallation.ID:
         case FE_InstallationSupplyApplicationFormPartInstallation.IsafId:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwner:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwnerContactPerson:
-        case FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomer:
-        case FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerOwner:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindExisting:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsExisting:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindToBe:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsToBe:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterReconstruction:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationBranchFeederWork:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OwnerAddressId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OwnerContactId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerAddressId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerContactId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindExisting:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsExisting:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindToBe:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsToBe:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterReconstruction:
+        case FE_InstallationSupplyApplicationFormPartInstallation.BranchFeederWork:
           // These are integer columns, including key and reference columns such as ID, IsafId,
           // owner and utility customer references, and the coded values.
           return DataReaderReader.GetInt(reader, fieldName);
 
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentExisting:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentToBe:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedPowerDemand:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedEnergyDemand:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerFrom:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerTo:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentExisting:
+        case FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentToBe:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ExpectedPowerDemand:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ExpectedEnergyDemand:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerFrom:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerTo:
           // These are float columns: rated currents, expected demand and current transformer
           // values.
           return DataReaderReader.GetFloat(reader, fieldName);
 
         case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationId:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationFebDokId:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationName:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplication:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPostalCode:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressMunicipalityNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetName:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressHouseNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressCadastralUnitNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPropertyUnitNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressLeaseholdSectionUnitNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStaircaseNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressFloorNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressApartmentNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressSsbNumber:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterId:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterLocation:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationComments:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationUtilityReplyComments:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterId:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterLocation:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithMeterId:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionComments:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectingAgreedWith:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentSignature:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersion:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersionOld:
+        case FE_InstallationSupplyApplicationFormPartInstallation.FebDokId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.Name:
+        case FE_InstallationSupplyApplicationFormPartInstallation.Application:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressPostalCode:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressMunicipalityNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetName:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressHouseNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressCadastralUnitNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressPropertyUnitNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressLeaseholdSectionUnitNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressStaircaseNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressFloorNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressApartmentNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.AddressSsbNumber:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterLocation:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ApplicationComments:
+        case FE_InstallationSupplyApplicationFormPartInstallation.UtilityReplyComments:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterLocation:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithMeterId:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ConnectionComments:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ConnectingAgreedWith:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentSignature:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersion:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersionOld:
           return DataReaderReader.GetString(reader, fieldName);
 
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithOtherMeter:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterNew:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterMounted:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterSealBroken:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterTestConnected:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterDemounted:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerModified:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithOtherMeter:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterNew:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterMounted:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterSealBroken:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterTestConnected:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterDemounted:
+        case FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerModified:
           // These are the meter flags, returned as bool.
           return DataReaderReader.GetBool(reader, fieldName);
 
-        case FE_InstallationSupplyApplicationFormPartInstallation.ModifiedDate:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedWorkClosingDate:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedConnectingDate:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationWantedConnectingDate:
-        case FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentDate:
+        case FE_InstallationSupplyApplicationFormPartInstallation.LastModified:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ExpectedWorkClosingDate:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ExpectedConnectingDate:
+        case FE_InstallationSupplyApplicationFormPartInstallation.WantedConnectingDate:
+        case FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentDate:
           // All date columns, including ModifiedDate, are returned through the nullable getter.
           return DataReaderReader.GetNullableDateTime(reader, fieldName);
 
@@ -518,61 +518,61 @@ namespace SolmeRa.Mapping.TableMappers
         {FE_InstallationSupplyApplicationFormPartInstallation.ID, entity.ID},
         {FE_InstallationSupplyApplicationFormPartInstallation.IsafId, entity.IsafId},
         {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationId, entity.PartInstallationId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationFebDokId, entity.FebDokId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified)},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationName, entity.Name},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplication, entity.Application},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwner, entity.OwnerAddressId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwnerContactPerson, entity.OwnerContactId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPostalCode, entity.AddressPostalCode},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressMunicipalityNumber, entity.AddressMunicipalityNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetNumber, entity.AddressStreetNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetName, entity.AddressStreetName},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressHouseNumber, entity.AddressHouseNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressCadastralUnitNumber, entity.AddressCadastralUnitNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPropertyUnitNumber, entity.AddressPropertyUnitNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressLeaseholdSectionUnitNumber, entity.AddressLeaseholdSectionUnitNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStaircaseNumber, entity.AddressStaircaseNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressFloorNumber, entity.AddressFloorNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressApartmentNumber, entity.AddressApartmentNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressSsbNumber, entity.AddressSsbNumber},
-        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomer, entity.UtilityCustomerAddressId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerOwner, entity.UtilityCustomerContactId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindExisting, entity.OlpdKindExisting},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsExisting, entity.OlpdNoOfLiveConductorsExisting},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentExisting, entity.OlpdRatedCurrentExisting},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindToBe, entity.OlpdKindToBe},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsToBe, entity.OlpdNoOfLiveConductorsToBe},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentToBe, entity.OlpdRatedCurrentToBe},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedPowerDemand, entity.ExpectedPowerDemand},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedEnergyDemand, entity.ExpectedEnergyDemand},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterId, entity.ApplicationMeterId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterLocation, entity.ApplicationMeterLocation},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedWorkClosingDate, TimeConverter.ToTheSecond(entity.ExpectedWorkClosingDate)},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedConnectingDate, TimeConverter.ToTheSecond(entity.ExpectedConnectingDate)},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationComments, entity.ApplicationComments},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationUtilityReplyComments, entity.UtilityReplyComments},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterId, entity.MeterId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterLocation, entity.MeterLocation},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithOtherMeter, entity.MeterIntegratedWithOtherMeter},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithMeterId, entity.MeterIntegratedWithMeterId},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterNew, entity.MeterNew},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterMounted, entity.MeterMounted},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterSealBroken, entity.MeterSealBroken},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterTestConnected, entity.MeterTestConnected},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterDemounted, entity.MeterDemounted},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerModified, entity.MeterCurrentTransformerModified},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerFrom, entity.MeterCurrentTransformerFrom},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerTo, entity.MeterCurrentTransformerTo},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterReconstruction, entity.MeterReconstruction},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationBranchFeederWork, entity.BranchFeederWork},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionComments, entity.ConnectionComments},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationWantedConnectingDate, TimeConverter.ToTheSecond(entity.WantedConnectingDate)},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectingAgreedWith, entity.ConnectingAgreedWith},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentDate, TimeConverter.ToTheSecond(entity.ConnectionApplicationSentDate)},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentSignature, entity.ConnectionApplicationSentSignature},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersion, entity.ConnectionFinishedVersion},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersionOld, entity.ConnectionFinishedVersionOld},
+        {FE_InstallationSupplyApplicationFormPartInstallation.FebDokId, entity.FebDokId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.LastModified, TimeConverter.ToTheSecond(entity.LastModified)},
+        {FE_InstallationSupplyApplicationFormPartInstallation.Name, entity.Name},
+        {FE_InstallationSupplyApplicationFormPartInstallation.Application, entity.Application},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OwnerAddressId, entity.OwnerAddressId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OwnerContactId, entity.OwnerContactId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressPostalCode, entity.AddressPostalCode},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressMunicipalityNumber, entity.AddressMunicipalityNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetNumber, entity.AddressStreetNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetName, entity.AddressStreetName},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressHouseNumber, entity.AddressHouseNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressCadastralUnitNumber, entity.AddressCadastralUnitNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressPropertyUnitNumber, entity.AddressPropertyUnitNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressLeaseholdSectionUnitNumber, entity.AddressLeaseholdSectionUnitNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressStaircaseNumber, entity.AddressStaircaseNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressFloorNumber, entity.AddressFloorNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressApartmentNumber, entity.AddressApartmentNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressSsbNumber, entity.AddressSsbNumber},
+        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerAddressId, entity.UtilityCustomerAddressId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerContactId, entity.UtilityCustomerContactId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindExisting, entity.OlpdKindExisting},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsExisting, entity.OlpdNoOfLiveConductorsExisting},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentExisting, entity.OlpdRatedCurrentExisting},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindToBe, entity.OlpdKindToBe},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsToBe, entity.OlpdNoOfLiveConductorsToBe},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentToBe, entity.OlpdRatedCurrentToBe},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedPowerDemand, entity.ExpectedPowerDemand},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedEnergyDemand, entity.ExpectedEnergyDemand},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterId, entity.ApplicationMeterId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterLocation, entity.ApplicationMeterLocation},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedWorkClosingDate, TimeConverter.ToTheSecond(entity.ExpectedWorkClosingDate)},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedConnectingDate, TimeConverter.ToTheSecond(entity.ExpectedConnectingDate)},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ApplicationComments, entity.ApplicationComments},
+        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityReplyComments, entity.UtilityReplyComments},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterId, entity.MeterId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterLocation, entity.MeterLocation},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithOtherMeter, entity.MeterIntegratedWithOtherMeter},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithMeterId, entity.MeterIntegratedWithMeterId},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterNew, entity.MeterNew},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterMounted, entity.MeterMounted},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterSealBroken, entity.MeterSealBroken},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterTestConnected, entity.MeterTestConnected},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterDemounted, entity.MeterDemounted},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerModified, entity.MeterCurrentTransformerModified},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerFrom, entity.MeterCurrentTransformerFrom},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerTo, entity.MeterCurrentTransformerTo},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterReconstruction, entity.MeterReconstruction},
+        {FE_InstallationSupplyApplicationFormPartInstallation.BranchFeederWork, entity.BranchFeederWork},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionComments, entity.ConnectionComments},
+        {FE_InstallationSupplyApplicationFormPartInstallation.WantedConnectingDate, TimeConverter.ToTheSecond(entity.WantedConnectingDate)},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectingAgreedWith, entity.ConnectingAgreedWith},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentDate, TimeConverter.ToTheSecond(entity.ConnectionApplicationSentDate)},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentSignature, entity.ConnectionApplicationSentSignature},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersion, entity.ConnectionFinishedVersion},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersionOld, entity.ConnectionFinishedVersionOld},
       };
     }
 
@@ -587,61 +587,61 @@ namespace SolmeRa.Mapping.TableMappers
         {FE_InstallationSupplyApplicationFormPartInstallation.ID, "ID"},
         {FE_InstallationSupplyApplicationFormPartInstallation.IsafId, "IsafId"},
         {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationId, "PartInstallationId"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationFebDokId, "PartInstallationFebDokId"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.ModifiedDate, "ModifiedDate"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationName, "PartInstallationName"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplication, "PartInstallationApplication"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwner, "PartInstallationOwner"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOwnerContactPerson, "PartInstallationOwnerContactPerson"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPostalCode, "PartInstallationAddressPostalCode"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressMunicipalityNumber, "PartInstallationAddressMunicipalityNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetNumber, "PartInstallationAddressStreetNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStreetName, "PartInstallationAddressStreetName"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressHouseNumber, "PartInstallationAddressHouseNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressCadastralUnitNumber, "PartInstallationAddressCadastralUnitNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressPropertyUnitNumber, "PartInstallationAddressPropertyUnitNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressLeaseholdSectionUnitNumber, "PartInstallationAddressLeaseholdSectionUnitNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressStaircaseNumber, "PartInstallationAddressStaircaseNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressFloorNumber, "PartInstallationAddressFloorNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressApartmentNumber, "PartInstallationAddressApartmentNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationAddressSsbNumber, "PartInstallationAddressSsbNumber"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomer, "UtilityCustomer"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerOwner, "UtilityCustomerOwner"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindExisting, "PartInstallationOlpdKindExisting"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsExisting, "PartInstallationOlpdNoOfLiveConductorsExisting"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentExisting, "PartInstallationOlpdRatedCurrentExisting"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdKindToBe, "PartInstallationOlpdKindToBe"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdNoOfLiveConductorsToBe, "PartInstallationOlpdNoOfLiveConductorsToBe"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationOlpdRatedCurrentToBe, "PartInstallationOlpdRatedCurrentToBe"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedPowerDemand, "PartInstallationExpectedPowerDemand"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedEnergyDemand, "PartInstallationExpectedEnergyDemand"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterId, "PartInstallationApplicationMeterId"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationMeterLocation, "PartInstallationApplicationMeterLocation"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedWorkClosingDate, "PartInstallationExpectedWorkClosingDate"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationExpectedConnectingDate, "PartInstallationExpectedConnectingDate"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationApplicationComments, "PartInstallationApplicationComments"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationUtilityReplyComments, "PartInstallationUtilityReplyComments"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterId, "PartInstallationMeterId"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterLocation, "PartInstallationMeterLocation"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithOtherMeter, "PartInstallationMeterIntegratedWithOtherMeter"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterIntegratedWithMeterId, "PartInstallationMeterIntegratedWithMeterId"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterNew, "PartInstallationMeterNew"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterMounted, "PartInstallationMeterMounted"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterSealBroken, "PartInstallationMeterSealBroken"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterTestConnected, "PartInstallationMeterTestConnected"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterDemounted, "PartInstallationMeterDemounted"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerModified, "PartInstallationMeterCurrentTransformerModified"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerFrom, "PartInstallationMeterCurrentTransformerFrom"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterCurrentTransformerTo, "PartInstallationMeterCurrentTransformerTo"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationMeterReconstruction, "PartInstallationMeterReconstruction"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationBranchFeederWork, "PartInstallationBranchFeederWork"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionComments, "PartInstallationConnectionComments"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationWantedConnectingDate, "PartInstallationWantedConnectingDate"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectingAgreedWith, "PartInstallationConnectingAgreedWith"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentDate, "PartInstallationConnectionApplicationSentDate"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionApplicationSentSignature, "PartInstallationConnectionApplicationSentSignature"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersion, "PartInstallationConnectionFinishedVersion"},
-        {FE_InstallationSupplyApplicationFormPartInstallation.PartInstallationConnectionFinishedVersionOld, "PartInstallationConnectionFinishedVersionOld"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.FebDokId, "PartInstallationFebDokId"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.LastModified, "ModifiedDate"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.Name, "PartInstallationName"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.Application, "PartInstallationApplication"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OwnerAddressId, "PartInstallationOwner"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OwnerContactId, "PartInstallationOwnerContactPerson"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressPostalCode, "PartInstallationAddressPostalCode"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressMunicipalityNumber, "PartInstallationAddressMunicipalityNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetNumber, "PartInstallationAddressStreetNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressStreetName, "PartInstallationAddressStreetName"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressHouseNumber, "PartInstallationAddressHouseNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressCadastralUnitNumber, "PartInstallationAddressCadastralUnitNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressPropertyUnitNumber, "PartInstallationAddressPropertyUnitNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressLeaseholdSectionUnitNumber, "PartInstallationAddressLeaseholdSectionUnitNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressStaircaseNumber, "PartInstallationAddressStaircaseNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressFloorNumber, "PartInstallationAddressFloorNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressApartmentNumber, "PartInstallationAddressApartmentNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.AddressSsbNumber, "PartInstallationAddressSsbNumber"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerAddressId, "UtilityCustomer"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityCustomerContactId, "UtilityCustomerOwner"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindExisting, "PartInstallationOlpdKindExisting"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsExisting, "PartInstallationOlpdNoOfLiveConductorsExisting"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentExisting, "PartInstallationOlpdRatedCurrentExisting"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdKindToBe, "PartInstallationOlpdKindToBe"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdNoOfLiveConductorsToBe, "PartInstallationOlpdNoOfLiveConductorsToBe"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.OlpdRatedCurrentToBe, "PartInstallationOlpdRatedCurrentToBe"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedPowerDemand, "PartInstallationExpectedPowerDemand"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedEnergyDemand, "PartInstallationExpectedEnergyDemand"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterId, "PartInstallationApplicationMeterId"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ApplicationMeterLocation, "PartInstallationApplicationMeterLocation"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedWorkClosingDate, "PartInstallationExpectedWorkClosingDate"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ExpectedConnectingDate, "PartInstallationExpectedConnectingDate"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ApplicationComments, "PartInstallationApplicationComments"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.UtilityReplyComments, "PartInstallationUtilityReplyComments"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterId, "PartInstallationMeterId"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterLocation, "PartInstallationMeterLocation"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithOtherMeter, "PartInstallationMeterIntegratedWithOtherMeter"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterIntegratedWithMeterId, "PartInstallationMeterIntegratedWithMeterId"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterNew, "PartInstallationMeterNew"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterMounted, "PartInstallationMeterMounted"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterSealBroken, "PartInstallationMeterSealBroken"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterTestConnected, "PartInstallationMeterTestConnected"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterDemounted, "PartInstallationMeterDemounted"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerModified, "PartInstallationMeterCurrentTransformerModified"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerFrom, "PartInstallationMeterCurrentTransformerFrom"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterCurrentTransformerTo, "PartInstallationMeterCurrentTransformerTo"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.MeterReconstruction, "PartInstallationMeterReconstruction"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.BranchFeederWork, "PartInstallationBranchFeederWork"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionComments, "PartInstallationConnectionComments"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.WantedConnectingDate, "PartInstallationWantedConnectingDate"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectingAgreedWith, "PartInstallationConnectingAgreedWith"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentDate, "PartInstallationConnectionApplicationSentDate"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionApplicationSentSignature, "PartInstallationConnectionApplicationSentSignature"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersion, "PartInstallationConnectionFinishedVersion"},
+        {FE_InstallationSupplyApplicationFormPartInstallation.ConnectionFinishedVersionOld, "PartInstallationConnectionFinishedVersionOld"},
       };
     }
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using SolmeRa.GenericMapping.DbTables;
 using FebUtil.Entities;
 using FebUtil.DbInterface;
-using FebUtil.Exceptions;
 using SolmeRa.DbUtils.Helpers;
 
 namespace SolmeRa.Mapping.TableMappers
@@ -131,12 +130,12 @@ namespace SolmeRa.Mapping.TableMappers
             // The ID and foreign-key filters pass the nullable value itself. It is known to have a
             // value at this point.
             if (ID.HasValue) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.ID, ID));
-            if (GUID != null) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.GUID, GUID));
+            if (GUID != null) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.Guid, GUID));
             if (IsafHandledElectronicly.HasValue) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.IsafHandledElectronicly, IsafHandledElectronicly));
             // The value is brought to whole seconds here, in the same way MapEntityToProperties
             // does when saving. Without this, a DateTime that carries milliseconds would never
             // equal the stored second-precision value.
-            if (ModifiedDate.HasValue) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.ModifiedDate, TimeConverter.ToTheSecond(ModifiedDate)));
+            if (ModifiedDate.HasValue) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.LastModified, TimeConverter.ToTheSecond(ModifiedDate)));
             if (IsafLicenseNumber != null) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.IsafLicenseNumber, IsafLicenseNumber));
             if (InstallationName != null) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.InstallationName, InstallationName));
             if (InstallationNumber != null) criterias.Add(CriteriaBase<FE_InstallationSupplyApplicationForm>.Equals(FE_InstallationSupplyApplicationForm.InstallationNumber, InstallationNumber));
@@ -256,11 +255,11 @@ namespace SolmeRa.Mapping.TableMappers
             // ID is read first because the caller's factory creates or supplies the instance for
             // that id. Every other field is then written onto that instance.
             var instance = createInstanceFromId(DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.ID]));
-            instance.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.GUID]);
+            instance.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.Guid]);
             instance.IsafHandledElectronicly = DataReaderReader.GetInt(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.IsafHandledElectronicly]);
             // The ModifiedDate column fills LastModified; the names differ between the table and
             // the entity.
-            instance.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.ModifiedDate]);
+            instance.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.LastModified]);
             instance.IsafLicenseNumber = DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.IsafLicenseNumber]);
             instance.InstallationName = DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.InstallationName]);
             instance.InstallationNumber = DataReaderReader.GetString(reader, PropertyMapping[FE_InstallationSupplyApplicationForm.InstallationNumber]);
@@ -404,7 +403,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_InstallationSupplyApplicationForm.UtilityReplyApplicationAccepted:
                    return DataReaderReader.GetInt(reader, propName);
                 // These are the string columns.
-                case FE_InstallationSupplyApplicationForm.GUID:
+                case FE_InstallationSupplyApplicationForm.Guid:
                 case FE_InstallationSupplyApplicationForm.IsafLicenseNumber:
                 case FE_InstallationSupplyApplicationForm.InstallationName:
                 case FE_InstallationSupplyApplicationForm.InstallationNumber:
@@ -475,7 +474,7 @@ namespace SolmeRa.Mapping.TableMappers
                     return (ConductorMaterialEnum)DataReaderReader.GetInt(reader, propName);
                 // All four date columns, ModifiedDate included, are read as nullable DateTime
                 // here.
-                case FE_InstallationSupplyApplicationForm.ModifiedDate:
+                case FE_InstallationSupplyApplicationForm.LastModified:
                 case FE_InstallationSupplyApplicationForm.ApplicationSentDate:
                 case FE_InstallationSupplyApplicationForm.UtilityApplicationRecievedDate:
                 case FE_InstallationSupplyApplicationForm.UtilityReplySentDate:
@@ -496,9 +495,9 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_InstallationSupplyApplicationForm, object>
             {
                 { FE_InstallationSupplyApplicationForm.ID, entity.ID },
-                { FE_InstallationSupplyApplicationForm.GUID, entity.Guid },
+                { FE_InstallationSupplyApplicationForm.Guid, entity.Guid },
                 { FE_InstallationSupplyApplicationForm.IsafHandledElectronicly, entity.IsafHandledElectronicly },
-                { FE_InstallationSupplyApplicationForm.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified) },
+                { FE_InstallationSupplyApplicationForm.LastModified, TimeConverter.ToTheSecond(entity.LastModified) },
                 { FE_InstallationSupplyApplicationForm.IsafLicenseNumber, entity.IsafLicenseNumber },
                 { FE_InstallationSupplyApplicationForm.InstallationName, entity.InstallationName },
                 { FE_InstallationSupplyApplicationForm.InstallationNumber, entity.InstallationNumber },
@@ -603,9 +602,9 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_InstallationSupplyApplicationForm, string>
             {
                 { FE_InstallationSupplyApplicationForm.ID, "ID" },
-                { FE_InstallationSupplyApplicationForm.GUID, "GUID" },
+                { FE_InstallationSupplyApplicationForm.Guid, "GUID" },
                 { FE_InstallationSupplyApplicationForm.IsafHandledElectronicly, "IsafHandledElectronicly" },
-                { FE_InstallationSupplyApplicationForm.ModifiedDate, "ModifiedDate" },
+                { FE_InstallationSupplyApplicationForm.LastModified, "ModifiedDate" },
                 { FE_InstallationSupplyApplicationForm.IsafLicenseNumber, "IsafLicenseNumber" },
                 { FE_InstallationSupplyApplicationForm.InstallationName, "InstallationName" },
                 { FE_InstallationSupplyApplicationForm.InstallationNumber, "InstallationNumber" },

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using FE = PriletixUtil.Entities.FE_LSIGRprotection;
+using FE = FebUtil.Entities.FE_LSIGRprotection;
 
 namespace SolmeRa.Mapping.TableMappers
 {
@@ -19,7 +19,7 @@ namespace SolmeRa.Mapping.TableMappers
       return "LSIGRprotection";
     }
 
-    //!calGenerateMemberFunctions|PriletixUtil.Entities.LSIGRprotection|GetCriteria
+    //!calGenerateMemberFunctions|FebUtil.Entities.LSIGRprotection|GetCriteria
     public static CriteriaBase<FE> GetCriteria(int? ID = null,
       int? TrippingUnitID = null,
       ProtectionTypeEnum? ProtectionType = null,
@@ -287,7 +287,7 @@ namespace SolmeRa.Mapping.TableMappers
         { FE.TolerancePM, entity.TolerancePM },
         { FE.ToleranceTimePM, entity.ToleranceTimePM },
         { FE.SIseparate, entity.SIseparate },
- //!getPropertyMapping|PriletixUtil.Entities.FE_LSIGRprotection|LSIGRprotection
+ //!getPropertyMapping|FebUtil.Entities.FE_LSIGRprotection|LSIGRprotection
       };
     }
 

@@ -4,11 +4,9 @@ using System.Data;
 using System.Linq;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.DbUtils.Internals;
-using SolmeRa.GenericMapping.DbInterface;
 using SolmeRa.GenericMapping.DbTables;
-using SolmeRa.Mapping.SqlBuild.InsertUpdateBuilder;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 
 namespace SolmeRa.Mapping.TableMappers
 {

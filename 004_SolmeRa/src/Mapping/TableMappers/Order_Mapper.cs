@@ -112,7 +112,7 @@ namespace SolmeRa.Mapping.TableMappers
             // The filter argument is ModifiedDate but the entity property is LastModified. Both
             // refer to the ModifiedDate column.
             if (ModifiedDate.HasValue) ands.Add(CriteriaBase<FE_Order>
-               .Equals(FE_Order.ModifiedDate, ModifiedDate.ToTheSecond()));
+               .Equals(FE_Order.LastModified, ModifiedDate.ToTheSecond()));
             
             
 			// The Guid argument is compared as a string, with no parsing or case change. The
@@ -155,7 +155,7 @@ namespace SolmeRa.Mapping.TableMappers
             order.Comments = reader.GetString(PropertyMapping[FE_Order.Comments]);
             // The ModifiedDate column fills LastModified. Keep this in step with the ModifiedDate
             // entry in MapEntityToProperties.
-            order.LastModified = reader.GetDateTime(PropertyMapping[FE_Order.ModifiedDate]);
+            order.LastModified = reader.GetDateTime(PropertyMapping[FE_Order.LastModified]);
             order.Guid = reader.GetString(PropertyMapping[FE_Order.Guid]);
             return order;
         }
@@ -193,7 +193,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_Order.EndDate:
                     return reader.GetNullableDateTime(column);
 
-                case FE_Order.ModifiedDate:
+                case FE_Order.LastModified:
                     return reader.GetDateTime(column);
 
                 // Any enum value not listed above throws. A new FE_Order member needs a case here
@@ -227,7 +227,7 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_Order.Description, entity.Description},
                 {FE_Order.Comments, entity.Comments},
                 {FE_Order.Guid, entity.Guid},
-                {FE_Order.ModifiedDate, entity.LastModified.ToTheSecond()},
+                {FE_Order.LastModified, entity.LastModified.ToTheSecond()},
             };
 
             return values;
@@ -255,7 +255,7 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_Order.FebdokInstallation, "FebdokInstallation"},
                 {FE_Order.Description, "Description"},
                 {FE_Order.Comments, "Comments"},
-                {FE_Order.ModifiedDate, "ModifiedDate"},
+                {FE_Order.LastModified, "ModifiedDate"},
                 {FE_Order.Guid, "GUID"},
             };
 

@@ -40,7 +40,7 @@ namespace SolmeRa.Mapping.TableMappers
             
             // The argument Code targets the PostalCode column, matching the entity property Code.
             if (Code != null) ands.Add(CriteriaBase<FE_PostalCodeNO>
-               .Equals(FE_PostalCodeNO.PostalCode, Code));
+               .Equals(FE_PostalCodeNO.Code, Code));
             
             
             if (PostalCodeName != null) ands.Add(CriteriaBase<FE_PostalCodeNO>
@@ -76,7 +76,7 @@ namespace SolmeRa.Mapping.TableMappers
         public override PostalCodeNO MapEntityFromReader(System.Data.IDataReader reader, Func<int, PostalCodeNO> createInstanceFromId)
         {
             var postalCodeNO = createInstanceFromId(reader.GetInt(PropertyMapping[FE_PostalCodeNO.ID]));
-            postalCodeNO.Code = reader.GetString(PropertyMapping[FE_PostalCodeNO.PostalCode]);
+            postalCodeNO.Code = reader.GetString(PropertyMapping[FE_PostalCodeNO.Code]);
             postalCodeNO.PostalCodeName = reader.GetString(PropertyMapping[FE_PostalCodeNO.PostalCodeName]);
             postalCodeNO.MunicipalityCode = reader.GetString(PropertyMapping[FE_PostalCodeNO.MunicipalityCode]);
             postalCodeNO.MunicipalityName = reader.GetString(PropertyMapping[FE_PostalCodeNO.MunicipalityName]);
@@ -95,7 +95,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_PostalCodeNO.ID:
                     return reader.GetInt(column);
 
-                case FE_PostalCodeNO.PostalCode:
+                case FE_PostalCodeNO.Code:
                 case FE_PostalCodeNO.PostalCodeName:
                 case FE_PostalCodeNO.MunicipalityCode:
                 case FE_PostalCodeNO.MunicipalityName:
@@ -117,7 +117,7 @@ namespace SolmeRa.Mapping.TableMappers
             var values = new Dictionary<FE_PostalCodeNO, object>()
             {
                 {FE_PostalCodeNO.ID, entity.ID},
-                {FE_PostalCodeNO.PostalCode, entity.Code},
+                {FE_PostalCodeNO.Code, entity.Code},
                 {FE_PostalCodeNO.PostalCodeName, entity.PostalCodeName},
                 {FE_PostalCodeNO.MunicipalityCode, entity.MunicipalityCode},
                 {FE_PostalCodeNO.MunicipalityName, entity.MunicipalityName},
@@ -134,7 +134,7 @@ namespace SolmeRa.Mapping.TableMappers
             var values = new Dictionary<FE_PostalCodeNO, string>
             {
                 {FE_PostalCodeNO.ID, "ID"},
-                {FE_PostalCodeNO.PostalCode, "PostalCode"},
+                {FE_PostalCodeNO.Code, "PostalCode"},
                 {FE_PostalCodeNO.PostalCodeName, "PostalCodeName"},
                 {FE_PostalCodeNO.MunicipalityCode, "MunicipalityCode"},
                 {FE_PostalCodeNO.MunicipalityName, "MunicipalityName"},

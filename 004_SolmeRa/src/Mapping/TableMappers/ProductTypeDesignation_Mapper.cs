@@ -1,12 +1,10 @@
-using SolmeRa.GenericMapping.DbInterface;
 using SolmeRa.GenericMapping.DbTables;
 using System.Collections.Generic;
 using System.Data;
 using System;
-using PriletixUtil.DbInterface;
+using FebUtil.DbInterface;
 using System.Linq;
 using SolmeRa.DbUtils.Internals;
-using SolmeRa.Mapping.SqlBuild.InsertUpdateBuilder;
 using SolmeRa.DbUtils.Helpers;
 
 namespace SolmeRa.Mapping.TableMappers

@@ -41,29 +41,29 @@ namespace SolmeRa.Mapping.TableMappers
             
             
             if (ProjectGuid != null) ands.Add(CriteriaBase<FE_Project>
-               .Equals(FE_Project.ProjectGuid, ProjectGuid));
+               .Equals(FE_Project.Guid, ProjectGuid));
             
             
             if (ProjectName != null) ands.Add(CriteriaBase<FE_Project>
-               .Equals(FE_Project.ProjectName, ProjectName));
+               .Equals(FE_Project.Name, ProjectName));
             
             
             // ModifiedDate goes through ToTheSecond, the same step used on write, so an equality
             // test can match a stored value.
             if (ModifiedDate.HasValue) ands.Add(CriteriaBase<FE_Project>
-               .Equals(FE_Project.ModifiedDate, ModifiedDate.ToTheSecond()));
+               .Equals(FE_Project.LastModified, ModifiedDate.ToTheSecond()));
             
             
             if (ProjectPrevLevel.HasValue) ands.Add(CriteriaBase<FE_Project>
-               .Equals(FE_Project.ProjectPrevLevel, ProjectPrevLevel));
+               .Equals(FE_Project.PrevLevel, ProjectPrevLevel));
             
             
             if (ProjectRoot.HasValue) ands.Add(CriteriaBase<FE_Project>
-               .Equals(FE_Project.ProjectRoot, ProjectRoot));
+               .Equals(FE_Project.Root, ProjectRoot));
             
             
             if (ProjectLicenseDepartmentId != null) ands.Add(CriteriaBase<FE_Project>
-               .Equals(FE_Project.ProjectLicenseDepartmentId, ProjectLicenseDepartmentId));
+               .Equals(FE_Project.LicenseDepartmentId, ProjectLicenseDepartmentId));
             
             
             
@@ -81,14 +81,14 @@ namespace SolmeRa.Mapping.TableMappers
         public override Project MapEntityFromReader(System.Data.IDataReader reader, Func<int, Project> createInstanceFromId)
         {
             var project = createInstanceFromId(reader.GetInt(PropertyMapping[FE_Project.ID]));
-            project.Guid = reader.GetString(PropertyMapping[FE_Project.ProjectGuid]);
-            project.Name = reader.GetString(PropertyMapping[FE_Project.ProjectName]);
-            project.LastModified = reader.GetDateTime(PropertyMapping[FE_Project.ModifiedDate]);
+            project.Guid = reader.GetString(PropertyMapping[FE_Project.Guid]);
+            project.Name = reader.GetString(PropertyMapping[FE_Project.Name]);
+            project.LastModified = reader.GetDateTime(PropertyMapping[FE_Project.LastModified]);
             // PrevLevel and Root are read with GetInt, not a nullable read, and the entity
             // properties receive that result directly.
-            project.PrevLevel = reader.GetInt(PropertyMapping[FE_Project.ProjectPrevLevel]);
-            project.Root = reader.GetInt(PropertyMapping[FE_Project.ProjectRoot]);
-            project.LicenseDepartmentId = reader.GetString(PropertyMapping[FE_Project.ProjectLicenseDepartmentId]);
+            project.PrevLevel = reader.GetInt(PropertyMapping[FE_Project.PrevLevel]);
+            project.Root = reader.GetInt(PropertyMapping[FE_Project.Root]);
+            project.LicenseDepartmentId = reader.GetString(PropertyMapping[FE_Project.LicenseDepartmentId]);
             return project;
         }
 
@@ -100,17 +100,17 @@ namespace SolmeRa.Mapping.TableMappers
             var column = PropertyMapping[prop];
             switch (prop)
             {
-                case FE_Project.ProjectGuid:
-                case FE_Project.ProjectName:
-                case FE_Project.ProjectLicenseDepartmentId:
+                case FE_Project.Guid:
+                case FE_Project.Name:
+                case FE_Project.LicenseDepartmentId:
                     return reader.GetString(column);
 
                 case FE_Project.ID:
-                case FE_Project.ProjectPrevLevel:
-                case FE_Project.ProjectRoot:
+                case FE_Project.PrevLevel:
+                case FE_Project.Root:
                     return reader.GetInt(column);
 
-                case FE_Project.ModifiedDate:
+                case FE_Project.LastModified:
                     return reader.GetDateTime(column);
 
                 // Any unlisted FE_Project member throws NotImplementedException.
@@ -128,12 +128,12 @@ namespace SolmeRa.Mapping.TableMappers
             var values = new Dictionary<FE_Project, object>()
             {
                 {FE_Project.ID, entity.ID},
-                {FE_Project.ProjectGuid, entity.Guid},
-                {FE_Project.ProjectName, entity.Name},
-                {FE_Project.ModifiedDate, entity.LastModified.ToTheSecond()},
-                {FE_Project.ProjectPrevLevel, entity.PrevLevel},
-                {FE_Project.ProjectRoot, entity.Root},
-                {FE_Project.ProjectLicenseDepartmentId, entity.LicenseDepartmentId},
+                {FE_Project.Guid, entity.Guid},
+                {FE_Project.Name, entity.Name},
+                {FE_Project.LastModified, entity.LastModified.ToTheSecond()},
+                {FE_Project.PrevLevel, entity.PrevLevel},
+                {FE_Project.Root, entity.Root},
+                {FE_Project.LicenseDepartmentId, entity.LicenseDepartmentId},
             };
 
             return values;
@@ -146,12 +146,12 @@ namespace SolmeRa.Mapping.TableMappers
             var values = new Dictionary<FE_Project, string>
             {
                 {FE_Project.ID, "ID"},
-                {FE_Project.ProjectGuid, "ProjectGuid"},
-                {FE_Project.ProjectName, "ProjectName"},
-                {FE_Project.ModifiedDate, "ModifiedDate"},
-                {FE_Project.ProjectPrevLevel, "ProjectPrevLevel"},
-                {FE_Project.ProjectRoot, "ProjectRoot"},
-                {FE_Project.ProjectLicenseDepartmentId, "ProjectLicenseDepartmentId"},
+                {FE_Project.Guid, "ProjectGuid"},
+                {FE_Project.Name, "ProjectName"},
+                {FE_Project.LastModified, "ModifiedDate"},
+                {FE_Project.PrevLevel, "ProjectPrevLevel"},
+                {FE_Project.Root, "ProjectRoot"},
+                {FE_Project.LicenseDepartmentId, "ProjectLicenseDepartmentId"},
             };
 
             return values;

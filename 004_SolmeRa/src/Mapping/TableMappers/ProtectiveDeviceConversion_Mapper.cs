@@ -1,9 +1,9 @@
-using PriletixUtil.Entities;
+using FebUtil.Entities;
 using SolmeRa.GenericMapping.DbTables;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.Entities;
-using PriletixUtil.Entities.BaseClasses;
-using PriletixUtil.DbInterface;
+using FebUtil.Entities.BaseClasses;
+using FebUtil.DbInterface;
 using System.Collections.Generic;
 using System;
 using System.Data;

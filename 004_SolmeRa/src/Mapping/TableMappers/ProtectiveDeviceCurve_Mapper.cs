@@ -200,10 +200,10 @@ namespace SolmeRa.Mapping.TableMappers
 			
 			switch(result.CurveType)
 			{
-			case CurveTypeEnum.Curve_16points:
-			case CurveTypeEnum.Recloser_curve:
-			case CurveTypeEnum.Thermal:
-			case CurveTypeEnum.Voltage_definite:
+			case CurveTypeEnum.TrippingUnit_Upper:
+			case CurveTypeEnum.TrippingUnit_Lower:
+			case CurveTypeEnum.BreakerUnit_I2t:
+			case CurveTypeEnum.BreakerUnit_IpI:
 				{
 					result.Curve = new List<CurvePoint>();
 					// Reads at most the 16 column pairs the table holds. Loading stops at the
@@ -220,7 +220,7 @@ namespace SolmeRa.Mapping.TableMappers
 			// Mirrors the fuse write layout: slots 0..7 go to Curve and 8..15 to MeltingCurve.
 			// Each half stops at its own first empty point, so a short response curve does not cut
 			// off the melting curve.
-			case CurveTypeEnum.Fuse_response_time:
+			case CurveTypeEnum.MeltingCurveBreakingCurve:
 				{
 					result.Curve = new List<CurvePoint>();
 					for (int i = 0; i < 8; i++)
@@ -355,10 +355,10 @@ namespace SolmeRa.Mapping.TableMappers
             
 			switch (entity.CurveType)
 			{
-				case CurveTypeEnum.Curve_16points:
-				case CurveTypeEnum.Recloser_curve:
-				case CurveTypeEnum.Thermal:
-				case CurveTypeEnum.Voltage_definite:
+				case CurveTypeEnum.TrippingUnit_Upper:
+				case CurveTypeEnum.TrippingUnit_Lower:
+				case CurveTypeEnum.BreakerUnit_I2t:
+				case CurveTypeEnum.BreakerUnit_IpI:
 					{
 						for (int i = 0; i < entity.Curve.Count; i++)
 			             {
@@ -383,7 +383,7 @@ namespace SolmeRa.Mapping.TableMappers
 
 				// A fuse row holds two eight-point curves. Slots 0..7 carry Curve and slots 8..15
 				// carry MeltingCurve, matching the split used when reading.
-				case CurveTypeEnum.Fuse_response_time:
+				case CurveTypeEnum.MeltingCurveBreakingCurve:
 					{
 						// If Curve has more than 8 points, its keys run into the melting slots.
 						// The padding or melting loops below then add the same key twice and

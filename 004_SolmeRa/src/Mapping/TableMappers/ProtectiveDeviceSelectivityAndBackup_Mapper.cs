@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using SolmeRa.DbUtils.CriteriaCreator;
 using SolmeRa.DbUtils.Helpers;
-using SolmeRa.DbUtils.Interfaces;
 using SolmeRa.GenericMapping.DbTables;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
@@ -384,24 +382,24 @@ namespace SolmeRa.Mapping.TableMappers
             var manuId_Upstream = RegisterReference.Cache.GetManufacturerId(entity.ManufacturerUpstream);
             var manuId_Downstream = RegisterReference.Cache.GetManufacturerId(entity.ManufacturerDownstream);
             // The manufacturer and type columns receive ids, never names. Breaker unit types are
-            // resolved under ProductCode.MCB and tripping unit types under ProductCode.MPCB, on
+            // resolved under ProductCode.BreakerUnit and tripping unit types under ProductCode.TrippingUnit, on
             // both sides. Changing a product code changes which stored type a name resolves to.
             return new Dictionary<FE_ProtectiveDeviceSelectivityAndBackup, object>
             {
                 { FE_ProtectiveDeviceSelectivityAndBackup.ID, entity.ID },
                 { FE_ProtectiveDeviceSelectivityAndBackup.LastModified, TimeConverter.ToTheSecond(entity.LastModified) },
                 { FE_ProtectiveDeviceSelectivityAndBackup.ManufacturerUpstream, manuId_Upstream },
-                { FE_ProtectiveDeviceSelectivityAndBackup.BreakerUnitTypeUpstream, RegisterReference.Cache.GetTypeId(entity.BreakerUnitTypeUpstream, manuId_Upstream, ProductCode.MCB) },
+                { FE_ProtectiveDeviceSelectivityAndBackup.BreakerUnitTypeUpstream, RegisterReference.Cache.GetTypeId(entity.BreakerUnitTypeUpstream, manuId_Upstream, ProductCode.BreakerUnit) },
                 { FE_ProtectiveDeviceSelectivityAndBackup.UltimateRatedInUpstream, entity.UltimateRatedInUpstream },
                 { FE_ProtectiveDeviceSelectivityAndBackup.PerformanceClassUpstream, entity.PerformanceClassUpstream },
-                { FE_ProtectiveDeviceSelectivityAndBackup.TrippingUnitTypeUpstream, RegisterReference.Cache.GetTypeId(entity.TrippingUnitTypeUpstream, manuId_Upstream, ProductCode.MPCB) },
+                { FE_ProtectiveDeviceSelectivityAndBackup.TrippingUnitTypeUpstream, RegisterReference.Cache.GetTypeId(entity.TrippingUnitTypeUpstream, manuId_Upstream, ProductCode.TrippingUnit) },
                 { FE_ProtectiveDeviceSelectivityAndBackup.TrippingCurveDesignationUpstream, entity.TrippingCurveDesignationUpstream },
                 { FE_ProtectiveDeviceSelectivityAndBackup.NominalInUpstream, entity.NominalInUpstream },
                 { FE_ProtectiveDeviceSelectivityAndBackup.ManufacturerDownstream, manuId_Downstream },
-                { FE_ProtectiveDeviceSelectivityAndBackup.BreakerUnitTypeDownstream, RegisterReference.Cache.GetTypeId(entity.BreakerUnitTypeDownstream, manuId_Downstream, ProductCode.MCB) },
+                { FE_ProtectiveDeviceSelectivityAndBackup.BreakerUnitTypeDownstream, RegisterReference.Cache.GetTypeId(entity.BreakerUnitTypeDownstream, manuId_Downstream, ProductCode.BreakerUnit) },
                 { FE_ProtectiveDeviceSelectivityAndBackup.UltimateRatedInDownstream, entity.UltimateRatedInDownstream },
                 { FE_ProtectiveDeviceSelectivityAndBackup.PerformanceClassDownstream, entity.PerformanceClassDownstream },
-                { FE_ProtectiveDeviceSelectivityAndBackup.TrippingUnitTypeDownstream, RegisterReference.Cache.GetTypeId(entity.TrippingUnitTypeDownstream, manuId_Downstream, ProductCode.MPCB) },
+                { FE_ProtectiveDeviceSelectivityAndBackup.TrippingUnitTypeDownstream, RegisterReference.Cache.GetTypeId(entity.TrippingUnitTypeDownstream, manuId_Downstream, ProductCode.TrippingUnit) },
                 { FE_ProtectiveDeviceSelectivityAndBackup.TrippingCurveDesignationDownstream, entity.TrippingCurveDesignationDownstream },
                 { FE_ProtectiveDeviceSelectivityAndBackup.NominalInDownstream, entity.NominalInDownstream },
                 { FE_ProtectiveDeviceSelectivityAndBackup.Selectivity230V, entity.Selectivity230V },
@@ -525,6 +523,57 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_ProtectiveDeviceSelectivityAndBackup.TrippingUnitTypeDownstream, regRef.Cache.Types_NameToId},
                 {FE_ProtectiveDeviceSelectivityAndBackup.TrippingUnitTypeUpstream, regRef.Cache.Types_NameToId},
             });
+        }
+
+        /// <summary>
+        /// Walks the criteria tree and replaces, for the properties in nameToId, a name compared
+        /// for (in)equality or listed in IsIn by its id. A name with no id becomes -1, which no row
+        /// has.
+        /// </summary>
+        private static CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup> RecursivelyMapStringCriteriaToId(CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup> criteria,
+            Dictionary<FE_ProtectiveDeviceSelectivityAndBackup, Dictionary<string, int>> nameToId)
+        {
+            if (criteria == null) return null;
+            switch (criteria.CriteriaMode)
+            {
+                case CriteriaModeEnum.And:
+                case CriteriaModeEnum.Or:
+                    var children = ((LinkCriteria<FE_ProtectiveDeviceSelectivityAndBackup>)criteria).ListOfCriteria
+                        .Select(c => RecursivelyMapStringCriteriaToId(c, nameToId)).ToArray();
+                    return criteria.CriteriaMode == CriteriaModeEnum.And
+                        ? CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup>.And(children)
+                        : CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup>.Or(children);
+                case CriteriaModeEnum.Not:
+                    return CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup>.Not(
+                        RecursivelyMapStringCriteriaToId(((NotCriteria<FE_ProtectiveDeviceSelectivityAndBackup>)criteria).NegatedCriteria, nameToId));
+                case CriteriaModeEnum.IsIn:
+                    var isIn = (IsInCriteria<FE_ProtectiveDeviceSelectivityAndBackup>)criteria;
+                    if (!nameToId.ContainsKey(isIn.Property)) return criteria;
+                    return CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup>.IsIn(isIn.Property,
+                        isIn.SubSet.Select(name => NameToId(nameToId[isIn.Property], name as string)));
+                case CriteriaModeEnum.Equals:
+                case CriteriaModeEnum.NotEqual:
+                    var compare = (CompareCriteria<FE_ProtectiveDeviceSelectivityAndBackup>)criteria;
+                    if (!nameToId.ContainsKey(compare.CriteriaEnum) || !(compare.CriteriaValue is string)) return criteria;
+                    int id = NameToId(nameToId[compare.CriteriaEnum], (string)compare.CriteriaValue);
+                    return compare.CriteriaMode == CriteriaModeEnum.Equals
+                        ? CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup>.Equals(compare.CriteriaEnum, id)
+                        : CriteriaBase<FE_ProtectiveDeviceSelectivityAndBackup>.NotEqual(compare.CriteriaEnum, id);
+                default:
+                    return criteria;
+            }
+        }
+
+        /// <summary>
+        /// Names are matched without regard to case, as the database compares them.
+        /// </summary>
+        private static int NameToId(Dictionary<string, int> ids, string name)
+        {
+            foreach (var entry in ids)
+            {
+                if (string.Equals(entry.Key, name, StringComparison.OrdinalIgnoreCase)) return entry.Value;
+            }
+            return -1;
         }
     }
 }

@@ -1,7 +1,7 @@
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

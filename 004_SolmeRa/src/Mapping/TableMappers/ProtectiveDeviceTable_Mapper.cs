@@ -34,7 +34,7 @@ namespace SolmeRa.Mapping.TableMappers
             // ID and GUID can be combined with any other filter. Giving one of them alone usually
             // narrows the result to a single row.
             if (ID != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ID, ID));
-            if (GUID != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.GUID, GUID));
+            if (GUID != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.Guid, GUID));
             if (ManufacturerUpstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ManufacturerUpstream, ManufacturerUpstream));
             if (BreakerTypeUpstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.BreakerTypeUpstream, BreakerTypeUpstream));
             if (UltimateRatedInUpstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.UltimateRatedInUpstream, UltimateRatedInUpstream));
@@ -52,9 +52,9 @@ namespace SolmeRa.Mapping.TableMappers
             // ModifiedDate is cut to whole seconds before comparing, because MapEntityToProperties
             // stores LastModified the same way. If a filter kept its milliseconds, it would never
             // equal a stored row.
-            if (ModifiedDate != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ModifiedDate, TimeConverter.ToTheSecond(ModifiedDate)));
+            if (ModifiedDate != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.LastModified, TimeConverter.ToTheSecond(ModifiedDate)));
             if (ThermalFactor != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ThermalFactor, ThermalFactor));
-            if (InstantenousFactor != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.InstantenousFactor, InstantenousFactor));
+            if (InstantenousFactor != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.InstantaneousFactor, InstantenousFactor));
             if (PerformanceClass1Upstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.PerformanceClass1Upstream, PerformanceClass1Upstream));
             if (PerformanceClass2Upstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.PerformanceClass2Upstream, PerformanceClass2Upstream));
             if (PerformanceClass3Upstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.PerformanceClass3Upstream, PerformanceClass3Upstream));
@@ -72,7 +72,7 @@ namespace SolmeRa.Mapping.TableMappers
             if (TableNumber != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableNumber, TableNumber));
             // TableGUID filters on the table a pair belongs to, which is a different column from
             // the row's own GUID.
-            if (TableGUID != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableGUID, TableGUID));
+            if (TableGUID != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableGuid, TableGUID));
             if (ReleaseTypeUpstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ReleaseTypeUpstream, ReleaseTypeUpstream));
             if (ReleaseTypeDownstream != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ReleaseTypeDownstream, ReleaseTypeDownstream));
             if (ShortTimeFactor != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ShortTimeFactor, ShortTimeFactor));
@@ -83,8 +83,8 @@ namespace SolmeRa.Mapping.TableMappers
             // list. Because all filters are joined by And, the position makes no difference to the
             // result.
             if (TrippingCurvesMayOverlap != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TrippingCurvesMayOverlap, TrippingCurvesMayOverlap));
-            if (InstantenousSetting != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.InstantenousSetting, InstantenousSetting));
-            if (InstantenousMinSetValue != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.InstantenousMinSetValue, InstantenousMinSetValue));
+            if (InstantenousSetting != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.InstantaneousSetting, InstantenousSetting));
+            if (InstantenousMinSetValue != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.InstantaneousMinSetValue, InstantenousMinSetValue));
             if (ShortTimeI2tDownstreamOff != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ShortTimeI2tDownstreamOff, ShortTimeI2tDownstreamOff));
             if (ShortTimeI2tUpstreamOn != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ShortTimeI2tUpstreamOn, ShortTimeI2tUpstreamOn));
             if (ShortTimeUpstreamOff != null) criteriaList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ShortTimeUpstreamOff, ShortTimeUpstreamOff));
@@ -111,7 +111,7 @@ namespace SolmeRa.Mapping.TableMappers
             // entity from it. All other fields are then overwritten from the row, so the factory's
             // own values for them are not kept.
             var entity = createInstanceFromId(DataReaderReader.GetInt(reader,PropertyMapping[FE_ProtectiveDeviceTable.ID]));
-            entity.Guid = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.GUID]);
+            entity.Guid = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.Guid]);
             entity.ManufacturerUpstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.ManufacturerUpstream]);
             entity.BreakerTypeUpstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.BreakerTypeUpstream]);
             entity.UltimateRatedInUpstream = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.UltimateRatedInUpstream]);
@@ -126,12 +126,12 @@ namespace SolmeRa.Mapping.TableMappers
             entity.DiscriminationTable = DataReaderReader.GetBool(reader,PropertyMapping[FE_ProtectiveDeviceTable.DiscriminationTable]);
             // The ModifiedDate column fills the entity's LastModified property. The names differ,
             // so a search for ModifiedDate will not find this line.
-            entity.LastModified = DataReaderReader.GetDateTime(reader,PropertyMapping[FE_ProtectiveDeviceTable.ModifiedDate]);
+            entity.LastModified = DataReaderReader.GetDateTime(reader,PropertyMapping[FE_ProtectiveDeviceTable.LastModified]);
             entity.ThermalFactor = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.ThermalFactor]);
             // The enum member is spelled InstantenousFactor, while the entity property and the
             // column use "Instantaneous". The same split applies to the two settings read further
             // down.
-            entity.InstantaneousFactor = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.InstantenousFactor]);
+            entity.InstantaneousFactor = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.InstantaneousFactor]);
             entity.PerformanceClass1Upstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.PerformanceClass1Upstream]);
             entity.PerformanceClass2Upstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.PerformanceClass2Upstream]);
             entity.PerformanceClass3Upstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.PerformanceClass3Upstream]);
@@ -147,15 +147,15 @@ namespace SolmeRa.Mapping.TableMappers
             entity.PerformanceClass6Downstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.PerformanceClass6Downstream]);
             entity.PerformanceClass7Downstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.PerformanceClass7Downstream]);
             entity.TableNumber = DataReaderReader.GetInt(reader,PropertyMapping[FE_ProtectiveDeviceTable.TableNumber]);
-            entity.TableGUID = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.TableGUID]);
+            entity.TableGUID = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.TableGuid]);
             entity.ReleaseTypeUpstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.ReleaseTypeUpstream]);
             entity.ReleaseTypeDownstream = DataReaderReader.GetString(reader,PropertyMapping[FE_ProtectiveDeviceTable.ReleaseTypeDownstream]);
             entity.ShortTimeFactor = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.ShortTimeFactor]);
             entity.ShortTimeDelay = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.ShortTimeDelay]);
             entity.ShortTimeSetting = DataReaderReader.GetInt16(reader,PropertyMapping[FE_ProtectiveDeviceTable.ShortTimeSetting]);
             entity.ShortTimeMinSetValue = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.ShortTimeMinSetValue]);
-            entity.InstantaneousSetting = DataReaderReader.GetInt16(reader,PropertyMapping[FE_ProtectiveDeviceTable.InstantenousSetting]);
-            entity.InstantaneousMinSetValue = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.InstantenousMinSetValue]);
+            entity.InstantaneousSetting = DataReaderReader.GetInt16(reader,PropertyMapping[FE_ProtectiveDeviceTable.InstantaneousSetting]);
+            entity.InstantaneousMinSetValue = DataReaderReader.GetFloat(reader,PropertyMapping[FE_ProtectiveDeviceTable.InstantaneousMinSetValue]);
             entity.ShortTimeI2tDownstreamOff = DataReaderReader.GetBool(reader,PropertyMapping[FE_ProtectiveDeviceTable.ShortTimeI2tDownstreamOff]);
             entity.ShortTimeI2tUpstreamOn = DataReaderReader.GetBool(reader,PropertyMapping[FE_ProtectiveDeviceTable.ShortTimeI2tUpstreamOn]);
             // Originator is read in the middle of the short-time settings. The order of these
@@ -184,7 +184,7 @@ namespace SolmeRa.Mapping.TableMappers
             var column = PropertyMapping[prop];
             switch (prop)
             {
-                case FE_ProtectiveDeviceTable.GUID:
+                case FE_ProtectiveDeviceTable.Guid:
                 case FE_ProtectiveDeviceTable.ManufacturerUpstream:
                 case FE_ProtectiveDeviceTable.BreakerTypeUpstream:
                 case FE_ProtectiveDeviceTable.ManufacturerDownstream:
@@ -203,7 +203,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_ProtectiveDeviceTable.PerformanceClass5Downstream:
                 case FE_ProtectiveDeviceTable.PerformanceClass6Downstream:
                 case FE_ProtectiveDeviceTable.PerformanceClass7Downstream:
-                case FE_ProtectiveDeviceTable.TableGUID:
+                case FE_ProtectiveDeviceTable.TableGuid:
                 case FE_ProtectiveDeviceTable.ReleaseTypeUpstream:
                 case FE_ProtectiveDeviceTable.ReleaseTypeDownstream:
                 case FE_ProtectiveDeviceTable.Originator:
@@ -226,7 +226,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_ProtectiveDeviceTable.NoRatedInUpstream:
                 case FE_ProtectiveDeviceTable.NoRatedInDownstream:
                 case FE_ProtectiveDeviceTable.ShortTimeSetting:
-                case FE_ProtectiveDeviceTable.InstantenousSetting:
+                case FE_ProtectiveDeviceTable.InstantaneousSetting:
                 case FE_ProtectiveDeviceTable.ShortTimeTimeSetting:
                     // These five columns are read as Int16 to match the short properties and the
                     // short? criteria parameters. Reading them as int would box a different type
@@ -238,16 +238,16 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_ProtectiveDeviceTable.NominalInDownstream:
                 case FE_ProtectiveDeviceTable.VoltageLevel:
                 case FE_ProtectiveDeviceTable.ThermalFactor:
-                case FE_ProtectiveDeviceTable.InstantenousFactor:
+                case FE_ProtectiveDeviceTable.InstantaneousFactor:
                 case FE_ProtectiveDeviceTable.ShortTimeFactor:
                 case FE_ProtectiveDeviceTable.ShortTimeDelay:
                 case FE_ProtectiveDeviceTable.ShortTimeMinSetValue:
-                case FE_ProtectiveDeviceTable.InstantenousMinSetValue:
+                case FE_ProtectiveDeviceTable.InstantaneousMinSetValue:
                 case FE_ProtectiveDeviceTable.ShortTimeTimeMinSetValue:
                     // All ratings, factors, delays and minimum set values are single-precision
                     // floats, in line with the float? criteria parameters.
                     return DataReaderReader.GetFloat(reader, column);
-                case FE_ProtectiveDeviceTable.ModifiedDate:
+                case FE_ProtectiveDeviceTable.LastModified:
                     // The date is returned as read from the row, with no truncation to the second.
                     return DataReaderReader.GetDateTime(reader, column);
                 // Only members without a case above reach this branch. Every member used in
@@ -272,7 +272,7 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_ProtectiveDeviceTable, object>
             {
                 {FE_ProtectiveDeviceTable.ID, entity.ID},
-                {FE_ProtectiveDeviceTable.GUID, entity.Guid},
+                {FE_ProtectiveDeviceTable.Guid, entity.Guid},
                 {FE_ProtectiveDeviceTable.ManufacturerUpstream, entity.ManufacturerUpstream},
                 {FE_ProtectiveDeviceTable.BreakerTypeUpstream, entity.BreakerTypeUpstream},
                 {FE_ProtectiveDeviceTable.UltimateRatedInUpstream, entity.UltimateRatedInUpstream},
@@ -285,9 +285,9 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_ProtectiveDeviceTable.NoRatedInDownstream, entity.NoRatedInDownstream},
                 {FE_ProtectiveDeviceTable.VoltageLevel, entity.VoltageLevel},
                 {FE_ProtectiveDeviceTable.DiscriminationTable, entity.DiscriminationTable},
-                {FE_ProtectiveDeviceTable.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified)},
+                {FE_ProtectiveDeviceTable.LastModified, TimeConverter.ToTheSecond(entity.LastModified)},
                 {FE_ProtectiveDeviceTable.ThermalFactor, entity.ThermalFactor},
-                {FE_ProtectiveDeviceTable.InstantenousFactor, entity.InstantaneousFactor},
+                {FE_ProtectiveDeviceTable.InstantaneousFactor, entity.InstantaneousFactor},
                 {FE_ProtectiveDeviceTable.PerformanceClass1Upstream, entity.PerformanceClass1Upstream},
                 {FE_ProtectiveDeviceTable.PerformanceClass2Upstream, entity.PerformanceClass2Upstream},
                 {FE_ProtectiveDeviceTable.PerformanceClass3Upstream, entity.PerformanceClass3Upstream},
@@ -303,15 +303,15 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_ProtectiveDeviceTable.PerformanceClass6Downstream, entity.PerformanceClass6Downstream},
                 {FE_ProtectiveDeviceTable.PerformanceClass7Downstream, entity.PerformanceClass7Downstream},
                 {FE_ProtectiveDeviceTable.TableNumber, entity.TableNumber},
-                {FE_ProtectiveDeviceTable.TableGUID, entity.TableGUID},
+                {FE_ProtectiveDeviceTable.TableGuid, entity.TableGUID},
                 {FE_ProtectiveDeviceTable.ReleaseTypeUpstream, entity.ReleaseTypeUpstream},
                 {FE_ProtectiveDeviceTable.ReleaseTypeDownstream, entity.ReleaseTypeDownstream},
                 {FE_ProtectiveDeviceTable.ShortTimeFactor, entity.ShortTimeFactor},
                 {FE_ProtectiveDeviceTable.ShortTimeDelay, entity.ShortTimeDelay},
                 {FE_ProtectiveDeviceTable.ShortTimeSetting, entity.ShortTimeSetting},
                 {FE_ProtectiveDeviceTable.ShortTimeMinSetValue, entity.ShortTimeMinSetValue},
-                {FE_ProtectiveDeviceTable.InstantenousSetting, entity.InstantaneousSetting},
-                {FE_ProtectiveDeviceTable.InstantenousMinSetValue, entity.InstantaneousMinSetValue},
+                {FE_ProtectiveDeviceTable.InstantaneousSetting, entity.InstantaneousSetting},
+                {FE_ProtectiveDeviceTable.InstantaneousMinSetValue, entity.InstantaneousMinSetValue},
                 {FE_ProtectiveDeviceTable.ShortTimeI2tDownstreamOff, entity.ShortTimeI2tDownstreamOff},
                 {FE_ProtectiveDeviceTable.ShortTimeI2tUpstreamOn, entity.ShortTimeI2tUpstreamOn},
                 {FE_ProtectiveDeviceTable.Originator, entity.Originator},
@@ -337,7 +337,7 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_ProtectiveDeviceTable, string>()
             {
                 {FE_ProtectiveDeviceTable.ID, "ID"},
-                {FE_ProtectiveDeviceTable.GUID, "GUID"},
+                {FE_ProtectiveDeviceTable.Guid, "GUID"},
                 {FE_ProtectiveDeviceTable.ManufacturerUpstream, "ManufacturerUpstream"},
                 {FE_ProtectiveDeviceTable.BreakerTypeUpstream, "BreakerTypeUpstream"},
                 {FE_ProtectiveDeviceTable.UltimateRatedInUpstream, "UltimateRatedInUpstream"},
@@ -350,9 +350,9 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_ProtectiveDeviceTable.NoRatedInDownstream, "NoRatedInDownstream"},
                 {FE_ProtectiveDeviceTable.VoltageLevel, "VoltageLevel"},
                 {FE_ProtectiveDeviceTable.DiscriminationTable, "DiscriminationTable"},
-                {FE_ProtectiveDeviceTable.ModifiedDate, "ModifiedDate"},
+                {FE_ProtectiveDeviceTable.LastModified, "ModifiedDate"},
                 {FE_ProtectiveDeviceTable.ThermalFactor, "ThermalFactor"},
-                {FE_ProtectiveDeviceTable.InstantenousFactor, "InstantaneousFactor"},
+                {FE_ProtectiveDeviceTable.InstantaneousFactor, "InstantaneousFactor"},
                 {FE_ProtectiveDeviceTable.PerformanceClass1Upstream, "PerformanceClass1Upstream"},
                 {FE_ProtectiveDeviceTable.PerformanceClass2Upstream, "PerformanceClass2Upstream"},
                 {FE_ProtectiveDeviceTable.PerformanceClass3Upstream, "PerformanceClass3Upstream"},
@@ -368,15 +368,15 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_ProtectiveDeviceTable.PerformanceClass6Downstream, "PerformanceClass6Downstream"},
                 {FE_ProtectiveDeviceTable.PerformanceClass7Downstream, "PerformanceClass7Downstream"},
                 {FE_ProtectiveDeviceTable.TableNumber, "TableNumber"},
-                {FE_ProtectiveDeviceTable.TableGUID, "TableGUID"},
+                {FE_ProtectiveDeviceTable.TableGuid, "TableGUID"},
                 {FE_ProtectiveDeviceTable.ReleaseTypeUpstream, "ReleaseTypeUpstream"},
                 {FE_ProtectiveDeviceTable.ReleaseTypeDownstream, "ReleaseTypeDownstream"},
                 {FE_ProtectiveDeviceTable.ShortTimeFactor, "ShortTimeFactor"},
                 {FE_ProtectiveDeviceTable.ShortTimeDelay, "ShortTimeDelay"},
                 {FE_ProtectiveDeviceTable.ShortTimeSetting, "ShortTimeSetting"},
                 {FE_ProtectiveDeviceTable.ShortTimeMinSetValue, "ShortTimeMinSetValue"},
-                {FE_ProtectiveDeviceTable.InstantenousSetting, "InstantaneousSetting"},
-                {FE_ProtectiveDeviceTable.InstantenousMinSetValue, "InstantaneousMinSetValue"},
+                {FE_ProtectiveDeviceTable.InstantaneousSetting, "InstantaneousSetting"},
+                {FE_ProtectiveDeviceTable.InstantaneousMinSetValue, "InstantaneousMinSetValue"},
                 {FE_ProtectiveDeviceTable.ShortTimeI2tDownstreamOff, "ShortTimeI2tDownstreamOff"},
                 {FE_ProtectiveDeviceTable.ShortTimeI2tUpstreamOn, "ShortTimeI2tUpstreamOn"},
                 {FE_ProtectiveDeviceTable.Originator, "Originator"},

@@ -4,7 +4,6 @@ using FebUtil.Entities;
 using FebUtil.DbInterface;
 using System.Data;
 using SolmeRa.GenericMapping.DbTables;
-using SolmeRa.GenericMapping.ObjectResolving;
 using SolmeRa.DbUtils.Helpers;
   
 namespace SolmeRa.Mapping.TableMappers
@@ -34,7 +33,7 @@ namespace SolmeRa.Mapping.TableMappers
             // parameter list; ArtNo filters come before ExistAs filters.
             var and = new List<CriteriaBase<FE_ProtectiveDevice>>();
             if (ID != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.ID, ID)); }
-            if (GUID != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.GUID, GUID)); }
+            if (GUID != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Guid, GUID)); }
             if (TrippingUnitID != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.TrippingUnitID, TrippingUnitID)); }
             if (BreakerUnitID != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerUnitID, BreakerUnitID)); }
             if (PerformanceClass != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.PerformanceClass, PerformanceClass)); }
@@ -46,7 +45,7 @@ namespace SolmeRa.Mapping.TableMappers
             // MapEntityToProperties applies when writing. Equality on ModifiedDate can then match
             // a value the mapper stored, even when the in-memory DateTime carried milliseconds.
             // For example, 10:15:42.731 and 10:15:42.000 give the same filter value.
-            if (ModifiedDate != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.ModifiedDate, ModifiedDate.ToTheSecond())); }
+            if (ModifiedDate != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.LastModified, ModifiedDate.ToTheSecond())); }
             if (AvailableInDK != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInDK, AvailableInDK)); }
             if (AvailableInFI != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInFI, AvailableInFI)); }
             if (AvailableInNO != null) { and.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInNO, AvailableInNO)); }
@@ -113,7 +112,7 @@ namespace SolmeRa.Mapping.TableMappers
 			// constructed here. Whatever the factory returns then has every column assigned over
 			// it in the lines that follow.
 			var entity = createInstanceFromId(reader.GetInt(PropertyMapping[FE_ProtectiveDevice.ID]));
-			entity.Guid = reader.GetString(PropertyMapping[FE_ProtectiveDevice.GUID]);
+			entity.Guid = reader.GetString(PropertyMapping[FE_ProtectiveDevice.Guid]);
 			entity.TrippingUnitID = reader.GetInt(PropertyMapping[FE_ProtectiveDevice.TrippingUnitID]);
 			entity.BreakerUnitID = reader.GetInt(PropertyMapping[FE_ProtectiveDevice.BreakerUnitID]);
 			entity.PerformanceClass = reader.GetString(PropertyMapping[FE_ProtectiveDevice.PerformanceClass]);
@@ -126,7 +125,7 @@ namespace SolmeRa.Mapping.TableMappers
 			entity.TrippingClass = (TrippingClassEnum) (short) reader.GetInt(PropertyMapping[FE_ProtectiveDevice.TrippingClass]);
 			// The ModifiedDate column is stored on the entity as LastModified; here the property
 			// name and the column name differ.
-			entity.LastModified = reader.GetDateTime(PropertyMapping[FE_ProtectiveDevice.ModifiedDate]);
+			entity.LastModified = reader.GetDateTime(PropertyMapping[FE_ProtectiveDevice.LastModified]);
 			entity.AvailableInDK = reader.GetBool(PropertyMapping[FE_ProtectiveDevice.AvailableInDK]);
 			entity.AvailableInFI = reader.GetBool(PropertyMapping[FE_ProtectiveDevice.AvailableInFI]);
 			entity.AvailableInNO = reader.GetBool(PropertyMapping[FE_ProtectiveDevice.AvailableInNO]);
@@ -192,7 +191,7 @@ namespace SolmeRa.Mapping.TableMappers
                     return (TrippingClassEnum) (short) reader.GetInt(propColumnName);
                 case FE_ProtectiveDevice.BreakerClass:
                     return (BreakerClassEnum) (short) reader.GetInt(propColumnName);
-                case FE_ProtectiveDevice.GUID:
+                case FE_ProtectiveDevice.Guid:
                 case FE_ProtectiveDevice.PerformanceClass:
                 case FE_ProtectiveDevice.ArtNo1p:
                 case FE_ProtectiveDevice.ArtNo2p:
@@ -248,7 +247,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_ProtectiveDevice.InRCD:
                 case FE_ProtectiveDevice.BreakerUnitRatedIn:
                     return reader.GetFloat(propColumnName);
-                case FE_ProtectiveDevice.ModifiedDate:
+                case FE_ProtectiveDevice.LastModified:
                     return reader.GetDateTime(propColumnName);
                 default:
                     // This branch is reached only for a member with no case above.
@@ -265,7 +264,7 @@ namespace SolmeRa.Mapping.TableMappers
         {
             return new Dictionary<FE_ProtectiveDevice, object> { 
             { FE_ProtectiveDevice.ID, entity.ID },
-            { FE_ProtectiveDevice.GUID, entity.Guid },
+            { FE_ProtectiveDevice.Guid, entity.Guid },
             { FE_ProtectiveDevice.TrippingUnitID, entity.TrippingUnitID },
             { FE_ProtectiveDevice.BreakerUnitID, entity.BreakerUnitID },
             { FE_ProtectiveDevice.PerformanceClass, entity.PerformanceClass },
@@ -273,7 +272,7 @@ namespace SolmeRa.Mapping.TableMappers
             { FE_ProtectiveDevice.InRCD, entity.InRCD },
             { FE_ProtectiveDevice.BreakerClass, (short)entity.BreakerClass },
             { FE_ProtectiveDevice.TrippingClass, (short)entity.TrippingClass },
-            { FE_ProtectiveDevice.ModifiedDate, entity.LastModified.ToTheSecond() },
+            { FE_ProtectiveDevice.LastModified, entity.LastModified.ToTheSecond() },
             { FE_ProtectiveDevice.AvailableInDK, entity.AvailableInDK },
             { FE_ProtectiveDevice.AvailableInFI, entity.AvailableInFI },
             { FE_ProtectiveDevice.AvailableInNO, entity.AvailableInNO },
@@ -330,7 +329,7 @@ namespace SolmeRa.Mapping.TableMappers
         {
             return new Dictionary<FE_ProtectiveDevice, string> { 
             { FE_ProtectiveDevice.ID, "ID" },
-            { FE_ProtectiveDevice.GUID, "GUID" },
+            { FE_ProtectiveDevice.Guid, "GUID" },
             { FE_ProtectiveDevice.TrippingUnitID, "TrippingUnitID" },
             { FE_ProtectiveDevice.BreakerUnitID, "BreakerUnitID" },
             { FE_ProtectiveDevice.PerformanceClass, "PerformanceClass" },
@@ -338,7 +337,7 @@ namespace SolmeRa.Mapping.TableMappers
             { FE_ProtectiveDevice.InRCD, "InRCD" },
             { FE_ProtectiveDevice.BreakerClass, "BreakerClassCode" },
             { FE_ProtectiveDevice.TrippingClass, "TrippingClassCode" },
-            { FE_ProtectiveDevice.ModifiedDate, "ModifiedDate" },
+            { FE_ProtectiveDevice.LastModified, "ModifiedDate" },
             { FE_ProtectiveDevice.AvailableInDK, "AvailableInDK" },
             { FE_ProtectiveDevice.AvailableInFI, "AvailableInFI" },
             { FE_ProtectiveDevice.AvailableInNO, "AvailableInNO" },

@@ -41,9 +41,9 @@ namespace SolmeRa.Mapping.TableMappers
 			if (I4 != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.I4, I4));
 			if (I5 != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.I5, I5));
 			if (T5 != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.T5, T5));
-			if (ThermalAdjustment != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.ThermalAdjustment, ThermalAdjustment));
+			if (ThermalAdjustment != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.HasThermalAdjustment, ThermalAdjustment));
 			if (MagneticReleaseAdjustedByThermalSetting != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.MagneticReleaseAdjustedByThermalSetting, MagneticReleaseAdjustedByThermalSetting));
-			if (MagneticAdjustment != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.MagneticAdjustment, MagneticAdjustment));
+			if (MagneticAdjustment != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.HasMagneticAdjustment, MagneticAdjustment));
 			if (RCD10 != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.RCD10, RCD10));
 			if (RCD30 != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.RCD30, RCD30));
 			if (RCD100 != null) criteria.Add(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.RCD100, RCD100));
@@ -77,9 +77,9 @@ namespace SolmeRa.Mapping.TableMappers
 			// The column ThermalAdjustment is stored on HasThermalAdjustment, and
 			// MagneticAdjustment on HasMagneticAdjustment. Renaming either side has to keep this
 			// pairing in the reader, the writer and the criteria.
-			entity.HasThermalAdjustment = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.ThermalAdjustment]);
+			entity.HasThermalAdjustment = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.HasThermalAdjustment]);
 			entity.MagneticReleaseAdjustedByThermalSetting = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.MagneticReleaseAdjustedByThermalSetting]);
-			entity.HasMagneticAdjustment = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.MagneticAdjustment]);
+			entity.HasMagneticAdjustment = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.HasMagneticAdjustment]);
 			entity.RCD10 = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.RCD10]);
 			entity.RCD30 = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.RCD30]);
 			entity.RCD100 = DataReaderReader.GetBool(reader, PropertyMapping[FE_ThermalMagneticTrippingUnit.RCD100]);
@@ -103,9 +103,9 @@ namespace SolmeRa.Mapping.TableMappers
             var mapping = PropertyMapping[prop];
             switch (prop)
             {
-                case FE_ThermalMagneticTrippingUnit.ThermalAdjustment:
+                case FE_ThermalMagneticTrippingUnit.HasThermalAdjustment:
 				case FE_ThermalMagneticTrippingUnit.MagneticReleaseAdjustedByThermalSetting:
-				case FE_ThermalMagneticTrippingUnit.MagneticAdjustment:
+				case FE_ThermalMagneticTrippingUnit.HasMagneticAdjustment:
 				case FE_ThermalMagneticTrippingUnit.RCD10:
 				case FE_ThermalMagneticTrippingUnit.RCD30:
 				case FE_ThermalMagneticTrippingUnit.RCD100:
@@ -154,9 +154,9 @@ namespace SolmeRa.Mapping.TableMappers
 				{ FE_ThermalMagneticTrippingUnit.I4, entity.I4 },
 				{ FE_ThermalMagneticTrippingUnit.I5, entity.I5 },
 				{ FE_ThermalMagneticTrippingUnit.T5, entity.T5 },
-				{ FE_ThermalMagneticTrippingUnit.ThermalAdjustment, entity.HasThermalAdjustment },
+				{ FE_ThermalMagneticTrippingUnit.HasThermalAdjustment, entity.HasThermalAdjustment },
 				{ FE_ThermalMagneticTrippingUnit.MagneticReleaseAdjustedByThermalSetting, entity.MagneticReleaseAdjustedByThermalSetting },
-				{ FE_ThermalMagneticTrippingUnit.MagneticAdjustment, entity.HasMagneticAdjustment },
+				{ FE_ThermalMagneticTrippingUnit.HasMagneticAdjustment, entity.HasMagneticAdjustment },
 				{ FE_ThermalMagneticTrippingUnit.RCD10, entity.RCD10 },
 				{ FE_ThermalMagneticTrippingUnit.RCD30, entity.RCD30 },
 				{ FE_ThermalMagneticTrippingUnit.RCD100, entity.RCD100 },
@@ -184,9 +184,9 @@ namespace SolmeRa.Mapping.TableMappers
 				{ FE_ThermalMagneticTrippingUnit.I4, "I4" },
 				{ FE_ThermalMagneticTrippingUnit.I5, "I5" },
 				{ FE_ThermalMagneticTrippingUnit.T5, "T5" },
-				{ FE_ThermalMagneticTrippingUnit.ThermalAdjustment, "ThermalAdjustment" },
+				{ FE_ThermalMagneticTrippingUnit.HasThermalAdjustment, "ThermalAdjustment" },
 				{ FE_ThermalMagneticTrippingUnit.MagneticReleaseAdjustedByThermalSetting, "MagneticReleaseAdjustedByThermalSetting" },
-				{ FE_ThermalMagneticTrippingUnit.MagneticAdjustment, "MagneticAdjustment" },
+				{ FE_ThermalMagneticTrippingUnit.HasMagneticAdjustment, "MagneticAdjustment" },
 				{ FE_ThermalMagneticTrippingUnit.RCD10, "RCD10" },
 				{ FE_ThermalMagneticTrippingUnit.RCD30, "RCD30" },
 				{ FE_ThermalMagneticTrippingUnit.RCD100, "RCD100" },

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
-using PriletixUtil.Entities.BaseClasses;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Entities.BaseClasses;
 
 namespace SolmeRa.Mapping.TableMappers
 {
@@ -49,7 +49,7 @@ namespace SolmeRa.Mapping.TableMappers
 			}
 			if (TrippingUnitId.HasValue)
 			{
-				criterias.Add(CriteriaBase<FE_TrippingUnitInModule>.Equals(FE_TrippingUnitInModule.TrippingUnitId, TrippingUnitId));
+				criterias.Add(CriteriaBase<FE_TrippingUnitInModule>.Equals(FE_TrippingUnitInModule.TrippingUnitID, TrippingUnitId));
 			}
 			// This is an exact equality test on a float. A value that differs from the stored one
 			// by rounding will not match.
@@ -119,7 +119,7 @@ namespace SolmeRa.Mapping.TableMappers
 		public override TrippingUnitInModule MapEntityFromReader(IDataReader reader, Func<int, TrippingUnitInModule> createInstanceFromSample)
 		{
 			var entity = createInstanceFromSample(DataReaderReader.GetInt(reader, this.PropertyMapping[FE_TrippingUnitInModule.ID]));
-			entity.TrippingUnitID = DataReaderReader.GetInt(reader, this.PropertyMapping[FE_TrippingUnitInModule.TrippingUnitId]);
+			entity.TrippingUnitID = DataReaderReader.GetInt(reader, this.PropertyMapping[FE_TrippingUnitInModule.TrippingUnitID]);
 			entity.ModuleIn = DataReaderReader.GetFloat(reader, this.PropertyMapping[FE_TrippingUnitInModule.ModuleIn]);
 			entity.ArtNo1p = DataReaderReader.GetString(reader, this.PropertyMapping[FE_TrippingUnitInModule.ArtNo1p]);
 			entity.ArtNo2p = DataReaderReader.GetString(reader, this.PropertyMapping[FE_TrippingUnitInModule.ArtNo2p]);
@@ -161,7 +161,7 @@ namespace SolmeRa.Mapping.TableMappers
 				case FE_TrippingUnitInModule.EanNo3pN:
 					return DataReaderReader.GetString(reader, fieldName);
 				case FE_TrippingUnitInModule.ID:
-				case FE_TrippingUnitInModule.TrippingUnitId:
+				case FE_TrippingUnitInModule.TrippingUnitID:
 					return DataReaderReader.GetInt(reader, fieldName);
 				case FE_TrippingUnitInModule.ModuleIn:
 					return DataReaderReader.GetFloat(reader, fieldName);
@@ -181,7 +181,7 @@ namespace SolmeRa.Mapping.TableMappers
 			return new Dictionary<FE_TrippingUnitInModule, object>
 			{
 				{ FE_TrippingUnitInModule.ID, ((IEntityWithId)entity).ID },
-				{ FE_TrippingUnitInModule.TrippingUnitId, entity.TrippingUnitID },
+				{ FE_TrippingUnitInModule.TrippingUnitID, entity.TrippingUnitID },
 				{ FE_TrippingUnitInModule.ModuleIn, entity.ModuleIn },
 				{ FE_TrippingUnitInModule.ArtNo1p, entity.ArtNo1p },
 				{ FE_TrippingUnitInModule.ArtNo2p, entity.ArtNo2p },
@@ -207,7 +207,7 @@ namespace SolmeRa.Mapping.TableMappers
 			return new Dictionary<FE_TrippingUnitInModule, string>
 			{
 				{ FE_TrippingUnitInModule.ID, "ID" },
-				{ FE_TrippingUnitInModule.TrippingUnitId, "TrippingUnitId" },
+				{ FE_TrippingUnitInModule.TrippingUnitID, "TrippingUnitId" },
 				{ FE_TrippingUnitInModule.ModuleIn, "ModuleIn" },
 				{ FE_TrippingUnitInModule.ArtNo1p, "ArtNo1p" },
 				{ FE_TrippingUnitInModule.ArtNo2p, "ArtNo2p" },

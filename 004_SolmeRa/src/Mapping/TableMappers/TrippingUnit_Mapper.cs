@@ -48,7 +48,7 @@ namespace SolmeRa.Mapping.TableMappers
             // MapEntityToProperties applies before storing. That keeps an equality match on a
             // stored ModifiedDate possible. Passing a raw DateTime would lose that symmetry.
             if (ModifiedDate.HasValue)
-                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.ModifiedDate, TimeConverter.ToTheSecond(ModifiedDate)));
+                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.LastModified, TimeConverter.ToTheSecond(ModifiedDate)));
             if (AvailableInDK.HasValue)
                 conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.AvailableInDK, AvailableInDK));
             if (AvailableInFI.HasValue)
@@ -68,13 +68,13 @@ namespace SolmeRa.Mapping.TableMappers
             if (Gcurve.HasValue)
                 conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.Gcurve, Gcurve));
             if (NProtection.HasValue)
-                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.NProtection, NProtection));
+                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.HasNProtection, NProtection));
             if (NProtectionSelect.HasValue)
-                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.NProtectionSelect, NProtectionSelect));
+                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.HasNProtectionSelect, NProtectionSelect));
             if (NProtection50.HasValue)
-                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.NProtection50, NProtection50));
+                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.HasNProtection50, NProtection50));
             if (NProtection100.HasValue)
-                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.NProtection100, NProtection100));
+                conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.HasNProtection100, NProtection100));
             if (AtexVerified.HasValue)
                 conditions.Add(CriteriaBase<FE_TrippingUnit>.Equals(FE_TrippingUnit.AtexVerified, AtexVerified));
             if (DiscriminationUse.HasValue)
@@ -180,7 +180,7 @@ namespace SolmeRa.Mapping.TableMappers
             unit.Type = DataReaderReader.GetString(reader, PropertyMapping[FE_TrippingUnit.Type]);
             unit.Standard = DataReaderReader.GetString(reader, PropertyMapping[FE_TrippingUnit.Standard]);
             // The column is ModifiedDate, but the entity property is LastModified.
-            unit.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_TrippingUnit.ModifiedDate]);
+            unit.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_TrippingUnit.LastModified]);
             unit.AvailableInDK = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.AvailableInDK]);
             unit.AvailableInFI = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.AvailableInFI]);
             unit.AvailableInNO = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.AvailableInNO]);
@@ -192,10 +192,10 @@ namespace SolmeRa.Mapping.TableMappers
             unit.Gcurve = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.Gcurve]);
             // The NProtection columns feed properties named HasNProtection..., in the same order
             // as MapEntityToProperties.
-            unit.HasNProtection = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.NProtection]);
-            unit.HasNProtectionSelect = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.NProtectionSelect]);
-            unit.HasNProtection50 = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.NProtection50]);
-            unit.HasNProtection100 = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.NProtection100]);
+            unit.HasNProtection = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.HasNProtection]);
+            unit.HasNProtectionSelect = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.HasNProtectionSelect]);
+            unit.HasNProtection50 = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.HasNProtection50]);
+            unit.HasNProtection100 = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.HasNProtection100]);
             unit.AtexVerified = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.AtexVerified]);
             unit.DiscriminationUse = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.DiscriminationUse]);
             unit.DataVerified = DataReaderReader.GetBool(reader, PropertyMapping[FE_TrippingUnit.DataVerified]);
@@ -284,10 +284,10 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_TrippingUnit.Scurve:
                 case FE_TrippingUnit.Icurve:
                 case FE_TrippingUnit.Gcurve:
-                case FE_TrippingUnit.NProtection:
-                case FE_TrippingUnit.NProtectionSelect:
-                case FE_TrippingUnit.NProtection50:
-                case FE_TrippingUnit.NProtection100:
+                case FE_TrippingUnit.HasNProtection:
+                case FE_TrippingUnit.HasNProtectionSelect:
+                case FE_TrippingUnit.HasNProtection50:
+                case FE_TrippingUnit.HasNProtection100:
                 case FE_TrippingUnit.AtexVerified:
                 case FE_TrippingUnit.DiscriminationUse:
                 case FE_TrippingUnit.DataVerified:
@@ -309,7 +309,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_TrippingUnit.TrippingClass:
                     // TrippingClass is returned as the enum, not as the ClassCode number.
                     return (TrippingClassEnum)DataReaderReader.GetInt(reader, key);
-                case FE_TrippingUnit.ModifiedDate:
+                case FE_TrippingUnit.LastModified:
                     return DataReaderReader.GetDateTime(reader, key);
                 default:
                     throw new NotImplementedException();
@@ -333,7 +333,7 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_TrippingUnit.Manufacturer,entity.Manufacturer },
                 {FE_TrippingUnit.Type,entity.Type },
                 {FE_TrippingUnit.Standard,entity.Standard },
-                {FE_TrippingUnit.ModifiedDate,TimeConverter.ToTheSecond(entity.LastModified) },
+                {FE_TrippingUnit.LastModified,TimeConverter.ToTheSecond(entity.LastModified) },
                 {FE_TrippingUnit.AvailableInDK,entity.AvailableInDK },
                 {FE_TrippingUnit.AvailableInFI,entity.AvailableInFI },
                 {FE_TrippingUnit.AvailableInNO,entity.AvailableInNO },
@@ -343,10 +343,10 @@ namespace SolmeRa.Mapping.TableMappers
                 {FE_TrippingUnit.Scurve,entity.Scurve },
                 {FE_TrippingUnit.Icurve,entity.Icurve },
                 {FE_TrippingUnit.Gcurve,entity.Gcurve },
-                {FE_TrippingUnit.NProtection,entity.HasNProtection },
-                {FE_TrippingUnit.NProtectionSelect,entity.HasNProtectionSelect },
-                {FE_TrippingUnit.NProtection50,entity.HasNProtection50 },
-                {FE_TrippingUnit.NProtection100,entity.HasNProtection100 },
+                {FE_TrippingUnit.HasNProtection,entity.HasNProtection },
+                {FE_TrippingUnit.HasNProtectionSelect,entity.HasNProtectionSelect },
+                {FE_TrippingUnit.HasNProtection50,entity.HasNProtection50 },
+                {FE_TrippingUnit.HasNProtection100,entity.HasNProtection100 },
                 {FE_TrippingUnit.AtexVerified,entity.AtexVerified },
                 {FE_TrippingUnit.DiscriminationUse,entity.DiscriminationUse },
                 {FE_TrippingUnit.DataVerified,entity.DataVerified },
@@ -397,7 +397,7 @@ namespace SolmeRa.Mapping.TableMappers
                 { FE_TrippingUnit.Manufacturer ,"Manufacturer"},
                 { FE_TrippingUnit.Type ,"Type"},
                 { FE_TrippingUnit.Standard ,"Standard"},
-                { FE_TrippingUnit.ModifiedDate ,"ModifiedDate"},
+                { FE_TrippingUnit.LastModified ,"ModifiedDate"},
                 { FE_TrippingUnit.AvailableInDK ,"AvailableInDK"},
                 { FE_TrippingUnit.AvailableInFI ,"AvailableInFI"},
                 { FE_TrippingUnit.AvailableInNO ,"AvailableInNO"},
@@ -407,10 +407,10 @@ namespace SolmeRa.Mapping.TableMappers
                 { FE_TrippingUnit.Scurve ,"Scurve"},
                 { FE_TrippingUnit.Icurve ,"Icurve"},
                 { FE_TrippingUnit.Gcurve ,"Gcurve"},
-                { FE_TrippingUnit.NProtection ,"NProtection"},
-                { FE_TrippingUnit.NProtectionSelect ,"NProtectionSelect"},
-                { FE_TrippingUnit.NProtection50 ,"NProtection50"},
-                { FE_TrippingUnit.NProtection100 ,"NProtection100"},
+                { FE_TrippingUnit.HasNProtection ,"NProtection"},
+                { FE_TrippingUnit.HasNProtectionSelect ,"NProtectionSelect"},
+                { FE_TrippingUnit.HasNProtection50 ,"NProtection50"},
+                { FE_TrippingUnit.HasNProtection100 ,"NProtection100"},
                 { FE_TrippingUnit.AtexVerified ,"AtexVerified"},
                 { FE_TrippingUnit.DiscriminationUse ,"DiscriminationUse"},
                 { FE_TrippingUnit.DataVerified ,"DataVerified"},

@@ -3,8 +3,8 @@ using System.Data;
 using System.Drawing;
 using SolmeRa.DbUtils.Helpers;
 using SolmeRa.GenericMapping.DbTables;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 
 
 namespace SolmeRa.Mapping.TableMappers
@@ -77,10 +77,10 @@ namespace SolmeRa.Mapping.TableMappers
             // MapEntityToProperties writes for this column.
             if (SmtpAuthentication != null) criteria.Add(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.SmtpAuthentication, (int)SmtpAuthentication.Value));
             if (InstallationGenerateOrder != null) criteria.Add(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.InstallationGenerateOrder, InstallationGenerateOrder));
-            if (Guid != null) criteria.Add(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.GUID, Guid));
+            if (Guid != null) criteria.Add(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.Guid, Guid));
             // LastModified goes through ToTheSecond, as it does when written in
             // MapEntityToProperties, so the criterion matches the stored form.
-            if (LastModified != null) criteria.Add(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.ModifiedDate, LastModified.ToTheSecond()));
+            if (LastModified != null) criteria.Add(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.LastModified, LastModified.ToTheSecond()));
 
             return CriteriaBase<FE_UserPassword>.And(criteria.ToArray());
         }
@@ -109,9 +109,9 @@ namespace SolmeRa.Mapping.TableMappers
             entity.CableListSE = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.CableListSE]);
             entity.ProtectiveDeviceObsolete = DataReaderReader.GetBool(reader, PropertyMapping[FE_UserPassword.ProtectiveDeviceObsolete]);
             entity.ProtectiveDeviceList = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.ProtectiveDeviceList]);
-            entity.ProtectiveDeviceListNumber = (short?)DataReaderReader.GetInt16(reader, PropertyMapping[FE_UserPassword.ProtectiveDeviceListNumber]);
+            entity.ProtectiveDeviceListNumber = DataReaderReader.GetInt16(reader, PropertyMapping[FE_UserPassword.ProtectiveDeviceListNumber]);
             entity.CircuitPrefix = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.CircuitPrefix]);
-            entity.NumberOfModificationsAutomaticSaving = (short?)DataReaderReader.GetInt16(reader, PropertyMapping[FE_UserPassword.NumberOfModificationsAutomaticSaving]);
+            entity.NumberOfModificationsAutomaticSaving = DataReaderReader.GetInt16(reader, PropertyMapping[FE_UserPassword.NumberOfModificationsAutomaticSaving]);
             entity.DefaultDno = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.DefaultDno]);
             entity.DefaultDnoIsafEmail = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.DefaultDnoIsafEmail]);
             entity.DefaultDnoContactPerson = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.DefaultDnoContactPerson]);
@@ -130,8 +130,8 @@ namespace SolmeRa.Mapping.TableMappers
             entity.SmtpSSL = DataReaderReader.GetBool(reader, PropertyMapping[FE_UserPassword.SmtpSSL]);
             entity.SmtpAuthentication = (SmtpAuthenticationEnum)DataReaderReader.GetInt(reader, PropertyMapping[FE_UserPassword.SmtpAuthentication]);
             entity.InstallationGenerateOrder = DataReaderReader.GetBool(reader, PropertyMapping[FE_UserPassword.InstallationGenerateOrder]);
-            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.GUID]);
-            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_UserPassword.ModifiedDate]);
+            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_UserPassword.Guid]);
+            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_UserPassword.LastModified]);
             // The colour blob is decoded so that the entity always receives a complete dictionary,
             // even when the column is null.
             entity.DialogColors = GetColorDic(DataReaderReader.GetBytes(reader, PropertyMapping[FE_UserPassword.DialogColors]));
@@ -246,7 +246,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_UserPassword.SmtpServer:
                 case FE_UserPassword.SmtpServerLogin:
                 case FE_UserPassword.SmtpServerPassword:
-                case FE_UserPassword.GUID:
+                case FE_UserPassword.Guid:
                     return DataReaderReader.GetString(reader, sqlColumnName);
 
                 case FE_UserPassword.FebdokSendIsaf:
@@ -265,7 +265,7 @@ namespace SolmeRa.Mapping.TableMappers
                 case FE_UserPassword.SmtpServerPort:
                     return DataReaderReader.GetInt16(reader, sqlColumnName);
 
-                case FE_UserPassword.ModifiedDate:
+                case FE_UserPassword.LastModified:
                     return DataReaderReader.GetDateTime(reader, sqlColumnName);
 
                 case FE_UserPassword.DialogColors:
@@ -328,11 +328,11 @@ namespace SolmeRa.Mapping.TableMappers
                 dic.Add(FE_UserPassword.SmtpSSL, entity.SmtpSSL);
                 dic.Add(FE_UserPassword.SmtpAuthentication, (int)entity.SmtpAuthentication);
                 dic.Add(FE_UserPassword.InstallationGenerateOrder, entity.InstallationGenerateOrder);
-                dic.Add(FE_UserPassword.GUID, entity.Guid);
+                dic.Add(FE_UserPassword.Guid, entity.Guid);
                 // ModifiedDate is stored through ToTheSecond. GetCriteria applies the same call to
                 // LastModified, so a search by a value taken from an entity compares in the same
                 // form as the one stored.
-                dic.Add(FE_UserPassword.ModifiedDate, entity.LastModified.ToTheSecond());
+                dic.Add(FE_UserPassword.LastModified, entity.LastModified.ToTheSecond());
                 // The colour dictionary is flattened to bytes here and rebuilt by GetColorDic on
                 // read.
                 dic.Add(FE_UserPassword.DialogColors, GetColorBytes(entity.DialogColors));
@@ -387,8 +387,8 @@ namespace SolmeRa.Mapping.TableMappers
                 dic.Add(FE_UserPassword.SmtpSSL, "SmtpSSL");
                 dic.Add(FE_UserPassword.SmtpAuthentication, "SmtpAuthentication");
                 dic.Add(FE_UserPassword.InstallationGenerateOrder, "InstallationGenerateOrder");
-                dic.Add(FE_UserPassword.GUID, "GUID");
-                dic.Add(FE_UserPassword.ModifiedDate, "ModifiedDate");
+                dic.Add(FE_UserPassword.Guid, "GUID");
+                dic.Add(FE_UserPassword.LastModified, "ModifiedDate");
                 dic.Add(FE_UserPassword.DialogColors, "DialogColors");
             }
             return dic;

@@ -29,7 +29,7 @@ namespace SolmeRa.Mapping.TableMappers
             // over an empty list.
             var critList = new List<CriteriaBase<FE_Version>>();
             if (ID != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.ID, ID));
-            if (Version != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.Version, Version));
+            if (Version != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.VersionString, Version));
             // Dates are cut to whole seconds, here and when writing, so that a value with
             // sub-second ticks can still equal the stored value.
             if (VersionDate != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.VersionDate, VersionDate.ToTheSecond()));
@@ -37,8 +37,8 @@ namespace SolmeRa.Mapping.TableMappers
             if (BackupPath != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.BackupPath, BackupPath));
             if (BackupDate != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.BackupDate, BackupDate.ToTheSecond()));
             if (BackupTimePeriod != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.BackupTimePeriod, BackupTimePeriod));
-            if (RegisterVersionTORLETRA != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.RegisterVersionTORLETRA, RegisterVersionTORLETRA));
-            if (RegisterDateTORLETRA != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.RegisterDateTORLETRA, RegisterDateTORLETRA.ToTheSecond()));
+            if (RegisterVersionTORLETRA != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.RegisterVersionTorletra, RegisterVersionTORLETRA));
+            if (RegisterDateTORLETRA != null) critList.Add(CriteriaBase<FE_Version>.Equals(FE_Version.RegisterDateTorletra, RegisterDateTORLETRA.ToTheSecond()));
 
             // All given fields must match, unlike the Or used for companies.
             return CriteriaBase<FE_Version>.And(critList.ToArray());
@@ -53,14 +53,14 @@ namespace SolmeRa.Mapping.TableMappers
             var entity = createInstanceFromId(DataReaderReader.GetInt(reader, PropertyMapping[FE_Version.ID]));
             // The entity property is VersionString, while the column and enum member are both
             // named Version.
-            entity.VersionString = DataReaderReader.GetString(reader, PropertyMapping[FE_Version.Version]);
+            entity.VersionString = DataReaderReader.GetString(reader, PropertyMapping[FE_Version.VersionString]);
             entity.VersionDate = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_Version.VersionDate]);
             entity.OriginalPath = DataReaderReader.GetString(reader, PropertyMapping[FE_Version.OriginalPath]);
             entity.BackupPath = DataReaderReader.GetString(reader, PropertyMapping[FE_Version.BackupPath]);
             entity.BackupDate = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_Version.BackupDate]);
             entity.BackupTimePeriod = DataReaderReader.GetInt(reader, PropertyMapping[FE_Version.BackupTimePeriod]);
-            entity.RegisterVersionTorletra = DataReaderReader.GetString(reader, PropertyMapping[FE_Version.RegisterVersionTORLETRA]);
-            entity.RegisterDateTorletra = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_Version.RegisterDateTORLETRA]);
+            entity.RegisterVersionTorletra = DataReaderReader.GetString(reader, PropertyMapping[FE_Version.RegisterVersionTorletra]);
+            entity.RegisterDateTorletra = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_Version.RegisterDateTorletra]);
             return entity;
         }
 
@@ -78,12 +78,12 @@ namespace SolmeRa.Mapping.TableMappers
                     return DataReaderReader.GetInt(reader, dbFldName);
                 case FE_Version.VersionDate:
                 case FE_Version.BackupDate:
-                case FE_Version.RegisterDateTORLETRA:
+                case FE_Version.RegisterDateTorletra:
                     return DataReaderReader.GetDateTime(reader, dbFldName);
-                case FE_Version.Version:
+                case FE_Version.VersionString:
                 case FE_Version.OriginalPath:
                 case FE_Version.BackupPath:
-                case FE_Version.RegisterVersionTORLETRA:
+                case FE_Version.RegisterVersionTorletra:
                     return DataReaderReader.GetString(reader, dbFldName);
                 default:
                     throw new System.NotImplementedException();
@@ -99,14 +99,14 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_Version, object>
                         {
                             {FE_Version.ID,  entity.ID},
-                            {FE_Version.Version,  entity.VersionString},
+                            {FE_Version.VersionString,  entity.VersionString},
                             {FE_Version.VersionDate,  entity.VersionDate.ToTheSecond()},
                             {FE_Version.OriginalPath,  entity.OriginalPath},
                             {FE_Version.BackupPath,  entity.BackupPath},
                             {FE_Version.BackupDate,  entity.BackupDate.ToTheSecond()},
                             {FE_Version.BackupTimePeriod,  entity.BackupTimePeriod},
-                            {FE_Version.RegisterVersionTORLETRA,  entity.RegisterVersionTorletra},
-                            {FE_Version.RegisterDateTORLETRA,  entity.RegisterDateTorletra.ToTheSecond()}
+                            {FE_Version.RegisterVersionTorletra,  entity.RegisterVersionTorletra},
+                            {FE_Version.RegisterDateTorletra,  entity.RegisterDateTorletra.ToTheSecond()}
                         };
         }
 
@@ -119,14 +119,14 @@ namespace SolmeRa.Mapping.TableMappers
             return new Dictionary<FE_Version, string>
                        {
                            {FE_Version.ID,  "ID"},
-                           {FE_Version.Version,  "Version"},
+                           {FE_Version.VersionString,  "Version"},
                            {FE_Version.VersionDate,  "VersionDate"},
                            {FE_Version.OriginalPath,  "OriginalPath"},
                            {FE_Version.BackupPath,  "BackupPath"},
                            {FE_Version.BackupDate,  "BackupDate"},
                            {FE_Version.BackupTimePeriod,  "BackupTimePeriod"},
-                           {FE_Version.RegisterVersionTORLETRA,  "RegisterVersionTORLETRA"},
-                           {FE_Version.RegisterDateTORLETRA,  "RegisterDateTORLETRA"},
+                           {FE_Version.RegisterVersionTorletra,  "RegisterVersionTORLETRA"},
+                           {FE_Version.RegisterDateTorletra,  "RegisterDateTORLETRA"},
                        };
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace DorreLio.WinForms {
+namespace FebGui.WinForms {
   partial class PassiveProgress {
     /// <summary>
     /// Required designer variable.

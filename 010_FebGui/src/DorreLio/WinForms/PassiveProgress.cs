@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace DorreLio.WinForms {
+namespace FebGui.WinForms {
   public partial class PassiveProgress : Form {
     public PassiveProgress(string initialDescription) {
       InitializeComponent();

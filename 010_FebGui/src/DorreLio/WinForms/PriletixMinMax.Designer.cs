@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-namespace DorreLio.WinForms {
-  partial class PriletixMinMax {
+namespace FebGui.WinForms {
+  partial class FebMinMax {
     /// <summary>
     /// Required designer variable.
     /// </summary>
@@ -30,10 +30,10 @@ namespace DorreLio.WinForms {
       this.lblMaxValue = new System.Windows.Forms.Label();
       this.lblGivenValue = new System.Windows.Forms.Label();
       this.lblNewValue = new System.Windows.Forms.Label();
-      this.txtMinValue = new PriletixEdit();
-      this.txtMaxValue = new PriletixEdit();
-      this.txtGivenValue = new PriletixEdit();
-      this.txtNewValue = new PriletixEdit();
+      this.txtMinValue = new FebEdit();
+      this.txtMaxValue = new FebEdit();
+      this.txtGivenValue = new FebEdit();
+      this.txtNewValue = new FebEdit();
       this.btnOK = new System.Windows.Forms.Button();
       this.btnCancel = new System.Windows.Forms.Button();
       this.SuspendLayout();
@@ -90,11 +90,11 @@ namespace DorreLio.WinForms {
       this.txtMinValue.Multiplier = 1D;
       this.txtMinValue.Name = "txtMinValue";
       this.txtMinValue.ReadOnly = true;
-      this.txtMinValue.ReadOnlyColour = PriletixEditColourType.Normal;
+      this.txtMinValue.ReadOnlyColour = FebEditColourType.Normal;
       this.txtMinValue.Size = new System.Drawing.Size(80, 20);
       this.txtMinValue.StringValue = "";
       this.txtMinValue.TabIndex = 2;
-      this.txtMinValue.ValueType = PriletixEditValueType.DoubleValue;
+      this.txtMinValue.ValueType = FebEditValueType.DoubleValue;
       // 
       // txtMaxValue
       // 
@@ -116,11 +116,11 @@ namespace DorreLio.WinForms {
       this.txtMaxValue.Multiplier = 1D;
       this.txtMaxValue.Name = "txtMaxValue";
       this.txtMaxValue.ReadOnly = true;
-      this.txtMaxValue.ReadOnlyColour = PriletixEditColourType.Normal;
+      this.txtMaxValue.ReadOnlyColour = FebEditColourType.Normal;
       this.txtMaxValue.Size = new System.Drawing.Size(80, 20);
       this.txtMaxValue.StringValue = "";
       this.txtMaxValue.TabIndex = 3;
-      this.txtMaxValue.ValueType = PriletixEditValueType.DoubleValue;
+      this.txtMaxValue.ValueType = FebEditValueType.DoubleValue;
       // 
       // txtGivenValue
       // 
@@ -142,11 +142,11 @@ namespace DorreLio.WinForms {
       this.txtGivenValue.Multiplier = 1D;
       this.txtGivenValue.Name = "txtGivenValue";
       this.txtGivenValue.ReadOnly = true;
-      this.txtGivenValue.ReadOnlyColour = PriletixEditColourType.Red;
+      this.txtGivenValue.ReadOnlyColour = FebEditColourType.Red;
       this.txtGivenValue.Size = new System.Drawing.Size(80, 20);
       this.txtGivenValue.StringValue = "";
       this.txtGivenValue.TabIndex = 4;
-      this.txtGivenValue.ValueType = PriletixEditValueType.DoubleValue;
+      this.txtGivenValue.ValueType = FebEditValueType.DoubleValue;
       // 
       // txtNewValue
       // 
@@ -167,11 +167,11 @@ namespace DorreLio.WinForms {
       this.txtNewValue.MinValueSet = false;
       this.txtNewValue.Multiplier = 1D;
       this.txtNewValue.Name = "txtNewValue";
-      this.txtNewValue.ReadOnlyColour = PriletixEditColourType.Normal;
+      this.txtNewValue.ReadOnlyColour = FebEditColourType.Normal;
       this.txtNewValue.Size = new System.Drawing.Size(80, 20);
       this.txtNewValue.StringValue = "";
       this.txtNewValue.TabIndex = 0;
-      this.txtNewValue.ValueType = PriletixEditValueType.DoubleValue;
+      this.txtNewValue.ValueType = FebEditValueType.DoubleValue;
       // 
       // btnOK
       // 
@@ -231,10 +231,10 @@ namespace DorreLio.WinForms {
     private Label lblMaxValue;
     private Label lblGivenValue;
     private Label lblNewValue;
-    private PriletixEdit txtMinValue;
-    private PriletixEdit txtMaxValue;
-    private PriletixEdit txtGivenValue;
-    private PriletixEdit txtNewValue;
+    private FebEdit txtMinValue;
+    private FebEdit txtMaxValue;
+    private FebEdit txtGivenValue;
+    private FebEdit txtNewValue;
     private Button btnOK;
     private Button btnCancel;
   }

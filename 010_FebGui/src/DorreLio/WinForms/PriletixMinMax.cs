@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-namespace DorreLio.WinForms {
-  public partial class PriletixMinMax : PriletixDokBaseForm {
-    private PriletixEditValueType _ValueType = PriletixEditValueType.DoubleValue;
+namespace FebGui.WinForms {
+  public partial class FebMinMax : FebDokBaseForm {
+    private FebEditValueType _ValueType = FebEditValueType.DoubleValue;
     private bool  _MinValueSet = false;
     private bool  _MaxValueSet = false;
     private double  _MaxValue = 0;
@@ -12,18 +12,18 @@ namespace DorreLio.WinForms {
     private double  _GivenValue = 0;
     private double  _NewValue = 0;
 
-    public PriletixMinMax() {
+    public FebMinMax() {
       InitializeComponent();
 
-      PriletixText.TranslateControls(this, components);
+      FebText.TranslateControls(this, components);
 
       if (!Application.RenderWithVisualStyles)
         Application.EnableVisualStyles();
 
-      this.BackColor = PriletixColors.DlgWindowBackgroundColour;
+      this.BackColor = FebColors.DlgWindowBackgroundColour;
     }
 
-    protected override void PriletixDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent) {
+    protected override void FebDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent) {
       hlpevent.Handled = true;
     }
 
@@ -32,7 +32,7 @@ namespace DorreLio.WinForms {
     /// the value lies within every bound that is set.
     /// </summary>
     private void btnOK_Click(object sender, EventArgs e) {
-      if (_ValueType == PriletixEditValueType.IntegerValue) {
+      if (_ValueType == FebEditValueType.IntegerValue) {
         // Bounds are cast to int, which truncates toward zero: a minimum of 2.7 becomes 2, so 2
         // passes.
         if (_MinValueSet && txtNewValue.IntegerValue < (int)_MinValue) {
@@ -64,7 +64,7 @@ namespace DorreLio.WinForms {
       DialogResult = DialogResult.OK;
     }
 
-    public PriletixEditValueType ValueType {
+    public FebEditValueType ValueType {
       set { _ValueType = value; }
     }
 
@@ -127,13 +127,13 @@ namespace DorreLio.WinForms {
         _NewValue = Math.Min(_MaxValue, _GivenValue);
       }
 
-      if (_ValueType == PriletixEditValueType.IntegerValue) {
-        txtNewValue.ValueType = PriletixEditValueType.IntegerValue;
+      if (_ValueType == FebEditValueType.IntegerValue) {
+        txtNewValue.ValueType = FebEditValueType.IntegerValue;
         // The cast drops the fraction, so 7.9 shows as 7.
         txtNewValue.IntegerValue = (int)_NewValue;
       }
       else {
-        txtNewValue.ValueType = PriletixEditValueType.DoubleValue;
+        txtNewValue.ValueType = FebEditValueType.DoubleValue;
         txtNewValue.MaxNumberOfDesimals = _MaxDesimals;
         txtNewValue.DoubleValue = _NewValue;
       }

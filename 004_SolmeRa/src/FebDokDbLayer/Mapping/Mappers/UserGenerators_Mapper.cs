@@ -76,15 +76,15 @@ namespace FebDokDbLayer.Mapping.Mappers
 
             if (GeneratorName != null) 
                 list.Add(CriteriaBase<FE_UserGenerator>
-                    .Equals(FE_UserGenerator.GeneratorName, GeneratorName));
+                    .Equals(FE_UserGenerator.Name, GeneratorName));
 
             if (GeneratorManufacturer != null) 
                 list.Add(CriteriaBase<FE_UserGenerator>
-                    .Equals(FE_UserGenerator.GeneratorManufacturer, GeneratorManufacturer));
+                    .Equals(FE_UserGenerator.Manufacturer, GeneratorManufacturer));
 
             if (GeneratorTypeDesignation != null) 
                 list.Add(CriteriaBase<FE_UserGenerator>
-                    .Equals(FE_UserGenerator.GeneratorTypeDesignation, GeneratorTypeDesignation));
+                    .Equals(FE_UserGenerator.TypeDesignation, GeneratorTypeDesignation));
 
             // Float parameters are compared for exact equality. The value must equal the stored
             // float bit for bit, so a computed or rounded value may not match.
@@ -150,7 +150,7 @@ namespace FebDokDbLayer.Mapping.Mappers
 
             if (ModifiedDate != null) 
                 list.Add(CriteriaBase<FE_UserGenerator>
-                    .Equals(FE_UserGenerator.ModifiedDate, ModifiedDate));
+                    .Equals(FE_UserGenerator.LastModified, ModifiedDate));
 
             // With no arguments the list is empty, and And receives a zero-length array.
             return CriteriaBase<FE_UserGenerator>.And(list.ToArray());
@@ -164,9 +164,9 @@ namespace FebDokDbLayer.Mapping.Mappers
 		 var entity = createInstanceFromSample(DataReaderReader.GetInt(reader, PropertyMapping[FE_UserGenerator.ID]));
 
             entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_UserGenerator.Guid]);
-            entity.GeneratorName = DataReaderReader.GetString(reader, PropertyMapping[FE_UserGenerator.GeneratorName]);
-            entity.GeneratorManufacturer = DataReaderReader.GetString(reader, PropertyMapping[FE_UserGenerator.GeneratorManufacturer]);
-            entity.GeneratorTypeDesignation = DataReaderReader.GetString(reader, PropertyMapping[FE_UserGenerator.GeneratorTypeDesignation]);
+            entity.GeneratorName = DataReaderReader.GetString(reader, PropertyMapping[FE_UserGenerator.Name]);
+            entity.GeneratorManufacturer = DataReaderReader.GetString(reader, PropertyMapping[FE_UserGenerator.Manufacturer]);
+            entity.GeneratorTypeDesignation = DataReaderReader.GetString(reader, PropertyMapping[FE_UserGenerator.TypeDesignation]);
             entity.RatedTotalPower = DataReaderReader.GetFloat(reader, PropertyMapping[FE_UserGenerator.RatedTotalPower]);
             entity.RatedPower = DataReaderReader.GetFloat(reader, PropertyMapping[FE_UserGenerator.RatedPower]);
             entity.RatedVoltage = DataReaderReader.GetFloat(reader, PropertyMapping[FE_UserGenerator.RatedVoltage]);
@@ -183,9 +183,9 @@ namespace FebDokDbLayer.Mapping.Mappers
             entity.TimeToFullOpening = DataReaderReader.GetFloat(reader, PropertyMapping[FE_UserGenerator.TimeToFullOpening]);
             entity.VoltageRegulator = DataReaderReader.GetBool(reader, PropertyMapping[FE_UserGenerator.VoltageRegulator]);
             // The entity property is LastModified, while the column key is
-            // FE_UserGenerator.ModifiedDate. The same pairing is used when saving and in
+            // FE_UserGenerator.LastModified. The same pairing is used when saving and in
             // GetCriteria.
-            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_UserGenerator.ModifiedDate]);
+            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_UserGenerator.LastModified]);
 
 		return entity;
 	}
@@ -200,11 +200,11 @@ namespace FebDokDbLayer.Mapping.Mappers
 		switch (prop)
 		{ 
             case FE_UserGenerator.Guid:
-            case FE_UserGenerator.GeneratorName:
-            case FE_UserGenerator.GeneratorManufacturer:
+            case FE_UserGenerator.Name:
+            case FE_UserGenerator.Manufacturer:
             // These four members share the string read. A new text column needs its own case added
             // to this group.
-            case FE_UserGenerator.GeneratorTypeDesignation: return DataReaderReader.GetString(reader, sqlName);
+            case FE_UserGenerator.TypeDesignation: return DataReaderReader.GetString(reader, sqlName);
 
             case FE_UserGenerator.VoltageRegulator: return DataReaderReader.GetBool(reader, sqlName);
 
@@ -228,7 +228,7 @@ namespace FebDokDbLayer.Mapping.Mappers
             // reads in MapEntityFromReader.
             case FE_UserGenerator.TimeToFullOpening: return DataReaderReader.GetFloat(reader, sqlName);
 
-            case FE_UserGenerator.ModifiedDate: return DataReaderReader.GetDateTime(reader, sqlName);
+            case FE_UserGenerator.LastModified: return DataReaderReader.GetDateTime(reader, sqlName);
             
             // Any enum member without a case lands here. Adding a member to FE_UserGenerator needs
             // a case in this switch, or reading that single column throws NotImplementedException.
@@ -247,9 +247,9 @@ namespace FebDokDbLayer.Mapping.Mappers
 		{
                 { FE_UserGenerator.ID, entity.ID },
                 { FE_UserGenerator.Guid, entity.Guid },
-                { FE_UserGenerator.GeneratorName, entity.GeneratorName },
-                { FE_UserGenerator.GeneratorManufacturer, entity.GeneratorManufacturer },
-                { FE_UserGenerator.GeneratorTypeDesignation, entity.GeneratorTypeDesignation },
+                { FE_UserGenerator.Name, entity.GeneratorName },
+                { FE_UserGenerator.Manufacturer, entity.GeneratorManufacturer },
+                { FE_UserGenerator.TypeDesignation, entity.GeneratorTypeDesignation },
                 { FE_UserGenerator.RatedTotalPower, entity.RatedTotalPower },
                 { FE_UserGenerator.RatedPower, entity.RatedPower },
                 { FE_UserGenerator.RatedVoltage, entity.RatedVoltage },
@@ -265,7 +265,7 @@ namespace FebDokDbLayer.Mapping.Mappers
                 { FE_UserGenerator.TimeToStartOfRegulator, entity.TimeToStartOfRegulator },
                 { FE_UserGenerator.TimeToFullOpening, entity.TimeToFullOpening },
                 { FE_UserGenerator.VoltageRegulator, entity.VoltageRegulator },
-                { FE_UserGenerator.ModifiedDate, entity.LastModified.ToTheSecond() }
+                { FE_UserGenerator.LastModified, entity.LastModified.ToTheSecond() }
                 };
 
 	/// <summary>
@@ -279,9 +279,9 @@ namespace FebDokDbLayer.Mapping.Mappers
 		{
 			{ FE_UserGenerator.ID, "ID" },
 			{ FE_UserGenerator.Guid, "GUID" },
-			{ FE_UserGenerator.GeneratorName, "Name" },
-			{ FE_UserGenerator.GeneratorManufacturer, "Manufacturer" },
-			{ FE_UserGenerator.GeneratorTypeDesignation, "TypeDesignation" },
+			{ FE_UserGenerator.Name, "Name" },
+			{ FE_UserGenerator.Manufacturer, "Manufacturer" },
+			{ FE_UserGenerator.TypeDesignation, "TypeDesignation" },
 			{ FE_UserGenerator.RatedTotalPower, "RatedTotalPower" },
 			{ FE_UserGenerator.RatedPower, "RatedPower" },
 			{ FE_UserGenerator.RatedVoltage, "RatedVoltage" },
@@ -297,7 +297,7 @@ namespace FebDokDbLayer.Mapping.Mappers
 			{ FE_UserGenerator.TimeToStartOfRegulator, "TimeToStartOfRegulator" },
 			{ FE_UserGenerator.TimeToFullOpening, "TimeToFullOpening" },
 			{ FE_UserGenerator.VoltageRegulator, "VoltageRegulator" },
-			{ FE_UserGenerator.ModifiedDate, "ModifiedDate" }
+			{ FE_UserGenerator.LastModified, "ModifiedDate" }
 		};
 
 	/// <summary>

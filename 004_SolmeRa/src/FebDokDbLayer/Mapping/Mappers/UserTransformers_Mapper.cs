@@ -38,7 +38,7 @@ namespace FebDokDbLayer.Mapping.Mappers
             var criteriaList = new List<CriteriaBase<FE_UserTransformer>>();
 
             if (ID != null) criteriaList.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.ID, ID));
-            if (TransformerGUID != null) criteriaList.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.GUID, TransformerGUID));
+            if (TransformerGUID != null) criteriaList.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.Guid, TransformerGUID));
             if (TransformerName != null) criteriaList.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.Name, TransformerName));
             if (TransformerManufacturer != null) criteriaList.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.Manufacturer, TransformerManufacturer));
             if (TransformerTypeDesignation != null) criteriaList.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.TypeDesignation, TransformerTypeDesignation));
@@ -69,7 +69,7 @@ namespace FebDokDbLayer.Mapping.Mappers
             // remaining columns are copied onto it.
             var returnValue = createInstanceFromSample(DataReaderReader.GetInt(reader, PropertyMapping[FE_UserTransformer.ID]));
 
-            returnValue.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_UserTransformer.GUID]);
+            returnValue.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_UserTransformer.Guid]);
             returnValue.TransformerName = DataReaderReader.GetString(reader, PropertyMapping[FE_UserTransformer.Name]);
             returnValue.TransformerManufacturer = DataReaderReader.GetString(reader, PropertyMapping[FE_UserTransformer.Manufacturer]);
             returnValue.TransformerTypeDesignation = DataReaderReader.GetString(reader, PropertyMapping[FE_UserTransformer.TypeDesignation]);
@@ -99,7 +99,7 @@ namespace FebDokDbLayer.Mapping.Mappers
 
             switch (prop)
             {
-                case FE_UserTransformer.GUID:
+                case FE_UserTransformer.Guid:
                 case FE_UserTransformer.Name:
                 case FE_UserTransformer.Manufacturer:
                 case FE_UserTransformer.TypeDesignation:
@@ -143,7 +143,7 @@ namespace FebDokDbLayer.Mapping.Mappers
             return new Dictionary<FE_UserTransformer, object>
             {
                 { FE_UserTransformer.ID, entity.ID },
-                { FE_UserTransformer.GUID, entity.Guid },
+                { FE_UserTransformer.Guid, entity.Guid },
                 { FE_UserTransformer.Name, entity.TransformerName },
                 { FE_UserTransformer.Manufacturer, entity.TransformerManufacturer },
                 { FE_UserTransformer.TypeDesignation, entity.TransformerTypeDesignation },
@@ -173,7 +173,7 @@ namespace FebDokDbLayer.Mapping.Mappers
             return new Dictionary<FE_UserTransformer, string>
             {
                 {FE_UserTransformer.ID, "ID"},
-                {FE_UserTransformer.GUID, "GUID"},
+                {FE_UserTransformer.Guid, "GUID"},
                 {FE_UserTransformer.Name, "Name"},
                 {FE_UserTransformer.Manufacturer, "Manufacturer"},
                 {FE_UserTransformer.TypeDesignation, "TypeDesignation"},

@@ -69,19 +69,19 @@ namespace FebDokDbLayer.Mapping.Mappers
             {
                 // The UpsGUID parameter filters the column mapped as "GUID", which the entity
                 // holds in its Guid property.
-                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.UpsGUID, UpsGUID));
+                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.Guid, UpsGUID));
             }
             if (UpsName != null)
             {
-                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.UpsName, UpsName));
+                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.Name, UpsName));
             }
             if (UpsManufacturer != null)
             {
-                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.UpsManufacturer, UpsManufacturer));
+                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.Manufacturer, UpsManufacturer));
             }
             if (UpsTypeDesignation != null)
             {
-                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.UpsTypeDesignation, UpsTypeDesignation));
+                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.TypeDesignation, UpsTypeDesignation));
             }
             if (RatedTotalPower.HasValue)
             {
@@ -176,7 +176,7 @@ namespace FebDokDbLayer.Mapping.Mappers
                 // Stored modification times pass through TimeConverter.ToTheSecond in
                 // MapEntityToProperties. A filter value with finer parts than that result may
                 // therefore not match.
-                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.ModifiedDate, ModifiedDate));
+                criterias.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.LastModified, ModifiedDate));
             }
 
             // All collected terms are joined with And, so a row must match every given value. With
@@ -192,10 +192,10 @@ namespace FebDokDbLayer.Mapping.Mappers
             var entity = createInstanceFromSample(DataReaderReader.GetInt(reader, PropertyMapping[FE_UserUps.ID]));
 
             // The GUID column fills entity.Guid, not a property named UpsGUID.
-            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.UpsGUID]);
-            entity.UpsName = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.UpsName]);
-            entity.UpsManufacturer = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.UpsManufacturer]);
-            entity.UpsTypeDesignation = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.UpsTypeDesignation]);
+            entity.Guid = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.Guid]);
+            entity.UpsName = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.Name]);
+            entity.UpsManufacturer = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.Manufacturer]);
+            entity.UpsTypeDesignation = DataReaderReader.GetString(reader, PropertyMapping[FE_UserUps.TypeDesignation]);
             entity.RatedTotalPower = DataReaderReader.GetFloat(reader, PropertyMapping[FE_UserUps.RatedTotalPower]);
             entity.RatedPowerFactor = DataReaderReader.GetFloat(reader, PropertyMapping[FE_UserUps.RatedPowerFactor]);
             entity.RatedVoltagePrimary = DataReaderReader.GetFloat(reader, PropertyMapping[FE_UserUps.RatedVoltagePrimary]);
@@ -223,7 +223,7 @@ namespace FebDokDbLayer.Mapping.Mappers
             entity.UpsInternalOutputTransformers = DataReaderReader.GetBool(reader, PropertyMapping[FE_UserUps.UpsInternalOutputTransformers]);
             // The ModifiedDate column fills LastModified, the only field whose entity name differs
             // from its FE_UserUps name apart from Guid.
-            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_UserUps.ModifiedDate]);
+            entity.LastModified = DataReaderReader.GetDateTime(reader, PropertyMapping[FE_UserUps.LastModified]);
 
             return entity;
         }
@@ -236,10 +236,10 @@ namespace FebDokDbLayer.Mapping.Mappers
             // strings, bools, ints, floats and one DateTime.
             switch (prop)
             {
-                case FE_UserUps.UpsGUID:
-                case FE_UserUps.UpsName:
-                case FE_UserUps.UpsManufacturer:
-                case FE_UserUps.UpsTypeDesignation:
+                case FE_UserUps.Guid:
+                case FE_UserUps.Name:
+                case FE_UserUps.Manufacturer:
+                case FE_UserUps.TypeDesignation:
                     return DataReaderReader.GetString(reader, dbName);
                 case FE_UserUps.UpsStaticSwitch:
                 case FE_UserUps.UpsStaticSwitchInternalProtected:
@@ -267,7 +267,7 @@ namespace FebDokDbLayer.Mapping.Mappers
                 case FE_UserUps.LetThroughCurrentMax:
                 case FE_UserUps.LetThroughCurrentTimeMax:
                     return DataReaderReader.GetFloat(reader, dbName);
-                case FE_UserUps.ModifiedDate:
+                case FE_UserUps.LastModified:
                     return DataReaderReader.GetDateTime(reader, dbName);
                 default:
                     // Any FE_UserUps value not listed above throws here. A field added to
@@ -290,10 +290,10 @@ namespace FebDokDbLayer.Mapping.Mappers
             return new Dictionary<FE_UserUps, object>
             {
                 {FE_UserUps.ID, entity.ID}, 
-                {FE_UserUps.UpsGUID, entity.Guid}, 
-                {FE_UserUps.UpsName, entity.UpsName}, 
-                {FE_UserUps.UpsManufacturer, entity.UpsManufacturer}, 
-                {FE_UserUps.UpsTypeDesignation, entity.UpsTypeDesignation}, 
+                {FE_UserUps.Guid, entity.Guid}, 
+                {FE_UserUps.Name, entity.UpsName}, 
+                {FE_UserUps.Manufacturer, entity.UpsManufacturer}, 
+                {FE_UserUps.TypeDesignation, entity.UpsTypeDesignation}, 
                 {FE_UserUps.RatedTotalPower, entity.RatedTotalPower}, 
                 {FE_UserUps.RatedPowerFactor, entity.RatedPowerFactor}, 
                 {FE_UserUps.RatedVoltagePrimary, entity.RatedVoltagePrimary}, 
@@ -316,7 +316,7 @@ namespace FebDokDbLayer.Mapping.Mappers
                 {FE_UserUps.UpsInternalInputTransformers, entity.UpsInternalInputTransformers}, 
                 {FE_UserUps.UpsInternalSwitchTransformers, entity.UpsInternalSwitchTransformers}, 
                 {FE_UserUps.UpsInternalOutputTransformers, entity.UpsInternalOutputTransformers}, 
-                {FE_UserUps.ModifiedDate, TimeConverter.ToTheSecond(entity.LastModified)}
+                {FE_UserUps.LastModified, TimeConverter.ToTheSecond(entity.LastModified)}
             };
         }
 
@@ -331,10 +331,10 @@ namespace FebDokDbLayer.Mapping.Mappers
             return new Dictionary<FE_UserUps, string>
             {
                 {FE_UserUps.ID, "ID"},
-		{FE_UserUps.UpsGUID, "GUID"},
-		{FE_UserUps.UpsName, "Name"},
-		{FE_UserUps.UpsManufacturer, "Manufacturer"},
-		{FE_UserUps.UpsTypeDesignation, "TypeDesignation"},
+		{FE_UserUps.Guid, "GUID"},
+		{FE_UserUps.Name, "Name"},
+		{FE_UserUps.Manufacturer, "Manufacturer"},
+		{FE_UserUps.TypeDesignation, "TypeDesignation"},
 		{FE_UserUps.RatedTotalPower, "RatedTotalPower"},
 		{FE_UserUps.RatedPowerFactor, "RatedPowerFactor"},
 		{FE_UserUps.RatedVoltagePrimary, "RatedVoltagePrimary"},
@@ -357,7 +357,7 @@ namespace FebDokDbLayer.Mapping.Mappers
 		{FE_UserUps.UpsInternalInputTransformers, "UpsInternalInputTransformers"},
 		{FE_UserUps.UpsInternalSwitchTransformers, "UpsInternalSwitchTransformers"},
 		{FE_UserUps.UpsInternalOutputTransformers, "UpsInternalOutputTransformers"},
-		{FE_UserUps.ModifiedDate, "ModifiedDate"},
+		{FE_UserUps.LastModified, "ModifiedDate"},
             };
         }
 

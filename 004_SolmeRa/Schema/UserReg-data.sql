@@ -1,0 +1,11 @@
+-- Rows a new user register starts with (FebDok-USERreg).
+-- Version record 1: the register is at the latest version (the updater then changes nothing), and
+-- its dates are set because they are read as non-null dates. BackupTimePeriod 0 turns the automatic
+-- backup off.
+INSERT INTO [Version] ([ID], [Version], [VersionDate], [OriginalPath], [BackupPath], [BackupDate], [BackupTimePeriod], [RegisterVersionTORLETRA], [RegisterDateTORLETRA])
+VALUES (1, 'V6_0_92', '2021-01-26 00:00:00', '', '', '2021-01-26 00:00:00', 0, 'V6_0_93', '2021-02-08 00:00:00');
+
+-- The one user of a new register, still with the initial password, so the first start asks for a
+-- new one.
+INSERT INTO [UserPassword] ([FebdokUser], [FebdokPassword], [FebdokFullName], [FebdokSendIsaf], [FebdokLocalInstallation], [CableObsolete], [ProtectiveDeviceObsolete], [ShowStartupDlg], [InstallationGenerateOrder], [ModifiedDate])
+VALUES ('Admin', 'TORLETRA', 'Administrator', 0, 1, 0, 0, 1, 0, '2021-01-26 00:00:00');

@@ -1,0 +1,146 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using MelmeVik;
+using Xunit;
+using Version = System.Version;
+
+namespace Tests.MelmeVik
+{
+    /// <summary>
+    /// A new plant reads its defaults from HKCU\Software\FebDok\Setting, which the setup step
+    /// writes.
+    /// </summary>
+    public class PlantFileTests
+    {
+        public PlantFileTests()
+        {
+            // The versions the program sets at start (IxdeDex FebDokFrm).
+            FebDokVersionInfo.FebDokVersion = new Version("6.0.223");
+            FebDokVersionInfo.FebDokCompatibleVersion = new Version("6.0.167");
+            // The licensee the program reads at sign-in.
+            if (FebDokInstance.Licensee.Organization == null)
+                FebDokInstance.Licensee.Organization = new Address { Guid = FebGuid.CreateGuid(), Name = "Installer" };
+        }
+
+        /// <summary>
+        /// As the program makes a new plant: versions, the signed-in licensee, then the defaults.
+        /// </summary>
+        private static FebDokPlant NewPlant()
+        {
+            var plant = new FebDokPlant();
+            plant.PlantMetadata.FebDokVersion = FebDokVersionInfo.FebDokVersion;
+            plant.PlantMetadata.FebDokVersionLimit = FebDokVersionInfo.FebDokVersion;
+            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee.CopyDeep();
+            plant.AddOrganizationAndPersonInPlant(plant.PlantMetadata.PlantLicensee, 1);
+            plant.PlantMetadata.IsNetworkDefined = false;
+            plant.RetrieveDefaultData();
+            plant.PlantMetadata.Name = "Plant T1";
+            plant.StartDistributionBoard.ReferenceDesignation = "=H1";
+
+            AddCircuit(plant, new CircuitFixedLoad { FixedLoadType = FixedLoadTypeEnum.Heater });
+            AddCircuit(plant, new CircuitMotorLoad());
+            AddCircuit(plant, new CircuitSpareCircuit());
+            return plant;
+        }
+
+        /// <summary>
+        /// A circuit from the start board: protective device, cable, then the terminator.
+        /// </summary>
+        private static void AddCircuit(FebDokPlant plant, CircuitTermination terminator)
+        {
+            DistributionBoard board = plant.StartDistributionBoard;
+            terminator.LiveConductorArrangement = board.LiveConductorArrangement;
+            var circuit = new FebCircuit
+            {
+                FebPlant = plant,
+                FedFrom = board,
+                DesignBasis = board.DesignBasis,
+                LiveConductorArrangement = board.LiveConductorArrangement,
+                FirstConnectedElement = terminator
+            };
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitCable(), terminator);
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitProtectiveDevice(), circuit.FirstConnectedElement);
+            circuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(board, true);
+            board.DbCircuits.Add(circuit);
+        }
+
+        private static string Describe(FebDokPlant plant)
+        {
+            DistributionBoard board = plant.StartDistributionBoard;
+            return string.Join("|", plant.PlantMetadata.Name, plant.NetworkDefinition.GetType().Name,
+                plant.NetworkDefinition.SystemEarthingArrangement, plant.NetworkDefinition.SystemVoltage,
+                board.ReferenceDesignation, board.EarthingArrangement, board.LiveConductorArrangement, board.DesignBasis,
+                string.Join(";", board.DbCircuits.Select(c => c.ReferenceDesignation + ":" +
+                    string.Join(">", Elements(c)) + ":" + c.LiveConductorArrangement +
+                    (c.CircuitTerminator is CircuitFixedLoad load ? ":" + load.FixedLoadType : ""))));
+        }
+
+        private static System.Collections.Generic.IEnumerable<string> Elements(FebCircuit circuit)
+        {
+            for (FebObject x = circuit.FirstConnectedElement; x != null; x = x.ConnectedDownstreamInCircuit)
+                yield return x.GetType().Name;
+        }
+
+        [Fact]
+        public void NewPlant_SavedToXmlAndLoaded_HasTheSameContent()
+        {
+            FebDokPlant plant = NewPlant();
+            string before = Describe(plant);
+
+            XElement xml = FebDokPlantXml.SaveToXml(plant);
+            FebDokPlant loaded = FebDokPlantXml.LoadFromXml(new XDocument(xml));
+
+            Assert.NotNull(loaded);
+            Assert.Equal(before, Describe(loaded));
+            Assert.Contains("CircuitMotorLoad", before);
+        }
+
+        [Fact]
+        public void NewPlant_ExportedToFdwAndImported_HasTheSameContent()
+        {
+            FebDokPlant plant = NewPlant();
+            string before = Describe(plant);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".fdw");
+            try
+            {
+                Assert.True(FebDokFile.SaveFebDokPlantToExternalFile(plant, file));
+                FebDokPlant imported = FebDokFile.GetFebDokPlantFromExternalFile(file);
+
+                Assert.NotNull(imported);
+                Assert.Equal(before, Describe(imported));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>
+        /// The header of an .fdw file is guarded by a hash of its text; a file whose header was
+        /// changed afterwards is not imported.
+        /// </summary>
+        [Fact]
+        public void FdwWithChangedHeader_IsRefused()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".fdw");
+            try
+            {
+                FebDokFile.SaveFebDokPlantToExternalFile(NewPlant(), file);
+                byte[] bytes = File.ReadAllBytes(file);
+                // After the three UTF-16 digits giving its length, the header starts "FebDok vs.".
+                Assert.Equal('F', (char)bytes[6]);
+                bytes[6] = (byte)'G';
+
+                Assert.Null(FebDokFile.GetFebDokPlantFromExternalFile(bytes));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}

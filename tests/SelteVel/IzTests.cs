@@ -1,0 +1,62 @@
+using System;
+using FebUtil.Entities;
+using SelteVel;
+using Xunit;
+
+namespace Tests.SelteVel
+{
+    public class IzTests
+    {
+        private static void FindIz(DesignBasisEnum designBasis, RefInstMethodsEnum method)
+        {
+            var circuit = new CircuitLayingConfiguration();
+            circuit.DesignBasis = designBasis;
+            circuit.WiringCode1 = method;
+            var cable = new CableLayingConfiguration();                 // single-core PVC copper
+            var load = new LoadLayingConfiguration { NumberOfLiveConductors = 2, MaxCableLoading = 1.0 };
+            IzObjectStatic.FindIz(circuit, cable, load, new ProtectiveDeviceLayingConfiguration());
+        }
+
+        /// <summary>
+        /// IEC 60364-5-52 Table B.52.2 (PVC, copper, two loaded conductors, 30 °C): method A1
+        /// gives 19.5 A for 2.5 mm² and 46 A for 10 mm²; C gives 27 A for 2.5 mm².
+        /// </summary>
+        [Fact]
+        public void Nek400_PvcCopperTwoLoadedConductors_GivesTheTableValues()
+        {
+            FindIz(DesignBasisEnum.NEK400_2018, RefInstMethodsEnum.A1);
+            Assert.Equal(19.5, IzObjectStatic.GetIzForCrossSectionalArea(2.5));
+            Assert.Equal(46.0, IzObjectStatic.GetIzForCrossSectionalArea(10));
+
+            FindIz(DesignBasisEnum.NEK400_2018, RefInstMethodsEnum.C);
+            Assert.Equal(27.0, IzObjectStatic.GetIzForCrossSectionalArea(2.5));
+        }
+
+        /// <summary>
+        /// The Swedish ed. 6 method A1 is read as IEC method A1.
+        /// </summary>
+        [Fact]
+        public void SwedishEd6_MethodA1_GivesTheIecA1Value()
+        {
+            FindIz(DesignBasisEnum.SS4241424_ED6, RefInstMethodsEnum.SE_A1);
+            Assert.Equal(19.5, IzObjectStatic.GetIzForCrossSectionalArea(2.5));
+        }
+
+        [Fact]
+        public void DesignBasisWithoutTables_IsRefused()
+        {
+            Assert.Throws<NotImplementedException>(() => FindIz((DesignBasisEnum)999, RefInstMethodsEnum.A1));
+        }
+
+        /// <summary>
+        /// Trefoil and flat apply to single-core mineral cables only; a multicore cable gets no
+        /// wiring code 3 under method C.
+        /// </summary>
+        [Fact]
+        public void MethodC_MulticoreMineralCable_HasNoTrefoilOrFlatChoice()
+        {
+            Assert.Empty(WiringCodes.ListOfWiringCode3Enums(RefInstMethodsEnum.C, 3, CableKindEnum.MultiCore, InsulationMaterialEnum.MI_PVC));
+            Assert.Equal(2, WiringCodes.ListOfWiringCode3Enums(RefInstMethodsEnum.C, 3, CableKindEnum.SingleCore, InsulationMaterialEnum.MI_PVC).Count);
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Linq;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using SolmeRa;
+using SolmeRa.DbUtils.Helpers;
+using Xunit;
+
+namespace Tests.SolmeRa
+{
+    /// <summary>
+    /// The two registers as the setup step (setup/setup.sh) made them, found through the registry
+    /// settings it wrote, copied for each test and opened with the public (connectionString,
+    /// encryptDb) constructors, as the port code opens them.
+    /// </summary>
+    public class RegisterTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "febdok-solmera-" + Guid.NewGuid().ToString("N"));
+        private readonly UserReg _userReg;
+        private readonly TorletraReg _torletraReg;
+
+        public RegisterTests()
+        {
+            string userRegFile = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName");
+            string torletraRegFile = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb");
+            Directory.CreateDirectory(_dir);
+            File.Copy(userRegFile, Path.Combine(_dir, Path.GetFileName(userRegFile)));
+            File.Copy(torletraRegFile, Path.Combine(_dir, Path.GetFileName(torletraRegFile)));
+            _userReg = new UserReg(ConnectionStrings.GetAccdbConnectionString(Path.Combine(_dir, Path.GetFileName(userRegFile))), true);
+            _torletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(Path.Combine(_dir, Path.GetFileName(torletraRegFile))), true);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        [Fact]
+        public void AddressIsInsertedUpdatedAndDeleted()
+        {
+            var address = new Address { Name = "Elektro AS", StreetAddress = "Storgata 1", ZipCode = "0150", City = "Oslo" };
+            int id = _userReg.Addresses.Insert(address);
+
+            var stored = _userReg.Addresses.FindById(id);
+            Assert.Equal("Elektro AS", stored.Name);
+            Assert.Equal("0150", stored.ZipCode);
+            Assert.False(string.IsNullOrEmpty(stored.Guid));
+
+            stored.City = "Bergen";
+            _userReg.Addresses.Update(stored);
+            Assert.Equal("Bergen", _userReg.Addresses.FindById(id).City);
+            Assert.Equal(1, _userReg.Addresses.GetCount(CriteriaBase<FE_Address>.Equals(FE_Address.City, "bergen")));
+
+            _userReg.Addresses.DeleteById(id);
+            Assert.Null(_userReg.Addresses.FindById(id));
+        }
+
+        [Fact]
+        public void CablesAreFoundByCriteria()
+        {
+            var copper = _torletraReg.Cables.FindAll(CriteriaBase<FE_Cable>.And(
+                CriteriaBase<FE_Cable>.Equals(FE_Cable.LineConductorMaterial, ConductorMaterialEnum.CU.ToString()),
+                CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.LineConductorCsa, 2f)));
+            Assert.Equal("PFSP 3G2,5", copper.Single().CableId);
+            Assert.Equal(ConductorMaterialEnum.CU, copper.Single().LineConductorMaterial);
+
+            // Access compares text without case and builds LIKE patterns with '+'.
+            Assert.Equal(2, _torletraReg.Cables.FindAll(CriteriaBase<FE_Cable>.BeginsWith(FE_Cable.CableId, "pfsp")).Count);
+            // Availability is a bit mask (BAND in Access SQL).
+            var cableManager = (global::SolmeRa.Managers.DbTables.Cable_Manager)_torletraReg.Cables;
+            Assert.Equal(3, _torletraReg.Cables.GetCount(cableManager.AvailableByCountry(CountryEnum.no)));
+            Assert.Equal(0, _torletraReg.Cables.GetCount(cableManager.AvailableByCountry(CountryEnum.uk)));
+
+            Assert.Null(_torletraReg.Cables.FindFirst(CriteriaBase<FE_Cable>.Equals(FE_Cable.CableId, "NYM 5x16")));
+        }
+
+        [Fact]
+        public void TrippingUnitCurvesAreReadWithTheirType()
+        {
+            var unit = _torletraReg.ThermalMagneticTrippingUnits.FullFindFirst(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.TrippingUnitID, 2));
+
+            Assert.Equal(CurveTypeEnum.TrippingUnit_Upper, unit.UpperCurve.CurveType);
+            Assert.Equal(6, unit.UpperCurve.Curve.Count);
+            Assert.Equal(4.9f, unit.LowerCurve.Curve[3].X);
+        }
+
+        [Fact]
+        public void VersionRowsAndCustomQueriesAnswer()
+        {
+            _userReg.UpdateDatabaseVersion();
+            _torletraReg.UpdateDatabaseVersion();
+
+            Assert.Equal("V6_0_92", _userReg.Versions.FindById(1).VersionString);
+            Assert.Null(_userReg.Versions.FindById(2));
+            Assert.Equal(new[] { 1, 2 }, _torletraReg.CustomQueries.GetDbVersion().Keys.OrderBy(k => k));
+            Assert.True(_userReg.CustomQueries.TableExists("userpassword"));
+            Assert.False(_torletraReg.CustomQueries.TableExists("UserPassword"));
+            Assert.Contains("PostalCodeNO", _torletraReg.CustomQueries.GetTableNames());
+        }
+
+        [Fact]
+        public void CompactAndRepairKeepsTheRegister()
+        {
+            _userReg.Addresses.Insert(new Address { Name = "Kept AS" });
+
+            Assert.True(_userReg.CompactAndRepair());
+            Assert.NotNull(_userReg.Addresses.FindFirst(CriteriaBase<FE_Address>.Equals(FE_Address.Name, "Kept AS")));
+        }
+
+        [Fact]
+        public void TheProgramsOwnOpeningRefusesThePassword()
+        {
+            var e = Assert.Throws<Exception>(() => FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d));
+            Assert.Contains("SecurityProblems", e.Message);
+        }
+    }
+}
