@@ -3,7 +3,8 @@
 // a small catalogue for tries) and writes the registry settings that name them and the program
 // folder, in Mono's file registry (HKLM in /etc/mono/registry, HKCU in ~/.mono/registry).
 // A register file keeps its Access name (.accdb) and is an SQLite database, as the Access-engine
-// stand-in (stubs/OleDb) opens it. Existing register files are kept unless --reset is given.
+// stand-in (stubs/OleDb) opens it. An existing register file is kept, unless a schema script is
+// newer than the file or --reset is given.
 // Usage: mono FebDokSetup.exe <schema folder> <database folder> <program folder> [--reset]
 using System;
 using System.IO;
@@ -50,13 +51,30 @@ static class FebDokSetup
             user.SetValue("TorletraDb", dbDir + TorletraRegFile);
             user.SetValue("DbUserFileName", UserRegFile);
         }
+        // The new-plant defaults (TN-S, 400 V, 50 Hz) that MelmeVik reads; its code casts them as DWORDs.
+        using (var setting = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\Setting"))
+        {
+            foreach (var v in new[] { ("Fordsys", 1), ("Usys", 400), ("Freq", 500), ("Uspft", 40), ("Uspff", 20), ("Spff", 0) })
+                setting.SetValue(v.Item1, v.Item2, RegistryValueKind.DWord);
+        }
+        // The licence client's folder and file (no licence file is made: the client starts its own trial),
+        // and the licence server's address, pointed at the stand-in on this machine.
+        string licenceDir = dbDir + "License/";
+        Directory.CreateDirectory(licenceDir);
+        using (var licence = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\License"))
+        {
+            licence.SetValue("LicensePath", licenceDir);
+            licence.SetValue("LicenseFile", "FebDok.lic");
+            licence.SetValue("LicenseServerUrl", "http://127.0.0.1:8731/ls/LicenseService.asmx");
+        }
         Console.WriteLine("FebDok registers in " + dbDir + ", program folder " + programDir);
         return 0;
     }
 
     static void CreateRegister(string path, bool reset, string schemaDir, params string[] scripts)
     {
-        if (File.Exists(path) && !reset) return;
+        var scriptTime = scripts.Max(script => File.GetLastWriteTimeUtc(Path.Combine(schemaDir, script)));
+        if (File.Exists(path) && !reset && File.GetLastWriteTimeUtc(path) >= scriptTime) return;
         File.Delete(path);
         using (var connection = new SqliteConnection("Data Source=" + path))
         {

@@ -4,7 +4,8 @@
 # (user register, UserReg) from the schema scripts in 004_SolmeRa/Schema, in the database folder
 # (FEBDOK_DB_DIR, default ~/FebDok/Database), and writes the registry settings that name them and the
 # program folder (FEBDOK_PROGRAM_DIR, default bin, where the build puts the program) into Mono's file registry.
-# Existing register files are kept; `bash setup/setup.sh --reset` makes them anew.
+# An existing register file is kept unless a schema script is newer; `bash setup/setup.sh --reset` makes
+# both anew.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 root=$(pwd)

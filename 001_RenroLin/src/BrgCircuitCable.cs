@@ -5,8 +5,6 @@ using System;
 using FebUtil.Operations;
 using System.Linq;
 using System.Numerics;
-using FebUtil.Local;
-using FebDokIz.Local;
 
 namespace RenroLin {
 	/// <summary>
@@ -286,29 +284,29 @@ namespace RenroLin {
 				if (apl.CableUsed.CableArmourArea > 0) {
 					_K2S2Armour = apl.K2S2Armour(_CableInCircuit.DesignBasis);
 					switch (_CableInCircuit.LayingConfiguration.WiringCode7) {
-						case WiringCode7Enum._21on10x21:
+						case WiringCode7Enum.BS_Armour_ArmourOnly:
 							// -1 marks that no additional protective conductor value applies.
 							K2S2AdditionalCpc = -1;
 							break;
-						case WiringCode7Enum._31on15x31:
-						case WiringCode7Enum._41on20x41:
-							K2S2AdditionalCpc = apl.K2S2LiveConductor(_CableInCircuit.DesignBasis, ConductorMaterialEnum.Copper,
-								CableCalc.CrossSectionalAreas()[_CableInCircuit.LayingConfiguration.WiringCode7Index() + 7]);
+						case WiringCode7Enum.BS_Armour_ArmourExternalPE:
+						case WiringCode7Enum.BS_Armour_ExternalPEOnly:
+							K2S2AdditionalCpc = apl.K2S2LiveConductor(_CableInCircuit.DesignBasis, ConductorMaterialEnum.CU,
+								CableCalc.CrossSectionalAreas(ConductorMaterialEnum.CU)[_CableInCircuit.LayingConfiguration.WiringCode7Index() + 7]);
 							break;
-						case WiringCode7Enum._16on16:
+						case WiringCode7Enum.BS_Armour_ArmourInternalConductor:
 							K2S2AdditionalCpc = apl.K2S2LiveConductor(_CableInCircuit.DesignBasis);
 							break;
-						case WiringCode7Enum._15on15:
+						case WiringCode7Enum.BS_Armour_InternlConductorOnly:
 							K2S2AdditionalCpc = -1;
 							_K2S2PEConductor = apl.K2S2LiveConductor(_CableInCircuit.DesignBasis);
 							break;
 					}
 				}
 				else {
-					if (_CableInCircuit.LayingConfiguration.WiringCode1 < WiringCode1Enum._on_a_wall) { 
-						if (_CableInCircuit.LayingConfiguration.WiringCode7 != WiringCode7Enum.NoNeutral) {
+					if (_CableInCircuit.LayingConfiguration.WiringCode1 < RefInstMethodsEnum.BS_C) { 
+						if (_CableInCircuit.LayingConfiguration.WiringCode7 != WiringCode7Enum.NotRelevant) {
 							K2S2AdditionalCpc = -1;
-							if (_CableInCircuit.LayingConfiguration.WiringCode7 != WiringCode7Enum._30) {
+							if (_CableInCircuit.LayingConfiguration.WiringCode7 != WiringCode7Enum.BS_Trunking_InternalConductor) {
 								// Applied twice, so the result is (51 * CSA)^2.
 								_K2S2Armour = 51 * TrunkingData.TrunkingConduitCSA[_CableInCircuit.LayingConfiguration.WiringCode7Index()];
 								_K2S2Armour *= 51 * TrunkingData.TrunkingConduitCSA[_CableInCircuit.LayingConfiguration.WiringCode7Index()];

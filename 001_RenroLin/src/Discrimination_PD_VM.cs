@@ -1,6 +1,6 @@
 using System.Drawing;
 using MelmeVik;
-using PriletixUtil.Entities;
+using FebUtil.Entities;
 
 namespace RenroLin
 {

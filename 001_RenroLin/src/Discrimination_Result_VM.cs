@@ -1,4 +1,4 @@
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 
 namespace RenroLin
 {
@@ -125,7 +125,7 @@ namespace RenroLin
                     case 1:
                         // Code 1 takes its label from the string resources, unlike codes 2 and 3,
                         // which are fixed text.
-                        return PriletixText.GetRCString("IDS_SEL_1");
+                        return FebText.GetRCString("IDS_SEL_1");
                     case 2:
                         return "I / I²t";
                     case 3:

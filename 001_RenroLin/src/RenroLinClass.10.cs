@@ -4,15 +4,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Numerics;
 using MelmeVik;
-using PriletixGui.WinForms;
-using PriletixDokIz;
-using MelmeVik.Collections;
-using PriletixGui;
-using RenroLin.Properties;
-using PriletixUtil;
-using PriletixUtil.Collections;
-using PriletixUtil.Entities;
-using PriletixUtil.Operations;
+using FebGui.WinForms;
+using FebGui;
+using FebUtil;
+using FebUtil.Entities;
+using FebUtil.Operations;
 
 namespace RenroLin
     {
@@ -25,7 +21,7 @@ namespace RenroLin
         /// </summary>
         /// <param name="circuit"></param>
         /// <returns></returns>
-        public double FindLossesInCircuit(PriletixCircuit circuit, bool continueDownstream = false)
+        public double FindLossesInCircuit(FebCircuit circuit, bool continueDownstream = false)
             {
             CircuitTermination circTerm = circuit.CircuitTerminator;
             CircuitCable cable;
@@ -172,7 +168,7 @@ namespace RenroLin
         /// the first load. Each further span then carries the current less one load's vector, all
         /// converted from m to km at the end.
         /// </summary>
-        private double LossesInDictributedLoadCables(PriletixCircuit circuit)
+        private double LossesInDictributedLoadCables(FebCircuit circuit)
             {
             double losses = 0;
             double r = 0;
@@ -201,7 +197,7 @@ namespace RenroLin
                 // For two-line or line-N arrangements the load vector is fixed for every span.
                 if (LiveConductorArrangement.Is2LineOnly(distributedLoad.LiveConductorArrangement)
                     || LiveConductorArrangement.IsLineAndN(distributedLoad.LiveConductorArrangement)) {
-                    lcVector = LoadCurrentVectors(circuit.PriletixPlant, circuit.FedFrom, distributedLoad.LiveConductorArrangement,
+                    lcVector = LoadCurrentVectors(circuit.FebPlant, circuit.FedFrom, distributedLoad.LiveConductorArrangement,
                         circuit.CircuitTerminator.Ib, circuit.CircuitTerminator.Un, circuit.CircuitTerminator.CosPhi,
                         1, 1, circuit.FedFrom.TransformersPhaseDisplacement, true);
                     }
@@ -211,20 +207,20 @@ namespace RenroLin
                     // rotate through the phase pairs. This sets the first pair in the rotation.
                     switch (distributedLoad.LiveConductorArrangement)
                         {
-                        case LiveConductorArrangementEnum.L1L2L3N:
-                            liveConductorArrangement = LiveConductorArrangementEnum.L1N;
+                        case LiveConductorArrangementEnum.L1_L2_L3_N:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                             break;
-                        case LiveConductorArrangementEnum.L1L2L3:
-                            liveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                        case LiveConductorArrangementEnum.L1_L2_L3:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                             break;
-                        case LiveConductorArrangementEnum.L1L2N:
-                            liveConductorArrangement = LiveConductorArrangementEnum.L1N;
+                        case LiveConductorArrangementEnum.L1_L2_N:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                             break;
-                        case LiveConductorArrangementEnum.L1L3N:
-                            liveConductorArrangement = LiveConductorArrangementEnum.L3N;
+                        case LiveConductorArrangementEnum.L1_L3_N:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                             break;
-                        case LiveConductorArrangementEnum.L2L3N:
-                            liveConductorArrangement = LiveConductorArrangementEnum.L2N;
+                        case LiveConductorArrangementEnum.L2_L3_N:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                             break;
                         }
                     }
@@ -235,7 +231,7 @@ namespace RenroLin
                     //recalculate povratni vektor struje opterecenja
                     if (LiveConductorArrangement.Is3Line(distributedLoad.LiveConductorArrangement)
                         || LiveConductorArrangement.Is2LineAndN(distributedLoad.LiveConductorArrangement)) {
-                        lcVector = LoadCurrentVectors(circuit.PriletixPlant, circuit.FedFrom, liveConductorArrangement,
+                        lcVector = LoadCurrentVectors(circuit.FebPlant, circuit.FedFrom, liveConductorArrangement,
                             circuit.CircuitTerminator.Ib, circuit.CircuitTerminator.Un, circuit.CircuitTerminator.CosPhi,
                             1, 1, circuit.FedFrom.TransformersPhaseDisplacement, true);
 
@@ -243,32 +239,32 @@ namespace RenroLin
                         // phases in turn.
                         switch (liveConductorArrangement)
                             {
-                            case LiveConductorArrangementEnum.L1L2:
-                                liveConductorArrangement = LiveConductorArrangementEnum.L2L3;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                liveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                                 break;
-                            case LiveConductorArrangementEnum.L2L3:
-                                liveConductorArrangement = LiveConductorArrangementEnum.L1L3;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                liveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                                 break;
-                            case LiveConductorArrangementEnum.L1L3:
-                                liveConductorArrangement = LiveConductorArrangementEnum.L1L2;
+                            case LiveConductorArrangementEnum.L1_L3:
+                                liveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                 break;
-                            case LiveConductorArrangementEnum.L1N:
-                                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1L3N)
-                                    liveConductorArrangement = LiveConductorArrangementEnum.L3N;
+                            case LiveConductorArrangementEnum.L1_N:
+                                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L3_N)
+                                    liveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                                 else
-                                    liveConductorArrangement = LiveConductorArrangementEnum.L2N;
+                                    liveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                                 break;
-                            case LiveConductorArrangementEnum.L2N:
-                                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1L2N)
-                                    liveConductorArrangement = LiveConductorArrangementEnum.L1N;
+                            case LiveConductorArrangementEnum.L2_N:
+                                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
+                                    liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                                 else
-                                    liveConductorArrangement = LiveConductorArrangementEnum.L3N;
+                                    liveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                                 break;
-                            case LiveConductorArrangementEnum.L3N:
-                                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L2L3N)
-                                    liveConductorArrangement = LiveConductorArrangementEnum.L2N;
+                            case LiveConductorArrangementEnum.L3_N:
+                                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L2_L3_N)
+                                    liveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                                 else
-                                    liveConductorArrangement = LiveConductorArrangementEnum.L1N;
+                                    liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                                 break;
                             }
                         }
@@ -364,7 +360,7 @@ namespace RenroLin
                     }
                 else
                     {
-                    operationalVoltageRatio = PriletixMath.LineNeutralToLineLineRatedVoltage(upstreamDevice.OperationalVoltage);
+                    operationalVoltageRatio = FebMath.LineNeutralToLineLineRatedVoltage(upstreamDevice.OperationalVoltage);
                     }
 
                 if (downstreamDevice.LineLineConnected)
@@ -373,7 +369,7 @@ namespace RenroLin
                     }
                 else
                     {
-                    operationalVoltageRatio /= PriletixMath.LineNeutralToLineLineRatedVoltage(downstreamDevice.OperationalVoltage);
+                    operationalVoltageRatio /= FebMath.LineNeutralToLineLineRatedVoltage(downstreamDevice.OperationalVoltage);
                     }
                 //poziv funkcije za odredjivanje selektivnosti odabranog para osigurac
                 upstreamDevice.CPD.FindDiscrimination(
@@ -407,7 +403,7 @@ namespace RenroLin
                 //if no discrimination
                 if (discriminationLimit < 0)
                     {
-                    discrimCombination.DiscriminationResult = PriletixText.GetRCString("IDS_SEL_16");
+                    discrimCombination.DiscriminationResult = FebText.GetRCString("IDS_SEL_16");
                     }
                 else
                     {
@@ -418,7 +414,7 @@ namespace RenroLin
 
                 // The criteria text key is the result code plus one, so code 0 reads IDS_SEL_1.
                 discrimCombination.DisciminationCriteria =
-                    PriletixText.GetRCString("IDS_SEL_" + (resultCode + 1).ToString());
+                    FebText.GetRCString("IDS_SEL_" + (resultCode + 1).ToString());
 
                 //Razlucivanje prvog uzroka kvara za resultCode 4, 6 i 7
                 if (limitingDevice == 0)//zbog curveType=3, curveType=2
@@ -442,7 +438,7 @@ namespace RenroLin
         /// pair (upper, lower). For n devices this gives n(n-1)/2 pairs, for example 4 devices give
         /// 6 pairs. The dictionary is cleared first, but discriminationList is only appended to.
         /// </summary>
-        public void FindDiscriminationDevices(PriletixCircuit startCircuit, Dictionary<string, Discrimination_PD_VM> discriminationDevices,
+        public void FindDiscriminationDevices(FebCircuit startCircuit, Dictionary<string, Discrimination_PD_VM> discriminationDevices,
             List<Discrimination_Result_VM> discriminationList, bool forPrinting, bool useUpsInputFeederDevice = false)
             {
             Discrimination_PD_VM device = null;
@@ -459,7 +455,7 @@ namespace RenroLin
                 // characters.
                 device.Designation = char.ConvertFromUtf32(65 + i);
 
-                device.CurveColor = PriletixColors.GetDiscriminationCurveColor(i);
+                device.CurveColor = FebColors.GetDiscriminationCurveColor(i);
                 discriminationDevices.Add(device.Designation, device);
                 }
 
@@ -482,7 +478,7 @@ namespace RenroLin
         /// index 0. The result is therefore ordered from the most upstream device down to the start
         /// circuit. When printing, the walk stops once 4 devices have been collected.
         /// </summary>
-        public List<Discrimination_PD_VM> FindDiscriminationUpstreamDevices(PriletixCircuit startCircuit, bool forPrinting, bool includeDevicesInStartCircuit, bool useUpsInputFeederDevice = false)
+        public List<Discrimination_PD_VM> FindDiscriminationUpstreamDevices(FebCircuit startCircuit, bool forPrinting = false, bool includeDevicesInStartCircuit = false, bool useUpsInputFeederDevice = false)
             {
             int devicesMaxNo = 9999;
             bool include = includeDevicesInStartCircuit;
@@ -490,9 +486,9 @@ namespace RenroLin
             Discrimination_PD_VM device = null;
             CircuitProtectiveDevice cpd = null;
             List<Discrimination_PD_VM> devices = new List<Discrimination_PD_VM>();
-            PriletixCircuit circuit;
-            PriletixCircuit nextCircuit = null;
-            PriletixCircuit shortCircuitCircuit = null;
+            FebCircuit circuit;
+            FebCircuit nextCircuit = null;
+            FebCircuit shortCircuitCircuit = null;
 
             if (forPrinting)
                 {
@@ -654,7 +650,7 @@ namespace RenroLin
                         }
                     else //napajanje preko Trafo, generatora i sl.
                         {
-                        device.Operation = DistributionBoardOperationEnum.Dinamic;
+                        device.Operation = DistributionBoardOperationEnum.Skilled;
                         device.FeedingDistributor = m_Plant.HighVoltageDistributionBoard;
                         }
 
@@ -787,17 +783,17 @@ namespace RenroLin
             // the active distributor's node is used instead.
             if (gen.NodeNo >= 0)
                 {
-                k_3 = m_UbaseNodes[gen.NodeNo] * m_UbaseNodes[gen.NodeNo] / PriletixMath.Sbase;
+                k_3 = m_UbaseNodes[gen.NodeNo] * m_UbaseNodes[gen.NodeNo] / FebMath.Sbase;
                 }
             else
                 {
-                k_3 = m_UbaseNodes[m_ActiveDistributor.NodeNo] * m_UbaseNodes[m_ActiveDistributor.NodeNo] / PriletixMath.Sbase;
+                k_3 = m_UbaseNodes[m_ActiveDistributor.NodeNo] * m_UbaseNodes[m_ActiveDistributor.NodeNo] / FebMath.Sbase;
                 }
             // A non-positive base voltage at the chosen node falls back to node 0, so the
             // reactances below are never divided by zero.
             if (k_3 <= 0)//Added 100506
                 {
-                k_3 = m_UbaseNodes[0] * m_UbaseNodes[0] / PriletixMath.Sbase;
+                k_3 = m_UbaseNodes[0] * m_UbaseNodes[0] / FebMath.Sbase;
                 }
             // k_3 is the base-impedance ratio (Ubase² / Sbase) * Sn / Un². Dividing the
             // generator's per-unit reactances by it gives them on the plant base. The variable is

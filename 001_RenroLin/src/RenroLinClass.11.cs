@@ -2,7 +2,6 @@ using System;
 using MelmeVik;
 using System.Numerics;
 using System.Collections.Generic;
-using MelmeVik.Entities;
 using FebUtil.Entities;
 
 namespace RenroLin
@@ -10,36 +9,8 @@ namespace RenroLin
     /// <summary>
     /// Class to store and handle short circuit currents
     /// </summary>
-    public class RenroLinClass
+    public partial class RenroLinClass
     {
-        internal bool m_CalulatingForDistributor = false;
-        internal bool m_CalulatingForNetTransformer = false;
-        /// <summary>
-        /// activeDistributor
-        /// </summary>
-        public CircuitDistributor m_ActiveDistributor { get; set; }
-        /// <summary>
-        /// activeTerminator
-        /// </summary>
-        public CircuitTermination m_ActiveTerminator { get; set; }
-        /// <summary>
-        /// Dictionary for short circuit currents
-        /// </summary>
-        public Dictionary<CircuitCableEnum, BrgCircuitCable> m_BrgCables = new Dictionary<CircuitCableEnum, BrgCircuitCable>();
-        /// <summary>
-        /// Dictionary for short circuit currents
-        /// </summary>
-        public Dictionary<CircuitTransformerEnum, BrgTransformer> m_BrgTransformers = new Dictionary<CircuitTransformerEnum, BrgTransformer>();
-        /// <summary>
-        /// Dictionary for short circuit currents
-        /// </summary>
-        public Dictionary<BrgBtsEnum, BrgBusbarTrunking> m_BrgBts = new Dictionary<BrgBtsEnum, BrgBusbarTrunking>();
-
-        private int m_NoOfStates;
-
-        private Complex[,] m_DistributionBoardImp;
-        private Complex[,] m_DistributionBoardImpUps;
-
         /// <summary>
         /// This method rebuilds the total impedance table for circuitCable, for either the UPS or
         /// the normal supply, and returns the effective length used for the circuit's own cable.
@@ -80,7 +51,7 @@ namespace RenroLin
                 AddImpedances(UPSfault, circuitCable, m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsImpedances, Math.Abs(m_BrgBts[BrgBtsEnum.BtsInDistributor].Length), Math.Abs(m_BrgBts[BrgBtsEnum.BtsInDistributor].Length), upstreamOfEarthElectrode, upstreamOfProtectiveBonding, true);
             }
 
-            if (circuitTransformerA != CircuitTransformerEnum.NONE || circuitTransformerC != CircuitTransformerEnum.NONE)
+            if (circuitTransformerA != CircuitTransformerEnum.None || circuitTransformerC != CircuitTransformerEnum.None)
             {
                 //neutral -> phase-neutral, L3 -> phase-phase
                 if (UPSfault)
@@ -106,15 +77,15 @@ namespace RenroLin
             bool upstreamOfEarth = upstreamOfEarthElectrode;
             bool upstreamOfProtBond = upstreamOfProtectiveBonding;
             //Impedances for cable A
-            if ((circuitCableA != CircuitCableEnum.NONE) && m_BrgCables[circuitCableA].IsExisting && m_BrgCables[circuitCableA].CableInCircuit != null)
+            if ((circuitCableA != CircuitCableEnum.None) && m_BrgCables[circuitCableA].IsExisting && m_BrgCables[circuitCableA].CableInCircuit != null)
             {
                 // The last argument routes this cable's phase-neutral and phase-phase parts into
                 // rows 30–35 when any transformer is in the path, and into rows 36–41 when none
                 // is.
-                AddImpedanceForCable(UPSfault, circuitCable, circuitCableA, m_BrgCables[circuitCableA].Length, upstreamOfEarth, upstreamOfProtBond, (circuitTransformerA != CircuitTransformerEnum.NONE || circuitTransformerC != CircuitTransformerEnum.NONE));
+                AddImpedanceForCable(UPSfault, circuitCable, circuitCableA, m_BrgCables[circuitCableA].Length, upstreamOfEarth, upstreamOfProtBond, (circuitTransformerA != CircuitTransformerEnum.None || circuitTransformerC != CircuitTransformerEnum.None));
             }
             //Impedances for transformer A
-            if (circuitTransformerA != CircuitTransformerEnum.NONE)
+            if (circuitTransformerA != CircuitTransformerEnum.None)
             {
                 if (UPSfault)
                     SourceImpedances = m_BrgCables[circuitCable].TotalCableImpedancesUps;
@@ -171,17 +142,17 @@ namespace RenroLin
                 upstreamOfProtBond = true;
             }
             //Impedances for cable B
-            if ((circuitCableB != CircuitCableEnum.NONE) && m_BrgCables[circuitCableB].IsExisting && m_BrgCables[circuitCableB].CableInCircuit != null)
+            if ((circuitCableB != CircuitCableEnum.None) && m_BrgCables[circuitCableB].IsExisting && m_BrgCables[circuitCableB].CableInCircuit != null)
             {
-                AddImpedanceForCable(UPSfault, circuitCable, circuitCableB, m_BrgCables[circuitCableB].Length, upstreamOfEarth, upstreamOfProtBond, (circuitTransformerC != CircuitTransformerEnum.NONE));
+                AddImpedanceForCable(UPSfault, circuitCable, circuitCableB, m_BrgCables[circuitCableB].Length, upstreamOfEarth, upstreamOfProtBond, (circuitTransformerC != CircuitTransformerEnum.None));
             }
             //Impedances for cable C
-            if ((circuitCableC != CircuitCableEnum.NONE) && m_BrgCables[circuitCableC].IsExisting && m_BrgCables[circuitCableC].CableInCircuit != null)
+            if ((circuitCableC != CircuitCableEnum.None) && m_BrgCables[circuitCableC].IsExisting && m_BrgCables[circuitCableC].CableInCircuit != null)
             {
-                AddImpedanceForCable(UPSfault, circuitCable, circuitCableC, m_BrgCables[circuitCableC].Length, upstreamOfEarth, upstreamOfProtBond, (circuitTransformerC != CircuitTransformerEnum.NONE));
+                AddImpedanceForCable(UPSfault, circuitCable, circuitCableC, m_BrgCables[circuitCableC].Length, upstreamOfEarth, upstreamOfProtBond, (circuitTransformerC != CircuitTransformerEnum.None));
             }
             //Impedances for transformer C
-            if (circuitTransformerC != CircuitTransformerEnum.NONE)
+            if (circuitTransformerC != CircuitTransformerEnum.None)
             {
                 if (UPSfault)
                     SourceImpedances = m_BrgCables[circuitCable].TotalCableImpedancesUps;

@@ -410,12 +410,12 @@ namespace RenroLin
             // This must be set before the secondary calculation reads the arrangement.
             if (LiveConductorArrangement.IsWithN(m_ActiveCircuit.LiveConductorArrangement))
             {
-                m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLineAndN;
+                m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                 m_BrgCables[CircuitCableEnum.Secondary].NConductorAvailable = true;
             }
             else
             {
-                m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLine;
+                m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                 m_BrgCables[CircuitCableEnum.Secondary].NConductorAvailable = false;
             }
             CalculateFaultCurrentsForCable(UPSfaults, CircuitCableEnum.Secondary,

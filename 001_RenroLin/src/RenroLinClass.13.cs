@@ -1,8 +1,6 @@
 using MelmeVik;
 using FebUtil;
 using FebUtil.Entities;
-using MelmeVik.ExtensionMethods;
-using FebUtil.ExtensionMethods;
 using System.Numerics;
 using System.Collections.Generic;
 
@@ -435,7 +433,7 @@ namespace RenroLin
                 {
                     // When both the primary feeder and the output transformers are present, the
                     // end-to-end path uses YnynI0 in place of either single vector group.
-                    TransformIkThroughTransformer(m_BrgCables[CircuitCableEnum.Primary].IkCable[CircuitCableEnum.UpsOutputSecondary], 1, VectorGroupEnum.YnynI0, false);
+                    TransformIkThroughTransformer(m_BrgCables[CircuitCableEnum.Primary].IkCable[CircuitCableEnum.UpsOutputSecondary], 1, VectorGroupEnum.Yy0, false);
                 }
                 else
                 {
@@ -461,7 +459,7 @@ namespace RenroLin
                 TransformIkThroughTransformer(m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].IkCable[CircuitCableEnum.UpsOutputPrimary], 1, m_BrgTransformers[CircuitTransformerEnum.UpsSwitch].TransformerInCircuit.VectorGroup, false);
                 if (m_ActiveCircuit.UpsInCircuit.OutputFeederTransformer)
                 {
-                    TransformIkThroughTransformer(m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].IkCable[CircuitCableEnum.UpsOutputSecondary], 1, VectorGroupEnum.YnynI0, false);
+                    TransformIkThroughTransformer(m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].IkCable[CircuitCableEnum.UpsOutputSecondary], 1, VectorGroupEnum.Yy0, false);
                 }
                 else
                 {

@@ -86,7 +86,7 @@ namespace RenroLin
                 // it follows the upstream bonding.
                 if (m_CalulatingForNetTransformer)
                 {
-                    if (m_Plant.NetworkDefinition.SystemEarthingLocation != SystemEarthingLocationEnum.LVside)
+                    if (m_Plant.NetworkDefinition.SystemEarthingLocation != SystemEarthingLocationEnum.AtDistributionBoard)
                     { calcZnInPrimary = m_EquipotentialBondingExistUpstream; }
                     else
                     { calcZnInPrimary = true; }
@@ -107,7 +107,7 @@ namespace RenroLin
                 // With nominal impedances only, every transformer is referred to the primary
                 // cable's base. Otherwise each transformer is referred to the base of its own
                 // secondary cable, so the three bases must already be set.
-                if (m_Plant.PlantDesignCriteriaData.TransformerCalculationMethod == TransformerCalculationMethodEnum.OnlyNominalImpedances)
+                if (m_Plant.PlantDesignCriteriaData.TransformerCalculationMethod == TransformerCalculationMethodEnum.OldMethod)
                 {
                     foreach (BrgTransformer transf in m_BrgTransformers.Values)
                     {
@@ -287,7 +287,7 @@ namespace RenroLin
                                         calcZnInSecondary = m_ActiveTerminator.LiveConductorArrangement.IsWithN();
                                         // With an unearthed transformer neutral, the PE connection
                                         // exists only through a distributor earth electrode.
-                                        if (!m_BrgTransformers[CircuitTransformerEnum.Normal].TransformerInCircuit.NeutralEarthed) { calcPeConCond = ((MelmeVik.CircuitDistributor)m_ActiveTerminator).EarthElectrode != EnumEarthElectrode.NoEarthElectrode; }
+                                        if (!m_BrgTransformers[CircuitTransformerEnum.Normal].TransformerInCircuit.NeutralEarthed) { calcPeConCond = ((MelmeVik.CircuitDistributor)m_ActiveTerminator).EarthElectrode != EarthElectrodeEnum.NoElectrode; }
                                     }
                                 }
                                 else

@@ -202,7 +202,7 @@ namespace RenroLin
                         {
                             // 50.0 is passed next to the system frequency. Both the impedance and
                             // the per-conductor current share come back through the ref fields.
-                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts, noParallel, 50.0, m_Plant.NetworkDefinition.SystemFrequency,
+                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts as CableApplied, noParallel, 50.0, m_Plant.NetworkDefinition.SystemFrequency,
                                                                             ref m_EarthFaultImpedancPEUnbroken, ref m_EarthFaultCurrentInConductorPEUnbroken);
 
                             // The returned impedance is in ohms. Dividing by Zbase brings it to
@@ -244,7 +244,7 @@ namespace RenroLin
                         }
                         else
                         {
-                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts, noParallel, 50.0, m_Plant.NetworkDefinition.SystemFrequency,
+                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts as CableApplied, noParallel, 50.0, m_Plant.NetworkDefinition.SystemFrequency,
                                                                             ref m_EarthFaultImpedancPEUnbroken, ref m_EarthFaultCurrentInConductorPEUnbroken);
 
                             m_EarthFaultImpedancPEUnbroken = m_EarthFaultImpedancPEUnbroken / m_BrgCables[CircuitCableEnum.Primary].Zbase;//Earth Fault Impedance

@@ -4,7 +4,6 @@ using FebUtil.Operations;
 using FebUtil.Entities;
 using System;
 using System.Numerics;
-using FebDokIz.FebCableData;
 
 namespace RenroLin
 {
@@ -144,7 +143,7 @@ namespace RenroLin
                         else
                         {
                             // Unbroken PE
-                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts, noOfParallelFeederUps, 50,
+                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts as CableApplied, noOfParallelFeederUps, 50,
                                         m_Plant.NetworkDefinition.SystemFrequency, ref m_EarthFaultImpedancPEUnbroken, ref m_EarthFaultCurrentInConductorPEUnbroken);
 
                             // The solved impedance is in ohms and must be made per-unit with the
@@ -179,7 +178,7 @@ namespace RenroLin
                         else
                         {
                             // Unbroken PE
-                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts, noOfParallelFeederUps, 50,
+                            EarthFaultImpedanceParallelConductorsPEUnbroken(m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts as CableApplied, noOfParallelFeederUps, 50,
                                         m_Plant.NetworkDefinition.SystemFrequency, ref m_EarthFaultImpedancPEUnbroken, ref m_EarthFaultCurrentInConductorPEUnbroken);
 
                             m_EarthFaultImpedancPEUnbroken /= m_BrgCables[CircuitCableEnum.Primary].Zbase;

@@ -221,7 +221,7 @@ namespace RenroLin
                 // stays zero and the second pass replaces every non-zero UPS current with zero
                 // magnitude.
                 if (m_Plant.PlantDesignCriteriaData.UpsCalculationMethod !=
-                    UpsCalculationMethodEnum.WorstFaultScenario)
+                    UpsCalculationMethodEnum.OldMethod)
                 {
                     // Scales the gap between the UPS short-time current and its overload limit by
                     // overload limit over the unlimited UPS fault current. Example: short-time

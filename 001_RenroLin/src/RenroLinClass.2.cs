@@ -83,9 +83,9 @@ namespace RenroLin
                             {
                                 RefInstMethodsEnum refinst = circuitCable.LayingConfiguration.WiringCode1;
                                 // Both sides of this OR test the same thing, so this branch
-                                // depends only on WiringCode1 being below the TYPE_100 value and
+                                // depends only on WiringCode1 being below BS_RM100 and
                                 // WiringCode7 being nonzero.
-                                if ((circuitCable.LayingConfiguration.WiringCode1 < RefInstMethodsEnum.TYPE_100_INSULATION_EXPOSED_ON_NON_FLAMMABLE_SURFACE || circuitCable.LayingConfiguration.WiringCode1 < RefInstMethodsEnum.TYPE_100_INSULATION_EXPOSED_ON_NON_FLAMMABLE_SURFACE)
+                                if ((circuitCable.LayingConfiguration.WiringCode1 < RefInstMethodsEnum.BS_RM100 || circuitCable.LayingConfiguration.WiringCode1 < RefInstMethodsEnum.BS_RM100)
                                     && circuitCable.LayingConfiguration.WiringCode7 != 0)
                                 {
                                     PEconductorExist = true;
@@ -152,7 +152,7 @@ namespace RenroLin
 
 
                                   
-                                        if (distributor.EarthElectrode != EarthElectrodeEnum.None)
+                                        if (distributor.EarthElectrode != EarthElectrodeEnum.NoElectrode)
                                         {
                                             if (!PEconductorExist)
                                             {//If

@@ -1,10 +1,8 @@
 using System;
 using System.Numerics;
-using FebUtil.EnumHelper;
 using MelmeVik;
 using FebUtil;
 using FebUtil.Entities;
-using FebUtil.Graph;
 
 namespace RenroLin
 {

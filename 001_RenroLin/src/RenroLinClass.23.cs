@@ -1,7 +1,6 @@
 using System.Numerics;
-using PriletixDokIz;
 using MelmeVik;
-using PriletixUtil.Entities;
+using FebUtil.Entities;
 
 namespace RenroLin
 {
@@ -41,9 +40,9 @@ namespace RenroLin
                 return;
 
             // This is the phase-to-earth base voltage. For example, 400 V gives 400/√3 ≈ 230.9 V,
-            // and the impedance base is 230.9² ≈ 53,333 divided by PriletixMath.Sbase.
-            m_UbaseNodes[0] = ((CircuitTermination) m_Plant.StartDistributionBoard).SystemReferenceVoltage/PriletixMath.SQR3;
-            Sbase = new Complex(m_UbaseNodes[0]*m_UbaseNodes[0]/PriletixMath.Sbase, 0);
+            // and the impedance base is 230.9² ≈ 53,333 divided by FebMath.Sbase.
+            m_UbaseNodes[0] = ((CircuitTermination) m_Plant.StartDistributionBoard).SystemReferenceVoltage/FebMath.SQR3;
+            Sbase = new Complex(m_UbaseNodes[0]*m_UbaseNodes[0]/FebMath.Sbase, 0);
 
             // True for TN. For TT it is true only when the board is not three-line-only. It is
             // always false for IT.
@@ -386,8 +385,8 @@ namespace RenroLin
 
                 // Sbase is first computed at the HV level for the grid impedance, then recomputed
                 // at the LV level once the transformer is known.
-                m_UbaseNodes[0] = ((CircuitTermination)m_Plant.HighVoltageDistributionBoard).SystemReferenceVoltage / PriletixMath.SQR3;
-                Sbase = new Complex(m_UbaseNodes[0] * m_UbaseNodes[0] / PriletixMath.Sbase, 0);
+                m_UbaseNodes[0] = ((CircuitTermination)m_Plant.HighVoltageDistributionBoard).SystemReferenceVoltage / FebMath.SQR3;
+                Sbase = new Complex(m_UbaseNodes[0] * m_UbaseNodes[0] / FebMath.Sbase, 0);
 
                 m_GenUpstreamMax = null;
                 m_GenUpstreamMin = null;
@@ -413,8 +412,8 @@ namespace RenroLin
                 cable = ((CircuitDistributor)m_Plant.HighVoltageDistributionBoard).DbCircuits[0].SecondaryCable;
                 node1 = tranin.NodeNoPrimary;
                 node2 = tranin.NodeNoSecondary;
-                m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / PriletixMath.SQR3;
-                Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / PriletixMath.Sbase, 0);
+                m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / FebMath.SQR3;
+                Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / FebMath.Sbase, 0);
 
              
                 // This factor converts the transformer impedance between the secondary and primary
@@ -534,8 +533,8 @@ namespace RenroLin
                 {
                     node1 = tranin.NodeNoSecondary;
                     node2 = ((CircuitDistributor) m_Plant.StartDistributionBoard).NodeNo;
-                    m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / PriletixMath.SQR3;
-                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / PriletixMath.Sbase, 0);
+                    m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / FebMath.SQR3;
+                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / FebMath.Sbase, 0);
 
                     if (cable.CableBts != null)
                     {
@@ -713,8 +712,8 @@ namespace RenroLin
                 cable = ((CircuitDistributor)m_Plant.HighVoltageDistributionBoard).DbCircuits[m_NetTransformerNumberMinState].SecondaryCable;
                 node1 = tranin.NodeNoPrimary;
                 node2 = tranin.NodeNoSecondary;
-                m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / PriletixMath.SQR3;
-                Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / PriletixMath.Sbase, 0);
+                m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / FebMath.SQR3;
+                Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / FebMath.Sbase, 0);
 
                 Zt0k = tranin.ZPositiveSequence(false);
                 Zt0licmax = tranin.ZZeroSequence(false);
@@ -788,8 +787,8 @@ namespace RenroLin
                 {
                     node1 = tranin.NodeNoSecondary;
                     node2 = ((CircuitDistributor) m_Plant.StartDistributionBoard).NodeNo;
-                    m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / PriletixMath.SQR3;
-                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / PriletixMath.Sbase, 0);
+                    m_UbaseNodes[node2] = ((CircuitTermination)m_Plant.StartDistributionBoard).SystemReferenceVoltage / FebMath.SQR3;
+                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / FebMath.Sbase, 0);
 
                     if (cable.CableBts != null)
                     {
@@ -896,7 +895,7 @@ namespace RenroLin
                     Earth_ZeroEarthing = !EarthingArrangement.IsIT(dbnode.EarthingArrangement) &&
                                       !EarthingArrangement.IsTT(dbnode.EarthingArrangement);
 
-                    Sbase = new Complex(m_UbaseNodes[node2] *m_UbaseNodes[node2] / PriletixMath.Sbase, 0);
+                    Sbase = new Complex(m_UbaseNodes[node2] *m_UbaseNodes[node2] / FebMath.Sbase, 0);
                         //osnovna snaga i napon na onom èvoru gdje je vezan generator
 
                     EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMin, node2, -Zgenpssmax, Sbase,
@@ -1008,7 +1007,7 @@ namespace RenroLin
 
                 // The base is taken at the generator node, which may differ from node 0 after
                 // transformers.
-                Sbase = new Complex(m_UbaseNodes[j]*m_UbaseNodes[j] / PriletixMath.Sbase, 0);
+                Sbase = new Complex(m_UbaseNodes[j]*m_UbaseNodes[j] / FebMath.Sbase, 0);
                     //osnovna snaga i napon na onom èvoru gdje je vezan generator
 
                 EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMin, j, m_ZGenPosSubtransientMin,
@@ -1096,7 +1095,7 @@ namespace RenroLin
                 Earth_ZeroEarthingMin = !EarthingArrangement.IsIT(dbnode1.EarthingArrangement) &&
                                         !EarthingArrangement.IsTT(dbnode1.EarthingArrangement);
 
-                Sbase1 = new Complex(m_UbaseNodes[m_NodeNoGeneratorMinMatrix] * m_UbaseNodes[m_NodeNoGeneratorMinMatrix] / PriletixMath.Sbase, 0);
+                Sbase1 = new Complex(m_UbaseNodes[m_NodeNoGeneratorMinMatrix] * m_UbaseNodes[m_NodeNoGeneratorMinMatrix] / FebMath.Sbase, 0);
 
                 // Tries each remaining generator as the only one connected. A generator wins for a
                 // board when it raises that board's min subtransient magnitude, that is when it is
@@ -1115,7 +1114,7 @@ namespace RenroLin
                     Earth_ZeroEarthing = !EarthingArrangement.IsIT(dbnode2.EarthingArrangement) &&
                                           !EarthingArrangement.IsTT(dbnode2.EarthingArrangement);
                     
-                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / PriletixMath.Sbase, 0);
+                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / FebMath.Sbase, 0);
                         //osnovna snaga i napon na onom èvoru gdje je vezan generator
                     Zk = m_ZGenPosSubtransientMin;
                     m_ZGenPosSubtransientMin = gen.ZposSubtransient;
@@ -1294,7 +1293,7 @@ namespace RenroLin
                     Earth_ZeroEarthing = !EarthingArrangement.IsIT(dbnode2.EarthingArrangement) &&
                                           !EarthingArrangement.IsTT(dbnode2.EarthingArrangement);
 
-                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / PriletixMath.Sbase, 0);
+                    Sbase = new Complex(m_UbaseNodes[node2] * m_UbaseNodes[node2] / FebMath.Sbase, 0);
                         //osnovna snaga i napon na onom èvoru gdje je vezan generator
                     Zk = m_ZGenPosSubtransientMin;
                     m_ZGenPosSubtransientMin = gen.ZposSubtransient;

@@ -84,12 +84,12 @@ namespace RenroLin
 
 
                 if (DesignBasis.IsUK(btLayCnfg.DesignBasis))
-                    btLayCnfg.WiringCode1 = RefInstMethodsEnum.C1;
+                    btLayCnfg.WiringCode1 = RefInstMethodsEnum.BS_BTS;
                 else
-                    btLayCnfg.WiringCode1 = RefInstMethodsEnum.M;
+                    btLayCnfg.WiringCode1 = RefInstMethodsEnum.S;
 
-                btLayCnfg.WiringCode2 = ParallelCircuitsEnum.One;
-                btLayCnfg.WiringCode3 = WiringCode3Enum.S;
+                btLayCnfg.WiringCode2 = ParallelCircuitsEnum.NoParallelCircuits;
+                btLayCnfg.WiringCode3 = WiringCode3Enum.BusbarLaying;
                 btLayCnfg.AmbientTemperature = cbtr.AmbientTemperature;
 
                 // These are per-unit-length impedances. Indexes 0, 1, 3, 4, 6 and 7 are used, each
@@ -495,7 +495,7 @@ namespace RenroLin
                                             // ratio factor between the two base voltages is passed
                                             // to each branch.
                                             if (m_Plant.PlantDesignCriteriaData.TransformerCalculationMethod ==
-                                                TransformerCalculationMethodEnum.EarthFault)
+                                                TransformerCalculationMethodEnum.OldMethod)
                                             {
                                                 zTrPosSubt = tran.ZPositiveSequence(true);
                                                 zTrZeroSub = tran.ZZeroSequence(true);
@@ -523,7 +523,7 @@ namespace RenroLin
                                             {
                                                 ea = toNode.EarthingArrangement;
                                                 if (EarthingArrangement.IsTN_C_S(ea))
-                                                    lca = LiveConductorArrangementEnum.Type_L1;
+                                                    lca = LiveConductorArrangementEnum.L1_N;
                                                 else
                                                     lca = toNode.LiveConductorArrangement;
 
@@ -583,8 +583,8 @@ namespace RenroLin
                                             // An unset vector group is treated as Dyn1 so that the
                                             // zero-sequence handling below always has letters to
                                             // test.
-                                            if (tran.VectorGroup == VectorGroupEnum.Notset)
-                                                vectorGr = VectorGroupEnum.Dyn1;
+                                            if (tran.VectorGroup == VectorGroupEnum.none)
+                                                vectorGr = VectorGroupEnum.Dy1;
                                             else
                                                 vectorGr = tran.VectorGroup;
 

@@ -240,25 +240,25 @@ namespace RenroLin
                     voltageVectorsAtLoadForBranch = LoadCurrentVectors(m_Plant, m_ActiveDistributor, m_ActiveTerminator.LiveConductorArrangement, m_ActiveTerminator.Ib, m_ActiveTerminator.Un, m_ActiveTerminator.CosPhi, 1.0, 1.0, m_ActiveDistributor.TransformersPhaseDisplacement, true);
                     transformerLiveConductorArrangement = m_ActiveTerminator.LiveConductorArrangement;
                 }
-                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL1L2L3N)
+                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
                 {
-                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL1;
+                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                 }
-                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL1L2L3)
+                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
                 {
-                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL1L2;
+                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                 }
-                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL1L2N)
+                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                 {
-                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL1;
+                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                 }
-                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL3L1N)
+                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L3_N)
                 {
-                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL3;
+                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                 }
-                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL2L3N)
+                else if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L2_L3_N)
                 {
-                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL2;
+                    transformerLiveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                 }
                 // The loop starts at 1 because the first segment was handled above. For three-line
                 // and two-line-with-neutral loads, successive taps rotate through the phases (L1L2
@@ -271,49 +271,49 @@ namespace RenroLin
                     {
                         voltageVectorsAtLoadForBranch = LoadCurrentVectors(m_Plant, m_ActiveDistributor, transformerLiveConductorArrangement, m_ActiveTerminator.Ib, m_ActiveTerminator.Un, m_ActiveTerminator.CosPhi, 1.0, 1.0, m_ActiveDistributor.TransformersPhaseDisplacement, true);
 
-                        if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.IsL1L2)
+                        if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.L1_L2)
                         {
-                            transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL2L3;
+                            transformerLiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                         }
-                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.IsL2L3)
+                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.L2_L3)
                         {
-                            transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL3L1;
+                            transformerLiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                         }
-                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.IsL3L1)
+                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.L1_L3)
                         {
-                            transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL1L2;
+                            transformerLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                         }
-                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.IsL1)
+                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
                         {
-                            if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL3L1N)
+                            if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L3_N)
                             {
-                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL3;
+                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                             }
                             else
                             {
-                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL2;
+                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                             }
                         }
-                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.IsL2)
+                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.L2_N)
                         {
-                            if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL1L2N)
+                            if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                             {
-                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL1;
+                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                             }
                             else
                             {
-                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL3;
+                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                             }
                         }
-                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.IsL3)
+                        else if (transformerLiveConductorArrangement == LiveConductorArrangementEnum.L3_N)
                         {
-                            if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.IsL2L3N)
+                            if (m_ActiveTerminator.LiveConductorArrangement == LiveConductorArrangementEnum.L2_L3_N)
                             {
-                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL2;
+                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                             }
                             else
                             {
-                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.IsL1;
+                                transformerLiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                             }
                         }
                     }

@@ -4,8 +4,6 @@ using FebUtil.Entities;
 using System;
 using FebUtil.Operations;
 using System.Numerics;
-using FebUtil.Local;
-using FebDokIz.Local;
 
 namespace RenroLin{
 	public partial class RenroLinClass {

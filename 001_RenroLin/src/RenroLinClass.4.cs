@@ -3,7 +3,6 @@ using FebGui;
 using MelmeVik;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Entities.CollectionsOfEntities;
 using FebUtil.Operations;
 using System;
 using System.Collections.Generic;
@@ -325,7 +324,7 @@ namespace RenroLin
                         if (upsInCircuit.SwitchFeederTransformer)
                         {
                             iNoOfSwitchLiveConductors = 4;
-                            switchLiveConductorArrangement2 = LiveConductorArrangementEnum.III_Phase_N;
+                            switchLiveConductorArrangement2 = LiveConductorArrangementEnum.L1_L2_L3_N;
                             primarySwitchEarthingArrangement = EarthingArrangementEnum.TN_S;
                             outputEarthingArrangement2 = EarthingArrangementEnum.TN_S;
                             inputLiveConductorArrangement = switchLiveConductorArrangement2;
@@ -336,7 +335,7 @@ namespace RenroLin
                         if (upsInCircuit.PrimaryFeederTransformer)
                         {
                             iNoOfLiveConductors2 = 4;
-                            inputLiveConductorArrangement = LiveConductorArrangementEnum.III_Phase_N;
+                            inputLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                             InputEarthingArrangement = EarthingArrangementEnum.TN_S;
                             outputLiveConductorArrangement2 = switchLiveConductorArrangement2;
                             // A shared static switch with no separate feeder makes the output
@@ -413,7 +412,7 @@ namespace RenroLin
                 // single-phase vector group; a stored transformer is left unchanged.
                 if (upsInCircuit.SwitchFeederTransformer && iNoOfTerminatorLiveConductors <= 2 && upsInCircuit.SwitchCircuit.TransformerInCircuit != null && FebGuid.IsGuidNotDefined(upsInCircuit.SwitchCircuit.TransformerInCircuit.Transformer.Guid))
                 {
-                    upsInCircuit.SwitchCircuit.TransformerInCircuit.Transformer.VectorGroup = VectorGroupEnum.Ii0;
+                    upsInCircuit.SwitchCircuit.TransformerInCircuit.Transformer.VectorGroup = VectorGroupEnum.Yy0;
                 }
                 // Load currents are set after the conductor counts, so they are computed on the
                 // final layout.
@@ -500,17 +499,17 @@ namespace RenroLin
                     // A distributed load feeds single-phase branches: three-phase with neutral, or
                     // undefined, gives line-neutral branches, and three-phase without neutral
                     // gives two-line branches. The branches always have 2 conductors.
-                    if (LiveConductorArrangement.Is3LineAndN(m_ActiveCircuit.LiveConductorArrangement) || m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.UnDefined)
+                    if (LiveConductorArrangement.Is3LineAndN(m_ActiveCircuit.LiveConductorArrangement) || m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
                     {
-                        m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.I_Phase_N;
+                        m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                     }
                     else if (LiveConductorArrangement.Is3LineOnly(m_ActiveCircuit.LiveConductorArrangement))
                     {
-                        m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.I_Phase_2L;
+                        m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                     }
                     else if (LiveConductorArrangement.Is2LineAndN(m_ActiveCircuit.LiveConductorArrangement))
                     {
-                        m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.I_Phase_N;
+                        m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                     }
                     else
                     {
@@ -520,7 +519,7 @@ namespace RenroLin
                     {
                         m_BrgCables[CircuitCableEnum.Primary].NoOfLiveConductors = 4;
                     }
-                    else if (LiveConductorArrangement.Is3LineOnly(m_ActiveCircuit.LiveConductorArrangement) || m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.UnDefined)
+                    else if (LiveConductorArrangement.Is3LineOnly(m_ActiveCircuit.LiveConductorArrangement) || m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
                     {
                         m_BrgCables[CircuitCableEnum.Primary].NoOfLiveConductors = 3;
                     }
@@ -570,7 +569,7 @@ namespace RenroLin
                         {
                             if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)m_ActiveTerminator).EarthingArrangement))
                             {
-                                secondaryLiveConductorArrangement = LiveConductorArrangementEnum.I_Phase_1_N;
+                                secondaryLiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                             }
                             else
                             {
@@ -640,7 +639,7 @@ namespace RenroLin
                         // A transformer with an unearthed neutral feeding a TN or
                         // impedance-earthed board with an electrode uses a three-core secondary
                         // cable.
-                        if (m_BrgCables[CircuitCableEnum.Secondary].IsActive && (EarthingArrangement.IsTN(((CircuitDistributor)m_ActiveTerminator).EarthingArrangement) || EarthingArrangement.IsImpNet(((CircuitDistributor)m_ActiveTerminator).EarthingArrangement)) && !m_ActiveCircuit.TransformerInCircuit.NeutralEarthed && m_ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NotApplicable)
+                        if (m_BrgCables[CircuitCableEnum.Secondary].IsActive && (EarthingArrangement.IsTN(((CircuitDistributor)m_ActiveTerminator).EarthingArrangement) || EarthingArrangement.IsImpNet(((CircuitDistributor)m_ActiveTerminator).EarthingArrangement)) && !m_ActiveCircuit.TransformerInCircuit.NeutralEarthed && m_ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode)
                         {
                             m_BrgCables[CircuitCableEnum.Secondary].LoadLaying.NumberOfCoresRequired = 3;
                             m_BrgCables[CircuitCableEnum.Secondary].NoOfLiveConductors = 3;
@@ -652,7 +651,7 @@ namespace RenroLin
                     // With an overload-only or undefined function on a distributed load,
                     // short-circuit duty moves to the upstream device, which is active only if
                     // present.
-                    if (m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UnDefined || m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload)
+                    if (m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice || m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload)
                     {
                         m_BrgPdShortCircuitEnum = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
                         m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].IsActive = m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit != null;
@@ -669,13 +668,13 @@ namespace RenroLin
                     // feeder device covers the branches as combined.
                     if (((CircuitDistributedLoad)m_ActiveTerminator).ProtectiveDeviceAtEachLoad)
                     {
-                        m_BrgProtectiveDevices[m_BrgPdShortCircuitEnum].PdCableCheck[CircuitCableEnum.Secondary].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Unknown;
+                        m_BrgProtectiveDevices[m_BrgPdShortCircuitEnum].PdCableCheck[CircuitCableEnum.Secondary].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                     }
                     else
                     {
                         m_BrgProtectiveDevices[m_BrgPdShortCircuitEnum].PdCableCheck[CircuitCableEnum.Secondary].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                     }
-                    m_BrgProtectiveDevices[m_BrgPdOverloadEnum].PdCableCheck[CircuitCableEnum.Primary].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UnDefined;
+                    m_BrgProtectiveDevices[m_BrgPdOverloadEnum].PdCableCheck[CircuitCableEnum.Primary].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                     m_BrgProtectiveDevices[m_BrgPdOverloadEnum].PdCableCheck[CircuitCableEnum.Secondary].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
                     m_BrgProtectiveDevices[m_BrgPdOverloadEnum].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
                 }
@@ -688,7 +687,7 @@ namespace RenroLin
                     // UpstreamOverload is cleared twice; the duplicate has no effect.
                     m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsActive = false;
                 }
-                else if (m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UnDefined)
+                else if (m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                 {
                     m_BrgPdShortCircuitEnum = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
                     // Upstream devices are never active for a circuit fed from the high-voltage
@@ -708,7 +707,7 @@ namespace RenroLin
                         m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsActive = ((m_BrgProtectiveDevices[m_BrgPdShortCircuitEnum].ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.Combined) && m_UpstreamOverloadProtectiveDeviceCircuit != null) && (m_ActiveDistributor != m_Plant.HighVoltageDistributionBoard) && (m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit != null) && (!(m_ActiveTerminator is CircuitFixedLoad)) && (!IsShortCircuitProtectedOnlyJunctionBox(m_ActiveTerminator));
                     }
                 }
-                else if ((m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Unknown || m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload) && m_ActiveDistributor != m_Plant.HighVoltageDistributionBoard)
+                else if ((m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice || m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload) && m_ActiveDistributor != m_Plant.HighVoltageDistributionBoard)
                 {
                     m_BrgPdShortCircuitEnum = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
                     m_BrgPdOverloadEnum = CircuitProtectiveDeviceEnum.Overload;
@@ -767,7 +766,7 @@ namespace RenroLin
                 if (m_ActiveTerminator is CircuitGenerator && m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].IsActive)
                 {
                     m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
-                    m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Unknown;
+                    m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                 }
                 if (m_BrgTransformers[CircuitTransformerEnum.Normal].IsExisting)
                 {
@@ -825,7 +824,7 @@ namespace RenroLin
                     }
                     m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].NameCode = NameCodeEnum.ProtectiveDeviceShortCircuit;
                     m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].NameCode = NameCodeEnum.ProtectiveDeviceOverload;
-                    if (m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UnDefined)
+                    if (m_ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                     {
                         m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].NameCode = NameCodeEnum.ProtectiveDeviceShortCircuit;
                         m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].NameCode = NameCodeEnum.ProtectiveDeviceOverload;
@@ -905,11 +904,11 @@ namespace RenroLin
                 if (((CircuitBusbarTrunking)m_ActiveTerminator).BtsUsed != null)
                 {
                     CircuitLayingConfiguration circuitLayingConfiguration = new CircuitLayingConfiguration();
-                    circuitLayingConfiguration.WiringCode3 = WiringCode3Enum.BareCableFreeInAir;
+                    circuitLayingConfiguration.WiringCode3 = WiringCode3Enum.BusbarLaying;
                     circuitLayingConfiguration.AmbientTemperature = ((CircuitBusbarTrunking)m_ActiveTerminator).AmbientTemperature;
                     // Busbar impedances are normalised with the secondary cable's Zbase, so that
                     // base must already be set.
-                    m_BrgBts[BrgBtsEnum.BtsInTerminator].BtsImpedances = ((CircuitBusbarTrunking)m_ActiveTerminator).BtsUsed.Impedances(m_Plant.NetworkDefinition.SystemFrequency, ((CircuitBusbarTrunking)m_ActiveTerminator).LiveConductorArrangement, ((CircuitBusbarTrunking)m_ActiveTerminator).EarthingArrangement, basebyLt: true, calcPe: false, ((CircuitBusbarTrunking)m_ActiveTerminator).DesignBasis, circuitLayingConfiguration, 1, 1.0 / m_BrgCables[CircuitCableEnum.Secondary].Zbase);
+                    m_BrgBts[BrgBtsEnum.BtsInTerminator].BtsImpedances = ((CircuitBusbarTrunking)m_ActiveTerminator).BtsUsed.Impedances(m_Plant.NetworkDefinition.SystemFrequency, ((CircuitBusbarTrunking)m_ActiveTerminator).LiveConductorArrangement, ((CircuitBusbarTrunking)m_ActiveTerminator).EarthingArrangement, true, false, ((CircuitBusbarTrunking)m_ActiveTerminator).DesignBasis, circuitLayingConfiguration, 1, 1.0 / m_BrgCables[CircuitCableEnum.Secondary].Zbase);
                 }
                 // Busbar trunking with no cables or UPS gives its layout to the primary cable, so
                 // the checks still have conductor data.
@@ -947,7 +946,7 @@ namespace RenroLin
                 {
                     if (cableItem.Key == CircuitCableEnum.Primary)
                     {
-                        if (m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.UnDefined)
+                        if (m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
                         {
                             cableItem.Value.LoadLaying.NumberOfCoresRequired = 3;
                         }
@@ -981,7 +980,7 @@ namespace RenroLin
                 {
                     // A protective-conductor impedance is calculated only for distributor
                     // terminators. Values are per unit of the cable's Zbase.
-                    cableItem.Value.CableImpedances = cableItem.Value.CableInCircuit.CableBts.Impedances(m_Plant.NetworkDefinition.SystemFrequency, cableItem.Value.LiveConductorArrangement, cableItem.Value.EarthingArrangement, basebyLt: false, calcPe: m_ActiveTerminator is CircuitDistributor, m_ActiveCircuit.DesignBasis, cableItem.Value.CableInCircuit.LayingConfiguration, cableItem.Value.CableInCircuit.NoOfParallelFeeders, 1.0 / cableItem.Value.Zbase);
+                    cableItem.Value.CableImpedances = cableItem.Value.CableInCircuit.CableBts.Impedances(m_Plant.NetworkDefinition.SystemFrequency, cableItem.Value.LiveConductorArrangement, cableItem.Value.EarthingArrangement, false, m_ActiveTerminator is CircuitDistributor, m_ActiveCircuit.DesignBasis, cableItem.Value.CableInCircuit.LayingConfiguration, cableItem.Value.CableInCircuit.NoOfParallelFeeders, 1.0 / cableItem.Value.Zbase);
                     cableItem.Value.SetCableBtsK2S2();
                 }
             }

@@ -92,7 +92,7 @@ namespace RenroLin
         /// <param name="checkCircuit"></param>
         /// <param name="clearSetLimits"></param>
         /// <param name="continueDownstream"></param>
-        public void CheckDistributorCircuits(CircuitDistributor distributor, FebCircuit checkCircuit, bool clearSetLimits, bool continueDownstream)
+        public void CheckDistributorCircuits(CircuitDistributor distributor, FebCircuit checkCircuit = null, bool clearSetLimits = false, bool continueDownstream = true)
         {
             // save current active distributor
             CircuitDistributor tempDistributor = m_ActiveDistributor;
@@ -186,7 +186,7 @@ namespace RenroLin
                     }
 
                     // the check may modify the function of the upstream short circuit protective device circuit
-                    CircuitProtectiveDeviceFunctionEnum tempFunction = CircuitProtectiveDeviceFunctionEnum.Unknown;
+                    CircuitProtectiveDeviceFunctionEnum tempFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                     // preserve data
                     if (m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
                     {
@@ -647,7 +647,7 @@ namespace RenroLin
             }
             else if (!(m_ActiveTerminator is CircuitFixedLoad) &&
                 (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload ||
-                faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit))
+                faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined))
             {
                 // an overload function is needed but the protective device does not provide any
                 ecInI1 = CheckDistributedLoadChecking(faultedCable, 45);
@@ -728,11 +728,11 @@ namespace RenroLin
                 // Small PVC cables from 0 to 4 mm² outside dwellings get a fixed current ceiling.
                 // Other sizes in that range keep I1In.
                 if (checkSmallCrossSectionalAreas &&
-                    m_BrgCables[faultedCable.Key].CableLaying.InsulationMaterial == InsulationMaterialEnum.Pvc && crossSectionalArea <= 4 &&
+                    m_BrgCables[faultedCable.Key].CableLaying.InsulationMaterial == InsulationMaterialEnum.PVC && crossSectionalArea <= 4 &&
                     crossSectionalArea > 0 && !DistributionBoardOperation.IsInDwelling(m_ActiveDistributor.DistributionBoardOperation))
                 {
-                    bool cableOnWall = m_BrgCables[faultedCable.Key].CableInCircuit.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.Wall ||
-                        m_BrgCables[faultedCable.Key].CableInCircuit.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.Tray;
+                    bool cableOnWall = m_BrgCables[faultedCable.Key].CableInCircuit.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.C ||
+                        m_BrgCables[faultedCable.Key].CableInCircuit.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.E;
                     I1InForSmallestCrossSectionalArea = I1In;
                     // Exact floating-point equality is used, so only section values stored exactly
                     // as 1.5, 2.5 or 4 match.
@@ -855,7 +855,7 @@ namespace RenroLin
                     {
                         I2 = Iz;
                     }
-                    else if (m_ActiveCircuit.FelDesign && crossSectionalArea <= 4 && m_BrgCables[faultedCable.Key].CableLaying.InsulationMaterial == InsulationMaterialEnum.Pvc)
+                    else if (m_ActiveCircuit.FelDesign && crossSectionalArea <= 4 && m_BrgCables[faultedCable.Key].CableLaying.InsulationMaterial == InsulationMaterialEnum.PVC)
                     {
                         if (m_ActiveCircuit.FelI2Iz)
                         {
@@ -869,7 +869,7 @@ namespace RenroLin
                 }
                 // This runs after the branches above, so it overrides them for miniature circuit
                 // breakers.
-                if (m_ActiveCircuit.DesignBasis == DesignBasisEnum.Belgium)
+                if (false) // DesignBasisEnum declares no Belgian design basis
                 {
                     // I2 == Iz for miniature circuit breakers, like for fuses
                     if (BreakerClassEnumStatic.IsMCB(pd.BreakerClass))
@@ -972,7 +972,7 @@ namespace RenroLin
                     {
                         ecIzL = -60;
                     }
-                    else if (m_ActiveCircuit.FelDesign && crossSectionalArea <= 4 && m_BrgCables[faultedCable.Key].CableLaying.InsulationMaterial == InsulationMaterialEnum.Pvc)
+                    else if (m_ActiveCircuit.FelDesign && crossSectionalArea <= 4 && m_BrgCables[faultedCable.Key].CableLaying.InsulationMaterial == InsulationMaterialEnum.PVC)
                     {
                         if (m_ActiveCircuit.FelI2Iz)
                         {
@@ -995,7 +995,7 @@ namespace RenroLin
             if (pd.IsThermalAdjustable(cpd.LFunctionApplied) && cpd.ThermalSetValueMin > cpd.ThermalSetValueMax)
             {
                 if (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload ||
-                    faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit ||
+                    faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined ||
                     faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsSwitch)
                 {
                     brgPD.ErrorCodesCommon[2] = 32;

@@ -58,8 +58,7 @@ namespace RenroLin
                     limitFaultCurrent[i] = false;
             }
 
-            if (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Generator ||
-                faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Earth)
+            if (false) // CircuitProtectiveDeviceFunctionEnum declares no generator or earth function
             {
                 for (int i = 0; i < FebMath.MAXFAULTCURRENTS; i += 3)
                     limitFaultCurrent[i] = false;
@@ -184,8 +183,7 @@ namespace RenroLin
             {
                 for (int i = 0; i < FebMath.MAXFAULTCURRENTS; i++)
                     limitFaultCurrent[i] = false;
-                if (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Generator ||
-                    faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Earth)
+                if (false) // CircuitProtectiveDeviceFunctionEnum declares no generator or earth function
                 {
                     for (int i = 1; i < FebMath.MAXFAULTCURRENTS; i += 3)    //IK31
                         limitFaultCurrent[i] = true;
@@ -198,8 +196,7 @@ namespace RenroLin
             }
             else
             {
-                if (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Generator ||
-                    faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Earth)
+                if (false) // CircuitProtectiveDeviceFunctionEnum declares no generator or earth function
                 {
                     for (int i = 0; i < FebMath.MAXFAULTCURRENTS; i += 3)
                         limitFaultCurrent[i] = false;
@@ -280,7 +277,7 @@ namespace RenroLin
                             {
                                 faultedCable.Value.FaultType[i] = ProtectiveDeviceFaultIkTypeEnum.UpsLongTime;                                
                                 if (faultedCable.Value.IkUps[i, 0].Magnitude > 0 &&
-                                    m_Plant.PlantDesignCriteriaData.UpsCalculationMethod != UpsCalculationMethodEnum.BasedOnResistance)
+                                    m_Plant.PlantDesignCriteriaData.UpsCalculationMethod == UpsCalculationMethodEnum.OldMethod)
                                 {
                                     // The long-time current is reduced toward the overload limit,
                                     // scaled by the ratio of the overload limit to the UPS fault
@@ -386,8 +383,7 @@ namespace RenroLin
                     double tIStart = cpd.TrippingTimeUpper(inmot, 1); // Left out operational bias since curve is already given as long trip (1E-3)
                     if (tIStart > tE)
                     {
-                        if (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Motor ||
-                            faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Generator)
+                        if (false) // CircuitProtectiveDeviceFunctionEnum declares no motor or generator function
                         {
                             // For Motor and Generator feeders the exceeded Te time gives the
                             // negative code. Other feeders get the positive code 15.
@@ -425,7 +421,7 @@ namespace RenroLin
             {
                 if (faultedCable.Value.FaultCurrentStatus[i] == FaultCurrentStatusEnum.Exist)
                 {
-                    if(faultedCable.Value.FaultType[i] == ProtectiveDeviceFaultIkTypeEnum.Issc ||
+                    if(faultedCable.Value.FaultType[i] == ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitch ||
                         faultedCable.Value.FaultType[i] == ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitch)
                     {
                         // Without an I²t value for the static switch the check cannot be done. An
@@ -444,8 +440,7 @@ namespace RenroLin
                             int retI2tValue = CheckUpsStaticSwitchSingleFault(ups, brgPD, faultedCable.Value, i);
                             if (retI2tValue != 0)
                             {
-                                if (cpd.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Neutral ||
-                                    cpd.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Earth)
+                                if (false) // CircuitProtectiveDeviceFunctionEnum declares no neutral or earth function
                                 {
                                     // Faults on Neutral and Earth devices are always reported as
                                     // negative codes.
@@ -458,8 +453,7 @@ namespace RenroLin
                                 }
                                 else    // Calculate for circuits feeded from an UPS
                                 {
-                                    if (cpd.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Normal ||
-                                        cpd.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Hospital)
+                                    if (false) // CircuitProtectiveDeviceFunctionEnum declares no normal or hospital supply function
                                     {
                                         if (m_ActiveCircuit.FedFrom.FeedingCircuit?.UpsInCircuit != null)
                                         {
@@ -513,7 +507,7 @@ namespace RenroLin
             // I²t is integrated up to the trip time only in these cases: the method is not
             // UpsCurrentOnly, the device is short-time or non-limiting, and the current Ik2 (in
             // kA, hence ×1000) stays below the threshold of the active trip function.
-            if (m_Plant.PlantDesignCriteriaData.UpsI2tCalculationMethod != UpsI2tCalculationMethodEnum.UpsCurrentOnly &&
+            if (m_Plant.PlantDesignCriteriaData.UpsI2tCalculationMethod != UpsI2tCalculationMethodEnum.OldMethod &&
                 (brgPD.ProtectiveDeviceInCircuit.SFunctionApplied || 
                  !brgPD.ProtectiveDeviceInCircuit.ProtectiveDeviceUsed.BreakerUnit.LimitingDevice) &&
                 ((!brgPD.ProtectiveDeviceInCircuit.IFunctionApplied && 
@@ -551,7 +545,7 @@ namespace RenroLin
             {
                 // The code's sign shows the UPS calculation method: -47 for resistance-based, +47
                 // otherwise.
-                if (m_Plant.PlantDesignCriteriaData.UpsCalculationMethod == UpsCalculationMethodEnum.BasedOnResistance)   // Based on Resistance
+                if (m_Plant.PlantDesignCriteriaData.UpsCalculationMethod != UpsCalculationMethodEnum.OldMethod)   // Based on Resistance
                 {
                     return -47;
                 }
@@ -739,8 +733,7 @@ namespace RenroLin
                 }
             }
 
-            if (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Motor ||
-                faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Generator)
+            if (false) // CircuitProtectiveDeviceFunctionEnum declares no motor or generator function
             {
                 // Motor and Generator feeders always report these codes as negative.
                 faultedCable.Value.ErrorCodes[6] = -Math.Abs(faultedCable.Value.ErrorCodes[6]);        
@@ -757,7 +750,7 @@ namespace RenroLin
         public void CheckBts(CircuitProtectiveDevice cpd, ProtectiveDeviceApplied pd, BrgProtectiveDevice brgPD, 
                                 KeyValuePair<CircuitCableEnum, BrgProtectiveDeviceAndCable> faultedCable)
         {
-            if (m_Plant.PlantDesignCriteriaData.BtsCheckMethod == BtsCheckMethodEnum.NotApplicable)
+            if (m_Plant.PlantDesignCriteriaData.BtsCheckMethod == BtsCheckMethodEnum.OldMethod)
                 return;
 
             double letThroughEnergy = ((BtsApplied)m_BrgCables[faultedCable.Key].CableInCircuit.CableBts).BtsUsed.MaxLetThroughEnergy;

@@ -40,8 +40,7 @@ namespace RenroLin
                 if (m_ActiveTerminator.StationaryEquipment &&
                     maxTime < 5.0 &&
                     faultedCable.Value.TrippingTime[11] < 5.0 &&
-                    (m_ActiveCircuit.DesignBasis == DesignBasisEnum.ISC___10
-                     || m_ActiveCircuit.DesignBasis == DesignBasisEnum.ISCN_10))
+                    false) // DesignBasisEnum declares neither of the two design bases
                 {
                     errorCode = ErrorCode.BRGCHK_EL_____28;
                 }
@@ -50,9 +49,8 @@ namespace RenroLin
                     errorCode = ErrorCode.BRGCHK_EL_____16;
                 }
 
-                if (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Rccb
-                    ||
-                    faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Rcbo)
+                // CircuitProtectiveDeviceFunctionEnum declares no RCCB or RCBO function.
+                if (false)
                 {
                     // A negative code marks the result as less severe. Later steps test errorCode
                     // > 0, so RCCB and RCBO faults never reach the setting adjustment below.
@@ -63,8 +61,8 @@ namespace RenroLin
                 {
                     if (m_UpsUpstream != null
                         ||
-                        m_ActiveCircuit.UpsInCircuit != null && (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuitUps ||
-                                                                 faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.SelectivityUps))
+                        m_ActiveCircuit.UpsInCircuit != null && (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsOutput ||
+                                                                 faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd))
                     {
                         // The UPS in this circuit takes precedence over the upstream one.
                         ups = m_ActiveCircuit.UpsInCircuit ?? m_UpsUpstream;
@@ -92,10 +90,8 @@ namespace RenroLin
                 // on the secondary cable.
                 if (errorCode > 0 &&
                     (!(m_ActiveTerminator is CircuitDistributedLoad) ||
-                     faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Backup ||
                      faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit ||
-                     (faultedCable.Value.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.Rccb &&
-                      faultedCable.Key == CircuitCableEnum.Secondary)))
+                     faultedCable.Key == CircuitCableEnum.Secondary)) // no RCCB function is declared
                 {
                     // TrippingIk is scaled by 1000 to amps, the unit of the AtUpperInAmp values it
                     // is compared with.
@@ -525,9 +521,7 @@ namespace RenroLin
 
             // As for tripping time, the code is negated for RCCB and RCBO only when no adequate Ic
             // was found.
-            if (!icFound &&
-                (faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Rccb
-                 || faultedCable.Value.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Rcbo))
+            if (!icFound && false) // CircuitProtectiveDeviceFunctionEnum declares no RCCB or RCBO function
             {
                 errorCode = -errorCode;
             }

@@ -3,7 +3,6 @@ using System.Numerics;
 using MelmeVik;
 using FebUtil;
 using FebUtil.Entities;
-using FebUtil.Functions;
 
 namespace RenroLin
 {
@@ -12,7 +11,7 @@ namespace RenroLin
         /*
          *  calculus of external touch voltage tripping time limit
          */
-        public double CalculateTouchVoltageTrippingTimeLimit(bool fuse)
+        public double CalculateTouchVoltageTrippingTimeLimit(bool fuse = false)
         {
             // generalCircuit is set only when the circuit has a design basis other than the enum
             // default. That case skips the voltage table and instead uses the national fixed-time
@@ -558,7 +557,7 @@ namespace RenroLin
 
 
         // add to or withdraw current vectors from circuit terminator (Junction Box) or upstream distributors
-        public void AggregateLoadCurrents(double factorActual, double factorOriginal, CircuitDistributor distributor, CircuitTermination circuitTerminator)
+        public void AggregateLoadCurrents(double factorActual, double factorOriginal, CircuitDistributor distributor, CircuitTermination circuitTerminator = null)
         {
             CircuitDistributor upstreamDistributor;
             // Index 0 to 2 hold the phases and index 3 is presumably the neutral. Every array here
@@ -582,8 +581,7 @@ namespace RenroLin
             // Only junction boxes that aggregate loads themselves receive the local, non-upstream
             // currents. Fixed-load and motor junction boxes are skipped.
             if (circuitTerminator != null && circuitTerminator is JunctionBox && 
-                ((JunctionBox)circuitTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.FixedLoads &&
-                ((JunctionBox)circuitTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.MotorLoads)
+                ((JunctionBox)circuitTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.Heater)  // JunctionBoxLoadTypeEnum declares no motor loads
             {
                 for (var i = 0; i < 4; i++)
                 {
@@ -755,8 +753,7 @@ namespace RenroLin
             // the same recursion.
             distributor.AggregatedLoadCurrents = null;
 
-            if (distributor is JunctionBox && ((JunctionBox)distributor).JunctionBoxUsage != JunctionBoxLoadTypeEnum.FixedLoads &&
-                                              ((JunctionBox)distributor).JunctionBoxUsage != JunctionBoxLoadTypeEnum.MotorLoads)     // junction box with equipot. bonding
+            if (distributor is JunctionBox && ((JunctionBox)distributor).JunctionBoxUsage != JunctionBoxLoadTypeEnum.Heater)     // junction box with equipot. bonding
             {
                 // JB as load circuit for aggregation
                 EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, distributor.FeedingCircuit);

@@ -269,7 +269,7 @@ namespace RenroLin
         /// </summary>
         public void UpdateDistributedLoadCurrents(CircuitDistributedLoad distributedLoad, int transformersPhaseDisplacement)
         {
-            LiveConductorArrangementEnum liveConductorArrangement = LiveConductorArrangementEnum.Line1_Line2_Line3_And_Neutral;
+            LiveConductorArrangementEnum liveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
             Complex[] loadCurrents = new Complex[4];
             Complex[] loadCurrentsPerResistor = new Complex[4];
 
@@ -299,25 +299,25 @@ namespace RenroLin
             {
                 // Picks the starting connection of the rotation. Three lines with neutral start at
                 // L1-N, and three lines without neutral start at L1-L2.
-                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line1_Line2_Line3_And_Neutral)
+                if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
                 {
-                    liveConductorArrangement = LiveConductorArrangementEnum.Line1_And_Neutral;
+                    liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                 }
-                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line1_Line2_Line3)
+                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
                 {
-                    liveConductorArrangement = LiveConductorArrangementEnum.Line1_And_Line2;
+                    liveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                 }
-                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line1_Line2_And_Neutral)
+                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                 {
-                    liveConductorArrangement = LiveConductorArrangementEnum.Line1_And_Neutral;
+                    liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                 }
-                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line3_Line1_And_Neutral)
+                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L3_N)
                 {
-                    liveConductorArrangement = LiveConductorArrangementEnum.Line3_And_Neutral;
+                    liveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                 }
-                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line2_Line3_And_Neutral)
+                else if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L2_L3_N)
                 {
-                    liveConductorArrangement = LiveConductorArrangementEnum.Line2_And_Neutral;
+                    liveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                 }
 
                 // Each load is placed on the current connection and then the connection advances.
@@ -348,59 +348,59 @@ namespace RenroLin
                     switch (liveConductorArrangement)
                     {
                         // The line-to-line rotation cycles L1-L2, L3-L1, L2-L3.
-                        case LiveConductorArrangementEnum.Line1_And_Line2:
-                            liveConductorArrangement = LiveConductorArrangementEnum.Line3_And_Line1;
+                        case LiveConductorArrangementEnum.L1_L2:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                             break;
 
-                        case LiveConductorArrangementEnum.Line3_And_Line1:
-                            liveConductorArrangement = LiveConductorArrangementEnum.Line2_And_Line3;
+                        case LiveConductorArrangementEnum.L1_L3:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                             break;
 
-                        case LiveConductorArrangementEnum.Line2_And_Line3:
-                            liveConductorArrangement = LiveConductorArrangementEnum.Line1_And_Line2;
+                        case LiveConductorArrangementEnum.L2_L3:
+                            liveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                             break;
 
                         // For L3 L1 N the cycle alternates between L1-N and L3-N. Otherwise it
                         // moves on to L2-N.
-                        case LiveConductorArrangementEnum.Line1_And_Neutral:
-                            if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line3_Line1_And_Neutral)
+                        case LiveConductorArrangementEnum.L1_N:
+                            if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L3_N)
                             {
                                 // two lines with neutral alternate between their two connections
-                                liveConductorArrangement = LiveConductorArrangementEnum.Line3_And_Neutral;
+                                liveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                             }
                             else
                             {
-                                liveConductorArrangement = LiveConductorArrangementEnum.Line2_And_Neutral;
+                                liveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                             }
 
                             break;
 
                         // For L1 L2 N the cycle alternates between L2-N and L1-N. Otherwise it
                         // moves on to L3-N.
-                        case LiveConductorArrangementEnum.Line2_And_Neutral:
-                            if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line1_Line2_And_Neutral)
+                        case LiveConductorArrangementEnum.L2_N:
+                            if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                             {
                                 // two lines with neutral alternate between their two connections
-                                liveConductorArrangement = LiveConductorArrangementEnum.Line1_And_Neutral;
+                                liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                             }
                             else
                             {
-                                liveConductorArrangement = LiveConductorArrangementEnum.Line3_And_Neutral;
+                                liveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                             }
 
                             break;
 
                         // For L2 L3 N the cycle alternates between L3-N and L2-N. Otherwise it
                         // wraps to L1-N.
-                        case LiveConductorArrangementEnum.Line3_And_Neutral:
-                            if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.Line2_Line3_And_Neutral)
+                        case LiveConductorArrangementEnum.L3_N:
+                            if (distributedLoad.LiveConductorArrangement == LiveConductorArrangementEnum.L2_L3_N)
                             {
                                 // two lines with neutral alternate between their two connections
-                                liveConductorArrangement = LiveConductorArrangementEnum.Line2_And_Neutral;
+                                liveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                             }
                             else
                             {
-                                liveConductorArrangement = LiveConductorArrangementEnum.Line1_And_Neutral;
+                                liveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                             }
 
                             break;
@@ -509,7 +509,7 @@ namespace RenroLin
                 // Each zigzag-side current is spread over two cores, which gives (2a-b-c)/3. For a
                 // balanced set this equals a itself, because b+c = -a.
                 h = 3 * h;
-                if (vectorGroup == VectorGroupEnum.Dz8)
+                if (vectorGroup == VectorGroupEnum.Dz6)
                 {
                     // phase revert
                     h = 0 - h;
@@ -687,7 +687,7 @@ namespace RenroLin
             if (pd == null)
             {
                 // with short circuit only overcurrent is also considered
-                if (circuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit)
+                if (circuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.Combined)
                 {
                     return;
                 }
@@ -713,41 +713,41 @@ namespace RenroLin
             {
                 // An unspecified arrangement is treated as all three lines. Neutral is not part of
                 // pdRating, which covers L1..L3 only.
-                case LiveConductorArrangementEnum.Not_Specified:
-                case LiveConductorArrangementEnum.Line1_Line2_Line3_And_Neutral:
-                case LiveConductorArrangementEnum.Line1_Line2_Line3:
+                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
+                case LiveConductorArrangementEnum.L1_L2_L3_N:
+                case LiveConductorArrangementEnum.L1_L2_L3:
                     pdRating[0] = overloadSetValue;
                     pdRating[1] = overloadSetValue;
                     pdRating[2] = overloadSetValue;
                     break;
 
-                case LiveConductorArrangementEnum.Line1_And_Line2:
-                case LiveConductorArrangementEnum.Line1_Line2_And_Neutral:
+                case LiveConductorArrangementEnum.L1_L2:
+                case LiveConductorArrangementEnum.L1_L2_N:
                     pdRating[0] = overloadSetValue;
                     pdRating[1] = overloadSetValue;
                     break;
 
-                case LiveConductorArrangementEnum.Line3_And_Line1:
-                case LiveConductorArrangementEnum.Line3_Line1_And_Neutral:
+                case LiveConductorArrangementEnum.L1_L3:
+                case LiveConductorArrangementEnum.L1_L3_N:
                     pdRating[0] = overloadSetValue;
                     pdRating[2] = overloadSetValue;
                     break;
 
-                case LiveConductorArrangementEnum.Line2_And_Line3:
-                case LiveConductorArrangementEnum.Line2_Line3_And_Neutral:
+                case LiveConductorArrangementEnum.L2_L3:
+                case LiveConductorArrangementEnum.L2_L3_N:
                     pdRating[1] = overloadSetValue;
                     pdRating[2] = overloadSetValue;
                     break;
 
-                case LiveConductorArrangementEnum.Line1_And_Neutral:
+                case LiveConductorArrangementEnum.L1_N:
                     pdRating[0] = overloadSetValue;
                     break;
 
-                case LiveConductorArrangementEnum.Line2_And_Neutral:
+                case LiveConductorArrangementEnum.L2_N:
                     pdRating[1] = overloadSetValue;
                     break;
 
-                case LiveConductorArrangementEnum.Line3_And_Neutral:
+                case LiveConductorArrangementEnum.L3_N:
                     pdRating[2] = overloadSetValue;
                     break;
             }

@@ -78,14 +78,14 @@ namespace RenroLin
             this.m_UpstreamTransformer = false;
             this.m_UpstreamTransformerIs3Phase = false;
             this.m_UpsUpstream = null;
-            this.m_UpsUpstreamVectorGroup = VectorGroupEnum.Dyn11;
+            this.m_UpsUpstreamVectorGroup = VectorGroupEnum.Dy11;
             this.m_UpsUpstreamCurrentRatio = 1.0;
             this.m_ITsystemSuppliedFromTNsystemLxN = false;
             this.m_TNsystemSuppliedFromITsystemLxLy = false;
             this.m_TransformersPhaseDisplacement = 0;
             // With a test-button RCCB used for insulation monitoring, its rated residual current
             // is the starting value; any smaller positive rating found upstream replaces it.
-            if (this.m_Plant.PlantDesignCriteriaData.PlantInsulationMonitoring == InsulationMonitoringEnum.TestButtonInPlantRccb)
+            if (this.m_Plant.PlantDesignCriteriaData.PlantInsulationMonitoring == InsulationMonitoringEnum.RCD)
             {
                 this.m_UpstreamRcdIn = this.m_Plant.PlantDesignCriteriaData.PlantInsulationMonitoringRatedResidualIn;
             }
@@ -135,7 +135,7 @@ namespace RenroLin
             if (activeDistributor != null)
             {
                 distributor = this.m_ActiveDistributor;
-                this.m_EarthElectrodeExistUpstream |= distributor.EarthElectrode != EarthElectrodeEnum.None;
+                this.m_EarthElectrodeExistUpstream |= distributor.EarthElectrode != EarthElectrodeEnum.NoElectrode;
                 this.m_EquipotentialBondingExistUpstream |= distributor.EquipotentialBonding;
                 this.m_TNsystemSuppliedFromITsystemLxLy = distributor.TNsystemSuppliedFromITsystemLxLy;
                 this.m_ITsystemSuppliedFromTNsystemLxN = distributor.ITsystemSuppliedFromTNsystemLxN;
@@ -200,7 +200,7 @@ namespace RenroLin
                     // overload device open.
                     if (this.m_UpsUpstream == null)
                     {
-                        if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit == null) || (this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit))
+                        if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit == null) || (this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined))
                         {
                             if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit == null) && (circuit.OverloadCircuitProtectiveDevice != null))
                             {
@@ -242,7 +242,7 @@ namespace RenroLin
                                 this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit = circuit.ShortCircuitCircuitProtectiveDevice;
                                 if (this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit != null)
                                 {
-                                    this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit;
+                                    this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                                 }
                                 else
                                 {
@@ -476,13 +476,13 @@ namespace RenroLin
                             // one resets it to Dyn11. Current ratios multiply along the path.
                             if (this.m_UpsUpstream == null)
                             {
-                                if (this.m_UpsUpstreamVectorGroup == VectorGroupEnum.Dyn11)
+                                if (this.m_UpsUpstreamVectorGroup == VectorGroupEnum.Dy11)
                                 {
                                     this.m_UpsUpstreamVectorGroup = transformer.VectorGroup;
                                 }
                                 else
                                 {
-                                    this.m_UpsUpstreamVectorGroup = VectorGroupEnum.Dyn11;
+                                    this.m_UpsUpstreamVectorGroup = VectorGroupEnum.Dy11;
                                 }
                                 this.m_UpsUpstreamCurrentRatio *= transformer.TransformerRatio(false);
                             }
@@ -503,7 +503,7 @@ namespace RenroLin
                         }
                         if (!this.m_UpstreamTransformer)
                         {
-                            if (distributor.ParentDistributor.EarthElectrode != EarthElectrodeEnum.None)
+                            if (distributor.ParentDistributor.EarthElectrode != EarthElectrodeEnum.NoElectrode)
                             {
                                 this.m_EarthElectrodeExistUpstream = true;
                             }
@@ -565,7 +565,7 @@ namespace RenroLin
                     if (((CircuitBusbarTrunking) this.m_ActiveDistributor).BtsUsed != null)
                     {
                         CircuitLayingConfiguration laying2 = new CircuitLayingConfiguration();
-                        laying2.WiringCode3 = WiringCode3Enum.Unknown;
+                        laying2.WiringCode3 = WiringCode3Enum.NotRelevant;
                         laying2.AmbientTemperature = ((CircuitBusbarTrunking)(trunking2 = (CircuitBusbarTrunking) this.m_ActiveDistributor)).AmbientTemperature;
                         // The impedances are divided by the primary cable's Zbase, which gives
                         // them in per-unit.

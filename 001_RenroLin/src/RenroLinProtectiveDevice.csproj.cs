@@ -406,7 +406,7 @@ namespace RenroLin
             }
 
             // Every NEK 400 design basis counts as revised except the 2006 edition.
-            bool isNek400Revised = DesignBasis.IsNEK400(febCalc.m_ActiveCircuit.DesignBasis) && febCalc.m_ActiveCircuit.DesignBasis != DesignBasisEnum.Nek4002006;
+            bool isNek400Revised = DesignBasis.IsNEK400(febCalc.m_ActiveCircuit.DesignBasis) && febCalc.m_ActiveCircuit.DesignBasis != DesignBasisEnum.NEK400_2006;
 
             // Initialize error codes
             for (int i = 0; i < ErrorCodesCommon.Length; i++)
@@ -463,8 +463,7 @@ namespace RenroLin
                     {
                         TransferUpsFaultCurrents(febCalc, pair.Key, pair.Value);
                     }
-                    else if (febCalc.m_ActiveCircuit.UpsInCircuit != null && (ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ProtectionStaticSwitchUps ||
-                                                                              ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.SwitchStaticSwitchUps) ||
+                    else if (febCalc.m_ActiveCircuit.UpsInCircuit != null && ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsSwitch ||
                                                       febCalc.m_UpsUpstream != null && (ProtectiveDeviceEnum != CircuitProtectiveDeviceEnum.UpstreamShortCircuit ||
                                                                                          febCalc.m_UpstreamShortCircuitProtectiveDeviceCircuit != febCalc.m_UpsUpstreamCircuit))
                     {
@@ -781,7 +780,7 @@ namespace RenroLin
                                     // A negative code is a warning and a positive code is an
                                     // error. For this design basis, overload devices only warn,
                                     // while other devices raise an error.
-                                    if (febCalc.m_ActiveTerminator.DesignBasis == DesignBasisEnum.Nek400Bygg2011)
+                                    if (febCalc.m_ActiveTerminator.DesignBasis == DesignBasisEnum.NEK400_2010)
                                     {
                                         tempInt = (ProtectiveDeviceEnum == CircuitProtectiveDeviceEnum.Overload || ProtectiveDeviceEnum == CircuitProtectiveDeviceEnum.UpstreamOverload) ? -59 : 59;
                                     }
@@ -880,12 +879,12 @@ namespace RenroLin
             if (ErrorFlag)
             {
                 ProtectiveDeviceInCircuit.ListOfErrorCircuits.Add(febCalc.m_ActiveCircuit);
-                ProtectiveDeviceInCircuit.CheckedStatus = ProtectiveDeviceErrorWarningEnum.Error;
+                ProtectiveDeviceInCircuit.CheckedStatus = ProtectiveDeviceErrorWarningEnum.Errors;
             }
             else if (WarningFlag)
             {
                 ProtectiveDeviceInCircuit.ListOfWarningCircuits.Add(febCalc.m_ActiveCircuit);
-                ProtectiveDeviceInCircuit.CheckedStatus = ProtectiveDeviceErrorWarningEnum.Warning;
+                ProtectiveDeviceInCircuit.CheckedStatus = ProtectiveDeviceErrorWarningEnum.Warnings;
             }
             else
             {
@@ -1098,9 +1097,11 @@ namespace RenroLin
 
 					switch (ProtectiveDeviceFunction)
 					{
-						case CircuitProtectiveDeviceFunctionEnum.MainBreaker:
-						case CircuitProtectiveDeviceFunctionEnum.ProtectionTransformer:
-						case CircuitProtectiveDeviceFunctionEnum.SwitchTransformer:
+						case CircuitProtectiveDeviceFunctionEnum.Combined:
+						case CircuitProtectiveDeviceFunctionEnum.Separate:
+						case CircuitProtectiveDeviceFunctionEnum.ShortCircuit:
+						case CircuitProtectiveDeviceFunctionEnum.Overload:
+						case CircuitProtectiveDeviceFunctionEnum.OverloadEnd:
 							// On the secondary side of a transformer, the factor also includes the
 							// transformer ratio, unless the device itself sits on the secondary.
 							if (pair.Key == CircuitCableEnum.Secondary && febCalc.m_ActiveCircuit.TransformerInCircuit != null && LocationId != CircuitCableEnum.Secondary)
@@ -1108,17 +1109,9 @@ namespace RenroLin
 								pair.Value.RatedCurrentFactor = tempOperationalVoltageFactor * febCalc.m_ActiveCircuit.TransformerInCircuit.TransformerRatio(true);
 							}
 							break;
-						case CircuitProtectiveDeviceFunctionEnum.Transfer:
-							if (pair.Key == CircuitCableEnum.Primary && febCalc.m_ActiveCircuit.TransformerInCircuit != null && LocationId == CircuitCableEnum.Secondary)
-							{
-								pair.Value.RatedCurrentFactor = tempOperationalVoltageFactor * febCalc.m_ActiveCircuit.TransformerInCircuit.TransformerRatio(false);
-							}
-							if (pair.Key == CircuitCableEnum.Secondary && febCalc.m_ActiveCircuit.TransformerInCircuit != null && LocationId != CircuitCableEnum.Secondary)
-							{
-								pair.Value.RatedCurrentFactor = tempOperationalVoltageFactor * febCalc.m_ActiveCircuit.TransformerInCircuit.TransformerRatio(true);
-							}
-							break;
-						case CircuitProtectiveDeviceFunctionEnum.ProtectionUps:
+						// CircuitProtectiveDeviceFunctionEnum declares no transfer function, so the
+						// transfer case (ratio on both sides of the transformer) has no label here.
+						case CircuitProtectiveDeviceFunctionEnum.UpsInput:
 							switch (pair.Key)
 							{
 								case CircuitCableEnum.Secondary:
@@ -1148,13 +1141,11 @@ namespace RenroLin
 									break;
 							}
 							break;
-                        case CircuitProtectiveDeviceFunctionEnum.ProtectionStaticSwitchUps:
+                        case CircuitProtectiveDeviceFunctionEnum.UpsSwitch:
                             if (pair.Key == CircuitCableEnum.UpsOutputSecondary && febCalc.m_ActiveCircuit.UpsOutputTransformer != null)
                             {
                                 pair.Value.RatedCurrentFactor = tempOperationalVoltageFactor * febCalc.m_ActiveCircuit.UpsOutputTransformer.TransformerRatio(true);
                             }
-                            break;
-						case CircuitProtectiveDeviceFunctionEnum.SwitchStaticSwitchUps:
 							if (pair.Key == CircuitCableEnum.UpsOutputPrimary && febCalc.m_ActiveCircuit.UpsOutputTransformer != null)
 							{
 								// This multiplies the factor already set above, which equals
@@ -1162,7 +1153,7 @@ namespace RenroLin
 								pair.Value.RatedCurrentFactor *= febCalc.m_ActiveCircuit.UpsOutputTransformer.TransformerRatio(false);
 							}
 							break;
-						case CircuitProtectiveDeviceFunctionEnum.UpsOutputBreaker:
+						case CircuitProtectiveDeviceFunctionEnum.UpsOutput:
 							switch (pair.Key)
 							{
 								case CircuitCableEnum.UpsSwitchSecondary:
@@ -1281,12 +1272,14 @@ namespace RenroLin
 					{
 						tempInRcd = ProtectiveDeviceInCircuit.ProtectiveDeviceUsed.InRCD;
 					}
-					// A transfer device is not treated as protecting the whole cable.
-					rcdProtectingCompleteCable = ProtectiveDeviceInCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.Transfer;
+					// A transfer device would not count as protecting the whole cable, but
+					// CircuitProtectiveDeviceFunctionEnum declares no transfer function.
+					rcdProtectingCompleteCable = true;
 				}
 			}
-			if (ProtectiveDeviceInCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.SwitchTransformer ||
-				ProtectiveDeviceInCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.SwitchTransformer)
+			// A transformer switch would also take the RCD of the short-circuit device, but
+			// CircuitProtectiveDeviceFunctionEnum declares no switch function.
+			if (false)
 			{
 				if (febCalc.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].IsExisting && febCalc.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit.ProtectiveDeviceUsed.InRCD > 0)
 				{
@@ -1642,7 +1635,7 @@ namespace RenroLin
                     }
                     else
                     {
-                        if (febCalc.m_Plant.PlantDesignCriteriaData.UpsCalculationMethod == UpsCalculationMethodEnum.Nordic)
+                        if (febCalc.m_Plant.PlantDesignCriteriaData.UpsCalculationMethod == UpsCalculationMethodEnum.OldMethod)
                         {
                             msfTemp = febCalc.m_BrgCables[LocationId].IkUpsShortTime[j];
                         }

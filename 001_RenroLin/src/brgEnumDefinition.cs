@@ -1,4 +1,3 @@
-using FebObj;
 
 namespace RenroLin {
     #region BrgBtsEnum ===
@@ -190,6 +189,17 @@ namespace RenroLin {
 
     }
 
+    #endregion
+    #region PhaseEnum ===
+    /// <summary>
+    /// Index of a conductor in the four-element current and voltage vectors (L1, L2, L3, N).
+    /// </summary>
+    public enum PhaseEnum {
+        L1,
+        L2,
+        L3,
+        N
+    }
     #endregion
     #region ProtectiveDeviceFaultIkTypeEnum===
     public enum ProtectiveDeviceFaultIkTypeEnum {

@@ -2,9 +2,6 @@ namespace RalriRex.IfcEntities
 {
   using System.Collections.Generic;
   using System.Linq;
-  using PriletixUtil;
-  using PriletixGui.Controls;
-  using Welralix;
 
   using StepFile;
 

@@ -1,9 +1,6 @@
 namespace RalriRex.IfcEntities
 {
   using System.Collections.Generic;
-  using PriletixUtil;
-  using PriletixGui.Controls;
-  using Welralix;
 
   using StepFile;
 

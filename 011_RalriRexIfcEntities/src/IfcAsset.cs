@@ -1,9 +1,6 @@
 namespace RalriRex.IfcEntities
 {
   using System.Linq;
-  using PriletixUtil;
-  using PriletixGui.Controls;
-  using Welralix;
 
   using StepFile;
 

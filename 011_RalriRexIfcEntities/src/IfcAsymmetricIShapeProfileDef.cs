@@ -1,8 +1,5 @@
 namespace RalriRex.IfcEntities
 {
-  using PriletixUtil;
-  using PriletixGui.Controls;
-  using Welralix;
 
   using StepFile;
 

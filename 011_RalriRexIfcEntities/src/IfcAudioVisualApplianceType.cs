@@ -67,6 +67,6 @@ public class IfcAudioVisualApplianceType : IfcFlowTerminalType {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

@@ -55,6 +55,6 @@ public class IfcAxis1Placement : IfcPlacement {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_Axis, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_Axis, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

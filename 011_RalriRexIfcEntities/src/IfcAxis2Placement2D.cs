@@ -54,6 +54,6 @@ public class IfcAxis2Placement2D : IfcPlacement {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_RefDirection, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_RefDirection, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

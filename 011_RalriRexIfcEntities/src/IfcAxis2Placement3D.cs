@@ -59,7 +59,7 @@ public class IfcAxis2Placement3D : IfcPlacement {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_Axis, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_RefDirection, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_Axis, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_RefDirection, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

@@ -66,7 +66,7 @@ public class IfcBlobTexture : IfcSurfaceTexture {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_RasterFormat, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_RasterCode, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_RasterFormat, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_RasterCode, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

@@ -70,8 +70,8 @@ public class IfcBlock : IfcCsgPrimitive3D {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_XLength, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_YLength, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_ZLength, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_XLength, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_YLength, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_ZLength, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

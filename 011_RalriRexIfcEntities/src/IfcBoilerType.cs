@@ -74,6 +74,6 @@ public class IfcBoilerType : IfcEnergyConversionDeviceType {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

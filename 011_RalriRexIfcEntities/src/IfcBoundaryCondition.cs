@@ -51,6 +51,6 @@ public abstract class IfcBoundaryCondition : RalriRexBaseObject {
   public override void GenerateStepRepresentation(IfcStepFile ifcFile) {
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_Name, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_Name, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

@@ -74,12 +74,12 @@ public class IfcBoundaryEdgeCondition : IfcBoundaryCondition {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_TranslationalStiffnessByLengthX, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_TranslationalStiffnessByLengthY, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_TranslationalStiffnessByLengthZ, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_TranslationalStiffnessByLengthX, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_TranslationalStiffnessByLengthY, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_TranslationalStiffnessByLengthZ, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
     // Keep the rotational writes after the translational ones to mirror the parse order.
-    ifcFile.RepresentAttribute(_RotationalStiffnessByLengthX, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_RotationalStiffnessByLengthY, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_RotationalStiffnessByLengthZ, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_RotationalStiffnessByLengthX, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_RotationalStiffnessByLengthY, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_RotationalStiffnessByLengthZ, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

@@ -62,8 +62,8 @@ public class IfcBoundaryFaceCondition : IfcBoundaryCondition {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_TranslationalStiffnessByAreaX, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_TranslationalStiffnessByAreaY, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_TranslationalStiffnessByAreaZ, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_TranslationalStiffnessByAreaX, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_TranslationalStiffnessByAreaY, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_TranslationalStiffnessByAreaZ, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

@@ -65,6 +65,6 @@ public class IfcBoundaryNodeConditionWarping : IfcBoundaryNodeCondition {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_WarpingStiffness, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_WarpingStiffness, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

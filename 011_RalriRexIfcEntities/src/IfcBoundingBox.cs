@@ -70,9 +70,9 @@ public class IfcBoundingBox : IfcGeometricRepresentationItem {
     base.GenerateStepRepresentation(ifcFile);
 
     // Generating StepRepresentation from explicit attributes
-    ifcFile.RepresentAttribute(_Corner, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_XDim, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_YDim, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
-    ifcFile.RepresentAttribute(_ZDim, _StepId, _AttributeNo++, ref _StepRepresentation, notFirst:false);
+    ifcFile.RepresentAttribute(_Corner, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_XDim, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_YDim, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+    ifcFile.RepresentAttribute(_ZDim, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
   }
 }}

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using F3DUtilities;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

@@ -1,4 +1,3 @@
-using F3DUtilities;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

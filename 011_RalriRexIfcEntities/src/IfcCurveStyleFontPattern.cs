@@ -1,4 +1,3 @@
-using log4net;
 using System.Drawing.Design;
 using RalriRex.StepFile;
 

@@ -1,6 +1,5 @@
 using MelmeVik;
 
-using PriletixGui;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,4 +1,3 @@
-using log4net;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;

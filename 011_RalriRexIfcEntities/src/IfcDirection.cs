@@ -1,4 +1,3 @@
-using log4net;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RalriRex.StepFile;
-using RalriRex.IfcTypes;
 
 namespace RalriRex.IfcEntities
 {

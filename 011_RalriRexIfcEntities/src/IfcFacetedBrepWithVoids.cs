@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using BrepExtension = MelmeVik.BrepExtension;
 
 using RalriRex.StepFile;
 

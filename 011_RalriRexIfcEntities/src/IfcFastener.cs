@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using BrepExtension = MelmeVik.BrepExtension;
 
 using RalriRex.StepFile;
 

@@ -1,4 +1,3 @@
-using BrepExtension = MelmeVik.BrepExtension;
 
 using RalriRex.StepFile;
 

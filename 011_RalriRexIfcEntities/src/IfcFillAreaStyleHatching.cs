@@ -1,6 +1,5 @@
 using System;
 
-using BrepExtension = MelmeVik.BrepExtension;
 
 using RalriRex.StepFile;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using BrepExtension = MelmeVik.BrepExtension;
 
 using RalriRex.StepFile;
 

@@ -1,6 +1,5 @@
 using System.Linq;
 
-using BrepExtension = MelmeVik.BrepExtension;
 
 using RalriRex.StepFile;
 

@@ -27,7 +27,7 @@ namespace RalriRex.IfcEntities
             _AttributeNo = 1;
             base.ParceStepRepresentation(ifcFile);
             // A missing value stays null rather than taking a default.
-            _PredefinedType = ifcFile.GetNullableEnumItem<IfcFlowMeterTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFlowMeterTypeEnum.ENERGYMETER);
+            _PredefinedType = (IfcFlowMeterTypeEnum?)ifcFile.GetNullableEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFlowMeterTypeEnum.ENERGYMETER);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

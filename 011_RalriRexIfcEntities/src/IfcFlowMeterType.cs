@@ -25,7 +25,7 @@ namespace RalriRex.IfcEntities
             base.ParceStepRepresentation(ifcFile);
             // Read after the base attributes, so its position in the record depends on how many
             // the base consumed.
-            _PredefinedType = ifcFile.GetEnumItem<IfcFlowMeterTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFlowMeterTypeEnum.ENERGYMETER);
+            _PredefinedType = (IfcFlowMeterTypeEnum)ifcFile.GetEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFlowMeterTypeEnum.ENERGYMETER);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

@@ -20,7 +20,7 @@ namespace RalriRex.IfcEntities
             base.ParceStepRepresentation(ifcFile);
             // Read after the base attributes; a missing value stays null instead of taking a
             // default.
-            _PredefinedType = ifcFile.GetNullableEnumItem<IfcFootingTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFootingTypeEnum.CAISSON_FOUNDATION);
+            _PredefinedType = (IfcFootingTypeEnum?)ifcFile.GetNullableEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFootingTypeEnum.CAISSON_FOUNDATION);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

@@ -19,7 +19,7 @@ namespace RalriRex.IfcEntities
             base.ParceStepRepresentation(ifcFile);
             // Read after the base attributes, so its position depends on how many the base
             // consumed.
-            _PredefinedType = ifcFile.GetEnumItem<IfcFootingTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFootingTypeEnum.CAISSON_FOUNDATION);
+            _PredefinedType = (IfcFootingTypeEnum)ifcFile.GetEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFootingTypeEnum.CAISSON_FOUNDATION);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

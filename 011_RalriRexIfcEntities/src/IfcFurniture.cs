@@ -20,7 +20,7 @@ namespace RalriRex.IfcEntities
             base.ParceStepRepresentation(ifcFile);
             // Read after the base attributes; a missing value stays null rather than taking a
             // default.
-            _PredefinedType = ifcFile.GetNullableEnumItem<IfcFurnitureTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFurnitureTypeEnum.CHAIR);
+            _PredefinedType = (IfcFurnitureTypeEnum?)ifcFile.GetNullableEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFurnitureTypeEnum.CHAIR);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

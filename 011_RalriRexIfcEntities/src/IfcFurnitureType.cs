@@ -25,10 +25,10 @@ namespace RalriRex.IfcEntities
             base.ParceStepRepresentation(ifcFile);
             // Assembly place comes before predefined type; swapping these reads puts each value
             // into the wrong field.
-            _AssemblyPlace = ifcFile.GetEnumItem<IfcAssemblyPlaceEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcAssemblyPlaceEnum.SITE);
+            _AssemblyPlace = (IfcAssemblyPlaceEnum)ifcFile.GetEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcAssemblyPlaceEnum.SITE);
             // Nullable, so a missing predefined type stays null, while a missing assembly place
             // keeps a non-null enum.
-            _PredefinedType = ifcFile.GetNullableEnumItem<IfcFurnitureTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFurnitureTypeEnum.CHAIR);
+            _PredefinedType = (IfcFurnitureTypeEnum?)ifcFile.GetNullableEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcFurnitureTypeEnum.CHAIR);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

@@ -20,7 +20,7 @@ namespace RalriRex.IfcEntities
             base.ParceStepRepresentation(ifcFile);
             // Read after the base attributes; a missing value stays null rather than taking a
             // default.
-            _PredefinedType = ifcFile.GetNullableEnumItem<IfcGeographicElementTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGeographicElementTypeEnum.TERRAIN);
+            _PredefinedType = (IfcGeographicElementTypeEnum?)ifcFile.GetNullableEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGeographicElementTypeEnum.TERRAIN);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

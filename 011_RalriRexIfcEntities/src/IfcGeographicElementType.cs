@@ -24,7 +24,7 @@ namespace RalriRex.IfcEntities
             base.ParceStepRepresentation(ifcFile);
             // Read after the base attributes, so its position depends on how many the base
             // consumed.
-            _PredefinedType = ifcFile.GetEnumItem<IfcGeographicElementTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGeographicElementTypeEnum.TERRAIN);
+            _PredefinedType = (IfcGeographicElementTypeEnum)ifcFile.GetEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGeographicElementTypeEnum.TERRAIN);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

@@ -39,7 +39,7 @@ namespace RalriRex.IfcEntities
             _TargetScale = ifcFile.GetTypedItem<IfcPositiveRatioMeasure>(_StepId, _AttributeNo++, ref _StepRepresentation);
             // The view is read as a plain enum, while the scale before it and the label after it
             // are typed items.
-            _TargetView = ifcFile.GetEnumItem<IfcGeometricProjectionEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGeometricProjectionEnum.GRAPH_VIEW);
+            _TargetView = (IfcGeometricProjectionEnum)ifcFile.GetEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGeometricProjectionEnum.GRAPH_VIEW);
             _UserDefinedTargetView = ifcFile.GetTypedItem<IfcLabel>(_StepId, _AttributeNo++, ref _StepRepresentation);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)

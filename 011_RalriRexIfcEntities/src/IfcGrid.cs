@@ -66,7 +66,7 @@ namespace RalriRex.IfcEntities
             _VAxes = ifcFile.GetSetOfReferenceItems<IfcGridAxis>(_StepId, _AttributeNo++, ref _StepRepresentation);
             _WAxes = ifcFile.GetSetOfReferenceItems<IfcGridAxis>(_StepId, _AttributeNo++, ref _StepRepresentation);
             // A missing predefined type stays null instead of taking a default.
-            _PredefinedType = ifcFile.GetNullableEnumItem<IfcGridTypeEnum>(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGridTypeEnum.RECTANGULAR);
+            _PredefinedType = (IfcGridTypeEnum?)ifcFile.GetNullableEnumItem(_StepId, _AttributeNo++, ref _StepRepresentation, IfcGridTypeEnum.RECTANGULAR);
         }
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {

@@ -1,10 +1,7 @@
 namespace RalriRex.IfcEntities
 {
 	using System.Windows.Forms;
-	using PriletixGui;
-	using PriletixUtil;
 	using MelmeVik;
-	using PriletixDokIz;
 	using RalriRex.StepFile;
 
 	/// <summary>

@@ -2,10 +2,7 @@ namespace RalriRex.IfcEntities
 {
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using PriletixGui;
-	using PriletixUtil;
 	using MelmeVik;
-	using PriletixDokIz;
 	using RalriRex.StepFile;
 
 	/// <summary>

@@ -1,9 +1,6 @@
 namespace RalriRex.IfcEntities
 {
   using System.Numerics;
-  using PRILETIX.GUI.Forms;
-  using PRILETIX.Objects;
-  using PRILETIX.Utilities;
   using RalriRex.StepFile;
 
 //  TYPE IfcLayerSetDirectionEnum = ENUMERATION OF

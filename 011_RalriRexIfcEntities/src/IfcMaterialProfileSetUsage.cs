@@ -2,9 +2,6 @@ namespace RalriRex.IfcEntities
 {
   using System;
   using System.Numerics;
-  using PRILETIX.GUI.Forms;
-  using PRILETIX.Objects;
-  using PRILETIX.Utilities;
   using RalriRex.StepFile;
 
   //ENTITY IfcMaterialProfileSetUsage

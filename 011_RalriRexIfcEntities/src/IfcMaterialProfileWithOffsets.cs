@@ -3,9 +3,6 @@ namespace RalriRex.IfcEntities
   using System;
   using System.Collections.Generic;
   using System.Numerics;
-  using PRILETIX.GUI.Forms;
-  using PRILETIX.Objects;
-  using PRILETIX.Utilities;
   using RalriRex.StepFile;
 
   ////========= IfcMaterialProfileWithOffsets =========

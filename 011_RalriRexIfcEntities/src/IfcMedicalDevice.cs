@@ -1,14 +1,4 @@
 using System.Windows.Forms;
-using FEB_GUI.CommandManager;
-using FEB_Util;
-using FEB.FEBio;
-using FEB.SimFeb;
-using FEB_Geom;
-using FEB_Doc;
-using FebGui.Forms;
-using FebGui.Helpers;
-using RalriRex.Exporter;
-using RalriRex.Importer;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

@@ -1,8 +1,5 @@
 #region
 
-using PriletixGui;
-using MelmeVik.Time;
-using PriletixUtils;
 
 #endregion
 

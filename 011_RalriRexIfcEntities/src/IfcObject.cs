@@ -1,15 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FEB.FEBio;
-using FEB.SimFeb;
-using FEB_Doc;
-using FEB_Geom;
-using FEB_GUI.CommandManager;
-using FEB_Util;
-using FebGui.Forms;
-using FebGui.Helpers;
-using RalriRex.Exporter;
-using RalriRex.Importer;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using PriletixUtil;
 using MelmeVik;
-using PriletixGui;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using PriletixUtil;
 using MelmeVik;
-using PriletixGui;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,5 +1,3 @@
-using RalriRex.IfcSchemaEnums;
-using RalriRex.IfcSelects;
 using RalriRex.StepFile;
 using System.Collections.Generic;
 using System.Linq;

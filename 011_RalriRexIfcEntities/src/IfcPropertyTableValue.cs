@@ -1,7 +1,4 @@
-using RalriRex.IfcSchemaEnums;
-using RalriRex.IfcSelects;
 using RalriRex.StepFile;
-using RalriRex.SystemTypes;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,4 @@
-using RalriRex.IfcSchemaEnums;
 using RalriRex.StepFile;
-using RalriRex.SystemTypes;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,4 @@
-using RalriRex.IfcSchemaEnums;
 using RalriRex.StepFile;
-using RalriRex.SystemTypes;
 using System;
 
 namespace RalriRex.IfcEntities

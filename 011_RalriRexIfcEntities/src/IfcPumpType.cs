@@ -1,4 +1,3 @@
-using RalriRex.IfcSchemaEnums;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

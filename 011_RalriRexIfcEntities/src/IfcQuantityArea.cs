@@ -1,5 +1,4 @@
 using RalriRex.StepFile;
-using RalriRex.SystemTypes;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,5 +1,4 @@
 using RalriRex.StepFile;
-using RalriRex.SystemTypes;
 using System;
 
 namespace RalriRex.IfcEntities

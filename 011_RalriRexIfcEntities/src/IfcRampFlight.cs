@@ -1,7 +1,5 @@
-using RalriRex.Strings;
 using RalriRex.StepFile;
 using MelmeVik;
-using MelmeVik.Attributes;
 
 namespace RalriRex.IfcEntities
 {

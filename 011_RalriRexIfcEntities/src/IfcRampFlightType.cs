@@ -1,8 +1,6 @@
 using System;
-using RalriRex.Strings;
 using RalriRex.StepFile;
 using MelmeVik;
-using MelmeVik.Attributes;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using RalriRex.Strings;
 using RalriRex.StepFile;
 using MelmeVik;
-using MelmeVik.Attributes;
 
 namespace RalriRex.IfcEntities
 {

@@ -80,8 +80,8 @@ namespace RalriRex.IfcEntities
 
             // Writing order must match the reading order in ParceStepRepresentation. Swapping
             // these two lines would shift every later attribute by one position.
-            ifcFile.RepresentAttribute(_RelatingProcess, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_QuantityInProcess, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingProcess, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_QuantityInProcess, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

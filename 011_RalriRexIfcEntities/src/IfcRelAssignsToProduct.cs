@@ -54,7 +54,7 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_RelatingProduct, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingProduct, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

@@ -55,7 +55,7 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_RelatingApproval, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingApproval, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

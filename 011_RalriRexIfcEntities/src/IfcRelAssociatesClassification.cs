@@ -59,7 +59,7 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_RelatingClassification, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingClassification, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

@@ -84,8 +84,8 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_Intent, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_RelatingConstraint, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_Intent, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RelatingConstraint, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

@@ -57,7 +57,7 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_RelatingLibrary, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingLibrary, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

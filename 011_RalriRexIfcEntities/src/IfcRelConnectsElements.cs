@@ -70,9 +70,9 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_ConnectionGeometry, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_RelatingElement, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_RelatedElement, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_ConnectionGeometry, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RelatingElement, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RelatedElement, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

@@ -131,8 +131,8 @@ namespace RalriRex.IfcEntities
             ifcFile.RepresentSetOf(_RelatedPriorities, _StepId, _AttributeNo++, ref _StepRepresentation);
             // The related type must be written before the relating type. Swapping these two lines
             // would exchange the values on the next read.
-            ifcFile.RepresentAttribute(_RelatedConnectionType, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_RelatingConnectionType, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatedConnectionType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RelatingConnectionType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

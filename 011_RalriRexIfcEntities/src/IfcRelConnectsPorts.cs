@@ -68,9 +68,9 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_RelatingPort, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_RelatedPort, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_RealizingElement, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingPort, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RelatedPort, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RealizingElement, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

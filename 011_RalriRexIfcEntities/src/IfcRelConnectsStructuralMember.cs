@@ -113,12 +113,12 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
 
             // These six calls must mirror the reads in ParceStepRepresentation, line for line.
-            ifcFile.RepresentAttribute(_RelatingStructuralMember, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_RelatedStructuralConnection, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_AppliedCondition, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_AdditionalConditions, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_SupportedLength, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
-            ifcFile.RepresentAttribute(_ConditionCoordinateSystem, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingStructuralMember, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RelatedStructuralConnection, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_AppliedCondition, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_AdditionalConditions, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_SupportedLength, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_ConditionCoordinateSystem, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

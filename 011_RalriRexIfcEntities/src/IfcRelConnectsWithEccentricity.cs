@@ -56,7 +56,7 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_ConnectionConstraint, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_ConnectionConstraint, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

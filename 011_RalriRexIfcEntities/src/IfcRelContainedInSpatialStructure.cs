@@ -78,7 +78,7 @@ namespace RalriRex.IfcEntities
             // The set is written from the field, so output does not create an empty list through
             // the getter.
             ifcFile.RepresentSetOf(_RelatedElements, _StepId, _AttributeNo++, ref _StepRepresentation);
-            ifcFile.RepresentAttribute(_RelatingStructure, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingStructure, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
         #endregion

@@ -73,7 +73,7 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
 
-            ifcFile.RepresentAttribute(_RelatingBuildingElement, _StepId, _AttributeNo++, ref _StepRepresentation, leadingComma: false);
+            ifcFile.RepresentAttribute(_RelatingBuildingElement, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
             // The set is written from the field, so output does not create an empty list through
             // the getter.
             ifcFile.RepresentSetOf(_RelatedCoverings, _StepId, _AttributeNo++, ref _StepRepresentation);

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities
@@ -75,7 +74,7 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
             // Written after the base attributes, matching the read order in
             // ParceStepRepresentation.
-            ifcFile.RepresentAttribute(_CorrespondingBoundary, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_CorrespondingBoundary, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

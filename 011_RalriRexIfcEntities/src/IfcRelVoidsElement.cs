@@ -1,4 +1,3 @@
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities
@@ -57,8 +56,8 @@ namespace RalriRex.IfcEntities
 
             // Write order mirrors the read order so a parsed record writes back with the same
             // layout.
-            ifcFile.RepresentAttribute(_RelatingBuildingElement, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-            ifcFile.RepresentAttribute(_RelatedOpeningElement, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_RelatingBuildingElement, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RelatedOpeningElement, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -1,4 +1,3 @@
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities
@@ -35,7 +34,7 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
 
             // Written after the base so the position matches the read in ParceStepRepresentation.
-            ifcFile.RepresentAttribute(_ParamLength, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
+            ifcFile.RepresentAttribute(_ParamLength, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
 
         }
     }

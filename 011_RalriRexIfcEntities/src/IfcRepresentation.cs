@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using RalriRex.StepFile;
-using RalriRex.GeometryInterface;
-using PriletixUtil.PRILETIXTypes;
 
 namespace RalriRex.IfcEntities
 {
@@ -171,9 +169,9 @@ namespace RalriRex.IfcEntities
         /// </summary>
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
-            ifcFile.RepresentAttribute(_ContextOfItems, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
-            ifcFile.RepresentAttribute(_RepresentationIdentifier, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
-            ifcFile.RepresentAttribute(_RepresentationType, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_ContextOfItems, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RepresentationIdentifier, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_RepresentationType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
             // Items is a set, written with RepresentSetOf rather than RepresentAttribute; inverse
             // lists are never written.
             ifcFile.RepresentSetOf<IfcRepresentationItem>(_Items, _StepId, _AttributeNo++, ref _StepRepresentation);

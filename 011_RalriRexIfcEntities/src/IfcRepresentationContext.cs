@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using RalriRex.StepFile;
-using RalriRex.GeometryInterface;
-using PriletixUtil.PRILETIXTypes;
 
 namespace RalriRex.IfcEntities
 {
@@ -92,8 +90,8 @@ namespace RalriRex.IfcEntities
         /// </summary>
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
-            ifcFile.RepresentAttribute(_ContextIdentifier, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
-            ifcFile.RepresentAttribute(_ContextType, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_ContextIdentifier, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_ContextType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using RalriRex.StepFile;
-using RalriRex.GeometryInterface;
-using PriletixUtil.PRILETIXTypes;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using RalriRex.StepFile;
-using RalriRex.GeometryInterface;
-using PriletixUtil.PRILETIXTypes;
 
 namespace RalriRex.IfcEntities
 {
@@ -110,8 +108,8 @@ namespace RalriRex.IfcEntities
         /// </summary>
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
-            ifcFile.RepresentAttribute(_MappingOrigin, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
-            ifcFile.RepresentAttribute(_MappedRepresentation, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_MappingOrigin, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_MappedRepresentation, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using RalriRex.StepFile;
-using RalriRex.GeometryInterface;
-using PriletixUtil.PRILETIXTypes;
 
 namespace RalriRex.IfcEntities
 {
@@ -92,8 +90,8 @@ namespace RalriRex.IfcEntities
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
             base.GenerateStepRepresentation(ifcFile);
-            ifcFile.RepresentAttribute(_Identification, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
-            ifcFile.RepresentAttribute(_LongDescription, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_Identification, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_LongDescription, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
 
     }

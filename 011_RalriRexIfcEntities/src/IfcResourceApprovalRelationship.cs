@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities
@@ -72,7 +71,7 @@ namespace RalriRex.IfcEntities
 			base.GenerateStepRepresentation(ifcFile);
 			// Write order matches the read order: the set first, then the approval.
 			ifcFile.RepresentSetOf<IfcResourceObjectSelect>(_RelatedResourceObjects, _StepId, _AttributeNo++, ref _StepRepresentation);
-			ifcFile.RepresentAttribute(_RelatingApproval, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
+			ifcFile.RepresentAttribute(_RelatingApproval, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities
@@ -68,7 +67,7 @@ namespace RalriRex.IfcEntities
 		public override void GenerateStepRepresentation(IfcStepFile ifcFile)
 		{
 			base.GenerateStepRepresentation(ifcFile);
-			ifcFile.RepresentAttribute(_RelatingConstraint, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
+			ifcFile.RepresentAttribute(_RelatingConstraint, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
 			// The set is written with RepresentSetOf, after the constraint, matching the read
 			// order.
 			ifcFile.RepresentSetOf<IfcResourceObjectSelect>(_RelatedResourceObjects, _StepId, _AttributeNo++, ref _StepRepresentation);

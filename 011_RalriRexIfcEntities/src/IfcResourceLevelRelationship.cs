@@ -1,6 +1,4 @@
 using RalriRex.StepFile;
-using RalriRex.GeometryInterface;
-using PriletixUtil.PRILETIXTypes;
 
 namespace RalriRex.IfcEntities
 {
@@ -52,8 +50,8 @@ namespace RalriRex.IfcEntities
         /// </summary>
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
-            ifcFile.RepresentAttribute(_Name, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
-            ifcFile.RepresentAttribute(_Description, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_Name, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_Description, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 

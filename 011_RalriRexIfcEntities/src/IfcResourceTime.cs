@@ -1,4 +1,3 @@
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities
@@ -309,21 +308,21 @@ namespace RalriRex.IfcEntities
 			base.GenerateStepRepresentation(ifcFile);
 			// Same fifteen attributes in the same order as ParceStepRepresentation; a change in
 			// one method must be made in the other.
-			ifcFile.RepresentAttribute(_ScheduleWork, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ScheduleUsage, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ScheduleStart, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ScheduleFinish, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ScheduleContour, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_LevelingDelay, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_IsOverAllocated, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_StatusTime, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ActualWork, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ActualUsage, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ActualStart, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_ActualFinish, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_RemainingWork, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_RemainingUsage, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
-			ifcFile.RepresentAttribute(_Completion, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk:false, addComma:true);
+			ifcFile.RepresentAttribute(_ScheduleWork, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ScheduleUsage, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ScheduleStart, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ScheduleFinish, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ScheduleContour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_LevelingDelay, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_IsOverAllocated, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_StatusTime, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ActualWork, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ActualUsage, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ActualStart, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_ActualFinish, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_RemainingWork, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_RemainingUsage, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+			ifcFile.RepresentAttribute(_Completion, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
 		}
 	}
 }

@@ -1,6 +1,4 @@
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
-using PriletixUtil.PRILETIXTypes;
 
 namespace RalriRex.IfcEntities
 {
@@ -52,8 +50,8 @@ namespace RalriRex.IfcEntities
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
             base.GenerateStepRepresentation(ifcFile);
-            ifcFile.RepresentAttribute(_Axis, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
-            ifcFile.RepresentAttribute(_Angle, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_Axis, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_Angle, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 

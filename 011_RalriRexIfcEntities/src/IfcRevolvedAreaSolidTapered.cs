@@ -1,4 +1,3 @@
-using RalriRex.GeometryInterface;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities
@@ -37,7 +36,7 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
             // Written after the base attributes to keep the same position as when read.
-            ifcFile.RepresentAttribute(_EndSweptArea, _StepId, _AttributeNo++, ref _StepRepresentation, suppressAsterisk: false, addComma: true);
+            ifcFile.RepresentAttribute(_EndSweptArea, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
 
         }
 

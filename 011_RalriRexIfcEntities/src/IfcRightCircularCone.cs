@@ -1,4 +1,3 @@
-using PriletixGui.Helper;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

@@ -1,4 +1,3 @@
-using PriletixGui;
 
 namespace RalriRex.IfcEntities
 {

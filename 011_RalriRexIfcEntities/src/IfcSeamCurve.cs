@@ -1,4 +1,3 @@
-using PriletixGui.Helper;
 
 namespace RalriRex.IfcEntities
 {

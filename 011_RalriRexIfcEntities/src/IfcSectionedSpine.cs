@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using PriletixGui;
 
 namespace RalriRex.IfcEntities
 {

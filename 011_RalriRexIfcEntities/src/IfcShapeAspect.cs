@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RalriRex;
-using PriletixGui.Helper;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using PriletixGui;
-using PriletixGui.Helper;
 using RalriRex;
 namespace RalriRex.IfcEntities
 {

@@ -1,21 +1,9 @@
 using System.Windows.Forms;
 using System;
-using PriletixGui;
-using PriletixGui.Data;
-using PriletixGui.Controls.Drawing;
-using PriletixGui.Controls.ToolBox;
 
-using PriletixUtil.IoUtil;
-using PriletixUtil.ArchiveUtil;
-using PriletixUtil.MathUtil;
-using NumericsUtil = PriletixUtil.MathUtil.NumericsUtil;
 
 using MelmeVik;
-using MelmeVik.Controller;
-using MelmeVik.Model;
-using MelmeVik.View;
 
-using PriletixDokIz;
 using RalriRex;
 using RalriRex.IfcEntities;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using RalriRex.StepFile;
-using PriletixUtil.DortenorLinq;
 
 namespace RalriRex.IfcEntities {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using RalriRex.StepFile;
-using PriletixUtil.DortenorLinq;
 
 namespace RalriRex.IfcEntities {
 	/// <summary>

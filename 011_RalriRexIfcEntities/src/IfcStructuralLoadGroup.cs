@@ -1,5 +1,4 @@
 using RalriRex.StepFile;
-using Priletix.Surface;
 using System.Collections.Generic;
 
 namespace RalriRex.IfcEntities

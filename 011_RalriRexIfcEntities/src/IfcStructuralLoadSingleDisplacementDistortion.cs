@@ -1,5 +1,4 @@
 using RalriRex.StepFile;
-using Priletix.Surface;
 
 namespace RalriRex.IfcEntities
 {

@@ -1,5 +1,4 @@
 using RalriRex.StepFile;
-using Priletix.Surface;
 using System;
 
 namespace RalriRex.IfcEntities

@@ -31,8 +31,8 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
             // Writes must follow the same order as the parse, or a round-tripped file shifts every
             // later attribute by one.
-            ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_Thickness, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_Thickness, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
             // Written last, mirroring the parse, so the attribute positions stay aligned on a
             // round trip.
-            ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -37,11 +37,11 @@ namespace RalriRex.IfcEntities
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
             base.GenerateStepRepresentation(ifcFile);
-            ifcFile.RepresentAttribute(_Item, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_Item, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
             // The set is written as one attribute; it is passed as the field, so it may be null if
             // never read or accessed.
             ifcFile.RepresentSetOf(_Styles, _StepId, _AttributeNo++, ref _StepRepresentation);
-            ifcFile.RepresentAttribute(_Name, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_Name, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace RalriRex.IfcEntities
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
             base.GenerateStepRepresentation(ifcFile);
-            ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_PredefinedType, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -38,10 +38,10 @@ namespace RalriRex.IfcEntities
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
             base.GenerateStepRepresentation(ifcFile);
-            ifcFile.RepresentAttribute(_Curve3D, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_Curve3D, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
             // Writes the field rather than the property, so an untouched set is passed as null.
             ifcFile.RepresentSetOf(_AssociatedGeometry, _StepId, _AttributeNo++, ref _StepRepresentation);
-            ifcFile.RepresentAttribute(_MasterRepresentation, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_MasterRepresentation, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

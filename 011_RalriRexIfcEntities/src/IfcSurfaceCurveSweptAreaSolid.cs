@@ -39,10 +39,10 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
             // Written in the same order as read, keeping each attribute at the position the parse
             // expects.
-            ifcFile.RepresentAttribute(_Directrix, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_StartParam, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_EndParam, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_ReferenceSurface, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_Directrix, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_StartParam, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_EndParam, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_ReferenceSurface, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

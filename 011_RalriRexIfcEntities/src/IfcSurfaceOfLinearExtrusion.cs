@@ -24,8 +24,8 @@ namespace RalriRex.IfcEntities
  public override void GenerateStepRepresentation(IfcStepFile ifcFile)
  {
  base.GenerateStepRepresentation(ifcFile);
- ifcFile.RepresentAttribute(_ExtrudedDirection, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
- ifcFile.RepresentAttribute(_Depth, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+ ifcFile.RepresentAttribute(_ExtrudedDirection, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+ ifcFile.RepresentAttribute(_Depth, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
  }
  }
 }

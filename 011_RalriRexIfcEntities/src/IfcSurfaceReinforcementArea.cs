@@ -36,7 +36,7 @@ namespace RalriRex.IfcEntities
  // The lists are written from their fields, so a list never read or accessed is passed as null.
  ifcFile.RepresentSetOf(_SurfaceReinforcement1, _StepId, _AttributeNo++, ref _StepRepresentation);
  ifcFile.RepresentSetOf(_SurfaceReinforcement2, _StepId, _AttributeNo++, ref _StepRepresentation);
- ifcFile.RepresentAttribute(_ShearReinforcement, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+ ifcFile.RepresentAttribute(_ShearReinforcement, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
  }
  }
 }

@@ -30,7 +30,7 @@ namespace RalriRex.IfcEntities
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
             base.GenerateStepRepresentation(ifcFile);
-            ifcFile.RepresentAttribute(_Side, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_Side, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
             // Written after Side to match the parse order.
             ifcFile.RepresentSetOf(_Styles, _StepId, _AttributeNo++, ref _StepRepresentation);
         }

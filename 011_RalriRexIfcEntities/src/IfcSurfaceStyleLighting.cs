@@ -38,10 +38,10 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
             // Keep this write order identical to the parse, since the four colours are only told
             // apart by position.
-            ifcFile.RepresentAttribute(_DiffuseTransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_DiffuseReflectionColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_TransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_ReflectanceColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_DiffuseTransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_DiffuseReflectionColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_TransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_ReflectanceColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -27,8 +27,8 @@ namespace RalriRex.IfcEntities
         public override void GenerateStepRepresentation(IfcStepFile ifcFile)
         {
             base.GenerateStepRepresentation(ifcFile);
-            ifcFile.RepresentAttribute(_RefractionIndex, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_DispersionFactor, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_RefractionIndex, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_DispersionFactor, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -52,13 +52,13 @@ namespace RalriRex.IfcEntities
             base.GenerateStepRepresentation(ifcFile);
             // The write order mirrors the parse exactly, keeping every colour at the position it
             // was read from.
-            ifcFile.RepresentAttribute(_DiffuseColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_TransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_DiffuseTransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_ReflectionColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_SpecularColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_SpecularHighlight, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_ReflectanceMethod, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_DiffuseColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_TransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_DiffuseTransmissionColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_ReflectionColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_SpecularColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_SpecularHighlight, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_ReflectanceMethod, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -28,8 +28,8 @@ namespace RalriRex.IfcEntities
         {
             base.GenerateStepRepresentation(ifcFile);
             // Written in parse order so subclasses that append attributes keep their positions.
-            ifcFile.RepresentAttribute(_SurfaceColour, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
-            ifcFile.RepresentAttribute(_Transparency, _StepId, _AttributeNo++, ref _StepRepresentation, mandatory: false, hasDelimiter: true);
+            ifcFile.RepresentAttribute(_SurfaceColour, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
+            ifcFile.RepresentAttribute(_Transparency, _StepId, _AttributeNo++, ref _StepRepresentation, false, true);
         }
     }
 }

@@ -1,4 +1,3 @@
-using PriletixGui;
 using RalriRex;
 using RalriRex.StepFile;
 

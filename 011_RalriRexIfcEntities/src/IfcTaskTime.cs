@@ -1,11 +1,5 @@
 using System.Numerics;
-using PriletixDokIz.Geometry;
-using PriletixDokIz.Interfaces;
-using PriletixDokIz.StepFile;
-using PriletixGui.Gui3D;
 using MelmeVik;
-using MelmeVik.Nurbs;
-using PriletixUtil;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

@@ -1,12 +1,6 @@
 using System.Collections.Generic;
 using System.Numerics;
-using PriletixDokIz.Geometry;
-using PriletixDokIz.Interfaces;
-using PriletixDokIz.StepFile;
-using PriletixGui.Gui3D;
 using MelmeVik;
-using MelmeVik.Nurbs;
-using PriletixUtil;
 using RalriRex.StepFile;
 
 namespace RalriRex.IfcEntities

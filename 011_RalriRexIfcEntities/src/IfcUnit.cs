@@ -1,9 +1,6 @@
 using System.Drawing.Design;
-using PriletixUtil;
 using MelmeVik;
-using Newtonsoft.Json;
 
-using RalriRex.Ifc4a3Entities;
 
 namespace RalriRex.IfcEntities {
    /// <summary>

@@ -44,13 +44,13 @@ namespace RenroLin.PlantCalc
         /// The calculated component.
         /// Only used for export
         /// </summary>
-        public PriletixObject Component { get; set; }
+        public FebObject Component { get; set; }
 
 
         /// <summary>
         ///  The calculated component.
         /// Only used for export
         /// </summary>
-        public PriletixCircuit Circuit { get; set; }
+        public FebCircuit Circuit { get; set; }
     }
 }

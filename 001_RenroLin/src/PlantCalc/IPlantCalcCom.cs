@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FebCode;
-using FebObj;
 
 namespace RenroLin.PlantCalc
 {

@@ -197,7 +197,7 @@ namespace RenroLin.PlantCalc
 
             #region Ik Values
             //short circuit
-            if (_brg.MayCalculateFaultCurrents() == ResultStatusEnum.NoError)
+            if (_brg.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.OK)
             {
                 // Fault values are reported only when no busbar system sits in the distributor, or
                 // when one is actually selected.
@@ -304,23 +304,23 @@ namespace RenroLin.PlantCalc
             if ((LiveConductorArrangement.IsWithL1(_distributor.LiveConductorArrangement)) || 
                 (EarthingArrangement.IsDC(_distributor.EarthingArrangement)))
             {
-                ReportValue("Distributor.IsumL1", _distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.L1].Magnitude);
+                ReportValue("Distributor.IsumL1", _distributor.AggregatedLoadCurrents[(int)PhaseEnum.L1].Magnitude);
             }
 
             if ((LiveConductorArrangement.IsWithL2(_distributor.LiveConductorArrangement)) || 
                 (EarthingArrangement.IsDC(_distributor.EarthingArrangement)))
             {
-                ReportValue("Distributor.IsumL2", _distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.L2].Magnitude);
+                ReportValue("Distributor.IsumL2", _distributor.AggregatedLoadCurrents[(int)PhaseEnum.L2].Magnitude);
             }
 
             if (LiveConductorArrangement.IsWithL3(_distributor.LiveConductorArrangement))
             {
-                ReportValue("Distributor.IsumL3", _distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.L3].Magnitude);
+                ReportValue("Distributor.IsumL3", _distributor.AggregatedLoadCurrents[(int)PhaseEnum.L3].Magnitude);
             }
 
             if (LiveConductorArrangement.IsWithN(_distributor.LiveConductorArrangement))
             {
-                ReportValue("Distributor.IsumN", _distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.N].Magnitude);
+                ReportValue("Distributor.IsumN", _distributor.AggregatedLoadCurrents[(int)PhaseEnum.N].Magnitude);
             }
 
             #endregion
@@ -539,8 +539,8 @@ namespace RenroLin.PlantCalc
                 _circuit.CircuitTerminator is BranchNode ||
                 _circuit.CircuitTerminator is GroupNode)
             {
-                if (((CircuitDistributor)_circuit.CircuitTerminator).DistributionBoardOperation !=
-                    DistributionBoardOperationEnum.ParallelFeeding)
+                // DistributionBoardOperationEnum declares no parallel feeding, so every board
+                // gets the limit.
                 {
                     no = 0.25 * noOfConductsFactor;
                 }
@@ -563,8 +563,8 @@ namespace RenroLin.PlantCalc
                 _circuit.CircuitTerminator is BranchNode ||
                 _circuit.CircuitTerminator is GroupNode)
             {
-                if (((CircuitDistributor)_circuit.CircuitTerminator).DistributionBoardOperation !=
-                    DistributionBoardOperationEnum.ParallelFeeding)
+                // DistributionBoardOperationEnum declares no parallel feeding, so every board
+                // gets the limit.
                 {
                     no = 250.0;
                 }
@@ -588,8 +588,8 @@ namespace RenroLin.PlantCalc
                 _circuit.CircuitTerminator is BranchNode ||
                 _circuit.CircuitTerminator is GroupNode)
             {
-                if (((CircuitDistributor)_circuit.CircuitTerminator).DistributionBoardOperation !=
-                    DistributionBoardOperationEnum.ParallelFeeding)
+                // DistributionBoardOperationEnum declares no parallel feeding, so every board
+                // gets the limit.
                 {
                     no = 250.0;
                 }
@@ -730,13 +730,13 @@ namespace RenroLin.PlantCalc
 
             #region Load Current
             ReportValue("Distributor.SumLoadL1", 
-                distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.L1].Magnitude);
+                distributor.AggregatedLoadCurrents[(int)PhaseEnum.L1].Magnitude);
             ReportValue("Distributor.SumLoadL2", 
-                distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.L2].Magnitude);
+                distributor.AggregatedLoadCurrents[(int)PhaseEnum.L2].Magnitude);
             ReportValue("Distributor.SumLoadL3", 
-                distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.L3].Magnitude);
+                distributor.AggregatedLoadCurrents[(int)PhaseEnum.L3].Magnitude);
             ReportValue("Distributor.SumLoadN", 
-                distributor.AggregatedLoadCurrents[(int)ConductorGroupEnum.N].Magnitude);
+                distributor.AggregatedLoadCurrents[(int)PhaseEnum.N].Magnitude);
 
             #endregion
 
@@ -819,7 +819,7 @@ namespace RenroLin.PlantCalc
             // and k²S² need the status Exist.
             for (int i = 0; i < FebMath.MAXFAULTCURRENTS; i++)
             {
-                if (_brg.m_BrgProtectiveDevices[pdType].PdCableCheck[cblType].FaultCurrentStatus[i] != FaultCurrentStatusEnum.None)
+                if (_brg.m_BrgProtectiveDevices[pdType].PdCableCheck[cblType].FaultCurrentStatus[i] != FaultCurrentStatusEnum.NoExistance)
                 {
                     double ia = _brg.m_BrgProtectiveDevices[pdType].
                         PdCableCheck[cblType].TrippingIk(i);
@@ -900,7 +900,7 @@ namespace RenroLin.PlantCalc
                                 }
                                 else
                                 {
-                                    if ((faultIkTyp == ProtectiveDeviceFaultIkTypeEnum.NormalPower) ||
+                                    if ((faultIkTyp == ProtectiveDeviceFaultIkTypeEnum.Normal) ||
                                         (faultIkTyp == ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitch))
                                     {
                                         ikcable = ia * _brg.m_BrgCables[cblType].IkCable[_brg.m_BrgProtectiveDevices[pdType].

@@ -160,11 +160,11 @@ namespace RalriRex.RalriRexExport
             IfcLabel conductorMaterial;
             switch (btsApplied.BtsUsed.ConductorMaterial)
             {
-                case ConductorMaterialEnum.Copper:
+                case ConductorMaterialEnum.CU:
                     conductorMaterial = new IfcLabel("COPPER");
                     break;
 
-                case ConductorMaterialEnum.Aluminium:
+                case ConductorMaterialEnum.AL:
                     conductorMaterial = new IfcLabel("ALUMINIUM");
                     break;
 
@@ -232,7 +232,7 @@ namespace RalriRex.RalriRexExport
             RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuitVoltage", new IfcComplexNumber(new Complex(transformerObject.Er, transformerObject.Ex)));
             // The impedance ratios and the neutral terminal flag are written only when a vector
             // group is set. An unset group gives only the label "Unset".
-            if (transformerObject.VectorGroup == VectorGroupEnum.notSet)
+            if (transformerObject.VectorGroup == VectorGroupEnum.none)
             {
                 RalriRexAddEnumeratedProperty(pset.HasProperties, "TransformerVectorGroup", new IfcLabel("Unset"));
             }
@@ -300,12 +300,12 @@ namespace RalriRex.RalriRexExport
             {
                 switch (((CircuitFixedLoad)circuitLoad).FixedLoadType)
                 {
-                    case FixedLoadTypeEnum.lighting:
+                    case FixedLoadTypeEnum.Luminaire:
                         electricalLoadType = new IfcLightFixtureType();
                         ((IfcLightFixtureType)electricalLoadType).PredefinedType = IfcLightFixtureTypeEnum.NOTDEFINED;
                         break;
 
-                    case FixedLoadTypeEnum.spaceHeating:
+                    case FixedLoadTypeEnum.Heater:
                         electricalLoadType = new IfcSpaceHeaterType();
                         ((IfcSpaceHeaterType)electricalLoadType).PredefinedType = IfcSpaceHeaterTypeEnum.NOTDEFINED;
                         break;
@@ -1151,11 +1151,11 @@ namespace RalriRex.RalriRexExport
             IfcLabel conductorMaterial;
             switch (conductorMaterialEnum)
             {
-                case ConductorMaterialEnum.Copper:
+                case ConductorMaterialEnum.CU:
                     conductorMaterial = new IfcLabel("COPPER");
                     break;
 
-                case ConductorMaterialEnum.Aluminium:
+                case ConductorMaterialEnum.AL:
                     conductorMaterial = new IfcLabel("ALUMINIUM");
                     break;
 
@@ -1214,7 +1214,7 @@ namespace RalriRex.RalriRexExport
         {
             IfcAreaMeasure conductorArea;
             IfcLabel conductorFunction;
-            ConductorMaterialEnum conductorMaterialEnum = ConductorMaterialEnum.Unknown;
+            ConductorMaterialEnum conductorMaterialEnum = ConductorMaterialEnum.Unspecified;
 
             IfcCableSegment cableSegment = new IfcCableSegment();
             AddToDictionary(cableSegment);
@@ -1273,11 +1273,11 @@ namespace RalriRex.RalriRexExport
             IfcLabel conductorMaterial;
             switch (conductorMaterialEnum)
             {
-                case ConductorMaterialEnum.Copper:
+                case ConductorMaterialEnum.CU:
                     conductorMaterial = new IfcLabel("COPPER");
                     break;
 
-                case ConductorMaterialEnum.Aluminium:
+                case ConductorMaterialEnum.AL:
                     conductorMaterial = new IfcLabel("ALUMINIUM");
                     break;
 
@@ -1766,20 +1766,20 @@ namespace RalriRex.RalriRexExport
                 // usage leaves it null before the GlobalId is set.
                 switch (((JunctionBox)distributor).JunctionBoxUsage)
                 {
-                    case JunctionBoxLoadTypeEnum.junctionOrLevelChange:
+                    case JunctionBoxLoadTypeEnum.JunctionBox:
                         distributionFlowElementType = new IfcJunctionBoxType();
                         break;
-                    case JunctionBoxLoadTypeEnum.switchOrControl:
+                    case JunctionBoxLoadTypeEnum.Switch:
                         distributionFlowElementType = new IfcSwitchingDeviceType();
                         break;
-                    case JunctionBoxLoadTypeEnum.powerOutlet:
+                    case JunctionBoxLoadTypeEnum.SocketOutlet:
                         distributionFlowElementType = new IfcOutletType();
                         ((IfcOutletType)distributionFlowElementType).PredefinedType = IfcOutletTypeEnum.POWEROUTLET;
                         break;
-                    case JunctionBoxLoadTypeEnum.fittingLighting:
+                    case JunctionBoxLoadTypeEnum.Luminaire:
                         distributionFlowElementType = new IfcLightFixtureType();
                         break;
-                    case JunctionBoxLoadTypeEnum.electricSpaceHeating:
+                    case JunctionBoxLoadTypeEnum.Heater:
                         distributionFlowElementType = new IfcSpaceHeaterType();
                         break;
                 }
@@ -2099,9 +2099,7 @@ namespace RalriRex.RalriRexExport
                             RalriRexAddSingleProperty(pset.HasProperties, "ICS60898", new IfcElectricCurrentMeasure(1000 * value.Ics));
                             break;
 
-                        case BreakerClassEnum.Breaker:
-                        case BreakerClassEnum.BreakerSmall:
-                        case BreakerClassEnum.BreakerNonSelective:
+                        case BreakerClassEnum.MCCB:
                             pset = RalriRexAddPropertySet(ownerHistory, protectiveDeviceType.HasPropertySets, "Pset_ProtectiveDeviceTypeCircuitBreaker");
                             RalriRexAddSingleProperty(pset.HasProperties, "ICW60947", new IfcElectricCurrentMeasure(1000 * value.Icw));
                             RalriRexAddSingleProperty(pset.HasProperties, "ICM60947", new IfcElectricCurrentMeasure(1000 * value.Icm));
@@ -2123,7 +2121,7 @@ namespace RalriRex.RalriRexExport
                             RalriRexAddListProperty(pset.HasProperties, "PerformanceClasses", nameList);
                             break;
 
-                        case BreakerClassEnum.BreakerFuse:
+                        case BreakerClassEnum.Fuse:
                             pset = RalriRexAddPropertySet(ownerHistory, protectiveDeviceType.HasPropertySets, "Pset_ProtectiveDeviceTypeFuseDisconnector");
                             RalriRexAddSingleProperty(pset.HasProperties, "IC60269", new IfcElectricCurrentMeasure(1000 * value.Icu));
                             nameList.Clear();
@@ -2336,24 +2334,24 @@ namespace RalriRex.RalriRexExport
             IfcLabel letter;
             switch (tu.TrippingClass)
             {
-                case TrippingClassEnum.MCB_RCD: letter = "MCB_RCD"; break;
-                case TrippingClassEnum.MCB_OL: letter = "MCB_OL"; break;
-                case TrippingClassEnum.TMP_STD: letter = "TMP_STD"; break;
-                case TrippingClassEnum.TMP_SC: letter = "TMP_SC"; break;
-                case TrippingClassEnum.EP_STD: letter = "EP_STD"; break;
-                case TrippingClassEnum.EP_SC: letter = "EP_SC"; break;
-                case TrippingClassEnum.EP_TIMEDELAYED: letter = "EP_TIMEDELAYED"; break;
-                case TrippingClassEnum.EP_MP: letter = "EP_MP"; break;
-                case TrippingClassEnum.EP_BM: letter = "EP_BM"; break;
-                case TrippingClassEnum.TMP_BM: letter = "TMP_BM"; break;
-                case TrippingClassEnum.TMP_MP: letter = "TMP_MP"; break;
-                case TrippingClassEnum.NH: letter = "NH"; break;
-                case TrippingClassEnum.DIAZED: letter = "DIAZED"; break;
-                case TrippingClassEnum.NEOZED: letter = "NEOZED"; break;
-                case TrippingClassEnum.MINIZED: letter = "MINIZED"; break;
-                case TrippingClassEnum.SILIZED: letter = "SILIZED"; break;
-                case TrippingClassEnum.EARTHFAULTRELEASE: letter = "EARTHFAULTRELEASE"; break;
-                case TrippingClassEnum.SOFTSTARTER: letter = "SOFTSTARTER"; break;
+                case TrippingClassEnum.RCBO: letter = "MCB_RCD"; break;
+                case TrippingClassEnum.MCBOverload: letter = "MCB_OL"; break;
+                case TrippingClassEnum.ThermalMagneticStandard: letter = "TMP_STD"; break;
+                case TrippingClassEnum.ThermalMagneticShortCircuit: letter = "TMP_SC"; break;
+                case TrippingClassEnum.ElectronicStandard: letter = "EP_STD"; break;
+                case TrippingClassEnum.ElectronicShortCircuit: letter = "EP_SC"; break;
+                case TrippingClassEnum.ElectronicTimeDelayed: letter = "EP_TIMEDELAYED"; break;
+                case TrippingClassEnum.ElectronicMotorProtection: letter = "EP_MP"; break;
+                case TrippingClassEnum.ElectronicBimetal: letter = "EP_BM"; break;
+                case TrippingClassEnum.Bimetal: letter = "TMP_BM"; break;
+                case TrippingClassEnum.MotorProtection: letter = "TMP_MP"; break;
+                case TrippingClassEnum.HRC: letter = "NH"; break;
+                case TrippingClassEnum.Diazed: letter = "DIAZED"; break;
+                case TrippingClassEnum.Neozed: letter = "NEOZED"; break;
+                case TrippingClassEnum.Minized: letter = "MINIZED"; break;
+                case TrippingClassEnum.Silized: letter = "SILIZED"; break;
+                case TrippingClassEnum.EarthFaultRelease: letter = "EARTHFAULTRELEASE"; break;
+                case TrippingClassEnum.SoftStarter: letter = "SOFTSTARTER"; break;
                 // A tripping class not listed here is labelled "MCB".
                 default: letter = "MCB"; break;
             }

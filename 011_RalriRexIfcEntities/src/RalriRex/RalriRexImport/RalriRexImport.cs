@@ -310,13 +310,13 @@ namespace RalriRex.RalriRexImport
                             startDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_S;
                             startDistributionBoard.SystemReferenceVoltage = 400;
                             startDistributionBoard.Un = 400;
-                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N_PE;
+                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                             break;
                         case "TN_C_S":
                             startDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C_S;
                             startDistributionBoard.SystemReferenceVoltage = 400;
                             startDistributionBoard.Un = 400;
-                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N_PE;
+                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                             break;
                         case "TN_C":
                             startDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C;
@@ -340,13 +340,13 @@ namespace RalriRex.RalriRexImport
                             startDistributionBoard.EarthingArrangement = EarthingArrangementEnum.DC;
                             startDistributionBoard.SystemReferenceVoltage = 24;
                             startDistributionBoard.Un = 24;
-                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L_Pos_L_Neg;
+                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
                             break;
                         case "IMP_NET":
                             startDistributionBoard.EarthingArrangement = EarthingArrangementEnum.IMP_NET;
                             startDistributionBoard.SystemReferenceVoltage = 400;
                             startDistributionBoard.Un = 400;
-                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N_PE;
+                            startDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                             break;
                     }
 
@@ -726,102 +726,14 @@ namespace RalriRex.RalriRexImport
                 IBusbarTrunking BtsUseInPlant = null;
 
                 //  Find BBT in local DB
-                BtsUseInPlant = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(
-                                    code: null,
-                                    manufacturer: null,
-                                    model: null,
-                                    gbUsed: null,
-                                    availability: null,
-                                    insertName: null,
-                                    conductorMaterial: null,
-                                    noOfLiveConductors: null,
-                                    conductorRatio: null,
-                                    readDate: null,
-                                    weight: null,
-                                    paintingType: null,
-                                    systemVoltage: null,
-                                    iEliminateLevel: null,
-                                    lineConductorCsa: null,
-                                    nConductorCsa: null,
-                                    peConductorCsa: null,
-                                    maxVoltageDrop: null,
-                                    microOhmJoint: null,
-                                    microOhmStaticFrame: null,
-                                    microOhmDynamicFrame: null,
-                                    microOhmInputStaticFrame: null,
-                                    microOhmMainStaticFrame: null,
-                                    microOhmInputDynamic: null,
-                                    microOhmMainDynamicFrame: null,
-                                    microOhmAN: null,
-                                    microOhmADuct: null,
-                                    microOhmBN: null,
-                                    microOhmBDuct: null,
-                                    microOhmCN: null,
-                                    microOhmCDuct: null,
-                                    mOhmPerMeterAN: null,
-                                    mOhmPerMeterAADuct: null,
-                                    mOhmPerMeterCN: null,
-                                    mOhmPerMeterCDuct: null,
-                                    breakerIdS1: null,
-                                    breakerUseS1: null,
-                                    breakerUseS2: null,
-                                    chk_takeoutUnitNoOfPoles: null,
-                                    existsInFtx15: null,
-                                    guid: btsType.Guid,
-                                    userId1: null,
-                                    taken: null,
-                                    raceway: null);
+                BtsUseInPlant = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(GUID: btsType.Guid);
 
                 // Without a guid match, a busbar is looked up by manufacturer and model reference,
                 // and only when a model reference exists.
                 if (BtsUseInPlant == null && !string.IsNullOrWhiteSpace(btsType.BusbarTrunkingId))
                 {
                     // Try to find without guid
-                    BtsUseInPlant = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(
-                                        code: null,
-                                        manufacturer: btsType.Manufacturer,
-                                        model: btsType.BusbarTrunkingId,
-                                        gbUsed: null,
-                                        availability: null,
-                                        insertName: null,
-                                        conductorMaterial: null,
-                                        noOfLiveConductors: null,
-                                        conductorRatio: null,
-                                        readDate: null,
-                                        weight: null,
-                                        paintingType: null,
-                                        systemVoltage: null,
-                                        iEliminateLevel: null,
-                                        lineConductorCsa: null,
-                                        nConductorCsa: null,
-                                        peConductorCsa: null,
-                                        maxVoltageDrop: null,
-                                        microOhmJoint: null,
-                                        microOhmStaticFrame: null,
-                                        microOhmDynamicFrame: null,
-                                        microOhmInputStaticFrame: null,
-                                        microOhmMainStaticFrame: null,
-                                        microOhmInputDynamic: null,
-                                        microOhmMainDynamicFrame: null,
-                                        microOhmAN: null,
-                                        microOhmADuct: null,
-                                        microOhmBN: null,
-                                        microOhmBDuct: null,
-                                        microOhmCN: null,
-                                        microOhmCDuct: null,
-                                        mOhmPerMeterAN: null,
-                                        mOhmPerMeterAADuct: null,
-                                        mOhmPerMeterCN: null,
-                                        mOhmPerMeterCDuct: null,
-                                        breakerIdS1: null,
-                                        breakerUseS1: null,
-                                        breakerUseS2: null,
-                                        chk_takeoutUnitNoOfPoles: null,
-                                        existsInFtx15: null,
-                                        guid: null,
-                                        userId1: null,
-                                        taken: null,
-                                        raceway: null);
+                    BtsUseInPlant = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(Manufacturer: btsType.Manufacturer, BusbarTrunkingId: btsType.BusbarTrunkingId);
                 }
 
                 // An unmatched busbar becomes a user-defined type marked "IFC".
@@ -829,7 +741,7 @@ namespace RalriRex.RalriRexImport
                 {
                     //  BBT not found in local DB - define it as a user type
                     btsType.LastModified = DateTime.Now;
-                    btsType.DefinitionType = DefinitionEnum.User;
+                    btsType.DefinitionType = DefinitionEnum.SelfDefined;
                     btsType.Manufacturer = "IFC";
 
                     btsApplied.BtsUsed = btsType;
@@ -851,7 +763,7 @@ namespace RalriRex.RalriRexImport
         public string RalriRexImportBusbarTrunkingConductor(IfcCableSegmentType conductorSegmentType, IBusbarTrunking btsType)
         {
             string material;
-            ConductorMaterialEnum materialType = ConductorMaterialEnum.Copper;
+            ConductorMaterialEnum materialType = ConductorMaterialEnum.CU;
             string colour = "";
             float conductorArea = 0;
             bool conductorAreaFound = false;
@@ -890,11 +802,11 @@ namespace RalriRex.RalriRexImport
                             // This branch classifies by the first letter of the referenced
                             // material name: A is aluminium, C is copper, anything else is other.
                             if (material.StartsWith("A"))
-                                materialType = ConductorMaterialEnum.Aluminium;
+                                materialType = ConductorMaterialEnum.AL;
                             else if (material.StartsWith("C"))
-                                materialType = ConductorMaterialEnum.Copper;
+                                materialType = ConductorMaterialEnum.CU;
                             else
-                                materialType = ConductorMaterialEnum.OtherMaterial;
+                                materialType = ConductorMaterialEnum.Unspecified;
                             break;
 
                         case "IfcPropertyEnumeratedValue":
@@ -920,11 +832,11 @@ namespace RalriRex.RalriRexImport
                                         // character rather than its first. For example, "CA..."
                                         // counts as aluminium.
                                         if (((string)material)[1] == 'A')
-                                            materialType = ConductorMaterialEnum.Aluminium;
+                                            materialType = ConductorMaterialEnum.AL;
                                         else if (((string)material)[1] == 'C')
-                                            materialType = ConductorMaterialEnum.Copper;
+                                            materialType = ConductorMaterialEnum.CU;
                                         else
-                                            materialType = ConductorMaterialEnum.OtherMaterial;
+                                            materialType = ConductorMaterialEnum.Unspecified;
                                         break;
                                 }
                             }
@@ -1123,131 +1035,14 @@ namespace RalriRex.RalriRexImport
                 ICable cableUseInPlant = null;
 
                 //  Find cable in local DB
-                cableUseInPlant = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(code: null,
-                                arNo: null,
-                                readDate: null,
-                                gbUsed: null,
-                                availability: null,
-                                insulationMaterial: null,
-                                frequency: null,
-                                overAllDiameter: null,
-                                screenDiameter: null,
-                                noOfLiveConductors: null,
-                                powerNoOfLiveConductors: null,
-                                totalThickness: null,
-                                conductorMaterial: null,
-                                bunching: null,
-                                crossSectionalAreaLine: null,
-                                conductorMaterialNeutral: null,
-                                crossSectionalAreaNeutral: null,
-                                conductorMaterialPE: null,
-                                crossSectionalAreaPE: null,
-                                maxOperatingTemperature: null,
-                                maxShortCircuitTemperature: null,
-                                mOhmkPerMeterPositiveAcR: null,
-                                mOhmPerMeterPositiveAcXfe400: null,
-                                mOhmPerMeterPositiveAcXfe1000: null,
-                                mOhmPerMeterPositiveDc: null,
-                                mOhmPerMeterZeroAcR: null,
-                                mOhmPerMeterZeroAcXfe400: null,
-                                mOhmPerMeterZeroAcXfe1000: null,
-                                mOhmPerMeterZeroDc: null,
-                                mOhmkPerMeterStd30R: null,
-                                mOhmkPerMeterStd40R: null,
-                                mOhmkPerMeterStd50R: null,
-                                mOhmkPerMeterStd60R: null,
-                                mOhmkPerMeterStd70R: null,
-                                mOhmkPerMeterStd80R: null,
-                                mOhmkPerMeterStd80AcR: null,
-                                mOhmPerMeterAcXdAv80: null,
-                                sn_type: null,
-                                maximumVoltageLevel: null,
-                                chk_takeout: null,
-                                guid: cableType.Guid,
-                                linkedToElementKind: null,
-                                weight: null,
-                                peCsAndMaterialSpecial: null,
-                                peCsAndMaterial: null,
-                                peType: null,
-                                insulationMaterialInfo: null,
-                                sheatMaterial: null,
-                                fireProof: null,
-                                temperatureBoundaries: null,
-                                cableConstruction: null,
-                                xLpeSProtect: null,
-                                conductorShape: null,
-                                conductorShapeInfo: null,
-                                color: null,
-                                userId1: null,
-                                fe_country: null,
-                                fe_okCountry: null,
-                                special: null);
+                cableUseInPlant = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(GUID: cableType.Guid);
 
                 // The second cable lookup uses the cable id as article number, together with the
                 // manufacturer and the design-basis country.
                 if (cableUseInPlant == null && !string.IsNullOrWhiteSpace(cableType.CableId))
                 {
                     // Try to find without guid
-                    cableUseInPlant = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(code: null,
-                                arNo: cableType.CableId,
-                                readDate: null,
-                                gbUsed: null,
-                                availability: null,
-                                insulationMaterial: null,
-                                frequency: null,
-                                overAllDiameter: null,
-                                screenDiameter: null,
-                                noOfLiveConductors: null,
-                                powerNoOfLiveConductors: null,
-                                totalThickness: null,
-                                conductorMaterial: null,
-                                bunching: null,
-                                crossSectionalAreaLine: null,
-                                conductorMaterialNeutral: null,
-                                crossSectionalAreaNeutral: null,
-                                conductorMaterialPE: null,
-                                crossSectionalAreaPE: null,
-                                maxOperatingTemperature: null,
-                                maxShortCircuitTemperature: null,
-                                mOhmkPerMeterPositiveAcR: null,
-                                mOhmPerMeterPositiveAcXfe400: null,
-                                mOhmPerMeterPositiveAcXfe1000: null,
-                                mOhmPerMeterPositiveDc: null,
-                                mOhmPerMeterZeroAcR: null,
-                                mOhmPerMeterZeroAcXfe400: null,
-                                mOhmPerMeterZeroAcXfe1000: null,
-                                mOhmPerMeterZeroDc: null,
-                                mOhmkPerMeterStd30R: null,
-                                mOhmkPerMeterStd40R: null,
-                                mOhmkPerMeterStd50R: null,
-                                mOhmkPerMeterStd60R: null,
-                                mOhmkPerMeterStd70R: null,
-                                mOhmkPerMeterStd80R: null,
-                                mOhmkPerMeterStd80AcR: null,
-                                mOhmPerMeterAcXdAv80: null,
-                                sn_type: null,
-                                maximumVoltageLevel: null,
-                                chk_takeout: null,
-                                guid: null,
-                                linkedToElementKind: null,
-                                weight: null,
-                                manufacturer: cableType.Manufacturer,
-                                peCsAndMaterialSpecial: null,
-                                peCsAndMaterial: null,
-                                peType: null,
-                                insulationMaterialInfo: null,
-                                sheatMaterial: null,
-                                fireProof: null,
-                                temperatureBoundaries: null,
-                                cableConstruction: null,
-                                xLpeSProtect: null,
-                                conductorShape: null,
-                                conductorShapeInfo: null,
-                                color: null,
-                                userId1: null,
-                                fe_country: FebUtil.Entities.DesignBasis.Country(DesignBasis),
-                                fe_okCountry: null,
-                                special: null);
+                    cableUseInPlant = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(ArticleNummer: cableType.CableId, Manufacturer: cableType.Manufacturer, AvailableIn: FebUtil.Entities.DesignBasis.Country(DesignBasis));
                 }
 
                 // The final cable lookup filters by country, manufacturer, code, core count,
@@ -1258,12 +1053,12 @@ namespace RalriRex.RalriRexImport
                     //  Last option - find type design based of country
                     cableUseInPlant = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(
                         FebUtil.DbInterface.CriteriaBase<FE_Cable>.And(
-                        FebDa_tabases.FebTorletraReg.Cables.AvailableByCountry(FebUtil.Entities.DesignBasis.Country(DesignBasis), AvailableVsObsolete.BothAvailableAndObsolete),
+                        FebDa_tabases.FebTorletraReg.Cables.AvailableByCountry(FebUtil.Entities.DesignBasis.Country(DesignBasis), AvailableVsObsolete.All),
                         FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, cableType.Manufacturer),
-                        FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.Code, cableType.TypeDesignation),
+                        FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, cableType.TypeDesignation),
                         FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.NoOfLiveConductors, cableType.NoOfLiveConductors),
-                        FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.ConductorMaterial, cableType.LineConductorMaterial.ToString()),
-                        FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.ConductorCsa, cableType.LineConductorCsa - 0.01F),
+                        FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.LineConductorMaterial, cableType.LineConductorMaterial.ToString()),
+                        FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.LineConductorCsa, cableType.LineConductorCsa - 0.01F),
                         FebUtil.DbInterface.CriteriaBase<FE_Cable>.Or(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.PEConductorCsa, 0F), FebUtil.DbInterface.CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.MaxOperationalTemperature, 0F))),
                         new FebUtil.DbInterface.SortCriteria<FE_Cable>[0]);
                 }
@@ -1273,7 +1068,7 @@ namespace RalriRex.RalriRexImport
                 if (cableUseInPlant == null)
                 {
                     cableType.LastModified = DateTime.Now;
-                    cableType.DefinitionType = DefinitionEnum.User;
+                    cableType.DefinitionType = DefinitionEnum.SelfDefined;
                     cableType.Manufacturer = "IFC";
                     cableType.Availability = RalriRexImportCablesSetAvailableInCountry(FebUtil.Entities.DesignBasis.Country(DesignBasis));
 
@@ -1297,7 +1092,7 @@ namespace RalriRex.RalriRexImport
         public string RalriRexImportCableCore(IfcCableSegmentType coreSegmentType, ICable cableType)
         {
             string colour = "";
-            ConductorMaterialEnum materialType = ConductorMaterialEnum.Copper;
+            ConductorMaterialEnum materialType = ConductorMaterialEnum.CU;
             string materialString;
             float conductorArea = 0;
             bool conductorAreaFound = false;
@@ -1399,11 +1194,11 @@ namespace RalriRex.RalriRexImport
                                                 if (string.IsNullOrWhiteSpace(materialString)) break;
 
                                                 if (materialString.StartsWith("A"))
-                                                    materialType = ConductorMaterialEnum.Aluminium;
+                                                    materialType = ConductorMaterialEnum.AL;
                                                 else if (materialString.StartsWith("C"))
-                                                    materialType = ConductorMaterialEnum.Copper;
+                                                    materialType = ConductorMaterialEnum.CU;
                                                 else
-                                                    materialType = ConductorMaterialEnum.OtherMaterial;
+                                                    materialType = ConductorMaterialEnum.Unspecified;
                                                 break;
                                         }
 
@@ -1484,7 +1279,7 @@ namespace RalriRex.RalriRexImport
         public string RalriRexImportCableConductor(IfcCableSegmentType conductorSegmentType, ICable cableType)
         {
             string material;
-            ConductorMaterialEnum materialType = ConductorMaterialEnum.Copper;
+            ConductorMaterialEnum materialType = ConductorMaterialEnum.CU;
             string colour = "";
             float conductorArea = 0;
             bool conductorAreaFound = false;
@@ -1531,11 +1326,11 @@ namespace RalriRex.RalriRexImport
                                         if (string.IsNullOrWhiteSpace(material)) break;
 
                                         if (material.StartsWith("A"))
-                                            materialType = ConductorMaterialEnum.Aluminium;
+                                            materialType = ConductorMaterialEnum.AL;
                                         else if (material.StartsWith("C"))
-                                            materialType = ConductorMaterialEnum.Copper;
+                                            materialType = ConductorMaterialEnum.CU;
                                         else
-                                            materialType = ConductorMaterialEnum.OtherMaterial;
+                                            materialType = ConductorMaterialEnum.Unspecified;
                                         break;
                                 }
 
@@ -1743,7 +1538,7 @@ namespace RalriRex.RalriRexImport
                 CableImpedances.CalculateImpedance(cableType, (float)plant.NetworkDefinition.SystemFrequency);
 
                 cableType.LastModified = DateTime.Now;
-                cableType.DefinitionType = DefinitionEnum.User;
+                cableType.DefinitionType = DefinitionEnum.SelfDefined;
                 cableType.Manufacturer = "IFC";
                 cableType.Availability = RalriRexImportCablesSetAvailableInCountry(FebUtil.Entities.DesignBasis.Country(DesignBasis));
 
@@ -1763,10 +1558,10 @@ namespace RalriRex.RalriRexImport
 
             foreach (var item in Enum.GetValues(typeof(CountryEnum)))
             {
-                availableInCountry.Add((CountryEnum)item, FebUtil.Entities.Availability.No);
+                availableInCountry.Add((CountryEnum)item, FebUtil.Entities.Availability.NotAvailable);
             }
 
-            availableInCountry[country] = FebUtil.Entities.Availability.Yes;
+            availableInCountry[country] = FebUtil.Entities.Availability.Available;
 
             return availableInCountry;
         }
@@ -1778,12 +1573,12 @@ namespace RalriRex.RalriRexImport
             CriteriaBase<FE_Cable> crit;
 
             // Cable type designation
-            crit = FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.Code, CableType.TypeDesignation);
+            crit = FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, CableType.TypeDesignation);
             seachCriteria.Add(crit);
 
             // MaterialS & Csa
             seachCriteria.Add(
-                FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.ConductorMaterial, CableType.LineConductorMaterial.ToString()));
+                FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.LineConductorMaterial, CableType.LineConductorMaterial.ToString()));
 
             //  Equals or more number of cores
             seachCriteria.Add(
@@ -1791,28 +1586,28 @@ namespace RalriRex.RalriRexImport
 
             // Cable cores count 
             if (singleCoreCables)
-                seachCriteria.Add(FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.PowerNoOfLiveConductors, 1));
+                seachCriteria.Add(FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.NoOfLiveCoresInCable, 1));
             else
-                seachCriteria.Add(FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.PowerNoOfLiveConductors, CableType.NoOfLiveConductors));
+                seachCriteria.Add(FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.NoOfLiveCoresInCable, CableType.NoOfLiveConductors));
 
             //  Line conductor csa
             seachCriteria.Add(
-                FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.ConductorCsa, CableType.LineConductorCsa));
+                FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.LineConductorCsa, CableType.LineConductorCsa));
 
             //  *** Add neutral and pe if bigger than zero
             if (CableType.NConductorCsa > 0 && CableType.NoOfLiveConductors > 3)
             {
                 seachCriteria.Add(
-                    FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.ConductorCsaMaterial, CableType.NConductorMaterial.ToString()));
+                    FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.NConductorMaterial, CableType.NConductorMaterial.ToString()));
 
                 seachCriteria.Add(
-                    FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.ConductorCsaNeutral, CableType.NConductorCsa));
+                    FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.NConductorCsa, CableType.NConductorCsa));
             }
 
             if (CableType.PEConductorCsa > 0)
             {
                 seachCriteria.Add(
-                    FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.PEConductorCsaMaterial, CableType.PEConductorMaterial.ToString()));
+                    FebUtil.DbInterface.CriteriaBase<FE_Cable>.Equals(FE_Cable.PEConductorMaterial, CableType.PEConductorMaterial.ToString()));
 
                 seachCriteria.Add(
                     FebUtil.DbInterface.CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.PEConductorCsa, CableType.PEConductorCsa));
@@ -1820,7 +1615,7 @@ namespace RalriRex.RalriRexImport
 
             // Necessary to evaluate if the cable exist in the active country
             seachCriteria.Add(FebDa_tabases.FebTorletraReg.Cables.AvailableByCountry(FebUtil.Entities.DesignBasis.Country(DesignBasis),
-                                                                AvailableVsObsolete.BothAvailableAndObsolete));
+                                                                AvailableVsObsolete.All));
 
 
             // Sorting ascending by cores, then area, then PE area gives the smallest cable that
@@ -1831,7 +1626,7 @@ namespace RalriRex.RalriRexImport
                                                             SortEnum = FE_Cable.NoOfLiveConductors,
                                                             SortAscending = true },
                 new FebUtil.DbInterface.SortCriteria<FE_Cable> {
-                                                            SortEnum = FE_Cable.ConductorCsa,
+                                                            SortEnum = FE_Cable.LineConductorCsa,
                                                             SortAscending = true },
                 new FebUtil.DbInterface.SortCriteria<FE_Cable> {
                                                             SortEnum = FE_Cable.PEConductorCsa,
@@ -1846,7 +1641,7 @@ namespace RalriRex.RalriRexImport
             if (cableList.Count <= 0)
             {
                 //  ***** Try find cable where type designation containts design type
-                crit = FebUtil.DbInterface.CriteriaBase<FE_Cable>.Contains(FE_Cable.Code, CableType.TypeDesignation);
+                crit = FebUtil.DbInterface.CriteriaBase<FE_Cable>.Contains(FE_Cable.TypeDesignation, CableType.TypeDesignation);
                 seachCriteria[0] = crit;
                 cableList = FebDa_tabases.FebTorletraReg.Cables.FullFindAll(FebUtil.DbInterface.CriteriaBase<FE_Cable>.And(seachCriteria.ToArray()), sortCriteria);
 
@@ -1973,7 +1768,7 @@ namespace RalriRex.RalriRexImport
                 bool groupOfParallelCircuitArrangement = false;
                 // Any parallel code other than Enum_1_0 or Enum_1_1 counts as a group of parallel
                 // circuits for the ladder and conduit branches below.
-                if (circuitCable.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.Enum_1_0 && circuitCable.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.Enum_1_1)
+                if (circuitCable.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.NotRelevant && circuitCable.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.NoParallelCircuits)
                     groupOfParallelCircuitArrangement = true;
 
                 // Methods 0–4 leave the wiring codes beyond WiringCode2 untouched.
@@ -1983,103 +1778,103 @@ namespace RalriRex.RalriRexImport
                                  //  ***** Other - not supported
                         break;
 
-                    case RefInstMethodsEnum.Enum_5_0:          //  ***** Insulated Conductor or Single Core Cable in Conduit in Thermally Insulated walls
+                    case RefInstMethodsEnum.C:          //  ***** Insulated Conductor or Single Core Cable in Conduit in Thermally Insulated walls
                         if (installationMethod == "OnWall")
-                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_5_10_SurfaceMountedOnWall;
+                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.OnWall;
                         else
-                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_5_11_EmbeddedInWall;
+                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.InWall;
                         break;
 
-                    case RefInstMethodsEnum.Enum_6_0:          //  ***** Conduit or Noninflammable Trunking Systems
+                    case RefInstMethodsEnum.D:          //  ***** Conduit or Noninflammable Trunking Systems
                         circuitCable.LayingConfiguration.WiringCode3 = WiringCodes.ToWiringCode3Enum(Math.Min(Quantity - 2, 0), circuitCable.LayingConfiguration.WiringCode1);
                         if (groupOfParallelCircuitArrangement == true)
                         {
                             if (installationMethod == "InDuct")
-                                circuitCable.LayingConfiguration.WiringCode5 = WiringCode5Enum.Enum_6_1_NonTouching;
+                                circuitCable.LayingConfiguration.WiringCode5 = WiringCode5Enum.InConduits;
                             else
-                                circuitCable.LayingConfiguration.WiringCode5 = WiringCode5Enum.Enum_6_2_Touching;
+                                circuitCable.LayingConfiguration.WiringCode5 = WiringCode5Enum.DirectInGround;
 
                             circuitCable.LayingConfiguration.WiringCode4 = WiringCodes.ConvertToWiringCode4EnumFromOldCode(SI, circuitCable.LayingConfiguration.WiringCode1, circuitCable.LayingConfiguration.WiringCode2, circuitCable.LayingConfiguration.WiringCode5);
                         }
                         break;
 
-                    case RefInstMethodsEnum.Enum_7_0:          //  ***** Cable Ladder
+                    case RefInstMethodsEnum.E:          //  ***** Cable Ladder
                         if (groupOfParallelCircuitArrangement == true)
                         {
                             if (SI > 0)
-                                circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_7_2;
+                                circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Spaced;
                             else
-                                circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_7_1;
+                                circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.NoDistance;
                         }
 
                         if (IsHorizontalCable == true)
                         {
                             if (mountingMethod == "Ladder")
-                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_3_Ladder;
+                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Ladder;
                             else if (mountingMethod == "PERFORATEDTRAY")
-                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_4_PerforatedTray;
+                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.HorisontalPerforated;
                             else
-                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_4_PerforatedTray;
+                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.HorisontalPerforated;
                         }
                         else
-                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_2;
+                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.VerticalPerforated;
 
                         circuitCable.LayingConfiguration.WiringCode5 = WiringCodes.ConvertToWiringCode5EnumFromOldCode(noOfHorizontalCables, circuitCable.LayingConfiguration.WiringCode1, circuitCable.LayingConfiguration.WiringCode2, circuitCable.LayingConfiguration.WiringCode3, circuitCable.LayingConfiguration.WiringCode4);
                         break;
 
-                    case RefInstMethodsEnum.Enum_8_0:          //  ***** Cable Tray
+                    case RefInstMethodsEnum.F:          //  ***** Cable Tray
                         if (isMountedFlatCable == true)
-                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_8_4;
+                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Flat;
                         else
-                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_8_3;
+                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Threefoil;
 
                         if (IsHorizontalCable == true)
                         {
                             if (mountingMethod == "Ladder")
-                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_3_Ladder;
+                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Ladder;
                             else if (mountingMethod == "PERFORATEDTRAY")
-                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_4_PerforatedTray;
+                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.HorisontalPerforated;
                             else
-                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_4_PerforatedTray;
+                                circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.HorisontalPerforated;
                         }
                         else
-                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.Enum_7_2;
+                            circuitCable.LayingConfiguration.WiringCode4 = WiringCode4Enum.VerticalPerforated;
 
                         circuitCable.LayingConfiguration.WiringCode5 = WiringCodes.ConvertToWiringCode5EnumFromOldCode(noOfHorizontalCables, circuitCable.LayingConfiguration.WiringCode1, circuitCable.LayingConfiguration.WiringCode2, circuitCable.LayingConfiguration.WiringCode3, circuitCable.LayingConfiguration.WiringCode4);
                         break;
 
-                    case RefInstMethodsEnum.Enum_9_0:          //  ***** Cable support system/wires
+                    case RefInstMethodsEnum.G:          //  ***** Cable support system/wires
                         if (isMountedFlatCable == true)
-                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_9_1;
+                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Horisontal;
                         else
-                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_9_2;
+                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Vertical;
                         break;
 
-                    case RefInstMethodsEnum.Enum_10_0:         //  ***** Insulated conductors or single-core cables perforated trays
+                    case RefInstMethodsEnum.S:         //  ***** Insulated conductors or single-core cables perforated trays
                         // Method 10 forces the parallel-circuit code back to Enum_1_0, overriding
                         // the value derived above.
-                        circuitCable.LayingConfiguration.WiringCode2 = ParallelCircuitsEnum.Enum_1_0;
+                        circuitCable.LayingConfiguration.WiringCode2 = ParallelCircuitsEnum.NotRelevant;
 
                         if (IsHorizontalBusbar == true)
-                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_10_1;
+                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.BusbarLaying;
                         else
-                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.Enum_10_3;
+                            circuitCable.LayingConfiguration.WiringCode3 = WiringCode3Enum.BusbarVertical;
                         break;
 
-                    case RefInstMethodsEnum.Enum_11_0:         //  ***** Cable with or without armoring or lead sheating laid direct in the ground, In Ground
+                    case RefInstMethodsEnum.D2:         //  ***** Cable with or without armoring or lead sheating laid direct in the ground, In Ground
                         circuitCable.LayingConfiguration.WiringCode3 = WiringCodes.ConvertToWiringCode3EnumFromOldCode(Quantity, circuitCable.LayingConfiguration.WiringCode1);
 
                         // For ground laying, an "InDuct" installation switches the method to 12.
                         // WiringCode3 has already been derived from method 11 at that point.
                         if (installationMethod == "InDuct")
                         {
-                            circuitCable.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.Enum_12_0;     //  ***** Cable with or without armoring or lead sheating in ducted in the ground, InDuct
+                            circuitCable.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.D1;     //  ***** Cable with or without armoring or lead sheating in ducted in the ground, InDuct
                             break;
                         }
 
                         if (installationMethod == "InSoil")
                         {
-                            circuitCable.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.Enum_11_0;     //  ***** Cable with or without armoring or lead sheating laid direct in the ground, In Ground
+                            circuitCable.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.D2;     //  ***** Cable with or without armoring or lead sheating laid direct in the ground, In Ground
                             break;
                         }
                         break;
@@ -2169,7 +1964,8 @@ namespace RalriRex.RalriRexImport
                             //  ***** Level 2 - Single property coresegment, includes manufacturer and model
                             else if (((IfcProtectiveDeviceType)isTypedBy).PredefinedType == IfcProtectiveDeviceTypeEnum.CIRCUITBREAKER ||
                                 ((IfcProtectiveDeviceType)isTypedBy).PredefinedType == IfcProtectiveDeviceTypeEnum.FUSEDISCONNECTOR ||
-                                ((IfcProtectiveDeviceType)isTypedBy).PredefinedType == IfcProtectiveDeviceTypeEnum.RESIDUALCURRENTCIRCUITBREAKER)
+                                ((IfcProtectiveDeviceType)isTypedBy).PredefinedType == IfcProtectiveDeviceTypeEnum.RESIDUALCURRENTCIRCUITBREAKER ||
+                                ((IfcProtectiveDeviceType)isTypedBy).PredefinedType == IfcProtectiveDeviceTypeEnum.USERDEFINED)
                             {
                                 currentObject = new CircuitProtectiveDevice();
                                 currentObject.DesignBasis = circuit.DesignBasis;
@@ -2271,7 +2067,7 @@ namespace RalriRex.RalriRexImport
                                 currentObject = new JunctionBox();
                                 currentObject.DesignBasis = circuit.DesignBasis;
 
-                                ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.SubDistribution_Board;
+                                ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.JunctionBox;
 
                                 ((CircuitTermination)currentObject).SystemReferenceVoltage = sPriVoltage;
                                 ((CircuitDistributor)currentObject).ParentDistributor = circuit.FedFrom;
@@ -2312,7 +2108,7 @@ namespace RalriRex.RalriRexImport
                                     continue;
 
                                 silhouette = new JunctionBox();
-                                ((JunctionBox)silhouette).JunctionBoxUsage = JunctionBoxLoadTypeEnum.SubDistribution_Board;
+                                ((JunctionBox)silhouette).JunctionBoxUsage = JunctionBoxLoadTypeEnum.JunctionBox;
                                 silhouette.DesignBasis = circuit.DesignBasis;
                                 ((CircuitTermination)silhouette).SystemReferenceVoltage = sPriVoltage;
                                 ((CircuitDistributor)silhouette).ParentDistributor = circuit.FedFrom;
@@ -2357,7 +2153,7 @@ namespace RalriRex.RalriRexImport
                             if (isTypedBy is IfcJunctionBoxType)
                             {
                                 currentObject = new JunctionBox();
-                                ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.None;
+                                ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.JunctionBox;
 
                                 currentObject.DesignBasis = circuit.DesignBasis;
                                 ((CircuitDistributor)currentObject).ParentDistributor = circuit.FedFrom;
@@ -2383,7 +2179,7 @@ namespace RalriRex.RalriRexImport
                             if (RalriRexImportSubCircuitExist(ifcCircuit) && circuit.CircuitTerminator == null)
                             {
                                 currentObject = new JunctionBox();
-                                ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.Plugin;
+                                ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.SocketOutlet;
                                 currentObject.DesignBasis = circuit.DesignBasis;
                                 ((CircuitDistributor)currentObject).ParentDistributor = circuit.FedFrom;
                                 ((CircuitDistributor)currentObject).EarthingArrangement = earthingArrangement;
@@ -2422,9 +2218,9 @@ namespace RalriRex.RalriRexImport
                                 currentObject = new JunctionBox();
 
                                 if (itemObject is IfcLightFixture)
-                                    ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.Light;
+                                    ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.Luminaire;
                                 else
-                                    ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.Appliance;
+                                    ((JunctionBox)currentObject).JunctionBoxUsage = JunctionBoxLoadTypeEnum.JunctionBox;
 
                                 currentObject.DesignBasis = circuit.DesignBasis;
                                 ((CircuitDistributor)currentObject).ParentDistributor = circuit.FedFrom;
@@ -2448,9 +2244,9 @@ namespace RalriRex.RalriRexImport
                             currentObject = new CircuitFixedLoad();
 
                             if (itemObject is IfcLightFixture)
-                                ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.Light;
+                                ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.Luminaire;
                             else
-                                ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.Splitable_Terminal;
+                                ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.FixedLoad;
 
                             currentObject.DesignBasis = circuit.DesignBasis;
                             ((CircuitTermination)currentObject).SystemReferenceVoltage = sPriVoltage;
@@ -2596,9 +2392,9 @@ namespace RalriRex.RalriRexImport
                 // A fixed load without overload protection, fed from nothing or from a junction
                 // box, is protected against short circuit only.
                 if (circuit.FedFrom == null)
-                    circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitOnly;
+                    circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
                 else if (circuit.FedFrom is JunctionBox)
-                    circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitOnly;
+                    circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
             }
 
             //  ***** Post control that Ib has a value if possible
@@ -2672,7 +2468,7 @@ namespace RalriRex.RalriRexImport
                 circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed = RalriRexImportProtectiveDeviceSelect(ib);
 
                 if (circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed != null)
-                    circuit.FebPlant.OverviewLists.AddProtectiveDeviceApplied(circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed, circuit.LiveConductorArrangement, circuit.CircuitTerminator.NoOfDesignConductors);
+                    circuit.FebPlant.OverviewLists.AddProtectiveDeviceApplied(circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed, circuit.LiveConductorArrangement, circuit.CircuitTerminator.NoOfDesignConductors, 1);
             }
 
             // ***** Set missing overload protective device data
@@ -2681,7 +2477,7 @@ namespace RalriRex.RalriRexImport
                 circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceUsed = RalriRexImportProtectiveDeviceSelect(ib);
 
                 if (circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceUsed != null)
-                    circuit.FebPlant.OverviewLists.AddProtectiveDeviceApplied(circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceUsed, circuit.LiveConductorArrangement, circuit.CircuitTerminator.NoOfDesignConductors);
+                    circuit.FebPlant.OverviewLists.AddProtectiveDeviceApplied(circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceUsed, circuit.LiveConductorArrangement, circuit.CircuitTerminator.NoOfDesignConductors, 1);
             }
         }
         /// <summary>
@@ -2932,8 +2728,7 @@ namespace RalriRex.RalriRexImport
                             break;
 
                         case "StartCurrentFactor":
-                            // The integer start factor is widened through long into the ratio.
-                            circuitObject.StartCurrentRatio = (double)(long)(IfcInteger)((IfcPropertySingleValue)propertyItem).NominalValue;
+                            circuitObject.StartCurrentRatio = (double)(IfcReal)((IfcPropertySingleValue)propertyItem).NominalValue;
                             break;
 
                         case "MaximumPowerOutput":
@@ -3018,7 +2813,7 @@ namespace RalriRex.RalriRexImport
                             // to Dy05, and any other text goes through the library converter.
                             var VectGroup = (string)(IfcText)((IfcPropertyEnumeratedValue)propertyItem).EnumerationValues[0];
                             if (VectGroup == "UnSet")
-                                circuitObject.VectorGroup = VectorGroupEnum.Dy05;
+                                circuitObject.VectorGroup = VectorGroupEnum.Dy5;
                             else
                                 circuitObject.VectorGroup = FebUtil.Entities.VectorGroupEnumStatic.ToVectorGroupEnum(VectGroup);
                             break;
@@ -3062,7 +2857,7 @@ namespace RalriRex.RalriRexImport
 
                     // Circuits fed from a junction box have no protective device function
                     if (distributor is JunctionBox)
-                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.None;
+                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
 
                     RalriRexImportCircuit(distributor, circuit, itemObject);
 
@@ -3075,7 +2870,7 @@ namespace RalriRex.RalriRexImport
                         if (distributor is JunctionBox)
                             newReferenceId = true;
                         else
-                            circuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(distributor);
+                            circuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(distributor, true);
                     }
 
                     // These flags record the union of phases and neutral used by all circuits fed
@@ -3094,7 +2889,7 @@ namespace RalriRex.RalriRexImport
                 // Not all devices where unambiguous and have created new subcircuit id's
                 foreach (FebCircuit circuit in distributor.DbCircuits)
                 {
-                    circuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(distributor);
+                    circuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(distributor, true);
                 }
             }
 
@@ -3121,7 +2916,7 @@ namespace RalriRex.RalriRexImport
             // the PEN arrangement set just above.
             if (foundLiveConductors[3] && plannedLiveConductors[3] == false)
             {
-                distributor.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L1_L2_L3_N_PE;
+                distributor.LiveConductorArrangement = FebUtil.Entities.LiveConductorArrangementEnum.L1_L2_L3_N;
             }
 
             if (FebUtil.Entities.LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
@@ -3146,13 +2941,14 @@ namespace RalriRex.RalriRexImport
             int noOfPoles = 0;
             float NominalIn = 0;
             float UltimateRatedIn = 0;
-            BreakerClassEnum BreakerClass = BreakerClassEnum.MPCB;
+            BreakerClassEnum BreakerClass = BreakerClassEnum.MCCB;
 
-            // Only breaker, fuse-disconnector and RCBO types are imported. Their STEP ids are
-            // registered so that circuits can find them.
+            // Only breaker, fuse-disconnector, RCBO and user-defined (MCB, RCBO) types are
+            // imported. Their STEP ids are registered so that circuits can find them.
             foreach (IfcProtectiveDeviceType typeObject in IfcEntities.Values.ToList().FindAll(item => (item.GetType().Name == "IfcProtectiveDeviceType") && (((IfcProtectiveDeviceType)item).PredefinedType == IfcProtectiveDeviceTypeEnum.CIRCUITBREAKER ||
                                 ((IfcProtectiveDeviceType)item).PredefinedType == IfcProtectiveDeviceTypeEnum.FUSEDISCONNECTOR ||
-                                ((IfcProtectiveDeviceType)item).PredefinedType == IfcProtectiveDeviceTypeEnum.RESIDUALCURRENTCIRCUITBREAKER)))
+                                ((IfcProtectiveDeviceType)item).PredefinedType == IfcProtectiveDeviceTypeEnum.RESIDUALCURRENTCIRCUITBREAKER ||
+                                ((IfcProtectiveDeviceType)item).PredefinedType == IfcProtectiveDeviceTypeEnum.USERDEFINED)))
             {
                 foreach (IfcPropertySetDefinition itemPropertySet in typeObject.HasPropertySets)
                 {
@@ -3181,7 +2977,7 @@ namespace RalriRex.RalriRexImport
                                         {
                                             case "ACB":
                                             case "MCCB":
-                                                BreakerClass = BreakerClassEnum.MPCB;
+                                                BreakerClass = BreakerClassEnum.MCCB;
                                                 break;
 
                                             case "MCB":
@@ -3371,7 +3167,7 @@ namespace RalriRex.RalriRexImport
                                 deviceInDbList = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, ManufacturerMccb, StringComparison.OrdinalIgnoreCase) &&
                                                                                       string.Equals(item.BreakerUnitType, BreakerTypeMccb, StringComparison.OrdinalIgnoreCase) &&
                                                                                       string.Equals(item.PerformanceClass, PerformanceClassMccb, StringComparison.OrdinalIgnoreCase) &&
-                                                                                      item.BreakerClass == BreakerClassEnum.MPCB &&
+                                                                                      item.BreakerClass == BreakerClassEnum.MCCB &&
                                                                                       item.BreakerUnitRatedIn == UltimateRatedIn &&
                                                                                       item.TrippingClass == TrippingClassMccb &&
                                                                                       item.RatedInProtection >= NominalIn);
@@ -3411,7 +3207,7 @@ namespace RalriRex.RalriRexImport
                                                                                               string.Equals(item.TrippingCurveDesignation, CurveDesignationRcbo, StringComparison.OrdinalIgnoreCase) &&
                                                                                               item.BreakerClass == BreakerClassEnum.MCB &&
                                                                                               item.BreakerUnitRatedIn == UltimateRatedIn &&
-                                                                                              item.TrippingClass == TrippingClassEnum.HighSensitivity &&
+                                                                                              item.TrippingClass == TrippingClassEnum.RCBO &&
                                                                                               item.RatedInProtection >= NominalIn);
                                     }
                                     break;

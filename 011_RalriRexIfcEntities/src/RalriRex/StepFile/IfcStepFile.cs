@@ -1240,17 +1240,24 @@ namespace RalriRex.StepFile
                 {
                     // The cast to IEnumerable<object> works only for collections of reference
                     // types. The comparison is by reference equality.
-                    if (((IEnumerable<object>)((TEntity)item).GetType().GetProperty(propertyName).GetValue(item)).ToList().Contains(ifcObj))
+                    if (((IEnumerable<object>)((TEntity)item).GetType().GetProperty(propertyName).GetValue(item)).Select(SelectedObject).Contains(ifcObj))
                     {
                         retList.Add((TEntity)item);
                     }
                 }
-                else if (((TEntity)item).GetType().GetProperty(propertyName).GetValue(item) == ifcObj)
+                else if (SelectedObject(((TEntity)item).GetType().GetProperty(propertyName).GetValue(item)) == ifcObj)
                 {
                     retList.Add((TEntity)item);
                 }
             }
             return retList;
+        }
+        /// <summary>
+        /// An attribute of a SELECT type refers to the entity its select holds.
+        /// </summary>
+        private static object SelectedObject(object value)
+        {
+            return value is RalriRexDefinedSelect ? ((RalriRexDefinedSelect)value).IfcObj : value;
         }
         /// <summary>
         /// Same scan as GenerateInverseAttributeSet, but only the first match in dictionary order
@@ -1266,12 +1273,12 @@ namespace RalriRex.StepFile
                 if ((propertyType.IsGenericType && tColl.IsAssignableFrom(propertyType.GetGenericTypeDefinition())) ||
                     propertyType.GetInterfaces().Any(x => x.IsGenericType && x.GetGenericTypeDefinition() == tColl))
                 {
-                    if (((IEnumerable<object>)((TEntity)item).GetType().GetProperty(propertyName).GetValue(item)).ToList().Contains(ifcObj))
+                    if (((IEnumerable<object>)((TEntity)item).GetType().GetProperty(propertyName).GetValue(item)).Select(SelectedObject).Contains(ifcObj))
                     {
                         retList.Add((TEntity)item);
                     }
                 }
-                else if (((TEntity)item).GetType().GetProperty(propertyName).GetValue(item) == ifcObj)
+                else if (SelectedObject(((TEntity)item).GetType().GetProperty(propertyName).GetValue(item)) == ifcObj)
                 {
                     retList.Add((TEntity)item);
                 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using RalriRex.Properties;
 using RalriRex.IfcEntities;
 
 namespace RalriRex.StepFile

@@ -1,5 +1,4 @@
 using RalriRex.IfcEntities;
-using RalriRex.Properties;
 using System.Collections.Generic;
 
 namespace RalriRex.StepFile

@@ -57,6 +57,6 @@ namespace FebUtil.Entities
         public bool ResistanceManuallyCalculated { get; set; }
         public int TypeID { get; set; }
         public IBusbarTrunkingType Type { get; set; }
-        public Dictionary<CountryEnum, string> Descriptions { get; set; }
+        public Dictionary<CountryEnum, string> Descriptions { get; set; } = new Dictionary<CountryEnum, string>();
     }
 }

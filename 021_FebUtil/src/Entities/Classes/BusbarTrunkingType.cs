@@ -12,7 +12,7 @@ namespace FebUtil.Entities
 
         public String Manufacturer { get; set; }
         public String Name { get; set; }
-        public Dictionary<CountryEnum, string> Descriptions { get; set; }
-        public Dictionary<CountryEnum, string> WebSites { get; set; }
+        public Dictionary<CountryEnum, string> Descriptions { get; set; } = new Dictionary<CountryEnum, string>();
+        public Dictionary<CountryEnum, string> WebSites { get; set; } = new Dictionary<CountryEnum, string>();
     }
 }

@@ -87,7 +87,7 @@ namespace FebUtil.Entities
         public String TypeDesignation { get; set; }
         public bool ImpedanceManuallyCalculated { get; set; }
         public ICableDescription CableDescription { get; set; }
-        public Dictionary<CountryEnum, string> Descriptions { get; set; }
-        public Dictionary<CountryEnum, string> ElNumbers { get; set; }
+        public Dictionary<CountryEnum, string> Descriptions { get; set; } = new Dictionary<CountryEnum, string>();
+        public Dictionary<CountryEnum, string> ElNumbers { get; set; } = new Dictionary<CountryEnum, string>();
     }
 }

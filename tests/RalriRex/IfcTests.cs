@@ -1,0 +1,219 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using FebGui.WinForms;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using MelmeVik;
+using RalriRex;
+using RalriRex.IfcEntities;
+using RalriRex.StepFile;
+using SolmeRa;
+using SolmeRa.DbUtils.Helpers;
+using Xunit;
+using Version = System.Version;
+
+namespace Tests.RalriRex
+{
+    /// <summary>
+    /// The IFC (STEP) writer and reader, and the export of a plant to IFC and its import as a new
+    /// plant, as the plant view's "IFC export" and the main window's "IFC import" run them.
+    /// </summary>
+    public class IfcTests : IDisposable
+    {
+        private readonly string _file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ifc");
+        private readonly string _catalogue = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".accdb");
+
+        public IfcTests()
+        {
+            // What the program sets at start and sign-in; the writer puts them into the header.
+            FebDokVersionInfo.FebDokVersion = new Version("6.0.223");
+            if (FebDokInstance.Licensee.Organization == null)
+                FebDokInstance.Licensee.Organization = new Address { Guid = FebGuid.CreateGuid(), Name = "Installer" };
+            if (FebDokInstance.Licensee.Person == null)
+                FebDokInstance.Licensee.Person = new ContactPerson { Guid = FebGuid.CreateGuid(), Name = "Designer" };
+        }
+
+        public void Dispose()
+        {
+            File.Delete(_file);
+            File.Delete(_catalogue);
+        }
+
+        /// <summary>
+        /// Reads the file as the import does, with the progress window it shows. Message boxes the
+        /// reader opens are closed and their texts returned.
+        /// </summary>
+        private static bool Read(IfcStepFile stepFile, string path, out string boxes)
+        {
+            string shown = "";
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is FebMessage)).ToList())
+                {
+                    // Mono's message box keeps its text in this field.
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    shown += text?.GetValue(form) ?? form.Text;
+                    form.Close();
+                }
+            };
+            timer.Start();
+            using (var message = new FebMessage())
+            {
+                message.Show();
+                bool read = stepFile.ReadStepFile(path, message);
+                timer.Stop();
+                boxes = shown;
+                return read;
+            }
+        }
+
+        /// <summary>
+        /// Every #n used in an argument list is an entity line of the file.
+        /// </summary>
+        private static void AssertValidStep(string path)
+        {
+            string[] lines = File.ReadAllLines(path);
+            Assert.Equal("ISO-10303-21;", lines.First());
+            Assert.Equal("END-ISO-10303-21;", lines.Last());
+            Assert.Contains("FILE_SCHEMA(('IFC4'));", lines);
+            var entities = lines.SkipWhile(l => l != "DATA;").Skip(1).TakeWhile(l => l != "ENDSEC;").ToList();
+            Assert.NotEmpty(entities);
+            var ids = entities.Select(l => Regex.Match(l, @"^#(\d+)=[A-Z0-9]+\(.*\);$")).ToList();
+            Assert.All(ids, m => Assert.True(m.Success));
+            var declared = ids.Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(declared.Count, declared.Distinct().Count());
+            foreach (string line in entities)
+                foreach (Match reference in Regex.Matches(line.Substring(line.IndexOf('=')), @"#(\d+)"))
+                    Assert.Contains(reference.Groups[1].Value, declared);
+        }
+
+        [Fact]
+        public void HandBuiltModel_WrittenAndRead_GivesTheSameEntities()
+        {
+            var stepFile = new IfcStepFile();
+            long id = 0;
+            Action<RalriRexBaseObject> add = entity => { entity.StepId = ++id; stepFile.IfcEntities.Add(id, entity); };
+            var organization = new IfcOrganization { Name = "It's Ærø \\ 1" };
+            add(organization);
+            var board = new IfcElectricDistributionBoard { GlobalId = FebGuid.CreateIfcGuid(null), Name = "=H1", PredefinedType = IfcElectricDistributionBoardTypeEnum.DISTRIBUTIONBOARD };
+            add(board);
+            var isMain = new IfcPropertySingleValue { Name = "IsMain", NominalValue = new IfcBoolean(true) };
+            add(isMain);
+            var voltage = new IfcPropertySingleValue { Name = "Voltage", NominalValue = new IfcElectricVoltageMeasure(230.5) };
+            add(voltage);
+            var pset = new IfcPropertySet { GlobalId = FebGuid.CreateIfcGuid(null), Name = "Pset_ElectricDistributionBoardOccurrence" };
+            pset.HasProperties.Add(isMain);
+            pset.HasProperties.Add(voltage);
+            add(pset);
+            var relation = new IfcRelDefinesByProperties { GlobalId = FebGuid.CreateIfcGuid(null), RelatingPropertyDefinition = pset };
+            relation.RelatedObjects.Add(board);
+            add(relation);
+
+            Assert.True(stepFile.WriteStepFile(_file, "Plant T1"));
+            AssertValidStep(_file);
+
+            var read = new IfcStepFile();
+            Assert.True(Read(read, _file, out string boxes), boxes);
+            Assert.Equal(stepFile.IfcEntities.Values.Select(e => e.StepId + e.GetType().Name),
+                         read.IfcEntities.Values.Select(e => e.StepId + e.GetType().Name));
+            Assert.Equal("It's Ærø \\ 1", (string)((IfcOrganization)read.IfcEntities[1]).Name);
+            var readBoard = (IfcElectricDistributionBoard)read.IfcEntities[2];
+            Assert.Equal((string)board.GlobalId, (string)readBoard.GlobalId);
+            Assert.Equal(IfcElectricDistributionBoardTypeEnum.DISTRIBUTIONBOARD, readBoard.PredefinedType);
+            var readPset = (IfcPropertySet)read.IfcEntities[5];
+            Assert.True((bool)(IfcBoolean)((IfcPropertySingleValue)readPset.HasProperties[0]).NominalValue);
+            Assert.Equal(230.5, (double)(IfcElectricVoltageMeasure)((IfcPropertySingleValue)readPset.HasProperties[1]).NominalValue);
+            // The inverse set through the relation's SELECT attribute finds the relation.
+            Assert.Same(read.IfcEntities[6], readPset.DefinesOccurrence.Single());
+        }
+
+        [Fact]
+        public void BrokenEntityLine_IsReportedWithItsStepId()
+        {
+            File.WriteAllLines(_file, new[]
+            {
+                "ISO-10303-21;", "HEADER;", "FILE_SCHEMA(('IFC4'));", "ENDSEC;", "DATA;",
+                "#1=IFCORGANIZATION($,'Installer',$,$,$);",
+                "#2=IFCAPPLICATION(#1x,'1','Writer','W');",
+                "ENDSEC;", "END-ISO-10303-21;"
+            });
+
+            var read = new IfcStepFile();
+            Assert.False(Read(read, _file, out string boxes));
+            Assert.Contains("Error in ENTITY reference at [2:", boxes);
+        }
+
+        /// <summary>
+        /// A new plant as the program makes one, with three circuits from its start board, each
+        /// with a protective device and a cable of the catalogue, and a load.
+        /// </summary>
+        private static FebDokPlant NewPlant()
+        {
+            var plant = new FebDokPlant();
+            plant.PlantMetadata.FebDokVersion = FebDokVersionInfo.FebDokVersion;
+            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee.CopyDeep();
+            plant.RetrieveDefaultData();
+            plant.PlantMetadata.Name = "Plant T1";
+            plant.StartDistributionBoard.ReferenceDesignation = "=H1";
+            DistributionBoard board = plant.StartDistributionBoard;
+            ICable cable = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(CableId: "PFSP 3G2,5");
+            foreach (CircuitTermination terminator in new CircuitTermination[] {
+                new CircuitFixedLoad { FixedLoadType = FixedLoadTypeEnum.Heater, Ib = 10 }, new CircuitMotorLoad { Ib = 16 }, new CircuitVariableLoad { Ib = 6 } })
+            {
+                terminator.LiveConductorArrangement = board.LiveConductorArrangement;
+                var circuit = new FebCircuit { FebPlant = plant, FedFrom = board, DesignBasis = board.DesignBasis,
+                    LiveConductorArrangement = board.LiveConductorArrangement, FirstConnectedElement = terminator };
+                circuit.InsertDeviceUpstreamOfDevice(new CircuitCable { Length = 25, CableBts = new CableApplied { CableUsed = cable } }, terminator);
+                IProtectiveDevice device = FebDa_tabases.ListOfProtectiveDevices.First(d => d.RatedInProtection >= terminator.Ib);
+                circuit.InsertDeviceUpstreamOfDevice(new CircuitProtectiveDevice { ProtectiveDeviceUsed = new ProtectiveDeviceApplied(device) }, circuit.FirstConnectedElement);
+                circuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(board, true);
+                board.DbCircuits.Add(circuit);
+            }
+            plant.OverviewLists.UpdateListOfCablesBtsPdsInDistributor(board);
+            return plant;
+        }
+
+        private static string Describe(FebDokPlant plant)
+        {
+            DistributionBoard board = plant.StartDistributionBoard;
+            return board.Guid + "|" + board.ReferenceDesignation + "|" + string.Join(";", board.DbCircuits.Select(c =>
+            {
+                string elements = "";
+                for (FebObject x = c.FirstConnectedElement; x != null; x = x.ConnectedDownstreamInCircuit)
+                    elements += ">" + x.GetType().Name + ":" + x.Guid;
+                return c.Guid + ":" + c.ReferenceDesignation + elements + ":" + c.CircuitTerminator.Ib + ":" +
+                    c.PrimaryCable.Length + ((CableApplied)c.PrimaryCable.CableBts)?.CableUsed.CableId + ":" + c.ShortCircuitCircuitProtectiveDevice?.ProtectiveDeviceUsed?.Guid;
+            }));
+        }
+
+        [Fact]
+        public void Plant_ExportedToIfcAndImported_HasTheSameBoardsAndCircuits()
+        {
+            // The catalogue as the setup step made it, opened as the port code opens it.
+            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
+            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+
+            FebDokPlant plant = NewPlant();
+            var export = new global::RalriRex.RalriRexExport.RalriRexExport();
+            export.CreateIfcObjects(plant, false);
+            Assert.True(new IfcStepFile { IfcEntities = export.IfcEntities }.WriteStepFile(_file, plant.PlantMetadata.NameAndEdition));
+            AssertValidStep(_file);
+
+            var stepFile = new IfcStepFile();
+            Assert.True(Read(stepFile, _file, out string boxes), boxes);
+            var defaults = new ProtectiveDeviceDefaultSelectFrm();
+            var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = defaults.DesignBasis };
+            var imported = new FebDokPlant();
+            Assert.True(import.RalriRexImportPlant(imported));
+
+            Assert.Equal(plant.PlantMetadata.NameAndEdition, imported.PlantMetadata.Name);
+            Assert.Equal(Describe(plant), Describe(imported));
+        }
+    }
+}
