@@ -30,7 +30,7 @@ class Busbar_VM
 
     public string IPClass { get { return InternalBusbar.IPClass; } }
 
-    public bool SelfDefined { get { return (InternalBusbar.DefinitionType == DefinitionEnum.UserDefined); } }
+    public bool SelfDefined { get { return (InternalBusbar.DefinitionType == DefinitionEnum.SelfDefined); } }
 
     public ConductorMaterialEnum ConductorMaterial { get { return InternalBusbar.ConductorMaterial; } }
 

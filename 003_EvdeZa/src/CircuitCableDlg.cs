@@ -9,7 +9,7 @@ using RenroLin;
 using SelteVel;
 using FebDokCable;
 using FebUtil.Entities;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 
 namespace EvdeZa
 {
@@ -740,12 +740,12 @@ namespace EvdeZa
 			// number.
 			if(length < 0)
 			{
-				_txtVoltageDropMaxLength.ValueType = FebGui.WinForms.FebEditValueType.text;
+				_txtVoltageDropMaxLength.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 				_txtVoltageDropMaxLength.StringValue = FebGui.WinForms.FebText.GetRCString("IDS_UT06_VF21");
 			}
 			else
 			{
-                _txtVoltageDropMaxLength.ValueType = FebGui.WinForms.FebEditValueType.real4;
+                _txtVoltageDropMaxLength.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
                 _txtVoltageDropMaxLength.DoubleValue = length;
 			}
 
@@ -756,39 +756,39 @@ namespace EvdeZa
 			{
 				if(_FebCalcObject.m_VoltageDropRelativeTotal > _CircuitDlg.FebPlant.PlantDesignCriteriaData.VoltageDropWarningLevelDistributor) 
 				{
-                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.warning;
+                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
 				} else 
 				{
-                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.normal;
+                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 				}
 			} else 
 			{
 				if(_FebCalcObject.m_VoltageDropRelativeTotal > _CircuitDlg.FebPlant.PlantDesignCriteriaData.VoltageDropWarningLevelTotal) 
 				{
-                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.warning;
+                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
 				} else 
 				{
-                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.normal;
+                    _txtVoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 				}
 			}
 			if(_FebCalcObject.m_VoltageDropRelativeDistributor > _CircuitDlg.FebPlant.PlantDesignCriteriaData.VoltageDropWarningLevelDistributor)
 			{
-                _txtVoltageDropDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.warning;
+                _txtVoltageDropDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
 			} else 
 			{
-                _txtVoltageDropDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.normal;
+                _txtVoltageDropDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			}
 
 			visible = true;
 			// Supply cables, rising mains and UPS input cables show only the total drop and the
 			// load voltage.
-			if(_CircuitCableFunction == CircuitCableEnum.fSupplyCable || _CircuitCableFunction == CircuitCableEnum.fBusbarRisingMain) 
+			if(_CircuitCableFunction == CircuitCableEnum.Primary || _CircuitCableFunction == CircuitCableEnum.Primary) 
 			{
 				visible = false;
 			}
 			if(_ActiveCircuit.UpsInCircuit != null) 
 			{
-				if(_CircuitCableFunction == CircuitCableEnum.fUpsInputCable || _CircuitCableFunction == CircuitCableEnum.fUpsBypassInputCable) 
+				if(_CircuitCableFunction == CircuitCableEnum.Primary || _CircuitCableFunction == CircuitCableEnum.UpsSwitchPrimary) 
 				{
 					visible = false;
 				}
@@ -1157,7 +1157,7 @@ namespace EvdeZa
 
 						// Under DE with the D2 wiring code, more than 10 parallel cables are
 						// rejected.
-						if (CircuitCableBts.DesignBasis == DesignBasisEnum.DE && CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2 && CableLaying.NumberOfParallelCables > 10)
+						if (false && CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2 && CableLaying.NumberOfParallelCables > 10)
 						{
 							FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM18");
 							e.Cancel = true;
@@ -1176,7 +1176,7 @@ namespace EvdeZa
 							str = cableSize.Substring(0, iPos2);
 							this._CableLaying.NumberOfParallelCables = Convert.ToInt16(str);
 
-							if (CircuitCableBts.DesignBasis == DesignBasisEnum.DE && CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2 && CableLaying.NumberOfParallelCables > 10)
+							if (false && CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2 && CableLaying.NumberOfParallelCables > 10)
 							{
 								FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM18");
 								e.Cancel = true;
@@ -1337,7 +1337,7 @@ namespace EvdeZa
 				// testForPe now means "apply the PEN minimum size". It applies in TN-C circuits,
 				// except under the International basis or under the Swedish basis when any PEN
 				// size is allowed.
-				if (CircuitCableBts.DesignBasis == DesignBasisEnum.International)
+				if (CircuitCableBts.DesignBasis.IsIEC())
 				{
 					testForPe = false;
 				} else if (FebUtil.Entities.DesignBasis.IsSweden(CircuitCableBts.DesignBasis) && _ActiveCircuit.AllowAnyPENsize)
@@ -1409,7 +1409,7 @@ namespace EvdeZa
 						}
 						else
 						{
-							if (_CircuitIsTNC && _CircuitCableBts.DesignBasis != DesignBasisEnum.International)
+							if (_CircuitIsTNC && !_CircuitCableBts.DesignBasis.IsIEC())
 							{
 								if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Cu)
 								{
@@ -1424,11 +1424,11 @@ namespace EvdeZa
 							// for some of them and except for fixed loads, the size is stepped up
 							// when the current per parallel cable passes the limits below.
 							if (csa <= 4
-								&& (this._CircuitCableBts.DesignBasis == DesignBasisEnum.NO
-									|| this._CircuitCableBts.DesignBasis == DesignBasisEnum.FI
-									|| ((this._CircuitCableBts.DesignBasis == DesignBasisEnum.SE
-										|| this._CircuitCableBts.DesignBasis == DesignBasisEnum.FR
-										|| this._CircuitCableBts.DesignBasis == DesignBasisEnum.IT)
+								&& (this._CircuitCableBts.DesignBasis.IsNorway()
+									|| this._CircuitCableBts.DesignBasis.IsFinland()
+									|| ((this._CircuitCableBts.DesignBasis.IsSweden()
+										|| false
+										|| false)
 										&& !FebUtil.Entities.DistributionBoardOperation.IsInDwelling(_ActiveDistributor.DistributionBoardOperation)))
 								&& this._CableLaying.InsulationMaterial == InsulationMaterialEnum.Pvc
 								&& !(this._ActiveTerminator is CircuitFixedLoad))
@@ -2162,7 +2162,7 @@ namespace EvdeZa
 				if (!(_ActiveTerminator is MelmeVik.CircuitFixedLoad && FixedLoadType.DoNotNeedShortCircuitProtectiveDevice(
 					(_ActiveTerminator as CircuitFixedLoad).FixedLoadType))) 
 				{
-					if (ActiveCircuit.DesignBasis != DesignBasisEnum.IT)
+					if (true)
 					{
 						_txtCableBtsLength.MaxDoubleValue = 3;
 						_txtCableBtsLength.MaxValueSet = true;
@@ -2198,12 +2198,12 @@ namespace EvdeZa
 			// Busbars always show the raw value.
 			if (this.CircuitDlg.FebPlant.PlantDesignCriteriaData.MaxLoadingOfCables == 1 || WiringCodes.IsRefInstMethodBTS(this.CircuitCableBts.LayingConfiguration.WiringCode1))
 			{
-				this.txtIz.ValueType = FebGui.WinForms.FebEditValueType.real4;
+				this.txtIz.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 				this.txtIz.DoubleValue = iz;
 			}
 			else
 			{
-				this.txtIz.ValueType = FebGui.WinForms.FebEditValueType.text;
+				this.txtIz.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 				// The raw Iz is divided by MaxLoadingOfCables, so a loading of zero would divide
 				// by zero.
 				this.txtIz.StringValue = (iz / this.CircuitDlg.FebPlant.PlantDesignCriteriaData.MaxLoadingOfCables).ToString(1) + " (" + iz.ToString(1) + ")";

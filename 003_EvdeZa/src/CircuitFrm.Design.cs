@@ -61,10 +61,10 @@ namespace EvdeZa
         public void ShowProtectiveDeviceDlgButtons(FebButton btnAdjustment, FebButton btnCable1, FebButton btnCable2, FebButton btnCable3, FebButton btnCable4)
         {
             // Перейменування для більшої зрозумілості
-            CircuitCableEnum cablePrimary = CircuitCableEnum.CABLE_PRIMARY;
-            CircuitCableEnum cableSecondary = CircuitCableEnum.CABLE_SECONDARY;
-            CircuitCableEnum cableOutputPrimary = CircuitCableEnum.UPS_OUTPUT_PRIMARY;
-            CircuitCableEnum cableOutputSecondary = CircuitCableEnum.UPS_OUTPUT_SECONDARY;
+            CircuitCableEnum cablePrimary = CircuitCableEnum.Primary;
+            CircuitCableEnum cableSecondary = CircuitCableEnum.Secondary;
+            CircuitCableEnum cableOutputPrimary = CircuitCableEnum.UpsOutputPrimary;
+            CircuitCableEnum cableOutputSecondary = CircuitCableEnum.UpsOutputSecondary;
 
             // Показує кнопку завжди
             btnAdjustment.Visible = true;
@@ -81,7 +81,7 @@ namespace EvdeZa
 
                 // This override runs after both buttons have been set, so for FEEDER it hides the
                 // secondary button even when a secondary cable exists.
-                if (ActiveCircuit.ShortCircuitAndEarthFaultProofLaid && ActiveInputTransformer != null && ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.FEEDER)
+                if (ActiveCircuit.ShortCircuitAndEarthFaultProofLaid && ActiveInputTransformer != null && ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.ShortCircuit)
                 {
                     // Коли немає УЗ і УДЗ, кнопка 'Вторинна кабельна лінія' повинно бути невидимою тільки для 'Кабельний апарат захисту / Вимикач':
                     btnCable2.Visible = false;
@@ -95,10 +95,10 @@ namespace EvdeZa
                     btnCable1.Text = FebText.GetRCString("IDS_CIRCUIT_DLG_CABLE_LIGHT_FEEDER");
                     btnCable2.Text = FebText.GetRCString("IDS_CIRCUIT_DLG_CABLE_LIGHT_BRANCH");
 
-                    btnCable1.Visible = !(ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.BRANCH);
+                    btnCable1.Visible = !(ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload);
                     // The branch button is also shown when the circuit has no overload protective
                     // device, whatever the selected function.
-                    btnCable2.Visible = (ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.BRANCH) || (ActiveCircuit.OverloadCircuitProtectiveDevice == null);
+                    btnCable2.Visible = (ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload) || (ActiveCircuit.OverloadCircuitProtectiveDevice == null);
                 }
                 else
                 {
@@ -122,8 +122,8 @@ namespace EvdeZa
                     // FEEDER and UPS_INPUT share one layout: the input cables on buttons 1 and 2,
                     // plus the UPS output cables on buttons 3 and 4, subject to the static-switch
                     // condition.
-                    case CircuitProtectiveDeviceEnum.FEEDER:            // Кабельний вхідний захистний апарат / прилад
-                    case CircuitProtectiveDeviceEnum.UPS_INPUT:
+                    case CircuitProtectiveDeviceEnum.ShortCircuit:            // Кабельний вхідний захистний апарат / прилад
+                    case CircuitProtectiveDeviceEnum.ShortCircuit:
                         btnCable1.Visible = (ActivePrimaryCable != null);
                         btnCable2.Visible = (ActiveSecondaryCable != null);
 
@@ -166,8 +166,8 @@ namespace EvdeZa
                     // For BRANCH and UPS_INPUT_SWITCH only the output buttons can appear. Buttons
                     // 1 and 2 are hidden, so the local cable names for them are not used in that
                     // case.
-                    case CircuitProtectiveDeviceEnum.BRANCH:            // Кабельний вихідний захистний апарат / прилад
-                    case CircuitProtectiveDeviceEnum.UPS_INPUT_SWITCH:
+                    case CircuitProtectiveDeviceEnum.Overload:            // Кабельний вихідний захистний апарат / прилад
+                    case CircuitProtectiveDeviceEnum.Overload:
                         btnCable3.Visible = (ActiveCircuit.UpsOutputPrimaryCable != null);
                         btnCable4.Visible = (ActiveCircuit.UpsOutputSecondaryCable != null);
                         btnCable1.Visible = false;
@@ -187,9 +187,9 @@ namespace EvdeZa
                     // For MAIN_FEEDER, buttons 1 and 2 show the UPS switch cables. The local names
                     // are redirected to them so that the error and warning colouring below looks
                     // up the same cables the buttons show.
-                    case CircuitProtectiveDeviceEnum.MAIN_FEEDER:       // Захист проходження
-                        cablePrimary = CircuitCableEnum.UPS_SWITCH_PRIMARY;
-                        cableSecondary = CircuitCableEnum.UPS_SWITCH_SECONDARY;
+                    case CircuitProtectiveDeviceEnum.UpsSwitch:       // Захист проходження
+                        cablePrimary = CircuitCableEnum.UpsSwitchPrimary;
+                        cableSecondary = CircuitCableEnum.UpsSwitchSecondary;
 
                         btnCable1.Visible = (ActiveCircuit.UpsSwitchPrimaryCable != null);
                         btnCable2.Visible = (ActiveCircuit.UpsSwitchSecondaryCable != null);
@@ -306,15 +306,15 @@ namespace EvdeZa
             // Visar markering
             switch (ActiveCableFunction)
             {
-                case CircuitCableEnum.CABLE_SECONDARY:
-                case CircuitCableEnum.UPS_SWITCH_SECONDARY:
-                case CircuitCableEnum.LIGHT_BRANCH:
+                case CircuitCableEnum.Secondary:
+                case CircuitCableEnum.UpsSwitchSecondary:
+                case CircuitCableEnum.Secondary:
                     btnCable2.BackColor = FebColors.CircuitDlgDiagramMarkingSymbolColour;
                     break;
-                case CircuitCableEnum.UPS_OUTPUT_PRIMARY:
+                case CircuitCableEnum.UpsOutputPrimary:
                     btnCable3.BackColor = FebColors.CircuitDlgDiagramMarkingSymbolColour;
                     break;
-                case CircuitCableEnum.UPS_OUTPUT_SECONDARY:
+                case CircuitCableEnum.UpsOutputSecondary:
                     btnCable4.BackColor = FebColors.CircuitDlgDiagramMarkingSymbolColour;
                     break;
                 // Every cable function not listed here, including the primary ones, marks button
@@ -336,19 +336,19 @@ namespace EvdeZa
             {
                 if (_PdIk == null)
                 {
-                    _PdIk = new FebEdit[(int)CircuitProtectiveDeviceEnum.MAX];
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.TERMINAL_LINE] = txtPg13_Ik0;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.FEEDER] = txtPg13_Ik1;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.BRANCH] = txtPg13_Ik2;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.MAIN_FEEDER] = txtPg13_Ik3;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.UPS_INPUT] = txtPg13_Ik4;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.UPS_INPUT_SWITCH] = txtPg13_Ik5;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT] = txtPg13_Ik6;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT_SWITCH] = txtPg13_Ik7;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.UPS_SWITCH] = txtPg13_Ik8;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.EARTH_FAULT_PROTECTION] = txtPg13_Ik9;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.MAIN_TERMINAL_LINE] = txtPg13_Ik10;
-                    _PdIk[(int)CircuitProtectiveDeviceEnum.SHORTCIRCUIT_PROTECTION] = txtPg13_Ik11;
+                    _PdIk = new FebEdit[FebMath.MAXFAULTCURRENTS];
+                    _PdIk[0] = txtPg13_Ik0;
+                    _PdIk[1] = txtPg13_Ik1;
+                    _PdIk[2] = txtPg13_Ik2;
+                    _PdIk[3] = txtPg13_Ik3;
+                    _PdIk[4] = txtPg13_Ik4;
+                    _PdIk[5] = txtPg13_Ik5;
+                    _PdIk[6] = txtPg13_Ik6;
+                    _PdIk[7] = txtPg13_Ik7;
+                    _PdIk[8] = txtPg13_Ik8;
+                    _PdIk[9] = txtPg13_Ik9;
+                    _PdIk[10] = txtPg13_Ik10;
+                    _PdIk[11] = txtPg13_Ik11;
                 }
                 return _PdIk;
             }
@@ -362,19 +362,19 @@ namespace EvdeZa
             {
                 if (_PdDisconnectingTime == null)
                 {
-                    _PdDisconnectingTime = new FebEdit[(int)CircuitProtectiveDeviceEnum.MAX];
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.TERMINAL_LINE] = txtPg13_Ukt0;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.FEEDER] = txtPg13_Ukt1;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.BRANCH] = txtPg13_Ukt2;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.MAIN_FEEDER] = txtPg13_Ukt3;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.UPS_INPUT] = txtPg13_Ukt4;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.UPS_INPUT_SWITCH] = txtPg13_Ukt5;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT] = txtPg13_Ukt6;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT_SWITCH] = txtPg13_Ukt7;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.UPS_SWITCH] = txtPg13_Ukt8;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.EARTH_FAULT_PROTECTION] = txtPg13_Ukt9;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.MAIN_TERMINAL_LINE] = txtPg13_Ukt10;
-                    _PdDisconnectingTime[(int)CircuitProtectiveDeviceEnum.SHORTCIRCUIT_PROTECTION] = txtPg13_Ukt11;
+                    _PdDisconnectingTime = new FebEdit[FebMath.MAXFAULTCURRENTS];
+                    _PdDisconnectingTime[0] = txtPg13_Ukt0;
+                    _PdDisconnectingTime[1] = txtPg13_Ukt1;
+                    _PdDisconnectingTime[2] = txtPg13_Ukt2;
+                    _PdDisconnectingTime[3] = txtPg13_Ukt3;
+                    _PdDisconnectingTime[4] = txtPg13_Ukt4;
+                    _PdDisconnectingTime[5] = txtPg13_Ukt5;
+                    _PdDisconnectingTime[6] = txtPg13_Ukt6;
+                    _PdDisconnectingTime[7] = txtPg13_Ukt7;
+                    _PdDisconnectingTime[8] = txtPg13_Ukt8;
+                    _PdDisconnectingTime[9] = txtPg13_Ukt9;
+                    _PdDisconnectingTime[10] = txtPg13_Ukt10;
+                    _PdDisconnectingTime[11] = txtPg13_Ukt11;
                 }
                 return _PdDisconnectingTime;
             }
@@ -385,19 +385,19 @@ namespace EvdeZa
             {
                 if (_PdCableMaxTime == null)
                 {
-                    _PdCableMaxTime = new FebEdit[(int)CircuitProtectiveDeviceEnum.MAX];
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.TERMINAL_LINE] = txtPg13_I2t0;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.FEEDER] = txtPg13_I2t1;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.BRANCH] = txtPg13_I2t2;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.MAIN_FEEDER] = txtPg13_I2t3;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.UPS_INPUT] = txtPg13_I2t4;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.UPS_INPUT_SWITCH] = txtPg13_I2t5;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT] = txtPg13_I2t6;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT_SWITCH] = txtPg13_I2t7;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.UPS_SWITCH] = txtPg13_I2t8;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.EARTH_FAULT_PROTECTION] = txtPg13_I2t9;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.MAIN_TERMINAL_LINE] = txtPg13_I2t10;
-                    _PdCableMaxTime[(int)CircuitProtectiveDeviceEnum.SHORTCIRCUIT_PROTECTION] = txtPg13_I2t11;
+                    _PdCableMaxTime = new FebEdit[FebMath.MAXFAULTCURRENTS];
+                    _PdCableMaxTime[0] = txtPg13_I2t0;
+                    _PdCableMaxTime[1] = txtPg13_I2t1;
+                    _PdCableMaxTime[2] = txtPg13_I2t2;
+                    _PdCableMaxTime[3] = txtPg13_I2t3;
+                    _PdCableMaxTime[4] = txtPg13_I2t4;
+                    _PdCableMaxTime[5] = txtPg13_I2t5;
+                    _PdCableMaxTime[6] = txtPg13_I2t6;
+                    _PdCableMaxTime[7] = txtPg13_I2t7;
+                    _PdCableMaxTime[8] = txtPg13_I2t8;
+                    _PdCableMaxTime[9] = txtPg13_I2t9;
+                    _PdCableMaxTime[10] = txtPg13_I2t10;
+                    _PdCableMaxTime[11] = txtPg13_I2t11;
                 }
                 return _PdCableMaxTime;
             }
@@ -411,19 +411,19 @@ namespace EvdeZa
             {
                 if (_PdLabel == null)
                 {
-                    _PdLabel = new Label[(int)CircuitProtectiveDeviceEnum.MAX];
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.TERMINAL_LINE] = lblPg13_Ik0;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.FEEDER] = lblPg13_Ik1;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.BRANCH] = lblPg13_Ik2;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.MAIN_FEEDER] = lblPg13_Ik3;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.UPS_INPUT] = lblPg13_Ik4;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.UPS_INPUT_SWITCH] = lblPg13_Ik5;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT] = lblPg13_Ik6;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT_SWITCH] = lblPg13_Ik7;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.UPS_SWITCH] = lblPg13_Ik8;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.EARTH_FAULT_PROTECTION] = lblPg13_Ik9;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.MAIN_TERMINAL_LINE] = lblPg13_Ik10;
-                    _PdLabel[(int)CircuitProtectiveDeviceEnum.SHORTCIRCUIT_PROTECTION] = lblPg13_Ik11;
+                    _PdLabel = new Label[FebMath.MAXFAULTCURRENTS];
+                    _PdLabel[0] = lblPg13_Ik0;
+                    _PdLabel[1] = lblPg13_Ik1;
+                    _PdLabel[2] = lblPg13_Ik2;
+                    _PdLabel[3] = lblPg13_Ik3;
+                    _PdLabel[4] = lblPg13_Ik4;
+                    _PdLabel[5] = lblPg13_Ik5;
+                    _PdLabel[6] = lblPg13_Ik6;
+                    _PdLabel[7] = lblPg13_Ik7;
+                    _PdLabel[8] = lblPg13_Ik8;
+                    _PdLabel[9] = lblPg13_Ik9;
+                    _PdLabel[10] = lblPg13_Ik10;
+                    _PdLabel[11] = lblPg13_Ik11;
                 }
                 return _PdLabel;
             }
@@ -435,19 +435,19 @@ namespace EvdeZa
             {
                 if (_PdSign == null)
                 {
-                    _PdSign = new Label[(int)CircuitProtectiveDeviceEnum.MAX];
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.TERMINAL_LINE] = lblPg13_Sign0;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.FEEDER] = lblPg13_Sign1;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.BRANCH] = lblPg13_Sign2;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.MAIN_FEEDER] = lblPg13_Sign3;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.UPS_INPUT] = lblPg13_Sign4;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.UPS_INPUT_SWITCH] = lblPg13_Sign5;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT] = lblPg13_Sign6;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.UPS_OUTPUT_SWITCH] = lblPg13_Sign7;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.UPS_SWITCH] = lblPg13_Sign8;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.EARTH_FAULT_PROTECTION] = lblPg13_Sign9;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.MAIN_TERMINAL_LINE] = lblPg13_Sign10;
-                    _PdSign[(int)CircuitProtectiveDeviceEnum.SHORTCIRCUIT_PROTECTION] = lblPg13_Sign11;
+                    _PdSign = new Label[FebMath.MAXFAULTCURRENTS];
+                    _PdSign[0] = lblPg13_Sign0;
+                    _PdSign[1] = lblPg13_Sign1;
+                    _PdSign[2] = lblPg13_Sign2;
+                    _PdSign[3] = lblPg13_Sign3;
+                    _PdSign[4] = lblPg13_Sign4;
+                    _PdSign[5] = lblPg13_Sign5;
+                    _PdSign[6] = lblPg13_Sign6;
+                    _PdSign[7] = lblPg13_Sign7;
+                    _PdSign[8] = lblPg13_Sign8;
+                    _PdSign[9] = lblPg13_Sign9;
+                    _PdSign[10] = lblPg13_Sign10;
+                    _PdSign[11] = lblPg13_Sign11;
                 }
                 return _PdSign;
             }

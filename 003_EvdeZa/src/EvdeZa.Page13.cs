@@ -38,8 +38,8 @@ namespace EvdeZa
             
             btnPg13_NonAdiabaticDlg.Visible = false;
 
-            txtPg13_RefDesignation.Visible = (!(ActiveTerminator is CircuitDistributedLoad) || (ActiveProtectiveDeviceFunction != CircuitProtectiveDeviceEnum.L));
-            lblPg13_RefDesignation.Visible = (!(ActiveTerminator is CircuitDistributedLoad) || (ActiveProtectiveDeviceFunction != CircuitProtectiveDeviceEnum.L));
+            txtPg13_RefDesignation.Visible = (!(ActiveTerminator is CircuitDistributedLoad) || (ActiveProtectiveDeviceFunction != CircuitProtectiveDeviceEnum.ShortCircuit));
+            lblPg13_RefDesignation.Visible = (!(ActiveTerminator is CircuitDistributedLoad) || (ActiveProtectiveDeviceFunction != CircuitProtectiveDeviceEnum.ShortCircuit));
             txtPg13_RefDesignation.StringValue = ActiveProtectiveDevice.ReferenceDesignation;
             txtPg13_BreakerClass.StringValue = BreakerClassEnumText.ToText(ActiveProtectiveDevice.ProtectiveDeviceUsed.BreakerClass);
             txtPg13_Manufacturer.StringValue = ActiveProtectiveDevice.ProtectiveDeviceUsed.Manufacturer;
@@ -84,18 +84,18 @@ namespace EvdeZa
 						e=true;
 						if (dblLength<0)
 			            {
-                            txtPg13_MaxLength.ValueType = FebEditValueType.String;
+                            txtPg13_MaxLength.ValueType = FebEditValueType.StringValue;
                             txtPg13_MaxLength.StringValue = FebText.GetRCString("IDS_UT06_VF21");
 			            }
 			            else
             			{
-            				txtPg13_MaxLength.ValueType = FebEditValueType.Number;
+            				txtPg13_MaxLength.ValueType = FebEditValueType.DoubleValue;
                             txtPg13_MaxLength.DoubleValue =  dblLength;
             			}			
 					}
 					else
 					{
-						txtPg13_MaxLength.ValueType = FebEditValueType.String;
+						txtPg13_MaxLength.ValueType = FebEditValueType.StringValue;
                         txtPg13_MaxLength.StringValue = "";
 					}
 				
@@ -128,7 +128,7 @@ namespace EvdeZa
 			lblPg13_MaxLength.Visible = e;
 			lblPg13_MaxLength_Unit.Visible = e;
 
-			txtPg13_RatCurrCable.ReadOnlyColour = FebEditColourType.White;
+			txtPg13_RatCurrCable.ReadOnlyColour = FebEditColourType.Normal;
             txtPg13_RatCurrCable.DoubleValue = ActiveProtectiveDevice.ThermalSetValueInAmp;
 			// ErrorCodes[0] > 0 marks the thermal setting red. The cable checks below can set it
 			// red too, but never back to white.
@@ -136,8 +136,8 @@ namespace EvdeZa
 			{
 				txtPg13_RatCurrCable.ReadOnlyColour = FebEditColourType.Red;
 			}
-			txtPg13_Pd_Ic.ReadOnlyColour = FebEditColourType.White;
-			txtPg13_Pd_IcS.ReadOnlyColour = FebEditColourType.White;
+			txtPg13_Pd_Ic.ReadOnlyColour = FebEditColourType.Normal;
+			txtPg13_Pd_IcS.ReadOnlyColour = FebEditColourType.Normal;
 			txtPg13_Pd_Ic.DoubleValue = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].Ic;
 			txtPg13_Pd_IcS.StringValue = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].IcKind;
 
@@ -185,7 +185,7 @@ namespace EvdeZa
                 {
                     dblCableCurrCarrCap /= FebCalcObject.m_BrgCables[ActiveCableFunction].CableLaying.NumberOfParallelCables;
                 }
-				txtPg13_CableCurrCarrCap.ReadOnlyColour = FebEditColourType.White;
+				txtPg13_CableCurrCarrCap.ReadOnlyColour = FebEditColourType.Normal;
 				// Positive codes 2, 4 and 23 are errors (red); the negative codes are warnings
 				// (yellow), and a warning must not overwrite a red thermal setting.
 				if (FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].ErrorCodes[2] == 2 || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].ErrorCodes[2] == 4 || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].ErrorCodes[2] == 23)
@@ -229,13 +229,13 @@ namespace EvdeZa
 			double dblTrippingTimeTouchVoltage = FebCalcObject.CalculateTouchVoltageTrippingTimeLimit(TrippingClass.IsFuse(ActiveProtectiveDevice.ProtectiveDeviceUsed.TrippingClass));
 			if (ActiveTerminator is CircuitDistributedLoad)
             {
-				if ((ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.D && ActiveCableFunction == CircuitCableEnum.Down2 && ((CircuitDistributedLoad)ActiveTerminator).ProtectiveDeviceAtEachLoad) ||
-				    (ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.L && ActiveCableFunction == CircuitCableEnum.Down))
+				if ((ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload && ActiveCableFunction == CircuitCableEnum.Secondary && ((CircuitDistributedLoad)ActiveTerminator).ProtectiveDeviceAtEachLoad) ||
+				    (ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.ShortCircuit && ActiveCableFunction == CircuitCableEnum.Primary))
 				{
 					blnUpsUsed = false;
 				}
 			}
-			else if (ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.L)
+			else if (ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.ShortCircuit)
 			{
 				blnUpsUsed = ActiveUps != null;
 			}
@@ -251,9 +251,9 @@ namespace EvdeZa
                 PdLabel[i].Visible = false;
                 PdSign[i].Visible = false;
 				// Make red and yellow and green markings
-				PdIk[i].ReadOnlyColour = FebEditColourType.White;
-                PdDisconnectingTime[i].ReadOnlyColour = FebEditColourType.White;
-                PdCableMaxTime[i].ReadOnlyColour = FebEditColourType.White;
+				PdIk[i].ReadOnlyColour = FebEditColourType.Normal;
+                PdDisconnectingTime[i].ReadOnlyColour = FebEditColourType.Normal;
+                PdCableMaxTime[i].ReadOnlyColour = FebEditColourType.Normal;
 				if (FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].FaultCurrentStatus[i] != FaultCurrentStatusEnum.NoValue) 
 				{
 					double dblIk = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].TrippingIk(i);
@@ -273,7 +273,7 @@ namespace EvdeZa
 
 					switch (deviceFaultEnum)
 					{
-						case ProtectiveDeviceFaultIkTypeEnum.UpsCurrent:
+						case ProtectiveDeviceFaultIkTypeEnum.UpsNormal:
 							if (ups != null)
 							{
 								PdSign[i].Text = FebText.GetRCString("IDS_UPSTREAM_FAULT_INDICATOR_UPS");
@@ -284,23 +284,23 @@ namespace EvdeZa
 								PdSign[i].Text = FebText.GetRCString("IDS_UPSTREAM_FAULT_INDICATOR");
 							}
 							break;
-						case ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrent:
+						case ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitch:
 							PdSign[i].Text = "UPS";
 							PdSign[i].Visible = true;
 							break;
-						case ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentShort:
+						case ProtectiveDeviceFaultIkTypeEnum.UpsShortTime:
 							PdSign[i].Text = "UPS st";
 							PdSign[i].Visible = true;
 							break;
-						case ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentLong:
+						case ProtectiveDeviceFaultIkTypeEnum.UpsLongTime:
 							PdSign[i].Text = "UPS lt";
 							PdSign[i].Visible = true;
 							break;
-						case ProtectiveDeviceFaultIkTypeEnum.UpsCurrentShort:
+						case ProtectiveDeviceFaultIkTypeEnum.UpsNormal:
 							PdSign[i].Text = FebText.GetRCString("IDS_UPSTREAM_FAULT_INDICATOR_UPS");
 							PdSign[i].Visible = true;;
 							break;
-						case ProtectiveDeviceFaultIkTypeEnum.DownstreamCurrent:
+						case ProtectiveDeviceFaultIkTypeEnum.Generator:
 							PdSign[i].Text = FebText.GetRCString("IDS_DOWNSTREAM_FAULT_INDICATOR");
 							PdSign[i].Visible = true;
 							break;
@@ -326,12 +326,12 @@ namespace EvdeZa
 					//Display current
 					if (dblIk > 0.001)
 					{
-						PdIk[i].ValueType = FebEditValueType.Number;
+						PdIk[i].ValueType = FebEditValueType.DoubleValue;
 						PdIk[i].DoubleValue = dblIk;
 					}
 					else
 					{
-						PdIk[i].ValueType = FebEditValueType.String;
+						PdIk[i].ValueType = FebEditValueType.StringValue;
 						PdIk[i].StringValue = " < 0.001";
 					}
                     PdIk[i].Visible = true;
@@ -344,23 +344,23 @@ namespace EvdeZa
 						//Display disconnecting times
 						if (1000.0 * dblIk < ActiveProtectiveDevice.ThermalTestValueMaxAtSetValueInAmp)
                         {
-                            PdDisconnectingTime[i].ValueType = FebEditValueType.String;
+                            PdDisconnectingTime[i].ValueType = FebEditValueType.StringValue;
                             PdDisconnectingTime[i].StringValue = " Ik < I2";
                         }
                         else
                         {
-                            PdDisconnectingTime[i].ValueType = FebEditValueType.Number;
+                            PdDisconnectingTime[i].ValueType = FebEditValueType.DoubleValue;
                             PdDisconnectingTime[i].DoubleValue = dblTrippingTime;
                         }
                         PdDisconnectingTime[i].Visible = dblTrippingTime > 0;
 						// Static-switch rows use the UPS short- or long-time duration as the time
 						// limit. Other rows use the tripping time plus 1 s, so the later check
 						// dblTrippingTime < dblTimeForMaxI5 always holds for them.
-						if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentShort)
+						if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsShortTime)
 						{
 							dblTimeForMaxI5 = ups.ShortTimeTime;
 						}
-						else if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentLong)
+						else if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsLongTime)
 						{
 							dblTimeForMaxI5 = ups.LongTimeTime;
 						}
@@ -376,24 +376,24 @@ namespace EvdeZa
                             {
                                 dblIkUse = dblIk;
                             }
-							else if (locationEnum == CircuitCableEnum.NextLowerCable || locationEnum == CircuitCableEnum.NextLowerCable2)
+							else if (locationEnum == CircuitCableEnum.Primary || locationEnum == CircuitCableEnum.Secondary)
 							{
 								// Set currents
-								if (locationEnum == CircuitCableEnum.NextLowerCable)
+								if (locationEnum == CircuitCableEnum.Primary)
 								{
-									locationEnum = CircuitCableEnum.Down;
+									locationEnum = CircuitCableEnum.Primary;
 								}
-								else if (locationEnum == CircuitCableEnum.NextLowerCable2)
+								else if (locationEnum == CircuitCableEnum.Secondary)
 								{
-									locationEnum = CircuitCableEnum.Down2;
+									locationEnum = CircuitCableEnum.Secondary;
 								}
 								// Scales the current at the device to the current in this cable by
 								// the ratio of cable fault currents at the same location. Example:
 								// Ik 2 kA with magnitudes 3 and 4 gives 1.5 kA.
 								dblIkUse = dblIk * FebCalcObject.m_BrgCables[ActiveCableFunction].IkCableUps[locationEnum][i,0].Magnitude / FebCalcObject.m_BrgCables[FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId].IkCableUps[locationEnum][i,0].Magnitude;
 							}
-                            else if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsCurrent ||
-									deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsCurrentShort)
+                            else if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsNormal ||
+									deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsNormal)
 							{
 								dblIkUse = dblIk * FebCalcObject.m_BrgCables[ActiveCableFunction].IkCable[FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].FaultLocation[ActiveCableFunction][i]][i,0].Magnitude / FebCalcObject.m_BrgCables[FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId].IkCable[FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].FaultLocation[ActiveCableFunction][i]][i,0].Magnitude;
 							}
@@ -418,12 +418,12 @@ namespace EvdeZa
 									// Display maximum time for I squared t
 									if (dblCurrentToUse < 0.1)
 									{
-										PdCableMaxTime[i].ValueType = FebEditValueType.String;
+										PdCableMaxTime[i].ValueType = FebEditValueType.StringValue;
 										PdCableMaxTime[i].StringValue = " < 0.1";
 									}
 									else
 									{
-										PdCableMaxTime[i].ValueType = FebEditValueType.Number;
+										PdCableMaxTime[i].ValueType = FebEditValueType.DoubleValue;
 										PdCableMaxTime[i].DoubleValue = dblCurrentToUse;
 									}
 									PdCableMaxTime[i].Visible = true;
@@ -437,11 +437,11 @@ namespace EvdeZa
 										dblTimeForMaxTherm = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].I2t(dblIk, true)/(dblIkUse*dblIkUse*1.0E6);
 										if (dblTimeForMaxTherm < 0)
 										{
-											if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentShort)
+											if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsShortTime)
 											{
 												dblTimeForMaxTherm = ups.ShortTimeTime;
 											}
-											else if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentLong)
+											else if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsLongTime)
 											{
 												dblTimeForMaxTherm = ups.LongTimeTime;
 											}
@@ -477,7 +477,7 @@ namespace EvdeZa
                                 else
                                 {
                                 	// No interval for maximum length
-                                	PdCableMaxTime[i].ValueType = FebEditValueType.String;
+                                	PdCableMaxTime[i].ValueType = FebEditValueType.StringValue;
                                 	if (1000.0 * dblIk <= dblCableCurrCarrCap)
                                 	{
                                 		PdCableMaxTime[i].StringValue = " Ik < Iz";
@@ -500,13 +500,13 @@ namespace EvdeZa
 								// Tripping slower than 5 s is red under IEC and yellow otherwise;
 								// L devices and static-switch rows are exempt.
 								if (dblTrippingTime > 5 && 
-								    ActiveProtectiveDeviceFunction != CircuitProtectiveDeviceEnum.L && 
-								    deviceFaultEnum != ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentShort && 
-								    deviceFaultEnum != ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitchCurrentLong)
+								    ActiveProtectiveDeviceFunction != CircuitProtectiveDeviceEnum.ShortCircuit && 
+								    deviceFaultEnum != ProtectiveDeviceFaultIkTypeEnum.UpsShortTime && 
+								    deviceFaultEnum != ProtectiveDeviceFaultIkTypeEnum.UpsLongTime)
 								{
 									if (PdIk[i].ReadOnlyColour != FebEditColourType.Red)
 									{
-										if (ActiveCircuit.DesignBasis == DesignBasisEnum.IEC)
+										if (ActiveCircuit.DesignBasis.IsIEC())
 										{
 											PdIk[i].ReadOnlyColour = FebEditColourType.Red;
 										}
@@ -517,7 +517,7 @@ namespace EvdeZa
                                     }
                                     if (PdDisconnectingTime[i].ReadOnlyColour != FebEditColourType.Red)
                                     {
-										if (ActiveCircuit.DesignBasis == DesignBasisEnum.IEC)
+										if (ActiveCircuit.DesignBasis.IsIEC())
 										{
 											PdDisconnectingTime[i].ReadOnlyColour = FebEditColourType.Red;
 										}
@@ -536,7 +536,7 @@ namespace EvdeZa
 		                        {
 		                        	if (1000.0 * dblIk < ActiveProtectiveDevice.ThermalSetValueMaxInAmp)
 		                        	{
-		                        		PdDisconnectingTime[i].ValueType = FebEditValueType.String;
+		                        		PdDisconnectingTime[i].ValueType = FebEditValueType.StringValue;
 		                        		PdDisconnectingTime[i].StringValue = " > 3600";
 		                        	}
                                     bool blnTouchVoltageCheckOn;
@@ -566,20 +566,20 @@ namespace EvdeZa
 							// Check for UPS
                             if (Math.Abs(FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].ErrorCodes[8]) == 47)
                             {
-	                            if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsCurrent ||
-									deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsCurrentShort)
+	                            if (deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsNormal ||
+									deviceFaultEnum == ProtectiveDeviceFaultIkTypeEnum.UpsNormal)
 	                            {
 	                            	// For Plant go further to the level above the Generator...
 									int intErrorCode = FebCalcObject.CheckUpsStaticSwitchSingleFault(ups, FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction], FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction], i);
 									// Test for Plant to avoid to high increase int fault...
-									if (ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.F1Out ||
-                                        ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.FGOut)
+									if (ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsOutput ||
+                                        ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd)
 	                                {
 	                            		intErrorCode = -Math.Abs(intErrorCode);
 	                            	}
 	                            	// Test for Plant to avoid to high increase int fault...
-									if (ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.FG ||
-                                        ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.D)
+									if (ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsInput ||
+                                        ActiveProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsSwitch)
 	                                {
 		                                if (ActiveCircuit.FedFrom.FeedingCircuit?.UpsInCircuit != null)
 		                                {

@@ -85,16 +85,16 @@ namespace EvdeZa
                         else if (febGraphicObj.FebObj is CircuitTransformer)
                         {
                             var transf = (CircuitTransformer)febGraphicObj.FebObj;
-                            var transfEnum = CircuitTransformerEnum.Feeder;
+                            var transfEnum = CircuitTransformerEnum.Normal;
                             // The two UPS transformers are recognised by reference; any other
                             // transformer is treated as the feeder transformer.
                             if (transf == CircuitDlg.ActiveCircuit.UpsOutputTransformer)
                             {
-                                transfEnum = CircuitTransformerEnum.Output;
+                                transfEnum = CircuitTransformerEnum.UpsOutput;
                             }
                             else if (transf == CircuitDlg.ActiveCircuit.UpsSwitchTransformer)
                             {
-                                transfEnum = CircuitTransformerEnum.Bypass;
+                                transfEnum = CircuitTransformerEnum.UpsSwitch;
                             }
 
                             CircuitDlg.SelectTransformerPage(transf, transfEnum);
@@ -348,29 +348,29 @@ namespace EvdeZa
                             // With a static-switch UPS, that is the UPS output cable; otherwise it
                             // is the circuit's own cable. In both cases the secondary cable is
                             // used if present, otherwise the primary.
-                            CircuitCableEnum cblFunktion = CircuitCableEnum.NotDefined;
+                            CircuitCableEnum cblFunktion = CircuitCableEnum.None;
                             if (CircuitDlg.ActiveUps != null)
                             {
                                 if (CircuitDlg.ActiveUps.StaticSwitch)
                                 {
                                     if (CircuitDlg.ActiveCircuit.UpsOutputSecondaryCable != null)
                                     {
-                                        cblFunktion = CircuitCableEnum.UpsOutputSecondaryCable;
+                                        cblFunktion = CircuitCableEnum.UpsOutputSecondary;
                                     }
                                     else
                                     {
-                                        cblFunktion = CircuitCableEnum.UpsOutputPrimaryCable;
+                                        cblFunktion = CircuitCableEnum.UpsOutputPrimary;
                                     }
                                 }
                                 else
                                 {
                                     if (CircuitDlg.ActiveCircuit.SecondaryCable != null)
                                     {
-                                        cblFunktion = CircuitCableEnum.SecondaryCable;
+                                        cblFunktion = CircuitCableEnum.Secondary;
                                     }
                                     else
                                     {
-                                        cblFunktion = CircuitCableEnum.PrimaryCable;
+                                        cblFunktion = CircuitCableEnum.Primary;
                                     }
                                 }
                             }
@@ -378,11 +378,11 @@ namespace EvdeZa
                             {
                                 if (CircuitDlg.ActiveCircuit.SecondaryCable != null)
                                 {
-                                    cblFunktion = CircuitCableEnum.SecondaryCable;
+                                    cblFunktion = CircuitCableEnum.Secondary;
                                 }
                                 else
                                 {
-                                    cblFunktion = CircuitCableEnum.PrimaryCable;
+                                    cblFunktion = CircuitCableEnum.Primary;
                                 }
                             }
                             // The minimum printed is the smaller of the cable's IkMin and IjMin.
@@ -497,31 +497,31 @@ namespace EvdeZa
             {
                 switch (ShowFaultMarkForFaultType)
                 {
-                    case ProtectiveDeviceFaultIkTypeEnum.IkRealtimeSp1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkRealtimeSn:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkRealtimeIjSp1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkRealtimeIjSn:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable00:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable01:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable02:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable03:
                         primaryCableEndFault = true;
                         returnArcFault = true;
                         break;
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcS1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcS1P:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcSp1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcSnP:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable04:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable05:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable06:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable07:
                         terminationFault = true;
                         break;
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcInH1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcInH1P:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcInP1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcInPN:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable08:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable09:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable10:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable11:
                         primaryCableFault = true;
                         returnArcFault = true;
                         bothWaysFault = true;
                         break;
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcStat1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcStat1P:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcStatP1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkcStatPN:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable12:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable13:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable14:
+                    case ProtectiveDeviceFaultIkTypeEnum.PdInEachCable15:
                         primaryCableFault = true;
                         returnArcFault = true;
                         bothWaysFault = true;
@@ -532,19 +532,19 @@ namespace EvdeZa
             {
                 switch (ShowFaultMarkForFaultType)
                 {
-                    case ProtectiveDeviceFaultIkTypeEnum.IkS1:
-                    case ProtectiveDeviceFaultIkTypeEnum.IkSp1:
-                    case ProtectiveDeviceFaultIkTypeEnum.Ik1p1:
+                    case ProtectiveDeviceFaultIkTypeEnum.UpsNormal:
+                    case ProtectiveDeviceFaultIkTypeEnum.UpsShortTime:
+                    case ProtectiveDeviceFaultIkTypeEnum.UpsLongTime:
                         upsFault = true;
                         break;
-                    case ProtectiveDeviceFaultIkTypeEnum.IkS1SPD:
+                    case ProtectiveDeviceFaultIkTypeEnum.UpsStaticSwitch:
                         bypassFault = true;
                         break;
                 }
             }
             else if ((CircuitDlg.ActiveTerminator is CircuitGenerator) || ((CircuitDlg.ActiveTerminator is CircuitDistributor) && ((CircuitDistributor)CircuitDlg.ActiveTerminator).IsGeneratorInNet(true)))
             {
-                if (ShowFaultMarkForFaultedCable == CircuitCableEnum.ProtectiveDeviceKneutralPrimaryCable || ShowFaultMarkForFaultedCable == CircuitCableEnum.ProtectiveDeviceKneutralSecondaryCable)
+                if (ShowFaultMarkForFaultedCable == CircuitCableEnum.GeneratorPrimary || ShowFaultMarkForFaultedCable == CircuitCableEnum.GeneratorSecondary)
                 {
                     generatorFeedFault = true;
                 }
@@ -558,7 +558,7 @@ namespace EvdeZa
             {
                 switch (ShowFaultMarkForFaultedCable)
                 {
-                    case CircuitCableEnum.PrimaryCable:
+                    case CircuitCableEnum.Primary:
                         if (generatorFeedFault)
                         {
                             circuitEndFault = true;
@@ -568,24 +568,24 @@ namespace EvdeZa
                             primaryCableFault = true;
                         }
                         break;
-                    case CircuitCableEnum.SecondaryCable:
+                    case CircuitCableEnum.Secondary:
                         secondaryCableFault = true;
                         break;
-                    case CircuitCableEnum.UpsOutputPrimaryCable:
+                    case CircuitCableEnum.UpsOutputPrimary:
                         upsOutputPrimaryCableFault = true;
                         break;
-                    case CircuitCableEnum.UpsOutputSecondaryCable:
+                    case CircuitCableEnum.UpsOutputSecondary:
                         upsOutputSecondaryCableFault = true;
                         break;
-                    case CircuitCableEnum.UpsSwitchPrimaryCable:
+                    case CircuitCableEnum.UpsSwitchPrimary:
                         upsSwitchPrimaryCableFault = true;
                         bypassFault = true;
                         break;
-                    case CircuitCableEnum.UpsSwitchSecondaryCable:
+                    case CircuitCableEnum.UpsSwitchSecondary:
                         upsSwitchSecondaryCableFault = true;
                         bypassFault = true;
                         break;
-                    case CircuitCableEnum.ProtectiveDeviceKneutralPrimaryCable:
+                    case CircuitCableEnum.GeneratorPrimary:
                         if (generatorFeedFault)
                         {
                             circuitEndFault = true;
@@ -595,7 +595,7 @@ namespace EvdeZa
                             primaryCableFault = true;
                         }
                         break;
-                    case CircuitCableEnum.ProtectiveDeviceKneutralSecondaryCable:
+                    case CircuitCableEnum.GeneratorSecondary:
                         if (generatorFeedFault)
                         {
                             primaryCableFault = true;
@@ -613,13 +613,13 @@ namespace EvdeZa
                 {
                     switch (ShowFaultMarkForFaultedCable)
                     {
-                        case CircuitCableEnum.PrimaryCable:
+                        case CircuitCableEnum.Primary:
                             primaryCableEndFault = true;
                             break;
-                        case CircuitCableEnum.SecondaryCable:
+                        case CircuitCableEnum.Secondary:
                             upsDeviceFault = true;
                             break;
-                        case CircuitCableEnum.UpsOutputPrimaryCable:
+                        case CircuitCableEnum.UpsOutputPrimary:
                             if (CircuitDlg.ActiveUps.OutputFeederTransformer)
                             {
                                 upsOutputTransformerFault = true;
@@ -629,14 +629,14 @@ namespace EvdeZa
                                 terminationFault = true;
                             }
                             break;
-                        case CircuitCableEnum.UpsOutputSecondaryCable:
+                        case CircuitCableEnum.UpsOutputSecondary:
                             terminationFault = true;
                             break;
-                        case CircuitCableEnum.UpsSwitchPrimaryCable:
+                        case CircuitCableEnum.UpsSwitchPrimary:
                             bypassEndFault = true;
                             bypassFault = true;
                             break;
-                        case CircuitCableEnum.UpsSwitchSecondaryCable:
+                        case CircuitCableEnum.UpsSwitchSecondary:
                             bypassEndFault = true;
                             bypassFault = true;
                             break;
@@ -646,7 +646,7 @@ namespace EvdeZa
                 {
                     switch (ShowFaultMarkForFaultedCable)
                     {
-                        case CircuitCableEnum.PrimaryCable:
+                        case CircuitCableEnum.Primary:
                             if (CircuitDlg.ActivePrimaryCable != null)
                             {
                                 primaryCableEndFault = true;
@@ -656,7 +656,7 @@ namespace EvdeZa
                                 terminationFault = true;
                             }
                             break;
-                        case CircuitCableEnum.SecondaryCable:
+                        case CircuitCableEnum.Secondary:
                             if (generatorFeedFault)
                             {
                                 primaryCableEndFault = true;
@@ -666,7 +666,7 @@ namespace EvdeZa
                                 terminationFault = true;
                             }
                             break;
-                        case CircuitCableEnum.ProtectiveDeviceKneutralPrimaryCable:
+                        case CircuitCableEnum.GeneratorPrimary:
                             if (generatorFeedFault)
                             {
                                 primaryCableEndFault = true;
@@ -676,7 +676,7 @@ namespace EvdeZa
                                 secondaryCableFault = true;
                             }
                             break;
-                        case CircuitCableEnum.ProtectiveDeviceKneutralSecondaryCable:
+                        case CircuitCableEnum.GeneratorSecondary:
                             if (generatorFeedFault)
                             {
                                 primaryCableEndFault = true;
@@ -692,7 +692,7 @@ namespace EvdeZa
                 {
                     switch (ShowFaultMarkForFaultedCable)
                     {
-                        case CircuitCableEnum.PrimaryCable:
+                        case CircuitCableEnum.Primary:
                             if (CircuitDlg.ActivePrimaryCable != null)
                             {
                                 primaryCableEndFault = true;
@@ -702,7 +702,7 @@ namespace EvdeZa
                                 terminationFault = true;
                             }
                             break;
-                        case CircuitCableEnum.SecondaryCable:
+                        case CircuitCableEnum.Secondary:
                             if (generatorFeedFault)
                             {
                                 primaryCableEndFault = true;
@@ -712,10 +712,10 @@ namespace EvdeZa
                                 terminationFault = true;
                             }
                             break;
-                        case CircuitCableEnum.ProtectiveDeviceKneutralPrimaryCable:
+                        case CircuitCableEnum.GeneratorPrimary:
                             circuitEndFault = true;
                             break;
-                        case CircuitCableEnum.ProtectiveDeviceKneutralSecondaryCable:
+                        case CircuitCableEnum.GeneratorSecondary:
                             if (generatorFeedFault)
                             {
                                 primaryCableFault = true;
@@ -1177,9 +1177,9 @@ namespace EvdeZa
             // An overload device upstream of the short-circuit device goes first (leftmost);
             // otherwise the block further down places it after. The flag is tested with opposite
             // sense, so only one of the two blocks runs.
-            if (CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OverloadProtection].IsExisting && CircuitDlg.FebCalcObject.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
+            if (CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsExisting && CircuitDlg.FebCalcObject.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
             {
-                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OverloadProtection].ProtectiveDeviceInCircuit, FebGraphicRepresentation.Diagram);
+                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, FebGraphicRepresentation.Diagram);
                 febGraphicObjCPDandSPD.Xpos = _DistributionBoardXpos;
                 febGraphicObjCPDandSPD.Ypos = yMid;
                 febGraphicObjCPDandSPD.Rotation = 270;
@@ -1195,9 +1195,9 @@ namespace EvdeZa
                 _DistributionBoardXpos += febGraphicObjSPD.VerticalHeight;
             }
 
-            if (CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OverloadProtection].IsExisting && !CircuitDlg.FebCalcObject.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
+            if (CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsExisting && !CircuitDlg.FebCalcObject.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
             {
-                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OverloadProtection].ProtectiveDeviceInCircuit, FebGraphicRepresentation.Diagram);
+                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, FebGraphicRepresentation.Diagram);
                 febGraphicObjCPDandSPD.Xpos = _DistributionBoardXpos;
                 febGraphicObjCPDandSPD.Ypos = yMid;
                 febGraphicObjCPDandSPD.Rotation = 270;
@@ -1635,27 +1635,27 @@ namespace EvdeZa
         {
             if (cable == CircuitDlg.ActiveCircuit.PrimaryCable)
             {
-                return CircuitCableEnum.PrimaryCable;
+                return CircuitCableEnum.Primary;
             }
             else if (cable == CircuitDlg.ActiveCircuit.SecondaryCable)
             {
-                return CircuitCableEnum.SecondaryCable;
+                return CircuitCableEnum.Secondary;
             }
             else if (cable == CircuitDlg.ActiveCircuit.UpsOutputPrimaryCable)
             {
-                return CircuitCableEnum.UpsOutputPrimaryCable;
+                return CircuitCableEnum.UpsOutputPrimary;
             }
             else if (cable == CircuitDlg.ActiveCircuit.UpsOutputSecondaryCable)
             {
-                return CircuitCableEnum.UpsOutputSecondaryCable;
+                return CircuitCableEnum.UpsOutputSecondary;
             }
             else if (cable == CircuitDlg.ActiveCircuit.UpsSwitchPrimaryCable)
             {
-                return CircuitCableEnum.UpsSwitchPrimaryCable;
+                return CircuitCableEnum.UpsSwitchPrimary;
             }
             else
             {
-                return CircuitCableEnum.UpsSwitchSecondaryCable;
+                return CircuitCableEnum.UpsSwitchSecondary;
             }
         }
     }

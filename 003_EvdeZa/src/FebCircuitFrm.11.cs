@@ -8,7 +8,6 @@ using FebDokCable;
 using SelteVel;
 using FebUtil;
 using FebUtil.Entities;
-using FebUtil.SmartResource;
 using FebGui.WinForms;
 using MelmeVik;
 using RenroLin;
@@ -85,7 +84,7 @@ namespace EvdeZa
                         chkPg3_TrafoCableOnSecondary.Checked = ActiveSecondaryCable != null;
                         break;
 
-                    case CircuitTransformerEnum.UpsInput:
+                    case CircuitTransformerEnum.Normal:
                         chkPg3_TrafoCableOnPrimary.Checked = ActiveCircuit.UpsSwitchPrimaryCable != null;
                         chkPg3_TrafoCableOnSecondary.Checked = ActiveCircuit.UpsSwitchSecondaryCable != null;
                         break;
@@ -225,17 +224,17 @@ namespace EvdeZa
                 cableSubDlg = new CircuitCableNEK400Dlg();
                 tabCtrlPageIndex = 0;
             }
-            else if (ActiveCircuit.DesignBasis == DesignBasisEnum.SS4241424Ed5)
+            else if (ActiveCircuit.DesignBasis == DesignBasisEnum.SS4241424_ED5)
             {
                 cableSubDlg = new CircuitCableSS4241424Ed5Dlg();
                 tabCtrlPageIndex = 2;
             }
-            else if (ActiveCircuit.DesignBasis == DesignBasisEnum.SS424143Ed6)
+            else if (ActiveCircuit.DesignBasis == DesignBasisEnum.SS4241424_ED6)
             {
                 cableSubDlg = new CircuitCableSS4241424Ed6Dlg();
                 tabCtrlPageIndex = 0;
             }
-            else if (ActiveCircuit.DesignBasis == DesignBasisEnum.DK52_A)
+            else if (ActiveCircuit.DesignBasis == DesignBasisEnum.DK_IEC60364_52A)
             {
                 cableSubDlg = new CircuitCableDK52ADlg();
                 tabCtrlPageIndex = 3;
@@ -291,12 +290,12 @@ namespace EvdeZa
                 if (ActiveGenerator != null)
                     cableSubDlg.SingleCoreCablesRequired = true;
                 else if (ActiveUps != null)
-                    cableSubDlg.SingleCoreCablesRequired =  ActiveCableFunction == CircuitCableEnum.UpsOutput ||
-                                                            ActiveCableFunction == CircuitCableEnum.UpsOutputSup;
+                    cableSubDlg.SingleCoreCablesRequired =  ActiveCableFunction == CircuitCableEnum.UpsOutputPrimary ||
+                                                            ActiveCableFunction == CircuitCableEnum.UpsOutputSecondary;
                 else if (ActiveInputTransformer != null)
-                    cableSubDlg.SingleCoreCablesRequired = ActiveCableFunction == CircuitCableEnum.In;
+                    cableSubDlg.SingleCoreCablesRequired = ActiveCableFunction == CircuitCableEnum.Primary;
                 else
-                    cableSubDlg.SingleCoreCablesRequired = ActiveCableFunction == CircuitCableEnum.Out;
+                    cableSubDlg.SingleCoreCablesRequired = ActiveCableFunction == CircuitCableEnum.Secondary;
             }
 
             // A cable with no catalogue entry is shown under the "Standard" manufacturer.
@@ -346,7 +345,7 @@ namespace EvdeZa
                 if (ActiveTerminator is CircuitDistributor &&
                     ActiveUps == null &&
                     ActiveInputTransformer != null &&
-                    ActiveCableFunction == CircuitCableEnum.In)
+                    ActiveCableFunction == CircuitCableEnum.Primary)
                 {
                     if (EarthingArrangement.IsTN((ActiveTerminator as CircuitDistributor).EarthingArrangement) || EarthingArrangement.IsImpNet((ActiveTerminator as CircuitDistributor).EarthingArrangement))
                     {

@@ -13,7 +13,7 @@ namespace EvdeZa
             txtPg10_SumLoadL3.TabIndex = 327;
             txtPg10_SumLoadL3.TabStop = false;
             txtPg10_SumLoadL3.Text = "0";
-            txtPg10_SumLoadL3.ValueType = FebEditValueType.DoubleNumber;
+            txtPg10_SumLoadL3.ValueType = FebEditValueType.DoubleValue;
             // 
             // chkPg10_DisconnectionTime
             // 
@@ -66,14 +66,14 @@ namespace EvdeZa
             this.txtPg10_SumLoadL1.Multiplier = 1D;
             this.txtPg10_SumLoadL1.Name = "txtPg10_SumLoadL1";
             this.txtPg10_SumLoadL1.ReadOnly = true;
-            this.txtPg10_SumLoadL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_SumLoadL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_SumLoadL1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_SumLoadL1.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_SumLoadL1.StringValue = "";
             this.txtPg10_SumLoadL1.TabIndex = 325;
             this.txtPg10_SumLoadL1.TabStop = false;
             this.txtPg10_SumLoadL1.Text = "0";
-            this.txtPg10_SumLoadL1.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_SumLoadL1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg10_LiveConductorArrangementCircuit
             // 
@@ -104,14 +104,14 @@ namespace EvdeZa
             this.txtPg10_PointUn.Multiplier = 1D;
             this.txtPg10_PointUn.Name = "txtPg10_PointUn";
             this.txtPg10_PointUn.ReadOnly = true;
-            this.txtPg10_PointUn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_PointUn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_PointUn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_PointUn.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_PointUn.StringValue = "";
             this.txtPg10_PointUn.TabIndex = 335;
             this.txtPg10_PointUn.TabStop = false;
             this.txtPg10_PointUn.Text = "0";
-            this.txtPg10_PointUn.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_PointUn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // cboPg10_LiveConductorArrangementCircuit
             // 
@@ -196,14 +196,14 @@ namespace EvdeZa
             this.txtPg10_PointSn.MinValueSet = true;
             this.txtPg10_PointSn.Multiplier = 1D;
             this.txtPg10_PointSn.Name = "txtPg10_PointSn";
-            this.txtPg10_PointSn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_PointSn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_PointSn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_PointSn.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_PointSn.StringValue = "";
             this.txtPg10_PointSn.TabIndex = 332;
             this.txtPg10_PointSn.TabStop = false;
             this.txtPg10_PointSn.Text = "0";
-            this.txtPg10_PointSn.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_PointSn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_PointSn.Validated += new System.EventHandler(this.txtPg10_PointSn_Validated);
             // 
             // lblPg10_RcdReleaseCurrent
@@ -278,14 +278,14 @@ namespace EvdeZa
             this.txtPg10_PointPn.MinValueSet = true;
             this.txtPg10_PointPn.Multiplier = 1D;
             this.txtPg10_PointPn.Name = "txtPg10_PointPn";
-            this.txtPg10_PointPn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_PointPn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_PointPn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_PointPn.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_PointPn.StringValue = "";
             this.txtPg10_PointPn.TabIndex = 329;
             this.txtPg10_PointPn.TabStop = false;
             this.txtPg10_PointPn.Text = "0";
-            this.txtPg10_PointPn.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_PointPn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_PointPn.Validated += new System.EventHandler(this.txtPg10_PointPn_Validated);
             // 
             // chkPg10_EquipotentialBonding
@@ -328,14 +328,14 @@ namespace EvdeZa
             this.txtPg10_RcdReleaseCurrent.MinValueSet = true;
             this.txtPg10_RcdReleaseCurrent.Multiplier = 1D;
             this.txtPg10_RcdReleaseCurrent.Name = "txtPg10_RcdReleaseCurrent";
-            this.txtPg10_RcdReleaseCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_RcdReleaseCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_RcdReleaseCurrent.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_RcdReleaseCurrent.Size = new System.Drawing.Size(51, 20);
             this.txtPg10_RcdReleaseCurrent.StringValue = "";
             this.txtPg10_RcdReleaseCurrent.TabIndex = 338;
             this.txtPg10_RcdReleaseCurrent.TabStop = false;
             this.txtPg10_RcdReleaseCurrent.Text = "0";
-            this.txtPg10_RcdReleaseCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_RcdReleaseCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_RcdReleaseCurrent.Validated += new System.EventHandler(this.txtPg10_RcdReleaseCurrent_Validated);
             // 
             // txtPg10_PointCosPhi
@@ -357,14 +357,14 @@ namespace EvdeZa
             this.txtPg10_PointCosPhi.MinValueSet = true;
             this.txtPg10_PointCosPhi.Multiplier = 1D;
             this.txtPg10_PointCosPhi.Name = "txtPg10_PointCosPhi";
-            this.txtPg10_PointCosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_PointCosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_PointCosPhi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_PointCosPhi.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_PointCosPhi.StringValue = "";
             this.txtPg10_PointCosPhi.TabIndex = 327;
             this.txtPg10_PointCosPhi.TabStop = false;
             this.txtPg10_PointCosPhi.Text = "0";
-            this.txtPg10_PointCosPhi.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_PointCosPhi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_PointCosPhi.Validated += new System.EventHandler(this.txtPg10_PointCosPhi_Validated);
             // 
             // lblPg10_VoltageAtLoadTerminal_Unit
@@ -415,14 +415,14 @@ namespace EvdeZa
             this.txtPg10_PointIb.MinValueSet = true;
             this.txtPg10_PointIb.Multiplier = 1D;
             this.txtPg10_PointIb.Name = "txtPg10_PointIb";
-            this.txtPg10_PointIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_PointIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_PointIb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_PointIb.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_PointIb.StringValue = "";
             this.txtPg10_PointIb.TabIndex = 324;
             this.txtPg10_PointIb.TabStop = false;
             this.txtPg10_PointIb.Text = "0";
-            this.txtPg10_PointIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_PointIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_PointIb.Validated += new System.EventHandler(this.txtPg10_PointIb_Validated);
             // 
             // lblPg10_PointIb
@@ -454,14 +454,14 @@ namespace EvdeZa
             this.txtPg10_VoltageAtLoadTerminal.Multiplier = 1D;
             this.txtPg10_VoltageAtLoadTerminal.Name = "txtPg10_VoltageAtLoadTerminal";
             this.txtPg10_VoltageAtLoadTerminal.ReadOnly = true;
-            this.txtPg10_VoltageAtLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_VoltageAtLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_VoltageAtLoadTerminal.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_VoltageAtLoadTerminal.Size = new System.Drawing.Size(75, 20);
             this.txtPg10_VoltageAtLoadTerminal.StringValue = "";
             this.txtPg10_VoltageAtLoadTerminal.TabIndex = 329;
             this.txtPg10_VoltageAtLoadTerminal.TabStop = false;
             this.txtPg10_VoltageAtLoadTerminal.Text = "0";
-            this.txtPg10_VoltageAtLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_VoltageAtLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // chkPg10_OCPdAtEachBranch
             // 
@@ -599,14 +599,14 @@ namespace EvdeZa
             this.txtPg10_BranchLength.MinValueSet = true;
             this.txtPg10_BranchLength.Multiplier = 1D;
             this.txtPg10_BranchLength.Name = "txtPg10_BranchLength";
-            this.txtPg10_BranchLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_BranchLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_BranchLength.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_BranchLength.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_BranchLength.StringValue = "";
             this.txtPg10_BranchLength.TabIndex = 321;
             this.txtPg10_BranchLength.TabStop = false;
             this.txtPg10_BranchLength.Text = "0";
-            this.txtPg10_BranchLength.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_BranchLength.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_BranchLength.Validated += new System.EventHandler(this.txtPg10_BranchLength_Validated);
             // 
             // txtPg10_DistBetweenPoints
@@ -628,14 +628,14 @@ namespace EvdeZa
             this.txtPg10_DistBetweenPoints.MinValueSet = true;
             this.txtPg10_DistBetweenPoints.Multiplier = 1D;
             this.txtPg10_DistBetweenPoints.Name = "txtPg10_DistBetweenPoints";
-            this.txtPg10_DistBetweenPoints.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_DistBetweenPoints.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_DistBetweenPoints.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_DistBetweenPoints.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_DistBetweenPoints.StringValue = "";
             this.txtPg10_DistBetweenPoints.TabIndex = 318;
             this.txtPg10_DistBetweenPoints.TabStop = false;
             this.txtPg10_DistBetweenPoints.Text = "0";
-            this.txtPg10_DistBetweenPoints.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_DistBetweenPoints.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_DistBetweenPoints.Validated += new System.EventHandler(this.txtPg10_DistBetweenPoints_Validated);
             // 
             // txtPg10_DistToFirstPoint
@@ -657,14 +657,14 @@ namespace EvdeZa
             this.txtPg10_DistToFirstPoint.MinValueSet = true;
             this.txtPg10_DistToFirstPoint.Multiplier = 1D;
             this.txtPg10_DistToFirstPoint.Name = "txtPg10_DistToFirstPoint";
-            this.txtPg10_DistToFirstPoint.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_DistToFirstPoint.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_DistToFirstPoint.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_DistToFirstPoint.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_DistToFirstPoint.StringValue = "";
             this.txtPg10_DistToFirstPoint.TabIndex = 162;
             this.txtPg10_DistToFirstPoint.TabStop = false;
             this.txtPg10_DistToFirstPoint.Text = "0";
-            this.txtPg10_DistToFirstPoint.ValueType = FebGui.WinForms.FebEditValueType.DoubleNumber;
+            this.txtPg10_DistToFirstPoint.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg10_DistToFirstPoint.Validated += new System.EventHandler(this.txtPg10_DistToFirstPoint_Validated);
             // 
             // txtPg10_NoOfPoints
@@ -686,14 +686,14 @@ namespace EvdeZa
             this.txtPg10_NoOfPoints.MinValueSet = true;
             this.txtPg10_NoOfPoints.Multiplier = 1D;
             this.txtPg10_NoOfPoints.Name = "txtPg10_NoOfPoints";
-            this.txtPg10_NoOfPoints.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_NoOfPoints.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_NoOfPoints.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_NoOfPoints.Size = new System.Drawing.Size(68, 20);
             this.txtPg10_NoOfPoints.StringValue = "";
             this.txtPg10_NoOfPoints.TabIndex = 160;
             this.txtPg10_NoOfPoints.TabStop = false;
             this.txtPg10_NoOfPoints.Text = "1";
-            this.txtPg10_NoOfPoints.ValueType = FebGui.WinForms.FebEditValueType.IntegerNumber;
+            this.txtPg10_NoOfPoints.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg10_NoOfPoints.Validated += new System.EventHandler(this.txtPg10_NoOfPoints_Validated);
             // 
             // txtPg10_TerminalNo
@@ -715,7 +715,7 @@ namespace EvdeZa
             this.txtPg10_TerminalNo.MinValueSet = false;
             this.txtPg10_TerminalNo.Multiplier = 1D;
             this.txtPg10_TerminalNo.Name = "txtPg10_TerminalNo";
-            this.txtPg10_TerminalNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_TerminalNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_TerminalNo.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_TerminalNo.Size = new System.Drawing.Size(132, 20);
             this.txtPg10_TerminalNo.StringValue = "";
@@ -743,7 +743,7 @@ namespace EvdeZa
             this.txtPg10_Description.MinValueSet = false;
             this.txtPg10_Description.Multiplier = 1D;
             this.txtPg10_Description.Name = "txtPg10_Description";
-            this.txtPg10_Description.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_Description.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_Description.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_Description.Size = new System.Drawing.Size(306, 20);
             this.txtPg10_Description.StringValue = "";
@@ -772,7 +772,7 @@ namespace EvdeZa
             this.txtPg10_CircuitId.MinValueSet = false;
             this.txtPg10_CircuitId.Multiplier = 1D;
             this.txtPg10_CircuitId.Name = "txtPg10_CircuitId";
-            this.txtPg10_CircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadWrite;
+            this.txtPg10_CircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg10_CircuitId.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg10_CircuitId.Size = new System.Drawing.Size(210, 20);
             this.txtPg10_CircuitId.StringValue = "";
@@ -886,7 +886,7 @@ namespace EvdeZa
             txtPg12_MissingData.Multiplier = 1D;
             txtPg12_MissingData.Name = "txtPg12_MissingData";
             txtPg12_MissingData.ReadOnly = true;
-            txtPg12_MissingData.ReadOnlyColour = FebEditColourType.ReadOnly;
+            txtPg12_MissingData.ReadOnlyColour = FebEditColourType.Normal;
             txtPg12_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg12_MissingData.Size = new System.Drawing.Size(949, 20);
             txtPg12_MissingData.StringValue = "";

@@ -3,20 +3,13 @@ using System.Linq;
 using System.Windows.Forms;
 
 using FebDefinition;
-using FebUtil.Management.DataStore;
-using FebUtil.Languages;
-using FebUtil.Operations.FebDa_tabases;
-using FebUtil.Management.UndoRedo;
+using static FebUtil.Operations.FebDa_tabases;
 using FebUtil.Operations;
-using FebUtil.Contracts.Interfaces;
 using FebUtil.Entities;
-using FebUtil.Management.ObjectValidation;
 using System.Drawing;
 
 using MelmeVik;
 using FebGui.WinForms;
-using FebGui.WinForms.Components.Presentation.Grid;
-using FebGui.Common.Exceptions;
 using EvdeZa.Properties;
 using TalmeRa;
 
@@ -161,7 +154,7 @@ namespace EvdeZa
             if (guidGeneratorIsNonEmptyAndNotFake && ActiveGenerator.IsIncompatibleWithCircuit)
             {
 
-                txtPg12_RatedVoltUn.ReadOnlyColour = FebEditColourType.BadValueIncompatibleWithCircuit;
+                txtPg12_RatedVoltUn.ReadOnlyColour = FebEditColourType.Red;
             }
             else
             {
@@ -294,7 +287,7 @@ namespace EvdeZa
 
             if (ActiveUps.IsIncompatibleWithCircuitOnPrimarySide)
             {
-                txtPg2_UpsUnPrimary.ReadOnlyColour = FebEditColourType.BadValueIncompatibleWithCircuit;
+                txtPg2_UpsUnPrimary.ReadOnlyColour = FebEditColourType.Red;
             }
             else
             {
@@ -303,7 +296,7 @@ namespace EvdeZa
 
             if (ActiveUps.IsIncompatibleWithCircuitOnSecondarySide)
             {
-                txtPg2_UpsUnSecondary.ReadOnlyColour = FebEditColourType.BadValueIncompatibleWithCircuit;
+                txtPg2_UpsUnSecondary.ReadOnlyColour = FebEditColourType.Red;
             }
             else
             {

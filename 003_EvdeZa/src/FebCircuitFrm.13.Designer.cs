@@ -12,14 +12,14 @@ namespace EvdeZa
             this.txtPg13_Ik5.Multiplier = 1D;
             this.txtPg13_Ik5.Name = "txtPg13_Ik5";
             this.txtPg13_Ik5.ReadOnly = true;
-            this.txtPg13_Ik5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Ik5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik5.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik5.StringValue = "";
             this.txtPg13_Ik5.TabIndex = 175;
             this.txtPg13_Ik5.TabStop = false;
             this.txtPg13_Ik5.Text = "0";
-            this.txtPg13_Ik5.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_Ik5.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik5.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_5);
             this.txtPg13_Ik5.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -59,14 +59,14 @@ namespace EvdeZa
             this.txtPg13_Ik4.Multiplier = 1D;
             this.txtPg13_Ik4.Name = "txtPg13_Ik4";
             this.txtPg13_Ik4.ReadOnly = true;
-            this.txtPg13_Ik4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Ik4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik4.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik4.StringValue = "";
             this.txtPg13_Ik4.TabIndex = 172;
             this.txtPg13_Ik4.TabStop = false;
             this.txtPg13_Ik4.Text = "0";
-            this.txtPg13_Ik4.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_Ik4.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik4.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_4);
             this.txtPg13_Ik4.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -106,14 +106,14 @@ namespace EvdeZa
             this.txtPg13_Ik3.Multiplier = 1D;
             this.txtPg13_Ik3.Name = "txtPg13_Ik3";
             this.txtPg13_Ik3.ReadOnly = true;
-            this.txtPg13_Ik3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Ik3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik3.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik3.StringValue = "";
             this.txtPg13_Ik3.TabIndex = 169;
             this.txtPg13_Ik3.TabStop = false;
             this.txtPg13_Ik3.Text = "0";
-            this.txtPg13_Ik3.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_Ik3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik3.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_3);
             this.txtPg13_Ik3.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -153,14 +153,14 @@ namespace EvdeZa
             this.txtPg13_Ik2.Multiplier = 1D;
             this.txtPg13_Ik2.Name = "txtPg13_Ik2";
             this.txtPg13_Ik2.ReadOnly = true;
-            this.txtPg13_Ik2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Ik2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik2.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik2.StringValue = "";
             this.txtPg13_Ik2.TabIndex = 166;
             this.txtPg13_Ik2.TabStop = false;
             this.txtPg13_Ik2.Text = "0";
-            this.txtPg13_Ik2.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_Ik2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik2.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_2);
             this.txtPg13_Ik2.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -200,14 +200,14 @@ namespace EvdeZa
             this.txtPg13_Ik1.Multiplier = 1D;
             this.txtPg13_Ik1.Name = "txtPg13_Ik1";
             this.txtPg13_Ik1.ReadOnly = true;
-            this.txtPg13_Ik1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Ik1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik1.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik1.StringValue = "";
             this.txtPg13_Ik1.TabIndex = 163;
             this.txtPg13_Ik1.TabStop = false;
             this.txtPg13_Ik1.Text = "0";
-            this.txtPg13_Ik1.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_Ik1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik1.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_1);
             this.txtPg13_Ik1.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -247,14 +247,14 @@ namespace EvdeZa
             this.txtPg13_Ik0.Multiplier = 1D;
             this.txtPg13_Ik0.Name = "txtPg13_Ik0";
             this.txtPg13_Ik0.ReadOnly = true;
-            this.txtPg13_Ik0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Ik0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik0.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik0.StringValue = "";
             this.txtPg13_Ik0.TabIndex = 160;
             this.txtPg13_Ik0.TabStop = false;
             this.txtPg13_Ik0.Text = "0";
-            this.txtPg13_Ik0.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_Ik0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik0.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_0);
             this.txtPg13_Ik0.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -358,14 +358,14 @@ namespace EvdeZa
             this.txtPg13_CableCurrCarrCap.Multiplier = 1D;
             this.txtPg13_CableCurrCarrCap.Name = "txtPg13_CableCurrCarrCap";
             this.txtPg13_CableCurrCarrCap.ReadOnly = true;
-            this.txtPg13_CableCurrCarrCap.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_CableCurrCarrCap.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_CableCurrCarrCap.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_CableCurrCarrCap.Size = new System.Drawing.Size(42, 20);
             this.txtPg13_CableCurrCarrCap.StringValue = "";
             this.txtPg13_CableCurrCarrCap.TabIndex = 374;
             this.txtPg13_CableCurrCarrCap.TabStop = false;
             this.txtPg13_CableCurrCarrCap.Text = "0";
-            this.txtPg13_CableCurrCarrCap.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_CableCurrCarrCap.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg13_RatCurrCable_Unit
             // 
@@ -404,14 +404,14 @@ namespace EvdeZa
             this.txtPg13_RatCurrCable.Multiplier = 1D;
             this.txtPg13_RatCurrCable.Name = "txtPg13_RatCurrCable";
             this.txtPg13_RatCurrCable.ReadOnly = true;
-            this.txtPg13_RatCurrCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_RatCurrCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_RatCurrCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_RatCurrCable.Size = new System.Drawing.Size(42, 20);
             this.txtPg13_RatCurrCable.StringValue = "";
             this.txtPg13_RatCurrCable.TabIndex = 371;
             this.txtPg13_RatCurrCable.TabStop = false;
             this.txtPg13_RatCurrCable.Text = "0";
-            this.txtPg13_RatCurrCable.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_RatCurrCable.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg13_AtSetVal
             // 
@@ -433,13 +433,13 @@ namespace EvdeZa
             this.txtPg13_AtSetVal.Multiplier = 1D;
             this.txtPg13_AtSetVal.Name = "txtPg13_AtSetVal";
             this.txtPg13_AtSetVal.ReadOnly = true;
-            this.txtPg13_AtSetVal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_AtSetVal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_AtSetVal.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_AtSetVal.Size = new System.Drawing.Size(53, 20);
             this.txtPg13_AtSetVal.StringValue = "";
             this.txtPg13_AtSetVal.TabIndex = 370;
             this.txtPg13_AtSetVal.TabStop = false;
-            this.txtPg13_AtSetVal.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_AtSetVal.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg13_AtSetVal.Visible = false;
             // 
             // lblPg13_AtSetVal
@@ -489,14 +489,14 @@ namespace EvdeZa
             this.txtPg13_MaxLength.Multiplier = 1D;
             this.txtPg13_MaxLength.Name = "txtPg13_MaxLength";
             this.txtPg13_MaxLength.ReadOnly = true;
-            this.txtPg13_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_MaxLength.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_MaxLength.Size = new System.Drawing.Size(42, 20);
             this.txtPg13_MaxLength.StringValue = "";
             this.txtPg13_MaxLength.TabIndex = 366;
             this.txtPg13_MaxLength.TabStop = false;
             this.txtPg13_MaxLength.Text = "0";
-            this.txtPg13_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // btnPg13_FindBackupTable
             // 
@@ -529,13 +529,13 @@ namespace EvdeZa
             this.txtPg13_Pd_IcS.Multiplier = 1D;
             this.txtPg13_Pd_IcS.Name = "txtPg13_Pd_IcS";
             this.txtPg13_Pd_IcS.ReadOnly = true;
-            this.txtPg13_Pd_IcS.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Pd_IcS.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Pd_IcS.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Pd_IcS.Size = new System.Drawing.Size(53, 20);
             this.txtPg13_Pd_IcS.StringValue = "";
             this.txtPg13_Pd_IcS.TabIndex = 364;
             this.txtPg13_Pd_IcS.TabStop = false;
-            this.txtPg13_Pd_IcS.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_Pd_IcS.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg13_Pd_Ic_Unit
             // 
@@ -575,14 +575,14 @@ namespace EvdeZa
             this.txtPg13_Pd_Ic.Multiplier = 1D;
             this.txtPg13_Pd_Ic.Name = "txtPg13_Pd_Ic";
             this.txtPg13_Pd_Ic.ReadOnly = true;
-            this.txtPg13_Pd_Ic.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Pd_Ic.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Pd_Ic.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Pd_Ic.Size = new System.Drawing.Size(42, 20);
             this.txtPg13_Pd_Ic.StringValue = "";
             this.txtPg13_Pd_Ic.TabIndex = 361;
             this.txtPg13_Pd_Ic.TabStop = false;
             this.txtPg13_Pd_Ic.Text = "0";
-            this.txtPg13_Pd_Ic.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_Pd_Ic.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg13_Poles
             // 
@@ -604,13 +604,13 @@ namespace EvdeZa
             this.txtPg13_Poles.Multiplier = 1D;
             this.txtPg13_Poles.Name = "txtPg13_Poles";
             this.txtPg13_Poles.ReadOnly = true;
-            this.txtPg13_Poles.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Poles.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Poles.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Poles.Size = new System.Drawing.Size(53, 20);
             this.txtPg13_Poles.StringValue = "";
             this.txtPg13_Poles.TabIndex = 360;
             this.txtPg13_Poles.TabStop = false;
-            this.txtPg13_Poles.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_Poles.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg13_Poles.Visible = false;
             // 
             // lblPg13_Poles
@@ -661,14 +661,14 @@ namespace EvdeZa
             this.txtPg13_RcdTrippCurr.Multiplier = 1D;
             this.txtPg13_RcdTrippCurr.Name = "txtPg13_RcdTrippCurr";
             this.txtPg13_RcdTrippCurr.ReadOnly = true;
-            this.txtPg13_RcdTrippCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_RcdTrippCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_RcdTrippCurr.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_RcdTrippCurr.Size = new System.Drawing.Size(42, 20);
             this.txtPg13_RcdTrippCurr.StringValue = "";
             this.txtPg13_RcdTrippCurr.TabIndex = 356;
             this.txtPg13_RcdTrippCurr.TabStop = false;
             this.txtPg13_RcdTrippCurr.Text = "0";
-            this.txtPg13_RcdTrippCurr.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_RcdTrippCurr.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg13_TrippUnit
             // 
@@ -699,13 +699,13 @@ namespace EvdeZa
             this.txtPg13_TrippUnit.Multiplier = 1D;
             this.txtPg13_TrippUnit.Name = "txtPg13_TrippUnit";
             this.txtPg13_TrippUnit.ReadOnly = true;
-            this.txtPg13_TrippUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_TrippUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_TrippUnit.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_TrippUnit.Size = new System.Drawing.Size(203, 20);
             this.txtPg13_TrippUnit.StringValue = "";
             this.txtPg13_TrippUnit.TabIndex = 354;
             this.txtPg13_TrippUnit.TabStop = false;
-            this.txtPg13_TrippUnit.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_TrippUnit.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg13_TrippClass
             // 
@@ -736,13 +736,13 @@ namespace EvdeZa
             this.txtPg13_TrippClass.Multiplier = 1D;
             this.txtPg13_TrippClass.Name = "txtPg13_TrippClass";
             this.txtPg13_TrippClass.ReadOnly = true;
-            this.txtPg13_TrippClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_TrippClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_TrippClass.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_TrippClass.Size = new System.Drawing.Size(203, 20);
             this.txtPg13_TrippClass.StringValue = "";
             this.txtPg13_TrippClass.TabIndex = 352;
             this.txtPg13_TrippClass.TabStop = false;
-            this.txtPg13_TrippClass.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_TrippClass.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg13_NomCurr_Unit
             // 
@@ -782,14 +782,14 @@ namespace EvdeZa
             this.txtPg13_NomCurr.Multiplier = 1D;
             this.txtPg13_NomCurr.Name = "txtPg13_NomCurr";
             this.txtPg13_NomCurr.ReadOnly = true;
-            this.txtPg13_NomCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_NomCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_NomCurr.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_NomCurr.Size = new System.Drawing.Size(42, 20);
             this.txtPg13_NomCurr.StringValue = "";
             this.txtPg13_NomCurr.TabIndex = 349;
             this.txtPg13_NomCurr.TabStop = false;
             this.txtPg13_NomCurr.Text = "0";
-            this.txtPg13_NomCurr.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_NomCurr.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg13_Performance
             // 
@@ -811,13 +811,13 @@ namespace EvdeZa
             this.txtPg13_Performance.Multiplier = 1D;
             this.txtPg13_Performance.Name = "txtPg13_Performance";
             this.txtPg13_Performance.ReadOnly = true;
-            this.txtPg13_Performance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Performance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Performance.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Performance.Size = new System.Drawing.Size(41, 20);
             this.txtPg13_Performance.StringValue = "";
             this.txtPg13_Performance.TabIndex = 348;
             this.txtPg13_Performance.TabStop = false;
-            this.txtPg13_Performance.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_Performance.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg13_Performance
             // 
@@ -866,14 +866,14 @@ namespace EvdeZa
             this.txtPg13_UltRatCurr.Multiplier = 1D;
             this.txtPg13_UltRatCurr.Name = "txtPg13_UltRatCurr";
             this.txtPg13_UltRatCurr.ReadOnly = true;
-            this.txtPg13_UltRatCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_UltRatCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_UltRatCurr.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_UltRatCurr.Size = new System.Drawing.Size(42, 20);
             this.txtPg13_UltRatCurr.StringValue = "";
             this.txtPg13_UltRatCurr.TabIndex = 158;
             this.txtPg13_UltRatCurr.TabStop = false;
             this.txtPg13_UltRatCurr.Text = "0";
-            this.txtPg13_UltRatCurr.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg13_UltRatCurr.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg13_BreakerUnit
             // 
@@ -904,13 +904,13 @@ namespace EvdeZa
             this.txtPg13_BreakerUnit.Multiplier = 1D;
             this.txtPg13_BreakerUnit.Name = "txtPg13_BreakerUnit";
             this.txtPg13_BreakerUnit.ReadOnly = true;
-            this.txtPg13_BreakerUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_BreakerUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_BreakerUnit.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_BreakerUnit.Size = new System.Drawing.Size(203, 20);
             this.txtPg13_BreakerUnit.StringValue = "";
             this.txtPg13_BreakerUnit.TabIndex = 156;
             this.txtPg13_BreakerUnit.TabStop = false;
-            this.txtPg13_BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg13_Manufacturer
             // 
@@ -941,13 +941,13 @@ namespace EvdeZa
             this.txtPg13_Manufacturer.Multiplier = 1D;
             this.txtPg13_Manufacturer.Name = "txtPg13_Manufacturer";
             this.txtPg13_Manufacturer.ReadOnly = true;
-            this.txtPg13_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly_Background;
+            this.txtPg13_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Manufacturer.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Manufacturer.Size = new System.Drawing.Size(203, 20);
             this.txtPg13_Manufacturer.StringValue = "";
             this.txtPg13_Manufacturer.TabIndex = 154;
             this.txtPg13_Manufacturer.TabStop = false;
-            this.txtPg13_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg13_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg13_BreakerClass
             // 

@@ -29,29 +29,21 @@ namespace EvdeZa
         /// Circuit being edited on this page; every handler below adds or removes its devices, so
         /// it must be set before any UPS option is clicked.
         /// </summary>
-        public FebCircuit ActiveCircuit { get; set; }
 
-        public CircuitDistributor ActiveDistributor { get; set; }
 
         /// <summary>
         /// Protective device placed on the UPS output. Output2 and Output3 create it if null and
         /// reuse it otherwise; Output1 and Output4 remove it and set it to null.
         /// </summary>
-        internal CircuitProtectiveDevice ActiveOlPd { get; set; }
 
-        internal CircuitCable ActivePrimaryCable { get; set; }
 
-        internal CircuitCable ActiveSecondaryCable { get; set; }
 
-        internal CircuitTermination ActiveTerminator { get; set; }
 
         /// <summary>
         /// Transformer placed upstream of the UPS on its main feed. It is non-null only while
         /// PrimaryFeederTransformer is true; Input1 and Input3 remove it and set it to null.
         /// </summary>
-        internal CircuitTransformer ActiveInputTransformer { get; set; }
 
-        internal CircuitUps ActiveUps { get; set; }
         #endregion
 
         #region
@@ -613,7 +605,7 @@ namespace EvdeZa
             // the device: UPS, then device, then cable.
             this.ActiveCircuit.InsertDeviceDownstreamOfDevice(this.ActiveOlPd, this.ActiveUps);
             // Directly after the UPS, the device acts as overload protection.
-            this.ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadProtectiveDevice;
+            this.ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 
             if (this.ActiveCircuit.UpsOutputPrimaryCable == null)
             {
@@ -705,7 +697,7 @@ namespace EvdeZa
             // local variable holds null in that case.
             this.ActiveCircuit.InsertDeviceDownstreamOfDevice(this.ActiveOlPd, this.ActiveCircuit.UpsOutputPrimaryCable);
             // At the end of the cable, the device acts as a long-time trip unit.
-            this.ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.LongTimeTripUnit;
+            this.ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 
             if (this.IsUpsTransformerNeeded())
             {

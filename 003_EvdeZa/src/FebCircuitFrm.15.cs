@@ -8,7 +8,7 @@ using FebGui.WinForms;
 using RenroLin;
 using FebUtil;
 using SelteVel;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 
 
 namespace EvdeZa
@@ -30,7 +30,7 @@ namespace EvdeZa
                 (float)ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency,
                 ActiveDistributedLoad.CircuitTerminationType,
                 CableBtsSelectEnum.CableBtsSelectPrimaryCableInSubDistributor,
-                FebCalcObject.m_BrgCables[CircuitCableEnum.SubDistributorFeeder].LoadLaying,
+                FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying,
                 ActivePrimaryCable.LayingConfiguration,
                 (FebUtil.Entities.EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || FebUtil.Entities.EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)),
                 !FebUtil.Entities.EarthingArrangement.IsTN_C(ActiveDistributor.EarthingArrangement),
@@ -82,7 +82,7 @@ namespace EvdeZa
                 (float)ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency, "",
                 ActiveDistributedLoad.CircuitTerminationType,
                 CableBtsSelectEnum.SelectSecondaryCableInSubDistributor,
-                FebCalcObject.m_BrgCables[CircuitCableEnum.DistributedLoadFeeder].LoadLaying,
+                FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying,
                 ActiveSecondaryCable.LayingConfiguration, BraProtDevLayingConfig, false,
                 (FebUtil.Entities.EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || FebUtil.Entities.EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)),
                 (FebUtil.Entities.EarthingArrangement.IsTN_C(ActiveDistributor.EarthingArrangement)), false,
@@ -119,7 +119,7 @@ namespace EvdeZa
                 (float)ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency,
                 ActiveDistributedLoad.CircuitTerminationType,
                 CableBtsSelectEnum.SelectSecondaryCableInSubDistributor,
-                FebCalcObject.m_BrgCables[CircuitCableEnum.DistributedLoadFeeder].LoadLaying,
+                FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying,
                 ActivePrimaryCable.LayingConfiguration,
                 (FebUtil.Entities.EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || FebUtil.Entities.EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)),                
                 false, true);
@@ -250,11 +250,11 @@ namespace EvdeZa
             // value equal to the level still shows as read-only.
             if (FebCalcObject.m_VoltageDropRelativeTotal > FebPlant.PlantDesignCriteriaData.VoltageDropWarningLevelTotal)
             {
-                txtPg10_VoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WarningLevelReached;
+                txtPg10_VoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             }
             else
             {
-                txtPg10_VoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+                txtPg10_VoltageDropTotal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             }
 
             // Losses are divided by 1000 for display, e.g. 2500 shows as 2.5.

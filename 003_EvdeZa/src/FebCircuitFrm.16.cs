@@ -2,19 +2,13 @@ using System;
 using System.Windows.Forms;
 using FebGui.WinForms;
 using MelmeVik;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 using FebUtil;
-using FebUtil.Selrelia;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using FebDokCable;
 using SelteVel;
 using RenroLin;
-using GeneralLibraryCore;
-using RenroLin.Lng;
-using FebDokSc;
-using FebGui.Operations;
-using Dwg = FebDokDwg;
 using LorroMex;
 using System.Linq;
 
@@ -22,22 +16,7 @@ namespace EvdeZa
 {
   public partial class FebCircuitFrm : FebDokBaseForm
   {
-    private FebGui.WinForms.FebTabControl tabCtrl_Pages;
-    private System.Windows.Forms.TabPage Pg1_Load;
 
-    public FebDokPlant FebPlant { get; set; }
-    public RenroLinClass FebCalcObject { get; set; }
-    public FebCircuit ActiveCircuit { get; set; }
-    public CircuitDistributor ActiveDistributor { get; set; }
-    internal CircuitTermination ActiveTerminator { get; set; }
-    internal CircuitTransformer ActiveInputTransformer { get; set; }
-    internal CircuitUps ActiveUps { get; set; }
-    internal CircuitProtectiveDevice ActiveProtectiveDevice { get; set; }
-    internal CircuitProtectiveDeviceEnum ActiveProtectiveDeviceFunction { get; set; }
-    internal CircuitCable ActivePrimaryCable { get; set; }
-    internal CircuitCable ActiveSecondaryCable { get; set; }
-    internal CircuitCableEnum ActiveCableFunction { get; set; }
-    internal CircuitRCD ActiveRcd { get; set; }
 
     private bool SelectProtectiveDevice()
     {
@@ -54,8 +33,8 @@ namespace EvdeZa
       double dblProtectiveDeviceCutoffCurrentMaximum;
       double dblProtectiveDeviceCutoffCurrentMinimum;
       double dblTransformerRatio;
-      CircuitCableEnum eCableIkMax = CircuitCableEnum.PrimaryCableToPD;
-      CircuitCableEnum eCableIk_Min = CircuitCableEnum.PrimaryCableToPD;
+      CircuitCableEnum eCableIkMax = CircuitCableEnum.Primary;
+      CircuitCableEnum eCableIk_Min = CircuitCableEnum.Primary;
 
       // The I2 <= Iz rule applies only in dwellings and only under design bases that require it.
       // Even then, it applies only to final circuits: a terminator that is not a distributor, or
@@ -70,7 +49,7 @@ namespace EvdeZa
             // overload protection is not at the end. In every case an explicit Class II protection
             // clears it.
             if (ActiveCircuit.ProtectedByElectricalSeparation)
-              IsClassII = (ActiveCableFunction == CircuitCableEnum.PrimaryCableToPD || !ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd) && !ActiveCircuit.ProtectedByClassII;
+              IsClassII = (ActiveCableFunction == CircuitCableEnum.Primary || !ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd) && !ActiveCircuit.ProtectedByClassII;
             else
               IsClassII = !ActiveCircuit.ProtectedByClassII;
           }
@@ -82,30 +61,30 @@ namespace EvdeZa
           if (ActiveRcd != null)
             IsClassII = false;
 
-          if (ActiveCableFunction == CircuitCableEnum.SecondaryCableToDistributor && ActiveTerminator is CircuitMotorLoad)
+          if (ActiveCableFunction == CircuitCableEnum.Secondary && ActiveTerminator is CircuitMotorLoad)
             IsClassII = false;           
         }
       }
 
       switch (ActiveProtectiveDeviceFunction)
       {
-        case CircuitProtectiveDeviceEnum.InputProtectiveDevice:
-        case CircuitProtectiveDeviceEnum.InterconnectionProtectiveDevice:
+        case CircuitProtectiveDeviceEnum.ShortCircuit:
+        case CircuitProtectiveDeviceEnum.UpsSwitch:
           // The load current comes from the primary cable when the device sits on the primary or
           // main cable, and from the secondary cable otherwise.
-          dblCableFaultCurrent = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.PrimaryCableToPD || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.MainCable ? FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].LoadLaying.LoadCurrent : FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].LoadLaying.LoadCurrent;
+          dblCableFaultCurrent = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.Primary || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.Primary ? FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying.LoadCurrent : FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].LoadLaying.LoadCurrent;
           // An Iz of zero or less means the cable is not sized. It is skipped so that it does not
           // drag the limit down to zero.
-          if (FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz > 0)
-            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz);
+          if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz > 0)
+            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz);
           if (this.ActiveUps != null)
           {
             if (this.ActiveUps.PrimaryFeederTransformer)
             {
               dblTransformerRatio = this.ActiveInputTransformer.TransformerRatio(false);
-              if (FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz > 0)
-                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
-              eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+              if (FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz > 0)
+                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
+              eCableIkMax = CircuitCableEnum.Secondary;
             }
             else
               dblTransformerRatio = 1;
@@ -117,19 +96,19 @@ namespace EvdeZa
             {
               if (this.ActiveUps.OutputFeederTransformer)
               {
-                if (this.ActiveCircuit.UpsOutputPrimaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz > 0)
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz);
+                if (this.ActiveCircuit.UpsOutputPrimaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz > 0)
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz);
                 // Two transformers in series multiply their ratios. For example, 0.5 × 2 × 40 A
                 // gives 40 A on the device side.
-                if (this.ActiveCircuit.UpsOutputSecondaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz > 0)
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz);
-                eCableIkMax = CircuitCableEnum.UpsOutputSecondaryCable;
+                if (this.ActiveCircuit.UpsOutputSecondaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz > 0)
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz);
+                eCableIkMax = CircuitCableEnum.UpsOutputSecondary;
               }
               else
               {
-                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz > 0)
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz);
-                eCableIkMax = CircuitCableEnum.UpsOutputPrimaryCable;
+                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz > 0)
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz);
+                eCableIkMax = CircuitCableEnum.UpsOutputPrimary;
               }
             }
           }
@@ -142,24 +121,24 @@ namespace EvdeZa
                 // For a distributed load the limit is forced to 0, which overrides anything found
                 // earlier. The secondary cable is not used for the maximum fault current.
                 dblMinimumCableLimitValue = 0;
-                eCableIkMax = CircuitCableEnum.PrimaryCableToPD;
+                eCableIkMax = CircuitCableEnum.Primary;
               }
               else
               {
                 if (this.ActiveInputTransformer != null)
                 {
-                  if (FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.PrimaryCableToPD || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.MainCable)
-                    dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, ActiveInputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
+                  if (FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.Primary || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.Primary)
+                    dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, ActiveInputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
                   else
-                    dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
+                    dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
                 }
                 else
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
-                eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
+                eCableIkMax = CircuitCableEnum.Secondary;
               }
             }
             else
-              eCableIkMax = CircuitCableEnum.PrimaryCableToPD;
+              eCableIkMax = CircuitCableEnum.Primary;
           }
 
           // Busbar trunking fed through this device adds its own Iz. That Iz is found with a fixed
@@ -181,8 +160,8 @@ namespace EvdeZa
           }
           break;
 
-        case CircuitProtectiveDeviceEnum.FeederProtectiveDevice:
-        case CircuitProtectiveDeviceEnum.OutputProtectiveDevice:
+        case CircuitProtectiveDeviceEnum.ShortCircuit:
+        case CircuitProtectiveDeviceEnum.Overload:
           dblCableFaultCurrent = FebCalcObject.m_BrgCables[FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId].LoadLaying.LoadCurrent;
 
           if (this.ActiveUps != null)
@@ -192,36 +171,36 @@ namespace EvdeZa
               // With the output device at the end and an output transformer, the minimum fault
               // current and the load current are taken on the secondary output cable. Otherwise
               // they are taken on the primary output cable.
-              eCableIk_Min = CircuitCableEnum.UpsOutputSecondaryCable;
-              dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].LoadLaying.LoadCurrent;
+              eCableIk_Min = CircuitCableEnum.UpsOutputSecondary;
+              dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].LoadLaying.LoadCurrent;
               if (this.ActiveCircuit.UpsOutputPrimaryCable != null)
               {
-                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz > 0)
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(true) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz);
-                eCableIkMax = CircuitCableEnum.UpsOutputPrimaryCable;
+                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz > 0)
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(true) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz);
+                eCableIkMax = CircuitCableEnum.UpsOutputPrimary;
               }
               if (this.ActiveCircuit.UpsOutputSecondaryCable != null)
               {
-                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz > 0)
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz);
-                eCableIkMax = CircuitCableEnum.UpsOutputSecondaryCable;
+                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz > 0)
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz);
+                eCableIkMax = CircuitCableEnum.UpsOutputSecondary;
               }
             }
             else
             {
-              eCableIk_Min = CircuitCableEnum.UpsOutputPrimaryCable;
-              dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].LoadLaying.LoadCurrent;
+              eCableIk_Min = CircuitCableEnum.UpsOutputPrimary;
+              dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].LoadLaying.LoadCurrent;
               if (this.ActiveCircuit.UpsOutputPrimaryCable != null)
               {
-                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz > 0)
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz);
-                eCableIkMax = CircuitCableEnum.UpsOutputPrimaryCable;
+                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz > 0)
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz);
+                eCableIkMax = CircuitCableEnum.UpsOutputPrimary;
               }
               if (this.ActiveCircuit.UpsOutputSecondaryCable != null)
               {
-                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz > 0)
-                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz);
-                eCableIkMax = CircuitCableEnum.UpsOutputSecondaryCable;
+                if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz > 0)
+                  dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz);
+                eCableIkMax = CircuitCableEnum.UpsOutputSecondary;
               }
             }
           }
@@ -229,39 +208,39 @@ namespace EvdeZa
           {
             if (this.ActiveTerminator is CircuitDistributedLoad)
             {
-              dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].LoadLaying.LoadCurrent;
-              eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
-              eCableIk_Min = CircuitCableEnum.SecondaryCableToDistributor;
+              dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].LoadLaying.LoadCurrent;
+              eCableIkMax = CircuitCableEnum.Secondary;
+              eCableIk_Min = CircuitCableEnum.Secondary;
             }
             else
             {
               if (this.ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd)
               {
-                eCableIk_Min = CircuitCableEnum.SecondaryCableToDistributor;
+                eCableIk_Min = CircuitCableEnum.Secondary;
                 if (this.ActiveInputTransformer == null)
                 {
-                  if (FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz > 0)
-                    dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz);
+                  if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz > 0)
+                    dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz);
                   if (this.ActiveSecondaryCable != null)
                   {
-                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz > 0)
-                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
-                    eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz > 0)
+                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
+                    eCableIkMax = CircuitCableEnum.Secondary;
                   }
                 }
                 else
                 {
                   if (this.ActivePrimaryCable != null)
                   {
-                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz > 0)
-                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveInputTransformer.TransformerRatio(true) * FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz);
-                    eCableIkMax = CircuitCableEnum.PrimaryCableToPD;
+                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz > 0)
+                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveInputTransformer.TransformerRatio(true) * FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz);
+                    eCableIkMax = CircuitCableEnum.Primary;
                   }
                   if (this.ActiveSecondaryCable != null)
                   {
-                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz > 0)
-                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
-                    eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz > 0)
+                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
+                    eCableIkMax = CircuitCableEnum.Secondary;
                   }
                 }
               }
@@ -276,15 +255,15 @@ namespace EvdeZa
                   {
                     if (this.ActivePrimaryCable != null)
                     {
-                      if (FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz > 0)
-                        dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveInputTransformer.TransformerRatio(true) * FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz);
-                      eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+                      if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz > 0)
+                        dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, this.ActiveInputTransformer.TransformerRatio(true) * FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz);
+                      eCableIkMax = CircuitCableEnum.Secondary;
                     }
                     if (this.ActiveSecondaryCable != null)
                     {
-                      if (FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz > 0)
-                        dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
-                      eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+                      if (FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz > 0)
+                        dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
+                      eCableIkMax = CircuitCableEnum.Secondary;
                     }
                   }
                 }
@@ -292,15 +271,15 @@ namespace EvdeZa
                 {
                   if (this.ActivePrimaryCable != null)
                   {
-                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz > 0)
-                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCableToPD].Iz);
-                    eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz > 0)
+                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz);
+                    eCableIkMax = CircuitCableEnum.Secondary;
                   }
                   if (this.ActiveSecondaryCable != null)
                   {
-                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz > 0)
-                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCableToDistributor].Iz);
-                    eCableIkMax = CircuitCableEnum.SecondaryCableToDistributor;
+                    if (FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz > 0)
+                      dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz);
+                    eCableIkMax = CircuitCableEnum.Secondary;
                   }
                 }
               }
@@ -308,20 +287,20 @@ namespace EvdeZa
           }
           break;
 
-        case CircuitProtectiveDeviceEnum.BypassProtectiveDevice:
-          eCableIkMax = CircuitCableEnum.UpsBypassPrimaryCable;
-          eCableIk_Min = CircuitCableEnum.UpsBypassPrimaryCable;
-          dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.UpsBypassPrimaryCable].LoadLaying.LoadCurrent;
-          if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsBypassPrimaryCable].Iz > 0)
-            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.UpsBypassPrimaryCable].Iz);
+        case CircuitProtectiveDeviceEnum.UpsSwitch:
+          eCableIkMax = CircuitCableEnum.UpsSwitchPrimary;
+          eCableIk_Min = CircuitCableEnum.UpsSwitchPrimary;
+          dblCableFaultCurrent = FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].LoadLaying.LoadCurrent;
+          if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].Iz > 0)
+            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].Iz);
           // The bypass path may pass through a switch transformer. Its ratio scales every
           // downstream Iz that follows in this case, and it is 1 when there is no such
           // transformer.
           if (this.ActiveUps.SwitchFeederTransformer)
           {
             dblTransformerRatio = this.ActiveCircuit.UpsSwitchTransformer.TransformerRatio(false);
-            if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchSecondaryCable].Iz > 0)
-              dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchSecondaryCable].Iz);
+            if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchSecondary].Iz > 0)
+              dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchSecondary].Iz);
           }
           else
             dblTransformerRatio = 1;
@@ -330,23 +309,23 @@ namespace EvdeZa
           {
             if (this.ActiveUps.OutputFeederTransformer)
             {
-              eCableIkMax = CircuitCableEnum.UpsOutputSecondaryCable;
-              if (this.ActiveCircuit.UpsOutputPrimaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz > 0)
-                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz);
-              if (this.ActiveCircuit.UpsOutputSecondaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz > 0)
-                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz);
+              eCableIkMax = CircuitCableEnum.UpsOutputSecondary;
+              if (this.ActiveCircuit.UpsOutputPrimaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz > 0)
+                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz);
+              if (this.ActiveCircuit.UpsOutputSecondaryCable != null && FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz > 0)
+                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * this.ActiveCircuit.UpsOutputTransformer.TransformerRatio(false) * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz);
             }
             else
             {
-              if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz > 0)
-                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz);
-              eCableIkMax = CircuitCableEnum.UpsOutputPrimaryCable;
+              if (FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz > 0)
+                dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, dblTransformerRatio * FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz);
+              eCableIkMax = CircuitCableEnum.UpsOutputPrimary;
             }
           }
           else
           {
             if (this.ActiveCircuit.UpsSwitchSecondaryCable != null)
-              eCableIkMax = CircuitCableEnum.UpsSwitchSecondaryCable;
+              eCableIkMax = CircuitCableEnum.UpsSwitchSecondary;
           }
           break;
 
@@ -377,12 +356,12 @@ namespace EvdeZa
       FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].TransferFaultCurrents(FebCalcObject, eCableIk_Min);
       // UPS fault currents are added when a UPS lies upstream, or when this is the output device
       // of the active UPS.
-      if (FebCalcObject.m_UpsUpstream != null || (this.ActiveUps != null && ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.OutputProtectiveDevice))
+      if (FebCalcObject.m_UpsUpstream != null || (this.ActiveUps != null && ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload))
         FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].TransferUpsFaultCurrents(FebCalcObject, eCableIk_Min);
       dblProtectiveDeviceCutoffCurrentMaximum = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].IkMax(FebCalcObject, eCableIk_Min);
 
       FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].TransferFaultCurrents(FebCalcObject, eCableIkMax);
-      if (FebCalcObject.m_UpsUpstream != null || (this.ActiveUps != null && ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.OutputProtectiveDevice))
+      if (FebCalcObject.m_UpsUpstream != null || (this.ActiveUps != null && ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload))
         FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].TransferUpsFaultCurrents(FebCalcObject, eCableIkMax);
       dblProtectiveDeviceCutoffCurrentMinimum = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].IkMin(FebCalcObject, eCableIkMax);
 

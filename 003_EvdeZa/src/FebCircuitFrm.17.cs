@@ -1,23 +1,15 @@
-using FebAlgoStdDefs;
 using RenroLin;
-using RenroLin.Fault;
-using RenroLin.MatrixTranslation;
 using FebGui.WinForms;
-using FebMenuDlg;
 using MelmeVik;
-using MelmeVik.Alias;
-using FebResource;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
-using FebUtil.Internationalization;
 using FebUtil.Operations;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using CableCodeDictionary = RenroLin.BrgCircuitCableCheck.CableCodeDictionary;
 
 namespace EvdeZa
 {
@@ -41,12 +33,12 @@ namespace EvdeZa
             {
                 switch (ActiveProtectiveDeviceFunction)
                 {
-                    case CircuitProtectiveDeviceEnum.Normal:
+                    case CircuitProtectiveDeviceEnum.ShortCircuit:
                         ActiveCable = ActivePrimaryCable;
                         ActiveCableFunction = CircuitCableEnum.Primary;
                         break;
 
-                    case CircuitProtectiveDeviceEnum.Ups:
+                    case CircuitProtectiveDeviceEnum.Overload:
                         ActiveCable = ActiveCircuit.UpsOutputPrimaryCable;
                         ActiveCableFunction = CircuitCableEnum.UpsOutputPrimary;
                         break;
@@ -75,12 +67,12 @@ namespace EvdeZa
             {
                 switch (ActiveProtectiveDeviceFunction)
                 {
-                    case CircuitProtectiveDeviceEnum.Normal:
+                    case CircuitProtectiveDeviceEnum.ShortCircuit:
                         ActiveCable = ActiveSecondaryCable;
                         ActiveCableFunction = CircuitCableEnum.Secondary;
                         break;
 
-                    case CircuitProtectiveDeviceEnum.Ups:
+                    case CircuitProtectiveDeviceEnum.Overload:
                         ActiveCable = ActiveCircuit.UpsOutputSecondaryCable;
                         ActiveCableFunction = CircuitCableEnum.UpsOutputSecondary;
                         break;
@@ -155,7 +147,7 @@ namespace EvdeZa
             {
                 NominalCircuitCurrent = (float)ProtectiveDevice.ThermalSetValueInAmp;
             }
-            else if (ProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Ups
+            else if (ProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.UpsInput
                         || UpstreamCircuit.TransformerInCircuit == null)
             {
                 NominalCircuitCurrent = (float)UpstreamCircuit.CircuitTerminator.Ib;
@@ -227,8 +219,8 @@ namespace EvdeZa
 
                     // If the updated device is the one held as UPS bypass device, a deep copy
                     // replaces that held entry so it carries the new breaker as well.
-                    if (ProtectiveDevice.Guid == this.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsBypass].ProtectiveDeviceInCircuit?.Guid)
-                        this.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsBypass].ProtectiveDeviceInCircuit = (CircuitProtectiveDevice)ProtectiveDevice.CopyDeep(true);
+                    if (ProtectiveDevice.Guid == this.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsSwitch].ProtectiveDeviceInCircuit?.Guid)
+                        this.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsSwitch].ProtectiveDeviceInCircuit = (CircuitProtectiveDevice)ProtectiveDevice.CopyDeep(true);
 
                     // Recalculates this circuit now that the upstream device has changed, then
                     // refreshes the tab with the new results.
@@ -256,7 +248,7 @@ namespace EvdeZa
             this.CircuitDiagram.ShowFaultMarkForFaultedCable = this.FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].FaultLocation[this.ActiveCableFunction][faultNumber];
             this.CircuitDiagram.ShowFaultMarkForFaultType = this.FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[this.ActiveCableFunction].FaultType[faultNumber];
             _FaultCurrentMarkColour = ((FebEdit)sender).ReadOnlyColour;
-            ((FebEdit)sender).ReadOnlyColour = FebEditColourType.Mark1;
+            ((FebEdit)sender).ReadOnlyColour = FebEditColourType.Violet;
             this.CircuitDiagram.ShowFaultMarks = true;
             this.CircuitDiagram.Refresh();
         }
@@ -353,9 +345,9 @@ namespace EvdeZa
             // The reference designation is hidden only for a distributed-load terminator combined
             // with the UPS device function.
             this.txtPg15_RefDesignation.Visible = !(this.ActiveTerminator is CircuitDistributedLoad)
-                                                || !(this.ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Ups);
+                                                || !(this.ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload);
             this.lblPg15_RefDesignation.Visible = !(this.ActiveTerminator is CircuitDistributedLoad)
-                                                || !(this.ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Ups);
+                                                || !(this.ActiveProtectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload);
             this.txtPg15_RefDesignation.StringValue = (ActiveProtectiveDevice).ReferenceDesignation;
             this.txtPg15_BreakerClass.StringValue = BreakerClassEnumText.ToText(ActiveProtectiveDevice.ProtectiveDeviceUsed.BreakerClass);
             this.txtPg15_Manufacturer.StringValue = ActiveProtectiveDevice.ProtectiveDeviceUsed.Manufacturer;

@@ -115,36 +115,36 @@ namespace EvdeZa {
 
         // Device functions not listed here leave the load at 0, so no load curve is drawn.
         switch (this.ActiveProtectiveDeviceFunction) {
-          case CircuitProtectiveDeviceEnum.Ebene1:
-          case CircuitProtectiveDeviceEnum.Ebene4:
-          case CircuitProtectiveDeviceEnum.Ebene5:
-            currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Level1].LoadLaying.LoadCurrent;
+          case CircuitProtectiveDeviceEnum.ShortCircuit:
+          case CircuitProtectiveDeviceEnum.UpstreamShortCircuit:
+          case CircuitProtectiveDeviceEnum.UpstreamOverload:
+            currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying.LoadCurrent;
             break;
-          case CircuitProtectiveDeviceEnum.UPSIn:
+          case CircuitProtectiveDeviceEnum.Overload:
             if (this.ActiveUps != null) {
               // When the UPS output device is at the end, the load is taken from the UPS output
               // cable, otherwise from the UPS input cable.
               if (this.ActiveUps.OutputProtectiveDeviceAtEnd) {
-                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOut].LoadLaying.LoadCurrent;
+                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].LoadLaying.LoadCurrent;
               }
               else { /* upspd_at_upsinput */
-                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsIn].LoadLaying.LoadCurrent;
+                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying.LoadCurrent;
               }
             }
             else { /* not UPS */
               // The level-2 cable load is used only if that cable is active and the overload
               // device sits at its end.
-              if (this.FebCalcObject.m_BrgCables[CircuitCableEnum.Level2].IsActive &&
+              if (this.FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].IsActive &&
                   this.ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd) {
-                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Level2].LoadLaying.LoadCurrent;
+                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].LoadLaying.LoadCurrent;
               }
               else {
-                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Level1].LoadLaying.LoadCurrent;
+                currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying.LoadCurrent;
               }
             }
             break;
-          case CircuitProtectiveDeviceEnum.Bypass:
-            currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.Bypass].LoadLaying.LoadCurrent;
+          case CircuitProtectiveDeviceEnum.UpsSwitch:
+            currentload = this.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].LoadLaying.LoadCurrent;
             break;
         }
 
@@ -222,11 +222,11 @@ namespace EvdeZa {
 
         // The colour is reset first so that a fault colour from an earlier call does not stay once
         // the check passes.
-        this.txtPg15_RatCurrCable.ReadOnlyColour = FebEditColourType.AsDocument;
+        this.txtPg15_RatCurrCable.ReadOnlyColour = FebEditColourType.Normal;
         this.txtPg15_RatCurrCable.DoubleValue = this.ActiveProtectiveDevice.ThermalSetValueInAmp;
         // Only the first error code of the cable check decides the fault colour.
         if (this.FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].ErrorCodes[0] > 0)
-          this.txtPg15_RatCurrCable.ReadOnlyColour = FebEditColourType.Fault;
+          this.txtPg15_RatCurrCable.ReadOnlyColour = FebEditColourType.Red;
 
       }
       else {

@@ -7,7 +7,6 @@ using SelteVel;
 using TalmeRa;
 using MelmeVik;
 using FebUtil;
-using FebUtil.Definition;
 using FebUtil.Entities;
 using FebGui.WinForms;
 using LorroMex;
@@ -88,7 +87,7 @@ namespace EvdeZa
                      if (ActiveAdjustmentDevice.ThermalSetValueMin > ActiveAdjustmentDevice.ThermalSetValueMax)
                      {
                         txt_Thermal_I.ReadOnly = true;
-                        txt_Thermal_I.ReadOnlyColour = FebEditColourType.Black;
+                        txt_Thermal_I.ReadOnlyColour = FebEditColourType.Normal;
                      }
                      else
                      {
@@ -143,7 +142,7 @@ namespace EvdeZa
                      if (ActiveAdjustmentDevice.ThermalTimeDelayMin > ActiveAdjustmentDevice.ThermalTimeDelayMax)
                      {
                         txt_Thermal_T.ReadOnly = true;
-                        txt_Thermal_T.ReadOnlyColour = FebEditColourType.Black;
+                        txt_Thermal_T.ReadOnlyColour = FebEditColourType.Normal;
                      }
                      else
                      {
@@ -230,7 +229,7 @@ namespace EvdeZa
                      if (ActiveAdjustmentDevice.ShortTimeSetValueMin > ActiveAdjustmentDevice.ShortTimeSetValueMax)
                      {
                         txt_ShortTime_I.ReadOnly = true;
-                        txt_ShortTime_I.ReadOnlyColour = FebEditColourType.Black;
+                        txt_ShortTime_I.ReadOnlyColour = FebEditColourType.Normal;
                      }
                      else
                      {
@@ -284,7 +283,7 @@ namespace EvdeZa
                      if (ActiveAdjustmentDevice.ShortTimeI2tTimeDelayMin > ActiveAdjustmentDevice.ShortTimeI2tTimeDelayMax)
                      {
                         txt_ShortTime_T.ReadOnly = true;
-                        txt_ShortTime_T.ReadOnlyColour = FebEditColourType.Black;
+                        txt_ShortTime_T.ReadOnlyColour = FebEditColourType.Normal;
                      }
                      else
                      {
@@ -323,7 +322,7 @@ namespace EvdeZa
                      if (ActiveAdjustmentDevice.ShortTimeTimeDelayMin > ActiveAdjustmentDevice.ShortTimeTimeDelayMax)
                      {
                         txt_ShortTime_T.ReadOnly = true;
-                        txt_ShortTime_T.ReadOnlyColour = FebEditColourType.Black;
+                        txt_ShortTime_T.ReadOnlyColour = FebEditColourType.Normal;
                      }
                      else
                      {
@@ -408,7 +407,7 @@ namespace EvdeZa
                   if (ActiveAdjustmentDevice.InstantaneousSetValueMin > ActiveAdjustmentDevice.InstantaneousSetValueMax)
                   {
                      txt_Instantaneous_I.ReadOnly = true;
-                     txt_Instantaneous_I.ReadOnlyColour = FebEditColourType.Black;
+                     txt_Instantaneous_I.ReadOnlyColour = FebEditColourType.Normal;
                   }
                   else
                   {
@@ -483,7 +482,7 @@ namespace EvdeZa
             if (ActiveAdjustmentDevice.ThermalSetValueMin > ActiveAdjustmentDevice.ThermalSetValueMax)
             {
                txt_Thermal_I.ReadOnly = true;
-               txt_Thermal_I.ReadOnlyColour = FebEditColourType.Black;
+               txt_Thermal_I.ReadOnlyColour = FebEditColourType.Normal;
             }
             else
             {
@@ -546,7 +545,7 @@ namespace EvdeZa
             if (ActiveAdjustmentDevice.InstantaneousSetValueMin > ActiveAdjustmentDevice.InstantaneousSetValueMax)
             {
                txt_Instantaneous_I.ReadOnly = true;
-               txt_Instantaneous_I.ReadOnlyColour = FebEditColourType.Black;
+               txt_Instantaneous_I.ReadOnlyColour = FebEditColourType.Normal;
             }
             else
             {

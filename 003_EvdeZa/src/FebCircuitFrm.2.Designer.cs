@@ -3,7 +3,6 @@ namespace EvdeZa {
         /// <summary>
         /// Erforderliche Designervariable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Vom Windows Form-Designer generierter Code
 

@@ -10,11 +10,9 @@ using FebGui;
 using FebGui.WinForms;
 using EvdeZa.Properties;
 using MelmeVik;
-using FebUtil.Sys;
 using RenroLin;
 using FebUtil.Entities;
 using TalmeRa;
-using FebUtil.Data;
 
 using FebDokCable;
 using SelteVel;
@@ -88,7 +86,7 @@ namespace EvdeZa
 		/// <summary>
 		/// Network is the function assumed until a transformer role is set.
 		/// </summary>
-		internal CircuitTransformerEnum ActiveTransformerFunction = CircuitTransformerEnum.Network;
+		internal CircuitTransformerEnum ActiveTransformerFunction = CircuitTransformerEnum.Normal;
 
 		internal CircuitGenerator ActiveGenerator { get; set; }
 

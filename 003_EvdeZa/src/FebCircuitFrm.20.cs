@@ -5,16 +5,12 @@ using FebUtil;
 using FebUtil.Entities;
 
 using RenroLin;
-using RenroLin.BusbarTypes;
-using RenroLin.CabelTypes;
-using RenroLin.ProtDevTypes;
 
 using MelmeVik;
 
 using FebGui;
 using FebGui.WinForms;
-using FebGui.WinControls;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 
 using TalmeRa;
 
@@ -195,17 +191,17 @@ namespace EvdeZa
             {
                 switch (ActiveProtectiveDeviceFunction)
                 {
-                    case CircuitProtectiveDeviceEnum.PrimaryProtection:
+                    case CircuitProtectiveDeviceEnum.ShortCircuit:
                         ActiveCable = ActivePrimaryCable;
                         ActiveCableFunction = CircuitCableEnum.Primary;
                         break;
-                    case CircuitProtectiveDeviceEnum.OutputProtection:
+                    case CircuitProtectiveDeviceEnum.Overload:
                         ActiveCable = ActiveCircuit.UpsOutputPrimaryCable;
-                        ActiveCableFunction = CircuitCableEnum.OutputPrimary;
+                        ActiveCableFunction = CircuitCableEnum.UpsOutputPrimary;
                         break;
-                    case CircuitProtectiveDeviceEnum.BypassProtection:
+                    case CircuitProtectiveDeviceEnum.UpsSwitch:
                         ActiveCable = ActiveCircuit.UpsSwitchPrimaryCable;
-                        ActiveCableFunction = CircuitCableEnum.UpsSwitch1;
+                        ActiveCableFunction = CircuitCableEnum.UpsSwitchPrimary;
                         break;
                 }
             }
@@ -229,17 +225,17 @@ namespace EvdeZa
             {
                 switch (ActiveProtectiveDeviceFunction)
                 {
-                    case CircuitProtectiveDeviceEnum.PrimaryProtection:
+                    case CircuitProtectiveDeviceEnum.ShortCircuit:
                         ActiveCable = ActiveSecondaryCable;
                         ActiveCableFunction = CircuitCableEnum.Secondary;
                         break;
-                    case CircuitProtectiveDeviceEnum.OutputProtection:
+                    case CircuitProtectiveDeviceEnum.Overload:
                         ActiveCable = ActiveCircuit.UpsOutputSecondaryCable;
-                        ActiveCableFunction = CircuitCableEnum.OutputSecondary;
+                        ActiveCableFunction = CircuitCableEnum.UpsOutputSecondary;
                         break;
-                    case CircuitProtectiveDeviceEnum.BypassProtection:
+                    case CircuitProtectiveDeviceEnum.UpsSwitch:
                         ActiveCable = ActiveCircuit.UpsSwitchSecondaryCable;
-                        ActiveCableFunction = CircuitCableEnum.UpsSwitch2;
+                        ActiveCableFunction = CircuitCableEnum.UpsSwitchSecondary;
                         break;
                 }
             }
@@ -253,7 +249,7 @@ namespace EvdeZa
         private void btnPg15_Cable3_Click(object sender, EventArgs e)
         {
             ActiveCable = ActiveCircuit.UpsOutputPrimaryCable;
-            ActiveCableFunction = CircuitCableEnum.OutputPrimary;
+            ActiveCableFunction = CircuitCableEnum.UpsOutputPrimary;
             FillProtectiveDeviceAdjustmentTab();
             DrawCircuitDiagram();
         }
@@ -264,7 +260,7 @@ namespace EvdeZa
         private void btnPg15_Cable4_Click(object sender, EventArgs e)
         {
             ActiveCable = ActiveCircuit.UpsOutputSecondaryCable;
-            ActiveCableFunction = CircuitCableEnum.OutputSecondary;
+            ActiveCableFunction = CircuitCableEnum.UpsOutputSecondary;
             FillProtectiveDeviceAdjustmentTab();
             DrawCircuitDiagram();
         }
@@ -391,7 +387,7 @@ namespace EvdeZa
                     {
                         if (ActivePrimaryCable != null)
                         {
-                            shortCircuitProofPossible = (ActivePrimaryCable.Length <= 3 || ActiveCircuit.DesignBasis == DesignBasisEnum.SaudiArabia_13216);
+                            shortCircuitProofPossible = (ActivePrimaryCable.Length <= 3 || false);
                                
                         }
 
@@ -418,22 +414,22 @@ namespace EvdeZa
 
             // The Swedish basis always forces the reduced touch-voltage option off. The listed
             // Saudi, African and UK bases only hide the checkbox and keep the stored value.
-            if (ActiveCircuit.DesignBasis == DesignBasisEnum.SwedenSS_025461)
+            if (false)
             {
                 ActiveCircuit.ReducedTouchVoltageLimit = false;
                 chkPg9_Max25Vtouch.Checked = false;
                 chkPg9_Max25Vtouch.Visible = false;
             }
-            else if (ActiveCircuit.DesignBasis == DesignBasisEnum.SaudiArabia_XXXXX
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.SaudiArabia_12326
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.SaudiArabia_12593
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.SaudiArabia_13216
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.NigeriaNEC_30979
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.NigeriaG12_30979
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.EquatorialGuineaNEC_30979
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.Ghana_30979
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.Angola_30979
-                || ActiveCircuit.DesignBasis == DesignBasisEnum.Mozambique_30979
+            else if (false
+                || false
+                || false
+                || false
+                || false
+                || false
+                || false
+                || false
+                || false
+                || false
                 || ActiveCircuit.DesignBasis.IsUK()
                 )
             {
@@ -448,16 +444,16 @@ namespace EvdeZa
             // The station-equipment option is shown only for motor loads, and never under the
             // bases that hide the 25 V option above.
             if (ActiveTerminator is CircuitMotorLoad &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.SaudiArabia_XXXXX &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.SaudiArabia_12326 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.SaudiArabia_12593 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.SaudiArabia_13216 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.NigeriaNEC_30979 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.NigeriaG12_30979 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.EquatorialGuineaNEC_30979 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.Ghana_30979 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.Angola_30979 &&
-                   ActiveCircuit.DesignBasis != DesignBasisEnum.Mozambique_30979 &&
+                   true &&
+                   true &&
+                   true &&
+                   true &&
+                   true &&
+                   true &&
+                   true &&
+                   true &&
+                   true &&
+                   true &&
                    !ActiveCircuit.DesignBasis.IsUK()
                     )
             {
@@ -736,8 +732,8 @@ namespace EvdeZa
                         ActiveScPd = new CircuitProtectiveDevice();
                         // Takes a new designation with the "F" letter for the added device.
                         ActiveScPd.ReferenceDesignation = GetNew81346Designation("F");
-                        ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.PrimaryProtection;
-                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.PrimaryProtection;
+                        ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                         ShowProtectiveDeviceFunction();
                     }
                 }

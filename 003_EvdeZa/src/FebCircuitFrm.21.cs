@@ -19,208 +19,161 @@ namespace EvdeZa
         /// <summary>
         /// Radio button "Søkring i hver lederen".
         /// </summary>
-        private FebRadioButton rbPg9_Pd_Overload;
         /// <summary>
         /// Radio button "Kortslutningsvern i hver leder".
         /// </summary>
-        private FebRadioButton rbPg9_Pd_ShortCirc;
         /// <summary>
         /// Radio button "Adskilte vern for kortslutning og søkring".
         /// </summary>
-        private FebRadioButton rbPg9_Pd_Separate;
         /// <summary>
         /// Radio button "Kombinert kortslutnings- og søkringsvern".
         /// </summary>
-        private FebRadioButton rbPg9_Pd_Combined;
         /// <summary>
         /// Radio button "Vern mangler".
         /// </summary>
-        private FebRadioButton rbPg9_Pd_None;
         /// <summary>
         /// Checkbox "Kabel etter andre enheter".
         /// </summary>
-        private CheckBox chkPg9_CableSecondary;
         /// <summary>
         /// Checkbox "Kabel etter matepunktet".
         /// </summary>
-        private CheckBox chkPg9_CablePrimary;
         /// <summary>
         /// Checkbox "RCM-beskyttet krets".
         /// </summary>
-        private CheckBox chkPg9_Rcm;
         /// <summary>
         /// Checkbox "RCD-beskyttet krets".
         /// </summary>
-        private CheckBox chkPg9_Rcd;
         /// <summary>
         /// Group box for the overload protective device.
         /// </summary>
-        private GroupBox grpPg9_OlPd;
         /// <summary>
         /// Checkbox "Søkring ved tiltengte punktet".
         /// </summary>
-        private CheckBox chkPg9_OlPdLocAtLoad;
         /// <summary>
         /// Checkbox "RCD ved tilkoplede punktet".
         /// </summary>
-        private CheckBox chkPg9_RcdLocAtLoad;
         /// <summary>
         /// TextBox to show RCD/RCM reference designation.
         /// </summary>
-        private FebEdit txtPg9_RefDesRcdRcm;
         /// <summary>
         /// TextBox to show RCD/RCM release current.
         /// </summary>
-        private FebEdit txtPg9_ReleaseCurrent;
         /// <summary>
         /// Checkbox "RCD etter bryteren".
         /// </summary>
-        private CheckBox chkPg9_RcdLocAfterSwitch;
         /// <summary>
         /// TextBox to show SPD reference designation.
         /// </summary>
-        private FebEdit txtPg9_RefDesSpd;
         /// <summary>
         /// Label with text "Angi refberinsen".
         /// </summary>
-        private Label lblPg9_RefDesSpd;
         /// <summary>
         /// Dropdown list to show SPD type.
         /// </summary>
-        private FebComboBox cboPg9_SpdType;
         /// <summary>
         /// Checkbox "Overspenningsvern".
         /// </summary>
-        private CheckBox chkPg9_SpdMounted;
         /// <summary>
         /// Checkbox "Overspenningsvern ved tilkoplede punktet".
         /// </summary>
-        private CheckBox chkPg9_SpdLocAtLoad;
         /// <summary>
         /// Checkbox "Bryter ved tilkoplede punktet".
         /// </summary>
-        private CheckBox chkPg9_SwitchLocAtLoad;
         /// <summary>
         /// Label with text "Jordelektrode".
         /// </summary>
-        private Label lblPg9_EarthElectrodeType;
         /// <summary>
         /// Dropdown list to show type of earth eletrode.
         /// </summary>
-        private FebComboBox cboPg9_EarthElectrodeType;
         /// <summary>
         /// Checkbox "Jordelektrode".
         /// </summary>
-        private CheckBox chkPg9_EarthElectrode;
         /// <summary>
         /// Checkbox "Utjevning av potensialet (PE/PEN)".
         /// </summary>
-        private CheckBox chkPg9_EquipotentialBonding;
         /// <summary>
         /// Checkbox "RCD-beskyttelse påkrevd ifølge valgt konfigurasjon"
         /// </summary>
-        private CheckBox chkPg9_RequireRCD;
         /// <summary>
         /// Checkbox "Stasjonært utstyr".
         /// </summary>
-        private CheckBox chkPg9_StationEquip;
         /// <summary>
         /// Checkbox "Maks 25V berøringsspenning".
         /// </summary>
-        private CheckBox chkPg9_Max25Vtouch;
         /// <summary>
         /// Checkbox "Dobbelt- eller forsterket isolasjon - klasse-II".
         /// </summary>
-        private CheckBox chkPg9_DoubleReinfIns;
         /// <summary>
         /// Checkbox "Elektrisk atskillelse".
         /// </summary>
-        private CheckBox chkPg9_ElectricalSeparation;
         /// <summary>
         /// Checkbox "Kortslutnings- og jordfeilbeskyttet".
         /// </summary>
-        private CheckBox chkPg9_ShortCircuitProof;
         /// <summary>
         /// DropDown list to show RCD type.
         /// </summary>
-        private FebComboBox cboPg9_RcdType;
         /// <summary>
         /// Checkbox "Lagt som tre eller flerkjernet kabel".
         /// </summary>
-        private CheckBox chkPg9_CableDownstreamSwitch;
         /// <summary>
         /// Checkbox "Lagt som tre eller flerkjernet kabel".
         /// </summary>
-        private CheckBox chkPg9_CableDownstreamRcdRcm;
         /// <summary>
         /// Checkbox "Lagt som tre eller flerkjernet kabel".
         /// </summary>
-        private CheckBox chkPg9_CableDownstreamOlPd;
 
         /// <summary>
         /// Gets or sets the active circuit.
         /// </summary>
         /// <value>The active circuit.</value>
-        public FebCircuit ActiveCircuit { get; set; }
 
         /// <summary>
         /// Gets or sets the active distributor.
         /// </summary>
         /// <value>The active distributor.</value>
-        public CircuitDistributor ActiveDistributor { get; set; }
 
         /// <summary>
         /// Active circuit is fed by distributor using high voltage.
         /// </summary>
         /// <value>True if circuit is fed by distributor using high voltage.</value>
-        public bool HighVoltageFeedingCircuit { get; set; }
 
         /// <summary>
         /// Gets or sets the active terminator.
         /// </summary>
         /// <value>The active terminator.</value>
-        internal CircuitTermination ActiveTerminator { get; set; }
 
         /// <summary>
         /// Gets or sets the active input transformer.
         /// </summary>
         /// <value>The active input transformer.</value>
-        internal CircuitTransformer ActiveInputTransformer { get; set; }
 
         /// <summary>
         /// Gets or sets circuit protective device for kortslutningsvern.
         /// </summary>
-        internal CircuitProtectiveDevice ActiveScPd { get; set; }
 
         /// <summary>
         /// Gets or sets circuit protective device for søkring.
         /// </summary>
-        internal CircuitProtectiveDevice ActiveOlPd { get; set; }
 
         /// <summary>
         /// Gets or sets the active primary cable.
         /// </summary>
-        internal CircuitCable ActivePrimaryCable { get; set; }
 
         /// <summary>
         /// Gets or sets the active secondary cable.
         /// </summary>
-        internal CircuitCable ActiveSecondaryCable { get; set; }
 
         /// <summary>
         /// Gets or sets the active RCD.
         /// </summary>
-        internal CircuitRCD ActiveRcd { get; set; }
 
         /// <summary>
         /// Gets or sets the active RCM.
         /// </summary>
-        internal CircuitRCM ActiveRcm { get; set; }
 
         /// <summary>
         /// Gets or sets the active SPD.
         /// </summary>
-        internal CircuitSPD ActiveSpd { get; set; }
 
         /// <summary>
         /// Gets or sets a value indicating whether requiring RCD protection has been selected
@@ -229,7 +182,6 @@ namespace EvdeZa
         /// <value>
         /// 	<c>true</c> if requiring RCD protection has been selected; otherwise, <c>false</c>.
         /// </value>
-        internal bool SelectedRCDprotection { get; set; }
 
         /// <summary>
         /// Handles the Click event of the rbPg9_Pd_Separate control.
@@ -239,7 +191,7 @@ namespace EvdeZa
             // Separate short-circuit and overload protection: the circuit is classed gL_gI, the
             // short-circuit device gI and the overload device gL. A device that already exists is
             // kept and only gets its function changed, so its reference designation is preserved.
-            ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gL_gI;
+            ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
             if (ActiveScPd == null)
             {
                 // A new device gets a fresh reference designation at once, before
@@ -247,13 +199,13 @@ namespace EvdeZa
                 ActiveScPd = new CircuitProtectiveDevice();
                 GetNew81346DesignationForProtectiveDevice(ActiveScPd);
             }
-            ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gI;
+            ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (ActiveOlPd == null)
             {
                 ActiveOlPd = new CircuitProtectiveDevice();
                 GetNew81346DesignationForProtectiveDevice(ActiveOlPd);
             }
-            ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gL;
+            ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
             // A junction box can't count as stationary equipment when protection is split into two
             // devices, so the flag and its checkbox are cleared together to keep them in step.
             if (ActiveTerminator is JunctionBox)
@@ -297,7 +249,7 @@ namespace EvdeZa
             // only a gI short-circuit device remains.
             if (ActiveCircuit.ShortCircuitAndEarthFaultProofLaid)
             {
-                ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gIifPEdisconnectingTime;
+                ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
             }
             else
             {
@@ -305,13 +257,13 @@ namespace EvdeZa
                 // RemoveDeviceFromCircuit needs the instance.
                 ActiveCircuit.RemoveDeviceFromCircuit(ActiveOlPd);
                 ActiveOlPd = null;
-                ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gI;
+                ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                 if (ActiveScPd == null)
                 {
                     ActiveScPd = new CircuitProtectiveDevice();
                     GetNew81346DesignationForProtectiveDevice(ActiveScPd);
                 }
-                ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gI;
+                ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             }
             ConfigurateCircuit();
             // This runs after ConfigurateCircuit, unlike the separate-device handler. A junction
@@ -342,7 +294,7 @@ namespace EvdeZa
             // passed to RemoveDeviceFromCircuit here, so taking it out of the circuit is left to
             // ConfigurateCircuit.
             ActiveScPd = null;
-            ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gL;
+            ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
             if (ActiveOlPd == null)
             {
                 ActiveOlPd = new CircuitProtectiveDevice();
@@ -359,7 +311,7 @@ namespace EvdeZa
             // board works as gL.
             if (chkPg9_OlPdLocAtLoad.Checked)
             {
-                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gIifPEdisconnectingTime;
+                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
                 // ActiveScPd was set to null above, so with a high-voltage feed this branch always
                 // runs. The circuit is then marked short-circuit and earth-fault proof and the
                 // overload group is hidden.
@@ -376,7 +328,7 @@ namespace EvdeZa
             }
             else
             {
-                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gL;
+                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
                 grpPg9_OlPd.Visible = true;
             }
 
@@ -402,7 +354,7 @@ namespace EvdeZa
         {
             if (chkPg9_OlPdLocAtLoad.Checked)
             {
-                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gIifPEdisconnectingTime;
+                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
                 if (HighVoltageFeedingCircuit && ActiveScPd == null)
                 {
                     ActiveCircuit.ShortCircuitAndEarthFaultProofLaid = true;
@@ -412,7 +364,7 @@ namespace EvdeZa
             }
             else
             {
-                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gL;
+                ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
             }
 
             ConfigurateCircuit();
@@ -631,7 +583,7 @@ namespace EvdeZa
                 ActiveSecondaryCable.ReferenceDesignation = GetNew81346Designation("W");
                 // With a high-voltage feed and no protective device, nothing breaks the supply to
                 // the new cable, so the circuit is marked short-circuit and earth-fault proof.
-                if (HighVoltageFeedingCircuit && ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoFurtherMeasure)
+                if (HighVoltageFeedingCircuit && ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                 {
                     // Nothing is installed which breaks the supply to this cable and
                     // the circuit immediately inside the building thus is short circuit
@@ -927,7 +879,7 @@ namespace EvdeZa
                 {
                     rbPg9_Pd_Combined.Checked = true;
                     chkPg9_OlPdLocAtLoad.Checked = false;
-                    ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gIk;
+                    ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
                     if (ActiveScPd == null)
                     {
                         // Erstatter ev. søkring med kortslutningsvern - dvs. søkringsvern er borte - fungerer bare med én verneenhet
@@ -947,14 +899,14 @@ namespace EvdeZa
                     // separate (gL_gI) when it was none, gIk or gL_gI; otherwise it becomes
                     // overload at load (gIifPEdisconnectingTime). Either way the overload device
                     // goes to the load end and a secondary cable is required.
-                    if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoFurtherMeasure || ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.gIk || ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.gL_gI)
+                    if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice || ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit || ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Separate)
                     {
-                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gL_gI;
+                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
                         rbPg9_Pd_Separate.Checked = true;
                     }
                     else
                     {
-                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gIifPEdisconnectingTime;
+                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
                         rbPg9_Pd_Overload.Checked = true;
                     }
                     chkPg9_OlPdLocAtLoad.Checked = true;
@@ -984,12 +936,12 @@ namespace EvdeZa
                     // measure; a delivery point gets a gI short-circuit device.
                     if (((CircuitFixedLoad)ActiveTerminator).CircuitTerminationType != CircuitTerminationTypeEnum.DeliveryPoint && ((CircuitFixedLoad)ActiveTerminator).CircuitTerminationType != CircuitTerminationTypeEnum.OutdoorDeliveryPoint)
                     {
-                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoFurtherMeasure;
+                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                         rbPg9_Pd_None.Checked = true;
                     }
                     else
                     {
-                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gI;
+                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                         rbPg9_Pd_ShortCirc.Checked = true;
                     }
                     if ((ActiveSecondaryCable?.CableBts != null) && !ActiveSecondaryCable.CableBts.SingleCoreUnit)
@@ -1000,7 +952,7 @@ namespace EvdeZa
                 else
                 {
                     // With separate devices, the overload device moves to the load end.
-                    if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.gL_gI)
+                    if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Separate)
                     {
                         chkPg9_OlPdLocAtLoad.Checked = true;
                     }
@@ -1018,7 +970,7 @@ namespace EvdeZa
                 {
                     // Hvis strømkretsen er til et forbruksstykke, blir klassifiserings først og fremts bestemt av klassifiseringen av forbruksstykket
                     // - uansett hvilket vern som ligger i kretstavlen
-                    ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gI;
+                    ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                     rbPg9_Pd_ShortCirc.Checked = true;
                 }
                 else if (HighVoltageFeedingCircuit)
@@ -1026,11 +978,11 @@ namespace EvdeZa
                     // With a high-voltage feed, overload-only functions fall back to separate
                     // devices. With no protective measure the secondary cable is dropped, since a
                     // proof laying is no longer claimed.
-                    if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.gL || ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.gIifPEdisconnectingTime)
+                    if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload || ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadEnd)
                     {
-                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.gL_gI;
+                        ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
                     }
-                    else if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoFurtherMeasure)
+                    else if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                     {
                         // Viker en kabel bort etter matepunktet
                         ActiveSecondaryCable = null;
@@ -1044,11 +996,11 @@ namespace EvdeZa
             // short-circuit device is removed from the circuit, but the reference is kept.
             switch (ActiveCircuit.ProtectiveDeviceFunction)
             {
-                case CircuitProtectiveDeviceFunctionEnum.NoFurtherMeasure:
+                case CircuitProtectiveDeviceFunctionEnum.NoDevice:
                     ActiveScPd = null;
                     ActiveOlPd = null;
                     break;
-                case CircuitProtectiveDeviceFunctionEnum.gIk:
+                case CircuitProtectiveDeviceFunctionEnum.ShortCircuit:
                     ActiveOlPd = null;
                     if (ActiveScPd == null)
                     {
@@ -1056,7 +1008,7 @@ namespace EvdeZa
                         GetNew81346DesignationForProtectiveDevice(ActiveScPd);
                     }
                     break;
-                case CircuitProtectiveDeviceFunctionEnum.gL_gI:
+                case CircuitProtectiveDeviceFunctionEnum.Separate:
                     if (ActiveScPd == null)
                     {
                         ActiveScPd = new CircuitProtectiveDevice();
@@ -1068,7 +1020,7 @@ namespace EvdeZa
                         GetNew81346DesignationForProtectiveDevice(ActiveOlPd);
                     }
                     break;
-                case CircuitProtectiveDeviceFunctionEnum.gI:
+                case CircuitProtectiveDeviceFunctionEnum.Combined:
                     ActiveCircuit.RemoveDeviceFromCircuit(ActiveOlPd);
                     ActiveOlPd = null;
                     if (ActiveScPd == null)
@@ -1077,7 +1029,7 @@ namespace EvdeZa
                         GetNew81346DesignationForProtectiveDevice(ActiveScPd);
                     }
                     break;
-                case CircuitProtectiveDeviceFunctionEnum.gL:
+                case CircuitProtectiveDeviceFunctionEnum.Overload:
                     ActiveCircuit.RemoveDeviceFromCircuit(ActiveScPd);
                     if (ActiveOlPd == null)
                     {
@@ -1085,7 +1037,7 @@ namespace EvdeZa
                         GetNew81346DesignationForProtectiveDevice(ActiveOlPd);
                     }
                     break;
-                case CircuitProtectiveDeviceFunctionEnum.gIifPEdisconnectingTime:
+                case CircuitProtectiveDeviceFunctionEnum.OverloadEnd:
                     ActiveCircuit.RemoveDeviceFromCircuit(ActiveScPd);
                     ActiveScPd = null;
                     if (ActiveOlPd == null)

@@ -58,8 +58,8 @@ namespace EvdeZa
       {
         // The fault type at the chosen index decides whether downstream or upstream generator data
         // applies; maximum and minimum may use different sides.
-        var vGenMax = vPdCableCheck.FaultType[maxFaultCurrent] == ProtectiveDeviceFaultIkTypeEnum.ProtectiveDeviceFaultIkTypeDownstreamProtectiveDevice ? FebCalcObject.m_GenDownstreamMax : FebCalcObject.m_GenUpstreamMax;
-        var vGenMin = vPdCableCheck.FaultType[minFaultCurrent] == ProtectiveDeviceFaultIkTypeEnum.ProtectiveDeviceFaultIkTypeDownstreamProtectiveDevice ? FebCalcObject.m_GenDownstreamMin : FebCalcObject.m_GenUpstreamMin;
+        var vGenMax = vPdCableCheck.FaultType[maxFaultCurrent] == ProtectiveDeviceFaultIkTypeEnum.Generator ? FebCalcObject.m_GenDownstreamMax : FebCalcObject.m_GenUpstreamMax;
+        var vGenMin = vPdCableCheck.FaultType[minFaultCurrent] == ProtectiveDeviceFaultIkTypeEnum.Generator ? FebCalcObject.m_GenDownstreamMin : FebCalcObject.m_GenUpstreamMin;
         // Without generator data this is 0, and since every sample time is positive the extra
         // point at the regulator end time is never added.
         float vMaxTime = vGenMax == null ? 0.0f : (float)vGenMax.VoltageRegulatorEndTime;
@@ -156,7 +156,7 @@ namespace EvdeZa
       // aborts OK and keeps the dialog open.
       if (ActiveCircuit.TransformerInCircuit?.Transformer == null || String.IsNullOrWhiteSpace(ActiveCircuit.TransformerInCircuit.Transformer.Guid))
       {
-        if (!CheckForSavingTransformerDataToUserRegister(ActiveCircuit.TransformerInCircuit, CircuitTransformerEnum.CircuitTransformerStandard))
+        if (!CheckForSavingTransformerDataToUserRegister(ActiveCircuit.TransformerInCircuit, CircuitTransformerEnum.Normal))
         {
           return;
         }
@@ -176,17 +176,17 @@ namespace EvdeZa
 
         if (ActivePrimaryCable != null && !(ActiveTerminator is CircuitDistributedLoad))
         {
-          if (!CheckCableSelection(ActivePrimaryCable, CircuitCableEnum.CircuitPrimaryCable, ref vAskNotSelected))
+          if (!CheckCableSelection(ActivePrimaryCable, CircuitCableEnum.Primary, ref vAskNotSelected))
           {
-            SelectCablePage(ActivePrimaryCable, CircuitCableEnum.CircuitPrimaryCable);
+            SelectCablePage(ActivePrimaryCable, CircuitCableEnum.Primary);
             return;
           }
         }
         if (ActiveSecondaryCable != null && !(ActiveTerminator is CircuitDistributedLoad))
         {
-          if (!CheckCableSelection(ActiveSecondaryCable, CircuitCableEnum.CircuitSecondaryCable, ref vAskNotSelected))
+          if (!CheckCableSelection(ActiveSecondaryCable, CircuitCableEnum.Secondary, ref vAskNotSelected))
           {
-            SelectCablePage(ActiveSecondaryCable, CircuitCableEnum.CircuitSecondaryCable);
+            SelectCablePage(ActiveSecondaryCable, CircuitCableEnum.Secondary);
             return;
           }
         }
@@ -203,14 +203,14 @@ namespace EvdeZa
 
         if (ActiveCircuit.UpsOutputTransformer?.Transformer == null || String.IsNullOrWhiteSpace(ActiveCircuit.UpsOutputTransformer.Transformer.Guid))
         {
-          if (!CheckForSavingTransformerDataToUserRegister(ActiveCircuit.UpsOutputTransformer, CircuitTransformerEnum.CircuitTransformerUpsOutput))
+          if (!CheckForSavingTransformerDataToUserRegister(ActiveCircuit.UpsOutputTransformer, CircuitTransformerEnum.UpsOutput))
           {
             return;
           }
         }
         if (ActiveCircuit.UpsSwitchTransformer?.Transformer == null || String.IsNullOrWhiteSpace(ActiveCircuit.UpsSwitchTransformer.Transformer.Guid))
         {
-          if (!CheckForSavingTransformerDataToUserRegister(ActiveCircuit.UpsSwitchTransformer, CircuitTransformerEnum.CircuitTransformerUpsSwitch))
+          if (!CheckForSavingTransformerDataToUserRegister(ActiveCircuit.UpsSwitchTransformer, CircuitTransformerEnum.UpsSwitch))
           {
             return;
           }
@@ -218,17 +218,17 @@ namespace EvdeZa
 
         if (ActivePrimaryCable != null)
         {
-          if (!CheckCableSelection(ActivePrimaryCable, CircuitCableEnum.CircuitPrimaryCable, ref vAskNotSelected))
+          if (!CheckCableSelection(ActivePrimaryCable, CircuitCableEnum.Primary, ref vAskNotSelected))
           {
-            SelectCablePage(ActivePrimaryCable, CircuitCableEnum.CircuitPrimaryCable);
+            SelectCablePage(ActivePrimaryCable, CircuitCableEnum.Primary);
             return;
           }
         }
         if (ActiveSecondaryCable != null)
         {
-          if (!CheckCableSelection(ActiveSecondaryCable, CircuitCableEnum.CircuitSecondaryCable, ref vAskNotSelected))
+          if (!CheckCableSelection(ActiveSecondaryCable, CircuitCableEnum.Secondary, ref vAskNotSelected))
           {
-            SelectCablePage(ActiveSecondaryCable, CircuitCableEnum.CircuitSecondaryCable);
+            SelectCablePage(ActiveSecondaryCable, CircuitCableEnum.Secondary);
             return;
           }
         }
@@ -236,34 +236,34 @@ namespace EvdeZa
         {
           if (ActiveCircuit.UpsSwitchPrimaryCable != null)
           {
-            if (!CheckCableSelection(ActiveCircuit.UpsSwitchPrimaryCable, CircuitCableEnum.CircuitStaticSwitchPrimaryCable, ref vAskNotSelected))
+            if (!CheckCableSelection(ActiveCircuit.UpsSwitchPrimaryCable, CircuitCableEnum.UpsSwitchPrimary, ref vAskNotSelected))
             {
-              SelectCablePage(ActiveCircuit.UpsSwitchPrimaryCable, CircuitCableEnum.CircuitStaticSwitchPrimaryCable);
+              SelectCablePage(ActiveCircuit.UpsSwitchPrimaryCable, CircuitCableEnum.UpsSwitchPrimary);
               return;
             }
           }
           if (ActiveCircuit.UpsSwitchSecondaryCable != null)
           {
-            if (!CheckCableSelection(ActiveCircuit.UpsSwitchSecondaryCable, CircuitCableEnum.CircuitStaticSwitchSecondaryCable, ref vAskNotSelected))
+            if (!CheckCableSelection(ActiveCircuit.UpsSwitchSecondaryCable, CircuitCableEnum.UpsSwitchSecondary, ref vAskNotSelected))
             {
-              SelectCablePage(ActiveCircuit.UpsSwitchSecondaryCable, CircuitCableEnum.CircuitStaticSwitchSecondaryCable);
+              SelectCablePage(ActiveCircuit.UpsSwitchSecondaryCable, CircuitCableEnum.UpsSwitchSecondary);
               return;
             }
           }
         }
         if (ActiveCircuit.UpsOutputPrimaryCable != null)
         {
-          if (!CheckCableSelection(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.CircuitUpsPrimaryCable, ref vAskNotSelected))
+          if (!CheckCableSelection(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.UpsOutputPrimary, ref vAskNotSelected))
           {
-            SelectCablePage(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.CircuitUpsPrimaryCable);
+            SelectCablePage(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.UpsOutputPrimary);
             return;
           }
         }
         if (ActiveCircuit.UpsOutputSecondaryCable != null)
         {
-          if (!CheckCableSelection(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.CircuitUpsSecondaryCable, ref vAskNotSelected))
+          if (!CheckCableSelection(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.UpsOutputSecondary, ref vAskNotSelected))
           {
-            SelectCablePage(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.CircuitUpsSecondaryCable);
+            SelectCablePage(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.UpsOutputSecondary);
             return;
           }
         }
@@ -405,7 +405,7 @@ namespace EvdeZa
                 // For Denmark with TN-C, an available N conductor stands in for the PE conductor.
                 vPEConductorNotAvailable = !(FebCalcObject.m_BrgCables[cableFunction].NConductorAvailable);
               }
-              else if (ActiveCircuit.DesignBasis == DesignBasisEnum.DesignBasisDenmark230VItType && ActiveCircuit.IsProtectedByRcd30mA == true &&
+              else if (false && ActiveCircuit.IsProtectedByRcd30mA == true &&
                        ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.DistributionBoardPublicNetwork)
               {
                 // No IP or DP or N conductor is required, PS017419

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using FebGui.WinForms;
 using FebUtil;
 using FebGui.Graphs;
-using FebGui.ITCurveGraph;
 using TalmeRa;
 using RenroLin;
 using MelmeVik;
-using Document = MelmeVik.Document;
 
 namespace EvdeZa
 {
@@ -526,14 +524,14 @@ namespace EvdeZa
             this.txtPg1_MissingData.Multiplier = 1D;
             this.txtPg1_MissingData.Name = "txtPg1_MissingData";
             this.txtPg1_MissingData.ReadOnly = true;
-            this.txtPg1_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_MissingData.Size = new System.Drawing.Size(949, 20);
             this.txtPg1_MissingData.StringValue = "";
             this.txtPg1_MissingData.TabIndex = 178;
             this.txtPg1_MissingData.TabStop = false;
             this.txtPg1_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg1_MissingData.ValueType = FebGui.WinForms.FebEditValueType.IntValue;
+            this.txtPg1_MissingData.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg1_MissingData.Visible = false;
             // 
             // pnlPg1_LoadType
@@ -657,7 +655,7 @@ namespace EvdeZa
             this.txtPg1_Db_SumL1.Multiplier = 1D;
             this.txtPg1_Db_SumL1.Name = "txtPg1_Db_SumL1";
             this.txtPg1_Db_SumL1.ReadOnly = true;
-            this.txtPg1_Db_SumL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtPg1_Db_SumL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Db_SumL1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_SumL1.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_SumL1.StringValue = "";
@@ -716,7 +714,7 @@ namespace EvdeZa
             this.txtPg1_Db_SumL2.Multiplier = 1D;
             this.txtPg1_Db_SumL2.Name = "txtPg1_Db_SumL2";
             this.txtPg1_Db_SumL2.ReadOnly = true;
-            this.txtPg1_Db_SumL2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtPg1_Db_SumL2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Db_SumL2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_SumL2.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_SumL2.StringValue = "";
@@ -775,7 +773,7 @@ namespace EvdeZa
             this.txtPg1_Db_SumL3.Multiplier = 1D;
             this.txtPg1_Db_SumL3.Name = "txtPg1_Db_SumL3";
             this.txtPg1_Db_SumL3.ReadOnly = true;
-            this.txtPg1_Db_SumL3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtPg1_Db_SumL3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Db_SumL3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_SumL3.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_SumL3.StringValue = "";
@@ -824,7 +822,7 @@ namespace EvdeZa
             this.txtPg1_Db_SumN.Multiplier = 1D;
             this.txtPg1_Db_SumN.Name = "txtPg1_Db_SumN";
             this.txtPg1_Db_SumN.ReadOnly = true;
-            this.txtPg1_Db_SumN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtPg1_Db_SumN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Db_SumN.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_SumN.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_SumN.StringValue = "";

@@ -111,14 +111,14 @@ namespace EvdeZa
             this.txtPg2_UpsMaxThermalOverload.Multiplier = 1D;
             this.txtPg2_UpsMaxThermalOverload.Name = "txtPg2_UpsMaxThermalOverload";
             this.txtPg2_UpsMaxThermalOverload.ReadOnly = true;
-            this.txtPg2_UpsMaxThermalOverload.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg2_UpsMaxThermalOverload.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsMaxThermalOverload.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsMaxThermalOverload.Size = new System.Drawing.Size(78, 20);
             this.txtPg2_UpsMaxThermalOverload.StringValue = "";
             this.txtPg2_UpsMaxThermalOverload.TabIndex = 0;
             this.txtPg2_UpsMaxThermalOverload.TabStop = false;
             this.txtPg2_UpsMaxThermalOverload.Text = "0";
-            this.txtPg2_UpsMaxThermalOverload.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg2_UpsMaxThermalOverload.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsMaxThermalOverload.Enter += new System.EventHandler(this.txtPg2_UpsMaxThermalOverload_Enter);
             this.txtPg2_UpsMaxThermalOverload.Validated += new System.EventHandler(this.txtPg2_UpsMaxThermalOverload_Validated);
             // 
@@ -142,14 +142,14 @@ namespace EvdeZa
             this.txtPg2_UpsLoadIbSec.Multiplier = 1D;
             this.txtPg2_UpsLoadIbSec.Name = "txtPg2_UpsLoadIbSec";
             this.txtPg2_UpsLoadIbSec.ReadOnly = true;
-            this.txtPg2_UpsLoadIbSec.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg2_UpsLoadIbSec.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsLoadIbSec.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsLoadIbSec.Size = new System.Drawing.Size(78, 20);
             this.txtPg2_UpsLoadIbSec.StringValue = "";
             this.txtPg2_UpsLoadIbSec.TabIndex = 161;
             this.txtPg2_UpsLoadIbSec.TabStop = false;
             this.txtPg2_UpsLoadIbSec.Text = "0";
-            this.txtPg2_UpsLoadIbSec.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg2_UpsLoadIbSec.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg2_UpsPower
             // 
@@ -171,14 +171,14 @@ namespace EvdeZa
             this.txtPg2_UpsPower.Multiplier = 1D;
             this.txtPg2_UpsPower.Name = "txtPg2_UpsPower";
             this.txtPg2_UpsPower.ReadOnly = true;
-            this.txtPg2_UpsPower.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg2_UpsPower.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsPower.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsPower.Size = new System.Drawing.Size(100, 20);
             this.txtPg2_UpsPower.StringValue = "";
             this.txtPg2_UpsPower.TabIndex = 151;
             this.txtPg2_UpsPower.TabStop = false;
             this.txtPg2_UpsPower.Text = "0";
-            this.txtPg2_UpsPower.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg2_UpsPower.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsPower.Enter += new System.EventHandler(this.txtPg2_UpsPower_Enter);
             this.txtPg2_UpsPower.Validated += new System.EventHandler(this.txtPg2_UpsPower_Validated);
             // 
@@ -203,13 +203,13 @@ namespace EvdeZa
             this.txtPg2_UpsType.Multiplier = 1D;
             this.txtPg2_UpsType.Name = "txtPg2_UpsType";
             this.txtPg2_UpsType.ReadOnly = true;
-            this.txtPg2_UpsType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg2_UpsType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsType.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsType.Size = new System.Drawing.Size(244, 20);
             this.txtPg2_UpsType.StringValue = "";
             this.txtPg2_UpsType.TabIndex = 148;
             this.txtPg2_UpsType.TabStop = false;
-            this.txtPg2_UpsType.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_UpsType.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg2_UpsType.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg2_UpsType_FebEditValidating);
             // 
             // txtPg2_UpsManufacturer
@@ -233,13 +233,13 @@ namespace EvdeZa
             this.txtPg2_UpsManufacturer.Multiplier = 1D;
             this.txtPg2_UpsManufacturer.Name = "txtPg2_UpsManufacturer";
             this.txtPg2_UpsManufacturer.ReadOnly = true;
-            this.txtPg2_UpsManufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg2_UpsManufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsManufacturer.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsManufacturer.Size = new System.Drawing.Size(244, 20);
             this.txtPg2_UpsManufacturer.StringValue = "";
             this.txtPg2_UpsManufacturer.TabIndex = 147;
             this.txtPg2_UpsManufacturer.TabStop = false;
-            this.txtPg2_UpsManufacturer.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_UpsManufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg2_UpsManufacturer.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg2_UpsManufacturer_FebEditValidating);
             // 
             // txtPg2_UpsReferenceDesignation
@@ -263,14 +263,14 @@ namespace EvdeZa
             this.txtPg2_UpsReferenceDesignation.MinValueSet = false;
             this.txtPg2_UpsReferenceDesignation.Multiplier = 1D;
             this.txtPg2_UpsReferenceDesignation.Name = "txtPg2_UpsReferenceDesignation";
-            this.txtPg2_UpsReferenceDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg2_UpsReferenceDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsReferenceDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsReferenceDesignation.Size = new System.Drawing.Size(244, 20);
             this.txtPg2_UpsReferenceDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg2_UpsReferenceDesignation.TabIndex = 145;
             this.txtPg2_UpsReferenceDesignation.TabStop = false;
             this.txtPg2_UpsReferenceDesignation.Text = "123456789012345678901234567890";
-            this.txtPg2_UpsReferenceDesignation.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_UpsReferenceDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg2_UpsReferenceDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg2_UpsReferenceDesignation_FebEditValidating);
             this.txtPg2_UpsReferenceDesignation.Validated += new System.EventHandler(this.txtPg2_UpsReferenceDesignation_Validated);
             // 
@@ -336,14 +336,14 @@ namespace EvdeZa
             this.txtPg3_MissingData.Multiplier = 1D;
             this.txtPg3_MissingData.Name = "txtPg3_MissingData";
             this.txtPg3_MissingData.ReadOnly = true;
-            this.txtPg3_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.EmphasizeRed;
+            this.txtPg3_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
             this.txtPg3_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_MissingData.Size = new System.Drawing.Size(949, 20);
             this.txtPg3_MissingData.StringValue = "";
             this.txtPg3_MissingData.TabIndex = 380;
             this.txtPg3_MissingData.TabStop = false;
             this.txtPg3_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg3_MissingData.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg3_MissingData.Visible = false;
             // 
             // btnPg3_SelectTransformer
@@ -407,13 +407,13 @@ namespace EvdeZa
             this.txtPg3_TransformerType.Multiplier = 1D;
             this.txtPg3_TransformerType.Name = "txtPg3_TransformerType";
             this.txtPg3_TransformerType.ReadOnly = true;
-            this.txtPg3_TransformerType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TransformerType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TransformerType.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TransformerType.Size = new System.Drawing.Size(244, 20);
             this.txtPg3_TransformerType.StringValue = "";
             this.txtPg3_TransformerType.TabIndex = 376;
             this.txtPg3_TransformerType.TabStop = false;
-            this.txtPg3_TransformerType.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_TransformerType.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg3_TransformerType.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg3_TransformerType_FebEditValidating);
             // 
             // txtPg3_TransformerManufacturer
@@ -437,13 +437,13 @@ namespace EvdeZa
             this.txtPg3_TransformerManufacturer.Multiplier = 1D;
             this.txtPg3_TransformerManufacturer.Name = "txtPg3_TransformerManufacturer";
             this.txtPg3_TransformerManufacturer.ReadOnly = true;
-            this.txtPg3_TransformerManufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TransformerManufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TransformerManufacturer.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TransformerManufacturer.Size = new System.Drawing.Size(244, 20);
             this.txtPg3_TransformerManufacturer.StringValue = "";
             this.txtPg3_TransformerManufacturer.TabIndex = 375;
             this.txtPg3_TransformerManufacturer.TabStop = false;
-            this.txtPg3_TransformerManufacturer.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_TransformerManufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg3_TransformerManufacturer.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg3_TransformerManufacturer_FebEditValidating);
             // 
             // lblPg3_TrafoUnForTheLoad_Unit
@@ -560,14 +560,14 @@ namespace EvdeZa
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.Multiplier = 1D;
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.Name = "txtPg3_TrafoVoltDrop_AcrossTrafo";
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.ReadOnly = true;
-            this.txtPg3_TrafoVoltDrop_AcrossTrafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TrafoVoltDrop_AcrossTrafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.StringValue = "";
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.TabIndex = 167;
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.TabStop = false;
             this.txtPg3_TrafoVoltDrop_AcrossTrafo.Text = "0";
-            this.txtPg3_TrafoVoltDrop_AcrossTrafo.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg3_TrafoVoltDrop_AcrossTrafo.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg3_TrafoVoltDrop_ToLastDb
             // 
@@ -589,14 +589,14 @@ namespace EvdeZa
             this.txtPg3_TrafoVoltDrop_ToLastDb.Multiplier = 1D;
             this.txtPg3_TrafoVoltDrop_ToLastDb.Name = "txtPg3_TrafoVoltDrop_ToLastDb";
             this.txtPg3_TrafoVoltDrop_ToLastDb.ReadOnly = true;
-            this.txtPg3_TrafoVoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TrafoVoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoVoltDrop_ToLastDb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoVoltDrop_ToLastDb.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoVoltDrop_ToLastDb.StringValue = "";
             this.txtPg3_TrafoVoltDrop_ToLastDb.TabIndex = 166;
             this.txtPg3_TrafoVoltDrop_ToLastDb.TabStop = false;
             this.txtPg3_TrafoVoltDrop_ToLastDb.Text = "0";
-            this.txtPg3_TrafoVoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg3_TrafoVoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg3_TrafoVoltDrop_ToLoad
             // 
@@ -637,14 +637,14 @@ namespace EvdeZa
             this.txtPg3_TrafoVoltDrop_ToLoad.Multiplier = 1D;
             this.txtPg3_TrafoVoltDrop_ToLoad.Name = "txtPg3_TrafoVoltDrop_ToLoad";
             this.txtPg3_TrafoVoltDrop_ToLoad.ReadOnly = true;
-            this.txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoVoltDrop_ToLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoVoltDrop_ToLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoVoltDrop_ToLoad.StringValue = "";
             this.txtPg3_TrafoVoltDrop_ToLoad.TabIndex = 160;
             this.txtPg3_TrafoVoltDrop_ToLoad.TabStop = false;
             this.txtPg3_TrafoVoltDrop_ToLoad.Text = "0";
-            this.txtPg3_TrafoVoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg3_TrafoVoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // grpPg3_ZeroSequence
             // 
@@ -741,14 +741,14 @@ namespace EvdeZa
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.Multiplier = 1D;
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.Name = "txtPg3_TrafoZeroSeqImp_R0Ohm";
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.ReadOnly = true;
-            this.txtPg3_TrafoZeroSeqImp_R0Ohm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TrafoZeroSeqImp_R0Ohm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.StringValue = "";
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.TabIndex = 170;
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.TabStop = false;
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.Text = "0";
-            this.txtPg3_TrafoZeroSeqImp_R0Ohm.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg3_TrafoZeroSeqImp_R0Ohm.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoZeroSeqImp_R0Ohm.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg3_TrafoZeroSeqImp_R0Ohm_FebEditValidating);
             // 
             // lblPg3_TrafoZeroSeqImp_R0Ohm
@@ -798,14 +798,14 @@ namespace EvdeZa
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.Multiplier = 1D;
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.Name = "txtPg3_TrafoZeroSeqImp_X0Ohm";
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.ReadOnly = true;
-            this.txtPg3_TrafoZeroSeqImp_X0Ohm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TrafoZeroSeqImp_X0Ohm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.StringValue = "";
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.TabIndex = 172;
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.TabStop = false;
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.Text = "0";
-            this.txtPg3_TrafoZeroSeqImp_X0Ohm.ValueType = FebGui.WinForms.FebEditValueType.Single;
+            this.txtPg3_TrafoZeroSeqImp_X0Ohm.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoZeroSeqImp_X0Ohm.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg3_TrafoZeroSeqImp_X0Ohm_FebEditValidating);
             // 
             // lblPg3_TrafoZeroSeqImp_X0Ohm
@@ -858,7 +858,7 @@ namespace EvdeZa
             this.txtPg3_TrafoZeroSeqImp_X0.Multiplier = 1D;
             this.txtPg3_TrafoZeroSeqImp_X0.Name = "txtPg3_TrafoZeroSeqImp_X0";
             this.txtPg3_TrafoZeroSeqImp_X0.ReadOnly = true;
-            this.txtPg3_TrafoZeroSeqImp_X0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtPg3_TrafoZeroSeqImp_X0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoZeroSeqImp_X0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoZeroSeqImp_X0.Size = new System.Drawing.Size(68, 20);
         }

@@ -23,13 +23,13 @@ namespace EvdeZa {
             this.txtPg4_VoltDrop_MaxLength.Multiplier = 1D;
             this.txtPg4_VoltDrop_MaxLength.Name = "txtPg4_VoltDrop_MaxLength";
             this.txtPg4_VoltDrop_MaxLength.ReadOnly = true;
-            this.txtPg4_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_VoltDrop_MaxLength.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_VoltDrop_MaxLength.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_VoltDrop_MaxLength.StringValue = "";
             this.txtPg4_VoltDrop_MaxLength.TabIndex = 184;
             this.txtPg4_VoltDrop_MaxLength.Text = "0";
-            this.txtPg4_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg4_VoltDrop_AlongCable
             // 
@@ -69,13 +69,13 @@ namespace EvdeZa {
             this.txtPg4_VoltDrop_AlongCable.Multiplier = 1D;
             this.txtPg4_VoltDrop_AlongCable.Name = "txtPg4_VoltDrop_AlongCable";
             this.txtPg4_VoltDrop_AlongCable.ReadOnly = true;
-            this.txtPg4_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_VoltDrop_AlongCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_VoltDrop_AlongCable.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_VoltDrop_AlongCable.StringValue = "";
             this.txtPg4_VoltDrop_AlongCable.TabIndex = 181;
             this.txtPg4_VoltDrop_AlongCable.Text = "0";
-            this.txtPg4_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg4_VoltDrop_ToLastDb
             // 
@@ -115,13 +115,13 @@ namespace EvdeZa {
             this.txtPg4_VoltDrop_ToLastDb.Multiplier = 1D;
             this.txtPg4_VoltDrop_ToLastDb.Name = "txtPg4_VoltDrop_ToLastDb";
             this.txtPg4_VoltDrop_ToLastDb.ReadOnly = true;
-            this.txtPg4_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_VoltDrop_ToLastDb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_VoltDrop_ToLastDb.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_VoltDrop_ToLastDb.StringValue = "";
             this.txtPg4_VoltDrop_ToLastDb.TabIndex = 178;
             this.txtPg4_VoltDrop_ToLastDb.Text = "0";
-            this.txtPg4_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg4_VoltDrop_ToLoad
             // 
@@ -161,13 +161,13 @@ namespace EvdeZa {
             this.txtPg4_VoltDrop_ToLoad.Multiplier = 1D;
             this.txtPg4_VoltDrop_ToLoad.Name = "txtPg4_VoltDrop_ToLoad";
             this.txtPg4_VoltDrop_ToLoad.ReadOnly = true;
-            this.txtPg4_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_VoltDrop_ToLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_VoltDrop_ToLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_VoltDrop_ToLoad.StringValue = "";
             this.txtPg4_VoltDrop_ToLoad.TabIndex = 175;
             this.txtPg4_VoltDrop_ToLoad.Text = "0";
-            this.txtPg4_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg4_CircuitIb
             // 
@@ -348,13 +348,13 @@ namespace EvdeZa {
             this.txtPg4_BusbarType.MinValueSet = false;
             this.txtPg4_BusbarType.Multiplier = 1D;
             this.txtPg4_BusbarType.Name = "txtPg4_BusbarType";
-            this.txtPg4_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_BusbarType.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_BusbarType.Size = new System.Drawing.Size(172, 20);
             this.txtPg4_BusbarType.StringValue = "";
             this.txtPg4_BusbarType.TabIndex = 195;
             this.txtPg4_BusbarType.TabStop = false;
-            this.txtPg4_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.FebStringValue;
+            this.txtPg4_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg4_BusbarType.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableBtsSpecification_FebEditValidating);
             this.txtPg4_BusbarType.Enter += new System.EventHandler(this.CableBtsSpesification_Enter);
             // 
@@ -377,13 +377,13 @@ namespace EvdeZa {
             this.txtPg4_CabletypeConfig.MinValueSet = false;
             this.txtPg4_CabletypeConfig.Multiplier = 1D;
             this.txtPg4_CabletypeConfig.Name = "txtPg4_CabletypeConfig";
-            this.txtPg4_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_CabletypeConfig.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_CabletypeConfig.Size = new System.Drawing.Size(172, 20);
             this.txtPg4_CabletypeConfig.StringValue = "";
             this.txtPg4_CabletypeConfig.TabIndex = 193;
             this.txtPg4_CabletypeConfig.TabStop = false;
-            this.txtPg4_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.FebStringValue;
+            this.txtPg4_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg4_CabletypeConfig.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableCableSpecification_FebEditValidating);
             this.txtPg4_CabletypeConfig.Enter += new System.EventHandler(this.CableCableSpesification_Enter);
             // 
@@ -406,14 +406,14 @@ namespace EvdeZa {
             this.txtPg4_Length.MinValueSet = true;
             this.txtPg4_Length.Multiplier = 1D;
             this.txtPg4_Length.Name = "txtPg4_Length";
-            this.txtPg4_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_Length.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_Length.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_Length.StringValue = "";
             this.txtPg4_Length.TabIndex = 190;
             this.txtPg4_Length.TabStop = false;
             this.txtPg4_Length.Text = "0";
-            this.txtPg4_Length.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_Length.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg4_Length.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableLength_FebEditValidating);
             this.txtPg4_Length.Enter += new System.EventHandler(this.CableLength_Enter);
             // 
@@ -436,14 +436,14 @@ namespace EvdeZa {
             this.txtPg4_UserCorrFactor.MinValueSet = true;
             this.txtPg4_UserCorrFactor.Multiplier = 1D;
             this.txtPg4_UserCorrFactor.Name = "txtPg4_UserCorrFactor";
-            this.txtPg4_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_UserCorrFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_UserCorrFactor.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_UserCorrFactor.StringValue = "";
             this.txtPg4_UserCorrFactor.TabIndex = 188;
             this.txtPg4_UserCorrFactor.TabStop = false;
             this.txtPg4_UserCorrFactor.Text = "1";
-            this.txtPg4_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg4_UserCorrFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableUserCorrectionFactor_FebEditValidating);
             // 
             // txtPg4_AmbTemp
@@ -465,14 +465,14 @@ namespace EvdeZa {
             this.txtPg4_AmbTemp.MinValueSet = false;
             this.txtPg4_AmbTemp.Multiplier = 1D;
             this.txtPg4_AmbTemp.Name = "txtPg4_AmbTemp";
-            this.txtPg4_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_AmbTemp.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_AmbTemp.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_AmbTemp.StringValue = "";
             this.txtPg4_AmbTemp.TabIndex = 185;
             this.txtPg4_AmbTemp.TabStop = false;
             this.txtPg4_AmbTemp.Text = "0";
-            this.txtPg4_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg4_AmbTemp.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableAmbientTemperatur_FebEditValidating);
             // 
             // txtPg4_UnForLoad
@@ -495,14 +495,14 @@ namespace EvdeZa {
             this.txtPg4_UnForLoad.Multiplier = 1D;
             this.txtPg4_UnForLoad.Name = "txtPg4_UnForLoad";
             this.txtPg4_UnForLoad.ReadOnly = true;
-            this.txtPg4_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_UnForLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_UnForLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_UnForLoad.StringValue = "";
             this.txtPg4_UnForLoad.TabIndex = 182;
             this.txtPg4_UnForLoad.TabStop = false;
             this.txtPg4_UnForLoad.Text = "0";
-            this.txtPg4_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg4_LossesInCable
             // 
@@ -524,14 +524,14 @@ namespace EvdeZa {
             this.txtPg4_LossesInCable.Multiplier = 1D;
             this.txtPg4_LossesInCable.Name = "txtPg4_LossesInCable";
             this.txtPg4_LossesInCable.ReadOnly = true;
-            this.txtPg4_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_LossesInCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_LossesInCable.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_LossesInCable.StringValue = "";
             this.txtPg4_LossesInCable.TabIndex = 179;
             this.txtPg4_LossesInCable.TabStop = false;
             this.txtPg4_LossesInCable.Text = "0";
-            this.txtPg4_LossesInCable.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_LossesInCable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg4_VoltLoadTerminal
             // 
@@ -553,14 +553,14 @@ namespace EvdeZa {
             this.txtPg4_VoltLoadTerminal.Multiplier = 1D;
             this.txtPg4_VoltLoadTerminal.Name = "txtPg4_VoltLoadTerminal";
             this.txtPg4_VoltLoadTerminal.ReadOnly = true;
-            this.txtPg4_VoltLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_VoltLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_VoltLoadTerminal.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_VoltLoadTerminal.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_VoltLoadTerminal.StringValue = "";
             this.txtPg4_VoltLoadTerminal.TabIndex = 176;
             this.txtPg4_VoltLoadTerminal.TabStop = false;
             this.txtPg4_VoltLoadTerminal.Text = "0";
-            this.txtPg4_VoltLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_VoltLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg4_CircuitIb
             // 
@@ -582,14 +582,14 @@ namespace EvdeZa {
             this.txtPg4_CircuitIb.Multiplier = 1D;
             this.txtPg4_CircuitIb.Name = "txtPg4_CircuitIb";
             this.txtPg4_CircuitIb.ReadOnly = true;
-            this.txtPg4_CircuitIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_CircuitIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_CircuitIb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_CircuitIb.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_CircuitIb.StringValue = "";
             this.txtPg4_CircuitIb.TabIndex = 172;
             this.txtPg4_CircuitIb.TabStop = false;
             this.txtPg4_CircuitIb.Text = "0";
-            this.txtPg4_CircuitIb.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_CircuitIb.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg4_CircuitIbMax
             // 
@@ -611,14 +611,14 @@ namespace EvdeZa {
             this.txtPg4_CircuitIbMax.Multiplier = 1D;
             this.txtPg4_CircuitIbMax.Name = "txtPg4_CircuitIbMax";
             this.txtPg4_CircuitIbMax.ReadOnly = true;
-            this.txtPg4_CircuitIbMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_CircuitIbMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_CircuitIbMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_CircuitIbMax.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_CircuitIbMax.StringValue = "";
             this.txtPg4_CircuitIbMax.TabIndex = 169;
             this.txtPg4_CircuitIbMax.TabStop = false;
             this.txtPg4_CircuitIbMax.Text = "0";
-            this.txtPg4_CircuitIbMax.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_CircuitIbMax.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg4_CircuitIz
             // 
@@ -640,14 +640,14 @@ namespace EvdeZa {
             this.txtPg4_CircuitIz.Multiplier = 1D;
             this.txtPg4_CircuitIz.Name = "txtPg4_CircuitIz";
             this.txtPg4_CircuitIz.ReadOnly = true;
-            this.txtPg4_CircuitIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_CircuitIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_CircuitIz.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_CircuitIz.Size = new System.Drawing.Size(68, 20);
             this.txtPg4_CircuitIz.StringValue = "";
             this.txtPg4_CircuitIz.TabIndex = 166;
             this.txtPg4_CircuitIz.TabStop = false;
             this.txtPg4_CircuitIz.Text = "0";
-            this.txtPg4_CircuitIz.ValueType = FebGui.WinForms.FebEditValueType.FebIntegerValue;
+            this.txtPg4_CircuitIz.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg4_RefDesignation
             // 
@@ -670,14 +670,14 @@ namespace EvdeZa {
             this.txtPg4_RefDesignation.MinValueSet = false;
             this.txtPg4_RefDesignation.Multiplier = 1D;
             this.txtPg4_RefDesignation.Name = "txtPg4_RefDesignation";
-            this.txtPg4_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebNormalReadOnly;
+            this.txtPg4_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_RefDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_RefDesignation.Size = new System.Drawing.Size(244, 20);
             this.txtPg4_RefDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg4_RefDesignation.TabIndex = 150;
             this.txtPg4_RefDesignation.TabStop = false;
             this.txtPg4_RefDesignation.Text = "123456789012345678901234567890";
-            this.txtPg4_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.FebStringValue;
+            this.txtPg4_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg4_RefDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableReferenceDesignation_FebEditValidating);
             // 
             // Pg5_Cable_FEB91
@@ -751,14 +751,14 @@ namespace EvdeZa {
             this.txtPg5_MissingData.Multiplier = 1D;
             this.txtPg5_MissingData.Name = "txtPg5_MissingData";
             this.txtPg5_MissingData.ReadOnly = true;
-            this.txtPg5_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebMissingDataReadOnly;
+            this.txtPg5_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_MissingData.Size = new System.Drawing.Size(949, 20);
             this.txtPg5_MissingData.StringValue = "";
             this.txtPg5_MissingData.TabIndex = 381;
             this.txtPg5_MissingData.TabStop = false;
             this.txtPg5_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg5_MissingData.ValueType = FebGui.WinForms.FebEditValueType.FebStringValue;
+            this.txtPg5_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg5_MissingData.Visible = false;
             // 
             // btnPg5_Data

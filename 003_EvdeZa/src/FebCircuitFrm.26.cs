@@ -63,13 +63,13 @@ namespace EvdeZa
             this.txtPg12_GeneratorType.Multiplier = 1;
             this.txtPg12_GeneratorType.Name = "txtPg12_GeneratorType";
             this.txtPg12_GeneratorType.ReadOnly = true;
-            this.txtPg12_GeneratorType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_GeneratorType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_GeneratorType.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_GeneratorType.Size = new System.Drawing.Size(244, 20);
             this.txtPg12_GeneratorType.StringValue = "";
             this.txtPg12_GeneratorType.TabIndex = 570;
             this.txtPg12_GeneratorType.TabStop = false;
-            this.txtPg12_GeneratorType.ValueType = FebGui.WinForms.FebEditValueType.isString;
+            this.txtPg12_GeneratorType.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg12_GeneratorType.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg12_GeneratorType_FebEditValidating);
             // 
             // txtPg12_GeneratorManufacturer
@@ -93,13 +93,13 @@ namespace EvdeZa
             this.txtPg12_GeneratorManufacturer.Multiplier = 1;
             this.txtPg12_GeneratorManufacturer.Name = "txtPg12_GeneratorManufacturer";
             this.txtPg12_GeneratorManufacturer.ReadOnly = true;
-            this.txtPg12_GeneratorManufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_GeneratorManufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_GeneratorManufacturer.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_GeneratorManufacturer.Size = new System.Drawing.Size(244, 20);
             this.txtPg12_GeneratorManufacturer.StringValue = "";
             this.txtPg12_GeneratorManufacturer.TabIndex = 569;
             this.txtPg12_GeneratorManufacturer.TabStop = false;
-            this.txtPg12_GeneratorManufacturer.ValueType = FebGui.WinForms.FebEditValueType.isString;
+            this.txtPg12_GeneratorManufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg12_GeneratorManufacturer.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg12_GeneratorManufacturer_FebEditValidating);
             // 
             // btnPg12_ApproveData
@@ -327,14 +327,14 @@ namespace EvdeZa
             this.txtPg12_TimeToFullOpen.Multiplier = 1;
             this.txtPg12_TimeToFullOpen.Name = "txtPg12_TimeToFullOpen";
             this.txtPg12_TimeToFullOpen.ReadOnly = true;
-            this.txtPg12_TimeToFullOpen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_TimeToFullOpen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_TimeToFullOpen.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_TimeToFullOpen.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_TimeToFullOpen.StringValue = "";
             this.txtPg12_TimeToFullOpen.TabIndex = 347;
             this.txtPg12_TimeToFullOpen.TabStop = false;
             this.txtPg12_TimeToFullOpen.Text = "1";
-            this.txtPg12_TimeToFullOpen.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_TimeToFullOpen.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_TimeToFullOpen.Validated += new System.EventHandler(this.txtPg12_TimeToFullOpen_Validated);
             // 
             // lblPg12_TimeToFullOpen
@@ -375,14 +375,14 @@ namespace EvdeZa
             this.txtPg12_TimeRegStart.Multiplier = 1;
             this.txtPg12_TimeRegStart.Name = "txtPg12_TimeRegStart";
             this.txtPg12_TimeRegStart.ReadOnly = true;
-            this.txtPg12_TimeRegStart.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_TimeRegStart.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_TimeRegStart.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_TimeRegStart.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_TimeRegStart.StringValue = "";
             this.txtPg12_TimeRegStart.TabIndex = 345;
             this.txtPg12_TimeRegStart.TabStop = false;
             this.txtPg12_TimeRegStart.Text = "0";
-            this.txtPg12_TimeRegStart.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_TimeRegStart.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_TimeRegStart.Validated += new System.EventHandler(this.txtPg12_TimeRegStart_Validated);
             // 
             // lblPg12_TimeRegStart
@@ -414,14 +414,14 @@ namespace EvdeZa
             this.txtPg12_CurrAtFullOpen.Multiplier = 1;
             this.txtPg12_CurrAtFullOpen.Name = "txtPg12_CurrAtFullOpen";
             this.txtPg12_CurrAtFullOpen.ReadOnly = true;
-            this.txtPg12_CurrAtFullOpen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_CurrAtFullOpen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_CurrAtFullOpen.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_CurrAtFullOpen.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_CurrAtFullOpen.StringValue = "";
             this.txtPg12_CurrAtFullOpen.TabIndex = 342;
             this.txtPg12_CurrAtFullOpen.TabStop = false;
             this.txtPg12_CurrAtFullOpen.Text = "1";
-            this.txtPg12_CurrAtFullOpen.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_CurrAtFullOpen.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_CurrAtFullOpen.Validated += new System.EventHandler(this.txtPg12_CurrAtFullOpen_Validated);
             // 
             // lblPg12_CurrAtFullOpen
@@ -673,13 +673,13 @@ namespace EvdeZa
             this.txtPg12_Comments.Multiline = true;
             this.txtPg12_Comments.Multiplier = 1;
             this.txtPg12_Comments.Name = "txtPg12_Comments";
-            this.txtPg12_Comments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_Comments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_Comments.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.txtPg12_Comments.Size = new System.Drawing.Size(353, 117);
             this.txtPg12_Comments.StringValue = "";
             this.txtPg12_Comments.TabIndex = 365;
             this.txtPg12_Comments.TabStop = false;
-            this.txtPg12_Comments.ValueType = FebGui.WinForms.FebEditValueType.isString;
+            this.txtPg12_Comments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg12_Comments.Validated += new System.EventHandler(this.txtPg12_Comments_Validated);
             // 
             // txtPg12_ZeroSeqReactX0
@@ -702,14 +702,14 @@ namespace EvdeZa
             this.txtPg12_ZeroSeqReactX0.Multiplier = 1;
             this.txtPg12_ZeroSeqReactX0.Name = "txtPg12_ZeroSeqReactX0";
             this.txtPg12_ZeroSeqReactX0.ReadOnly = true;
-            this.txtPg12_ZeroSeqReactX0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_ZeroSeqReactX0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_ZeroSeqReactX0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_ZeroSeqReactX0.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_ZeroSeqReactX0.StringValue = "";
             this.txtPg12_ZeroSeqReactX0.TabIndex = 362;
             this.txtPg12_ZeroSeqReactX0.TabStop = false;
             this.txtPg12_ZeroSeqReactX0.Text = "1";
-            this.txtPg12_ZeroSeqReactX0.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_ZeroSeqReactX0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_ZeroSeqReactX0.Validated += new System.EventHandler(this.txtPg12_ZeroSeqReactX0_Validated);
             // 
             // txtPg12_NegSeqImpX2
@@ -732,14 +732,14 @@ namespace EvdeZa
             this.txtPg12_NegSeqImpX2.Multiplier = 1;
             this.txtPg12_NegSeqImpX2.Name = "txtPg12_NegSeqImpX2";
             this.txtPg12_NegSeqImpX2.ReadOnly = true;
-            this.txtPg12_NegSeqImpX2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_NegSeqImpX2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_NegSeqImpX2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_NegSeqImpX2.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_NegSeqImpX2.StringValue = "";
             this.txtPg12_NegSeqImpX2.TabIndex = 359;
             this.txtPg12_NegSeqImpX2.TabStop = false;
             this.txtPg12_NegSeqImpX2.Text = "1";
-            this.txtPg12_NegSeqImpX2.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_NegSeqImpX2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_NegSeqImpX2.Validated += new System.EventHandler(this.txtPg12_NegSeqImpX2_Validated);
             // 
             // txtPg12_SyncReactance
@@ -762,14 +762,14 @@ namespace EvdeZa
             this.txtPg12_SyncReactance.Multiplier = 1;
             this.txtPg12_SyncReactance.Name = "txtPg12_SyncReactance";
             this.txtPg12_SyncReactance.ReadOnly = true;
-            this.txtPg12_SyncReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_SyncReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_SyncReactance.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_SyncReactance.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_SyncReactance.StringValue = "";
             this.txtPg12_SyncReactance.TabIndex = 356;
             this.txtPg12_SyncReactance.TabStop = false;
             this.txtPg12_SyncReactance.Text = "1";
-            this.txtPg12_SyncReactance.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_SyncReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_SyncReactance.Validated += new System.EventHandler(this.txtPg12_SyncReactance_Validated);
             // 
             // txtPg12_TransReactXd
@@ -792,14 +792,14 @@ namespace EvdeZa
             this.txtPg12_TransReactXd.Multiplier = 1;
             this.txtPg12_TransReactXd.Name = "txtPg12_TransReactXd";
             this.txtPg12_TransReactXd.ReadOnly = true;
-            this.txtPg12_TransReactXd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_TransReactXd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_TransReactXd.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_TransReactXd.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_TransReactXd.StringValue = "";
             this.txtPg12_TransReactXd.TabIndex = 353;
             this.txtPg12_TransReactXd.TabStop = false;
             this.txtPg12_TransReactXd.Text = "1";
-            this.txtPg12_TransReactXd.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_TransReactXd.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_TransReactXd.Validated += new System.EventHandler(this.txtPg12_TransReactXd_Validated);
             // 
             // txtPg12_SubTransReactXd
@@ -822,14 +822,14 @@ namespace EvdeZa
             this.txtPg12_SubTransReactXd.Multiplier = 1;
             this.txtPg12_SubTransReactXd.Name = "txtPg12_SubTransReactXd";
             this.txtPg12_SubTransReactXd.ReadOnly = true;
-            this.txtPg12_SubTransReactXd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_SubTransReactXd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_SubTransReactXd.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_SubTransReactXd.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_SubTransReactXd.StringValue = "";
             this.txtPg12_SubTransReactXd.TabIndex = 350;
             this.txtPg12_SubTransReactXd.TabStop = false;
             this.txtPg12_SubTransReactXd.Text = "1";
-            this.txtPg12_SubTransReactXd.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_SubTransReactXd.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_SubTransReactXd.Validated += new System.EventHandler(this.txtPg12_SubTransReactXd_Validated);
             // 
             // txtPg12_RatedCurrIn
@@ -852,14 +852,14 @@ namespace EvdeZa
             this.txtPg12_RatedCurrIn.Multiplier = 1;
             this.txtPg12_RatedCurrIn.Name = "txtPg12_RatedCurrIn";
             this.txtPg12_RatedCurrIn.ReadOnly = true;
-            this.txtPg12_RatedCurrIn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_RatedCurrIn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_RatedCurrIn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_RatedCurrIn.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_RatedCurrIn.StringValue = "";
             this.txtPg12_RatedCurrIn.TabIndex = 347;
             this.txtPg12_RatedCurrIn.TabStop = false;
             this.txtPg12_RatedCurrIn.Text = "0";
-            this.txtPg12_RatedCurrIn.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_RatedCurrIn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg12_DesCurrIb
             // 
@@ -880,14 +880,14 @@ namespace EvdeZa
             this.txtPg12_DesCurrIb.MinValueSet = true;
             this.txtPg12_DesCurrIb.Multiplier = 1;
             this.txtPg12_DesCurrIb.Name = "txtPg12_DesCurrIb";
-            this.txtPg12_DesCurrIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_DesCurrIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_DesCurrIb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_DesCurrIb.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_DesCurrIb.StringValue = "";
             this.txtPg12_DesCurrIb.TabIndex = 344;
             this.txtPg12_DesCurrIb.TabStop = false;
             this.txtPg12_DesCurrIb.Text = "0";
-            this.txtPg12_DesCurrIb.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_DesCurrIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_DesCurrIb.Enter += new System.EventHandler(this.txtPg12_DesCurrIb_Enter);
             this.txtPg12_DesCurrIb.Validated += new System.EventHandler(this.txtPg12_DesCurrIb_Validated);
             // 
@@ -911,14 +911,14 @@ namespace EvdeZa
             this.txtPg12_TransTimeConstTd.Multiplier = 1;
             this.txtPg12_TransTimeConstTd.Name = "txtPg12_TransTimeConstTd";
             this.txtPg12_TransTimeConstTd.ReadOnly = true;
-            this.txtPg12_TransTimeConstTd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_TransTimeConstTd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_TransTimeConstTd.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_TransTimeConstTd.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_TransTimeConstTd.StringValue = "";
             this.txtPg12_TransTimeConstTd.TabIndex = 339;
             this.txtPg12_TransTimeConstTd.TabStop = false;
             this.txtPg12_TransTimeConstTd.Text = "1";
-            this.txtPg12_TransTimeConstTd.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_TransTimeConstTd.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_TransTimeConstTd.Validated += new System.EventHandler(this.txtPg12_TransTimeConstTd_Validated);
             // 
             // txtPg12_SubTransTd
@@ -941,14 +941,14 @@ namespace EvdeZa
             this.txtPg12_SubTransTd.Multiplier = 1;
             this.txtPg12_SubTransTd.Name = "txtPg12_SubTransTd";
             this.txtPg12_SubTransTd.ReadOnly = true;
-            this.txtPg12_SubTransTd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_SubTransTd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_SubTransTd.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_SubTransTd.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_SubTransTd.StringValue = "";
             this.txtPg12_SubTransTd.TabIndex = 336;
             this.txtPg12_SubTransTd.TabStop = false;
             this.txtPg12_SubTransTd.Text = "1";
-            this.txtPg12_SubTransTd.ValueType = FebGui.WinForms.FebEditValueType.isDouble;
+            this.txtPg12_SubTransTd.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg12_SubTransTd.Validated += new System.EventHandler(this.txtPg12_SubTransTd_Validated);
             // 
             // txtPg12_ResistRa
@@ -971,7 +971,7 @@ namespace EvdeZa
             this.txtPg12_ResistRa.Multiplier = 1;
             this.txtPg12_ResistRa.Name = "txtPg12_ResistRa";
             this.txtPg12_ResistRa.ReadOnly = true;
-            this.txtPg12_ResistRa.ReadOnlyColour = FebGui.WinForms.FebEditColourType.NoEdit;
+            this.txtPg12_ResistRa.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg12_ResistRa.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg12_ResistRa.Size = new System.Drawing.Size(108, 20);
             this.txtPg12_ResistRa.StringValue = "";

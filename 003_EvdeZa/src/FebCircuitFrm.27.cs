@@ -6,12 +6,8 @@ using System.Windows.Forms;
 using RenroLin;
 using FebDefinition;
 using FebDokCable;
-using FebDokCable.Cable;
-using FebDokCable.Dlg;
 using SelteVel;
-using FebDokIz.Worksheet;
 using FebGui.WinForms;
-using MelmeVik.Busbar;
 using LorroMex;
 using FebUtil;
 using System.Drawing.Printing;
@@ -29,7 +25,7 @@ namespace EvdeZa {
         private void InitializeComponentPart18()
         {
 			((System.Windows.Forms.Control)txtPg12_ResistRa).Text = "0";
-			txtPg12_ResistRa.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			txtPg12_ResistRa.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			((System.Windows.Forms.Control)txtPg12_ResistRa).Validated += new System.EventHandler(txtPg12_ResistRa_Validated);
 			((System.Windows.Forms.Control)txtPg12_RatedPowerPn).BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
 			txtPg12_RatedPowerPn.DoubleValue = 0D;
@@ -49,14 +45,14 @@ namespace EvdeZa {
 			txtPg12_RatedPowerPn.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_RatedPowerPn).Name = "txtPg12_RatedPowerPn";
 			((System.Windows.Forms.TextBoxBase)txtPg12_RatedPowerPn).ReadOnly = true;
-			txtPg12_RatedPowerPn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_RatedPowerPn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_RatedPowerPn).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_RatedPowerPn).Size = new System.Drawing.Size(108, 20);
 			txtPg12_RatedPowerPn.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_RatedPowerPn).TabIndex = 330;
 			((System.Windows.Forms.Control)txtPg12_RatedPowerPn).TabStop = false;
 			((System.Windows.Forms.Control)txtPg12_RatedPowerPn).Text = "1";
-			txtPg12_RatedPowerPn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			txtPg12_RatedPowerPn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			((System.Windows.Forms.Control)txtPg12_RatedPowerPn).Validated += new System.EventHandler(txtPg12_RatedPowerPn_Validated);
 			((System.Windows.Forms.Control)txtPg12_RatedCosPhi).BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
 			txtPg12_RatedCosPhi.DoubleValue = 0D;
@@ -76,14 +72,14 @@ namespace EvdeZa {
 			txtPg12_RatedCosPhi.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_RatedCosPhi).Name = "txtPg12_RatedCosPhi";
 			((System.Windows.Forms.TextBoxBase)txtPg12_RatedCosPhi).ReadOnly = true;
-			txtPg12_RatedCosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_RatedCosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_RatedCosPhi).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_RatedCosPhi).Size = new System.Drawing.Size(108, 20);
 			txtPg12_RatedCosPhi.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_RatedCosPhi).TabIndex = 328;
 			((System.Windows.Forms.Control)txtPg12_RatedCosPhi).TabStop = false;
 			((System.Windows.Forms.Control)txtPg12_RatedCosPhi).Text = "1";
-			txtPg12_RatedCosPhi.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			txtPg12_RatedCosPhi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			((System.Windows.Forms.Control)txtPg12_RatedCosPhi).Validated += new System.EventHandler(txtPg12_RatedCosPhi_Validated);
 			((System.Windows.Forms.Control)txtPg12_RatedTotPower).BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
 			txtPg12_RatedTotPower.DoubleValue = 0D;
@@ -103,14 +99,14 @@ namespace EvdeZa {
 			txtPg12_RatedTotPower.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_RatedTotPower).Name = "txtPg12_RatedTotPower";
 			((System.Windows.Forms.TextBoxBase)txtPg12_RatedTotPower).ReadOnly = true;
-			txtPg12_RatedTotPower.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_RatedTotPower.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_RatedTotPower).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_RatedTotPower).Size = new System.Drawing.Size(108, 20);
 			txtPg12_RatedTotPower.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_RatedTotPower).TabIndex = 325;
 			((System.Windows.Forms.Control)txtPg12_RatedTotPower).TabStop = false;
 			((System.Windows.Forms.Control)txtPg12_RatedTotPower).Text = "1";
-			txtPg12_RatedTotPower.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			txtPg12_RatedTotPower.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			((System.Windows.Forms.Control)txtPg12_RatedTotPower).Validated += new System.EventHandler(txtPg12_RatedTotPower_Validated);
 			((System.Windows.Forms.Control)txtPg12_RatedVoltUn).BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
 			txtPg12_RatedVoltUn.DoubleValue = 0D;
@@ -130,14 +126,14 @@ namespace EvdeZa {
 			txtPg12_RatedVoltUn.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_RatedVoltUn).Name = "txtPg12_RatedVoltUn";
 			((System.Windows.Forms.TextBoxBase)txtPg12_RatedVoltUn).ReadOnly = true;
-			txtPg12_RatedVoltUn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_RatedVoltUn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_RatedVoltUn).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_RatedVoltUn).Size = new System.Drawing.Size(108, 20);
 			txtPg12_RatedVoltUn.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_RatedVoltUn).TabIndex = 159;
 			((System.Windows.Forms.Control)txtPg12_RatedVoltUn).TabStop = false;
 			((System.Windows.Forms.Control)txtPg12_RatedVoltUn).Text = "1";
-			txtPg12_RatedVoltUn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			txtPg12_RatedVoltUn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			((System.Windows.Forms.Control)txtPg12_RatedVoltUn).Validated += new System.EventHandler(txtPg12_RatedVoltUn_Validated);
 			((System.Windows.Forms.Control)txtPg12_LiveCondArr).BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
 			txtPg12_LiveCondArr.DoubleValue = 0D;
@@ -157,13 +153,13 @@ namespace EvdeZa {
 			txtPg12_LiveCondArr.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_LiveCondArr).Name = "txtPg12_LiveCondArr";
 			((System.Windows.Forms.TextBoxBase)txtPg12_LiveCondArr).ReadOnly = true;
-			txtPg12_LiveCondArr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_LiveCondArr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_LiveCondArr).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_LiveCondArr).Size = new System.Drawing.Size(109, 20);
 			txtPg12_LiveCondArr.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_LiveCondArr).TabIndex = 156;
 			((System.Windows.Forms.Control)txtPg12_LiveCondArr).TabStop = false;
-			txtPg12_LiveCondArr.ValueType = FebGui.WinForms.FebEditValueType.None;
+			txtPg12_LiveCondArr.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			((System.Windows.Forms.Control)txtPg12_BtsTapOffDistance).BackColor = System.Drawing.Color.White;
 			txtPg12_BtsTapOffDistance.DoubleValue = 0D;
 			txtPg12_BtsTapOffDistance.FloatValue = 0F;
@@ -181,14 +177,14 @@ namespace EvdeZa {
 			txtPg12_BtsTapOffDistance.MinValueSet = false;
 			txtPg12_BtsTapOffDistance.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_BtsTapOffDistance).Name = "txtPg12_BtsTapOffDistance";
-			txtPg12_BtsTapOffDistance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_BtsTapOffDistance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_BtsTapOffDistance).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_BtsTapOffDistance).Size = new System.Drawing.Size(58, 20);
 			txtPg12_BtsTapOffDistance.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_BtsTapOffDistance).TabIndex = 154;
 			((System.Windows.Forms.Control)txtPg12_BtsTapOffDistance).TabStop = false;
 			((System.Windows.Forms.Control)txtPg12_BtsTapOffDistance).Text = "0";
-			txtPg12_BtsTapOffDistance.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			txtPg12_BtsTapOffDistance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			((System.Windows.Forms.Control)txtPg12_BtsTapOffDistance).Validated += new System.EventHandler(txtPg12_BtsTapOffDistance_Validated);
 			((System.Windows.Forms.Control)txtPg12_Description).BackColor = System.Drawing.Color.White;
 			txtPg12_Description.DoubleValue = 0D;
@@ -208,13 +204,13 @@ namespace EvdeZa {
 			txtPg12_Description.MinValueSet = false;
 			txtPg12_Description.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_Description).Name = "txtPg12_Description";
-			txtPg12_Description.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_Description.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_Description).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_Description).Size = new System.Drawing.Size(338, 20);
 			txtPg12_Description.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_Description).TabIndex = 150;
 			((System.Windows.Forms.Control)txtPg12_Description).TabStop = false;
-			txtPg12_Description.ValueType = FebGui.WinForms.FebEditValueType.None;
+			txtPg12_Description.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			((System.Windows.Forms.Control)txtPg12_Description).Validated += new System.EventHandler(txtPg12_Description_Validated);
 			((System.Windows.Forms.Control)txtPg12_RefDesignation).BackColor = System.Drawing.Color.White;
 			((System.Windows.Forms.TextBox)txtPg12_RefDesignation).CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
@@ -235,7 +231,7 @@ namespace EvdeZa {
 			txtPg12_RefDesignation.MinValueSet = false;
 			txtPg12_RefDesignation.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_RefDesignation).Name = "txtPg12_RefDesignation";
-			txtPg12_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_RefDesignation).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.TextBoxBase)txtPg12_RefDesignation).ShortcutsEnabled = false;
 			((System.Windows.Forms.Control)txtPg12_RefDesignation).Size = new System.Drawing.Size(203, 20);
@@ -243,7 +239,7 @@ namespace EvdeZa {
 			((System.Windows.Forms.Control)txtPg12_RefDesignation).TabIndex = 148;
 			((System.Windows.Forms.Control)txtPg12_RefDesignation).TabStop = false;
 			((System.Windows.Forms.Control)txtPg12_RefDesignation).Text = "123456789012345678901234567890";
-			txtPg12_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.None;
+			txtPg12_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg12_RefDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtPg12_RefDesignation_FebEditValidating);
 			((System.Windows.Forms.Control)txtPg12_RefDesignation).Validated += new System.EventHandler(txtPg12_RefDesignation_Validated);
 			((System.Windows.Forms.Control)txtPg12_TerminalNo).BackColor = System.Drawing.Color.White;
@@ -264,13 +260,13 @@ namespace EvdeZa {
 			txtPg12_TerminalNo.MinValueSet = false;
 			txtPg12_TerminalNo.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_TerminalNo).Name = "txtPg12_TerminalNo";
-			txtPg12_TerminalNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_TerminalNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_TerminalNo).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_TerminalNo).Size = new System.Drawing.Size(121, 20);
 			txtPg12_TerminalNo.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_TerminalNo).TabIndex = 144;
 			((System.Windows.Forms.Control)txtPg12_TerminalNo).TabStop = false;
-			txtPg12_TerminalNo.ValueType = FebGui.WinForms.FebEditValueType.None;
+			txtPg12_TerminalNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			((System.Windows.Forms.Control)txtPg12_CircuitId).BackColor = System.Drawing.Color.White;
 			((System.Windows.Forms.TextBox)txtPg12_CircuitId).CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			txtPg12_CircuitId.DoubleValue = 0D;
@@ -290,13 +286,13 @@ namespace EvdeZa {
 			txtPg12_CircuitId.MinValueSet = false;
 			txtPg12_CircuitId.Multiplier = 1D;
 			((System.Windows.Forms.Control)txtPg12_CircuitId).Name = "txtPg12_CircuitId";
-			txtPg12_CircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+			txtPg12_CircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			((System.Windows.Forms.TextBox)txtPg12_CircuitId).ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			((System.Windows.Forms.Control)txtPg12_CircuitId).Size = new System.Drawing.Size(121, 20);
 			txtPg12_CircuitId.StringValue = "";
 			((System.Windows.Forms.Control)txtPg12_CircuitId).TabIndex = 143;
 			((System.Windows.Forms.Control)txtPg12_CircuitId).TabStop = false;
-			txtPg12_CircuitId.ValueType = FebGui.WinForms.FebEditValueType.None;
+			txtPg12_CircuitId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg12_CircuitId.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtPg12_CircuitId_FebEditValidating);
 			((System.Windows.Forms.Control)txtPg12_CircuitId).Enter += new System.EventHandler(txtPg12_CircuitId_Enter);
 			((System.Windows.Forms.Control)txtPg12_CircuitId).Validated += new System.EventHandler(txtPg12_CircuitId_Validated);
@@ -379,13 +375,13 @@ namespace EvdeZa {
             this.txtPg13_MsgRedComments.Multiline = true;
             this.txtPg13_MsgRedComments.Multiplier = 1D;
             this.txtPg13_MsgRedComments.Name = "txtPg13_MsgRedComments";
-            this.txtPg13_MsgRedComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ErrorBackcolour;
+            this.txtPg13_MsgRedComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
             this.txtPg13_MsgRedComments.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.txtPg13_MsgRedComments.Size = new System.Drawing.Size(343, 86);
             this.txtPg13_MsgRedComments.StringValue = "";
             this.txtPg13_MsgRedComments.TabIndex = 379;
             this.txtPg13_MsgRedComments.TabStop = false;
-            this.txtPg13_MsgRedComments.ValueType = FebGui.WinForms.FebEditValueType.None;
+            this.txtPg13_MsgRedComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg13_MsgRedComments.Visible = false;
             this.txtPg13_MsgRedComments.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg13_MsgRedComments_FebEditValidating);
 
@@ -410,13 +406,13 @@ namespace EvdeZa {
             this.txtPg13_MsgBlueComments.Multiline = true;
             this.txtPg13_MsgBlueComments.Multiplier = 1D;
             this.txtPg13_MsgBlueComments.Name = "txtPg13_MsgBlueComments";
-            this.txtPg13_MsgBlueComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InformationBackcolour;
+            this.txtPg13_MsgBlueComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Blue;
             this.txtPg13_MsgBlueComments.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.txtPg13_MsgBlueComments.Size = new System.Drawing.Size(343, 79);
             this.txtPg13_MsgBlueComments.StringValue = "";
             this.txtPg13_MsgBlueComments.TabIndex = 380;
             this.txtPg13_MsgBlueComments.TabStop = false;
-            this.txtPg13_MsgBlueComments.ValueType = FebGui.WinForms.FebEditValueType.None;
+            this.txtPg13_MsgBlueComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg13_MsgBlueComments.Visible = false;
             this.txtPg13_MsgBlueComments.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg13_MsgBlueComments_FebEditValidating);
             // 
@@ -499,13 +495,13 @@ namespace EvdeZa {
             this.txtPg13_MsgBlue.Multiplier = 1D;
             this.txtPg13_MsgBlue.Name = "txtPg13_MsgBlue";
             this.txtPg13_MsgBlue.ReadOnly = true;
-            this.txtPg13_MsgBlue.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InformationBackcolour;
+            this.txtPg13_MsgBlue.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Blue;
             this.txtPg13_MsgBlue.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.txtPg13_MsgBlue.Size = new System.Drawing.Size(598, 79);
             this.txtPg13_MsgBlue.StringValue = "";
             this.txtPg13_MsgBlue.TabIndex = 378;
             this.txtPg13_MsgBlue.TabStop = false;
-            this.txtPg13_MsgBlue.ValueType = FebGui.WinForms.FebEditValueType.None;
+            this.txtPg13_MsgBlue.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg13_MsgBlue.Visible = false;
             // 
             // btnPg13_Cable1
@@ -540,13 +536,13 @@ namespace EvdeZa {
             this.txtPg13_MsgRed.Multiplier = 1D;
             this.txtPg13_MsgRed.Name = "txtPg13_MsgRed";
             this.txtPg13_MsgRed.ReadOnly = true;
-            this.txtPg13_MsgRed.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ErrorBackcolour;
+            this.txtPg13_MsgRed.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
             this.txtPg13_MsgRed.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.txtPg13_MsgRed.Size = new System.Drawing.Size(597, 86);
             this.txtPg13_MsgRed.StringValue = "";
             this.txtPg13_MsgRed.TabIndex = 377;
             this.txtPg13_MsgRed.TabStop = false;
-            this.txtPg13_MsgRed.ValueType = FebGui.WinForms.FebEditValueType.None;
+            this.txtPg13_MsgRed.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg13_MsgRed.Visible = false;
 
             // 
@@ -631,14 +627,14 @@ namespace EvdeZa {
             this.txtPg13_I2t0.Multiplier = 1D;
             this.txtPg13_I2t0.Name = "txtPg13_I2t0";
             this.txtPg13_I2t0.ReadOnly = true;
-            this.txtPg13_I2t0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg13_I2t0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t0.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t0.StringValue = "";
             this.txtPg13_I2t0.TabIndex = 207;
             this.txtPg13_I2t0.TabStop = false;
             this.txtPg13_I2t0.Text = "0";
-            this.txtPg13_I2t0.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_I2t0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t0.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_0);
             this.txtPg13_I2t0.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -662,14 +658,14 @@ namespace EvdeZa {
             this.txtPg13_I2t11.Multiplier = 1D;
             this.txtPg13_I2t11.Name = "txtPg13_I2t11";
             this.txtPg13_I2t11.ReadOnly = true;
-            this.txtPg13_I2t11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg13_I2t11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t11.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t11.StringValue = "";
             this.txtPg13_I2t11.TabIndex = 206;
             this.txtPg13_I2t11.TabStop = false;
             this.txtPg13_I2t11.Text = "0";
-            this.txtPg13_I2t11.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_I2t11.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t11.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_11);
             this.txtPg13_I2t11.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -693,14 +689,14 @@ namespace EvdeZa {
             this.txtPg13_I2t10.Multiplier = 1D;
             this.txtPg13_I2t10.Name = "txtPg13_I2t10";
             this.txtPg13_I2t10.ReadOnly = true;
-            this.txtPg13_I2t10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg13_I2t10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t10.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t10.StringValue = "";
             this.txtPg13_I2t10.TabIndex = 205;
             this.txtPg13_I2t10.TabStop = false;
             this.txtPg13_I2t10.Text = "0";
-            this.txtPg13_I2t10.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_I2t10.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t10.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_10);
             this.txtPg13_I2t10.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -724,14 +720,14 @@ namespace EvdeZa {
             this.txtPg13_I2t9.Multiplier = 1D;
             this.txtPg13_I2t9.Name = "txtPg13_I2t9";
             this.txtPg13_I2t9.ReadOnly = true;
-            this.txtPg13_I2t9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg13_I2t9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t9.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t9.StringValue = "";
             this.txtPg13_I2t9.TabIndex = 204;
             this.txtPg13_I2t9.TabStop = false;
             this.txtPg13_I2t9.Text = "0";
-            this.txtPg13_I2t9.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_I2t9.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t9.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_9);
             this.txtPg13_I2t9.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -755,14 +751,14 @@ namespace EvdeZa {
             this.txtPg13_I2t8.Multiplier = 1D;
             this.txtPg13_I2t8.Name = "txtPg13_I2t8";
             this.txtPg13_I2t8.ReadOnly = true;
-            this.txtPg13_I2t8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg13_I2t8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t8.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t8.StringValue = "";
             this.txtPg13_I2t8.TabIndex = 203;
             this.txtPg13_I2t8.TabStop = false;
             this.txtPg13_I2t8.Text = "0";
-            this.txtPg13_I2t8.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_I2t8.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t8.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_8);
             this.txtPg13_I2t8.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -786,14 +782,14 @@ namespace EvdeZa {
             this.txtPg13_I2t7.Multiplier = 1D;
             this.txtPg13_I2t7.Name = "txtPg13_I2t7";
             this.txtPg13_I2t7.ReadOnly = true;
-            this.txtPg13_I2t7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg13_I2t7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t7.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t7.StringValue = "";
             this.txtPg13_I2t7.TabIndex = 202;
             this.txtPg13_I2t7.TabStop = false;
             this.txtPg13_I2t7.Text = "0";
-            this.txtPg13_I2t7.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_I2t7.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t7.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_7);
             this.txtPg13_I2t7.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -817,14 +813,14 @@ namespace EvdeZa {
             this.txtPg13_I2t6.Multiplier = 1D;
             this.txtPg13_I2t6.Name = "txtPg13_I2t6";
             this.txtPg13_I2t6.ReadOnly = true;
-            this.txtPg13_I2t6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg13_I2t6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t6.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t6.StringValue = "";
             this.txtPg13_I2t6.TabIndex = 201;
             this.txtPg13_I2t6.TabStop = false;
             this.txtPg13_I2t6.Text = "0";
-            this.txtPg13_I2t6.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_I2t6.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t6.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_6);
             this.txtPg13_I2t6.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 

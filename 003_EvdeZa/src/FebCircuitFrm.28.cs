@@ -22,14 +22,14 @@ namespace EvdeZa
             this.txtPg13_I2t5.Multiplier = 1D;
             this.txtPg13_I2t5.Name = "txtPg13_I2t5";
             this.txtPg13_I2t5.ReadOnly = true;
-            this.txtPg13_I2t5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_I2t5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t5.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t5.StringValue = "";
             this.txtPg13_I2t5.TabIndex = 200;
             this.txtPg13_I2t5.TabStop = false;
             this.txtPg13_I2t5.Text = "0";
-            this.txtPg13_I2t5.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_I2t5.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t5.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_5);
             this.txtPg13_I2t5.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -53,14 +53,14 @@ namespace EvdeZa
             this.txtPg13_I2t4.Multiplier = 1D;
             this.txtPg13_I2t4.Name = "txtPg13_I2t4";
             this.txtPg13_I2t4.ReadOnly = true;
-            this.txtPg13_I2t4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_I2t4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t4.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t4.StringValue = "";
             this.txtPg13_I2t4.TabIndex = 199;
             this.txtPg13_I2t4.TabStop = false;
             this.txtPg13_I2t4.Text = "0";
-            this.txtPg13_I2t4.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_I2t4.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t4.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_4);
             this.txtPg13_I2t4.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -84,14 +84,14 @@ namespace EvdeZa
             this.txtPg13_I2t3.Multiplier = 1D;
             this.txtPg13_I2t3.Name = "txtPg13_I2t3";
             this.txtPg13_I2t3.ReadOnly = true;
-            this.txtPg13_I2t3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_I2t3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t3.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t3.StringValue = "";
             this.txtPg13_I2t3.TabIndex = 198;
             this.txtPg13_I2t3.TabStop = false;
             this.txtPg13_I2t3.Text = "0";
-            this.txtPg13_I2t3.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_I2t3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t3.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_3);
             this.txtPg13_I2t3.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -115,14 +115,14 @@ namespace EvdeZa
             this.txtPg13_I2t2.Multiplier = 1D;
             this.txtPg13_I2t2.Name = "txtPg13_I2t2";
             this.txtPg13_I2t2.ReadOnly = true;
-            this.txtPg13_I2t2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_I2t2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t2.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t2.StringValue = "";
             this.txtPg13_I2t2.TabIndex = 197;
             this.txtPg13_I2t2.TabStop = false;
             this.txtPg13_I2t2.Text = "0";
-            this.txtPg13_I2t2.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_I2t2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t2.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_2);
             this.txtPg13_I2t2.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -146,14 +146,14 @@ namespace EvdeZa
             this.txtPg13_I2t1.Multiplier = 1D;
             this.txtPg13_I2t1.Name = "txtPg13_I2t1";
             this.txtPg13_I2t1.ReadOnly = true;
-            this.txtPg13_I2t1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_I2t1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_I2t1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_I2t1.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_I2t1.StringValue = "";
             this.txtPg13_I2t1.TabIndex = 162;
             this.txtPg13_I2t1.TabStop = false;
             this.txtPg13_I2t1.Text = "0";
-            this.txtPg13_I2t1.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_I2t1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_I2t1.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_1);
             this.txtPg13_I2t1.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -198,14 +198,14 @@ namespace EvdeZa
             this.txtPg13_Ukt11.Multiplier = 1D;
             this.txtPg13_Ukt11.Name = "txtPg13_Ukt11";
             this.txtPg13_Ukt11.ReadOnly = true;
-            this.txtPg13_Ukt11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt11.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt11.StringValue = "";
             this.txtPg13_Ukt11.TabIndex = 207;
             this.txtPg13_Ukt11.TabStop = false;
             this.txtPg13_Ukt11.Text = "0";
-            this.txtPg13_Ukt11.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt11.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt11.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_11);
             this.txtPg13_Ukt11.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -229,14 +229,14 @@ namespace EvdeZa
             this.txtPg13_Ukt10.Multiplier = 1D;
             this.txtPg13_Ukt10.Name = "txtPg13_Ukt10";
             this.txtPg13_Ukt10.ReadOnly = true;
-            this.txtPg13_Ukt10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt10.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt10.StringValue = "";
             this.txtPg13_Ukt10.TabIndex = 206;
             this.txtPg13_Ukt10.TabStop = false;
             this.txtPg13_Ukt10.Text = "0";
-            this.txtPg13_Ukt10.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt10.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt10.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_10);
             this.txtPg13_Ukt10.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -260,14 +260,14 @@ namespace EvdeZa
             this.txtPg13_Ukt9.Multiplier = 1D;
             this.txtPg13_Ukt9.Name = "txtPg13_Ukt9";
             this.txtPg13_Ukt9.ReadOnly = true;
-            this.txtPg13_Ukt9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt9.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt9.StringValue = "";
             this.txtPg13_Ukt9.TabIndex = 205;
             this.txtPg13_Ukt9.TabStop = false;
             this.txtPg13_Ukt9.Text = "0";
-            this.txtPg13_Ukt9.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt9.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt9.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_9);
             this.txtPg13_Ukt9.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -291,14 +291,14 @@ namespace EvdeZa
             this.txtPg13_Ukt8.Multiplier = 1D;
             this.txtPg13_Ukt8.Name = "txtPg13_Ukt8";
             this.txtPg13_Ukt8.ReadOnly = true;
-            this.txtPg13_Ukt8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt8.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt8.StringValue = "";
             this.txtPg13_Ukt8.TabIndex = 204;
             this.txtPg13_Ukt8.TabStop = false;
             this.txtPg13_Ukt8.Text = "0";
-            this.txtPg13_Ukt8.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt8.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt8.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_8);
             this.txtPg13_Ukt8.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -322,14 +322,14 @@ namespace EvdeZa
             this.txtPg13_Ukt7.Multiplier = 1D;
             this.txtPg13_Ukt7.Name = "txtPg13_Ukt7";
             this.txtPg13_Ukt7.ReadOnly = true;
-            this.txtPg13_Ukt7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt7.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt7.StringValue = "";
             this.txtPg13_Ukt7.TabIndex = 203;
             this.txtPg13_Ukt7.TabStop = false;
             this.txtPg13_Ukt7.Text = "0";
-            this.txtPg13_Ukt7.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt7.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt7.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_7);
             this.txtPg13_Ukt7.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -353,14 +353,14 @@ namespace EvdeZa
             this.txtPg13_Ukt6.Multiplier = 1D;
             this.txtPg13_Ukt6.Name = "txtPg13_Ukt6";
             this.txtPg13_Ukt6.ReadOnly = true;
-            this.txtPg13_Ukt6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt6.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt6.StringValue = "";
             this.txtPg13_Ukt6.TabIndex = 202;
             this.txtPg13_Ukt6.TabStop = false;
             this.txtPg13_Ukt6.Text = "0";
-            this.txtPg13_Ukt6.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt6.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt6.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_6);
             this.txtPg13_Ukt6.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -384,14 +384,14 @@ namespace EvdeZa
             this.txtPg13_Ukt5.Multiplier = 1D;
             this.txtPg13_Ukt5.Name = "txtPg13_Ukt5";
             this.txtPg13_Ukt5.ReadOnly = true;
-            this.txtPg13_Ukt5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt5.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt5.StringValue = "";
             this.txtPg13_Ukt5.TabIndex = 201;
             this.txtPg13_Ukt5.TabStop = false;
             this.txtPg13_Ukt5.Text = "0";
-            this.txtPg13_Ukt5.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt5.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt5.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_5);
             this.txtPg13_Ukt5.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -415,14 +415,14 @@ namespace EvdeZa
             this.txtPg13_Ukt4.Multiplier = 1D;
             this.txtPg13_Ukt4.Name = "txtPg13_Ukt4";
             this.txtPg13_Ukt4.ReadOnly = true;
-            this.txtPg13_Ukt4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt4.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt4.StringValue = "";
             this.txtPg13_Ukt4.TabIndex = 200;
             this.txtPg13_Ukt4.TabStop = false;
             this.txtPg13_Ukt4.Text = "0";
-            this.txtPg13_Ukt4.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt4.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt4.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_4);
             this.txtPg13_Ukt4.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -446,14 +446,14 @@ namespace EvdeZa
             this.txtPg13_Ukt3.Multiplier = 1D;
             this.txtPg13_Ukt3.Name = "txtPg13_Ukt3";
             this.txtPg13_Ukt3.ReadOnly = true;
-            this.txtPg13_Ukt3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt3.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt3.StringValue = "";
             this.txtPg13_Ukt3.TabIndex = 199;
             this.txtPg13_Ukt3.TabStop = false;
             this.txtPg13_Ukt3.Text = "0";
-            this.txtPg13_Ukt3.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt3.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_3);
             this.txtPg13_Ukt3.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -477,14 +477,14 @@ namespace EvdeZa
             this.txtPg13_Ukt2.Multiplier = 1D;
             this.txtPg13_Ukt2.Name = "txtPg13_Ukt2";
             this.txtPg13_Ukt2.ReadOnly = true;
-            this.txtPg13_Ukt2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt2.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt2.StringValue = "";
             this.txtPg13_Ukt2.TabIndex = 198;
             this.txtPg13_Ukt2.TabStop = false;
             this.txtPg13_Ukt2.Text = "0";
-            this.txtPg13_Ukt2.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt2.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_2);
             this.txtPg13_Ukt2.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -508,14 +508,14 @@ namespace EvdeZa
             this.txtPg13_Ukt1.Multiplier = 1D;
             this.txtPg13_Ukt1.Name = "txtPg13_Ukt1";
             this.txtPg13_Ukt1.ReadOnly = true;
-            this.txtPg13_Ukt1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt1.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt1.StringValue = "";
             this.txtPg13_Ukt1.TabIndex = 197;
             this.txtPg13_Ukt1.TabStop = false;
             this.txtPg13_Ukt1.Text = "0";
-            this.txtPg13_Ukt1.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt1.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_1);
             this.txtPg13_Ukt1.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -539,14 +539,14 @@ namespace EvdeZa
             this.txtPg13_Ukt0.Multiplier = 1D;
             this.txtPg13_Ukt0.Name = "txtPg13_Ukt0";
             this.txtPg13_Ukt0.ReadOnly = true;
-            this.txtPg13_Ukt0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ukt0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ukt0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ukt0.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ukt0.StringValue = "";
             this.txtPg13_Ukt0.TabIndex = 161;
             this.txtPg13_Ukt0.TabStop = false;
             this.txtPg13_Ukt0.Text = "0";
-            this.txtPg13_Ukt0.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ukt0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ukt0.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_0);
             this.txtPg13_Ukt0.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -626,7 +626,7 @@ namespace EvdeZa
             this.txtPg13_MissingData.TabIndex = 382;
             this.txtPg13_MissingData.TabStop = false;
             this.txtPg13_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg13_MissingData.ValueType = FebGui.WinForms.FebEditValueType.Text;
+            this.txtPg13_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg13_MissingData.Visible = false;
             // 
             // lblPg13_Sign11
@@ -665,14 +665,14 @@ namespace EvdeZa
             this.txtPg13_Ik11.Multiplier = 1D;
             this.txtPg13_Ik11.Name = "txtPg13_Ik11";
             this.txtPg13_Ik11.ReadOnly = true;
-            this.txtPg13_Ik11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ik11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik11.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik11.StringValue = "";
             this.txtPg13_Ik11.TabIndex = 193;
             this.txtPg13_Ik11.TabStop = false;
             this.txtPg13_Ik11.Text = "0";
-            this.txtPg13_Ik11.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ik11.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik11.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_11);
             this.txtPg13_Ik11.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -712,14 +712,14 @@ namespace EvdeZa
             this.txtPg13_Ik10.Multiplier = 1D;
             this.txtPg13_Ik10.Name = "txtPg13_Ik10";
             this.txtPg13_Ik10.ReadOnly = true;
-            this.txtPg13_Ik10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ik10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik10.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik10.StringValue = "";
             this.txtPg13_Ik10.TabIndex = 190;
             this.txtPg13_Ik10.TabStop = false;
             this.txtPg13_Ik10.Text = "0";
-            this.txtPg13_Ik10.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ik10.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik10.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_10);
             this.txtPg13_Ik10.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -759,14 +759,14 @@ namespace EvdeZa
             this.txtPg13_Ik9.Multiplier = 1D;
             this.txtPg13_Ik9.Name = "txtPg13_Ik9";
             this.txtPg13_Ik9.ReadOnly = true;
-            this.txtPg13_Ik9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ik9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik9.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik9.StringValue = "";
             this.txtPg13_Ik9.TabIndex = 187;
             this.txtPg13_Ik9.TabStop = false;
             this.txtPg13_Ik9.Text = "0";
-            this.txtPg13_Ik9.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ik9.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik9.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_9);
             this.txtPg13_Ik9.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -806,14 +806,14 @@ namespace EvdeZa
             this.txtPg13_Ik8.Multiplier = 1D;
             this.txtPg13_Ik8.Name = "txtPg13_Ik8";
             this.txtPg13_Ik8.ReadOnly = true;
-            this.txtPg13_Ik8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ik8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik8.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik8.StringValue = "";
             this.txtPg13_Ik8.TabIndex = 184;
             this.txtPg13_Ik8.TabStop = false;
             this.txtPg13_Ik8.Text = "0";
-            this.txtPg13_Ik8.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ik8.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik8.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_8);
             this.txtPg13_Ik8.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -853,14 +853,14 @@ namespace EvdeZa
             this.txtPg13_Ik7.Multiplier = 1D;
             this.txtPg13_Ik7.Name = "txtPg13_Ik7";
             this.txtPg13_Ik7.ReadOnly = true;
-            this.txtPg13_Ik7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ik7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik7.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik7.StringValue = "";
             this.txtPg13_Ik7.TabIndex = 181;
             this.txtPg13_Ik7.TabStop = false;
             this.txtPg13_Ik7.Text = "0";
-            this.txtPg13_Ik7.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ik7.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik7.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_7);
             this.txtPg13_Ik7.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 
@@ -900,14 +900,14 @@ namespace EvdeZa
             this.txtPg13_Ik6.Multiplier = 1D;
             this.txtPg13_Ik6.Name = "txtPg13_Ik6";
             this.txtPg13_Ik6.ReadOnly = true;
-            this.txtPg13_Ik6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Transparent;
+            this.txtPg13_Ik6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Ik6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Ik6.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Ik6.StringValue = "";
             this.txtPg13_Ik6.TabIndex = 178;
             this.txtPg13_Ik6.TabStop = false;
             this.txtPg13_Ik6.Text = "0";
-            this.txtPg13_Ik6.ValueType = FebGui.WinForms.FebEditValueType.Number;
+            this.txtPg13_Ik6.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg13_Ik6.Enter += new System.EventHandler(this.txtPg13_FaultCurrentMark_6);
             this.txtPg13_Ik6.Leave += new System.EventHandler(this.txtPg13_FaultCurrentUnmark);
             // 

@@ -7,7 +7,6 @@ using SelteVel;
 using FebUtil;
 using FebGui;
 using FebGui.WinForms;
-using FebGui.Tools;
 using MelmeVik;
 using RenroLin;
 using TalmeRa;
@@ -26,8 +25,6 @@ namespace EvdeZa
         /// These Pg13 buttons use the same positions and captions as the Pg15 Select and Remove
         /// buttons, but they are wired to their own Pg13 handlers.
         /// </summary>
-        private System.Windows.Forms.Button btnPg13_Remove;
-        private System.Windows.Forms.Button btnPg13_Select;
 
         /// <summary>
         /// Assigns properties and handlers only and never creates a control, so every field used
@@ -41,13 +38,13 @@ namespace EvdeZa
             this.txtPg13_BreakerClass.Multiplier = 1D;
             this.txtPg13_BreakerClass.Name = "txtPg13_BreakerClass";
             this.txtPg13_BreakerClass.ReadOnly = true;
-            this.txtPg13_BreakerClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg13_BreakerClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_BreakerClass.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_BreakerClass.Size = new System.Drawing.Size(203, 20);
             this.txtPg13_BreakerClass.StringValue = "";
             this.txtPg13_BreakerClass.TabIndex = 152;
             this.txtPg13_BreakerClass.TabStop = false;
-            this.txtPg13_BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg13_BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             this.lblPg13_RefDesignation.AutoSize = true;
             this.lblPg13_RefDesignation.Location = new System.Drawing.Point(6, 22);
@@ -75,14 +72,14 @@ namespace EvdeZa
             this.txtPg13_RefDesignation.MinValueSet = false;
             this.txtPg13_RefDesignation.Multiplier = 1D;
             this.txtPg13_RefDesignation.Name = "txtPg13_RefDesignation";
-            this.txtPg13_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg13_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_RefDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_RefDesignation.Size = new System.Drawing.Size(203, 20);
             this.txtPg13_RefDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg13_RefDesignation.TabIndex = 150;
             this.txtPg13_RefDesignation.TabStop = false;
             this.txtPg13_RefDesignation.Text = "123456789012345678901234567890";
-            this.txtPg13_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg13_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg13_RefDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtPg13_RefDesignation_FebEditValidating);
             this.txtPg13_RefDesignation.Validated += new System.EventHandler(txtPg13_RefDesignation_Validated);
 
@@ -104,14 +101,14 @@ namespace EvdeZa
             this.txtPg13_Pd_Zs.Multiplier = 1D;
             this.txtPg13_Pd_Zs.Name = "txtPg13_Pd_Zs";
             this.txtPg13_Pd_Zs.ReadOnly = true;
-            this.txtPg13_Pd_Zs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg13_Pd_Zs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg13_Pd_Zs.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg13_Pd_Zs.Size = new System.Drawing.Size(73, 20);
             this.txtPg13_Pd_Zs.StringValue = "";
             this.txtPg13_Pd_Zs.TabIndex = 200;
             this.txtPg13_Pd_Zs.TabStop = false;
             this.txtPg13_Pd_Zs.Text = "0";
-            this.txtPg13_Pd_Zs.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg13_Pd_Zs.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 
             this.btnPg13_Remove.Click += new System.EventHandler(this.btnPg13_Remove_Click);
             this.btnPg13_Remove.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -202,14 +199,14 @@ namespace EvdeZa
             this.txtPg15_MissingData.Multiplier = 1D;
             this.txtPg15_MissingData.Name = "txtPg15_MissingData";
             this.txtPg15_MissingData.ReadOnly = true;
-            this.txtPg15_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Original;
+            this.txtPg15_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_MissingData.Size = new System.Drawing.Size(949, 20);
             this.txtPg15_MissingData.StringValue = "";
             this.txtPg15_MissingData.TabIndex = 435;
             this.txtPg15_MissingData.TabStop = false;
             this.txtPg15_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg15_MissingData.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg15_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg15_MissingData.Visible = false;
 
             this.lblPg15_RatCurrCable_Unit.AutoSize = true;
@@ -243,14 +240,14 @@ namespace EvdeZa
             this.txtPg15_RatCurrCable.Multiplier = 1D;
             this.txtPg15_RatCurrCable.Name = "txtPg15_RatCurrCable";
             this.txtPg15_RatCurrCable.ReadOnly = true;
-            this.txtPg15_RatCurrCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg15_RatCurrCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_RatCurrCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_RatCurrCable.Size = new System.Drawing.Size(42, 20);
             this.txtPg15_RatCurrCable.StringValue = "";
             this.txtPg15_RatCurrCable.TabIndex = 432;
             this.txtPg15_RatCurrCable.TabStop = false;
             this.txtPg15_RatCurrCable.Text = "0";
-            this.txtPg15_RatCurrCable.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg15_RatCurrCable.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 
             this.btnPg15_Adjustment.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnPg15_Adjustment.Location = new System.Drawing.Point(432, 5);
@@ -510,13 +507,13 @@ namespace EvdeZa
             this.txtPg15_Instantaneous_I.MinValueSet = true;
             this.txtPg15_Instantaneous_I.Multiplier = 1D;
             this.txtPg15_Instantaneous_I.Name = "txtPg15_Instantaneous_I";
-            this.txtPg15_Instantaneous_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg15_Instantaneous_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_Instantaneous_I.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_Instantaneous_I.Size = new System.Drawing.Size(74, 20);
             this.txtPg15_Instantaneous_I.StringValue = "";
             this.txtPg15_Instantaneous_I.TabIndex = 351;
             this.txtPg15_Instantaneous_I.Text = "0";
-            this.txtPg15_Instantaneous_I.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg15_Instantaneous_I.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg15_Instantaneous_I.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
 
             this.lblPg15_Instantaneous_I_Designation.AutoSize = true;
@@ -608,14 +605,14 @@ namespace EvdeZa
             this.txtPg15_ShortTime_I.MinValueSet = true;
             this.txtPg15_ShortTime_I.Multiplier = 1D;
             this.txtPg15_ShortTime_I.Name = "txtPg15_ShortTime_I";
-            this.txtPg15_ShortTime_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg15_ShortTime_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_ShortTime_I.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_ShortTime_I.Size = new System.Drawing.Size(74, 20);
             this.txtPg15_ShortTime_I.StringValue = "";
             this.txtPg15_ShortTime_I.TabIndex = 351;
             this.txtPg15_ShortTime_I.TabStop = false;
             this.txtPg15_ShortTime_I.Text = "0";
-            this.txtPg15_ShortTime_I.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg15_ShortTime_I.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg15_ShortTime_I.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
 
             this.lblPg15_ShortTime_T_Unit.AutoSize = true;
@@ -679,14 +676,14 @@ namespace EvdeZa
             this.txtPg15_ShortTime_T.MinValueSet = true;
             this.txtPg15_ShortTime_T.Multiplier = 1D;
             this.txtPg15_ShortTime_T.Name = "txtPg15_ShortTime_T";
-            this.txtPg15_ShortTime_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg15_ShortTime_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_ShortTime_T.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_ShortTime_T.Size = new System.Drawing.Size(74, 20);
             this.txtPg15_ShortTime_T.StringValue = "";
             this.txtPg15_ShortTime_T.TabIndex = 355;
             this.txtPg15_ShortTime_T.TabStop = false;
             this.txtPg15_ShortTime_T.Text = "0";
-            this.txtPg15_ShortTime_T.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg15_ShortTime_T.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg15_ShortTime_T.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
 
             this.chkPg15_ShortTime_I2t_Use.AutoSize = true;
@@ -788,14 +785,14 @@ namespace EvdeZa
             this.txtPg15_Thermal_I.MinValueSet = true;
             this.txtPg15_Thermal_I.Multiplier = 1D;
             this.txtPg15_Thermal_I.Name = "txtPg15_Thermal_I";
-            this.txtPg15_Thermal_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Reuse;
+            this.txtPg15_Thermal_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_Thermal_I.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_Thermal_I.Size = new System.Drawing.Size(74, 20);
             this.txtPg15_Thermal_I.StringValue = "";
             this.txtPg15_Thermal_I.TabIndex = 351;
             this.txtPg15_Thermal_I.TabStop = false;
             this.txtPg15_Thermal_I.Text = "0";
-            this.txtPg15_Thermal_I.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg15_Thermal_I.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg15_Thermal_I.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
 
             this.cboPg15_Thermal_I.DataSource = null;
@@ -831,82 +828,20 @@ namespace EvdeZa
 
         #region "Pg15-Cable-Selection"
 
-        private System.Windows.Forms.Label lblPg15_RatCurrCable_Unit;
-        private System.Windows.Forms.Label lblPg15_RatCurrCable;
-        private FebGui.WinForms.FebEdit txtPg15_RatCurrCable;
-        private System.Windows.Forms.Button btnPg15_Adjustment;
-        private System.Windows.Forms.Button btnPg15_Cable4;
-        private System.Windows.Forms.Button btnPg15_CurrentTime;
-        private System.Windows.Forms.Button btnPg15_Cable3;
-        private System.Windows.Forms.Button btnPg15_Data;
-        private System.Windows.Forms.Button btnPg15_Cable2;
-        private System.Windows.Forms.Button btnPg15_Cable1;
-        private System.Windows.Forms.Button btnPg15_Remove;
-        private System.Windows.Forms.Button btnPg15_Select;
-        private System.Windows.Forms.Label lblPg15_RcdTrippCurr_Unit;
-        private System.Windows.Forms.Label lblPg15_RcdTrippCurr;
-        private System.Windows.Forms.Label lblPg15_TrippUnit;
-        private System.Windows.Forms.Label lblPg15_TrippClass;
-        private System.Windows.Forms.Label lblPg15_NomCurr_Unit;
-        private System.Windows.Forms.Label lblPg15_NomCurr;
-        private System.Windows.Forms.Label lblPg15_Performance;
-        private System.Windows.Forms.Label lblPg15_UltRatCurr_Unit;
-        private System.Windows.Forms.Label lblPg15_UltRatCurr;
-        private System.Windows.Forms.Label lblPg15_BreakerUnit;
-        private System.Windows.Forms.Label lblPg15_Manufacturer;
-        private System.Windows.Forms.Label lblPg15_BreakerClass;
-        private System.Windows.Forms.CheckBox chkPg15_ShowAmpere;
-        private System.Windows.Forms.Label lblPg15_Indication;
-        private System.Windows.Forms.Label lblPg15_RefDesignation;
-        private System.Windows.Forms.GroupBox grpPg15_Instantaneous;
-        private System.Windows.Forms.Panel pnlPg15_Instantaneous;
-        private System.Windows.Forms.Label lblPg15_Instantaneous_I_Unit;
         /// <summary>
         /// The combo box and the edit box overlap almost exactly. Both report through
         /// UpdateProtectiveDeviceByAdjustmentsEvent: the combo box through
         /// SelectionChangeCommitted, which fires only on a user pick, and the edit box through
         /// Validated. Setting SelectedIndex from code therefore does not call the update again.
         /// </summary>
-        private System.Windows.Forms.ComboBox cboPg15_Instantaneous_I;
-        private System.Windows.Forms.Label lblPg15_Instantaneous_I;
-        private FebGui.WinForms.FebEdit txtPg15_Instantaneous_I;
-        private System.Windows.Forms.Label lblPg15_Instantaneous_I_Designation;
         /// <summary>
         /// The Use check boxes are wired to Click rather than CheckedChanged, so setting Checked
         /// from code while loading a device runs none of their handlers.
         /// </summary>
-        private System.Windows.Forms.CheckBox chkPg15_Instantaneous_Use;
-        private System.Windows.Forms.GroupBox grpPg15_ShortTime;
-        private System.Windows.Forms.Panel pnlPg15_ShortTime;
-        private System.Windows.Forms.Label lblPg15_ShortTime_I;
-        private System.Windows.Forms.ComboBox cboPg15_ShortTime_T;
-        private System.Windows.Forms.Label lblPg15_ShortTime_I_Designation;
-        private FebGui.WinForms.FebEdit txtPg15_ShortTime_I;
-        private System.Windows.Forms.Label lblPg15_ShortTime_T_Unit;
-        private System.Windows.Forms.ComboBox cboPg15_ShortTime_I;
-        private System.Windows.Forms.Label lblPg15_ShortTime_I_Unit;
-        private System.Windows.Forms.Label lblPg15_ShortTime_T_Designation;
-        private System.Windows.Forms.Label lblPg15_ShortTime_T;
-        private FebGui.WinForms.FebEdit txtPg15_ShortTime_T;
-        private System.Windows.Forms.CheckBox chkPg15_ShortTime_I2t_Use;
-        private System.Windows.Forms.CheckBox chkPg15_ShortTime_Use;
-        private System.Windows.Forms.GroupBox grpPg15_Thermal;
-        private System.Windows.Forms.Panel pnlPg15_Thermal;
-        private System.Windows.Forms.ComboBox cboPg15_Thermal_T;
-        private System.Windows.Forms.Label lblPg15_Thermal_I;
-        private System.Windows.Forms.Label lblPg15_Thermal_I_Designation;
-        private System.Windows.Forms.Label lblPg15_Thermal_T_Unit;
-        private FebGui.WinForms.FebEdit txtPg15_Thermal_I;
-        private System.Windows.Forms.ComboBox cboPg15_Thermal_I;
-        private System.Windows.Forms.Label lblPg15_Thermal_T_Designation;
-        private System.Windows.Forms.Label lblPg15_Thermal_I_Unit;
-        private System.Windows.Forms.Label lblPg15_Thermal_T;
-        private FebGui.WinForms.FebEdit txtPg15_Thermal_T;
         /// <summary>
         /// Starts hidden. It spans the full page width under the tripping groups, at a fixed
         /// position near the bottom edge.
         /// </summary>
-        private FebGui.WinForms.FebEdit txtPg15_MissingData;
 
 
         #endregion

@@ -45,14 +45,14 @@ namespace EvdeZa
             this.txtPg1_Bts_Sn.MinValueSet = true;
             this.txtPg1_Bts_Sn.Multiplier = 1D;
             this.txtPg1_Bts_Sn.Name = "txtPg1_Bts_Sn";
-            this.txtPg1_Bts_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_Sn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_Sn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_Sn.StringValue = "";
             this.txtPg1_Bts_Sn.TabIndex = 188;
             this.txtPg1_Bts_Sn.TabStop = false;
             this.txtPg1_Bts_Sn.Text = "0";
-            this.txtPg1_Bts_Sn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_Sn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Sn_FebEditValidating);
             this.txtPg1_Bts_Sn.Enter += new System.EventHandler(this.txtPg1_Sn_Enter);
             // 
@@ -86,14 +86,14 @@ namespace EvdeZa
             this.txtPg1_Bts_Pn.MinValueSet = true;
             this.txtPg1_Bts_Pn.Multiplier = 1D;
             this.txtPg1_Bts_Pn.Name = "txtPg1_Bts_Pn";
-            this.txtPg1_Bts_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_Pn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_Pn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_Pn.StringValue = "";
             this.txtPg1_Bts_Pn.TabIndex = 186;
             this.txtPg1_Bts_Pn.TabStop = false;
             this.txtPg1_Bts_Pn.Text = "0";
-            this.txtPg1_Bts_Pn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_Pn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_Pn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Pn_FebEditValidating);
             this.txtPg1_Bts_Pn.Enter += new System.EventHandler(this.txtPg1_Pn_Enter);
             // 
@@ -117,14 +117,14 @@ namespace EvdeZa
             this.txtPg1_Bts_Cosphi.MinValueSet = true;
             this.txtPg1_Bts_Cosphi.Multiplier = 1D;
             this.txtPg1_Bts_Cosphi.Name = "txtPg1_Bts_Cosphi";
-            this.txtPg1_Bts_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_Cosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_Cosphi.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_Cosphi.StringValue = "";
             this.txtPg1_Bts_Cosphi.TabIndex = 184;
             this.txtPg1_Bts_Cosphi.TabStop = false;
             this.txtPg1_Bts_Cosphi.Text = "0.9";
-            this.txtPg1_Bts_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_Cosphi.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Cosphi_FebEditValidating);
             // 
             // lblPg1_Bts_Pn_Unit
@@ -167,14 +167,14 @@ namespace EvdeZa
             this.txtPg1_Bts_DiversityFactor.MinValueSet = true;
             this.txtPg1_Bts_DiversityFactor.Multiplier = 1D;
             this.txtPg1_Bts_DiversityFactor.Name = "txtPg1_Bts_DiversityFactor";
-            this.txtPg1_Bts_DiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_DiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_DiversityFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_DiversityFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_DiversityFactor.StringValue = "";
             this.txtPg1_Bts_DiversityFactor.TabIndex = 196;
             this.txtPg1_Bts_DiversityFactor.TabStop = false;
             this.txtPg1_Bts_DiversityFactor.Text = "1";
-            this.txtPg1_Bts_DiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_DiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_DiversityFactor.Visible = false;
             this.txtPg1_Bts_DiversityFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_DiversityFactor_FebEditValidating);
             // 
@@ -199,14 +199,14 @@ namespace EvdeZa
             this.txtPg1_Bts_Un.Multiplier = 1D;
             this.txtPg1_Bts_Un.Name = "txtPg1_Bts_Un";
             this.txtPg1_Bts_Un.ReadOnly = true;
-            this.txtPg1_Bts_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_Un.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_Un.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_Un.StringValue = "";
             this.txtPg1_Bts_Un.TabIndex = 190;
             this.txtPg1_Bts_Un.TabStop = false;
             this.txtPg1_Bts_Un.Text = "1";
-            this.txtPg1_Bts_Un.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_Un.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_Un.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Un_FebEditValidating);
             // 
             // txtPg1_Bts_Tmp
@@ -228,14 +228,14 @@ namespace EvdeZa
             this.txtPg1_Bts_Tmp.MinValueSet = true;
             this.txtPg1_Bts_Tmp.Multiplier = 1D;
             this.txtPg1_Bts_Tmp.Name = "txtPg1_Bts_Tmp";
-            this.txtPg1_Bts_Tmp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_Tmp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_Tmp.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_Tmp.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_Tmp.StringValue = "";
             this.txtPg1_Bts_Tmp.TabIndex = 192;
             this.txtPg1_Bts_Tmp.TabStop = false;
             this.txtPg1_Bts_Tmp.Text = "0";
-            this.txtPg1_Bts_Tmp.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_Tmp.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_Tmp.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Bts_Tmp_FebEditValidating);
             // 
             // lblPg1_Bts_DiversityFactor
@@ -278,14 +278,14 @@ namespace EvdeZa
             this.txtPg1_Bts_Ib.MinValueSet = true;
             this.txtPg1_Bts_Ib.Multiplier = 1D;
             this.txtPg1_Bts_Ib.Name = "txtPg1_Bts_Ib";
-            this.txtPg1_Bts_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_Ib.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_Ib.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_Ib.StringValue = "";
             this.txtPg1_Bts_Ib.TabIndex = 182;
             this.txtPg1_Bts_Ib.TabStop = false;
             this.txtPg1_Bts_Ib.Text = "0";
-            this.txtPg1_Bts_Ib.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_Ib.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_Ib.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Ib_FebEditValidating);
             this.txtPg1_Bts_Ib.Enter += new System.EventHandler(this.txtPg1_Ib_Enter);
             // 
@@ -329,14 +329,14 @@ namespace EvdeZa
             this.txtPg1_Bts_UtilFactor.MinValueSet = true;
             this.txtPg1_Bts_UtilFactor.Multiplier = 1D;
             this.txtPg1_Bts_UtilFactor.Name = "txtPg1_Bts_UtilFactor";
-            this.txtPg1_Bts_UtilFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_UtilFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_UtilFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_UtilFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_UtilFactor.StringValue = "";
             this.txtPg1_Bts_UtilFactor.TabIndex = 194;
             this.txtPg1_Bts_UtilFactor.TabStop = false;
             this.txtPg1_Bts_UtilFactor.Text = "1";
-            this.txtPg1_Bts_UtilFactor.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_UtilFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_UtilFactor.Visible = false;
             this.txtPg1_Bts_UtilFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_UtilFactor_FebEditValidating);
             // 
@@ -437,14 +437,14 @@ namespace EvdeZa
             this.txtPg1_Bts_Length.MinValueSet = true;
             this.txtPg1_Bts_Length.Multiplier = 1D;
             this.txtPg1_Bts_Length.Name = "txtPg1_Bts_Length";
-            this.txtPg1_Bts_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_Length.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_Length.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_Length.StringValue = "";
             this.txtPg1_Bts_Length.TabIndex = 151;
             this.txtPg1_Bts_Length.TabStop = false;
             this.txtPg1_Bts_Length.Text = "1";
-            this.txtPg1_Bts_Length.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_Length.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_Length.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Bts_Length_FebEditValidating);
             this.txtPg1_Bts_Length.Enter += new System.EventHandler(this.txtPg1_Bts_Length_Enter);
             // 
@@ -544,14 +544,14 @@ namespace EvdeZa
             this.txtPg1_Bts_NoOfTapoffs.MinValueSet = true;
             this.txtPg1_Bts_NoOfTapoffs.Multiplier = 1D;
             this.txtPg1_Bts_NoOfTapoffs.Name = "txtPg1_Bts_NoOfTapoffs";
-            this.txtPg1_Bts_NoOfTapoffs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_NoOfTapoffs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_NoOfTapoffs.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_NoOfTapoffs.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_NoOfTapoffs.StringValue = "";
             this.txtPg1_Bts_NoOfTapoffs.TabIndex = 148;
             this.txtPg1_Bts_NoOfTapoffs.TabStop = false;
             this.txtPg1_Bts_NoOfTapoffs.Text = "1";
-            this.txtPg1_Bts_NoOfTapoffs.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg1_Bts_NoOfTapoffs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg1_Bts_NoOfTapoffs.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Bts_NoOfTapoffs_FebEditValidating);
             // 
             // txtPg1_Bts_LengthToLeft
@@ -573,14 +573,14 @@ namespace EvdeZa
             this.txtPg1_Bts_LengthToLeft.MinValueSet = false;
             this.txtPg1_Bts_LengthToLeft.Multiplier = 1D;
             this.txtPg1_Bts_LengthToLeft.Name = "txtPg1_Bts_LengthToLeft";
-            this.txtPg1_Bts_LengthToLeft.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Bts_LengthToLeft.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Bts_LengthToLeft.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_LengthToLeft.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_LengthToLeft.StringValue = "";
             this.txtPg1_Bts_LengthToLeft.TabIndex = 146;
             this.txtPg1_Bts_LengthToLeft.TabStop = false;
             this.txtPg1_Bts_LengthToLeft.Text = "0";
-            this.txtPg1_Bts_LengthToLeft.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Bts_LengthToLeft.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Bts_LengthToLeft.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Bts_LengthToLeft_FebEditValidating);
             this.txtPg1_Bts_LengthToLeft.Enter += new System.EventHandler(this.txtPg1_Bts_LengthToLeft_Enter);
             // 
@@ -605,13 +605,13 @@ namespace EvdeZa
             this.txtPg1_BtsType.Multiplier = 1D;
             this.txtPg1_BtsType.Name = "txtPg1_BtsType";
             this.txtPg1_BtsType.ReadOnly = true;
-            this.txtPg1_BtsType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_BtsType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_BtsType.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_BtsType.Size = new System.Drawing.Size(158, 20);
             this.txtPg1_BtsType.StringValue = "";
             this.txtPg1_BtsType.TabIndex = 144;
             this.txtPg1_BtsType.TabStop = false;
-            this.txtPg1_BtsType.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg1_BtsType.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
             // tabBtnPg1_Motor
             // 
@@ -717,14 +717,14 @@ namespace EvdeZa
             this.txtPg1_Motor_Sn.MinValueSet = true;
             this.txtPg1_Motor_Sn.Multiplier = 1D;
             this.txtPg1_Motor_Sn.Name = "txtPg1_Motor_Sn";
-            this.txtPg1_Motor_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Motor_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_Sn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_Sn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_Sn.StringValue = "";
             this.txtPg1_Motor_Sn.TabIndex = 210;
             this.txtPg1_Motor_Sn.TabStop = false;
             this.txtPg1_Motor_Sn.Text = "0";
-            this.txtPg1_Motor_Sn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_Sn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Sn_FebEditValidating);
             this.txtPg1_Motor_Sn.Enter += new System.EventHandler(this.txtPg1_Sn_Enter);
             // 
@@ -758,14 +758,14 @@ namespace EvdeZa
             this.txtPg1_Motor_Pn.MinValueSet = true;
             this.txtPg1_Motor_Pn.Multiplier = 1D;
             this.txtPg1_Motor_Pn.Name = "txtPg1_Motor_Pn";
-            this.txtPg1_Motor_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Motor_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_Pn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_Pn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_Pn.StringValue = "";
             this.txtPg1_Motor_Pn.TabIndex = 208;
             this.txtPg1_Motor_Pn.TabStop = false;
             this.txtPg1_Motor_Pn.Text = "0";
-            this.txtPg1_Motor_Pn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_Pn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_Pn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Pn_FebEditValidating);
             this.txtPg1_Motor_Pn.Enter += new System.EventHandler(this.txtPg1_Pn_Enter);
             // 
@@ -789,14 +789,14 @@ namespace EvdeZa
             this.txtPg1_Motor_Cosphi.MinValueSet = true;
             this.txtPg1_Motor_Cosphi.Multiplier = 1D;
             this.txtPg1_Motor_Cosphi.Name = "txtPg1_Motor_Cosphi";
-            this.txtPg1_Motor_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Motor_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_Cosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_Cosphi.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_Cosphi.StringValue = "";
             this.txtPg1_Motor_Cosphi.TabIndex = 206;
             this.txtPg1_Motor_Cosphi.TabStop = false;
             this.txtPg1_Motor_Cosphi.Text = "0.9";
-            this.txtPg1_Motor_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_Cosphi.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Cosphi_FebEditValidating);
             // 
             // lblPg1_Motor_Pn_Unit
@@ -839,14 +839,14 @@ namespace EvdeZa
             this.txtPg1_Motor_DiversityFactor.MinValueSet = true;
             this.txtPg1_Motor_DiversityFactor.Multiplier = 1D;
             this.txtPg1_Motor_DiversityFactor.Name = "txtPg1_Motor_DiversityFactor";
-            this.txtPg1_Motor_DiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Motor_DiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_DiversityFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_DiversityFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_DiversityFactor.StringValue = "";
             this.txtPg1_Motor_DiversityFactor.TabIndex = 216;
             this.txtPg1_Motor_DiversityFactor.TabStop = false;
             this.txtPg1_Motor_DiversityFactor.Text = "1";
-            this.txtPg1_Motor_DiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_DiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_DiversityFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_DiversityFactor_FebEditValidating);
             // 
             // txtPg1_Motor_Un
@@ -870,14 +870,14 @@ namespace EvdeZa
             this.txtPg1_Motor_Un.Multiplier = 1D;
             this.txtPg1_Motor_Un.Name = "txtPg1_Motor_Un";
             this.txtPg1_Motor_Un.ReadOnly = true;
-            this.txtPg1_Motor_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg1_Motor_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_Un.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_Un.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_Un.StringValue = "";
             this.txtPg1_Motor_Un.TabIndex = 212;
             this.txtPg1_Motor_Un.TabStop = false;
             this.txtPg1_Motor_Un.Text = "1";
-            this.txtPg1_Motor_Un.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_Un.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_Un.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Un_FebEditValidating);
             // 
             // lblPg1_Motor_DiversityFactor

@@ -109,8 +109,8 @@ namespace EvdeZa
                 ActiveDistributedLoad = null;
             ActiveProtectiveDevice = null;
             ActiveCable = null;
-            ActiveProtectiveDeviceFunction = CircuitProtectiveDeviceEnum.CircuitProtectiveNone;
-            ActiveCableFunction = CircuitCableEnum.CircuitCableNone;
+            ActiveProtectiveDeviceFunction = CircuitProtectiveDeviceEnum.None;
+            ActiveCableFunction = CircuitCableEnum.None;
 
             // A new busbar trunking has no sub-circuits yet. A distributor takes its count from
             // its circuits.
@@ -146,53 +146,53 @@ namespace EvdeZa
             {
               switch (ActiveDistributor.DesignBasis)
               {
-                case DesignBasisEnum.DesignBasisDefault:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayTrd));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayNth));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019Trd));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019Nth));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisDefault));
+                case DesignBasisEnum.FEB91:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2002));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1998));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.FEB91));
                   break;
 
-                case DesignBasisEnum.DesignBasisNorway2019Nth:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayTrd));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayNth));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019Trd));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019Nth));
+                case DesignBasisEnum.NEK400_1998:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2002));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1998));
                   break;
 
-                case DesignBasisEnum.DesignBasisNorway2019Trd:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayTrd));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayNth));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019Trd));
+                case DesignBasisEnum.NEK400_2002:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2002));
                   break;
 
-                case DesignBasisEnum.DesignBasisNorway2019:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayTrd));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayNth));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway2019));
+                case DesignBasisEnum.NEK400_2006:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
                   break;
 
-                case DesignBasisEnum.DesignBasisNorwayNth:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayTrd));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayNth));
+                case DesignBasisEnum.NEK400_2010:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
                   break;
 
-                case DesignBasisEnum.DesignBasisNorwayTrd:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorwayTrd));
+                case DesignBasisEnum.NEK400_2014:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
                   break;
 
-                case DesignBasisEnum.DesignBasisNorway:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisNorway));
+                case DesignBasisEnum.NEK400_2018:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
                   break;
               }
             }
@@ -200,34 +200,34 @@ namespace EvdeZa
             {
               switch (ActiveDistributor.DesignBasis)
               {
-                case DesignBasisEnum.DesignBasisSwedenDefault:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2016));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2014));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2008));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2005));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSwedenDefault));
+                case DesignBasisEnum.SS4241424_ED5:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2003));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED6));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED5));
                   break;
 
-                case DesignBasisEnum.DesignBasisSweden2005:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2016));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2014));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2008));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2005));
+                case DesignBasisEnum.SS4241424_ED6:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2003));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED6));
                   break;
 
-                case DesignBasisEnum.DesignBasisSweden2008:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2016));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2014));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2008));
+                case DesignBasisEnum.SS4364000_2003:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2003));
                   break;
 
-                case DesignBasisEnum.DesignBasisSweden2014:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2016));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2014));
+                case DesignBasisEnum.SS4364000_2009:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
                   break;
 
-                case DesignBasisEnum.DesignBasisSweden2016:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisSweden2016));
+                case DesignBasisEnum.SS4364000_2017:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
                   break;
 
               }
@@ -238,17 +238,17 @@ namespace EvdeZa
               {
                 // The Danish default also offers microgrid supply. Low and microgrid supply each
                 // offer only themselves.
-                case DesignBasisEnum.DesignBasisDenmarkDefault:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisDenmarkMicrogridSupply));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisDenmarkDefault));
+                case DesignBasisEnum.DK_IEC60364:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_REG_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_IEC60364));
                   break;
 
-                case DesignBasisEnum.DesignBasisDenmarkLow:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisDenmarkLow));
+                case DesignBasisEnum.DK_IEC60364_52A:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_IEC60364_52A));
                   break;
 
-                case DesignBasisEnum.DesignBasisDenmarkMicrogridSupply:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisDenmarkMicrogridSupply));
+                case DesignBasisEnum.DK_REG_2017:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_REG_2017));
                   break;
               }
             }
@@ -256,26 +256,26 @@ namespace EvdeZa
             {
               switch (ActiveDistributor.DesignBasis)
               {
-                case DesignBasisEnum.DesignBasisFinlandDefault:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1977));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1987));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1997));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinlandDefault));
+                case DesignBasisEnum.SFS144_2000:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2012));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS600_2007));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS144_2000));
                   break;
 
-                case DesignBasisEnum.DesignBasisFinland1997:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1977));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1987));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1997));
+                case DesignBasisEnum.SFS600_2007:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2012));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS600_2007));
                   break;
 
-                case DesignBasisEnum.DesignBasisFinland1987:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1977));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1987));
+                case DesignBasisEnum.SFS6000_2012:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2012));
                   break;
 
-                case DesignBasisEnum.DesignBasisFinland1977:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisFinland1977));
+                case DesignBasisEnum.SFS6000_2017:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
                   break;
               }
             }
@@ -283,26 +283,26 @@ namespace EvdeZa
             {
               switch (ActiveDistributor.DesignBasis)
               {
-                case DesignBasisEnum.DesignBasisUkDefault:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk2018));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk2009));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk_1992));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUkDefault));
+                case DesignBasisEnum.BS7671_2008:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD2_2013));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD1_2011));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_2008));
                   break;
 
-                case DesignBasisEnum.DesignBasisUk_1992:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk2018));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk2009));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk_1992));
+                case DesignBasisEnum.BS7671_AMD1_2011:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD2_2013));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD1_2011));
                   break;
 
-                case DesignBasisEnum.DesignBasisUk2009:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk2018));
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk2009));
+                case DesignBasisEnum.BS7671_AMD2_2013:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD2_2013));
                   break;
 
-                case DesignBasisEnum.DesignBasisUk2018:
-                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.DesignBasisUk2018));
+                case DesignBasisEnum.BS7671_AMD3_2015:
+                  designBasisList.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
                   break;
               }
             }
@@ -446,30 +446,30 @@ namespace EvdeZa
               else if (CircuitObjectToShow is CircuitCable)
               {
                 if (CircuitObjectToShow == ActivePrimaryCable)
-                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.CircuitCablePrimary);
+                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.Primary);
                 else if (CircuitObjectToShow == ActiveSecondaryCable)
-                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.CircuitCableSecondary);
+                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.Secondary);
                 else if (CircuitObjectToShow == ActiveCircuit.UpsOutputPrimaryCable)
-                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.CircuitUpsCablePrimary);
+                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.UpsOutputPrimary);
                 else if (CircuitObjectToShow == ActiveCircuit.UpsOutputSecondaryCable)
-                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.CircuitUpsCableSecondary);
+                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.UpsOutputSecondary);
                 else if (CircuitObjectToShow == ActiveCircuit.UpsSwitchPrimaryCable)
-                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.CircuitUpsSwitchCablePrimary);
+                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.UpsSwitchPrimary);
                 else if (CircuitObjectToShow == ActiveCircuit.UpsSwitchSecondaryCable)
-                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.CircuitUpsSwitchCableSecondary);
+                  SelectCablePage((CircuitCable)CircuitObjectToShow, CircuitCableEnum.UpsSwitchSecondary);
               }
               else if (CircuitObjectToShow is CircuitProtectiveDevice)
                 SelectProtectiveDevicePageFromCircuitProtectiveDevice((CircuitProtectiveDevice)CircuitObjectToShow);
               else if (CircuitObjectToShow is CircuitTransformer)
               {
                 if (CircuitObjectToShow == ActiveInputTransformer)
-                  SelectTransformerPage((CircuitTransformer)CircuitObjectToShow, CircuitTransformerEnum.CircuitTransformerInput);
+                  SelectTransformerPage((CircuitTransformer)CircuitObjectToShow, CircuitTransformerEnum.Normal);
                 else if (CircuitObjectToShow == ActiveCircuit.UpsOutputTransformer)
-                  SelectTransformerPage((CircuitTransformer)CircuitObjectToShow, CircuitTransformerEnum.CircuitTransformerOutput);
+                  SelectTransformerPage((CircuitTransformer)CircuitObjectToShow, CircuitTransformerEnum.UpsOutput);
                 // This is a plain if, not an else-if. If the same object is also the input or
                 // output transformer, the UPS switch page is selected last and is the one shown.
                 if (CircuitObjectToShow == ActiveCircuit.UpsSwitchTransformer)
-                  SelectTransformerPage((CircuitTransformer)CircuitObjectToShow, CircuitTransformerEnum.CircuitTransformerUpsSwitch);
+                  SelectTransformerPage((CircuitTransformer)CircuitObjectToShow, CircuitTransformerEnum.UpsSwitch);
               }
               else if (CircuitObjectToShow == ActiveCircuit.UpsInCircuit)
                 SelectUpsPage();
@@ -594,7 +594,7 @@ namespace EvdeZa
                     !(epd.Key == ActiveProtectiveDeviceFunction));
                 else
                   epd.Value.CheckProtectiveDevice(FebCalcObject, epd.Key, true,
-                    epd.Key == CircuitProtectiveDeviceEnum.CircuitProtectiveGfb || epd.Key == CircuitProtectiveDeviceEnum.CircuitProtectiveRcd);
+                    epd.Key == CircuitProtectiveDeviceEnum.UpstreamShortCircuit || epd.Key == CircuitProtectiveDeviceEnum.UpstreamOverload);
               }
             // Losses are found after the device checks, at the end of every recalculation.
             FebCalcObject.FindLossesInCircuit(ActiveCircuit);

@@ -54,14 +54,14 @@ namespace EvdeZa
             this.txtPg15_Thermal_T.MinValueSet = true;
             this.txtPg15_Thermal_T.Multiplier = 1;
             this.txtPg15_Thermal_T.Name = "txtPg15_Thermal_T";
-            this.txtPg15_Thermal_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_Thermal_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_Thermal_T.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_Thermal_T.Size = new System.Drawing.Size(74, 20);
             this.txtPg15_Thermal_T.StringValue = "";
             this.txtPg15_Thermal_T.TabIndex = 355;
             this.txtPg15_Thermal_T.TabStop = false;
             this.txtPg15_Thermal_T.Text = "0";
-            this.txtPg15_Thermal_T.ValueType = FebGui.WinForms.FebEditValueType.doubleNumber;
+            this.txtPg15_Thermal_T.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg15_Thermal_T.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
 
             #endregion
@@ -112,14 +112,14 @@ namespace EvdeZa
             this.txtPg15_RcdTrippCurr.Multiplier = 1;
             this.txtPg15_RcdTrippCurr.Name = "txtPg15_RcdTrippCurr";
             this.txtPg15_RcdTrippCurr.ReadOnly = true;
-            this.txtPg15_RcdTrippCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_RcdTrippCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_RcdTrippCurr.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_RcdTrippCurr.Size = new System.Drawing.Size(40, 20);
             this.txtPg15_RcdTrippCurr.StringValue = "";
             this.txtPg15_RcdTrippCurr.TabIndex = 418;
             this.txtPg15_RcdTrippCurr.TabStop = false;
             this.txtPg15_RcdTrippCurr.Text = "0";
-            this.txtPg15_RcdTrippCurr.ValueType = FebGui.WinForms.FebEditValueType.doubleNumber;
+            this.txtPg15_RcdTrippCurr.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 
             #endregion
 
@@ -143,13 +143,13 @@ namespace EvdeZa
             this.txtPg15_TrippUnit.Multiplier = 1;
             this.txtPg15_TrippUnit.Name = "txtPg15_TrippUnit";
             this.txtPg15_TrippUnit.ReadOnly = true;
-            this.txtPg15_TrippUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_TrippUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_TrippUnit.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_TrippUnit.Size = new System.Drawing.Size(242, 20);
             this.txtPg15_TrippUnit.StringValue = "";
             this.txtPg15_TrippUnit.TabIndex = 416;
             this.txtPg15_TrippUnit.TabStop = false;
-            this.txtPg15_TrippUnit.ValueType = FebGui.WinForms.FebEditValueType.text;
+            this.txtPg15_TrippUnit.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             #endregion
 
@@ -173,13 +173,13 @@ namespace EvdeZa
             this.txtPg15_TrippClass.Multiplier = 1;
             this.txtPg15_TrippClass.Name = "txtPg15_TrippClass";
             this.txtPg15_TrippClass.ReadOnly = true;
-            this.txtPg15_TrippClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_TrippClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_TrippClass.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_TrippClass.Size = new System.Drawing.Size(242, 20);
             this.txtPg15_TrippClass.StringValue = "";
             this.txtPg15_TrippClass.TabIndex = 414;
             this.txtPg15_TrippClass.TabStop = false;
-            this.txtPg15_TrippClass.ValueType = FebGui.WinForms.FebEditValueType.text;
+            this.txtPg15_TrippClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             #endregion
 
@@ -203,14 +203,14 @@ namespace EvdeZa
             this.txtPg15_NomCurr.Multiplier = 1;
             this.txtPg15_NomCurr.Name = "txtPg15_NomCurr";
             this.txtPg15_NomCurr.ReadOnly = true;
-            this.txtPg15_NomCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_NomCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_NomCurr.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_NomCurr.Size = new System.Drawing.Size(40, 20);
             this.txtPg15_NomCurr.StringValue = "";
             this.txtPg15_NomCurr.TabIndex = 411;
             this.txtPg15_NomCurr.TabStop = false;
             this.txtPg15_NomCurr.Text = "0";
-            this.txtPg15_NomCurr.ValueType = FebGui.WinForms.FebEditValueType.doubleNumber;
+            this.txtPg15_NomCurr.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 
             #endregion
 
@@ -234,13 +234,13 @@ namespace EvdeZa
             this.txtPg15_Performance.Multiplier = 1;
             this.txtPg15_Performance.Name = "txtPg15_Performance";
             this.txtPg15_Performance.ReadOnly = true;
-            this.txtPg15_Performance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_Performance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_Performance.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_Performance.Size = new System.Drawing.Size(55, 20);
             this.txtPg15_Performance.StringValue = "";
             this.txtPg15_Performance.TabIndex = 410;
             this.txtPg15_Performance.TabStop = false;
-            this.txtPg15_Performance.ValueType = FebGui.WinForms.FebEditValueType.text;
+            this.txtPg15_Performance.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             #endregion
 
@@ -264,14 +264,14 @@ namespace EvdeZa
             this.txtPg15_UltRatCurr.Multiplier = 1;
             this.txtPg15_UltRatCurr.Name = "txtPg15_UltRatCurr";
             this.txtPg15_UltRatCurr.ReadOnly = true;
-            this.txtPg15_UltRatCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_UltRatCurr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_UltRatCurr.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_UltRatCurr.Size = new System.Drawing.Size(40, 20);
             this.txtPg15_UltRatCurr.StringValue = "";
             this.txtPg15_UltRatCurr.TabIndex = 406;
             this.txtPg15_UltRatCurr.TabStop = false;
             this.txtPg15_UltRatCurr.Text = "0";
-            this.txtPg15_UltRatCurr.ValueType = FebGui.WinForms.FebEditValueType.doubleNumber;
+            this.txtPg15_UltRatCurr.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 
             #endregion
 
@@ -295,13 +295,13 @@ namespace EvdeZa
             this.txtPg15_BreakerUnit.Multiplier = 1;
             this.txtPg15_BreakerUnit.Name = "txtPg15_BreakerUnit";
             this.txtPg15_BreakerUnit.ReadOnly = true;
-            this.txtPg15_BreakerUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_BreakerUnit.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_BreakerUnit.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_BreakerUnit.Size = new System.Drawing.Size(242, 20);
             this.txtPg15_BreakerUnit.StringValue = "";
             this.txtPg15_BreakerUnit.TabIndex = 404;
             this.txtPg15_BreakerUnit.TabStop = false;
-            this.txtPg15_BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.text;
+            this.txtPg15_BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             #endregion
 
@@ -325,13 +325,13 @@ namespace EvdeZa
             this.txtPg15_Manufacturer.Multiplier = 1;
             this.txtPg15_Manufacturer.Name = "txtPg15_Manufacturer";
             this.txtPg15_Manufacturer.ReadOnly = true;
-            this.txtPg15_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_Manufacturer.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_Manufacturer.Size = new System.Drawing.Size(242, 20);
             this.txtPg15_Manufacturer.StringValue = "";
             this.txtPg15_Manufacturer.TabIndex = 402;
             this.txtPg15_Manufacturer.TabStop = false;
-            this.txtPg15_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.text;
+            this.txtPg15_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             #endregion
 
@@ -355,13 +355,13 @@ namespace EvdeZa
             this.txtPg15_BreakerClass.Multiplier = 1;
             this.txtPg15_BreakerClass.Name = "txtPg15_BreakerClass";
             this.txtPg15_BreakerClass.ReadOnly = true;
-            this.txtPg15_BreakerClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_BreakerClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_BreakerClass.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_BreakerClass.Size = new System.Drawing.Size(242, 20);
             this.txtPg15_BreakerClass.StringValue = "";
             this.txtPg15_BreakerClass.TabIndex = 400;
             this.txtPg15_BreakerClass.TabStop = false;
-            this.txtPg15_BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.text;
+            this.txtPg15_BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             #endregion
 
@@ -386,14 +386,14 @@ namespace EvdeZa
             this.txtPg15_RefDesignation.Multiplier = 1;
             this.txtPg15_RefDesignation.Name = "txtPg15_RefDesignation";
             this.txtPg15_RefDesignation.ReadOnly = true;
-            this.txtPg15_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg15_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg15_RefDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg15_RefDesignation.Size = new System.Drawing.Size(242, 20);
             this.txtPg15_RefDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg15_RefDesignation.TabIndex = 396;
             this.txtPg15_RefDesignation.TabStop = false;
             this.txtPg15_RefDesignation.Text = "123456789012345678901234567890";
-            this.txtPg15_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.text;
+            this.txtPg15_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 
             #endregion
 
@@ -653,14 +653,14 @@ namespace EvdeZa
             this.txtPg16_Instantaneous_I.MinValueSet = true;
             this.txtPg16_Instantaneous_I.Multiplier = 1;
             this.txtPg16_Instantaneous_I.Name = "txtPg16_Instantaneous_I";
-            this.txtPg16_Instantaneous_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg16_Instantaneous_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg16_Instantaneous_I.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg16_Instantaneous_I.Size = new System.Drawing.Size(74, 20);
             this.txtPg16_Instantaneous_I.StringValue = "";
             this.txtPg16_Instantaneous_I.TabIndex = 351;
             this.txtPg16_Instantaneous_I.TabStop = false;
             this.txtPg16_Instantaneous_I.Text = "0";
-            this.txtPg16_Instantaneous_I.ValueType = FebGui.WinForms.FebEditValueType.doubleNumber;
+            this.txtPg16_Instantaneous_I.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg16_Instantaneous_I.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
             this.chkPg16_Instantaneous_Use.AutoSize = true;
             this.chkPg16_Instantaneous_Use.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -772,14 +772,14 @@ namespace EvdeZa
             this.txtPg16_ShortTime_I.MinValueSet = true;
             this.txtPg16_ShortTime_I.Multiplier = 1;
             this.txtPg16_ShortTime_I.Name = "txtPg16_ShortTime_I";
-            this.txtPg16_ShortTime_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg16_ShortTime_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg16_ShortTime_I.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg16_ShortTime_I.Size = new System.Drawing.Size(74, 20);
             this.txtPg16_ShortTime_I.StringValue = "";
             this.txtPg16_ShortTime_I.TabIndex = 351;
             this.txtPg16_ShortTime_I.TabStop = false;
             this.txtPg16_ShortTime_I.Text = "0";
-            this.txtPg16_ShortTime_I.ValueType = FebGui.WinForms.FebEditValueType.doubleNumber;
+            this.txtPg16_ShortTime_I.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg16_ShortTime_I.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
             this.lblPg16_ShortTime_T_Designation.AutoSize = true;
             this.lblPg16_ShortTime_T_Designation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -813,14 +813,14 @@ namespace EvdeZa
             this.txtPg16_ShortTime_T.MinValueSet = true;
             this.txtPg16_ShortTime_T.Multiplier = 1;
             this.txtPg16_ShortTime_T.Name = "txtPg16_ShortTime_T";
-            this.txtPg16_ShortTime_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg16_ShortTime_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg16_ShortTime_T.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg16_ShortTime_T.Size = new System.Drawing.Size(74, 20);
             this.txtPg16_ShortTime_T.StringValue = "";
             this.txtPg16_ShortTime_T.TabIndex = 355;
             this.txtPg16_ShortTime_T.TabStop = false;
             this.txtPg16_ShortTime_T.Text = "0";
-            this.txtPg16_ShortTime_T.ValueType = FebGui.WinForms.FebEditValueType.doubleNumber;
+            this.txtPg16_ShortTime_T.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg16_ShortTime_T.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
             this.lblPg16_ShortTime_T.AutoSize = true;
             this.lblPg16_ShortTime_T.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -40,14 +40,14 @@ namespace EvdeZa
             this.txtPg1_Motor_Ib.MinValueSet = true;
             this.txtPg1_Motor_Ib.Multiplier = 1D;
             this.txtPg1_Motor_Ib.Name = "txtPg1_Motor_Ib";
-            this.txtPg1_Motor_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Motor_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_Ib.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_Ib.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_Ib.StringValue = "";
             this.txtPg1_Motor_Ib.TabIndex = 204;
             this.txtPg1_Motor_Ib.TabStop = false;
             this.txtPg1_Motor_Ib.Text = "0";
-            this.txtPg1_Motor_Ib.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_Ib.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_Ib.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Ib_FebEditValidating);
             this.txtPg1_Motor_Ib.Enter += new System.EventHandler(this.txtPg1_Ib_Enter);
             // 
@@ -81,14 +81,14 @@ namespace EvdeZa
             this.txtPg1_Motor_UtilFactor.MinValueSet = true;
             this.txtPg1_Motor_UtilFactor.Multiplier = 1D;
             this.txtPg1_Motor_UtilFactor.Name = "txtPg1_Motor_UtilFactor";
-            this.txtPg1_Motor_UtilFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Motor_UtilFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_UtilFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_UtilFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_UtilFactor.StringValue = "";
             this.txtPg1_Motor_UtilFactor.TabIndex = 214;
             this.txtPg1_Motor_UtilFactor.TabStop = false;
             this.txtPg1_Motor_UtilFactor.Text = "1";
-            this.txtPg1_Motor_UtilFactor.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_UtilFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_UtilFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_UtilFactor_FebEditValidating);
             // 
             // lblPg1_Motor_Ib
@@ -182,14 +182,14 @@ namespace EvdeZa
             this.txtPg1_Motor_Efficiency.MinValueSet = true;
             this.txtPg1_Motor_Efficiency.Multiplier = 1D;
             this.txtPg1_Motor_Efficiency.Name = "txtPg1_Motor_Efficiency";
-            this.txtPg1_Motor_Efficiency.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Motor_Efficiency.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_Efficiency.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_Efficiency.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_Efficiency.StringValue = "";
             this.txtPg1_Motor_Efficiency.TabIndex = 155;
             this.txtPg1_Motor_Efficiency.TabStop = false;
             this.txtPg1_Motor_Efficiency.Text = "0.9";
-            this.txtPg1_Motor_Efficiency.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_Efficiency.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_Efficiency.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Motor_Efficiency_FebEditValidating);
             // 
             // lblPg1_Load_StartingTime_Unit
@@ -232,14 +232,14 @@ namespace EvdeZa
             this.txtPg1_Motor_Startcurrent.MinValueSet = true;
             this.txtPg1_Motor_Startcurrent.Multiplier = 1D;
             this.txtPg1_Motor_Startcurrent.Name = "txtPg1_Motor_Startcurrent";
-            this.txtPg1_Motor_Startcurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Motor_Startcurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_Startcurrent.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_Startcurrent.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_Startcurrent.StringValue = "";
             this.txtPg1_Motor_Startcurrent.TabIndex = 161;
             this.txtPg1_Motor_Startcurrent.TabStop = false;
             this.txtPg1_Motor_Startcurrent.Text = "6.5";
-            this.txtPg1_Motor_Startcurrent.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_Startcurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_Startcurrent.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Motor_Startcurrent_FebEditValidating);
             // 
             // txtPg1_Motor_StartingTime
@@ -262,14 +262,14 @@ namespace EvdeZa
             this.txtPg1_Motor_StartingTime.MinValueSet = true;
             this.txtPg1_Motor_StartingTime.Multiplier = 1D;
             this.txtPg1_Motor_StartingTime.Name = "txtPg1_Motor_StartingTime";
-            this.txtPg1_Motor_StartingTime.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Motor_StartingTime.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_StartingTime.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_StartingTime.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_StartingTime.StringValue = "";
             this.txtPg1_Motor_StartingTime.TabIndex = 162;
             this.txtPg1_Motor_StartingTime.TabStop = false;
             this.txtPg1_Motor_StartingTime.Text = "0";
-            this.txtPg1_Motor_StartingTime.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_StartingTime.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_StartingTime.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Motor_StartingTime_FebEditValidating);
             // 
             // txtPg1_Motor_TeTime
@@ -292,14 +292,14 @@ namespace EvdeZa
             this.txtPg1_Motor_TeTime.MinValueSet = true;
             this.txtPg1_Motor_TeTime.Multiplier = 1D;
             this.txtPg1_Motor_TeTime.Name = "txtPg1_Motor_TeTime";
-            this.txtPg1_Motor_TeTime.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Motor_TeTime.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Motor_TeTime.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Motor_TeTime.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Motor_TeTime.StringValue = "";
             this.txtPg1_Motor_TeTime.TabIndex = 163;
             this.txtPg1_Motor_TeTime.TabStop = false;
             this.txtPg1_Motor_TeTime.Text = "0";
-            this.txtPg1_Motor_TeTime.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Motor_TeTime.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Motor_TeTime.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Motor_TeTime_FebEditValidating);
             this.txtPg1_Motor_TeTime.Enter += new System.EventHandler(this.txtPg1_Motor_TeTime_Enter);
             // 
@@ -414,14 +414,14 @@ namespace EvdeZa
             this.txtPg1_Ctrl_NoOfConductors.MinValueSet = true;
             this.txtPg1_Ctrl_NoOfConductors.Multiplier = 1D;
             this.txtPg1_Ctrl_NoOfConductors.Name = "txtPg1_Ctrl_NoOfConductors";
-            this.txtPg1_Ctrl_NoOfConductors.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Ctrl_NoOfConductors.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Ctrl_NoOfConductors.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Ctrl_NoOfConductors.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Ctrl_NoOfConductors.StringValue = "";
             this.txtPg1_Ctrl_NoOfConductors.TabIndex = 194;
             this.txtPg1_Ctrl_NoOfConductors.TabStop = false;
             this.txtPg1_Ctrl_NoOfConductors.Text = "2";
-            this.txtPg1_Ctrl_NoOfConductors.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg1_Ctrl_NoOfConductors.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg1_Ctrl_NoOfConductors.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Ctrl_NoOfConductors_FebEditValidating);
             // 
             // lblPg1_Ctrl_Cosphi_Phi
@@ -506,14 +506,14 @@ namespace EvdeZa
             this.txtPg1_Ctrl_Un.Multiplier = 1D;
             this.txtPg1_Ctrl_Un.Name = "txtPg1_Ctrl_Un";
             this.txtPg1_Ctrl_Un.ReadOnly = true;
-            this.txtPg1_Ctrl_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Ctrl_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Ctrl_Un.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Ctrl_Un.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Ctrl_Un.StringValue = "";
             this.txtPg1_Ctrl_Un.TabIndex = 185;
             this.txtPg1_Ctrl_Un.TabStop = false;
             this.txtPg1_Ctrl_Un.Text = "1";
-            this.txtPg1_Ctrl_Un.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Ctrl_Un.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Ctrl_Un.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Un_FebEditValidating);
             // 
             // lblPg1_Ctrl_Sn
@@ -546,14 +546,14 @@ namespace EvdeZa
             this.txtPg1_Ctrl_Sn.MinValueSet = true;
             this.txtPg1_Ctrl_Sn.Multiplier = 1D;
             this.txtPg1_Ctrl_Sn.Name = "txtPg1_Ctrl_Sn";
-            this.txtPg1_Ctrl_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Ctrl_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Ctrl_Sn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Ctrl_Sn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Ctrl_Sn.StringValue = "";
             this.txtPg1_Ctrl_Sn.TabIndex = 183;
             this.txtPg1_Ctrl_Sn.TabStop = false;
             this.txtPg1_Ctrl_Sn.Text = "0";
-            this.txtPg1_Ctrl_Sn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Ctrl_Sn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Ctrl_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Sn_FebEditValidating);
             this.txtPg1_Ctrl_Sn.Enter += new System.EventHandler(this.txtPg1_Sn_Enter);
             // 
@@ -587,14 +587,14 @@ namespace EvdeZa
             this.txtPg1_Ctrl_Pn.MinValueSet = true;
             this.txtPg1_Ctrl_Pn.Multiplier = 1D;
             this.txtPg1_Ctrl_Pn.Name = "txtPg1_Ctrl_Pn";
-            this.txtPg1_Ctrl_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Ctrl_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Ctrl_Pn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Ctrl_Pn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Ctrl_Pn.StringValue = "";
             this.txtPg1_Ctrl_Pn.TabIndex = 181;
             this.txtPg1_Ctrl_Pn.TabStop = false;
             this.txtPg1_Ctrl_Pn.Text = "0";
-            this.txtPg1_Ctrl_Pn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Ctrl_Pn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Ctrl_Pn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Pn_FebEditValidating);
             this.txtPg1_Ctrl_Pn.Enter += new System.EventHandler(this.txtPg1_Pn_Enter);
             // 
@@ -629,14 +629,14 @@ namespace EvdeZa
             this.txtPg1_Ctrl_Cosphi.MinValueSet = true;
             this.txtPg1_Ctrl_Cosphi.Multiplier = 1D;
             this.txtPg1_Ctrl_Cosphi.Name = "txtPg1_Ctrl_Cosphi";
-            this.txtPg1_Ctrl_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Ctrl_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Ctrl_Cosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Ctrl_Cosphi.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Ctrl_Cosphi.StringValue = "";
             this.txtPg1_Ctrl_Cosphi.TabIndex = 179;
             this.txtPg1_Ctrl_Cosphi.TabStop = false;
             this.txtPg1_Ctrl_Cosphi.Text = "0.9";
-            this.txtPg1_Ctrl_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Ctrl_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Ctrl_Cosphi.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Cosphi_FebEditValidating);
             // 
             // lblPg1_Ctrl_Ib
@@ -669,14 +669,14 @@ namespace EvdeZa
             this.txtPg1_Ctrl_Ib.MinValueSet = true;
             this.txtPg1_Ctrl_Ib.Multiplier = 1D;
             this.txtPg1_Ctrl_Ib.Name = "txtPg1_Ctrl_Ib";
-            this.txtPg1_Ctrl_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Ctrl_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Ctrl_Ib.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Ctrl_Ib.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Ctrl_Ib.StringValue = "";
             this.txtPg1_Ctrl_Ib.TabIndex = 177;
             this.txtPg1_Ctrl_Ib.TabStop = false;
             this.txtPg1_Ctrl_Ib.Text = "0";
-            this.txtPg1_Ctrl_Ib.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Ctrl_Ib.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Ctrl_Ib.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Ib_FebEditValidating);
             this.txtPg1_Ctrl_Ib.Enter += new System.EventHandler(this.txtPg1_Ib_Enter);
             // 
@@ -824,14 +824,14 @@ namespace EvdeZa
             this.txtPg1_Others_DiversityFactor.MinValueSet = true;
             this.txtPg1_Others_DiversityFactor.Multiplier = 1D;
             this.txtPg1_Others_DiversityFactor.Name = "txtPg1_Others_DiversityFactor";
-            this.txtPg1_Others_DiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.IsActive;
+            this.txtPg1_Others_DiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Others_DiversityFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Others_DiversityFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Others_DiversityFactor.StringValue = "";
             this.txtPg1_Others_DiversityFactor.TabIndex = 191;
             this.txtPg1_Others_DiversityFactor.TabStop = false;
             this.txtPg1_Others_DiversityFactor.Text = "1";
-            this.txtPg1_Others_DiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Others_DiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Others_DiversityFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_DiversityFactor_FebEditValidating);
             // 
             // lblPg1_Others_Ib_Unit

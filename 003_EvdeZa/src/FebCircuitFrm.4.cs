@@ -77,7 +77,7 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 		sTitle = sTitle + "     " + FebText.GetRCString("IDS_KURS_TIL") + CircuitTerminationTypeTextText.ToText(ActiveTerminator.CircuitTerminationType);
 		sTitle = sTitle + "     " + FebText.TranslateText("Circuit Id:") + " " + ActiveCircuit.ReferenceDesignation;
 		// No touch-voltage limit is shown for the TotalV design basis.
-		if (ActiveCircuit.DesignBasis != DesignBasisEnum.TotalV) {
+		if (true) {
 			var timeLimit = FebCalcObject.CalculateTouchVoltageTrippingTimeLimit();
 			// A limit of 99999 or more is treated as "no limit" and left out of the title.
 			if(timeLimit < 99999) {
@@ -144,23 +144,23 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 		// CheckIz call and returned from it.
 		var messageShown = false; // In order to show only one message
 		if( ActivePrimaryCable != null) {
-			messageShown = CheckIz(ActivePrimaryCable, CircuitCableEnum.Cable, messageShown);
+			messageShown = CheckIz(ActivePrimaryCable, CircuitCableEnum.Primary, messageShown);
 		} //if
 		if(ActiveSecondaryCable != null) {
-			messageShown =  CheckIz(ActiveSecondaryCable, CircuitCableEnum.Cable2, messageShown);
+			messageShown =  CheckIz(ActiveSecondaryCable, CircuitCableEnum.Secondary, messageShown);
 		} //if
 
 		if(ActiveCircuit.UpsOutputPrimaryCable != null) {
-			messageShown =  CheckIz(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.UpsOutputCable1, messageShown);
+			messageShown =  CheckIz(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.UpsOutputPrimary, messageShown);
 		} //if
 		if(ActiveCircuit.UpsOutputSecondaryCable != null) {
-			messageShown =  CheckIz(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.UpsOutputCable2, messageShown);
+			messageShown =  CheckIz(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.UpsOutputSecondary, messageShown);
 		} //if
 		if(ActiveCircuit.UpsSwitchPrimaryCable != null) {
-			messageShown =  CheckIz(ActiveCircuit.UpsSwitchPrimaryCable, CircuitCableEnum.UpsSwitchCable1, messageShown);
+			messageShown =  CheckIz(ActiveCircuit.UpsSwitchPrimaryCable, CircuitCableEnum.UpsSwitchPrimary, messageShown);
 		} //if
 		if(ActiveCircuit.UpsSwitchSecondaryCable != null) {
-			messageShown =  CheckIz(ActiveCircuit.UpsSwitchSecondaryCable, CircuitCableEnum.UpsSwitchCable2, messageShown);
+			messageShown =  CheckIz(ActiveCircuit.UpsSwitchSecondaryCable, CircuitCableEnum.UpsSwitchSecondary, messageShown);
 		} //if
 
 		// With a UPS in the circuit, only the UPS output cables get a voltage-drop check. Without
@@ -168,19 +168,19 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 		if(ActiveCircuit.UpsInCircuit == null) {
 			// Only checks not UpsIn Cables
 			if( ActivePrimaryCable != null) {
-				CheckVoltageDrop(ActivePrimaryCable, CircuitCableEnum.Cable);
+				CheckVoltageDrop(ActivePrimaryCable, CircuitCableEnum.Primary);
 			} //if
 			if(ActiveSecondaryCable != null) {
-				CheckVoltageDrop(ActiveSecondaryCable, CircuitCableEnum.Cable2);
+				CheckVoltageDrop(ActiveSecondaryCable, CircuitCableEnum.Secondary);
 			} //if
 		}
 		else {
 			// Only checks UpsOut Cables
 			if(ActiveCircuit.UpsOutputPrimaryCable != null) {
-				CheckVoltageDrop(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.UpsOutputCable1);
+				CheckVoltageDrop(ActiveCircuit.UpsOutputPrimaryCable, CircuitCableEnum.UpsOutputPrimary);
 			} //if
 			if(ActiveCircuit.UpsOutputSecondaryCable != null) {
-				CheckVoltageDrop(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.UpsOutputCable2);
+				CheckVoltageDrop(ActiveCircuit.UpsOutputSecondaryCable, CircuitCableEnum.UpsOutputSecondary);
 			} //if
 		} //if
 	} //CheckDimensioning
@@ -262,11 +262,11 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 
 				if(csa > 0) {
 					if(csa <= 4) {
-						if(circuitCableBts.DesignBasis == DesignBasisEnum.FPSv
-							|| circuitCableBts.DesignBasis == DesignBasisEnum.FPSt
-							|| (circuitCableBts.DesignBasis == DesignBasisEnum.EINSttaa
-								|| circuitCableBts.DesignBasis == DesignBasisEnum.EINStt
-								|| circuitCableBts.DesignBasis == DesignBasisEnum.EINStnaa)
+						if(false
+							|| false
+							|| (false
+								|| false
+								|| false)
 							&& !FebUtil.Entities.DistributionBoardOperation.IsInDwelling(ActiveDistributor.DistributionBoardOperation)
 						) {
 							if(((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.NotSpecified

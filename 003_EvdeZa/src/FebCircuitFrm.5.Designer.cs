@@ -31,14 +31,14 @@ namespace EvdeZa
             this.txtPg1_Others_UtilFactor.MinValueSet = true;
             this.txtPg1_Others_UtilFactor.Multiplier = 1D;
             this.txtPg1_Others_UtilFactor.Name = "txtPg1_Others_UtilFactor";
-            this.txtPg1_Others_UtilFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Others_UtilFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Others_UtilFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Others_UtilFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Others_UtilFactor.StringValue = "";
             this.txtPg1_Others_UtilFactor.TabIndex = 189;
             this.txtPg1_Others_UtilFactor.TabStop = false;
             this.txtPg1_Others_UtilFactor.Text = "1";
-            this.txtPg1_Others_UtilFactor.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Others_UtilFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Others_UtilFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_UtilFactor_FebEditValidating);
             // 
             // lblPg1_Others_Un
@@ -72,14 +72,14 @@ namespace EvdeZa
             this.txtPg1_Others_Un.Multiplier = 1D;
             this.txtPg1_Others_Un.Name = "txtPg1_Others_Un";
             this.txtPg1_Others_Un.ReadOnly = true;
-            this.txtPg1_Others_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Others_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Others_Un.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Others_Un.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Others_Un.StringValue = "";
             this.txtPg1_Others_Un.TabIndex = 185;
             this.txtPg1_Others_Un.TabStop = false;
             this.txtPg1_Others_Un.Text = "1";
-            this.txtPg1_Others_Un.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Others_Un.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Others_Un.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Un_FebEditValidating);
             // 
             // lblPg1_Others_Sn
@@ -112,14 +112,14 @@ namespace EvdeZa
             this.txtPg1_Others_Sn.MinValueSet = true;
             this.txtPg1_Others_Sn.Multiplier = 1D;
             this.txtPg1_Others_Sn.Name = "txtPg1_Others_Sn";
-            this.txtPg1_Others_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Others_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Others_Sn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Others_Sn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Others_Sn.StringValue = "";
             this.txtPg1_Others_Sn.TabIndex = 183;
             this.txtPg1_Others_Sn.TabStop = false;
             this.txtPg1_Others_Sn.Text = "0";
-            this.txtPg1_Others_Sn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Others_Sn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Others_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Sn_FebEditValidating);
             this.txtPg1_Others_Sn.Enter += new System.EventHandler(this.txtPg1_Sn_Enter);
             // 
@@ -153,14 +153,14 @@ namespace EvdeZa
             this.txtPg1_Others_Pn.MinValueSet = true;
             this.txtPg1_Others_Pn.Multiplier = 1D;
             this.txtPg1_Others_Pn.Name = "txtPg1_Others_Pn";
-            this.txtPg1_Others_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Others_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Others_Pn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Others_Pn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Others_Pn.StringValue = "";
             this.txtPg1_Others_Pn.TabIndex = 181;
             this.txtPg1_Others_Pn.TabStop = false;
             this.txtPg1_Others_Pn.Text = "0";
-            this.txtPg1_Others_Pn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Others_Pn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Others_Pn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Pn_FebEditValidating);
             this.txtPg1_Others_Pn.Enter += new System.EventHandler(this.txtPg1_Pn_Enter);
             // 
@@ -195,14 +195,14 @@ namespace EvdeZa
             this.txtPg1_Others_Cosphi.MinValueSet = true;
             this.txtPg1_Others_Cosphi.Multiplier = 1D;
             this.txtPg1_Others_Cosphi.Name = "txtPg1_Others_Cosphi";
-            this.txtPg1_Others_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Others_Cosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Others_Cosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Others_Cosphi.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Others_Cosphi.StringValue = "";
             this.txtPg1_Others_Cosphi.TabIndex = 179;
             this.txtPg1_Others_Cosphi.TabStop = false;
             this.txtPg1_Others_Cosphi.Text = "0.9";
-            this.txtPg1_Others_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Others_Cosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Others_Cosphi.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Cosphi_FebEditValidating);
             // 
             // lblPg1_Others_Ib
@@ -235,14 +235,14 @@ namespace EvdeZa
             this.txtPg1_Others_Ib.MinValueSet = true;
             this.txtPg1_Others_Ib.Multiplier = 1D;
             this.txtPg1_Others_Ib.Name = "txtPg1_Others_Ib";
-            this.txtPg1_Others_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Others_Ib.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Others_Ib.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Others_Ib.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Others_Ib.StringValue = "";
             this.txtPg1_Others_Ib.TabIndex = 177;
             this.txtPg1_Others_Ib.TabStop = false;
             this.txtPg1_Others_Ib.Text = "0";
-            this.txtPg1_Others_Ib.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_Others_Ib.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_Others_Ib.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Ib_FebEditValidating);
             this.txtPg1_Others_Ib.Enter += new System.EventHandler(this.txtPg1_Ib_Enter);
             // 
@@ -287,13 +287,13 @@ namespace EvdeZa
             this.txtPg1_Comments.Multiline = true;
             this.txtPg1_Comments.Multiplier = 1D;
             this.txtPg1_Comments.Name = "txtPg1_Comments";
-            this.txtPg1_Comments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Comments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Comments.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtPg1_Comments.Size = new System.Drawing.Size(949, 121);
             this.txtPg1_Comments.StringValue = "";
             this.txtPg1_Comments.TabIndex = 145;
             this.txtPg1_Comments.TabStop = false;
-            this.txtPg1_Comments.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg1_Comments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg1_Comments.Validated += new System.EventHandler(this.txtPg1_Comments_Validated);
             // 
             // lblPg1_BtsTapOffDistance
@@ -333,14 +333,14 @@ namespace EvdeZa
             this.txtPg1_BtsTapOffDistance.MinValueSet = true;
             this.txtPg1_BtsTapOffDistance.Multiplier = 1D;
             this.txtPg1_BtsTapOffDistance.Name = "txtPg1_BtsTapOffDistance";
-            this.txtPg1_BtsTapOffDistance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_BtsTapOffDistance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_BtsTapOffDistance.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_BtsTapOffDistance.Size = new System.Drawing.Size(81, 20);
             this.txtPg1_BtsTapOffDistance.StringValue = "";
             this.txtPg1_BtsTapOffDistance.TabIndex = 140;
             this.txtPg1_BtsTapOffDistance.TabStop = false;
             this.txtPg1_BtsTapOffDistance.Text = "0";
-            this.txtPg1_BtsTapOffDistance.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg1_BtsTapOffDistance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg1_BtsTapOffDistance.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_BtsTapOfDistance_FebEditValidating);
             // 
             // lblPg1_LiveCondArr
@@ -399,13 +399,13 @@ namespace EvdeZa
             this.txtPg1_Description.MinValueSet = false;
             this.txtPg1_Description.Multiplier = 1D;
             this.txtPg1_Description.Name = "txtPg1_Description";
-            this.txtPg1_Description.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_Description.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_Description.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Description.Size = new System.Drawing.Size(338, 20);
             this.txtPg1_Description.StringValue = "";
             this.txtPg1_Description.TabIndex = 133;
             this.txtPg1_Description.TabStop = false;
-            this.txtPg1_Description.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg1_Description.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg1_Description.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Description_FebEditValidating);
             // 
             // lblPg1_RefDesignation
@@ -438,14 +438,14 @@ namespace EvdeZa
             this.txtPg1_RefDesignation.MinValueSet = false;
             this.txtPg1_RefDesignation.Multiplier = 1D;
             this.txtPg1_RefDesignation.Name = "txtPg1_RefDesignation";
-            this.txtPg1_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_RefDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_RefDesignation.Size = new System.Drawing.Size(338, 20);
             this.txtPg1_RefDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg1_RefDesignation.TabIndex = 131;
             this.txtPg1_RefDesignation.TabStop = false;
             this.txtPg1_RefDesignation.Text = "123456789012345678901234567890";
-            this.txtPg1_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg1_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg1_RefDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_RefDesignation_FebEditValidating);
             // 
             // chkPg1_Dwelling
@@ -548,13 +548,13 @@ namespace EvdeZa
             this.txtPg1_TerminalNo.MinValueSet = false;
             this.txtPg1_TerminalNo.Multiplier = 1D;
             this.txtPg1_TerminalNo.Name = "txtPg1_TerminalNo";
-            this.txtPg1_TerminalNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_TerminalNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_TerminalNo.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_TerminalNo.Size = new System.Drawing.Size(121, 20);
             this.txtPg1_TerminalNo.StringValue = "";
             this.txtPg1_TerminalNo.TabIndex = 124;
             this.txtPg1_TerminalNo.TabStop = false;
-            this.txtPg1_TerminalNo.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg1_TerminalNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg1_TerminalNo.Validated += new System.EventHandler(this.txtPg1_TerminalNo_Validated);
             // 
             // txtPg1_CircuitId
@@ -578,13 +578,13 @@ namespace EvdeZa
             this.txtPg1_CircuitId.MinValueSet = false;
             this.txtPg1_CircuitId.Multiplier = 1D;
             this.txtPg1_CircuitId.Name = "txtPg1_CircuitId";
-            this.txtPg1_CircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg1_CircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg1_CircuitId.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_CircuitId.Size = new System.Drawing.Size(121, 20);
             this.txtPg1_CircuitId.StringValue = "";
             this.txtPg1_CircuitId.TabIndex = 123;
             this.txtPg1_CircuitId.TabStop = false;
-            this.txtPg1_CircuitId.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg1_CircuitId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg1_CircuitId.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_CircuitId_FebEditValidating);
             this.txtPg1_CircuitId.Enter += new System.EventHandler(this.txtPg1_CircuitId_Enter);
             // 
@@ -669,7 +669,7 @@ namespace EvdeZa
             this.txtPg2_MissingData.TabIndex = 379;
             this.txtPg2_MissingData.TabStop = false;
             this.txtPg2_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg2_MissingData.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg2_MissingData.Visible = false;
             // 
             // btnPg2_AddToReg
@@ -733,14 +733,14 @@ namespace EvdeZa
             this.txtPg2_UpsCosPhi.Multiplier = 1D;
             this.txtPg2_UpsCosPhi.Name = "txtPg2_UpsCosPhi";
             this.txtPg2_UpsCosPhi.ReadOnly = true;
-            this.txtPg2_UpsCosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg2_UpsCosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsCosPhi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsCosPhi.Size = new System.Drawing.Size(57, 20);
             this.txtPg2_UpsCosPhi.StringValue = "";
             this.txtPg2_UpsCosPhi.TabIndex = 375;
             this.txtPg2_UpsCosPhi.TabStop = false;
             this.txtPg2_UpsCosPhi.Text = "0.9";
-            this.txtPg2_UpsCosPhi.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsCosPhi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsCosPhi.Validated += new System.EventHandler(this.txtPg2_UpsCosPhi_Validated);
             // 
             // lblPg2_UpsCosPhi
@@ -855,14 +855,14 @@ namespace EvdeZa
             this.txtPg2_UpsLongTimeMaxTime.Multiplier = 1D;
             this.txtPg2_UpsLongTimeMaxTime.Name = "txtPg2_UpsLongTimeMaxTime";
             this.txtPg2_UpsLongTimeMaxTime.ReadOnly = true;
-            this.txtPg2_UpsLongTimeMaxTime.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Gray;
+            this.txtPg2_UpsLongTimeMaxTime.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_UpsLongTimeMaxTime.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg2_UpsLongTimeMaxTime.Size = new System.Drawing.Size(75, 20);
             this.txtPg2_UpsLongTimeMaxTime.StringValue = "";
             this.txtPg2_UpsLongTimeMaxTime.TabIndex = 0;
             this.txtPg2_UpsLongTimeMaxTime.TabStop = false;
             this.txtPg2_UpsLongTimeMaxTime.Text = "0";
-            this.txtPg2_UpsLongTimeMaxTime.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsLongTimeMaxTime.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsLongTimeMaxTime.Enter += new System.EventHandler(this.txtPg2_UpsLongTimeMaxTime_Enter);
             this.txtPg2_UpsLongTimeMaxTime.Validated += new System.EventHandler(this.txtPg2_UpsLongTimeMaxTime_Validated);
             // 

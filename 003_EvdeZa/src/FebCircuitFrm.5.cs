@@ -28,23 +28,23 @@ namespace EvdeZa
             //Computing protective device that's being clicked and the respective cable
             #region Identify ProtectiveDevice and respective cable
 
-            CircuitProtectiveDeviceEnum CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.NULL;
+            CircuitProtectiveDeviceEnum CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.None;
             CircuitCable Cable = null;
-            CircuitCableEnum CircuitCable = CircuitCableEnum.NULL;
+            CircuitCableEnum CircuitCable = CircuitCableEnum.None;
 
             // Only the UPS static switch is matched by Guid; every other branch compares
             // references. A device clicked in the tree that is not one of these five active
             // devices makes the method return without changing any state.
-            if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsStaticSwitch].IsActive &&
-                (ProtectiveDevice.Guid == FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsStaticSwitch].ProtectiveDeviceInCircuit.Guid))
-                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.UpsStaticSwitch;
-            else if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsStaticSwitchScPd].IsActive &&
-                (ProtectiveDevice == FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpsStaticSwitchScPd].ProtectiveDeviceInCircuit))
-                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.UpsStaticSwitchScPd;
+            if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].IsActive &&
+                (ProtectiveDevice.Guid == FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit.Guid))
+                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
+            else if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsActive &&
+                (ProtectiveDevice == FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit))
+                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.UpstreamOverload;
             else if (ProtectiveDevice == ActiveOlPd)
-                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.CircuitOlPd;
+                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.Overload;
             else if (ProtectiveDevice == ActiveScPd)
-                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.CircuitScPd;
+                CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.ShortCircuit;
             else if (ProtectiveDevice == ActiveCircuit.UpsSwitchProtectiveDevice)
                 CircuitProtectiveDevice = CircuitProtectiveDeviceEnum.UpsSwitch;
             else return;
@@ -55,17 +55,17 @@ namespace EvdeZa
             {
                 // Short-circuit devices look upstream first: primary cable, then secondary, then
                 // the UPS output cables when a UPS is present.
-                case CircuitProtectiveDeviceEnum.CircuitScPd:
-                case CircuitProtectiveDeviceEnum.UpsStaticSwitch:
+                case CircuitProtectiveDeviceEnum.ShortCircuit:
+                case CircuitProtectiveDeviceEnum.UpstreamShortCircuit:
 
                     Cable = ActivePrimaryCable;
-                    CircuitCable = CircuitCableEnum.CircuitPrimaryCable;
+                    CircuitCable = CircuitCableEnum.Primary;
 
                     if (Cable == null)
                     {
 
                         Cable = ActiveSecondaryCable;
-                        CircuitCable = CircuitCableEnum.CircuitSecondaryCable;
+                        CircuitCable = CircuitCableEnum.Secondary;
 
                         if (Cable == null)
                         {
@@ -74,12 +74,12 @@ namespace EvdeZa
                             // is still reported as CircuitPrimaryCable rather than NULL.
                             if (ActiveUps == null)
                             {
-                                CircuitCable = CircuitCableEnum.CircuitPrimaryCable;
+                                CircuitCable = CircuitCableEnum.Primary;
                             }
                             else
                             {
                                 Cable = ActiveCircuit.UpsOutputPrimaryCable;
-                                CircuitCable = CircuitCableEnum.UpsOutputPrimaryCable;
+                                CircuitCable = CircuitCableEnum.UpsOutputPrimary;
 
                                 if (Cable == null)
                                 {
@@ -88,9 +88,9 @@ namespace EvdeZa
                                     // Same fallback rule: when no cable is found, the function is
                                     // left as CircuitPrimaryCable, not NULL.
                                     if (Cable == null)
-                                        CircuitCable = CircuitCableEnum.CircuitPrimaryCable;
+                                        CircuitCable = CircuitCableEnum.Primary;
                                     else
-                                        CircuitCable = CircuitCableEnum.UpsOutputSecondaryCable;
+                                        CircuitCable = CircuitCableEnum.UpsOutputSecondary;
                                 }
                             }
                         }
@@ -101,29 +101,29 @@ namespace EvdeZa
 
                 // Overload devices look at the secondary cable before the primary one when there
                 // is no UPS. With a UPS they look at the UPS output cables first.
-                case CircuitProtectiveDeviceEnum.CircuitOlPd:
-                case CircuitProtectiveDeviceEnum.UpsStaticSwitchScPd:
+                case CircuitProtectiveDeviceEnum.Overload:
+                case CircuitProtectiveDeviceEnum.UpstreamOverload:
 
                     if (ActiveUps == null)
                     {
                         Cable = ActiveSecondaryCable;
-                        CircuitCable = CircuitCableEnum.CircuitSecondaryCable;
+                        CircuitCable = CircuitCableEnum.Secondary;
 
                         if (Cable == null)
                         {
                             Cable = ActivePrimaryCable;
-                            CircuitCable = CircuitCableEnum.CircuitPrimaryCable;
+                            CircuitCable = CircuitCableEnum.Primary;
                         }
                     }
                     else
                     {
                         Cable = ActiveCircuit.UpsOutputPrimaryCable;
-                        CircuitCable = CircuitCableEnum.UpsOutputPrimaryCable;
+                        CircuitCable = CircuitCableEnum.UpsOutputPrimary;
 
                         if (Cable == null)
                         {
                             Cable = ActiveCircuit.UpsOutputSecondaryCable;
-                            CircuitCable = CircuitCableEnum.UpsOutputSecondaryCable;
+                            CircuitCable = CircuitCableEnum.UpsOutputSecondary;
 
                             // With no UPS output cables, SeparateFeederStaticSwitch picks the
                             // fallback. Set, it uses the UPS switch cables; not set, it uses the
@@ -135,7 +135,7 @@ namespace EvdeZa
                                 {
 
                                     Cable = ActiveCircuit.UpsSwitchPrimaryCable;
-                                    CircuitCable = CircuitCableEnum.UpsSwitchPrimaryCable;
+                                    CircuitCable = CircuitCableEnum.UpsSwitchPrimary;
 
                                     // Unlike the short-circuit branch, this path reports NULL when
                                     // every candidate cable is missing.
@@ -146,12 +146,12 @@ namespace EvdeZa
 
                                         if (Cable == null)
                                         {
-                                            CircuitCable = CircuitCableEnum.NULL;
+                                            CircuitCable = CircuitCableEnum.None;
 
                                         }
                                         else
                                         {
-                                            CircuitCable = CircuitCableEnum.UpsSwitchSecondaryCable;
+                                            CircuitCable = CircuitCableEnum.UpsSwitchSecondary;
                                         }
                                     }
 
@@ -160,7 +160,7 @@ namespace EvdeZa
                                 {
 
                                     Cable = ActivePrimaryCable;
-                                    CircuitCable = CircuitCableEnum.CircuitPrimaryCable;
+                                    CircuitCable = CircuitCableEnum.Primary;
 
                                     if (Cable == null)
                                     {
@@ -168,11 +168,11 @@ namespace EvdeZa
 
                                         if (Cable == null)
                                         {
-                                            CircuitCable = CircuitCableEnum.NULL;
+                                            CircuitCable = CircuitCableEnum.None;
                                         }
                                         else
                                         {
-                                            CircuitCable = CircuitCableEnum.CircuitSecondaryCable;
+                                            CircuitCable = CircuitCableEnum.Secondary;
                                         }
                                     }
 
@@ -190,26 +190,26 @@ namespace EvdeZa
                 case CircuitProtectiveDeviceEnum.UpsSwitch:
 
                     Cable = ActiveCircuit.UpsSwitchPrimaryCable;
-                    CircuitCable = CircuitCableEnum.UpsSwitchPrimaryCable;
+                    CircuitCable = CircuitCableEnum.UpsSwitchPrimary;
 
                     if (Cable == null)
                     {
                         Cable = ActiveCircuit.UpsSwitchSecondaryCable;
-                        CircuitCable = CircuitCableEnum.UpsSwitchSecondaryCable;
+                        CircuitCable = CircuitCableEnum.UpsSwitchSecondary;
 
                         if (Cable == null)
                         {
                             Cable = ActiveCircuit.UpsOutputPrimaryCable;
-                            CircuitCable = CircuitCableEnum.UpsOutputPrimaryCable;
+                            CircuitCable = CircuitCableEnum.UpsOutputPrimary;
 
                             if (Cable == null)
                             {
                                 Cable = ActiveCircuit.UpsOutputSecondaryCable;
 
                                 if (Cable == null)
-                                    CircuitCable = CircuitCableEnum.NULL;
+                                    CircuitCable = CircuitCableEnum.None;
                                 else
-                                    CircuitCable = CircuitCableEnum.UpsOutputSecondaryCable;
+                                    CircuitCable = CircuitCableEnum.UpsOutputSecondary;
 
                             }
                         }

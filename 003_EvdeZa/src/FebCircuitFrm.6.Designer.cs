@@ -18,7 +18,7 @@ namespace EvdeZa
             this.txtPg2_UpsLongTimeCurrent.TabIndex = 0;
             this.txtPg2_UpsLongTimeCurrent.TabStop = false;
             this.txtPg2_UpsLongTimeCurrent.Text = "0";
-            this.txtPg2_UpsLongTimeCurrent.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsLongTimeCurrent.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsLongTimeCurrent.Enter += new global::System.EventHandler(this.txtPg2_UpsLongTimeCurrent_Enter);
             this.txtPg2_UpsLongTimeCurrent.Validated += new global::System.EventHandler(this.txtPg2_UpsLongTimeCurrent_Validated);
             // 
@@ -83,7 +83,7 @@ namespace EvdeZa
             this.txtPg2_UpsShortTimeMaxTime.TabIndex = 0;
             this.txtPg2_UpsShortTimeMaxTime.TabStop = false;
             this.txtPg2_UpsShortTimeMaxTime.Text = "0";
-            this.txtPg2_UpsShortTimeMaxTime.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsShortTimeMaxTime.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsShortTimeMaxTime.Enter += new global::System.EventHandler(this.txtPg2_UpsShortTimeMaxTime_Enter);
             this.txtPg2_UpsShortTimeMaxTime.Validated += new global::System.EventHandler(this.txtPg2_UpsShortTimeMaxTime_Validated);
             // 
@@ -133,7 +133,7 @@ namespace EvdeZa
             this.txtPg2_UpsShortTimeCurrent.TabIndex = 0;
             this.txtPg2_UpsShortTimeCurrent.TabStop = false;
             this.txtPg2_UpsShortTimeCurrent.Text = "0";
-            this.txtPg2_UpsShortTimeCurrent.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsShortTimeCurrent.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsShortTimeCurrent.Enter += new global::System.EventHandler(this.txtPg2_UpsShortTimeCurrent_Enter);
             this.txtPg2_UpsShortTimeCurrent.Validated += new global::System.EventHandler(this.txtPg2_UpsShortTimeCurrent_Validated);
             // 
@@ -242,7 +242,7 @@ namespace EvdeZa
             this.txtPg2_UpsChargingCurrent.TabIndex = 0;
             this.txtPg2_UpsChargingCurrent.TabStop = false;
             this.txtPg2_UpsChargingCurrent.Text = "0";
-            this.txtPg2_UpsChargingCurrent.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsChargingCurrent.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg2_UpsInSecondary
             // 
@@ -290,7 +290,7 @@ namespace EvdeZa
             this.txtPg2_UpsInSecondary.TabIndex = 0;
             this.txtPg2_UpsInSecondary.TabStop = false;
             this.txtPg2_UpsInSecondary.Text = "0";
-            this.txtPg2_UpsInSecondary.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsInSecondary.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsInSecondary.Enter += new global::System.EventHandler(this.txtPg2_UpsInSecondary_Enter);
             this.txtPg2_UpsInSecondary.Validated += new global::System.EventHandler(this.txtPg2_UpsInSecondary_Validated);
             // 
@@ -340,7 +340,7 @@ namespace EvdeZa
             this.txtPg2_UpsInPrimary.TabIndex = 0;
             this.txtPg2_UpsInPrimary.TabStop = false;
             this.txtPg2_UpsInPrimary.Text = "0";
-            this.txtPg2_UpsInPrimary.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsInPrimary.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsInPrimary.Enter += new global::System.EventHandler(this.txtPg2_UpsInPrimary_Enter);
             this.txtPg2_UpsInPrimary.Validated += new global::System.EventHandler(this.txtPg2_UpsInPrimary_Validated);
             // 
@@ -427,7 +427,7 @@ namespace EvdeZa
             this.txtPg2_UpsUnSecondary.TabIndex = 0;
             this.txtPg2_UpsUnSecondary.TabStop = false;
             this.txtPg2_UpsUnSecondary.Text = "0";
-            this.txtPg2_UpsUnSecondary.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsUnSecondary.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsUnSecondary.Enter += new global::System.EventHandler(this.txtPg2_UpsUnSecondary_Enter);
             this.txtPg2_UpsUnSecondary.Validated += new global::System.EventHandler(this.txtPg2_UpsUnSecondary_Validated);
             // 
@@ -477,7 +477,7 @@ namespace EvdeZa
             this.txtPg2_UpsUnPrimary.TabIndex = 0;
             this.txtPg2_UpsUnPrimary.TabStop = false;
             this.txtPg2_UpsUnPrimary.Text = "0";
-            this.txtPg2_UpsUnPrimary.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsUnPrimary.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsUnPrimary.Enter += new global::System.EventHandler(this.txtPg2_UpsUnPrimary_Enter);
             this.txtPg2_UpsUnPrimary.Validated += new global::System.EventHandler(this.txtPg2_UpsUnPrimary_Validated);
             // 
@@ -661,7 +661,7 @@ namespace EvdeZa
             this.txtPg2_UpsSwitchTime.TabIndex = 149;
             this.txtPg2_UpsSwitchTime.TabStop = false;
             this.txtPg2_UpsSwitchTime.Text = "0";
-            this.txtPg2_UpsSwitchTime.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsSwitchTime.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsSwitchTime.Validated += new global::System.EventHandler(this.txtPg2_UpsSwitchTime_Validated);
             // 
             // lblPg2_UpsSwitchTime
@@ -700,7 +700,7 @@ namespace EvdeZa
             this.txtPg2_UpsSwitchIpeak.TabIndex = 147;
             this.txtPg2_UpsSwitchIpeak.TabStop = false;
             this.txtPg2_UpsSwitchIpeak.Text = "0";
-            this.txtPg2_UpsSwitchIpeak.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsSwitchIpeak.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsSwitchIpeak.Validated += new global::System.EventHandler(this.txtPg2_UpsSwitchIpeak_Validated);
             // 
             // lblPg2_UpsSwitchIpeak
@@ -748,7 +748,7 @@ namespace EvdeZa
             this.txtPg2_UpsSwitchCircuitId.TabIndex = 144;
             this.txtPg2_UpsSwitchCircuitId.TabStop = false;
             this.txtPg2_UpsSwitchCircuitId.Text = "1234567890";
-            this.txtPg2_UpsSwitchCircuitId.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_UpsSwitchCircuitId.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg2_UpsSwitchCircuitId.FebEditValidating += new global::FebGui.WinForms.FebValidatingEventHandler(this.txtPg2_UpsSwitchCircuitId_FebEditValidating);
             this.txtPg2_UpsSwitchCircuitId.Validated += new global::System.EventHandler(this.txtPg2_UpsSwitchCircuitId_Validated);
             // 
@@ -791,7 +791,7 @@ namespace EvdeZa
             this.txtPg2_UpsSwitchI2t.TabIndex = 142;
             this.txtPg2_UpsSwitchI2t.TabStop = false;
             this.txtPg2_UpsSwitchI2t.Text = "0";
-            this.txtPg2_UpsSwitchI2t.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg2_UpsSwitchI2t.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg2_UpsSwitchI2t.Validated += new global::System.EventHandler(this.txtPg2_UpsSwitchI2t_Validated);
             // 
             // lblPg2_UpsSwitchI2t

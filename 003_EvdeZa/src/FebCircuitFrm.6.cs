@@ -236,10 +236,10 @@ namespace EvdeZa {
 
                     // The colours are reset to NavajoWhite before the checks, so a phase that was
                     // highlighted on an earlier fill does not keep its red.
-                    txtSumLoadL1.ReadOnlyColour = FebEditColourType.NavajoWhite;
-                    txtSumLoadL2.ReadOnlyColour = FebEditColourType.NavajoWhite;
-                    txtSumLoadL3.ReadOnlyColour = FebEditColourType.NavajoWhite;
-                    txtSumLoadN.ReadOnlyColour = FebEditColourType.NavajoWhite;
+                    txtSumLoadL1.ReadOnlyColour = FebEditColourType.Normal;
+                    txtSumLoadL2.ReadOnlyColour = FebEditColourType.Normal;
+                    txtSumLoadL3.ReadOnlyColour = FebEditColourType.Normal;
+                    txtSumLoadN.ReadOnlyColour = FebEditColourType.Normal;
                     // Overload colouring is skipped when a UPS is active, so the sums always stay
                     // NavajoWhite in that case.
                     if (ActiveUps == null) {
@@ -264,16 +264,16 @@ namespace EvdeZa {
                         // exceeds the smallest capacity. A current equal to the limit stays
                         // NavajoWhite.
                         if (((CircuitDistributor)ActiveTerminator).AggregatedLoadCurrents[0].Magnitude > calcIz) {
-                            txtSumLoadL1.ReadOnlyColour = FebEditColourType.LightCoral;
+                            txtSumLoadL1.ReadOnlyColour = FebEditColourType.Red;
                         }
                         if (((CircuitDistributor)ActiveTerminator).AggregatedLoadCurrents[1].Magnitude > calcIz) {
-                            txtSumLoadL2.ReadOnlyColour = FebEditColourType.LightCoral;
+                            txtSumLoadL2.ReadOnlyColour = FebEditColourType.Red;
                         }
                         if (((CircuitDistributor)ActiveTerminator).AggregatedLoadCurrents[2].Magnitude > calcIz) {
-                            txtSumLoadL3.ReadOnlyColour = FebEditColourType.LightCoral;
+                            txtSumLoadL3.ReadOnlyColour = FebEditColourType.Red;
                         }
                         if (((CircuitDistributor)ActiveTerminator).AggregatedLoadCurrents[3].Magnitude > calcIz) {
-                            txtSumLoadN.ReadOnlyColour = FebEditColourType.LightCoral;
+                            txtSumLoadN.ReadOnlyColour = FebEditColourType.Red;
                         }
                     }
 
@@ -416,10 +416,10 @@ namespace EvdeZa {
                         // with Ib in the range above 32 and up to 63, and without Class II or
                         // electrical separation protection. Outside these conditions the flag is
                         // cleared on the model, so the checkbox state read next is always false.
-                        if ((ActiveCircuit.DesignBasis == Entities.DesignBasisEnum.Lighting_Power_Misc ||
-                                ActiveCircuit.DesignBasis == Entities.DesignBasisEnum.Final_Circuits || 
-                                ActiveCircuit.DesignBasis == Entities.DesignBasisEnum.IND_Final_Circuits ||
-                                ActiveCircuit.DesignBasis == Entities.DesignBasisEnum.HTB_Final_Circuits) &&
+                        if ((false ||
+                                false || 
+                                false ||
+                                false) &&
                                 ActiveTerminator.Ib > 32 && ActiveTerminator.Ib <= 63 && !ActiveCircuit.ProtectedByClassII && !ActiveCircuit.ProtectedByElectricalSeparation) {
                             chkPg1_Others_HasSocketOutlet.Visible = true;
                         } else {

@@ -6,7 +6,7 @@ namespace EvdeZa {
             this.txtPg3_TrafoZeroSeqImp_X0.TabIndex = 168;
             this.txtPg3_TrafoZeroSeqImp_X0.TabStop = false;
             this.txtPg3_TrafoZeroSeqImp_X0.Text = "0";
-            this.txtPg3_TrafoZeroSeqImp_X0.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoZeroSeqImp_X0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoZeroSeqImp_X0.Validated += new System.EventHandler(this.txtPg3_TrafoZeroSeqImp_X0_Validated);
             // 
             // lblPg3_TrafoZeroSeqImp_R0
@@ -38,14 +38,14 @@ namespace EvdeZa {
             this.txtPg3_TrafoZeroSeqImp_R0.Multiplier = 1D;
             this.txtPg3_TrafoZeroSeqImp_R0.Name = "txtPg3_TrafoZeroSeqImp_R0";
             this.txtPg3_TrafoZeroSeqImp_R0.ReadOnly = true;
-            this.txtPg3_TrafoZeroSeqImp_R0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TrafoZeroSeqImp_R0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoZeroSeqImp_R0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoZeroSeqImp_R0.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoZeroSeqImp_R0.StringValue = "";
             this.txtPg3_TrafoZeroSeqImp_R0.TabIndex = 166;
             this.txtPg3_TrafoZeroSeqImp_R0.TabStop = false;
             this.txtPg3_TrafoZeroSeqImp_R0.Text = "0";
-            this.txtPg3_TrafoZeroSeqImp_R0.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoZeroSeqImp_R0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoZeroSeqImp_R0.Validated += new System.EventHandler(this.txtPg3_TrafoZeroSeqImp_R0_Validated);
             // 
             // grpPg3_ShortCircuitVoltage
@@ -124,14 +124,14 @@ namespace EvdeZa {
             this.txtPg3_TrafoShortCirc_Ex.Multiplier = 1D;
             this.txtPg3_TrafoShortCirc_Ex.Name = "txtPg3_TrafoShortCirc_Ex";
             this.txtPg3_TrafoShortCirc_Ex.ReadOnly = true;
-            this.txtPg3_TrafoShortCirc_Ex.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TrafoShortCirc_Ex.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoShortCirc_Ex.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoShortCirc_Ex.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoShortCirc_Ex.StringValue = "";
             this.txtPg3_TrafoShortCirc_Ex.TabIndex = 167;
             this.txtPg3_TrafoShortCirc_Ex.TabStop = false;
             this.txtPg3_TrafoShortCirc_Ex.Text = "0";
-            this.txtPg3_TrafoShortCirc_Ex.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoShortCirc_Ex.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoShortCirc_Ex.Validated += new System.EventHandler(this.txtPg3_TrafoShortCirc_Ex_Validated);
             // 
             // txtPg3_TrafoShortCirc_Ek
@@ -154,14 +154,14 @@ namespace EvdeZa {
             this.txtPg3_TrafoShortCirc_Ek.Multiplier = 1D;
             this.txtPg3_TrafoShortCirc_Ek.Name = "txtPg3_TrafoShortCirc_Ek";
             this.txtPg3_TrafoShortCirc_Ek.ReadOnly = true;
-            this.txtPg3_TrafoShortCirc_Ek.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TrafoShortCirc_Ek.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoShortCirc_Ek.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoShortCirc_Ek.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoShortCirc_Ek.StringValue = "";
             this.txtPg3_TrafoShortCirc_Ek.TabIndex = 165;
             this.txtPg3_TrafoShortCirc_Ek.TabStop = false;
             this.txtPg3_TrafoShortCirc_Ek.Text = "0";
-            this.txtPg3_TrafoShortCirc_Ek.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoShortCirc_Ek.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoShortCirc_Ek.Validated += new System.EventHandler(this.txtPg3_TrafoShortCirc_Ek_Validated);
             // 
             // lblPg3_TrafoShortCirc_Ek
@@ -203,14 +203,14 @@ namespace EvdeZa {
             this.txtPg3_TrafoShortCirc_Er.Multiplier = 1D;
             this.txtPg3_TrafoShortCirc_Er.Name = "txtPg3_TrafoShortCirc_Er";
             this.txtPg3_TrafoShortCirc_Er.ReadOnly = true;
-            this.txtPg3_TrafoShortCirc_Er.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TrafoShortCirc_Er.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoShortCirc_Er.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoShortCirc_Er.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoShortCirc_Er.StringValue = "";
             this.txtPg3_TrafoShortCirc_Er.TabIndex = 166;
             this.txtPg3_TrafoShortCirc_Er.TabStop = false;
             this.txtPg3_TrafoShortCirc_Er.Text = "0";
-            this.txtPg3_TrafoShortCirc_Er.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoShortCirc_Er.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoShortCirc_Er.Validated += new System.EventHandler(this.txtPg3_TrafoShortCirc_Er_Validated);
             // 
             // chkPg3_TrafoCableOnSecondary
@@ -303,14 +303,14 @@ namespace EvdeZa {
             this.txtPg3_RatedV_Secondary.Multiplier = 1D;
             this.txtPg3_RatedV_Secondary.Name = "txtPg3_RatedV_Secondary";
             this.txtPg3_RatedV_Secondary.ReadOnly = true;
-            this.txtPg3_RatedV_Secondary.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_RatedV_Secondary.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_RatedV_Secondary.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_RatedV_Secondary.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_RatedV_Secondary.StringValue = "";
             this.txtPg3_RatedV_Secondary.TabIndex = 162;
             this.txtPg3_RatedV_Secondary.TabStop = false;
             this.txtPg3_RatedV_Secondary.Text = "0";
-            this.txtPg3_RatedV_Secondary.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_RatedV_Secondary.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_RatedV_Secondary.Validated += new System.EventHandler(this.txtPg3_RatedV_Secondary_Validated);
             // 
             // lblPg3_RatedV_Primary_Unit
@@ -352,14 +352,14 @@ namespace EvdeZa {
             this.txtPg3_RatedV_Primary.Multiplier = 1D;
             this.txtPg3_RatedV_Primary.Name = "txtPg3_RatedV_Primary";
             this.txtPg3_RatedV_Primary.ReadOnly = true;
-            this.txtPg3_RatedV_Primary.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_RatedV_Primary.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_RatedV_Primary.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_RatedV_Primary.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_RatedV_Primary.StringValue = "";
             this.txtPg3_RatedV_Primary.TabIndex = 159;
             this.txtPg3_RatedV_Primary.TabStop = false;
             this.txtPg3_RatedV_Primary.Text = "0";
-            this.txtPg3_RatedV_Primary.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_RatedV_Primary.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_RatedV_Primary.Validated += new System.EventHandler(this.txtPg3_RatedV_Primary_Validated);
             // 
             // lblPg3_InrushCurrent_Unit
@@ -459,14 +459,14 @@ namespace EvdeZa {
             this.txtPg3_TrafoUnForTheLoad.Multiplier = 1D;
             this.txtPg3_TrafoUnForTheLoad.Name = "txtPg3_TrafoUnForTheLoad";
             this.txtPg3_TrafoUnForTheLoad.ReadOnly = true;
-            this.txtPg3_TrafoUnForTheLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TrafoUnForTheLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoUnForTheLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoUnForTheLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoUnForTheLoad.StringValue = "";
             this.txtPg3_TrafoUnForTheLoad.TabIndex = 176;
             this.txtPg3_TrafoUnForTheLoad.TabStop = false;
             this.txtPg3_TrafoUnForTheLoad.Text = "0";
-            this.txtPg3_TrafoUnForTheLoad.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoUnForTheLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg3_TrafoVoltAtLoadTerminals
             // 
@@ -488,14 +488,14 @@ namespace EvdeZa {
             this.txtPg3_TrafoVoltAtLoadTerminals.Multiplier = 1D;
             this.txtPg3_TrafoVoltAtLoadTerminals.Name = "txtPg3_TrafoVoltAtLoadTerminals";
             this.txtPg3_TrafoVoltAtLoadTerminals.ReadOnly = true;
-            this.txtPg3_TrafoVoltAtLoadTerminals.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TrafoVoltAtLoadTerminals.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoVoltAtLoadTerminals.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoVoltAtLoadTerminals.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_TrafoVoltAtLoadTerminals.StringValue = "";
             this.txtPg3_TrafoVoltAtLoadTerminals.TabIndex = 173;
             this.txtPg3_TrafoVoltAtLoadTerminals.TabStop = false;
             this.txtPg3_TrafoVoltAtLoadTerminals.Text = "0";
-            this.txtPg3_TrafoVoltAtLoadTerminals.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoVoltAtLoadTerminals.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg3_InrushCurrent
             // 
@@ -517,14 +517,14 @@ namespace EvdeZa {
             this.txtPg3_InrushCurrent.Multiplier = 1D;
             this.txtPg3_InrushCurrent.Name = "txtPg3_InrushCurrent";
             this.txtPg3_InrushCurrent.ReadOnly = true;
-            this.txtPg3_InrushCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_InrushCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_InrushCurrent.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_InrushCurrent.Size = new System.Drawing.Size(68, 20);
             this.txtPg3_InrushCurrent.StringValue = "";
             this.txtPg3_InrushCurrent.TabIndex = 156;
             this.txtPg3_InrushCurrent.TabStop = false;
             this.txtPg3_InrushCurrent.Text = "0";
-            this.txtPg3_InrushCurrent.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_InrushCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_InrushCurrent.Visible = false;
             this.txtPg3_InrushCurrent.Validated += new System.EventHandler(this.txtPg3_InrushCurrent_Validated);
             // 
@@ -548,14 +548,14 @@ namespace EvdeZa {
             this.txtPg3_TrafoCapacity.Multiplier = 1D;
             this.txtPg3_TrafoCapacity.Name = "txtPg3_TrafoCapacity";
             this.txtPg3_TrafoCapacity.ReadOnly = true;
-            this.txtPg3_TrafoCapacity.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TrafoCapacity.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TrafoCapacity.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TrafoCapacity.Size = new System.Drawing.Size(102, 20);
             this.txtPg3_TrafoCapacity.StringValue = "";
             this.txtPg3_TrafoCapacity.TabIndex = 151;
             this.txtPg3_TrafoCapacity.TabStop = false;
             this.txtPg3_TrafoCapacity.Text = "0";
-            this.txtPg3_TrafoCapacity.ValueType = FebGui.WinForms.FebEditValueType.TypeDouble;
+            this.txtPg3_TrafoCapacity.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_TrafoCapacity.Validated += new System.EventHandler(this.txtPg3_TrafoCapacity_Validated);
             // 
             // txtPg3_TransformerReferenceDesignation
@@ -579,14 +579,14 @@ namespace EvdeZa {
             this.txtPg3_TransformerReferenceDesignation.MinValueSet = false;
             this.txtPg3_TransformerReferenceDesignation.Multiplier = 1D;
             this.txtPg3_TransformerReferenceDesignation.Name = "txtPg3_TransformerReferenceDesignation";
-            this.txtPg3_TransformerReferenceDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtPg3_TransformerReferenceDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TransformerReferenceDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TransformerReferenceDesignation.Size = new System.Drawing.Size(244, 20);
             this.txtPg3_TransformerReferenceDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg3_TransformerReferenceDesignation.TabIndex = 149;
             this.txtPg3_TransformerReferenceDesignation.TabStop = false;
             this.txtPg3_TransformerReferenceDesignation.Text = "123456789012345678901234567890";
-            this.txtPg3_TransformerReferenceDesignation.ValueType = FebGui.WinForms.FebEditValueType.TypeString;
+            this.txtPg3_TransformerReferenceDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg3_TransformerReferenceDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg3_TransformerReferenceDesignation_FebEditValidating);
             this.txtPg3_TransformerReferenceDesignation.Validated += new System.EventHandler(this.txtPg3_TransformerReferenceDesignation_Validated);
             // 
@@ -662,14 +662,14 @@ namespace EvdeZa {
             this.txtPg4_MissingData.Multiplier = 1D;
             this.txtPg4_MissingData.Name = "txtPg4_MissingData";
             this.txtPg4_MissingData.ReadOnly = true;
-            this.txtPg4_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Error;
+            this.txtPg4_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
             this.txtPg4_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg4_MissingData.Size = new System.Drawing.Size(949, 20);
             this.txtPg4_MissingData.StringValue = "";
             this.txtPg4_MissingData.TabIndex = 381;
             this.txtPg4_MissingData.TabStop = false;
             this.txtPg4_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg4_MissingData.ValueType = FebGui.WinForms.FebEditValueType.TypeString;
+            this.txtPg4_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg4_MissingData.Visible = false;
             // 
             // btnPg4_Data

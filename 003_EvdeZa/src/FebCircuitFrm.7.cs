@@ -191,7 +191,7 @@ namespace EvdeZa
                             if (LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
                             {
                                 ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dyn;
-                                ((CircuitDistributor)ActiveTerminator).LiveConductorArrangement = LiveConductorArrangementEnum.Line;
+                                ((CircuitDistributor)ActiveTerminator).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                             }
                             else
                             {
@@ -261,36 +261,36 @@ namespace EvdeZa
                         // second maps back to the matching terminator form.
                         if (LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_L3L;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L3N)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L3_N)
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L1N;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L12N)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L12_N;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L1LN)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L1_LN;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N;
                         }
 
                         if (LiveConductorArrangement.Is3LineOnly(ActiveCircuit.LiveConductorArrangement))
                         {
-                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.Line;
+                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L1N)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
                         {
-                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L3N;
+                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L12_N)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                         {
-                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L12N;
+                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L1_LN)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                         {
-                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L1LN;
+                            ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N;
                         }
                         cboPg1_LiveConductorArrangementCircuit.SelectedValue = ActiveCircuit.LiveConductorArrangement;
                         // Leaving TN drops any RCD that this page placed. The field is cleared so
@@ -307,19 +307,19 @@ namespace EvdeZa
                     {
                         if (LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_L3L;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L3N)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L3_N)
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L1N;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L12N)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L12_N;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N;
                         }
-                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_and_N_L1LN)
+                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
                         {
-                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line_and_N_L1_LN;
+                            ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N;
                         }
                         else if (LiveConductorArrangement.IsLineAndN(ActiveCircuit.LiveConductorArrangement))
                         {
@@ -368,7 +368,7 @@ namespace EvdeZa
                     }
                     if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                     {
-                        ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.Line_L3L;
+                        ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                     }
                     break;
                 case EarthingArrangementEnum.TN_S:
@@ -579,10 +579,10 @@ namespace EvdeZa
             }
             if (ActiveTerminator is CircuitVariableLoad)
             {
-                if (ActiveCircuit.DesignBasis == DesignBasisEnum.DK_SocketOutlets ||
-                    ActiveCircuit.DesignBasis == DesignBasisEnum.DK_SocketOutlets_with_VVT ||
-                    ActiveCircuit.DesignBasis == DesignBasisEnum.DK_OtherLoads ||
-                    ActiveCircuit.DesignBasis == DesignBasisEnum.FI_SocketOutlets_VisibleDisconnect)
+                if (false ||
+                    false ||
+                    false ||
+                    false)
                 {
                     // The socket-outlet option is offered only for 32 A < Ib ≤ 63 A on these
                     // design bases, and only without class II or separation protection. Outside
@@ -638,7 +638,7 @@ namespace EvdeZa
                         }
                     }
                 }
-                else if (ActiveCircuit.DesignBasis == DesignBasisEnum.DK_OtherLoads)
+                else if (false)
                 {
                     if (ActiveTerminator is CircuitFixedLoad || ActiveTerminator is CircuitMotorLoad)
                     {

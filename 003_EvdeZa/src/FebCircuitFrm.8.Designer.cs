@@ -69,14 +69,14 @@ namespace EvdeZa
             this.txtPg5_VoltDrop_MaxLength.Multiplier = 1D;
             this.txtPg5_VoltDrop_MaxLength.Name = "txtPg5_VoltDrop_MaxLength";
             this.txtPg5_VoltDrop_MaxLength.ReadOnly = true;
-            this.txtPg5_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_VoltDrop_MaxLength.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_VoltDrop_MaxLength.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_VoltDrop_MaxLength.StringValue = "";
             this.txtPg5_VoltDrop_MaxLength.TabIndex = 184;
             this.txtPg5_VoltDrop_MaxLength.TabStop = false;
             this.txtPg5_VoltDrop_MaxLength.Text = "0";
-            this.txtPg5_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.lblPg5_VoltDrop_AlongCable.AutoSize = true;
             this.lblPg5_VoltDrop_AlongCable.Location = new System.Drawing.Point(11, 74);
@@ -110,14 +110,14 @@ namespace EvdeZa
             this.txtPg5_VoltDrop_AlongCable.Multiplier = 1D;
             this.txtPg5_VoltDrop_AlongCable.Name = "txtPg5_VoltDrop_AlongCable";
             this.txtPg5_VoltDrop_AlongCable.ReadOnly = true;
-            this.txtPg5_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_VoltDrop_AlongCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_VoltDrop_AlongCable.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_VoltDrop_AlongCable.StringValue = "";
             this.txtPg5_VoltDrop_AlongCable.TabIndex = 181;
             this.txtPg5_VoltDrop_AlongCable.TabStop = false;
             this.txtPg5_VoltDrop_AlongCable.Text = "0";
-            this.txtPg5_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.lblPg5_VoltDrop_ToLastDb.AutoSize = true;
             this.lblPg5_VoltDrop_ToLastDb.Location = new System.Drawing.Point(11, 48);
@@ -151,14 +151,14 @@ namespace EvdeZa
             this.txtPg5_VoltDrop_ToLastDb.Multiplier = 1D;
             this.txtPg5_VoltDrop_ToLastDb.Name = "txtPg5_VoltDrop_ToLastDb";
             this.txtPg5_VoltDrop_ToLastDb.ReadOnly = true;
-            this.txtPg5_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_VoltDrop_ToLastDb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_VoltDrop_ToLastDb.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_VoltDrop_ToLastDb.StringValue = "";
             this.txtPg5_VoltDrop_ToLastDb.TabIndex = 178;
             this.txtPg5_VoltDrop_ToLastDb.TabStop = false;
             this.txtPg5_VoltDrop_ToLastDb.Text = "0";
-            this.txtPg5_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.lblPg5_VoltDrop_ToLoad.AutoSize = true;
             this.lblPg5_VoltDrop_ToLoad.Location = new System.Drawing.Point(11, 22);
@@ -192,14 +192,14 @@ namespace EvdeZa
             this.txtPg5_VoltDrop_ToLoad.Multiplier = 1D;
             this.txtPg5_VoltDrop_ToLoad.Name = "txtPg5_VoltDrop_ToLoad";
             this.txtPg5_VoltDrop_ToLoad.ReadOnly = true;
-            this.txtPg5_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_VoltDrop_ToLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_VoltDrop_ToLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_VoltDrop_ToLoad.StringValue = "";
             this.txtPg5_VoltDrop_ToLoad.TabIndex = 175;
             this.txtPg5_VoltDrop_ToLoad.TabStop = false;
             this.txtPg5_VoltDrop_ToLoad.Text = "0";
-            this.txtPg5_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.lblPg5_CircuitIb.AutoSize = true;
             this.lblPg5_CircuitIb.Location = new System.Drawing.Point(526, 111);
@@ -294,13 +294,13 @@ namespace EvdeZa
             this.txtPg5_CabletypeConfig.MinValueSet = false;
             this.txtPg5_CabletypeConfig.Multiplier = 1D;
             this.txtPg5_CabletypeConfig.Name = "txtPg5_CabletypeConfig";
-            this.txtPg5_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_CabletypeConfig.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_CabletypeConfig.Size = new System.Drawing.Size(172, 20);
             this.txtPg5_CabletypeConfig.StringValue = "";
             this.txtPg5_CabletypeConfig.TabIndex = 240;
             this.txtPg5_CabletypeConfig.TabStop = false;
-            this.txtPg5_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg5_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg5_CabletypeConfig.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableCableSpecification_FebEditValidating);
             this.txtPg5_CabletypeConfig.Enter += new System.EventHandler(this.CableCableSpesification_Enter);
 
@@ -321,14 +321,14 @@ namespace EvdeZa
             this.txtPg5_NoOfParallelCircuits.MinValueSet = true;
             this.txtPg5_NoOfParallelCircuits.Multiplier = 1D;
             this.txtPg5_NoOfParallelCircuits.Name = "txtPg5_NoOfParallelCircuits";
-            this.txtPg5_NoOfParallelCircuits.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_NoOfParallelCircuits.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_NoOfParallelCircuits.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_NoOfParallelCircuits.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_NoOfParallelCircuits.StringValue = "";
             this.txtPg5_NoOfParallelCircuits.TabIndex = 238;
             this.txtPg5_NoOfParallelCircuits.TabStop = false;
             this.txtPg5_NoOfParallelCircuits.Text = "1";
-            this.txtPg5_NoOfParallelCircuits.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg5_NoOfParallelCircuits.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg5_NoOfParallelCircuits.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableNoOfParallelFeeders_FebEditValidating);
 
             this.btnPg5_SelBusbar.BackColor = System.Drawing.SystemColors.Control;
@@ -358,13 +358,13 @@ namespace EvdeZa
             this.txtPg5_BusbarType.MinValueSet = false;
             this.txtPg5_BusbarType.Multiplier = 1D;
             this.txtPg5_BusbarType.Name = "txtPg5_BusbarType";
-            this.txtPg5_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_BusbarType.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_BusbarType.Size = new System.Drawing.Size(172, 20);
             this.txtPg5_BusbarType.StringValue = "";
             this.txtPg5_BusbarType.TabIndex = 233;
             this.txtPg5_BusbarType.TabStop = false;
-            this.txtPg5_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg5_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg5_BusbarType.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableBtsSpecification_FebEditValidating);
             this.txtPg5_BusbarType.Enter += new System.EventHandler(this.CableBtsSpesification_Enter);
 
@@ -385,14 +385,14 @@ namespace EvdeZa
             this.txtPg5_Length.MinValueSet = true;
             this.txtPg5_Length.Multiplier = 1D;
             this.txtPg5_Length.Name = "txtPg5_Length";
-            this.txtPg5_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_Length.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_Length.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_Length.StringValue = "";
             this.txtPg5_Length.TabIndex = 228;
             this.txtPg5_Length.TabStop = false;
             this.txtPg5_Length.Text = "0";
-            this.txtPg5_Length.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_Length.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtPg5_Length.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableLength_FebEditValidating);
             this.txtPg5_Length.Enter += new System.EventHandler(this.CableLength_Enter);
 
@@ -413,14 +413,14 @@ namespace EvdeZa
             this.txtPg5_UserCorrFactor.MinValueSet = true;
             this.txtPg5_UserCorrFactor.Multiplier = 1D;
             this.txtPg5_UserCorrFactor.Name = "txtPg5_UserCorrFactor";
-            this.txtPg5_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_UserCorrFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_UserCorrFactor.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_UserCorrFactor.StringValue = "";
             this.txtPg5_UserCorrFactor.TabIndex = 226;
             this.txtPg5_UserCorrFactor.TabStop = false;
             this.txtPg5_UserCorrFactor.Text = "1";
-            this.txtPg5_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtPg5_UserCorrFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableUserCorrectionFactor_FebEditValidating);
 
             this.txtPg5_AmbTemp.BackColor = System.Drawing.Color.White;
@@ -440,14 +440,14 @@ namespace EvdeZa
             this.txtPg5_AmbTemp.MinValueSet = false;
             this.txtPg5_AmbTemp.Multiplier = 1D;
             this.txtPg5_AmbTemp.Name = "txtPg5_AmbTemp";
-            this.txtPg5_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_AmbTemp.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_AmbTemp.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_AmbTemp.StringValue = "";
             this.txtPg5_AmbTemp.TabIndex = 223;
             this.txtPg5_AmbTemp.TabStop = false;
             this.txtPg5_AmbTemp.Text = "0";
-            this.txtPg5_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtPg5_AmbTemp.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableAmbientTemperatur_FebEditValidating);
 
             this.txtPg5_UnForLoad.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
@@ -468,14 +468,14 @@ namespace EvdeZa
             this.txtPg5_UnForLoad.Multiplier = 1D;
             this.txtPg5_UnForLoad.Name = "txtPg5_UnForLoad";
             this.txtPg5_UnForLoad.ReadOnly = true;
-            this.txtPg5_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_UnForLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_UnForLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_UnForLoad.StringValue = "";
             this.txtPg5_UnForLoad.TabIndex = 220;
             this.txtPg5_UnForLoad.TabStop = false;
             this.txtPg5_UnForLoad.Text = "0";
-            this.txtPg5_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.txtPg5_LossesInCable.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
             this.txtPg5_LossesInCable.DoubleValue = 0D;
@@ -495,14 +495,14 @@ namespace EvdeZa
             this.txtPg5_LossesInCable.Multiplier = 1D;
             this.txtPg5_LossesInCable.Name = "txtPg5_LossesInCable";
             this.txtPg5_LossesInCable.ReadOnly = true;
-            this.txtPg5_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_LossesInCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_LossesInCable.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_LossesInCable.StringValue = "";
             this.txtPg5_LossesInCable.TabIndex = 217;
             this.txtPg5_LossesInCable.TabStop = false;
             this.txtPg5_LossesInCable.Text = "0";
-            this.txtPg5_LossesInCable.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_LossesInCable.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.txtPg5_VoltLoadTerminal.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
             this.txtPg5_VoltLoadTerminal.DoubleValue = 0D;
@@ -522,14 +522,14 @@ namespace EvdeZa
             this.txtPg5_VoltLoadTerminal.Multiplier = 1D;
             this.txtPg5_VoltLoadTerminal.Name = "txtPg5_VoltLoadTerminal";
             this.txtPg5_VoltLoadTerminal.ReadOnly = true;
-            this.txtPg5_VoltLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_VoltLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_VoltLoadTerminal.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_VoltLoadTerminal.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_VoltLoadTerminal.StringValue = "";
             this.txtPg5_VoltLoadTerminal.TabIndex = 214;
             this.txtPg5_VoltLoadTerminal.TabStop = false;
             this.txtPg5_VoltLoadTerminal.Text = "0";
-            this.txtPg5_VoltLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_VoltLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.txtPg5_CircuitIb.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
             this.txtPg5_CircuitIb.DoubleValue = 0D;
@@ -549,14 +549,14 @@ namespace EvdeZa
             this.txtPg5_CircuitIb.Multiplier = 1D;
             this.txtPg5_CircuitIb.Name = "txtPg5_CircuitIb";
             this.txtPg5_CircuitIb.ReadOnly = true;
-            this.txtPg5_CircuitIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_CircuitIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_CircuitIb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_CircuitIb.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_CircuitIb.StringValue = "";
             this.txtPg5_CircuitIb.TabIndex = 210;
             this.txtPg5_CircuitIb.TabStop = false;
             this.txtPg5_CircuitIb.Text = "0";
-            this.txtPg5_CircuitIb.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_CircuitIb.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.txtPg5_CircuitIz.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
             this.txtPg5_CircuitIz.DoubleValue = 0D;
@@ -576,14 +576,14 @@ namespace EvdeZa
             this.txtPg5_CircuitIz.Multiplier = 1D;
             this.txtPg5_CircuitIz.Name = "txtPg5_CircuitIz";
             this.txtPg5_CircuitIz.ReadOnly = true;
-            this.txtPg5_CircuitIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_CircuitIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_CircuitIz.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_CircuitIz.Size = new System.Drawing.Size(68, 20);
             this.txtPg5_CircuitIz.StringValue = "";
             this.txtPg5_CircuitIz.TabIndex = 204;
             this.txtPg5_CircuitIz.TabStop = false;
             this.txtPg5_CircuitIz.Text = "0";
-            this.txtPg5_CircuitIz.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg5_CircuitIz.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 
             this.txtPg5_RefDesignation.BackColor = System.Drawing.Color.White;
             this.txtPg5_RefDesignation.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
@@ -604,14 +604,14 @@ namespace EvdeZa
             this.txtPg5_RefDesignation.MinValueSet = false;
             this.txtPg5_RefDesignation.Multiplier = 1D;
             this.txtPg5_RefDesignation.Name = "txtPg5_RefDesignation";
-            this.txtPg5_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyAllwaysGray;
+            this.txtPg5_RefDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg5_RefDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg5_RefDesignation.Size = new System.Drawing.Size(244, 20);
             this.txtPg5_RefDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg5_RefDesignation.TabIndex = 202;
             this.txtPg5_RefDesignation.TabStop = false;
             this.txtPg5_RefDesignation.Text = "123456789012345678901234567890";
-            this.txtPg5_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg5_RefDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg5_RefDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableReferenceDesignation_FebEditValidating);
 
             this.Pg6_Cable_NEK400.Controls.Add(this.txtPg6_MissingData);
@@ -693,14 +693,14 @@ namespace EvdeZa
             this.txtPg6_MissingData.Multiplier = 1D;
             this.txtPg6_MissingData.Name = "txtPg6_MissingData";
             this.txtPg6_MissingData.ReadOnly = true;
-            this.txtPg6_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.AlwaysCue;
+            this.txtPg6_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg6_MissingData.Size = new System.Drawing.Size(949, 20);
             this.txtPg6_MissingData.StringValue = "";
             this.txtPg6_MissingData.TabIndex = 381;
             this.txtPg6_MissingData.TabStop = false;
             this.txtPg6_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg6_MissingData.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg6_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg6_MissingData.Visible = false;
 
             this.btnPg6_Data.BackColor = System.Drawing.SystemColors.Control;

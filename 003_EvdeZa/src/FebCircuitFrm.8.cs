@@ -8,7 +8,7 @@ using SelteVel;
 using FebGui;
 using FebGui.WinForms;
 using MelmeVik;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 using FebUtil.Entities;
 using FebUtil;
 using FebDefinition;
@@ -604,7 +604,7 @@ namespace EvdeZa
             if (ActiveCircuit.ShortCircuitAndEarthFaultProofLaid && !FixedLoadType.DoNotNeedShortCircuitProtectiveDevice(((CircuitFixedLoad)ActiveTerminator).FixedLoadType))
             {
                 ActiveCircuit.ShortCircuitAndEarthFaultProofLaid = false; //Needs a new laying when changed from not needing a device to  needing 
-                ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverCurrentOnly; //If a device has been explicitly calculated to be need for sc protection because of a short travel distance when this setting is change then we need this initial setting.
+                ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit; //If a device has been explicitly calculated to be need for sc protection because of a short travel distance when this setting is change then we need this initial setting.
                 this.DoFaultCalculationsAndChecks(false);
             }
             // The diagram is redrawn even when no recalculation happens, because the termination

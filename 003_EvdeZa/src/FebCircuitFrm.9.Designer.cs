@@ -410,13 +410,13 @@ namespace EvdeZa
             this.txtPg6_VoltDrop_MaxLength.Multiplier = 1D;
             this.txtPg6_VoltDrop_MaxLength.Name = "txtPg6_VoltDrop_MaxLength";
             this.txtPg6_VoltDrop_MaxLength.ReadOnly = true;
-            this.txtPg6_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_VoltDrop_MaxLength.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_VoltDrop_MaxLength.StringValue = "";
             this.txtPg6_VoltDrop_MaxLength.TabIndex = 184;
             this.txtPg6_VoltDrop_MaxLength.TabStop = false;
             this.txtPg6_VoltDrop_MaxLength.Text = "0";
-            this.txtPg6_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////lblPg6_VoltDrop_AlongCable
             ////
@@ -457,13 +457,13 @@ namespace EvdeZa
             this.txtPg6_VoltDrop_AlongCable.Multiplier = 1D;
             this.txtPg6_VoltDrop_AlongCable.Name = "txtPg6_VoltDrop_AlongCable";
             this.txtPg6_VoltDrop_AlongCable.ReadOnly = true;
-            this.txtPg6_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_VoltDrop_AlongCable.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_VoltDrop_AlongCable.StringValue = "";
             this.txtPg6_VoltDrop_AlongCable.TabIndex = 181;
             this.txtPg6_VoltDrop_AlongCable.TabStop = false;
             this.txtPg6_VoltDrop_AlongCable.Text = "0";
-            this.txtPg6_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////lblPg6_VoltDrop_ToLastDb
             ////
@@ -504,13 +504,13 @@ namespace EvdeZa
             this.txtPg6_VoltDrop_ToLastDb.Multiplier = 1D;
             this.txtPg6_VoltDrop_ToLastDb.Name = "txtPg6_VoltDrop_ToLastDb";
             this.txtPg6_VoltDrop_ToLastDb.ReadOnly = true;
-            this.txtPg6_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_VoltDrop_ToLastDb.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_VoltDrop_ToLastDb.StringValue = "";
             this.txtPg6_VoltDrop_ToLastDb.TabIndex = 178;
             this.txtPg6_VoltDrop_ToLastDb.TabStop = false;
             this.txtPg6_VoltDrop_ToLastDb.Text = "0";
-            this.txtPg6_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////lblPg6_VoltDrop_ToLoad
             ////
@@ -551,13 +551,13 @@ namespace EvdeZa
             this.txtPg6_VoltDrop_ToLoad.Multiplier = 1D;
             this.txtPg6_VoltDrop_ToLoad.Name = "txtPg6_VoltDrop_ToLoad";
             this.txtPg6_VoltDrop_ToLoad.ReadOnly = true;
-            this.txtPg6_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_VoltDrop_ToLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_VoltDrop_ToLoad.StringValue = "";
             this.txtPg6_VoltDrop_ToLoad.TabIndex = 175;
             this.txtPg6_VoltDrop_ToLoad.TabStop = false;
             this.txtPg6_VoltDrop_ToLoad.Text = "0";
-            this.txtPg6_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////lblPg6_CircuitIb
             ////
@@ -626,13 +626,13 @@ namespace EvdeZa
             this.txtPg6_IarmIcpc.Multiplier = 1D;
             this.txtPg6_IarmIcpc.Name = "txtPg6_IarmIcpc";
             this.txtPg6_IarmIcpc.ReadOnly = true;
-            this.txtPg6_IarmIcpc.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_IarmIcpc.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_IarmIcpc.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_IarmIcpc.StringValue = "";
             this.txtPg6_IarmIcpc.TabIndex = 308;
             this.txtPg6_IarmIcpc.TabStop = false;
             this.txtPg6_IarmIcpc.Text = "0";
-            this.txtPg6_IarmIcpc.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_IarmIcpc.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////txtPg6_MinCurCarCap
             ////
@@ -654,13 +654,13 @@ namespace EvdeZa
             this.txtPg6_MinCurCarCap.Multiplier = 1D;
             this.txtPg6_MinCurCarCap.Name = "txtPg6_MinCurCarCap";
             this.txtPg6_MinCurCarCap.ReadOnly = true;
-            this.txtPg6_MinCurCarCap.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_MinCurCarCap.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_MinCurCarCap.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_MinCurCarCap.StringValue = "";
             this.txtPg6_MinCurCarCap.TabIndex = 299;
             this.txtPg6_MinCurCarCap.TabStop = false;
             this.txtPg6_MinCurCarCap.Text = "0";
-            this.txtPg6_MinCurCarCap.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_MinCurCarCap.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////btnPg6_SelBusbar
             ////
@@ -693,12 +693,12 @@ namespace EvdeZa
             this.txtPg6_BusbarType.MinValueSet = false;
             this.txtPg6_BusbarType.Multiplier = 1D;
             this.txtPg6_BusbarType.Name = "txtPg6_BusbarType";
-            this.txtPg6_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_BusbarType.Size = new System.Drawing.Size(172, 20);
             this.txtPg6_BusbarType.StringValue = "";
             this.txtPg6_BusbarType.TabIndex = 291;
             this.txtPg6_BusbarType.TabStop = false;
-            this.txtPg6_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg6_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg6_BusbarType.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableBtsSpecification_FebEditValidating);
             this.txtPg6_BusbarType.Enter += new System.EventHandler(this.CableBtsSpesification_Enter);
             ////
@@ -721,12 +721,12 @@ namespace EvdeZa
             this.txtPg6_CabletypeConfig.MinValueSet = false;
             this.txtPg6_CabletypeConfig.Multiplier = 1D;
             this.txtPg6_CabletypeConfig.Name = "txtPg6_CabletypeConfig";
-            this.txtPg6_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_CabletypeConfig.Size = new System.Drawing.Size(172, 20);
             this.txtPg6_CabletypeConfig.StringValue = "";
             this.txtPg6_CabletypeConfig.TabIndex = 289;
             this.txtPg6_CabletypeConfig.TabStop = false;
-            this.txtPg6_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtPg6_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtPg6_CabletypeConfig.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableCableSpecification_FebEditValidating);
             this.txtPg6_CabletypeConfig.Enter += new System.EventHandler(this.CableCableSpesification_Enter);
             ////
@@ -749,13 +749,13 @@ namespace EvdeZa
             this.txtPg6_Length.MinValueSet = true;
             this.txtPg6_Length.Multiplier = 1D;
             this.txtPg6_Length.Name = "txtPg6_Length";
-            this.txtPg6_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_Length.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_Length.StringValue = "";
             this.txtPg6_Length.TabIndex = 286;
             this.txtPg6_Length.TabStop = false;
             this.txtPg6_Length.Text = "0";
-            this.txtPg6_Length.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_Length.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg6_Length.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableLength_FebEditValidating);
             this.txtPg6_Length.Enter += new System.EventHandler(this.CableLength_Enter);
             ////
@@ -778,13 +778,13 @@ namespace EvdeZa
             this.txtPg6_UserCorrFactor.MinValueSet = true;
             this.txtPg6_UserCorrFactor.Multiplier = 1D;
             this.txtPg6_UserCorrFactor.Name = "txtPg6_UserCorrFactor";
-            this.txtPg6_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_UserCorrFactor.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_UserCorrFactor.StringValue = "";
             this.txtPg6_UserCorrFactor.TabIndex = 284;
             this.txtPg6_UserCorrFactor.TabStop = false;
             this.txtPg6_UserCorrFactor.Text = "1";
-            this.txtPg6_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg6_UserCorrFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableUserCorrectionFactor_FebEditValidating);
             ////
             ////txtPg6_AmbTemp
@@ -806,13 +806,13 @@ namespace EvdeZa
             this.txtPg6_AmbTemp.MinValueSet = false;
             this.txtPg6_AmbTemp.Multiplier = 1D;
             this.txtPg6_AmbTemp.Name = "txtPg6_AmbTemp";
-            this.txtPg6_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_AmbTemp.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_AmbTemp.StringValue = "";
             this.txtPg6_AmbTemp.TabIndex = 281;
             this.txtPg6_AmbTemp.TabStop = false;
             this.txtPg6_AmbTemp.Text = "0";
-            this.txtPg6_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg6_AmbTemp.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableAmbientTemperatur_FebEditValidating);
             ////
             ////txtPg6_UnForLoad
@@ -835,13 +835,13 @@ namespace EvdeZa
             this.txtPg6_UnForLoad.Multiplier = 1D;
             this.txtPg6_UnForLoad.Name = "txtPg6_UnForLoad";
             this.txtPg6_UnForLoad.ReadOnly = true;
-            this.txtPg6_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_UnForLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_UnForLoad.StringValue = "";
             this.txtPg6_UnForLoad.TabIndex = 259;
             this.txtPg6_UnForLoad.TabStop = false;
             this.txtPg6_UnForLoad.Text = "0";
-            this.txtPg6_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////txtPg6_LossesInCable
             ////
@@ -863,13 +863,13 @@ namespace EvdeZa
             this.txtPg6_LossesInCable.Multiplier = 1D;
             this.txtPg6_LossesInCable.Name = "txtPg6_LossesInCable";
             this.txtPg6_LossesInCable.ReadOnly = true;
-            this.txtPg6_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_LossesInCable.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_LossesInCable.StringValue = "";
             this.txtPg6_LossesInCable.TabIndex = 256;
             this.txtPg6_LossesInCable.TabStop = false;
             this.txtPg6_LossesInCable.Text = "0";
-            this.txtPg6_LossesInCable.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_LossesInCable.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////txtPg6_VoltLoadTerminal
             ////
@@ -891,13 +891,13 @@ namespace EvdeZa
             this.txtPg6_VoltLoadTerminal.Multiplier = 1D;
             this.txtPg6_VoltLoadTerminal.Name = "txtPg6_VoltLoadTerminal";
             this.txtPg6_VoltLoadTerminal.ReadOnly = true;
-            this.txtPg6_VoltLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_VoltLoadTerminal.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_VoltLoadTerminal.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_VoltLoadTerminal.StringValue = "";
             this.txtPg6_VoltLoadTerminal.TabIndex = 253;
             this.txtPg6_VoltLoadTerminal.TabStop = false;
             this.txtPg6_VoltLoadTerminal.Text = "0";
-            this.txtPg6_VoltLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_VoltLoadTerminal.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////txtPg6_CircuitIb
             ////
@@ -919,13 +919,13 @@ namespace EvdeZa
             this.txtPg6_CircuitIb.Multiplier = 1D;
             this.txtPg6_CircuitIb.Name = "txtPg6_CircuitIb";
             this.txtPg6_CircuitIb.ReadOnly = true;
-            this.txtPg6_CircuitIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_CircuitIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_CircuitIb.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_CircuitIb.StringValue = "";
             this.txtPg6_CircuitIb.TabIndex = 249;
             this.txtPg6_CircuitIb.TabStop = false;
             this.txtPg6_CircuitIb.Text = "0";
-            this.txtPg6_CircuitIb.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_CircuitIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////txtPg6_CircuitIz
             ////
@@ -947,13 +947,13 @@ namespace EvdeZa
             this.txtPg6_CircuitIz.Multiplier = 1D;
             this.txtPg6_CircuitIz.Name = "txtPg6_CircuitIz";
             this.txtPg6_CircuitIz.ReadOnly = true;
-            this.txtPg6_CircuitIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Read_Only;
+            this.txtPg6_CircuitIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg6_CircuitIz.Size = new System.Drawing.Size(68, 20);
             this.txtPg6_CircuitIz.StringValue = "";
             this.txtPg6_CircuitIz.TabIndex = 246;
             this.txtPg6_CircuitIz.TabStop = false;
             this.txtPg6_CircuitIz.Text = "0";
-            this.txtPg6_CircuitIz.ValueType = FebGui.WinForms.FebEditValueType.Decimal;
+            this.txtPg6_CircuitIz.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             ////
             ////txtPg6_RefDesignation
             ////

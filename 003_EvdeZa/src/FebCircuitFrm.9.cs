@@ -273,7 +273,7 @@ namespace EvdeZa
                 }
                 // Upstream of the UPS, the short-circuit device protects only the cable and
                 // equipment up to itself. Removing the UPS restores ProtectOnlyCable.
-                ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectOnlyCableAndEquipmentUpToProtectiveDevice;
+                ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
                 if (ActivePrimaryCable == null)
                 {
                     ActivePrimaryCable = new CircuitCable();
@@ -316,7 +316,7 @@ namespace EvdeZa
                 ActiveCircuit.RemoveDeviceFromCircuit(ActiveUps);
                 ActiveUps = null;
 
-                ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectOnlyCable;
+                ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
 
                 if (ActiveTerminator is DistributionBoard)
                 {
@@ -367,7 +367,7 @@ namespace EvdeZa
             ActiveCircuit.LiveConductorArrangement = (LiveConductorArrangementEnum)cboPg1_LiveConductorArrangementCircuit.SelectedValue;
             switch (ActiveCircuit.LiveConductorArrangement)
             {
-                case LiveConductorArrangementEnum.ThreeLineSymmetrical:
+                case LiveConductorArrangementEnum.L1_L2_L3:
                     // Moving from 2-line+N to three-line symmetrical makes the UPS option
                     // available again when the load type allows it.
                     if ((LiveConductorArrangement.Is2LineAndN(oldValue)) && (!(ActiveTerminator is CircuitRingLoad)) && (!(ActiveTerminator is CircuitGenerator)) && 
@@ -390,7 +390,7 @@ namespace EvdeZa
                     ActiveTerminator.NoOfLineConductors = 3;
                     break;
 
-                case LiveConductorArrangementEnum.TwoLineAndPe:
+                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
                     if ((ActiveUps == null) && (ActiveInputTransformer == null))
                     {
                         // In a 2-line+PE circuit, TN-C-S is changed to TN-C.
@@ -401,17 +401,17 @@ namespace EvdeZa
                     ActiveTerminator.NoOfLineConductors = 3;
                     break;
 
-                case LiveConductorArrangementEnum.SinglePhaseAndPe:
-                case LiveConductorArrangementEnum.SinglePhaseAndN:
-                case LiveConductorArrangementEnum.SinglePhaseAndPeN:
+                case LiveConductorArrangementEnum.L1_N:
+                case LiveConductorArrangementEnum.L2_N:
+                case LiveConductorArrangementEnum.L3_N:
                     if (ActiveInputTransformer == null)
                         ActiveTerminator.Un = ActiveDistributor.LineLineVoltage;
                     ActiveTerminator.NoOfLineConductors = 2;
                     break;
 
-                case LiveConductorArrangementEnum.Dc2lines:
-                case LiveConductorArrangementEnum.DcLineAndN:
-                case LiveConductorArrangementEnum.DcLinePeN:
+                case LiveConductorArrangementEnum.Lp_Lm:
+                case LiveConductorArrangementEnum.Lp_Lm:
+                case LiveConductorArrangementEnum.Lp_Lm:
                     if (ActiveInputTransformer == null)
                     {
                         ActiveTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
@@ -436,9 +436,9 @@ namespace EvdeZa
                     ActiveTerminator.NoOfLineConductors = 2;
                     break;
 
-                case LiveConductorArrangementEnum.AC2wires:
-                case LiveConductorArrangementEnum.SinglePhaseAndN_AC2wires:
-                case LiveConductorArrangementEnum.SinglePhaseAndPeN_AC2wires:
+                case LiveConductorArrangementEnum.L1_L2:
+                case LiveConductorArrangementEnum.L1_L3:
+                case LiveConductorArrangementEnum.L2_L3:
                     if (ActiveInputTransformer == null)
                     {
                         ActiveTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;

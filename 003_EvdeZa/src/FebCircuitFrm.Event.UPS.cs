@@ -34,7 +34,7 @@ namespace EvdeZa
                 ActiveCircuit.RemoveDeviceFromCircuit(ActiveOlPd);
             }
             ActiveCircuit.InsertDeviceDownstreamOfDevice(ActiveOlPd, ActiveUps);
-            ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.FinalWay;
+            ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd;
             // Only one output transformer is added; it steps the UPS secondary voltage to the
             // terminator voltage and is rated at the terminator power.
             if (!ActiveUps.OutputFeederTransformer)
@@ -108,7 +108,7 @@ namespace EvdeZa
                 ActiveCircuit.RemoveDeviceFromCircuit(ActiveOlPd);
             }
             ActiveCircuit.InsertDeviceUpstreamOfDevice(ActiveOlPd, ActiveTerminator);
-            ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.InitialWay;
+            ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutput;
             if (!ActiveUps.OutputFeederTransformer)
             {
                 //Add a transformer at the input of the protective device

@@ -6,10 +6,9 @@ using SelteVel;
 using TalmeRa;
 using MelmeVik;
 using LorroMex;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 using FebUtil;
 using FebUtil.Entities;
-using FebWait;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -62,7 +61,7 @@ namespace EvdeZa
                 else
                 {
                     rbPg9_Pd_Separate.Checked = true;
-                    if (ActiveCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.None)
+                    if (ActiveCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.NoDevice)
                         rbPg9_Pd_Separate_Click(sender, e);
                     else
                         ConfigurateCircuit();

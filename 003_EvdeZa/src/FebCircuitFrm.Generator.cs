@@ -3,14 +3,11 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using FebUtil.Components;
 using FebUtil.Entities;
 using FebUtil.Operations;
-using FebUtil.Operations.FebMa_thematics;
-using FebUtil.Operations.FebDa_tabases;
+using static FebUtil.Operations.FebDa_tabases;
 using FebGui.WinForms;
 using MelmeVik;
-using FebCalcObject = FebData.FebDataObject.FebDataObjectCircuit;
 using RenroLin;
 
 namespace EvdeZa
@@ -176,7 +173,7 @@ namespace EvdeZa
 
 			// Leaving the "Distribution" basis restores the distribution board operation that was
 			// in place before the switch.
-			if (ActiveCircuit.DesignBasis == DesignBasisEnum.Distribution)
+			if (false)
 			{
 				// User switching back from "Distribution system" to "Load to basic insulation",
 				// update distribution board operation

@@ -33,14 +33,14 @@ namespace EvdeZa
             this.txtPg1_Db_Sn.MinValueSet = true;
             this.txtPg1_Db_Sn.Multiplier = 1D;
             this.txtPg1_Db_Sn.Name = "txtPg1_Db_Sn";
-            this.txtPg1_Db_Sn.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_Sn.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_Sn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_Sn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_Sn.StringValue = "";
             this.txtPg1_Db_Sn.TabIndex = 147;
             this.txtPg1_Db_Sn.TabStop = false;
             this.txtPg1_Db_Sn.Text = "0";
-            this.txtPg1_Db_Sn.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_Sn.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Sn_FebEditValidating);
             this.txtPg1_Db_Sn.Enter += new System.EventHandler(this.txtPg1_Sn_Enter);
             // 
@@ -82,14 +82,14 @@ namespace EvdeZa
             this.txtPg1_Db_Pn.MinValueSet = true;
             this.txtPg1_Db_Pn.Multiplier = 1D;
             this.txtPg1_Db_Pn.Name = "txtPg1_Db_Pn";
-            this.txtPg1_Db_Pn.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_Pn.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_Pn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_Pn.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_Pn.StringValue = "";
             this.txtPg1_Db_Pn.TabIndex = 145;
             this.txtPg1_Db_Pn.TabStop = false;
             this.txtPg1_Db_Pn.Text = "0";
-            this.txtPg1_Db_Pn.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_Pn.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_Pn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Pn_FebEditValidating);
             this.txtPg1_Db_Pn.Enter += new System.EventHandler(this.txtPg1_Pn_Enter);
             // 
@@ -123,14 +123,14 @@ namespace EvdeZa
             this.txtPg1_Db_Cosphi.MinValueSet = true;
             this.txtPg1_Db_Cosphi.Multiplier = 1D;
             this.txtPg1_Db_Cosphi.Name = "txtPg1_Db_Cosphi";
-            this.txtPg1_Db_Cosphi.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_Cosphi.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_Cosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_Cosphi.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_Cosphi.StringValue = "";
             this.txtPg1_Db_Cosphi.TabIndex = 143;
             this.txtPg1_Db_Cosphi.TabStop = false;
             this.txtPg1_Db_Cosphi.Text = "0.9";
-            this.txtPg1_Db_Cosphi.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_Cosphi.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_Cosphi.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Cosphi_FebEditValidating);
             // 
             // lblPg1_Load_Pn_Unit
@@ -227,14 +227,14 @@ namespace EvdeZa
             this.txtPg1_Db_DiversityFactor.MinValueSet = true;
             this.txtPg1_Db_DiversityFactor.Multiplier = 1D;
             this.txtPg1_Db_DiversityFactor.Name = "txtPg1_Db_DiversityFactor";
-            this.txtPg1_Db_DiversityFactor.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_DiversityFactor.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_DiversityFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_DiversityFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_DiversityFactor.StringValue = "";
             this.txtPg1_Db_DiversityFactor.TabIndex = 159;
             this.txtPg1_Db_DiversityFactor.TabStop = false;
             this.txtPg1_Db_DiversityFactor.Text = "1";
-            this.txtPg1_Db_DiversityFactor.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_DiversityFactor.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_DiversityFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_DiversityFactor_FebEditValidating);
             // 
             // txtPg1_Db_Un
@@ -258,14 +258,14 @@ namespace EvdeZa
             this.txtPg1_Db_Un.Multiplier = 1D;
             this.txtPg1_Db_Un.Name = "txtPg1_Db_Un";
             this.txtPg1_Db_Un.ReadOnly = true;
-            this.txtPg1_Db_Un.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_Un.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_Un.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_Un.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_Un.StringValue = "";
             this.txtPg1_Db_Un.TabIndex = 149;
             this.txtPg1_Db_Un.TabStop = false;
             this.txtPg1_Db_Un.Text = "1";
-            this.txtPg1_Db_Un.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_Un.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_Un.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Un_FebEditValidating);
             // 
             // txtPg1_Db_Tmp
@@ -287,14 +287,14 @@ namespace EvdeZa
             this.txtPg1_Db_Tmp.MinValueSet = true;
             this.txtPg1_Db_Tmp.Multiplier = 1D;
             this.txtPg1_Db_Tmp.Name = "txtPg1_Db_Tmp";
-            this.txtPg1_Db_Tmp.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_Tmp.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_Tmp.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_Tmp.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_Tmp.StringValue = "";
             this.txtPg1_Db_Tmp.TabIndex = 153;
             this.txtPg1_Db_Tmp.TabStop = false;
             this.txtPg1_Db_Tmp.Text = "0";
-            this.txtPg1_Db_Tmp.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_Tmp.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_Tmp.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Db_Tmp_FebEditValidating);
             // 
             // lblPg1_Db_DiversityFactor
@@ -336,14 +336,14 @@ namespace EvdeZa
             this.txtPg1_Db_Ib.MinValueSet = true;
             this.txtPg1_Db_Ib.Multiplier = 1D;
             this.txtPg1_Db_Ib.Name = "txtPg1_Db_Ib";
-            this.txtPg1_Db_Ib.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_Ib.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_Ib.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_Ib.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_Ib.StringValue = "";
             this.txtPg1_Db_Ib.TabIndex = 141;
             this.txtPg1_Db_Ib.TabStop = false;
             this.txtPg1_Db_Ib.Text = "0";
-            this.txtPg1_Db_Ib.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_Ib.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_Ib.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_Ib_FebEditValidating);
             this.txtPg1_Db_Ib.Enter += new System.EventHandler(this.txtPg1_Ib_Enter);
             // 
@@ -386,14 +386,14 @@ namespace EvdeZa
             this.txtPg1_Db_UtilFactor.MinValueSet = true;
             this.txtPg1_Db_UtilFactor.Multiplier = 1D;
             this.txtPg1_Db_UtilFactor.Name = "txtPg1_Db_UtilFactor";
-            this.txtPg1_Db_UtilFactor.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Db_UtilFactor.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Db_UtilFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Db_UtilFactor.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Db_UtilFactor.StringValue = "";
             this.txtPg1_Db_UtilFactor.TabIndex = 157;
             this.txtPg1_Db_UtilFactor.TabStop = false;
             this.txtPg1_Db_UtilFactor.Text = "1";
-            this.txtPg1_Db_UtilFactor.ValueType = FebEditValueType.Double;
+            this.txtPg1_Db_UtilFactor.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Db_UtilFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtPg1_UtilFactor_FebEditValidating);
             // 
             // lblPg1_Db_EarthingArrangement
@@ -596,14 +596,14 @@ namespace EvdeZa
             this.txtPg1_BtsIz.Multiplier = 1D;
             this.txtPg1_BtsIz.Name = "txtPg1_BtsIz";
             this.txtPg1_BtsIz.ReadOnly = true;
-            this.txtPg1_BtsIz.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_BtsIz.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_BtsIz.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_BtsIz.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_BtsIz.StringValue = "";
             this.txtPg1_BtsIz.TabIndex = 216;
             this.txtPg1_BtsIz.TabStop = false;
             this.txtPg1_BtsIz.Text = "1";
-            this.txtPg1_BtsIz.ValueType = FebEditValueType.Double;
+            this.txtPg1_BtsIz.ValueType = FebEditValueType.DoubleValue;
             // 
             // btnPg1_RemoveBts
             // 
@@ -684,14 +684,14 @@ namespace EvdeZa
             this.txtPg1_Bts_SumL1.Multiplier = 1D;
             this.txtPg1_Bts_SumL1.Name = "txtPg1_Bts_SumL1";
             this.txtPg1_Bts_SumL1.ReadOnly = true;
-            this.txtPg1_Bts_SumL1.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Bts_SumL1.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Bts_SumL1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_SumL1.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_SumL1.StringValue = "";
             this.txtPg1_Bts_SumL1.TabIndex = 164;
             this.txtPg1_Bts_SumL1.TabStop = false;
             this.txtPg1_Bts_SumL1.Text = "0";
-            this.txtPg1_Bts_SumL1.ValueType = FebEditValueType.Double;
+            this.txtPg1_Bts_SumL1.ValueType = FebEditValueType.DoubleValue;
             // 
             // lblPg1_Bts_SumL1
             // 
@@ -723,14 +723,14 @@ namespace EvdeZa
             this.txtPg1_Bts_SumL2.Multiplier = 1D;
             this.txtPg1_Bts_SumL2.Name = "txtPg1_Bts_SumL2";
             this.txtPg1_Bts_SumL2.ReadOnly = true;
-            this.txtPg1_Bts_SumL2.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Bts_SumL2.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Bts_SumL2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_SumL2.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_SumL2.StringValue = "";
             this.txtPg1_Bts_SumL2.TabIndex = 168;
             this.txtPg1_Bts_SumL2.TabStop = false;
             this.txtPg1_Bts_SumL2.Text = "0";
-            this.txtPg1_Bts_SumL2.ValueType = FebEditValueType.Double;
+            this.txtPg1_Bts_SumL2.ValueType = FebEditValueType.DoubleValue;
             // 
             // lblPg1_Bts_SumN_Unit
             // 
@@ -782,14 +782,14 @@ namespace EvdeZa
             this.txtPg1_Bts_SumL3.Multiplier = 1D;
             this.txtPg1_Bts_SumL3.Name = "txtPg1_Bts_SumL3";
             this.txtPg1_Bts_SumL3.ReadOnly = true;
-            this.txtPg1_Bts_SumL3.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Bts_SumL3.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Bts_SumL3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_SumL3.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_SumL3.StringValue = "";
             this.txtPg1_Bts_SumL3.TabIndex = 170;
             this.txtPg1_Bts_SumL3.TabStop = false;
             this.txtPg1_Bts_SumL3.Text = "0";
-            this.txtPg1_Bts_SumL3.ValueType = FebEditValueType.Double;
+            this.txtPg1_Bts_SumL3.ValueType = FebEditValueType.DoubleValue;
             // 
             // lblPg1_Bts_SumL2_Unit
             // 
@@ -841,14 +841,14 @@ namespace EvdeZa
             this.txtPg1_Bts_SumN.Multiplier = 1D;
             this.txtPg1_Bts_SumN.Name = "txtPg1_Bts_SumN";
             this.txtPg1_Bts_SumN.ReadOnly = true;
-            this.txtPg1_Bts_SumN.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_Bts_SumN.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Bts_SumN.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_Bts_SumN.Size = new System.Drawing.Size(57, 20);
             this.txtPg1_Bts_SumN.StringValue = "";
             this.txtPg1_Bts_SumN.TabIndex = 172;
             this.txtPg1_Bts_SumN.TabStop = false;
             this.txtPg1_Bts_SumN.Text = "0";
-            this.txtPg1_Bts_SumN.ValueType = FebEditValueType.Double;
+            this.txtPg1_Bts_SumN.ValueType = FebEditValueType.DoubleValue;
             // 
             // lblPg1_Bts_SumLoad
             // 
@@ -900,13 +900,13 @@ namespace EvdeZa
             this.txtPg1_BtsManufacturer.Multiplier = 1D;
             this.txtPg1_BtsManufacturer.Name = "txtPg1_BtsManufacturer";
             this.txtPg1_BtsManufacturer.ReadOnly = true;
-            this.txtPg1_BtsManufacturer.ReadOnlyColour = FebEditColourType.WhenReadOnly;
+            this.txtPg1_BtsManufacturer.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_BtsManufacturer.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg1_BtsManufacturer.Size = new System.Drawing.Size(158, 20);
             this.txtPg1_BtsManufacturer.StringValue = "";
             this.txtPg1_BtsManufacturer.TabIndex = 210;
             this.txtPg1_BtsManufacturer.TabStop = false;
-            this.txtPg1_BtsManufacturer.ValueType = FebEditValueType.String;
+            this.txtPg1_BtsManufacturer.ValueType = FebEditValueType.StringValue;
             // 
             // lblPg1_Bts_Text
             // 

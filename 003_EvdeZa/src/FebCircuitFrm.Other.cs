@@ -75,14 +75,14 @@ namespace EvdeZa
             this.txtPg16_Thermal_I.MinValueSet = true;
             this.txtPg16_Thermal_I.Multiplier = 1D;
             this.txtPg16_Thermal_I.Name = "txtPg16_Thermal_I";
-            this.txtPg16_Thermal_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebBackground;
+            this.txtPg16_Thermal_I.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg16_Thermal_I.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg16_Thermal_I.Size = new System.Drawing.Size(74, 20);
             this.txtPg16_Thermal_I.StringValue = "";
             this.txtPg16_Thermal_I.TabIndex = 351;
             this.txtPg16_Thermal_I.TabStop = false;
             this.txtPg16_Thermal_I.Text = "0";
-            this.txtPg16_Thermal_I.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg16_Thermal_I.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtPg16_Thermal_I.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
             //
             // txtPg16_Thermal_T
@@ -105,14 +105,14 @@ namespace EvdeZa
             this.txtPg16_Thermal_T.MinValueSet = true;
             this.txtPg16_Thermal_T.Multiplier = 1D;
             this.txtPg16_Thermal_T.Name = "txtPg16_Thermal_T";
-            this.txtPg16_Thermal_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebBackground;
+            this.txtPg16_Thermal_T.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg16_Thermal_T.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg16_Thermal_T.Size = new System.Drawing.Size(74, 20);
             this.txtPg16_Thermal_T.StringValue = "";
             this.txtPg16_Thermal_T.TabIndex = 355;
             this.txtPg16_Thermal_T.TabStop = false;
             this.txtPg16_Thermal_T.Text = "0";
-            this.txtPg16_Thermal_T.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtPg16_Thermal_T.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtPg16_Thermal_T.Validated += new System.EventHandler(this.UpdateProtectiveDeviceByAdjustmentsEvent);
             //
             // cboPg16_Thermal_I
@@ -358,8 +358,8 @@ namespace EvdeZa
             this.CircuitDiagram.Name = "CircuitDiagram";
             this.CircuitDiagram.ScalingFactor = 1F;
             this.CircuitDiagram.ShowFaultMarkForFaultCode = 0;
-            this.CircuitDiagram.ShowFaultMarkForFaultedCable = RenroLin.CircuitCableEnum.Undefined;
-            this.CircuitDiagram.ShowFaultMarkForFaultType = RenroLin.ProtectiveDeviceFaultIkTypeEnum.Undefined;
+            this.CircuitDiagram.ShowFaultMarkForFaultedCable = RenroLin.CircuitCableEnum.None;
+            this.CircuitDiagram.ShowFaultMarkForFaultType = RenroLin.ProtectiveDeviceFaultIkTypeEnum.Normal;
             this.CircuitDiagram.ShowFaultMarks = false;
             this.CircuitDiagram.Size = new System.Drawing.Size(822, 98);
             this.CircuitDiagram.TabIndex = 57;

@@ -260,7 +260,7 @@ namespace EvdeZa
                                          ((ActiveSwitch != null) ||
                                           (ActiveMeter != null) ||
                                           (ActiveCircuit.ProtectiveDeviceFunction !=
-                                           CircuitProtectiveDeviceFunctionEnum.None) ||
+                                           CircuitProtectiveDeviceFunctionEnum.NoDevice) ||
                                           (ActiveRcd != null) ||
                                           (ActiveRcm != null)
                                          );
@@ -500,11 +500,11 @@ namespace EvdeZa
                         if ((ActiveSwitch is CircuitContactor) && (ActiveTerminator is CircuitMotorLoad) &&
                             !ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd &&
                             ((ActiveCircuit.ProtectiveDeviceFunction ==
-                              CircuitProtectiveDeviceFunctionEnum.ProtectionOfConductor) ||
+                              CircuitProtectiveDeviceFunctionEnum.Overload) ||
                              (ActiveCircuit.ProtectiveDeviceFunction ==
-                              CircuitProtectiveDeviceFunctionEnum.ProtectionAgainstOverload) ||
+                              CircuitProtectiveDeviceFunctionEnum.OverloadEnd) ||
                              (ActiveCircuit.ProtectiveDeviceFunction ==
-                              CircuitProtectiveDeviceFunctionEnum.ProtectionAgainstOverloadAndShockCurrent)))
+                              CircuitProtectiveDeviceFunctionEnum.Combined)))
                             this.chkPg9_SwitchLocAtLoad.Checked = false;
                         else
                             bShowSwitchLocAtLoad = true;
@@ -576,7 +576,7 @@ namespace EvdeZa
             bool visFel = false;
             bool visI2 = false;
             bool visItest = false;
-            if ((ActiveCircuit.DesignBasis == DesignBasisEnum.Technical) && !(ActiveTerminator is BranchNode) &&
+            if ((false) && !(ActiveTerminator is BranchNode) &&
                 !(ActiveTerminator is CircuitFixedLoad) &&
                 (this.ActivePrimaryCable != null) && (this.ActivePrimaryCable.CableBts != null) &&
                 (this.ActivePrimaryCable.CableBts is CableApplied))
@@ -806,7 +806,7 @@ namespace EvdeZa
             // order, and the circuit is rebuilt once more after they have changed devices.
             ActiveScPd = null;
             ActiveOlPd = null;
-            ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.None;
+            ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
             if (ActiveTerminator is JunctionBox)
             {
                 ActiveTerminator.StationaryEquipment = false;

@@ -1,11 +1,9 @@
-using FebDokCable.ViewModel;
 using MelmeVik;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using FebGui.WinForms;
 using System.Collections;
 using System.Collections.Generic;
-using RenroLin.ViewModel;
 
 namespace EvdeZa
 {
@@ -136,7 +134,7 @@ namespace EvdeZa
                                     // empty.
                                     if (NoOfSubCircuits == 0 || EarthingArrangement.IsTN_S(activeTerminatorInCbo.EarthingArrangement))
                                         EarthingArrangementDict[EarthingArrangementEnum.TN_S] = true;
-                                    if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLine
+                                    if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3
                                         || LiveConductorArrangement.Is2LineOnly(ActiveCircuit.LiveConductorArrangement))
                                     {
                                         if (NoOfSubCircuits == 0 || !EarthingArrangement.IsTN_S(activeTerminatorInCbo.EarthingArrangement))
@@ -222,7 +220,7 @@ namespace EvdeZa
                                     activeTerminatorInCbo.EarthingArrangement = EarthingArrangementEnum.TN_C;
 
                                 if (LiveConductorArrangement.Is3LineAndN(activeTerminatorInCbo.LiveConductorArrangement))
-                                    activeTerminatorInCbo.LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLine;
+                                    activeTerminatorInCbo.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                             }
 
                             break;
@@ -309,8 +307,8 @@ namespace EvdeZa
             // below run.
             if (EarthingArrangement.IsDC(ActiveDistributor.EarthingArrangement))
             {
-                liveConductorArrangementEnumItemArrayList.Add(new LiveConductorArrangementEnumItem(LiveConductorArrangementEnum.DC_Twin_Insulated));
-                ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.DC_Twin_Insulated;
+                liveConductorArrangementEnumItemArrayList.Add(new LiveConductorArrangementEnumItem(LiveConductorArrangementEnum.Lp_Lm));
+                ActiveTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
             }
             else
             {
@@ -331,18 +329,18 @@ namespace EvdeZa
                     {
                         if (LiveConductorArrangement.Is3LineAndN(ActiveCircuit.LiveConductorArrangement)
                             || LiveConductorArrangement.Is3LineAndN(ActiveTerminator.LiveConductorArrangement))
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                         if (LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
                         {
                             if (NoOfSubCircuits == 0 || LiveConductorArrangement.Is3LineOnly(ActiveTerminator.LiveConductorArrangement))
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.ThreeLine] = true;
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3] = true;
 
                             if (ActiveUps.OutputFeederTransformer || ActiveUps.PrimaryFeederTransformer ||
                                 ActiveUps.SwitchFeederTransformer)
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                             else if (ActiveUps.SeparateFeederStaticSwitch &&
-                                     ActiveUps.SwitchCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Three_Line_Plus_PEN)
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                                     ActiveUps.SwitchCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                         }
                     }
 
@@ -350,21 +348,21 @@ namespace EvdeZa
                     {
                         if ((NoOfSubCircuits == 0 && LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement)) ||
                             LiveConductorArrangement.Is3LineAndN(ActiveTerminator.LiveConductorArrangement))
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                     }
 
                     if (LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
                     {
                         if (NoOfSubCircuits == 0 || LiveConductorArrangement.Is3LineOnly(ActiveTerminator.LiveConductorArrangement))
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.ThreeLine] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3] = true;
                         // The single-phase and two-line options are only offered while there are
                         // no sub-circuits, or when the terminator is not already three-line. This
                         // keeps existing sub-circuits from losing their phases.
                         if (NoOfSubCircuits == 0 || !LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                         {
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.Two_Line_Plus_PEN] = true;
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.Two_Line_Plus_N] = true;
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.Line_Plus_N] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_N] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_N] = true;
 
                             // The "Plus_PE" variants are added only when an N comes from the
                             // supply circuit itself, or when a UPS feeder transformer under TN-S
@@ -376,9 +374,9 @@ namespace EvdeZa
                                   ActiveUps.SwitchFeederTransformer))
                             )
                             {
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Two_Line_Plus_PEN_Plus_PE] = true;
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Two_Line_Plus_N_Plus_PE] = true;
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Line_Plus_N_Plus_PE] = true;
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2] = true;
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_N] = true;
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_N] = true;
                             }
                         }
                     }
@@ -394,19 +392,19 @@ namespace EvdeZa
                     {
                         if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)ActiveTerminator).EarthingArrangement))
                         {
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                         }
                         else if (EarthingArrangement.IsTN_S(((CircuitDistributor)ActiveTerminator).EarthingArrangement) ||
                                  EarthingArrangement.IsTT(((CircuitDistributor)ActiveTerminator).EarthingArrangement) ||
                                  EarthingArrangement.IsImpNet(((CircuitDistributor)ActiveTerminator).EarthingArrangement))
                         {
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                             if (NoOfSubCircuits == 0 || LiveConductorArrangement.Is3LineOnly(((CircuitDistributor)ActiveTerminator).LiveConductorArrangement))
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.ThreeLine] = true;
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3] = true;
                         }
                         else
                         {
-                            liveConductorArrangementDict[LiveConductorArrangementEnum.ThreeLine] = true;
+                            liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3] = true;
                         }
                     }
                     else
@@ -416,17 +414,17 @@ namespace EvdeZa
                 }
                 else if (LiveConductorArrangement.Is3LineAndN(ActiveCircuit.LiveConductorArrangement))
                 {
-                    liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                    liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                 }
                 else if (LiveConductorArrangement.Is3LineOnly(ActiveCircuit.LiveConductorArrangement))
                 {
                     if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)ActiveTerminator).EarthingArrangement))
                     {
-                        liveConductorArrangementDict[LiveConductorArrangementEnum.Three_Line_Plus_PEN] = true;
+                        liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3_N] = true;
                     }
                     else if ((NoOfSubCircuits == 0 || LiveConductorArrangement.Is3LineOnly(ActiveTerminator.LiveConductorArrangement)))
                     {
-                        liveConductorArrangementDict[LiveConductorArrangementEnum.ThreeLine] = true;
+                        liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_L3] = true;
                     }
                 }
 
@@ -455,12 +453,12 @@ namespace EvdeZa
                         // Two_Line_Plus_Two_N.
                         if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)ActiveTerminator).EarthingArrangement))
                         {
-                            if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Two_Line_Plus_N)
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Two_Line_Plus_Two_N] = true;
-                            else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_Plus_N)
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Line_Plus_Two_N] = true;
-                            else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Two_Line_Plus_PEN)
-                                liveConductorArrangementDict[LiveConductorArrangementEnum.Two_Line_Plus_PEN_Plus_N] = true;
+                            if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_N] = true;
+                            else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_N] = true;
+                            else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2)
+                                liveConductorArrangementDict[LiveConductorArrangementEnum.L1_L2_N] = true;
                         }
                         else if (EarthingArrangement.IsTN_S(((CircuitDistributor)ActiveTerminator).EarthingArrangement))
                         {
@@ -518,15 +516,15 @@ namespace EvdeZa
                                 // Three_Line_Plus_PEN here, because a TN-C-S board below this
                                 // point needs the PEN carried with it.
                                 if (LiveConductorArrangement.Is3Line(beforeSetLiveConductorArrangementLoad))
-                                    beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.Three_Line_Plus_PEN;
+                                    beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_L2_L3_N;
                                 else if (LiveConductorArrangement.Is2LineOnly(beforeSetLiveConductorArrangementLoad))
                                 {
-                                    if (beforeSetLiveConductorArrangementLoad == LiveConductorArrangementEnum.Two_Line_Plus_PEN)
-                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.Two_Line_Plus_PEN_Plus_N;
-                                    else if (beforeSetLiveConductorArrangementLoad == LiveConductorArrangementEnum.Line_Plus_N)
-                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.Line_Plus_Two_N;
-                                    else if (beforeSetLiveConductorArrangementLoad == LiveConductorArrangementEnum.Two_Line_Plus_N)
-                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.Two_Line_Plus_Two_N;
+                                    if (beforeSetLiveConductorArrangementLoad == LiveConductorArrangementEnum.L1_L2)
+                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_L2_N;
+                                    else if (beforeSetLiveConductorArrangementLoad == LiveConductorArrangementEnum.L1_N)
+                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_N;
+                                    else if (beforeSetLiveConductorArrangementLoad == LiveConductorArrangementEnum.L1_L2_N)
+                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_L2_N;
                                 }
 
                                 break;
@@ -539,15 +537,15 @@ namespace EvdeZa
                                     // Two_Line_Plus_PEN_Plus_N goes back to Two_Line_Plus_PEN, and
                                     // a 3-line-and-N circuit falls back to plain ThreeLine.
                                     if (LiveConductorArrangement.Is3LineAndN(ActiveCircuit.LiveConductorArrangement))
-                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.ThreeLine;
+                                        beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_L2_L3;
                                     else if (LiveConductorArrangement.Is2LineAndN(ActiveCircuit.LiveConductorArrangement))
                                     {
-                                        if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Two_Line_Plus_PEN_Plus_N)
-                                            beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.Two_Line_Plus_PEN;
-                                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Line_Plus_Two_N)
-                                            beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.Line_Plus_N;
-                                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.Two_Line_Plus_Two_N)
-                                            beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.Two_Line_Plus_N;
+                                        if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
+                                            beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_L2;
+                                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
+                                            beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_N;
+                                        else if (ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_N)
+                                            beforeSetLiveConductorArrangementLoad = LiveConductorArrangementEnum.L1_L2_N;
                                     }
                                 }
 

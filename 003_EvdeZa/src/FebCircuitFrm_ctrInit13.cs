@@ -22,13 +22,13 @@ namespace EvdeZa
             this.txtPg6_RefDesignation.MinValueSet = false;
             this.txtPg6_RefDesignation.Multiplier = 1D;
             this.txtPg6_RefDesignation.Name = "txtPg6_RefDesignation";
-            this.txtPg6_RefDesignation.ReadOnlyColour = FebEditColourType.ReadOnlyOK;
+            this.txtPg6_RefDesignation.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg6_RefDesignation.Size = new System.Drawing.Size(244, 20);
             this.txtPg6_RefDesignation.StringValue = "1";
             this.txtPg6_RefDesignation.TabIndex = 244;
             this.txtPg6_RefDesignation.TabStop = false;
             this.txtPg6_RefDesignation.Text = "1";
-            this.txtPg6_RefDesignation.ValueType = FebEditValueType.String;
+            this.txtPg6_RefDesignation.ValueType = FebEditValueType.StringValue;
             this.txtPg6_RefDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableReferenceDesignation_FebEditValidating);
             // 
             // picPg6_ArmourBmp
@@ -109,14 +109,14 @@ namespace EvdeZa
             this.txtPg7_MissingData.Multiplier = 1D;
             this.txtPg7_MissingData.Name = "txtPg7_MissingData";
             this.txtPg7_MissingData.ReadOnly = true;
-            this.txtPg7_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyNOK;
+            this.txtPg7_MissingData.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
             this.txtPg7_MissingData.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_MissingData.Size = new System.Drawing.Size(949, 20);
             this.txtPg7_MissingData.StringValue = "";
             this.txtPg7_MissingData.TabIndex = 382;
             this.txtPg7_MissingData.TabStop = false;
             this.txtPg7_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg7_MissingData.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg7_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg7_MissingData.Visible = false;
             // 
             // btnPg7_Data
@@ -346,14 +346,14 @@ namespace EvdeZa
             this.txtPg7_VoltDrop_MaxLength.Multiplier = 1D;
             this.txtPg7_VoltDrop_MaxLength.Name = "txtPg7_VoltDrop_MaxLength";
             this.txtPg7_VoltDrop_MaxLength.ReadOnly = true;
-            this.txtPg7_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_VoltDrop_MaxLength.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_VoltDrop_MaxLength.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_VoltDrop_MaxLength.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_VoltDrop_MaxLength.StringValue = "";
             this.txtPg7_VoltDrop_MaxLength.TabIndex = 184;
             this.txtPg7_VoltDrop_MaxLength.TabStop = false;
             this.txtPg7_VoltDrop_MaxLength.Text = "0";
-            this.txtPg7_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_VoltDrop_MaxLength.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg7_VoltDrop_AlongCable
             // 
@@ -393,14 +393,14 @@ namespace EvdeZa
             this.txtPg7_VoltDrop_AlongCable.Multiplier = 1D;
             this.txtPg7_VoltDrop_AlongCable.Name = "txtPg7_VoltDrop_AlongCable";
             this.txtPg7_VoltDrop_AlongCable.ReadOnly = true;
-            this.txtPg7_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_VoltDrop_AlongCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_VoltDrop_AlongCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_VoltDrop_AlongCable.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_VoltDrop_AlongCable.StringValue = "";
             this.txtPg7_VoltDrop_AlongCable.TabIndex = 181;
             this.txtPg7_VoltDrop_AlongCable.TabStop = false;
             this.txtPg7_VoltDrop_AlongCable.Text = "0";
-            this.txtPg7_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_VoltDrop_AlongCable.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg7_VoltDrop_ToLastDb
             // 
@@ -440,14 +440,14 @@ namespace EvdeZa
             this.txtPg7_VoltDrop_ToLastDb.Multiplier = 1D;
             this.txtPg7_VoltDrop_ToLastDb.Name = "txtPg7_VoltDrop_ToLastDb";
             this.txtPg7_VoltDrop_ToLastDb.ReadOnly = true;
-            this.txtPg7_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_VoltDrop_ToLastDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_VoltDrop_ToLastDb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_VoltDrop_ToLastDb.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_VoltDrop_ToLastDb.StringValue = "";
             this.txtPg7_VoltDrop_ToLastDb.TabIndex = 178;
             this.txtPg7_VoltDrop_ToLastDb.TabStop = false;
             this.txtPg7_VoltDrop_ToLastDb.Text = "0";
-            this.txtPg7_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_VoltDrop_ToLastDb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg7_VoltDrop_ToLoad
             // 
@@ -487,14 +487,14 @@ namespace EvdeZa
             this.txtPg7_VoltDrop_ToLoad.Multiplier = 1D;
             this.txtPg7_VoltDrop_ToLoad.Name = "txtPg7_VoltDrop_ToLoad";
             this.txtPg7_VoltDrop_ToLoad.ReadOnly = true;
-            this.txtPg7_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_VoltDrop_ToLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_VoltDrop_ToLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_VoltDrop_ToLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_VoltDrop_ToLoad.StringValue = "";
             this.txtPg7_VoltDrop_ToLoad.TabIndex = 175;
             this.txtPg7_VoltDrop_ToLoad.TabStop = false;
             this.txtPg7_VoltDrop_ToLoad.Text = "0";
-            this.txtPg7_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_VoltDrop_ToLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblPg7_CircuitIb
             // 
@@ -740,13 +740,13 @@ namespace EvdeZa
             this.txtPg7_CabletypeConfig.MinValueSet = false;
             this.txtPg7_CabletypeConfig.Multiplier = 1D;
             this.txtPg7_CabletypeConfig.Name = "txtPg7_CabletypeConfig";
-            this.txtPg7_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_CabletypeConfig.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_CabletypeConfig.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_CabletypeConfig.Size = new System.Drawing.Size(172, 20);
             this.txtPg7_CabletypeConfig.StringValue = "";
             this.txtPg7_CabletypeConfig.TabIndex = 277;
             this.txtPg7_CabletypeConfig.TabStop = false;
-            this.txtPg7_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg7_CabletypeConfig.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg7_CabletypeConfig.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableCableSpecification_FebEditValidating);
             this.txtPg7_CabletypeConfig.Enter += new System.EventHandler(this.CableCableSpesification_Enter);
             // 
@@ -781,13 +781,13 @@ namespace EvdeZa
             this.txtPg7_BusbarType.MinValueSet = false;
             this.txtPg7_BusbarType.Multiplier = 1D;
             this.txtPg7_BusbarType.Name = "txtPg7_BusbarType";
-            this.txtPg7_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_BusbarType.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_BusbarType.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_BusbarType.Size = new System.Drawing.Size(172, 20);
             this.txtPg7_BusbarType.StringValue = "";
             this.txtPg7_BusbarType.TabIndex = 270;
             this.txtPg7_BusbarType.TabStop = false;
-            this.txtPg7_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtPg7_BusbarType.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg7_BusbarType.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableBtsSpecification_FebEditValidating);
             this.txtPg7_BusbarType.Enter += new System.EventHandler(this.CableBtsSpesification_Enter);
             // 
@@ -810,14 +810,14 @@ namespace EvdeZa
             this.txtPg7_Length.MinValueSet = true;
             this.txtPg7_Length.Multiplier = 1D;
             this.txtPg7_Length.Name = "txtPg7_Length";
-            this.txtPg7_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_Length.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_Length.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_Length.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_Length.StringValue = "";
             this.txtPg7_Length.TabIndex = 267;
             this.txtPg7_Length.TabStop = false;
             this.txtPg7_Length.Text = "0";
-            this.txtPg7_Length.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_Length.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg7_Length.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableLength_FebEditValidating);
             this.txtPg7_Length.Enter += new System.EventHandler(this.CableLength_Enter);
             // 
@@ -840,14 +840,14 @@ namespace EvdeZa
             this.txtPg7_UserCorrFactor.MinValueSet = true;
             this.txtPg7_UserCorrFactor.Multiplier = 1D;
             this.txtPg7_UserCorrFactor.Name = "txtPg7_UserCorrFactor";
-            this.txtPg7_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_UserCorrFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_UserCorrFactor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_UserCorrFactor.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_UserCorrFactor.StringValue = "";
             this.txtPg7_UserCorrFactor.TabIndex = 265;
             this.txtPg7_UserCorrFactor.TabStop = false;
             this.txtPg7_UserCorrFactor.Text = "1";
-            this.txtPg7_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_UserCorrFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg7_UserCorrFactor.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableUserCorrectionFactor_FebEditValidating);
             // 
             // txtPg7_AmbTemp
@@ -869,14 +869,14 @@ namespace EvdeZa
             this.txtPg7_AmbTemp.MinValueSet = false;
             this.txtPg7_AmbTemp.Multiplier = 1D;
             this.txtPg7_AmbTemp.Name = "txtPg7_AmbTemp";
-            this.txtPg7_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_AmbTemp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_AmbTemp.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_AmbTemp.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_AmbTemp.StringValue = "";
             this.txtPg7_AmbTemp.TabIndex = 262;
             this.txtPg7_AmbTemp.TabStop = false;
             this.txtPg7_AmbTemp.Text = "0";
-            this.txtPg7_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_AmbTemp.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg7_AmbTemp.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.CableAmbientTemperatur_FebEditValidating);
             // 
             // txtPg7_UnForLoad
@@ -899,14 +899,14 @@ namespace EvdeZa
             this.txtPg7_UnForLoad.Multiplier = 1D;
             this.txtPg7_UnForLoad.Name = "txtPg7_UnForLoad";
             this.txtPg7_UnForLoad.ReadOnly = true;
-            this.txtPg7_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_UnForLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_UnForLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_UnForLoad.Size = new System.Drawing.Size(68, 20);
             this.txtPg7_UnForLoad.StringValue = "";
             this.txtPg7_UnForLoad.TabIndex = 259;
             this.txtPg7_UnForLoad.TabStop = false;
             this.txtPg7_UnForLoad.Text = "0";
-            this.txtPg7_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg7_UnForLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg7_LossesInCable
             // 
@@ -928,7 +928,7 @@ namespace EvdeZa
             this.txtPg7_LossesInCable.Multiplier = 1D;
             this.txtPg7_LossesInCable.Name = "txtPg7_LossesInCable";
             this.txtPg7_LossesInCable.ReadOnly = true;
-            this.txtPg7_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyOK;
+            this.txtPg7_LossesInCable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg7_LossesInCable.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg7_LossesInCable.Size = new System.Drawing.Size(68, 20);
         }

@@ -8,7 +8,7 @@ using FebGui.WinForms;
 using MelmeVik;
 using LorroMex;
 using FebUtil;
-using FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Operations;
@@ -153,16 +153,16 @@ namespace EvdeZa
 			// that object, not to ActiveComponent. The cast relies on the OCPD group being enabled
 			// only when rb_OcPd has made ActiveComponent a CircuitProtectiveDevice.
 			CircuitProtectiveDevice pdInCircuit = (CircuitProtectiveDevice) ActiveComponent.CopyShallow();
-			FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].ProtectiveDeviceInCircuit = pdInCircuit;
+			FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit = pdInCircuit;
 			
 			// This is a static event. Both branches unsubscribe straight after the dialog returns,
 			// so repeated clicks on Select never attach the handler twice.
 			FebProtectiveDeviceRegisterDlg.LorroMexRegCheckPd += btnSelect_LorroMexRegCheckPd;
-			if (FebProtectiveDeviceRegisterDlg.SelectProtectiveDevice(ActiveCircuit.DesignBasis, CircuitTerminationTypeEnum.InEnergyOrDistributionCable, CircuitProtectiveDeviceFunctionEnum.OverCurrentProtection, ActiveDistributor.DistributionBoardOperation, ActiveDistributor.DistributionBoardOperation, false, 0, 0, (float) FebCalcObject.m_BrgCables[CircuitCableEnum.OCPD].IkMax(CircuitCableEnum.OCPD), (float) FebCalcObject.m_BrgCables[CircuitCableEnum.OCPD].IkMin(CircuitCableEnum.OCPD), 0, 0, FebPlant.OverviewLists.ListOfProtectiveDevices)) {
+			if (FebProtectiveDeviceRegisterDlg.SelectProtectiveDevice(ActiveCircuit.DesignBasis, CircuitTerminationTypeEnum.InEnergyOrDistributionCable, CircuitProtectiveDeviceFunctionEnum.Combined, ActiveDistributor.DistributionBoardOperation, ActiveDistributor.DistributionBoardOperation, false, 0, 0, (float) FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IkMax(CircuitCableEnum.Primary), (float) FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IkMin(CircuitCableEnum.Primary), 0, 0, FebPlant.OverviewLists.ListOfProtectiveDevices)) {
 				FebProtectiveDeviceRegisterDlg.LorroMexRegCheckPd -= btnSelect_LorroMexRegCheckPd;
 				// The real component goes back into the slot before ProtectiveDeviceUsed is set on
 				// it and before SetProtectiveDevice checks it again.
-				FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].ProtectiveDeviceInCircuit = (CircuitProtectiveDevice) ActiveComponent;
+				FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit = (CircuitProtectiveDevice) ActiveComponent;
 				
 				// The device is looked up in the register it was picked from: the user register
 				// when the dialog reports a user-defined device, otherwise the default one.
@@ -191,7 +191,7 @@ namespace EvdeZa
 				SetProtectiveDevice(pdApplied);
 			} else {
 				FebProtectiveDeviceRegisterDlg.LorroMexRegCheckPd -= btnSelect_LorroMexRegCheckPd;
-				FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].ProtectiveDeviceInCircuit = (CircuitProtectiveDevice) ActiveComponent;
+				FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit = (CircuitProtectiveDevice) ActiveComponent;
 			}
 		}
 		/// <summary>
@@ -201,13 +201,13 @@ namespace EvdeZa
 		/// </summary>
 		public void btnSelect_LorroMexRegCheckPd(System.Object sender, LorroMexRegEventArgs e)
 		{
-			CircuitProtectiveDevice pd = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].ProtectiveDeviceInCircuit;
+			CircuitProtectiveDevice pd = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit;
 			ProtectiveDeviceApplied pdApplied = e.ProtectiveDeviceUsed;
 			// Both objects need the plant before CheckProtectiveDevice runs.
 			pd.FebPlant = FebPlant;
 			pdApplied.FebPlant = FebPlant;
 			pd.ProtectiveDeviceUsed = pdApplied;
-			FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].CheckProtectiveDevice(FebCalcObject, CircuitProtectiveDeviceEnum.OCPD, false, false);
+			FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].CheckProtectiveDevice(FebCalcObject, CircuitProtectiveDeviceEnum.ShortCircuit, false, false);
 			
 			e.CheckPdResultCode = pd.CheckedStatus;
 			// A setting that cannot be adjusted is reported as an empty string, not as a range.
@@ -229,10 +229,10 @@ namespace EvdeZa
 				e.InstantaneousAdjustment = "";
 			}
 			
-			e.IcActual = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].PdCableCheck[CircuitCableEnum.OCPD].Ic;
+			e.IcActual = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].PdCableCheck[CircuitCableEnum.Primary].Ic;
 			
-			e.ErrorMessages = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].ErrorMessagesCableComplete(CircuitCableEnum.OCPD);
-			e.WarningMessages = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].WarningMessagesCableComplete(CircuitCableEnum.OCPD);
+			e.ErrorMessages = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ErrorMessagesCableComplete(CircuitCableEnum.Primary);
+			e.WarningMessages = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].WarningMessagesCableComplete(CircuitCableEnum.Primary);
 		}
 		
 		/// <summary>
@@ -340,37 +340,37 @@ namespace EvdeZa
 			
 			
 			if (EarthingArrangement.IsDC(ActiveDistributor.EarthingArrangement)) {
-				lce.Add(new LiveConductorArrangementEnumItem(LiveConductorArrangementEnum.dcPlus));
-				ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.dcPlus;
+				lce.Add(new LiveConductorArrangementEnumItem(LiveConductorArrangementEnum.Lp_Lm));
+				ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
 			} else {
 				switch (ActiveDistributor.LiveConductorArrangement) {
-					case LiveConductorArrangementEnum.notDefined:
+					case LiveConductorArrangementEnum.L1_L2_L3_PEN:
 						// Dictionary.Add throws on a repeated key. This is safe only because
 						// exactly one case fills the dictionary.
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, true);
 						}
 						break;
-					case LiveConductorArrangementEnum.c3ln:
+					case LiveConductorArrangementEnum.L1_L2_L3_N:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, true);
 						}
 						// A three-phase board with neutral allows every arrangement except
 						// notDefined.
-						lceList[LiveConductorArrangementEnum.notDefined] = false;
+						lceList[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
 						break;
-					case LiveConductorArrangementEnum.c3l:
+					case LiveConductorArrangementEnum.L1_L2_L3:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, false);
 						}
-						lceList[LiveConductorArrangementEnum.c3l] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l1l2] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l1l3] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l2l3] = true;
+						lceList[LiveConductorArrangementEnum.L1_L2_L3] = true;
+						lceList[LiveConductorArrangementEnum.L1_L2] = true;
+						lceList[LiveConductorArrangementEnum.L1_L3] = true;
+						lceList[LiveConductorArrangementEnum.L2_L3] = true;
 						break;
-					case LiveConductorArrangementEnum.c3l_l1l2:
-					case LiveConductorArrangementEnum.c3l_l1l3:
-					case LiveConductorArrangementEnum.c3l_l2l3:
+					case LiveConductorArrangementEnum.L1_L2:
+					case LiveConductorArrangementEnum.L1_L3:
+					case LiveConductorArrangementEnum.L2_L3:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, false);
 						}
@@ -378,48 +378,48 @@ namespace EvdeZa
 						// arrangement.
 						lceList[ActiveDistributor.LiveConductorArrangement] = true;
 						break;
-					case LiveConductorArrangementEnum.c3l_l1n:
-					case LiveConductorArrangementEnum.c3l_l2n:
-					case LiveConductorArrangementEnum.c3l_l3n:
+					case LiveConductorArrangementEnum.L1_N:
+					case LiveConductorArrangementEnum.L2_N:
+					case LiveConductorArrangementEnum.L3_N:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, false);
 						}
 						lceList[ActiveDistributor.LiveConductorArrangement] = true;
 						break;
-					case LiveConductorArrangementEnum.c3l_l1l2n:
+					case LiveConductorArrangementEnum.L1_L2_N:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, false);
 						}
 						// Two lines with neutral allow the line pair, each line with neutral, and
 						// the full arrangement.
-						lceList[LiveConductorArrangementEnum.c3l_l1l2] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l1n] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l2n] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l1l2n] = true;
+						lceList[LiveConductorArrangementEnum.L1_L2] = true;
+						lceList[LiveConductorArrangementEnum.L1_N] = true;
+						lceList[LiveConductorArrangementEnum.L2_N] = true;
+						lceList[LiveConductorArrangementEnum.L1_L2_N] = true;
 						break;
-					case LiveConductorArrangementEnum.c3l_l1l3n:
+					case LiveConductorArrangementEnum.L1_L3_N:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, false);
 						}
-						lceList[LiveConductorArrangementEnum.c3l_l1l3] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l1n] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l3n] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l1l3n] = true;
+						lceList[LiveConductorArrangementEnum.L1_L3] = true;
+						lceList[LiveConductorArrangementEnum.L1_N] = true;
+						lceList[LiveConductorArrangementEnum.L3_N] = true;
+						lceList[LiveConductorArrangementEnum.L1_L3_N] = true;
 						break;
-					case LiveConductorArrangementEnum.c3l_l2l3n:
+					case LiveConductorArrangementEnum.L2_L3_N:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, false);
 						}
-						lceList[LiveConductorArrangementEnum.c3l_l2l3] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l2n] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l3n] = true;
-						lceList[LiveConductorArrangementEnum.c3l_l2l3n] = true;
+						lceList[LiveConductorArrangementEnum.L2_L3] = true;
+						lceList[LiveConductorArrangementEnum.L2_N] = true;
+						lceList[LiveConductorArrangementEnum.L3_N] = true;
+						lceList[LiveConductorArrangementEnum.L2_L3_N] = true;
 						break;
 				}
 				
 				// dcPlus is never offered on AC. If the board's arrangement matches no case, this
 				// is the only entry, so the combo ends up empty and disabled.
-				lceList[LiveConductorArrangementEnum.dcPlus] = false;
+				lceList[LiveConductorArrangementEnum.Lp_Lm] = false;
 				
 				foreach (KeyValuePair<LiveConductorArrangementEnum, bool> liveConductorArrangementCircuit in lceList) {
 					if (liveConductorArrangementCircuit.Value) {
@@ -490,13 +490,13 @@ namespace EvdeZa
 			
 			FebCalcObject.SetActiveCircuit(ActiveCircuit, true, false);
 			
-			FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].CheckProtectiveDevice(FebCalcObject, CircuitProtectiveDeviceEnum.OCPD, false, false);
+			FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].CheckProtectiveDevice(FebCalcObject, CircuitProtectiveDeviceEnum.ShortCircuit, false, false);
 			
 			// The colour is reset first so that red or blue from a previously shown device does
 			// not remain.
-			txtPd_Ic.ReadOnlyColour = FebEditColourType.ReadOnly;
-			txtPd_Ic.DoubleValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].PdCableCheck[CircuitCableEnum.OCPD].Ic;
-			txtPd_IcS.StringValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].PdCableCheck[CircuitCableEnum.OCPD].IcKind;
+			txtPd_Ic.ReadOnlyColour = FebEditColourType.Normal;
+			txtPd_Ic.DoubleValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].PdCableCheck[CircuitCableEnum.Primary].Ic;
+			txtPd_IcS.StringValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].PdCableCheck[CircuitCableEnum.Primary].IcKind;
 			if (txtPd_IcS.StringValue == "NB!") {
 				txtPd_Ic.ReadOnlyColour = FebEditColourType.Red;
 				txtPd_IcS.ReadOnlyColour = FebEditColourType.Red;
@@ -508,7 +508,7 @@ namespace EvdeZa
 				txtPd_IcS.ReadOnlyColour = FebEditColourType.Blue;
 			}
 			
-			txtMsgRed.StringValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].ErrorMessagesCableComplete(CircuitCableEnum.OCPD);
+			txtMsgRed.StringValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ErrorMessagesCableComplete(CircuitCableEnum.Primary);
 			// A null or whitespace-only message hides the box instead of showing an empty coloured
 			// panel.
 			if (string.IsNullOrWhiteSpace(txtMsgRed.StringValue)) {
@@ -517,7 +517,7 @@ namespace EvdeZa
 				txtMsgRed.Visible = true;
 			}
 			
-			txtMsgBlue.StringValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OCPD].WarningMessagesCableComplete(CircuitCableEnum.OCPD);
+			txtMsgBlue.StringValue = FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].WarningMessagesCableComplete(CircuitCableEnum.Primary);
 			if (string.IsNullOrWhiteSpace(txtMsgBlue.StringValue)) {
 				txtMsgBlue.Visible = false;
 			} else {
@@ -682,28 +682,28 @@ namespace EvdeZa
 			ActiveCircuit.LiveConductorArrangement = (LiveConductorArrangementEnum) cboLiveConductorArrangementCircuit.SelectedValue;
 			ActiveCircuit.CircuitTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
 			switch (ActiveCircuit.LiveConductorArrangement) {
-				case LiveConductorArrangementEnum.notDefined:
-				case LiveConductorArrangementEnum.c3ln:
-				case LiveConductorArrangementEnum.c3l:
+				case LiveConductorArrangementEnum.L1_L2_L3_PEN:
+				case LiveConductorArrangementEnum.L1_L2_L3_N:
+				case LiveConductorArrangementEnum.L1_L2_L3:
 					ActiveCircuit.CircuitTerminator.NoOfLineConductors = 3;
 					ActiveCircuit.CircuitTerminator.Un = ActiveDistributor.Un;
 					break;
-				case LiveConductorArrangementEnum.c3l_l1l2:
-				case LiveConductorArrangementEnum.c3l_l1l3:
-				case LiveConductorArrangementEnum.c3l_l2l3:
-				case LiveConductorArrangementEnum.c3l_l1l2n:
-				case LiveConductorArrangementEnum.c3l_l1l3n:
-				case LiveConductorArrangementEnum.c3l_l2l3n:
+				case LiveConductorArrangementEnum.L1_L2:
+				case LiveConductorArrangementEnum.L1_L3:
+				case LiveConductorArrangementEnum.L2_L3:
+				case LiveConductorArrangementEnum.L1_L2_N:
+				case LiveConductorArrangementEnum.L1_L3_N:
+				case LiveConductorArrangementEnum.L2_L3_N:
 					ActiveCircuit.CircuitTerminator.NoOfLineConductors = 2;
 					ActiveCircuit.CircuitTerminator.Un = ActiveDistributor.Un;
 					break;
-				case LiveConductorArrangementEnum.c3l_l1n:
-				case LiveConductorArrangementEnum.c3l_l2n:
-				case LiveConductorArrangementEnum.c3l_l3n:
+				case LiveConductorArrangementEnum.L1_N:
+				case LiveConductorArrangementEnum.L2_N:
+				case LiveConductorArrangementEnum.L3_N:
 					ActiveCircuit.CircuitTerminator.NoOfLineConductors = 2;
 					ActiveCircuit.CircuitTerminator.Un = FebMath.LineLineToLineNeutralRatedVoltage(ActiveDistributor.SystemReferenceVoltage);
 					break;
-				case LiveConductorArrangementEnum.dcPlus:
+				case LiveConductorArrangementEnum.Lp_Lm:
 					ActiveCircuit.CircuitTerminator.NoOfLineConductors = 2;
 					ActiveCircuit.CircuitTerminator.Un = ActiveDistributor.Un;
 					break;
@@ -849,12 +849,12 @@ namespace EvdeZa
 			this.txtPg1_Description.MinValueSet = false;
 			this.txtPg1_Description.Multiplier = 1;
 			this.txtPg1_Description.Name = "txtPg1_Description";
-			this.txtPg1_Description.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtPg1_Description.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtPg1_Description.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtPg1_Description.Size = new System.Drawing.Size(338, 20);
 			this.txtPg1_Description.StringValue = "";
 			this.txtPg1_Description.TabIndex = 1;
-			this.txtPg1_Description.ValueType = FebEditValueType.@string;
+			this.txtPg1_Description.ValueType = FebEditValueType.StringValue;
 			this.txtPg1_Description.FebEditValidating += new FebValidatingEventHandler(txtPg1_Description_FebEditValidating);
 			//
 			//txtPg1_CircuitId
@@ -878,12 +878,12 @@ namespace EvdeZa
 			this.txtPg1_CircuitId.MinValueSet = false;
 			this.txtPg1_CircuitId.Multiplier = 1;
 			this.txtPg1_CircuitId.Name = "txtPg1_CircuitId";
-			this.txtPg1_CircuitId.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtPg1_CircuitId.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtPg1_CircuitId.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtPg1_CircuitId.Size = new System.Drawing.Size(121, 20);
 			this.txtPg1_CircuitId.StringValue = "";
 			this.txtPg1_CircuitId.TabIndex = 0;
-			this.txtPg1_CircuitId.ValueType = FebEditValueType.@string;
+			this.txtPg1_CircuitId.ValueType = FebEditValueType.StringValue;
 			this.txtPg1_CircuitId.FebEditValidating += new FebValidatingEventHandler(txtPg1_CircuitId_FebEditValidating);
 			//
 			//lblPg1_CircuitId
@@ -1097,12 +1097,12 @@ namespace EvdeZa
 			this.txtPd_IcS.Multiplier = 1;
 			this.txtPd_IcS.Name = "txtPd_IcS";
 			this.txtPd_IcS.ReadOnly = true;
-			this.txtPd_IcS.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtPd_IcS.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtPd_IcS.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtPd_IcS.Size = new System.Drawing.Size(53, 20);
 			this.txtPd_IcS.StringValue = "";
 			this.txtPd_IcS.TabIndex = 368;
-			this.txtPd_IcS.ValueType = FebEditValueType.@string;
+			this.txtPd_IcS.ValueType = FebEditValueType.StringValue;
 			//
 			//lblPd_Ic_Unit
 			//
@@ -1142,13 +1142,13 @@ namespace EvdeZa
 			this.txtPd_Ic.Multiplier = 1;
 			this.txtPd_Ic.Name = "txtPd_Ic";
 			this.txtPd_Ic.ReadOnly = true;
-			this.txtPd_Ic.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtPd_Ic.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtPd_Ic.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtPd_Ic.Size = new System.Drawing.Size(42, 20);
 			this.txtPd_Ic.StringValue = "";
 			this.txtPd_Ic.TabIndex = 365;
 			this.txtPd_Ic.Text = "0";
-			this.txtPd_Ic.ValueType = FebEditValueType.@double;
+			this.txtPd_Ic.ValueType = FebEditValueType.DoubleValue;
 			//
 			//lblUltimateRatedCurrent_A
 			//
@@ -1185,7 +1185,7 @@ namespace EvdeZa
 			this.txtMsgBlue.Size = new System.Drawing.Size(453, 121);
 			this.txtMsgBlue.StringValue = "";
 			this.txtMsgBlue.TabIndex = 14;
-			this.txtMsgBlue.ValueType = FebEditValueType.@string;
+			this.txtMsgBlue.ValueType = FebEditValueType.StringValue;
 			this.txtMsgBlue.Visible = false;
 			//
 			//txtMsgRed
@@ -1214,7 +1214,7 @@ namespace EvdeZa
 			this.txtMsgRed.Size = new System.Drawing.Size(453, 121);
 			this.txtMsgRed.StringValue = "";
 			this.txtMsgRed.TabIndex = 13;
-			this.txtMsgRed.ValueType = FebEditValueType.@string;
+			this.txtMsgRed.ValueType = FebEditValueType.StringValue;
 			this.txtMsgRed.Visible = false;
 			//
 			//lblRcdTrippingCurrent_mA
@@ -1254,13 +1254,13 @@ namespace EvdeZa
 			this.txtRcdTrippingCurrent.Multiplier = 1;
 			this.txtRcdTrippingCurrent.Name = "txtRcdTrippingCurrent";
 			this.txtRcdTrippingCurrent.ReadOnly = true;
-			this.txtRcdTrippingCurrent.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtRcdTrippingCurrent.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtRcdTrippingCurrent.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtRcdTrippingCurrent.Size = new System.Drawing.Size(68, 20);
 			this.txtRcdTrippingCurrent.StringValue = "";
 			this.txtRcdTrippingCurrent.TabIndex = 12;
 			this.txtRcdTrippingCurrent.Text = "0";
-			this.txtRcdTrippingCurrent.ValueType = FebEditValueType.@double;
+			this.txtRcdTrippingCurrent.ValueType = FebEditValueType.DoubleValue;
 			//
 			//label9
 			//
@@ -1291,12 +1291,12 @@ namespace EvdeZa
 			this.txtTrippingUnit.Multiplier = 1;
 			this.txtTrippingUnit.Name = "txtTrippingUnit";
 			this.txtTrippingUnit.ReadOnly = true;
-			this.txtTrippingUnit.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtTrippingUnit.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtTrippingUnit.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtTrippingUnit.Size = new System.Drawing.Size(310, 20);
 			this.txtTrippingUnit.StringValue = "";
 			this.txtTrippingUnit.TabIndex = 11;
-			this.txtTrippingUnit.ValueType = FebEditValueType.@string;
+			this.txtTrippingUnit.ValueType = FebEditValueType.StringValue;
 			//
 			//label8
 			//
@@ -1327,12 +1327,12 @@ namespace EvdeZa
 			this.txtTrippingClass.Multiplier = 1;
 			this.txtTrippingClass.Name = "txtTrippingClass";
 			this.txtTrippingClass.ReadOnly = true;
-			this.txtTrippingClass.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtTrippingClass.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtTrippingClass.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtTrippingClass.Size = new System.Drawing.Size(310, 20);
 			this.txtTrippingClass.StringValue = "";
 			this.txtTrippingClass.TabIndex = 10;
-			this.txtTrippingClass.ValueType = FebEditValueType.@string;
+			this.txtTrippingClass.ValueType = FebEditValueType.StringValue;
 			//
 			//lblNominalCurrent_A
 			//
@@ -1371,13 +1371,13 @@ namespace EvdeZa
 			this.txtNominalCurrent.Multiplier = 1;
 			this.txtNominalCurrent.Name = "txtNominalCurrent";
 			this.txtNominalCurrent.ReadOnly = true;
-			this.txtNominalCurrent.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtNominalCurrent.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtNominalCurrent.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtNominalCurrent.Size = new System.Drawing.Size(68, 20);
 			this.txtNominalCurrent.StringValue = "";
 			this.txtNominalCurrent.TabIndex = 9;
 			this.txtNominalCurrent.Text = "0";
-			this.txtNominalCurrent.ValueType = FebEditValueType.@double;
+			this.txtNominalCurrent.ValueType = FebEditValueType.DoubleValue;
 			//
 			//txtPerformanceClass
 			//
@@ -1400,12 +1400,12 @@ namespace EvdeZa
 			this.txtPerformanceClass.Multiplier = 1;
 			this.txtPerformanceClass.Name = "txtPerformanceClass";
 			this.txtPerformanceClass.ReadOnly = true;
-			this.txtPerformanceClass.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtPerformanceClass.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtPerformanceClass.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtPerformanceClass.Size = new System.Drawing.Size(68, 20);
 			this.txtPerformanceClass.StringValue = "";
 			this.txtPerformanceClass.TabIndex = 8;
-			this.txtPerformanceClass.ValueType = FebEditValueType.@string;
+			this.txtPerformanceClass.ValueType = FebEditValueType.StringValue;
 			//
 			//lblPerformanceClass
 			//
@@ -1443,13 +1443,13 @@ namespace EvdeZa
 			this.txtUltimateRatedCurrent.Multiplier = 1;
 			this.txtUltimateRatedCurrent.Name = "txtUltimateRatedCurrent";
 			this.txtUltimateRatedCurrent.ReadOnly = true;
-			this.txtUltimateRatedCurrent.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtUltimateRatedCurrent.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtUltimateRatedCurrent.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtUltimateRatedCurrent.Size = new System.Drawing.Size(68, 20);
 			this.txtUltimateRatedCurrent.StringValue = "";
 			this.txtUltimateRatedCurrent.TabIndex = 7;
 			this.txtUltimateRatedCurrent.Text = "0";
-			this.txtUltimateRatedCurrent.ValueType = FebEditValueType.@double;
+			this.txtUltimateRatedCurrent.ValueType = FebEditValueType.DoubleValue;
 			//
 			//label4
 			//
@@ -1480,12 +1480,12 @@ namespace EvdeZa
 			this.txtBreakerUnit.Multiplier = 1;
 			this.txtBreakerUnit.Name = "txtBreakerUnit";
 			this.txtBreakerUnit.ReadOnly = true;
-			this.txtBreakerUnit.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtBreakerUnit.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtBreakerUnit.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtBreakerUnit.Size = new System.Drawing.Size(310, 20);
 			this.txtBreakerUnit.StringValue = "";
 			this.txtBreakerUnit.TabIndex = 6;
-			this.txtBreakerUnit.ValueType = FebEditValueType.@string;
+			this.txtBreakerUnit.ValueType = FebEditValueType.StringValue;
 			//
 			//label3
 			//
@@ -1516,12 +1516,12 @@ namespace EvdeZa
 			this.txtManufacturer.Multiplier = 1;
 			this.txtManufacturer.Name = "txtManufacturer";
 			this.txtManufacturer.ReadOnly = true;
-			this.txtManufacturer.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtManufacturer.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtManufacturer.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtManufacturer.Size = new System.Drawing.Size(310, 20);
 			this.txtManufacturer.StringValue = "";
 			this.txtManufacturer.TabIndex = 5;
-			this.txtManufacturer.ValueType = FebEditValueType.@string;
+			this.txtManufacturer.ValueType = FebEditValueType.StringValue;
 			//
 			//label2
 			//
@@ -1552,12 +1552,12 @@ namespace EvdeZa
 			this.txtBreakerClass.Multiplier = 1;
 			this.txtBreakerClass.Name = "txtBreakerClass";
 			this.txtBreakerClass.ReadOnly = true;
-			this.txtBreakerClass.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtBreakerClass.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtBreakerClass.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtBreakerClass.Size = new System.Drawing.Size(310, 20);
 			this.txtBreakerClass.StringValue = "";
 			this.txtBreakerClass.TabIndex = 4;
-			this.txtBreakerClass.ValueType = FebEditValueType.@string;
+			this.txtBreakerClass.ValueType = FebEditValueType.StringValue;
 			//
 			//btnShowData
 			//
@@ -1619,12 +1619,12 @@ namespace EvdeZa
 			this.txtRefDes.MinValueSet = false;
 			this.txtRefDes.Multiplier = 1;
 			this.txtRefDes.Name = "txtRefDes";
-			this.txtRefDes.ReadOnlyColour = FebEditColourType.ReadOnly;
+			this.txtRefDes.ReadOnlyColour = FebEditColourType.Normal;
 			this.txtRefDes.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtRefDes.Size = new System.Drawing.Size(338, 20);
 			this.txtRefDes.StringValue = "";
 			this.txtRefDes.TabIndex = 2;
-			this.txtRefDes.ValueType = FebEditValueType.@string;
+			this.txtRefDes.ValueType = FebEditValueType.StringValue;
 			this.txtRefDes.FebEditValidating += new FebValidatingEventHandler(txtRefDes_FebEditValidating);
 			//
 			//btnOk

@@ -35,14 +35,14 @@ namespace EvdeZa
             this.txt_DisconnectionTime0.Multiplier = 1D;
             this.txt_DisconnectionTime0.Name = "txt_DisconnectionTime0";
             this.txt_DisconnectionTime0.ReadOnly = true;
-            this.txt_DisconnectionTime0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_DisconnectionTime0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_DisconnectionTime0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_DisconnectionTime0.Size = new System.Drawing.Size(73, 20);
             this.txt_DisconnectionTime0.StringValue = "";
             this.txt_DisconnectionTime0.TabIndex = 219;
             this.txt_DisconnectionTime0.TabStop = false;
             this.txt_DisconnectionTime0.Text = "0";
-            this.txt_DisconnectionTime0.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_DisconnectionTime0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time0
             // 
@@ -64,14 +64,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time0.Multiplier = 1D;
             this.txt_K2S2divI2Time0.Name = "txt_K2S2divI2Time0";
             this.txt_K2S2divI2Time0.ReadOnly = true;
-            this.txt_K2S2divI2Time0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time0.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time0.StringValue = "";
             this.txt_K2S2divI2Time0.TabIndex = 242;
             this.txt_K2S2divI2Time0.TabStop = false;
             this.txt_K2S2divI2Time0.Text = "0";
-            this.txt_K2S2divI2Time0.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time11
             // 
@@ -93,14 +93,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time11.Multiplier = 1D;
             this.txt_K2S2divI2Time11.Name = "txt_K2S2divI2Time11";
             this.txt_K2S2divI2Time11.ReadOnly = true;
-            this.txt_K2S2divI2Time11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time11.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time11.StringValue = "";
             this.txt_K2S2divI2Time11.TabIndex = 241;
             this.txt_K2S2divI2Time11.TabStop = false;
             this.txt_K2S2divI2Time11.Text = "0";
-            this.txt_K2S2divI2Time11.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time11.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time10
             // 
@@ -122,14 +122,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time10.Multiplier = 1D;
             this.txt_K2S2divI2Time10.Name = "txt_K2S2divI2Time10";
             this.txt_K2S2divI2Time10.ReadOnly = true;
-            this.txt_K2S2divI2Time10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time10.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time10.StringValue = "";
             this.txt_K2S2divI2Time10.TabIndex = 240;
             this.txt_K2S2divI2Time10.TabStop = false;
             this.txt_K2S2divI2Time10.Text = "0";
-            this.txt_K2S2divI2Time10.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time10.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time9
             // 
@@ -151,14 +151,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time9.Multiplier = 1D;
             this.txt_K2S2divI2Time9.Name = "txt_K2S2divI2Time9";
             this.txt_K2S2divI2Time9.ReadOnly = true;
-            this.txt_K2S2divI2Time9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time9.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time9.StringValue = "";
             this.txt_K2S2divI2Time9.TabIndex = 239;
             this.txt_K2S2divI2Time9.TabStop = false;
             this.txt_K2S2divI2Time9.Text = "0";
-            this.txt_K2S2divI2Time9.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time9.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time8
             // 
@@ -180,14 +180,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time8.Multiplier = 1D;
             this.txt_K2S2divI2Time8.Name = "txt_K2S2divI2Time8";
             this.txt_K2S2divI2Time8.ReadOnly = true;
-            this.txt_K2S2divI2Time8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time8.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time8.StringValue = "";
             this.txt_K2S2divI2Time8.TabIndex = 238;
             this.txt_K2S2divI2Time8.TabStop = false;
             this.txt_K2S2divI2Time8.Text = "0";
-            this.txt_K2S2divI2Time8.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time8.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time7
             // 
@@ -209,14 +209,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time7.Multiplier = 1D;
             this.txt_K2S2divI2Time7.Name = "txt_K2S2divI2Time7";
             this.txt_K2S2divI2Time7.ReadOnly = true;
-            this.txt_K2S2divI2Time7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time7.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time7.StringValue = "";
             this.txt_K2S2divI2Time7.TabIndex = 237;
             this.txt_K2S2divI2Time7.TabStop = false;
             this.txt_K2S2divI2Time7.Text = "0";
-            this.txt_K2S2divI2Time7.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time7.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time6
             // 
@@ -238,14 +238,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time6.Multiplier = 1D;
             this.txt_K2S2divI2Time6.Name = "txt_K2S2divI2Time6";
             this.txt_K2S2divI2Time6.ReadOnly = true;
-            this.txt_K2S2divI2Time6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time6.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time6.StringValue = "";
             this.txt_K2S2divI2Time6.TabIndex = 236;
             this.txt_K2S2divI2Time6.TabStop = false;
             this.txt_K2S2divI2Time6.Text = "0";
-            this.txt_K2S2divI2Time6.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time6.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time5
             // 
@@ -267,14 +267,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time5.Multiplier = 1D;
             this.txt_K2S2divI2Time5.Name = "txt_K2S2divI2Time5";
             this.txt_K2S2divI2Time5.ReadOnly = true;
-            this.txt_K2S2divI2Time5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time5.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time5.StringValue = "";
             this.txt_K2S2divI2Time5.TabIndex = 235;
             this.txt_K2S2divI2Time5.TabStop = false;
             this.txt_K2S2divI2Time5.Text = "0";
-            this.txt_K2S2divI2Time5.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time5.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time4
             // 
@@ -296,14 +296,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time4.Multiplier = 1D;
             this.txt_K2S2divI2Time4.Name = "txt_K2S2divI2Time4";
             this.txt_K2S2divI2Time4.ReadOnly = true;
-            this.txt_K2S2divI2Time4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time4.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time4.StringValue = "";
             this.txt_K2S2divI2Time4.TabIndex = 234;
             this.txt_K2S2divI2Time4.TabStop = false;
             this.txt_K2S2divI2Time4.Text = "0";
-            this.txt_K2S2divI2Time4.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time4.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time3
             // 
@@ -325,14 +325,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time3.Multiplier = 1D;
             this.txt_K2S2divI2Time3.Name = "txt_K2S2divI2Time3";
             this.txt_K2S2divI2Time3.ReadOnly = true;
-            this.txt_K2S2divI2Time3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time3.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time3.StringValue = "";
             this.txt_K2S2divI2Time3.TabIndex = 233;
             this.txt_K2S2divI2Time3.TabStop = false;
             this.txt_K2S2divI2Time3.Text = "0";
-            this.txt_K2S2divI2Time3.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time2
             // 
@@ -354,14 +354,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time2.Multiplier = 1D;
             this.txt_K2S2divI2Time2.Name = "txt_K2S2divI2Time2";
             this.txt_K2S2divI2Time2.ReadOnly = true;
-            this.txt_K2S2divI2Time2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time2.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time2.StringValue = "";
             this.txt_K2S2divI2Time2.TabIndex = 232;
             this.txt_K2S2divI2Time2.TabStop = false;
             this.txt_K2S2divI2Time2.Text = "0";
-            this.txt_K2S2divI2Time2.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_K2S2divI2Time1
             // 
@@ -383,14 +383,14 @@ namespace EvdeZa
             this.txt_K2S2divI2Time1.Multiplier = 1D;
             this.txt_K2S2divI2Time1.Name = "txt_K2S2divI2Time1";
             this.txt_K2S2divI2Time1.ReadOnly = true;
-            this.txt_K2S2divI2Time1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_K2S2divI2Time1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_K2S2divI2Time1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_K2S2divI2Time1.Size = new System.Drawing.Size(73, 20);
             this.txt_K2S2divI2Time1.StringValue = "";
             this.txt_K2S2divI2Time1.TabIndex = 231;
             this.txt_K2S2divI2Time1.TabStop = false;
             this.txt_K2S2divI2Time1.Text = "0";
-            this.txt_K2S2divI2Time1.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_K2S2divI2Time1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime0
             // 
@@ -412,14 +412,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime0.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime0.Name = "txt_ImaxAtDisconnectionTime0";
             this.txt_ImaxAtDisconnectionTime0.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime0.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime0.StringValue = "";
             this.txt_ImaxAtDisconnectionTime0.TabIndex = 278;
             this.txt_ImaxAtDisconnectionTime0.TabStop = false;
             this.txt_ImaxAtDisconnectionTime0.Text = "0";
-            this.txt_ImaxAtDisconnectionTime0.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime11
             // 
@@ -441,14 +441,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime11.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime11.Name = "txt_ImaxAtDisconnectionTime11";
             this.txt_ImaxAtDisconnectionTime11.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime11.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime11.StringValue = "";
             this.txt_ImaxAtDisconnectionTime11.TabIndex = 277;
             this.txt_ImaxAtDisconnectionTime11.TabStop = false;
             this.txt_ImaxAtDisconnectionTime11.Text = "0";
-            this.txt_ImaxAtDisconnectionTime11.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime11.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime10
             // 
@@ -470,14 +470,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime10.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime10.Name = "txt_ImaxAtDisconnectionTime10";
             this.txt_ImaxAtDisconnectionTime10.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime10.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime10.StringValue = "";
             this.txt_ImaxAtDisconnectionTime10.TabIndex = 276;
             this.txt_ImaxAtDisconnectionTime10.TabStop = false;
             this.txt_ImaxAtDisconnectionTime10.Text = "0";
-            this.txt_ImaxAtDisconnectionTime10.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime10.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime9
             // 
@@ -499,14 +499,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime9.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime9.Name = "txt_ImaxAtDisconnectionTime9";
             this.txt_ImaxAtDisconnectionTime9.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime9.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime9.StringValue = "";
             this.txt_ImaxAtDisconnectionTime9.TabIndex = 275;
             this.txt_ImaxAtDisconnectionTime9.TabStop = false;
             this.txt_ImaxAtDisconnectionTime9.Text = "0";
-            this.txt_ImaxAtDisconnectionTime9.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime9.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime8
             // 
@@ -528,14 +528,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime8.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime8.Name = "txt_ImaxAtDisconnectionTime8";
             this.txt_ImaxAtDisconnectionTime8.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime8.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime8.StringValue = "";
             this.txt_ImaxAtDisconnectionTime8.TabIndex = 274;
             this.txt_ImaxAtDisconnectionTime8.TabStop = false;
             this.txt_ImaxAtDisconnectionTime8.Text = "0";
-            this.txt_ImaxAtDisconnectionTime8.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime8.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime7
             // 
@@ -557,14 +557,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime7.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime7.Name = "txt_ImaxAtDisconnectionTime7";
             this.txt_ImaxAtDisconnectionTime7.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime7.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime7.StringValue = "";
             this.txt_ImaxAtDisconnectionTime7.TabIndex = 273;
             this.txt_ImaxAtDisconnectionTime7.TabStop = false;
             this.txt_ImaxAtDisconnectionTime7.Text = "0";
-            this.txt_ImaxAtDisconnectionTime7.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime7.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime6
             // 
@@ -586,14 +586,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime6.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime6.Name = "txt_ImaxAtDisconnectionTime6";
             this.txt_ImaxAtDisconnectionTime6.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime6.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime6.StringValue = "";
             this.txt_ImaxAtDisconnectionTime6.TabIndex = 272;
             this.txt_ImaxAtDisconnectionTime6.TabStop = false;
             this.txt_ImaxAtDisconnectionTime6.Text = "0";
-            this.txt_ImaxAtDisconnectionTime6.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime6.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime5
             // 
@@ -615,14 +615,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime5.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime5.Name = "txt_ImaxAtDisconnectionTime5";
             this.txt_ImaxAtDisconnectionTime5.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime5.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime5.StringValue = "";
             this.txt_ImaxAtDisconnectionTime5.TabIndex = 271;
             this.txt_ImaxAtDisconnectionTime5.TabStop = false;
             this.txt_ImaxAtDisconnectionTime5.Text = "0";
-            this.txt_ImaxAtDisconnectionTime5.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime5.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime4
             // 
@@ -644,14 +644,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime4.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime4.Name = "txt_ImaxAtDisconnectionTime4";
             this.txt_ImaxAtDisconnectionTime4.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime4.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime4.StringValue = "";
             this.txt_ImaxAtDisconnectionTime4.TabIndex = 270;
             this.txt_ImaxAtDisconnectionTime4.TabStop = false;
             this.txt_ImaxAtDisconnectionTime4.Text = "0";
-            this.txt_ImaxAtDisconnectionTime4.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime4.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime3
             // 
@@ -673,14 +673,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime3.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime3.Name = "txt_ImaxAtDisconnectionTime3";
             this.txt_ImaxAtDisconnectionTime3.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime3.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime3.StringValue = "";
             this.txt_ImaxAtDisconnectionTime3.TabIndex = 269;
             this.txt_ImaxAtDisconnectionTime3.TabStop = false;
             this.txt_ImaxAtDisconnectionTime3.Text = "0";
-            this.txt_ImaxAtDisconnectionTime3.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime2
             // 
@@ -702,14 +702,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime2.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime2.Name = "txt_ImaxAtDisconnectionTime2";
             this.txt_ImaxAtDisconnectionTime2.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime2.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime2.StringValue = "";
             this.txt_ImaxAtDisconnectionTime2.TabIndex = 268;
             this.txt_ImaxAtDisconnectionTime2.TabStop = false;
             this.txt_ImaxAtDisconnectionTime2.Text = "0";
-            this.txt_ImaxAtDisconnectionTime2.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_ImaxAtDisconnectionTime1
             // 
@@ -731,14 +731,14 @@ namespace EvdeZa
             this.txt_ImaxAtDisconnectionTime1.Multiplier = 1D;
             this.txt_ImaxAtDisconnectionTime1.Name = "txt_ImaxAtDisconnectionTime1";
             this.txt_ImaxAtDisconnectionTime1.ReadOnly = true;
-            this.txt_ImaxAtDisconnectionTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_ImaxAtDisconnectionTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_ImaxAtDisconnectionTime1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_ImaxAtDisconnectionTime1.Size = new System.Drawing.Size(73, 20);
             this.txt_ImaxAtDisconnectionTime1.StringValue = "";
             this.txt_ImaxAtDisconnectionTime1.TabIndex = 267;
             this.txt_ImaxAtDisconnectionTime1.TabStop = false;
             this.txt_ImaxAtDisconnectionTime1.Text = "0";
-            this.txt_ImaxAtDisconnectionTime1.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_ImaxAtDisconnectionTime1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_IadiabaticAtDisconnectionTime11
             // 
@@ -760,14 +760,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtDisconnectionTime11.Multiplier = 1D;
             this.txt_IadiabaticAtDisconnectionTime11.Name = "txt_IadiabaticAtDisconnectionTime11";
             this.txt_IadiabaticAtDisconnectionTime11.ReadOnly = true;
-            this.txt_IadiabaticAtDisconnectionTime11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_IadiabaticAtDisconnectionTime11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtDisconnectionTime11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtDisconnectionTime11.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtDisconnectionTime11.StringValue = "";
             this.txt_IadiabaticAtDisconnectionTime11.TabIndex = 266;
             this.txt_IadiabaticAtDisconnectionTime11.TabStop = false;
             this.txt_IadiabaticAtDisconnectionTime11.Text = "0";
-            this.txt_IadiabaticAtDisconnectionTime11.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_IadiabaticAtDisconnectionTime11.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_IadiabaticAtDisconnectionTime10
             // 
@@ -789,14 +789,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtDisconnectionTime10.Multiplier = 1D;
             this.txt_IadiabaticAtDisconnectionTime10.Name = "txt_IadiabaticAtDisconnectionTime10";
             this.txt_IadiabaticAtDisconnectionTime10.ReadOnly = true;
-            this.txt_IadiabaticAtDisconnectionTime10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.RoColEditTrueBackColor;
+            this.txt_IadiabaticAtDisconnectionTime10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtDisconnectionTime10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtDisconnectionTime10.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtDisconnectionTime10.StringValue = "";
             this.txt_IadiabaticAtDisconnectionTime10.TabIndex = 265;
             this.txt_IadiabaticAtDisconnectionTime10.TabStop = false;
             this.txt_IadiabaticAtDisconnectionTime10.Text = "0";
-            this.txt_IadiabaticAtDisconnectionTime10.ValueType = FebGui.WinForms.FebEditValueType.FebEditValueDouble;
+            this.txt_IadiabaticAtDisconnectionTime10.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txt_IadiabaticAtDisconnectionTime9
             // 

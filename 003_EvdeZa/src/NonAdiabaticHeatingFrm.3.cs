@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PriletixUtil;
+using FebUtil;
 
 namespace EvdeZa
 {
@@ -20,14 +20,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime9.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime9.Name = "txt_IadiabaticAtDisconnectionTime9";
             txt_IadiabaticAtDisconnectionTime9.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime9.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime9.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime9.StringValue = "";
             txt_IadiabaticAtDisconnectionTime9.TabIndex = 264;
             txt_IadiabaticAtDisconnectionTime9.TabStop = false;
             txt_IadiabaticAtDisconnectionTime9.Text = "0";
-            txt_IadiabaticAtDisconnectionTime9.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime9.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime8
             // 
@@ -49,14 +49,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime8.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime8.Name = "txt_IadiabaticAtDisconnectionTime8";
             txt_IadiabaticAtDisconnectionTime8.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime8.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime8.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime8.StringValue = "";
             txt_IadiabaticAtDisconnectionTime8.TabIndex = 263;
             txt_IadiabaticAtDisconnectionTime8.TabStop = false;
             txt_IadiabaticAtDisconnectionTime8.Text = "0";
-            txt_IadiabaticAtDisconnectionTime8.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime8.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime7
             // 
@@ -78,14 +78,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime7.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime7.Name = "txt_IadiabaticAtDisconnectionTime7";
             txt_IadiabaticAtDisconnectionTime7.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime7.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime7.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime7.StringValue = "";
             txt_IadiabaticAtDisconnectionTime7.TabIndex = 262;
             txt_IadiabaticAtDisconnectionTime7.TabStop = false;
             txt_IadiabaticAtDisconnectionTime7.Text = "0";
-            txt_IadiabaticAtDisconnectionTime7.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime7.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime6
             // 
@@ -107,14 +107,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime6.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime6.Name = "txt_IadiabaticAtDisconnectionTime6";
             txt_IadiabaticAtDisconnectionTime6.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime6.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime6.StringValue = "";
             txt_IadiabaticAtDisconnectionTime6.TabIndex = 261;
             txt_IadiabaticAtDisconnectionTime6.TabStop = false;
             txt_IadiabaticAtDisconnectionTime6.Text = "0";
-            txt_IadiabaticAtDisconnectionTime6.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime5
             // 
@@ -136,14 +136,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime5.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime5.Name = "txt_IadiabaticAtDisconnectionTime5";
             txt_IadiabaticAtDisconnectionTime5.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime5.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime5.StringValue = "";
             txt_IadiabaticAtDisconnectionTime5.TabIndex = 260;
             txt_IadiabaticAtDisconnectionTime5.TabStop = false;
             txt_IadiabaticAtDisconnectionTime5.Text = "0";
-            txt_IadiabaticAtDisconnectionTime5.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime4
             // 
@@ -165,14 +165,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime4.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime4.Name = "txt_IadiabaticAtDisconnectionTime4";
             txt_IadiabaticAtDisconnectionTime4.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime4.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime4.StringValue = "";
             txt_IadiabaticAtDisconnectionTime4.TabIndex = 259;
             txt_IadiabaticAtDisconnectionTime4.TabStop = false;
             txt_IadiabaticAtDisconnectionTime4.Text = "0";
-            txt_IadiabaticAtDisconnectionTime4.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime3
             // 
@@ -194,14 +194,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime3.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime3.Name = "txt_IadiabaticAtDisconnectionTime3";
             txt_IadiabaticAtDisconnectionTime3.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime3.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime3.StringValue = "";
             txt_IadiabaticAtDisconnectionTime3.TabIndex = 258;
             txt_IadiabaticAtDisconnectionTime3.TabStop = false;
             txt_IadiabaticAtDisconnectionTime3.Text = "0";
-            txt_IadiabaticAtDisconnectionTime3.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime2
             // 
@@ -223,14 +223,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime2.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime2.Name = "txt_IadiabaticAtDisconnectionTime2";
             txt_IadiabaticAtDisconnectionTime2.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime2.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime2.StringValue = "";
             txt_IadiabaticAtDisconnectionTime2.TabIndex = 257;
             txt_IadiabaticAtDisconnectionTime2.TabStop = false;
             txt_IadiabaticAtDisconnectionTime2.Text = "0";
-            txt_IadiabaticAtDisconnectionTime2.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime1
             // 
@@ -252,14 +252,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime1.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime1.Name = "txt_IadiabaticAtDisconnectionTime1";
             txt_IadiabaticAtDisconnectionTime1.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime1.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime1.StringValue = "";
             txt_IadiabaticAtDisconnectionTime1.TabIndex = 256;
             txt_IadiabaticAtDisconnectionTime1.TabStop = false;
             txt_IadiabaticAtDisconnectionTime1.Text = "0";
-            txt_IadiabaticAtDisconnectionTime1.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_IadiabaticAtDisconnectionTime0
             // 
@@ -281,14 +281,14 @@ namespace EvdeZa
             txt_IadiabaticAtDisconnectionTime0.Multiplier = 1D;
             txt_IadiabaticAtDisconnectionTime0.Name = "txt_IadiabaticAtDisconnectionTime0";
             txt_IadiabaticAtDisconnectionTime0.ReadOnly = true;
-            txt_IadiabaticAtDisconnectionTime0.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_IadiabaticAtDisconnectionTime0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_IadiabaticAtDisconnectionTime0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_IadiabaticAtDisconnectionTime0.Size = new System.Drawing.Size(73, 20);
             txt_IadiabaticAtDisconnectionTime0.StringValue = "";
             txt_IadiabaticAtDisconnectionTime0.TabIndex = 255;
             txt_IadiabaticAtDisconnectionTime0.TabStop = false;
             txt_IadiabaticAtDisconnectionTime0.Text = "0";
-            txt_IadiabaticAtDisconnectionTime0.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_IadiabaticAtDisconnectionTime0.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime11
             // 
@@ -310,14 +310,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime11.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime11.Name = "txt_EpsilonAtDisconnectionTime11";
             txt_EpsilonAtDisconnectionTime11.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime11.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime11.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime11.StringValue = "";
             txt_EpsilonAtDisconnectionTime11.TabIndex = 254;
             txt_EpsilonAtDisconnectionTime11.TabStop = false;
             txt_EpsilonAtDisconnectionTime11.Text = "0";
-            txt_EpsilonAtDisconnectionTime11.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime11.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime10
             // 
@@ -339,14 +339,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime10.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime10.Name = "txt_EpsilonAtDisconnectionTime10";
             txt_EpsilonAtDisconnectionTime10.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime10.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime10.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime10.StringValue = "";
             txt_EpsilonAtDisconnectionTime10.TabIndex = 253;
             txt_EpsilonAtDisconnectionTime10.TabStop = false;
             txt_EpsilonAtDisconnectionTime10.Text = "0";
-            txt_EpsilonAtDisconnectionTime10.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime10.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime9
             // 
@@ -368,14 +368,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime9.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime9.Name = "txt_EpsilonAtDisconnectionTime9";
             txt_EpsilonAtDisconnectionTime9.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime9.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime9.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime9.StringValue = "";
             txt_EpsilonAtDisconnectionTime9.TabIndex = 252;
             txt_EpsilonAtDisconnectionTime9.TabStop = false;
             txt_EpsilonAtDisconnectionTime9.Text = "0";
-            txt_EpsilonAtDisconnectionTime9.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime9.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime8
             // 
@@ -397,14 +397,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime8.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime8.Name = "txt_EpsilonAtDisconnectionTime8";
             txt_EpsilonAtDisconnectionTime8.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime8.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime8.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime8.StringValue = "";
             txt_EpsilonAtDisconnectionTime8.TabIndex = 251;
             txt_EpsilonAtDisconnectionTime8.TabStop = false;
             txt_EpsilonAtDisconnectionTime8.Text = "0";
-            txt_EpsilonAtDisconnectionTime8.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime8.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime7
             // 
@@ -426,14 +426,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime7.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime7.Name = "txt_EpsilonAtDisconnectionTime7";
             txt_EpsilonAtDisconnectionTime7.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime7.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime7.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime7.StringValue = "";
             txt_EpsilonAtDisconnectionTime7.TabIndex = 250;
             txt_EpsilonAtDisconnectionTime7.TabStop = false;
             txt_EpsilonAtDisconnectionTime7.Text = "0";
-            txt_EpsilonAtDisconnectionTime7.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime7.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime6
             // 
@@ -455,14 +455,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime6.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime6.Name = "txt_EpsilonAtDisconnectionTime6";
             txt_EpsilonAtDisconnectionTime6.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime6.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime6.StringValue = "";
             txt_EpsilonAtDisconnectionTime6.TabIndex = 249;
             txt_EpsilonAtDisconnectionTime6.TabStop = false;
             txt_EpsilonAtDisconnectionTime6.Text = "0";
-            txt_EpsilonAtDisconnectionTime6.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime5
             // 
@@ -484,14 +484,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime5.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime5.Name = "txt_EpsilonAtDisconnectionTime5";
             txt_EpsilonAtDisconnectionTime5.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime5.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime5.StringValue = "";
             txt_EpsilonAtDisconnectionTime5.TabIndex = 248;
             txt_EpsilonAtDisconnectionTime5.TabStop = false;
             txt_EpsilonAtDisconnectionTime5.Text = "0";
-            txt_EpsilonAtDisconnectionTime5.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime4
             // 
@@ -513,14 +513,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime4.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime4.Name = "txt_EpsilonAtDisconnectionTime4";
             txt_EpsilonAtDisconnectionTime4.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime4.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime4.StringValue = "";
             txt_EpsilonAtDisconnectionTime4.TabIndex = 247;
             txt_EpsilonAtDisconnectionTime4.TabStop = false;
             txt_EpsilonAtDisconnectionTime4.Text = "0";
-            txt_EpsilonAtDisconnectionTime4.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime3
             // 
@@ -542,14 +542,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime3.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime3.Name = "txt_EpsilonAtDisconnectionTime3";
             txt_EpsilonAtDisconnectionTime3.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime3.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime3.StringValue = "";
             txt_EpsilonAtDisconnectionTime3.TabIndex = 246;
             txt_EpsilonAtDisconnectionTime3.TabStop = false;
             txt_EpsilonAtDisconnectionTime3.Text = "0";
-            txt_EpsilonAtDisconnectionTime3.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime2
             // 
@@ -571,14 +571,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime2.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime2.Name = "txt_EpsilonAtDisconnectionTime2";
             txt_EpsilonAtDisconnectionTime2.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime2.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime2.StringValue = "";
             txt_EpsilonAtDisconnectionTime2.TabIndex = 245;
             txt_EpsilonAtDisconnectionTime2.TabStop = false;
             txt_EpsilonAtDisconnectionTime2.Text = "0";
-            txt_EpsilonAtDisconnectionTime2.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime1
             // 
@@ -600,14 +600,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime1.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime1.Name = "txt_EpsilonAtDisconnectionTime1";
             txt_EpsilonAtDisconnectionTime1.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime1.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime1.StringValue = "";
             txt_EpsilonAtDisconnectionTime1.TabIndex = 244;
             txt_EpsilonAtDisconnectionTime1.TabStop = false;
             txt_EpsilonAtDisconnectionTime1.Text = "0";
-            txt_EpsilonAtDisconnectionTime1.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_EpsilonAtDisconnectionTime0
             // 
@@ -629,14 +629,14 @@ namespace EvdeZa
             txt_EpsilonAtDisconnectionTime0.Multiplier = 1D;
             txt_EpsilonAtDisconnectionTime0.Name = "txt_EpsilonAtDisconnectionTime0";
             txt_EpsilonAtDisconnectionTime0.ReadOnly = true;
-            txt_EpsilonAtDisconnectionTime0.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_EpsilonAtDisconnectionTime0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_EpsilonAtDisconnectionTime0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_EpsilonAtDisconnectionTime0.Size = new System.Drawing.Size(45, 20);
             txt_EpsilonAtDisconnectionTime0.StringValue = "";
             txt_EpsilonAtDisconnectionTime0.TabIndex = 243;
             txt_EpsilonAtDisconnectionTime0.TabStop = false;
             txt_EpsilonAtDisconnectionTime0.Text = "0";
-            txt_EpsilonAtDisconnectionTime0.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_EpsilonAtDisconnectionTime0.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_ImaxAtK2S2divI2Time11
             // 
@@ -658,14 +658,14 @@ namespace EvdeZa
             txt_ImaxAtK2S2divI2Time11.Multiplier = 1D;
             txt_ImaxAtK2S2divI2Time11.Name = "txt_ImaxAtK2S2divI2Time11";
             txt_ImaxAtK2S2divI2Time11.ReadOnly = true;
-            txt_ImaxAtK2S2divI2Time11.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_ImaxAtK2S2divI2Time11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_ImaxAtK2S2divI2Time11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_ImaxAtK2S2divI2Time11.Size = new System.Drawing.Size(73, 20);
             txt_ImaxAtK2S2divI2Time11.StringValue = "";
             txt_ImaxAtK2S2divI2Time11.TabIndex = 302;
             txt_ImaxAtK2S2divI2Time11.TabStop = false;
             txt_ImaxAtK2S2divI2Time11.Text = "0";
-            txt_ImaxAtK2S2divI2Time11.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_ImaxAtK2S2divI2Time11.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_ImaxAtK2S2divI2Time10
             // 
@@ -687,14 +687,14 @@ namespace EvdeZa
             txt_ImaxAtK2S2divI2Time10.Multiplier = 1D;
             txt_ImaxAtK2S2divI2Time10.Name = "txt_ImaxAtK2S2divI2Time10";
             txt_ImaxAtK2S2divI2Time10.ReadOnly = true;
-            txt_ImaxAtK2S2divI2Time10.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_ImaxAtK2S2divI2Time10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_ImaxAtK2S2divI2Time10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_ImaxAtK2S2divI2Time10.Size = new System.Drawing.Size(73, 20);
             txt_ImaxAtK2S2divI2Time10.StringValue = "";
             txt_ImaxAtK2S2divI2Time10.TabIndex = 301;
             txt_ImaxAtK2S2divI2Time10.TabStop = false;
             txt_ImaxAtK2S2divI2Time10.Text = "0";
-            txt_ImaxAtK2S2divI2Time10.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_ImaxAtK2S2divI2Time10.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_ImaxAtK2S2divI2Time9
             // 
@@ -716,14 +716,14 @@ namespace EvdeZa
             txt_ImaxAtK2S2divI2Time9.Multiplier = 1D;
             txt_ImaxAtK2S2divI2Time9.Name = "txt_ImaxAtK2S2divI2Time9";
             txt_ImaxAtK2S2divI2Time9.ReadOnly = true;
-            txt_ImaxAtK2S2divI2Time9.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.PriletixEditColourReadOnly;
+            txt_ImaxAtK2S2divI2Time9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txt_ImaxAtK2S2divI2Time9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txt_ImaxAtK2S2divI2Time9.Size = new System.Drawing.Size(73, 20);
             txt_ImaxAtK2S2divI2Time9.StringValue = "";
             txt_ImaxAtK2S2divI2Time9.TabIndex = 300;
             txt_ImaxAtK2S2divI2Time9.TabStop = false;
             txt_ImaxAtK2S2divI2Time9.Text = "0";
-            txt_ImaxAtK2S2divI2Time9.ValueType = PriletixGui.WinForms.PriletixEditValueType.PriletixEditValueFloat;
+            txt_ImaxAtK2S2divI2Time9.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txt_ImaxAtK2S2divI2Time8
             // 

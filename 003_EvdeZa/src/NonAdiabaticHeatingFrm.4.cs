@@ -19,7 +19,7 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax9.TabIndex = 345;
             this.txt_IadiabaticAtTmax9.TabStop = false;
             this.txt_IadiabaticAtTmax9.Text = "0";
-            this.txt_IadiabaticAtTmax9.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax9.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax8
             // 
@@ -41,14 +41,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax8.Multiplier = 1D;
             this.txt_IadiabaticAtTmax8.Name = "txt_IadiabaticAtTmax8";
             this.txt_IadiabaticAtTmax8.ReadOnly = true;
-            this.txt_IadiabaticAtTmax8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax8.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax8.StringValue = "";
             this.txt_IadiabaticAtTmax8.TabIndex = 344;
             this.txt_IadiabaticAtTmax8.TabStop = false;
             this.txt_IadiabaticAtTmax8.Text = "0";
-            this.txt_IadiabaticAtTmax8.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax8.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax7
             // 
@@ -70,14 +70,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax7.Multiplier = 1D;
             this.txt_IadiabaticAtTmax7.Name = "txt_IadiabaticAtTmax7";
             this.txt_IadiabaticAtTmax7.ReadOnly = true;
-            this.txt_IadiabaticAtTmax7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax7.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax7.StringValue = "";
             this.txt_IadiabaticAtTmax7.TabIndex = 343;
             this.txt_IadiabaticAtTmax7.TabStop = false;
             this.txt_IadiabaticAtTmax7.Text = "0";
-            this.txt_IadiabaticAtTmax7.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax7.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax6
             // 
@@ -99,14 +99,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax6.Multiplier = 1D;
             this.txt_IadiabaticAtTmax6.Name = "txt_IadiabaticAtTmax6";
             this.txt_IadiabaticAtTmax6.ReadOnly = true;
-            this.txt_IadiabaticAtTmax6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax6.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax6.StringValue = "";
             this.txt_IadiabaticAtTmax6.TabIndex = 342;
             this.txt_IadiabaticAtTmax6.TabStop = false;
             this.txt_IadiabaticAtTmax6.Text = "0";
-            this.txt_IadiabaticAtTmax6.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax5
             // 
@@ -128,14 +128,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax5.Multiplier = 1D;
             this.txt_IadiabaticAtTmax5.Name = "txt_IadiabaticAtTmax5";
             this.txt_IadiabaticAtTmax5.ReadOnly = true;
-            this.txt_IadiabaticAtTmax5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax5.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax5.StringValue = "";
             this.txt_IadiabaticAtTmax5.TabIndex = 341;
             this.txt_IadiabaticAtTmax5.TabStop = false;
             this.txt_IadiabaticAtTmax5.Text = "0";
-            this.txt_IadiabaticAtTmax5.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax4
             // 
@@ -157,14 +157,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax4.Multiplier = 1D;
             this.txt_IadiabaticAtTmax4.Name = "txt_IadiabaticAtTmax4";
             this.txt_IadiabaticAtTmax4.ReadOnly = true;
-            this.txt_IadiabaticAtTmax4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax4.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax4.StringValue = "";
             this.txt_IadiabaticAtTmax4.TabIndex = 340;
             this.txt_IadiabaticAtTmax4.TabStop = false;
             this.txt_IadiabaticAtTmax4.Text = "0";
-            this.txt_IadiabaticAtTmax4.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax3
             // 
@@ -186,14 +186,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax3.Multiplier = 1D;
             this.txt_IadiabaticAtTmax3.Name = "txt_IadiabaticAtTmax3";
             this.txt_IadiabaticAtTmax3.ReadOnly = true;
-            this.txt_IadiabaticAtTmax3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax3.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax3.StringValue = "";
             this.txt_IadiabaticAtTmax3.TabIndex = 339;
             this.txt_IadiabaticAtTmax3.TabStop = false;
             this.txt_IadiabaticAtTmax3.Text = "0";
-            this.txt_IadiabaticAtTmax3.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax2
             // 
@@ -215,14 +215,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax2.Multiplier = 1D;
             this.txt_IadiabaticAtTmax2.Name = "txt_IadiabaticAtTmax2";
             this.txt_IadiabaticAtTmax2.ReadOnly = true;
-            this.txt_IadiabaticAtTmax2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax2.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax2.StringValue = "";
             this.txt_IadiabaticAtTmax2.TabIndex = 338;
             this.txt_IadiabaticAtTmax2.TabStop = false;
             this.txt_IadiabaticAtTmax2.Text = "0";
-            this.txt_IadiabaticAtTmax2.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax1
             // 
@@ -244,14 +244,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax1.Multiplier = 1D;
             this.txt_IadiabaticAtTmax1.Name = "txt_IadiabaticAtTmax1";
             this.txt_IadiabaticAtTmax1.ReadOnly = true;
-            this.txt_IadiabaticAtTmax1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax1.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax1.StringValue = "";
             this.txt_IadiabaticAtTmax1.TabIndex = 337;
             this.txt_IadiabaticAtTmax1.TabStop = false;
             this.txt_IadiabaticAtTmax1.Text = "0";
-            this.txt_IadiabaticAtTmax1.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_IadiabaticAtTmax0
             // 
@@ -273,14 +273,14 @@ namespace EvdeZa
             this.txt_IadiabaticAtTmax0.Multiplier = 1D;
             this.txt_IadiabaticAtTmax0.Name = "txt_IadiabaticAtTmax0";
             this.txt_IadiabaticAtTmax0.ReadOnly = true;
-            this.txt_IadiabaticAtTmax0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_IadiabaticAtTmax0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_IadiabaticAtTmax0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_IadiabaticAtTmax0.Size = new System.Drawing.Size(73, 20);
             this.txt_IadiabaticAtTmax0.StringValue = "";
             this.txt_IadiabaticAtTmax0.TabIndex = 336;
             this.txt_IadiabaticAtTmax0.TabStop = false;
             this.txt_IadiabaticAtTmax0.Text = "0";
-            this.txt_IadiabaticAtTmax0.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_IadiabaticAtTmax0.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax11
             // 
@@ -302,14 +302,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax11.Multiplier = 1D;
             this.txt_EpsilonAtTmax11.Name = "txt_EpsilonAtTmax11";
             this.txt_EpsilonAtTmax11.ReadOnly = true;
-            this.txt_EpsilonAtTmax11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax11.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax11.StringValue = "";
             this.txt_EpsilonAtTmax11.TabIndex = 335;
             this.txt_EpsilonAtTmax11.TabStop = false;
             this.txt_EpsilonAtTmax11.Text = "0";
-            this.txt_EpsilonAtTmax11.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax11.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax10
             // 
@@ -331,14 +331,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax10.Multiplier = 1D;
             this.txt_EpsilonAtTmax10.Name = "txt_EpsilonAtTmax10";
             this.txt_EpsilonAtTmax10.ReadOnly = true;
-            this.txt_EpsilonAtTmax10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax10.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax10.StringValue = "";
             this.txt_EpsilonAtTmax10.TabIndex = 334;
             this.txt_EpsilonAtTmax10.TabStop = false;
             this.txt_EpsilonAtTmax10.Text = "0";
-            this.txt_EpsilonAtTmax10.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax10.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax9
             // 
@@ -360,14 +360,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax9.Multiplier = 1D;
             this.txt_EpsilonAtTmax9.Name = "txt_EpsilonAtTmax9";
             this.txt_EpsilonAtTmax9.ReadOnly = true;
-            this.txt_EpsilonAtTmax9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax9.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax9.StringValue = "";
             this.txt_EpsilonAtTmax9.TabIndex = 333;
             this.txt_EpsilonAtTmax9.TabStop = false;
             this.txt_EpsilonAtTmax9.Text = "0";
-            this.txt_EpsilonAtTmax9.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax9.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax8
             // 
@@ -389,14 +389,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax8.Multiplier = 1D;
             this.txt_EpsilonAtTmax8.Name = "txt_EpsilonAtTmax8";
             this.txt_EpsilonAtTmax8.ReadOnly = true;
-            this.txt_EpsilonAtTmax8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax8.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax8.StringValue = "";
             this.txt_EpsilonAtTmax8.TabIndex = 332;
             this.txt_EpsilonAtTmax8.TabStop = false;
             this.txt_EpsilonAtTmax8.Text = "0";
-            this.txt_EpsilonAtTmax8.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax8.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax7
             // 
@@ -418,14 +418,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax7.Multiplier = 1D;
             this.txt_EpsilonAtTmax7.Name = "txt_EpsilonAtTmax7";
             this.txt_EpsilonAtTmax7.ReadOnly = true;
-            this.txt_EpsilonAtTmax7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax7.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax7.StringValue = "";
             this.txt_EpsilonAtTmax7.TabIndex = 331;
             this.txt_EpsilonAtTmax7.TabStop = false;
             this.txt_EpsilonAtTmax7.Text = "0";
-            this.txt_EpsilonAtTmax7.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax7.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax6
             // 
@@ -447,14 +447,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax6.Multiplier = 1D;
             this.txt_EpsilonAtTmax6.Name = "txt_EpsilonAtTmax6";
             this.txt_EpsilonAtTmax6.ReadOnly = true;
-            this.txt_EpsilonAtTmax6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax6.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax6.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax6.StringValue = "";
             this.txt_EpsilonAtTmax6.TabIndex = 330;
             this.txt_EpsilonAtTmax6.TabStop = false;
             this.txt_EpsilonAtTmax6.Text = "0";
-            this.txt_EpsilonAtTmax6.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax5
             // 
@@ -476,14 +476,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax5.Multiplier = 1D;
             this.txt_EpsilonAtTmax5.Name = "txt_EpsilonAtTmax5";
             this.txt_EpsilonAtTmax5.ReadOnly = true;
-            this.txt_EpsilonAtTmax5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax5.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax5.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax5.StringValue = "";
             this.txt_EpsilonAtTmax5.TabIndex = 329;
             this.txt_EpsilonAtTmax5.TabStop = false;
             this.txt_EpsilonAtTmax5.Text = "0";
-            this.txt_EpsilonAtTmax5.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax4
             // 
@@ -505,14 +505,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax4.Multiplier = 1D;
             this.txt_EpsilonAtTmax4.Name = "txt_EpsilonAtTmax4";
             this.txt_EpsilonAtTmax4.ReadOnly = true;
-            this.txt_EpsilonAtTmax4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax4.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax4.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax4.StringValue = "";
             this.txt_EpsilonAtTmax4.TabIndex = 328;
             this.txt_EpsilonAtTmax4.TabStop = false;
             this.txt_EpsilonAtTmax4.Text = "0";
-            this.txt_EpsilonAtTmax4.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax3
             // 
@@ -534,14 +534,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax3.Multiplier = 1D;
             this.txt_EpsilonAtTmax3.Name = "txt_EpsilonAtTmax3";
             this.txt_EpsilonAtTmax3.ReadOnly = true;
-            this.txt_EpsilonAtTmax3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax3.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax3.StringValue = "";
             this.txt_EpsilonAtTmax3.TabIndex = 327;
             this.txt_EpsilonAtTmax3.TabStop = false;
             this.txt_EpsilonAtTmax3.Text = "0";
-            this.txt_EpsilonAtTmax3.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax2
             // 
@@ -563,14 +563,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax2.Multiplier = 1D;
             this.txt_EpsilonAtTmax2.Name = "txt_EpsilonAtTmax2";
             this.txt_EpsilonAtTmax2.ReadOnly = true;
-            this.txt_EpsilonAtTmax2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax2.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax2.StringValue = "";
             this.txt_EpsilonAtTmax2.TabIndex = 326;
             this.txt_EpsilonAtTmax2.TabStop = false;
             this.txt_EpsilonAtTmax2.Text = "0";
-            this.txt_EpsilonAtTmax2.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax1
             // 
@@ -592,14 +592,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax1.Multiplier = 1D;
             this.txt_EpsilonAtTmax1.Name = "txt_EpsilonAtTmax1";
             this.txt_EpsilonAtTmax1.ReadOnly = true;
-            this.txt_EpsilonAtTmax1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax1.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax1.StringValue = "";
             this.txt_EpsilonAtTmax1.TabIndex = 325;
             this.txt_EpsilonAtTmax1.TabStop = false;
             this.txt_EpsilonAtTmax1.Text = "0";
-            this.txt_EpsilonAtTmax1.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_EpsilonAtTmax0
             // 
@@ -621,14 +621,14 @@ namespace EvdeZa
             this.txt_EpsilonAtTmax0.Multiplier = 1D;
             this.txt_EpsilonAtTmax0.Name = "txt_EpsilonAtTmax0";
             this.txt_EpsilonAtTmax0.ReadOnly = true;
-            this.txt_EpsilonAtTmax0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_EpsilonAtTmax0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_EpsilonAtTmax0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_EpsilonAtTmax0.Size = new System.Drawing.Size(45, 20);
             this.txt_EpsilonAtTmax0.StringValue = "";
             this.txt_EpsilonAtTmax0.TabIndex = 324;
             this.txt_EpsilonAtTmax0.TabStop = false;
             this.txt_EpsilonAtTmax0.Text = "0";
-            this.txt_EpsilonAtTmax0.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_EpsilonAtTmax0.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_DisconnectionTimeAtImaxEqualIk0
             // 
@@ -650,14 +650,14 @@ namespace EvdeZa
             this.txt_DisconnectionTimeAtImaxEqualIk0.Multiplier = 1D;
             this.txt_DisconnectionTimeAtImaxEqualIk0.Name = "txt_DisconnectionTimeAtImaxEqualIk0";
             this.txt_DisconnectionTimeAtImaxEqualIk0.ReadOnly = true;
-            this.txt_DisconnectionTimeAtImaxEqualIk0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_DisconnectionTimeAtImaxEqualIk0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_DisconnectionTimeAtImaxEqualIk0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_DisconnectionTimeAtImaxEqualIk0.Size = new System.Drawing.Size(73, 20);
             this.txt_DisconnectionTimeAtImaxEqualIk0.StringValue = "";
             this.txt_DisconnectionTimeAtImaxEqualIk0.TabIndex = 323;
             this.txt_DisconnectionTimeAtImaxEqualIk0.TabStop = false;
             this.txt_DisconnectionTimeAtImaxEqualIk0.Text = "0";
-            this.txt_DisconnectionTimeAtImaxEqualIk0.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_DisconnectionTimeAtImaxEqualIk0.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_DisconnectionTimeAtImaxEqualIk11
             // 
@@ -679,14 +679,14 @@ namespace EvdeZa
             this.txt_DisconnectionTimeAtImaxEqualIk11.Multiplier = 1D;
             this.txt_DisconnectionTimeAtImaxEqualIk11.Name = "txt_DisconnectionTimeAtImaxEqualIk11";
             this.txt_DisconnectionTimeAtImaxEqualIk11.ReadOnly = true;
-            this.txt_DisconnectionTimeAtImaxEqualIk11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_DisconnectionTimeAtImaxEqualIk11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_DisconnectionTimeAtImaxEqualIk11.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_DisconnectionTimeAtImaxEqualIk11.Size = new System.Drawing.Size(73, 20);
             this.txt_DisconnectionTimeAtImaxEqualIk11.StringValue = "";
             this.txt_DisconnectionTimeAtImaxEqualIk11.TabIndex = 322;
             this.txt_DisconnectionTimeAtImaxEqualIk11.TabStop = false;
             this.txt_DisconnectionTimeAtImaxEqualIk11.Text = "0";
-            this.txt_DisconnectionTimeAtImaxEqualIk11.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_DisconnectionTimeAtImaxEqualIk11.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_DisconnectionTimeAtImaxEqualIk10
             // 
@@ -708,14 +708,14 @@ namespace EvdeZa
             this.txt_DisconnectionTimeAtImaxEqualIk10.Multiplier = 1D;
             this.txt_DisconnectionTimeAtImaxEqualIk10.Name = "txt_DisconnectionTimeAtImaxEqualIk10";
             this.txt_DisconnectionTimeAtImaxEqualIk10.ReadOnly = true;
-            this.txt_DisconnectionTimeAtImaxEqualIk10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_DisconnectionTimeAtImaxEqualIk10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_DisconnectionTimeAtImaxEqualIk10.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_DisconnectionTimeAtImaxEqualIk10.Size = new System.Drawing.Size(73, 20);
             this.txt_DisconnectionTimeAtImaxEqualIk10.StringValue = "";
             this.txt_DisconnectionTimeAtImaxEqualIk10.TabIndex = 321;
             this.txt_DisconnectionTimeAtImaxEqualIk10.TabStop = false;
             this.txt_DisconnectionTimeAtImaxEqualIk10.Text = "0";
-            this.txt_DisconnectionTimeAtImaxEqualIk10.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_DisconnectionTimeAtImaxEqualIk10.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_DisconnectionTimeAtImaxEqualIk9
             // 
@@ -737,14 +737,14 @@ namespace EvdeZa
             this.txt_DisconnectionTimeAtImaxEqualIk9.Multiplier = 1D;
             this.txt_DisconnectionTimeAtImaxEqualIk9.Name = "txt_DisconnectionTimeAtImaxEqualIk9";
             this.txt_DisconnectionTimeAtImaxEqualIk9.ReadOnly = true;
-            this.txt_DisconnectionTimeAtImaxEqualIk9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_DisconnectionTimeAtImaxEqualIk9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_DisconnectionTimeAtImaxEqualIk9.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_DisconnectionTimeAtImaxEqualIk9.Size = new System.Drawing.Size(73, 20);
             this.txt_DisconnectionTimeAtImaxEqualIk9.StringValue = "";
             this.txt_DisconnectionTimeAtImaxEqualIk9.TabIndex = 320;
             this.txt_DisconnectionTimeAtImaxEqualIk9.TabStop = false;
             this.txt_DisconnectionTimeAtImaxEqualIk9.Text = "0";
-            this.txt_DisconnectionTimeAtImaxEqualIk9.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_DisconnectionTimeAtImaxEqualIk9.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_DisconnectionTimeAtImaxEqualIk8
             // 
@@ -766,14 +766,14 @@ namespace EvdeZa
             this.txt_DisconnectionTimeAtImaxEqualIk8.Multiplier = 1D;
             this.txt_DisconnectionTimeAtImaxEqualIk8.Name = "txt_DisconnectionTimeAtImaxEqualIk8";
             this.txt_DisconnectionTimeAtImaxEqualIk8.ReadOnly = true;
-            this.txt_DisconnectionTimeAtImaxEqualIk8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_DisconnectionTimeAtImaxEqualIk8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_DisconnectionTimeAtImaxEqualIk8.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_DisconnectionTimeAtImaxEqualIk8.Size = new System.Drawing.Size(73, 20);
             this.txt_DisconnectionTimeAtImaxEqualIk8.StringValue = "";
             this.txt_DisconnectionTimeAtImaxEqualIk8.TabIndex = 319;
             this.txt_DisconnectionTimeAtImaxEqualIk8.TabStop = false;
             this.txt_DisconnectionTimeAtImaxEqualIk8.Text = "0";
-            this.txt_DisconnectionTimeAtImaxEqualIk8.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_DisconnectionTimeAtImaxEqualIk8.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_DisconnectionTimeAtImaxEqualIk7
             // 
@@ -795,14 +795,14 @@ namespace EvdeZa
             this.txt_DisconnectionTimeAtImaxEqualIk7.Multiplier = 1D;
             this.txt_DisconnectionTimeAtImaxEqualIk7.Name = "txt_DisconnectionTimeAtImaxEqualIk7";
             this.txt_DisconnectionTimeAtImaxEqualIk7.ReadOnly = true;
-            this.txt_DisconnectionTimeAtImaxEqualIk7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.FebGray;
+            this.txt_DisconnectionTimeAtImaxEqualIk7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt_DisconnectionTimeAtImaxEqualIk7.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txt_DisconnectionTimeAtImaxEqualIk7.Size = new System.Drawing.Size(73, 20);
             this.txt_DisconnectionTimeAtImaxEqualIk7.StringValue = "";
             this.txt_DisconnectionTimeAtImaxEqualIk7.TabIndex = 318;
             this.txt_DisconnectionTimeAtImaxEqualIk7.TabStop = false;
             this.txt_DisconnectionTimeAtImaxEqualIk7.Text = "0";
-            this.txt_DisconnectionTimeAtImaxEqualIk7.ValueType = FebGui.WinForms.FebEditValueType.FebInteger;
+            this.txt_DisconnectionTimeAtImaxEqualIk7.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt_DisconnectionTimeAtImaxEqualIk6
             // 

@@ -1,16 +1,16 @@
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 
 namespace EvdeZa
 {
     public partial class NonAdiabaticHeatingFrm
     {
-        private PriletixEdit[] txtEpsilonAtDisconnectionTime
+        private FebEdit[] txtEpsilonAtDisconnectionTime
          {
              get
              {
                  if (_txtEpsilonAtDisconnectionTime == null)
                  {
-                     _txtEpsilonAtDisconnectionTime = new PriletixEdit[12];
+                     _txtEpsilonAtDisconnectionTime = new FebEdit[12];
                      _txtEpsilonAtDisconnectionTime[0] = this.txt_EpsilonAtDisconnectionTime0;
                      _txtEpsilonAtDisconnectionTime[1] = this.txt_EpsilonAtDisconnectionTime1;
                      _txtEpsilonAtDisconnectionTime[2] = this.txt_EpsilonAtDisconnectionTime2;
@@ -28,13 +28,13 @@ namespace EvdeZa
              }
         }
         
-        private PriletixEdit[] txtIadiabaticAtDisconnectionTime
+        private FebEdit[] txtIadiabaticAtDisconnectionTime
         {
              get
             {
                 if (_txtIadiabaticAtDisconnectionTime == null)
                 {
-                    _txtIadiabaticAtDisconnectionTime = new PriletixEdit[12];
+                    _txtIadiabaticAtDisconnectionTime = new FebEdit[12];
                     _txtIadiabaticAtDisconnectionTime[0] = this.txt_IadiabaticAtDisconnectionTime0;
                     _txtIadiabaticAtDisconnectionTime[1] = this.txt_IadiabaticAtDisconnectionTime1;
                     _txtIadiabaticAtDisconnectionTime[2] = this.txt_IadiabaticAtDisconnectionTime2;
@@ -52,13 +52,13 @@ namespace EvdeZa
             }
         }
         
-        private PriletixEdit[] txtImaxAtDisconnectionTime
+        private FebEdit[] txtImaxAtDisconnectionTime
         {
             get
             {
                 if (_txtImaxAtDisconnectionTime == null)
                 {
-                    _txtImaxAtDisconnectionTime = new PriletixEdit[12];
+                    _txtImaxAtDisconnectionTime = new FebEdit[12];
                     _txtImaxAtDisconnectionTime[0] = this.txt_ImaxAtDisconnectionTime0;
                     _txtImaxAtDisconnectionTime[1] = this.txt_ImaxAtDisconnectionTime1;
                     _txtImaxAtDisconnectionTime[2] = this.txt_ImaxAtDisconnectionTime2;
@@ -76,13 +76,13 @@ namespace EvdeZa
             }
         }
 
-        private PriletixEdit[] txtEpsilonAtK2S2divI2Time
+        private FebEdit[] txtEpsilonAtK2S2divI2Time
         {
             get
             {
                 if (_txtEpsilonAtK2S2divI2Time == null)
                 {
-                    _txtEpsilonAtK2S2divI2Time = new PriletixEdit[12];
+                    _txtEpsilonAtK2S2divI2Time = new FebEdit[12];
                     _txtEpsilonAtK2S2divI2Time[0] = this.txt_EpsilonAtK2S2divI2Time0;
                     _txtEpsilonAtK2S2divI2Time[1] = this.txt_EpsilonAtK2S2divI2Time1;
                     _txtEpsilonAtK2S2divI2Time[2] = this.txt_EpsilonAtK2S2divI2Time2;
@@ -99,13 +99,13 @@ namespace EvdeZa
                 return _txtEpsilonAtK2S2divI2Time;
             }
         }
-        private PriletixEdit[] txtImaxAtK2S2divI2Time
+        private FebEdit[] txtImaxAtK2S2divI2Time
          {
              get
              {
                  if (_txtImaxAtK2S2divI2Time == null)
                  {
-                    _txtImaxAtK2S2divI2Time = new PriletixEdit[12];
+                    _txtImaxAtK2S2divI2Time = new FebEdit[12];
                      _txtImaxAtK2S2divI2Time[0] = this.txt_ImaxAtK2S2divI2Time0;
                      _txtImaxAtK2S2divI2Time[1] = this.txt_ImaxAtK2S2divI2Time1;
                      _txtImaxAtK2S2divI2Time[2] = this.txt_ImaxAtK2S2divI2Time2;
@@ -123,13 +123,13 @@ namespace EvdeZa
              }
          }
 
-        private PriletixEdit[] txtDisconnectionTimeAtImaxEqualIk
+        private FebEdit[] txtDisconnectionTimeAtImaxEqualIk
          {
              get
              {
                  if (_txtDisconnectionTimeAtImaxEqualIk == null)
                  {
-                     _txtDisconnectionTimeAtImaxEqualIk = new PriletixEdit[12];
+                     _txtDisconnectionTimeAtImaxEqualIk = new FebEdit[12];
                      _txtDisconnectionTimeAtImaxEqualIk[0] = this.txt_DisconnectionTimeAtImaxEqualIk0;
                      _txtDisconnectionTimeAtImaxEqualIk[1] = this.txt_DisconnectionTimeAtImaxEqualIk1;
                      _txtDisconnectionTimeAtImaxEqualIk[2] = this.txt_DisconnectionTimeAtImaxEqualIk2;
@@ -147,13 +147,13 @@ namespace EvdeZa
              }
          }
 
-        private PriletixEdit[] txtEpsilonAtTmax
+        private FebEdit[] txtEpsilonAtTmax
          {
              get
              {
                  if (_txtEpsilonAtTmax == null)
                  {
-                     _txtEpsilonAtTmax = new PriletixEdit[12];
+                     _txtEpsilonAtTmax = new FebEdit[12];
                      _txtEpsilonAtTmax[0] = this.txt_EpsilonAtTmax0;
                      _txtEpsilonAtTmax[1] = this.txt_EpsilonAtTmax1;
                      _txtEpsilonAtTmax[2] = this.txt_EpsilonAtTmax2;
@@ -171,13 +171,13 @@ namespace EvdeZa
              }
          }
 
-        private PriletixEdit[] txtIadiabaticAtTmax
+        private FebEdit[] txtIadiabaticAtTmax
          {
              get
              {
                  if (_txtIadiabaticAtTmax == null)
                  {
-                     _txtIadiabaticAtTmax = new PriletixEdit[12];
+                     _txtIadiabaticAtTmax = new FebEdit[12];
                      _txtIadiabaticAtTmax[0] = this.txt_IadiabaticAtTmax0;
                      _txtIadiabaticAtTmax[1] = this.txt_IadiabaticAtTmax1;
                      _txtIadiabaticAtTmax[2] = this.txt_IadiabaticAtTmax2;

@@ -201,14 +201,14 @@ namespace EvdeZa
             txt_Ik11.Multiplier = 1D;
             txt_Ik11.Name = "txt_Ik11";
             txt_Ik11.ReadOnly = true;
-            txt_Ik11.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik11.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik11.ScrollBars = ScrollBars.Horizontal;
             txt_Ik11.Size = new Size(73, 20);
             txt_Ik11.StringValue = "";
             txt_Ik11.TabIndex = 217;
             txt_Ik11.TabStop = false;
             txt_Ik11.Text = "0";
-            txt_Ik11.ValueType = FebEditValueType.tDouble;
+            txt_Ik11.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik10
             // 
@@ -238,14 +238,14 @@ namespace EvdeZa
             txt_Ik10.Multiplier = 1D;
             txt_Ik10.Name = "txt_Ik10";
             txt_Ik10.ReadOnly = true;
-            txt_Ik10.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik10.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik10.ScrollBars = ScrollBars.Horizontal;
             txt_Ik10.Size = new Size(73, 20);
             txt_Ik10.StringValue = "";
             txt_Ik10.TabIndex = 215;
             txt_Ik10.TabStop = false;
             txt_Ik10.Text = "0";
-            txt_Ik10.ValueType = FebEditValueType.tDouble;
+            txt_Ik10.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik9
             // 
@@ -275,14 +275,14 @@ namespace EvdeZa
             txt_Ik9.Multiplier = 1D;
             txt_Ik9.Name = "txt_Ik9";
             txt_Ik9.ReadOnly = true;
-            txt_Ik9.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik9.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik9.ScrollBars = ScrollBars.Horizontal;
             txt_Ik9.Size = new Size(73, 20);
             txt_Ik9.StringValue = "";
             txt_Ik9.TabIndex = 213;
             txt_Ik9.TabStop = false;
             txt_Ik9.Text = "0";
-            txt_Ik9.ValueType = FebEditValueType.tDouble;
+            txt_Ik9.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik8
             // 
@@ -312,14 +312,14 @@ namespace EvdeZa
             txt_Ik8.Multiplier = 1D;
             txt_Ik8.Name = "txt_Ik8";
             txt_Ik8.ReadOnly = true;
-            txt_Ik8.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik8.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik8.ScrollBars = ScrollBars.Horizontal;
             txt_Ik8.Size = new Size(73, 20);
             txt_Ik8.StringValue = "";
             txt_Ik8.TabIndex = 211;
             txt_Ik8.TabStop = false;
             txt_Ik8.Text = "0";
-            txt_Ik8.ValueType = FebEditValueType.tDouble;
+            txt_Ik8.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik7
             // 
@@ -349,14 +349,14 @@ namespace EvdeZa
             txt_Ik7.Multiplier = 1D;
             txt_Ik7.Name = "txt_Ik7";
             txt_Ik7.ReadOnly = true;
-            txt_Ik7.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik7.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik7.ScrollBars = ScrollBars.Horizontal;
             txt_Ik7.Size = new Size(73, 20);
             txt_Ik7.StringValue = "";
             txt_Ik7.TabIndex = 209;
             txt_Ik7.TabStop = false;
             txt_Ik7.Text = "0";
-            txt_Ik7.ValueType = FebEditValueType.tDouble;
+            txt_Ik7.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik6
             // 
@@ -386,14 +386,14 @@ namespace EvdeZa
             txt_Ik6.Multiplier = 1D;
             txt_Ik6.Name = "txt_Ik6";
             txt_Ik6.ReadOnly = true;
-            txt_Ik6.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik6.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik6.ScrollBars = ScrollBars.Horizontal;
             txt_Ik6.Size = new Size(73, 20);
             txt_Ik6.StringValue = "";
             txt_Ik6.TabIndex = 207;
             txt_Ik6.TabStop = false;
             txt_Ik6.Text = "0";
-            txt_Ik6.ValueType = FebEditValueType.tDouble;
+            txt_Ik6.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik5
             // 
@@ -423,14 +423,14 @@ namespace EvdeZa
             txt_Ik5.Multiplier = 1D;
             txt_Ik5.Name = "txt_Ik5";
             txt_Ik5.ReadOnly = true;
-            txt_Ik5.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik5.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik5.ScrollBars = ScrollBars.Horizontal;
             txt_Ik5.Size = new Size(73, 20);
             txt_Ik5.StringValue = "";
             txt_Ik5.TabIndex = 205;
             txt_Ik5.TabStop = false;
             txt_Ik5.Text = "0";
-            txt_Ik5.ValueType = FebEditValueType.tDouble;
+            txt_Ik5.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik4
             // 
@@ -460,14 +460,14 @@ namespace EvdeZa
             txt_Ik4.Multiplier = 1D;
             txt_Ik4.Name = "txt_Ik4";
             txt_Ik4.ReadOnly = true;
-            txt_Ik4.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik4.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik4.ScrollBars = ScrollBars.Horizontal;
             txt_Ik4.Size = new Size(73, 20);
             txt_Ik4.StringValue = "";
             txt_Ik4.TabIndex = 203;
             txt_Ik4.TabStop = false;
             txt_Ik4.Text = "0";
-            txt_Ik4.ValueType = FebEditValueType.tDouble;
+            txt_Ik4.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik3
             // 
@@ -497,14 +497,14 @@ namespace EvdeZa
             txt_Ik3.Multiplier = 1D;
             txt_Ik3.Name = "txt_Ik3";
             txt_Ik3.ReadOnly = true;
-            txt_Ik3.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik3.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik3.ScrollBars = ScrollBars.Horizontal;
             txt_Ik3.Size = new Size(73, 20);
             txt_Ik3.StringValue = "";
             txt_Ik3.TabIndex = 201;
             txt_Ik3.TabStop = false;
             txt_Ik3.Text = "0";
-            txt_Ik3.ValueType = FebEditValueType.tDouble;
+            txt_Ik3.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik2
             // 
@@ -534,14 +534,14 @@ namespace EvdeZa
             txt_Ik2.Multiplier = 1D;
             txt_Ik2.Name = "txt_Ik2";
             txt_Ik2.ReadOnly = true;
-            txt_Ik2.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik2.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik2.ScrollBars = ScrollBars.Horizontal;
             txt_Ik2.Size = new Size(73, 20);
             txt_Ik2.StringValue = "";
             txt_Ik2.TabIndex = 199;
             txt_Ik2.TabStop = false;
             txt_Ik2.Text = "0";
-            txt_Ik2.ValueType = FebEditValueType.tDouble;
+            txt_Ik2.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik1
             // 
@@ -571,14 +571,14 @@ namespace EvdeZa
             txt_Ik1.Multiplier = 1D;
             txt_Ik1.Name = "txt_Ik1";
             txt_Ik1.ReadOnly = true;
-            txt_Ik1.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik1.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik1.ScrollBars = ScrollBars.Horizontal;
             txt_Ik1.Size = new Size(73, 20);
             txt_Ik1.StringValue = "";
             txt_Ik1.TabIndex = 197;
             txt_Ik1.TabStop = false;
             txt_Ik1.Text = "0";
-            txt_Ik1.ValueType = FebEditValueType.tDouble;
+            txt_Ik1.ValueType = FebEditValueType.DoubleValue;
             // 
             // lbl_Ik0
             // 
@@ -608,14 +608,14 @@ namespace EvdeZa
             txt_Ik0.Multiplier = 1D;
             txt_Ik0.Name = "txt_Ik0";
             txt_Ik0.ReadOnly = true;
-            txt_Ik0.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_Ik0.ReadOnlyColour = FebEditColourType.Normal;
             txt_Ik0.ScrollBars = ScrollBars.Horizontal;
             txt_Ik0.Size = new Size(73, 20);
             txt_Ik0.StringValue = "";
             txt_Ik0.TabIndex = 195;
             txt_Ik0.TabStop = false;
             txt_Ik0.Text = "0";
-            txt_Ik0.ValueType = FebEditValueType.tDouble;
+            txt_Ik0.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime11
             // 
@@ -637,14 +637,14 @@ namespace EvdeZa
             txt_DisconnectionTime11.Multiplier = 1D;
             txt_DisconnectionTime11.Name = "txt_DisconnectionTime11";
             txt_DisconnectionTime11.ReadOnly = true;
-            txt_DisconnectionTime11.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime11.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime11.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime11.Size = new Size(73, 20);
             txt_DisconnectionTime11.StringValue = "";
             txt_DisconnectionTime11.TabIndex = 230;
             txt_DisconnectionTime11.TabStop = false;
             txt_DisconnectionTime11.Text = "0";
-            txt_DisconnectionTime11.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime11.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime10
             // 
@@ -666,14 +666,14 @@ namespace EvdeZa
             txt_DisconnectionTime10.Multiplier = 1D;
             txt_DisconnectionTime10.Name = "txt_DisconnectionTime10";
             txt_DisconnectionTime10.ReadOnly = true;
-            txt_DisconnectionTime10.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime10.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime10.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime10.Size = new Size(73, 20);
             txt_DisconnectionTime10.StringValue = "";
             txt_DisconnectionTime10.TabIndex = 229;
             txt_DisconnectionTime10.TabStop = false;
             txt_DisconnectionTime10.Text = "0";
-            txt_DisconnectionTime10.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime10.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime9
             // 
@@ -695,14 +695,14 @@ namespace EvdeZa
             txt_DisconnectionTime9.Multiplier = 1D;
             txt_DisconnectionTime9.Name = "txt_DisconnectionTime9";
             txt_DisconnectionTime9.ReadOnly = true;
-            txt_DisconnectionTime9.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime9.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime9.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime9.Size = new Size(73, 20);
             txt_DisconnectionTime9.StringValue = "";
             txt_DisconnectionTime9.TabIndex = 228;
             txt_DisconnectionTime9.TabStop = false;
             txt_DisconnectionTime9.Text = "0";
-            txt_DisconnectionTime9.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime9.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime8
             // 
@@ -724,14 +724,14 @@ namespace EvdeZa
             txt_DisconnectionTime8.Multiplier = 1D;
             txt_DisconnectionTime8.Name = "txt_DisconnectionTime8";
             txt_DisconnectionTime8.ReadOnly = true;
-            txt_DisconnectionTime8.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime8.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime8.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime8.Size = new Size(73, 20);
             txt_DisconnectionTime8.StringValue = "";
             txt_DisconnectionTime8.TabIndex = 227;
             txt_DisconnectionTime8.TabStop = false;
             txt_DisconnectionTime8.Text = "0";
-            txt_DisconnectionTime8.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime8.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime7
             // 
@@ -753,14 +753,14 @@ namespace EvdeZa
             txt_DisconnectionTime7.Multiplier = 1D;
             txt_DisconnectionTime7.Name = "txt_DisconnectionTime7";
             txt_DisconnectionTime7.ReadOnly = true;
-            txt_DisconnectionTime7.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime7.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime7.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime7.Size = new Size(73, 20);
             txt_DisconnectionTime7.StringValue = "";
             txt_DisconnectionTime7.TabIndex = 226;
             txt_DisconnectionTime7.TabStop = false;
             txt_DisconnectionTime7.Text = "0";
-            txt_DisconnectionTime7.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime7.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime6
             // 
@@ -782,14 +782,14 @@ namespace EvdeZa
             txt_DisconnectionTime6.Multiplier = 1D;
             txt_DisconnectionTime6.Name = "txt_DisconnectionTime6";
             txt_DisconnectionTime6.ReadOnly = true;
-            txt_DisconnectionTime6.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime6.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime6.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime6.Size = new Size(73, 20);
             txt_DisconnectionTime6.StringValue = "";
             txt_DisconnectionTime6.TabIndex = 225;
             txt_DisconnectionTime6.TabStop = false;
             txt_DisconnectionTime6.Text = "0";
-            txt_DisconnectionTime6.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime6.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime5
             // 
@@ -811,14 +811,14 @@ namespace EvdeZa
             txt_DisconnectionTime5.Multiplier = 1D;
             txt_DisconnectionTime5.Name = "txt_DisconnectionTime5";
             txt_DisconnectionTime5.ReadOnly = true;
-            txt_DisconnectionTime5.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime5.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime5.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime5.Size = new Size(73, 20);
             txt_DisconnectionTime5.StringValue = "";
             txt_DisconnectionTime5.TabIndex = 224;
             txt_DisconnectionTime5.TabStop = false;
             txt_DisconnectionTime5.Text = "0";
-            txt_DisconnectionTime5.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime5.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime4
             // 
@@ -840,14 +840,14 @@ namespace EvdeZa
             txt_DisconnectionTime4.Multiplier = 1D;
             txt_DisconnectionTime4.Name = "txt_DisconnectionTime4";
             txt_DisconnectionTime4.ReadOnly = true;
-            txt_DisconnectionTime4.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime4.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime4.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime4.Size = new Size(73, 20);
             txt_DisconnectionTime4.StringValue = "";
             txt_DisconnectionTime4.TabIndex = 223;
             txt_DisconnectionTime4.TabStop = false;
             txt_DisconnectionTime4.Text = "0";
-            txt_DisconnectionTime4.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime4.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime3
             // 
@@ -869,14 +869,14 @@ namespace EvdeZa
             txt_DisconnectionTime3.Multiplier = 1D;
             txt_DisconnectionTime3.Name = "txt_DisconnectionTime3";
             txt_DisconnectionTime3.ReadOnly = true;
-            txt_DisconnectionTime3.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime3.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime3.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime3.Size = new Size(73, 20);
             txt_DisconnectionTime3.StringValue = "";
             txt_DisconnectionTime3.TabIndex = 222;
             txt_DisconnectionTime3.TabStop = false;
             txt_DisconnectionTime3.Text = "0";
-            txt_DisconnectionTime3.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime3.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime2
             // 
@@ -898,14 +898,14 @@ namespace EvdeZa
             txt_DisconnectionTime2.Multiplier = 1D;
             txt_DisconnectionTime2.Name = "txt_DisconnectionTime2";
             txt_DisconnectionTime2.ReadOnly = true;
-            txt_DisconnectionTime2.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime2.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime2.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime2.Size = new Size(73, 20);
             txt_DisconnectionTime2.StringValue = "";
             txt_DisconnectionTime2.TabIndex = 221;
             txt_DisconnectionTime2.TabStop = false;
             txt_DisconnectionTime2.Text = "0";
-            txt_DisconnectionTime2.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime2.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime1
             // 
@@ -927,14 +927,14 @@ namespace EvdeZa
             txt_DisconnectionTime1.Multiplier = 1D;
             txt_DisconnectionTime1.Name = "txt_DisconnectionTime1";
             txt_DisconnectionTime1.ReadOnly = true;
-            txt_DisconnectionTime1.ReadOnlyColour = FebEditColourType.LtCyan;
+            txt_DisconnectionTime1.ReadOnlyColour = FebEditColourType.Normal;
             txt_DisconnectionTime1.ScrollBars = ScrollBars.Horizontal;
             txt_DisconnectionTime1.Size = new Size(73, 20);
             txt_DisconnectionTime1.StringValue = "";
             txt_DisconnectionTime1.TabIndex = 220;
             txt_DisconnectionTime1.TabStop = false;
             txt_DisconnectionTime1.Text = "0";
-            txt_DisconnectionTime1.ValueType = FebEditValueType.tDouble;
+            txt_DisconnectionTime1.ValueType = FebEditValueType.DoubleValue;
             // 
             // txt_DisconnectionTime0
             // 

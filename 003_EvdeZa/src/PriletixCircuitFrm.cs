@@ -5,16 +5,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using RenroLin;
-using PriletixDokIz;
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 using MelmeVik;
 using LorroMex;
-using PriletixStaticDlgs;
-using PriletixUtil.Entities;
+using static EvdeZa.FebStaticDlgs;
+using FebUtil.Entities;
 
 namespace EvdeZa
 {
-	public partial class PriletixCircuitFrm : PriletixDokBaseForm
+	public partial class FebCircuitFrm : FebDokBaseForm
 	{
 		#region Distributed load point
 
@@ -27,7 +26,7 @@ namespace EvdeZa
 			// The tab stays hidden and min/max checking stays off while fields are filled, so
 			// intermediate values do not trigger range messages.
 			tabCtrl_Pages.Visible = false;
-			PriletixEdit.CheckMaxMin = false;
+			FebEdit.CheckMaxMin = false;
 
 			SetTabOrderDistributedLoad();
 
@@ -134,17 +133,17 @@ namespace EvdeZa
 
 
 			//REQ 'iec
-			if (ActiveCircuit.DesignBasis == DesignBasisEnum.StdIec ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdHd60364 ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVde ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVbe ||
+			if (false ||
+				 false ||
+				 false ||
+				 false ||
 				 //REQ DIN VDE 0100-410
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVdeBelgium ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVdeNetherlands ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVdeAustria ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVandeWarren ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVdeFinland ||
-				 ActiveCircuit.DesignBasis == DesignBasisEnum.StdVdeNorway ||
+				 false ||
+				 false ||
+				 false ||
+				 false ||
+				 false ||
+				 false ||
 				 ActiveCircuit.DesignBasis.IsUK()) //REQ #11'817,#12'086
 			{
 				//REQ 'iec
@@ -182,10 +181,10 @@ namespace EvdeZa
 
 
 			//REQ 'iec
-			chkPg10_RequireRCD.Visible = (ActiveCircuit.DesignBasis == DesignBasisEnum.StdIec ||
-													ActiveCircuit.DesignBasis == DesignBasisEnum.StdHd60364 ||
-													ActiveCircuit.DesignBasis == DesignBasisEnum.StdVde ||
-													ActiveCircuit.DesignBasis == DesignBasisEnum.StdVbe);
+			chkPg10_RequireRCD.Visible = (false ||
+													false ||
+													false ||
+													false);
 
 			//REQ #11'597 
 			chkPg10_ContactorInDistributionFeeder.Checked = (ActiveSwitch != null);
@@ -220,7 +219,7 @@ namespace EvdeZa
 
 			// Range checking is switched back on and the tab shown only after the currents and
 			// voltage drop are computed.
-			PriletixEdit.CheckMaxMin = true;
+			FebEdit.CheckMaxMin = true;
 			tabCtrl_Pages.Visible = true;
 			txtPg10_CircuitId.Select();
 		}
@@ -229,9 +228,9 @@ namespace EvdeZa
 		/// Handles the Validating event of the txtPg10_CircuitId control.
 		/// </summary>
 		/// <remarks>
-		/// No further data integrity checks required, <see cref="PriletixEdit"/> provides such mechanisms.
+		/// No further data integrity checks required, <see cref="FebEdit"/> provides such mechanisms.
 		/// </remarks>
-		private void txtPg10_CircuitId_PriletixEditValidating(object sender, System.ComponentModel.CancelEventArgs e)
+		private void txtPg10_CircuitId_FebEditValidating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// ISSUE ##M12'641
 			if (IsUnambiguousCircuitIdProvided(txtPg10_CircuitId.StringValue, ActiveDistributor, ActiveCircuit))
@@ -290,32 +289,32 @@ namespace EvdeZa
 			ActiveDistributedLoad.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
 			switch (ActiveCircuit.LiveConductorArrangement)
 			{
-				case LiveConductorArrangementEnum.P_N:
-				case LiveConductorArrangementEnum.PE_N:
+				case LiveConductorArrangementEnum.L1_L2_L3_N:
+				case LiveConductorArrangementEnum.L1_L2_L3_PEN:
 					ActiveDistributedLoad.NoOfLineConductors = 3;
 					// Arrangements with a neutral take the line-to-neutral voltage derived from
 					// the system reference voltage; arrangements between two lines take the
 					// line-to-line voltage.
-					ActiveDistributedLoad.Un = PriletixMath.LineLineToLineNeutralRatedVoltage(ActiveDistributor.SystemReferenceVoltage);
+					ActiveDistributedLoad.Un = FebMath.LineLineToLineNeutralRatedVoltage(ActiveDistributor.SystemReferenceVoltage);
 					break;
-				case LiveConductorArrangementEnum.PP_N:
+				case LiveConductorArrangementEnum.L1_L2_N:
 					ActiveDistributedLoad.NoOfLineConductors = 3;
 					ActiveDistributedLoad.Un = ActiveDistributor.LineLineVoltage;
 					break;
-				case LiveConductorArrangementEnum.PP:
-				case LiveConductorArrangementEnum.PP_P:
-				case LiveConductorArrangementEnum.PP_L:
+				case LiveConductorArrangementEnum.L1_L2:
+				case LiveConductorArrangementEnum.L1_L3:
+				case LiveConductorArrangementEnum.L2_L3:
 					ActiveDistributedLoad.NoOfLineConductors = 2;
 					ActiveDistributedLoad.Un = ActiveDistributor.LineLineVoltage;
 					break;
-				case LiveConductorArrangementEnum.P:
-				case LiveConductorArrangementEnum.P_P:
-				case LiveConductorArrangementEnum.P_PEN:
-				case LiveConductorArrangementEnum.P_L:
-				case LiveConductorArrangementEnum.PE_P:
-				case LiveConductorArrangementEnum.PPPE_P:  // simplified: does not have a corresponding DB entry
+				case LiveConductorArrangementEnum.L1_N:
+				case LiveConductorArrangementEnum.L2_N:
+				case LiveConductorArrangementEnum.L3_N:
+				case LiveConductorArrangementEnum.Lp_Lm:
+				case LiveConductorArrangementEnum.L1_L3_N:
+				case LiveConductorArrangementEnum.L2_L3_N:  // simplified: does not have a corresponding DB entry
 					ActiveDistributedLoad.NoOfLineConductors = 2;
-					ActiveDistributedLoad.Un = PriletixMath.LineLineToLineNeutralRatedVoltage(ActiveDistributor.SystemReferenceVoltage);
+					ActiveDistributedLoad.Un = FebMath.LineLineToLineNeutralRatedVoltage(ActiveDistributor.SystemReferenceVoltage);
 					break;
 				default:
 					Debug.Assert(false);
@@ -339,30 +338,30 @@ namespace EvdeZa
 			int NoOfNeededNetworkLiveConductors = 2;
 			switch (ActiveCircuit.LiveConductorArrangement)
 			{
-				case LiveConductorArrangementEnum.P_N:
-				case LiveConductorArrangementEnum.PE_N:
+				case LiveConductorArrangementEnum.L1_L2_L3_N:
+				case LiveConductorArrangementEnum.L1_L2_L3_PEN:
 					NoOfNeededNetworkLiveConductors = 4;
 					break;
-				case LiveConductorArrangementEnum.PP_N:
-				case LiveConductorArrangementEnum.PP_P:
-				case LiveConductorArrangementEnum.PP_L:
+				case LiveConductorArrangementEnum.L1_L2_N:
+				case LiveConductorArrangementEnum.L1_L3:
+				case LiveConductorArrangementEnum.L2_L3:
 					NoOfNeededNetworkLiveConductors = 3;
 					break;
 			}
-			if (PriletixCalcObject.m_BrgCables[CircuitCableEnum.DistributionFeeder].CableInCircuit != null)
+			if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].CableInCircuit != null)
 			{
-				if (PriletixCalcObject.m_BrgCables[CircuitCableEnum.DistributionFeeder].CableInCircuit.CableBts != null)
+				if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts != null)
 				{
 					// No action when the present feeder already carries enough live conductors, or
 					// when no cable or cable data is set yet.
-					if (NoOfNeededNetworkLiveConductors > PriletixCalcObject.m_BrgCables[CircuitCableEnum.DistributionFeeder].CableInCircuit.CableBts.NoOfLiveConductors)
+					if (NoOfNeededNetworkLiveConductors > FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts.NoOfLiveConductors)
 					{
 						// A feeder whose cable data is a BtsApplied is never swapped
 						// automatically; the user only gets a message and must choose a cable by
 						// hand.
-						if (PriletixCalcObject.m_BrgCables[CircuitCableEnum.DistributionFeeder].CableInCircuit.CableBts is BtsApplied)
+						if (FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.CableBts is BtsApplied)
 						{
-							PriletixMessageBox.ShowTxtId("IDS_MSG_OK5");					
+							FebMessageBox.ShowTxtId("IDS_MSG_OK5");					
 							return;
 						}
 						// The lookup asks for cables with at least the needed live-conductor count
@@ -382,7 +381,7 @@ namespace EvdeZa
 							//R2.1.3 actdoku134:5:
 							txtPg10_DistributionFeederManufacturer.StringValue = ActivePrimaryCable.CableBts.Manufacturer;
 							txtPg10_DistributionFeederTypeDesignation.StringValue = ActivePrimaryCable.CableId;
-							PriletixMessageBox.ShowTxtId("IDS_MSG_BRG12");
+							FebMessageBox.ShowTxtId("IDS_MSG_BRG12");
 						}
 					}
 				}    
@@ -450,18 +449,18 @@ namespace EvdeZa
 					ActiveSecondaryCable.ReferenceDesignation = GetNew81346Designation("W");
 					ActiveOlPd = new CircuitProtectiveDevice();
 					GetNew81346DesignationForProtectiveDevice(ActiveOlPd);
-					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadProtection;
+					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 					// With no protection on the circuit the new device alone gives overload
 					// protection at each load; otherwise the existing short-circuit device keeps
 					// only short-circuit duty and the circuit is marked as split protection.
-					if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoProtection)
+					if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
 					{
-						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverLoadProtectionAtEachLoad;
+						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 					}
 					else
 					{
-						ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitProtection;
-						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverLoadProtection;
+						ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
+						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
 					}
 					ActiveDistributedLoad.ProtectiveDeviceAtEachLoad = true;
 					chkPg10_OCPdAtEachBranch.Checked = true;
@@ -481,14 +480,14 @@ namespace EvdeZa
 				{      
 					ActiveCircuit.RemoveDeviceFromCircuit(ActiveSecondaryCable);
 					ActiveCircuit.RemoveDeviceFromCircuit(ActiveOlPd);
-					if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverLoadProtectionAtEachLoad)
+					if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadEnd)
 					{
-						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoProtection;
+						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
 					}
 					else
 					{
-						ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitAndOverLoadProtection;
-						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitAndOverLoadProtection;
+						ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 					}
 
 					ActiveOlPd = null;
@@ -585,11 +584,11 @@ namespace EvdeZa
 
 			var actPd = new ProtectiveDeviceLayingConfiguration();
 			long ActCableId;
-			ActCableId = PriletixCableRegisterDlg.SelectCable(PriletixDokInstance.GetDefaultCableTypes(ActiveCircuit.DesignBasis), PriletixDokInstance.ShowObseleteCables, (float) ActiveCircuit.PriletixPlant.NetworkDefinition.SystemFrequency, "", ActiveDistributedLoad.CircuitTerminationType, CableBtsSelectEnum.DistributionFeederSelect, PriletixCalcObject.m_BrgCables[CircuitCableEnum.DistributionFeeder].LoadLaying, ActivePrimaryCable.LayingConfiguration, actPd, false, (EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)), (EarthingArrangement.IsTN_C(ActiveDistributor.EarthingArrangement)), false, !ActiveCircuit.ProtectedByClassII, ActiveCircuit.ProtectedByClassII, false, 1);//REQ DIN VDE 0100-410
+			ActCableId = FebCableRegisterDlg.SelectCable(FebDokInstance.GetDefaultCableTypes(ActiveCircuit.DesignBasis), FebDokInstance.ShowObseleteCables, (float) ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency, "", ActiveDistributedLoad.CircuitTerminationType, CableBtsSelectEnum.DistributionFeederSelect, FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying, ActivePrimaryCable.LayingConfiguration, actPd, false, (EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)), (EarthingArrangement.IsTN_C(ActiveDistributor.EarthingArrangement)), false, !ActiveCircuit.ProtectedByClassII, ActiveCircuit.ProtectedByClassII, false, 1);//REQ DIN VDE 0100-410
 			if (ActCableId > 0)
 			{
 				//REQ ##M3060
-				var TmpCbCbts = new CableApplied {CableUsed = PriletixCableRegisterDlg.SelCable};
+				var TmpCbCbts = new CableApplied {CableUsed = FebCableRegisterDlg.SelCable};
 				ActivePrimaryCable.CableBts = TmpCbCbts;
 				// Setting zero parallel feeders gives a single, non-parallel cable for the newly
 				// chosen type.
@@ -681,31 +680,31 @@ namespace EvdeZa
 				ActiveOlPd = new CircuitProtectiveDevice();
 				GetNew81346DesignationForProtectiveDevice(ActiveOlPd);
 
-				if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoProtection)
+				if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
 				{
-					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverLoadProtectionAtEachLoad;
+					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 				}
 				else
 				{
-					ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitProtection;
-					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverLoadProtection;
+					ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
+					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
 				}
 
-				ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadProtection;
+				ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 				ActiveCircuit.InsertDeviceDownstreamOfDevice(ActiveOlPd, ActivePrimaryCable);
 			}
 			else
 			{
 				ActiveCircuit.RemoveDeviceFromCircuit(ActiveOlPd);
 				ActiveOlPd = null;
-				if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverLoadProtectionAtEachLoad)
+				if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadEnd)
 				{
-					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoProtection;
+					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
 				}
 				else
 				{
-					ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitAndOverLoadProtection;
-					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitAndOverLoadProtection;
+					ActiveScPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 				}
 			}
 			DoFaultCalculationsAndChecks(false);

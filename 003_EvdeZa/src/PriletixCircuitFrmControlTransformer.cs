@@ -2,18 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PriletixGui.WinForms;
-using PriletixUtil.Entities;
-using PriletixUtil.Operations.PriletixDa_tabases;
+using FebGui.WinForms;
+using FebUtil.Entities;
+using static FebUtil.Operations.FebDa_tabases;
 using MelmeVik;
 using RenroLin;
 using TalmeRa;
-using PriletixPlant;
-using PriletixDefinition;
+using FebDefinition;
 
 namespace EvdeZa
 {
-	public partial class PriletixCircuitFrm : PriletixGui.WinForms.PriletixDokBaseForm
+	public partial class FebCircuitFrm : FebGui.WinForms.FebDokBaseForm
 	{
 		/// <summary>
 		/// in the plant can be more transformers with the same manufacturer and type designation
@@ -22,7 +21,7 @@ namespace EvdeZa
 		private bool CheckUnambiguousTransformerInPlant(string manufacturer, string typeDesignation)
 		{
 			//---if active transformer is used in plant, check or confirm is skipped
-			if (PriletixUtil.Operations.PriletixGuid.IsGuidFake(ActiveTransformer.Transformer.Guid) == false)
+			if (FebUtil.Operations.FebGuid.IsGuidFake(ActiveTransformer.Transformer.Guid) == false)
 			{
 				return true;
 			}
@@ -34,7 +33,7 @@ namespace EvdeZa
 			}
 
 			//---search trafo manufacturer and type designation in plant
-			PriletixUtil.Entities.IUserTransformer trafoInPlant = OverviewLists.GetTransformerAppliedObject(manufacturer, typeDesignation);
+			FebUtil.Entities.IUserTransformer trafoInPlant = OverviewLists.GetTransformerAppliedObject(manufacturer, typeDesignation);
 			if (trafoInPlant == null)
 			{
 				return true;
@@ -42,7 +41,7 @@ namespace EvdeZa
 
 			// Yes adopts the existing plant transformer in place of the typed data and reloads the
 			// page; No returns false so the caller keeps the user on the page.
-			DialogResult result = PriletixMessageBox.ShowTxtId("IDS_MSG_EXIST_IN_PLANT", MessageBoxButtons.YesNo,  MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+			DialogResult result = FebMessageBox.ShowTxtId("IDS_MSG_EXIST_IN_PLANT", MessageBoxButtons.YesNo,  MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 			
 			if (result == DialogResult.No)
 			{
@@ -61,7 +60,7 @@ namespace EvdeZa
 			ActiveTransformer.Sn = txtPg3_TrafoCapacity.DoubleValue;
 			ShowTransformerImpedances();
 			DoFaultCalculationsAndChecks(false);
-			PriletixCalcObject.CalculateVoltageDropTotal();
+			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();
 		}
 
@@ -70,7 +69,7 @@ namespace EvdeZa
 			ActiveTransformer.VectorGroup = ((VectorGroupEnumItem)cboPg3_TrafoVectorGroup.SelectedItem).VectorGroup;
 			ShowTransformerVectorGroup();
 			DoFaultCalculationsAndChecks(false);
-			PriletixCalcObject.CalculateVoltageDropTotal();
+			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();
 		}
 
@@ -79,7 +78,7 @@ namespace EvdeZa
 			ActiveTransformer.UnPrimary = txtPg3_RatedV_Primary.DoubleValue;
 			ShowTransformerImpedances();
 			DoFaultCalculationsAndChecks(false);
-			PriletixCalcObject.CalculateVoltageDropTotal();
+			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();
 		}
 
@@ -88,7 +87,7 @@ namespace EvdeZa
 			ActiveTransformer.UnSecondary = txtPg3_RatedV_Secondary.DoubleValue;
 			ShowTransformerImpedances();
 			DoFaultCalculationsAndChecks(false);
-			PriletixCalcObject.CalculateVoltageDropTotal();
+			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();
 		}
 
@@ -113,7 +112,7 @@ namespace EvdeZa
 			txtPg3_TrafoShortCirc_Ex.DoubleValue = ActiveTransformer.Ex;
 			ShowTransformerImpedances();
 			DoFaultCalculationsAndChecks(false);
-			PriletixCalcObject.CalculateVoltageDropTotal();
+			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();
 		}
 
@@ -133,7 +132,7 @@ namespace EvdeZa
 			txtPg3_TrafoShortCirc_Ek.DoubleValue = ActiveTransformer.Ek;
 			ShowTransformerImpedances();
 			DoFaultCalculationsAndChecks(false);
-			PriletixCalcObject.CalculateVoltageDropTotal();
+			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();
 		}
 
@@ -153,7 +152,7 @@ namespace EvdeZa
 			// Unlike the Er and Ek handlers, this one does not refresh the zero-sequence ohm
 			// display before the fault checks.
 			DoFaultCalculationsAndChecks(false);
-			PriletixCalcObject.CalculateVoltageDropTotal();
+			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();
 		}
 
@@ -171,7 +170,7 @@ namespace EvdeZa
 			DoFaultCalculationsAndChecks(false);
 		}
 
-		private void txtPg3_TrafoZeroSeqImp_R0Ohm_PriletixEditValidating(object sender, CancelEventArgs e)
+		private void txtPg3_TrafoZeroSeqImp_R0Ohm_FebEditValidating(object sender, CancelEventArgs e)
 		{
 			// Converts an ohm value back to the stored percent: U0r = 100 * R0 / (Er * |Zbase|).
 			// Example: R0 = 0.06 ohm, Er = 2 and |Zbase| = 1.5 give 100 * 0.06 / 3 = 2. Er of zero
@@ -182,7 +181,7 @@ namespace EvdeZa
 			DoFaultCalculationsAndChecks(false);
 		}
 
-		private void txtPg3_TrafoZeroSeqImp_X0Ohm_PriletixEditValidating(object sender, CancelEventArgs e)
+		private void txtPg3_TrafoZeroSeqImp_X0Ohm_FebEditValidating(object sender, CancelEventArgs e)
 		{
 			// Same conversion for the reactive part, scaled by Ex instead of Er.
 			ActiveTransformer.U0x = 100.0 * txtPg3_TrafoZeroSeqImp_X0Ohm.DoubleValue / (ActiveTransformer.Ex * ActiveTransformer.Zbase(cboPg3_TrafoZeroSeqImpReference.SelectedIndex == 0).Magnitude);
@@ -217,8 +216,8 @@ namespace EvdeZa
 				CircuitDistributor circuitDistributor = ActiveTerminator as CircuitDistributor;
 				if (circuitDistributor != null)
 				{
-                    if (PriletixUtil.Entities.EarthingArrangement.IsTN(circuitDistributor.EarthingArrangement) || 
-                        PriletixUtil.Entities.EarthingArrangement.IsImpNet(circuitDistributor.EarthingArrangement))
+                    if (FebUtil.Entities.EarthingArrangement.IsTN(circuitDistributor.EarthingArrangement) || 
+                        FebUtil.Entities.EarthingArrangement.IsImpNet(circuitDistributor.EarthingArrangement))
 					{
 						if (ActiveTerminator.EarthElectrode == EarthElectrodeEnum.None)
 						{
@@ -244,14 +243,14 @@ namespace EvdeZa
 				// switch circuit.
 				switch (ActiveTransformerFunction)
 				{
-					case CircuitTransformerEnum.CircDistTrafo:
+					case CircuitTransformerEnum.Normal:
 						ActivePrimaryCable = circuitCable;
 						ActiveCircuit.InsertDeviceUpstreamOfDevice(circuitCable, ActiveTransformer);
 						break;
-					case CircuitTransformerEnum.UpsTrafo:
+					case CircuitTransformerEnum.UpsOutput:
 						ActiveCircuit.InsertDeviceUpstreamOfDevice(circuitCable, ActiveTransformer);
 						break;
-					case CircuitTransformerEnum.SwitchCircuitTrafo:
+					case CircuitTransformerEnum.UpsSwitch:
 						ActiveUps.SwitchCircuit.InsertDeviceUpstreamOfDevice(circuitCable, ActiveTransformer);
 						break;
 				}
@@ -266,16 +265,16 @@ namespace EvdeZa
 			{
 				switch (ActiveTransformerFunction)
 				{
-					case CircuitTransformerEnum.CircDistTrafo:
+					case CircuitTransformerEnum.Normal:
 						ActiveCircuit.RemoveDeviceFromCircuit(ActivePrimaryCable);
 						ActivePrimaryCable = null;
 						break;
-					case CircuitTransformerEnum.UpsTrafo:
+					case CircuitTransformerEnum.UpsOutput:
 						// For UPS and switch-circuit transformers the cable to remove is read back
 						// from the circuit, since no page field holds it.
 						ActiveCircuit.RemoveDeviceFromCircuit(ActiveCircuit.UpsOutputPrimaryCable);
 						break;
-					case CircuitTransformerEnum.SwitchCircuitTrafo:
+					case CircuitTransformerEnum.UpsSwitch:
 						ActiveUps.SwitchCircuit.RemoveDeviceFromCircuit(ActiveUps.SwitchCircuit.PrimaryCable);
 						break;
 				}
@@ -296,20 +295,20 @@ namespace EvdeZa
 				circuitCable.ReferenceDesignation = GetNew81346Designation("W");
 				// A high-voltage fed circuit with a circuit breaker requires the secondary cable
 				// to be laid short-circuit and earth-fault proof.
-				if (HighVoltageFeedingCircuit == true && ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.CircuitBreaker)
+				if (HighVoltageFeedingCircuit == true && ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined)
 				{
 					ActiveCircuit.ShortCircuitAndEarthFaultProofLaid = true;        //---sect 16
 				}
 				switch (ActiveTransformerFunction)
 				{
-					case CircuitTransformerEnum.CircDistTrafo:
+					case CircuitTransformerEnum.Normal:
 						ActiveSecondaryCable = circuitCable;
 						ActiveCircuit.InsertDeviceDownstreamOfDevice(circuitCable, ActiveTransformer);
 						break;
-					case CircuitTransformerEnum.UpsTrafo:
+					case CircuitTransformerEnum.UpsOutput:
 						ActiveCircuit.InsertDeviceDownstreamOfDevice(circuitCable, ActiveTransformer);
 						break;
-					case CircuitTransformerEnum.SwitchCircuitTrafo:
+					case CircuitTransformerEnum.UpsSwitch:
 						ActiveUps.SwitchCircuit.InsertDeviceDownstreamOfDevice(circuitCable, ActiveTransformer);
 						break;
 				}
@@ -324,14 +323,14 @@ namespace EvdeZa
 			{
 				switch (ActiveTransformerFunction)
 				{
-					case CircuitTransformerEnum.CircDistTrafo:
+					case CircuitTransformerEnum.Normal:
 						ActiveCircuit.RemoveDeviceFromCircuit(ActiveSecondaryCable);
 						ActiveSecondaryCable = null;
 						break;
-					case CircuitTransformerEnum.UpsTrafo:
+					case CircuitTransformerEnum.UpsOutput:
 						ActiveCircuit.RemoveDeviceFromCircuit(ActiveCircuit.UpsOutputSecondaryCable);
 						break;
-					case CircuitTransformerEnum.SwitchCircuitTrafo:
+					case CircuitTransformerEnum.UpsSwitch:
 						ActiveUps.SwitchCircuit.RemoveDeviceFromCircuit(ActiveUps.SwitchCircuit.SecondaryCable);
 						break;
 				}
@@ -358,25 +357,25 @@ namespace EvdeZa
 			if ((string.IsNullOrWhiteSpace(circTransformer.Transformer.TransformerManufacturer)) || (string.IsNullOrWhiteSpace(circTransformer.Transformer.TransformerTypeDesignation)))
 			{
 				SelectTransformerPage(circTransformer, circTransformerFunction);
-				PriletixMessageBox.ShowTxtId("IDS_NO_MANUFACTURER_OR_TYPE", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+				FebMessageBox.ShowTxtId("IDS_NO_MANUFACTURER_OR_TYPE", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 				return false;
 			}
 
 			//---if transformer is used in plant, save is skipped
 			if (string.IsNullOrWhiteSpace(circTransformer.Transformer.Guid) == false)
 			{
-				if (PriletixUserReg.UserUps.FindByGuid(circTransformer.Transformer.Guid) != null)
+				if (FebUserReg.UserUps.FindByGuid(circTransformer.Transformer.Guid) != null)
 				{
 					return true;
 				}
 			}
 
 			//---search trafo manufacturer and type designation in register
-			List<IUserTransformer> userTransformerList = PriletixUserReg.UserTransformers.FindAll(null, null, null, circTransformer.Transformer.TransformerManufacturer, circTransformer.Transformer.TransformerTypeDesignation);
+			List<IUserTransformer> userTransformerList = FebUserReg.UserTransformers.FindAll(null, null, null, circTransformer.Transformer.TransformerManufacturer, circTransformer.Transformer.TransformerTypeDesignation);
 			if (userTransformerList.Count > 0)
 			{
 				SelectTransformerPage(circTransformer, circTransformerFunction);
-				PriletixMessageBox.ShowTxtId("IDS_EXIST_TRANSFORMER", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+				FebMessageBox.ShowTxtId("IDS_EXIST_TRANSFORMER", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 				return false;
 			}
 			SaveTransformerDataToUserRegister(circTransformer);
@@ -388,9 +387,9 @@ namespace EvdeZa
 			// Fake or empty Guids get a fresh one, so a register entry never carries a placeholder
 			// Guid.
 			IUserTransformer userTransformer = new UserTransformer();
-			if (string.IsNullOrWhiteSpace(circTransformer.Transformer.Guid) || PriletixUtil.Operations.PriletixGuid.IsGuidFake(circTransformer.Transformer.Guid))
+			if (string.IsNullOrWhiteSpace(circTransformer.Transformer.Guid) || FebUtil.Operations.FebGuid.IsGuidFake(circTransformer.Transformer.Guid))
 			{
-				userTransformer.Guid = PriletixUtil.Operations.PriletixGuid.CreateGuid();
+				userTransformer.Guid = FebUtil.Operations.FebGuid.CreateGuid();
 			}
 			else
 			{
@@ -409,7 +408,7 @@ namespace EvdeZa
 			userTransformer.R0Rpos = (float)circTransformer.U0r;
 			userTransformer.X0Xpos = (float)circTransformer.U0x;
 			userTransformer.MagnetizingCurrent = (float)circTransformer.InrushCurrent;
-			PriletixUserReg.UserTransformers.Insert(userTransformer, false, true);
+			FebUserReg.UserTransformers.Insert(userTransformer, false, true);
 			// Writing the Guid back links the circuit transformer to the new register entry, which
 			// makes it count as in the plant on the next ShowTransformerData.
 			circTransformer.Transformer.Guid = userTransformer.Guid;
@@ -423,13 +422,13 @@ namespace EvdeZa
 				return;
 			}
 			ShowTransformerData();
-			PriletixMessageBox.ShowTxtId("IDS_REGDUMP_13", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+			FebMessageBox.ShowTxtId("IDS_REGDUMP_13", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 		}
 
 		private void btnPg3_SelectTransformer_Click(object sender, EventArgs e)
 		{
-			PriletixPowSupplyRegFrm fopRegFrm = new PriletixPowSupplyRegFrm();
-			fopRegFrm.ActiveTab = PriletixPowerSupplyRegEnum.Transformer;
+			FebPowSupplyRegFrm fopRegFrm = new FebPowSupplyRegFrm();
+			fopRegFrm.ActiveTab = FebPowerSupplyRegEnum.Transformer;
 			fopRegFrm.SelectMode = true;
 			fopRegFrm.TrafoToShow = ActiveTransformer.Transformer;
 			fopRegFrm.RequiredTransformerVectorGroup = ActiveTransformer.VectorGroup;
@@ -438,7 +437,7 @@ namespace EvdeZa
 			// others line-to-line.
 			switch (ActiveTransformerFunction)
 			{
-				case CircuitTransformerEnum.CircDistTrafo:
+				case CircuitTransformerEnum.Normal:
 					if (LiveConductorArrangement.IsLineAndN(ActiveCircuit.LiveConductorArrangement))
 					{
 						fopRegFrm.RequiredVoltagePrimary = (float)ActiveDistributor.LineNeutralVoltage;
@@ -460,7 +459,7 @@ namespace EvdeZa
 						fopRegFrm.RequiredVoltageSecondary = (float)ActiveTerminator.LineLineVoltage;
 					}
 					break;
-				case CircuitTransformerEnum.UpsTrafo:
+				case CircuitTransformerEnum.UpsOutput:
 					fopRegFrm.RequiredVoltagePrimary = (float)ActiveUps.UnSecondary;
 					if (LiveConductorArrangement.IsLineAndN(ActiveTerminator.LiveConductorArrangement))
 					{
@@ -471,7 +470,7 @@ namespace EvdeZa
 						fopRegFrm.RequiredVoltageSecondary = (float)ActiveTerminator.LineLineVoltage;
 					}
 					break;
-				case CircuitTransformerEnum.SwitchCircuitTrafo:
+				case CircuitTransformerEnum.UpsSwitch:
 					if (LiveConductorArrangement.IsLineAndN(ActiveTerminator.LiveConductorArrangement))
 					{
 						fopRegFrm.RequiredVoltagePrimary = (float)ActiveDistributor.LineNeutralVoltage;
@@ -569,7 +568,7 @@ namespace EvdeZa
 		{
 			// Range checking is off while fields are filled from the model so loaded values are
 			// not rejected; it is switched back on at the end.
-			PriletixEdit.CheckMaxMin = false;
+			FebEdit.CheckMaxMin = false;
 			txtPg3_TransformerManufacturer.StringValue = ActiveTransformer.Transformer.TransformerManufacturer;
 			txtPg3_TransformerType.StringValue = ActiveTransformer.Transformer.TransformerTypeDesignation;
 			if (ActiveTransformer.VectorGroup != VectorGroupEnum.Unknown)
@@ -595,10 +594,10 @@ namespace EvdeZa
 
 			// A transformer counts as in the plant only with a real, non-fake Guid; such data is
 			// read-only and only replaceable through selection.
-			bool isTransformerInPlant = (string.IsNullOrWhiteSpace(ActiveTransformer.Transformer.Guid) == false) && (PriletixUtil.Operations.PriletixGuid.IsGuidFake(ActiveTransformer.Transformer.Guid) == false);
+			bool isTransformerInPlant = (string.IsNullOrWhiteSpace(ActiveTransformer.Transformer.Guid) == false) && (FebUtil.Operations.FebGuid.IsGuidFake(ActiveTransformer.Transformer.Guid) == false);
 			// The add-to-register button stays visible unless the transformer is in the plant and
 			// already in the register.
-			bool btnPg3_AddToRegVisible = (isTransformerInPlant == false) || (PriletixUserReg.UserTransformers.FindByGuid(ActiveTransformer.Transformer.Guid) == null);
+			bool btnPg3_AddToRegVisible = (isTransformerInPlant == false) || (FebUserReg.UserTransformers.FindByGuid(ActiveTransformer.Transformer.Guid) == null);
 			txtPg3_TransformerManufacturer.ReadOnly = isTransformerInPlant;
 			txtPg3_TransformerType.ReadOnly = isTransformerInPlant;
 			txtPg3_TrafoCapacity.ReadOnly = isTransformerInPlant;
@@ -616,21 +615,21 @@ namespace EvdeZa
 			// A rated voltage that does not fit the circuit is highlighted as required.
 			if (ActiveTransformer.IsIncompatibleWithCircuitOnPrimarySide)
 			{
-				txtPg3_RatedV_Primary.ReadOnlyColour = PriletixEditColourType.REquired;
+				txtPg3_RatedV_Primary.ReadOnlyColour = FebEditColourType.Red;
 			}
 			else
 			{
-				txtPg3_RatedV_Primary.ReadOnlyColour = PriletixEditColourType.Disabled;
+				txtPg3_RatedV_Primary.ReadOnlyColour = FebEditColourType.Normal;
 			}
 			if (ActiveTransformer.IsIncompatibleWithCircuitOnSecondarySide)
 			{
-				txtPg3_RatedV_Secondary.ReadOnlyColour = PriletixEditColourType.REquired;
+				txtPg3_RatedV_Secondary.ReadOnlyColour = FebEditColourType.Red;
 			}
 			else
 			{
-				txtPg3_RatedV_Secondary.ReadOnlyColour = PriletixEditColourType.Disabled;
+				txtPg3_RatedV_Secondary.ReadOnlyColour = FebEditColourType.Normal;
 			}
-			PriletixEdit.CheckMaxMin = true;
+			FebEdit.CheckMaxMin = true;
 		}
 
 		private void ShowTransformerImpedances()
@@ -638,15 +637,15 @@ namespace EvdeZa
 			//---zero sequence impedance
 			if (ActiveTransformer.Sn <= 0.0011)
 			{
-				txtPg3_TrafoZeroSeqImp_R0Ohm.ValueType = PriletixEditValueType.Void;
-				txtPg3_TrafoZeroSeqImp_X0Ohm.ValueType = PriletixEditValueType.Void;
+				txtPg3_TrafoZeroSeqImp_R0Ohm.ValueType = FebEditValueType.StringValue;
+				txtPg3_TrafoZeroSeqImp_X0Ohm.ValueType = FebEditValueType.StringValue;
 				txtPg3_TrafoZeroSeqImp_R0Ohm.StringValue = "---";
 				txtPg3_TrafoZeroSeqImp_X0Ohm.StringValue = "---";
 			}
 			else
 			{
-				txtPg3_TrafoZeroSeqImp_R0Ohm.ValueType = PriletixEditValueType.Result;
-				txtPg3_TrafoZeroSeqImp_X0Ohm.ValueType = PriletixEditValueType.Result;
+				txtPg3_TrafoZeroSeqImp_R0Ohm.ValueType = FebEditValueType.DoubleValue;
+				txtPg3_TrafoZeroSeqImp_X0Ohm.ValueType = FebEditValueType.DoubleValue;
 				txtPg3_TrafoZeroSeqImp_R0Ohm.DoubleValue = ActiveTransformer.ZZeroSequence(cboPg3_TrafoZeroSeqImpReference.SelectedIndex == 0).Real;
 				txtPg3_TrafoZeroSeqImp_X0Ohm.DoubleValue = ActiveTransformer.ZZeroSequence(cboPg3_TrafoZeroSeqImpReference.SelectedIndex == 0).Imaginary;
 			}
@@ -656,38 +655,38 @@ namespace EvdeZa
 		{
 			txtPg3_TrafoUnForTheLoad.DoubleValue = ActiveTerminator.Un;
 			grpPg3_VoltageDrop.Visible = true;
-			txtPg3_TrafoVoltAtLoadTerminals.DoubleValue = PriletixCalcObject.m_VoltageAtTerminatorTerminals;
-			txtPg3_TrafoVoltDrop_ToLoad.DoubleValue = PriletixCalcObject.m_VoltageDropRelativeTotal;
-			txtPg3_TrafoVoltDrop_ToLastDb.DoubleValue = PriletixCalcObject.m_VoltageDropRelativeDistributor;
-			txtPg3_TrafoVoltDrop_AcrossTrafo.DoubleValue = PriletixCalcObject.m_BrgTransformers[ActiveTransformerFunction].VoltageDropRelative;
+			txtPg3_TrafoVoltAtLoadTerminals.DoubleValue = FebCalcObject.m_VoltageAtTerminatorTerminals;
+			txtPg3_TrafoVoltDrop_ToLoad.DoubleValue = FebCalcObject.m_VoltageDropRelativeTotal;
+			txtPg3_TrafoVoltDrop_ToLastDb.DoubleValue = FebCalcObject.m_VoltageDropRelativeDistributor;
+			txtPg3_TrafoVoltDrop_AcrossTrafo.DoubleValue = FebCalcObject.m_BrgTransformers[ActiveTransformerFunction].VoltageDropRelative;
 			// A distributor load is compared with the distributor warning level, any other load
 			// with the total warning level.
 			if (ActiveTerminator is CircuitDistributor)
 			{
-				if (PriletixCalcObject.m_VoltageDropRelativeTotal > PlantDesignCriteriaData.VoltageDropWarningLevelDistributor)
+				if (FebCalcObject.m_VoltageDropRelativeTotal > PlantDesignCriteriaData.VoltageDropWarningLevelDistributor)
 				{
-					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = PriletixEditColourType.Warning;
+					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebEditColourType.Yellow;
 				}
 				else
 				{
-					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = PriletixEditColourType.Disabled;
+					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebEditColourType.Normal;
 				}
 			}
 			else
 			{
-				if (PriletixCalcObject.m_VoltageDropRelativeTotal > PlantDesignCriteriaData.VoltageDropWarningLevelTotal)
+				if (FebCalcObject.m_VoltageDropRelativeTotal > PlantDesignCriteriaData.VoltageDropWarningLevelTotal)
 				{
-					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = PriletixEditColourType.Warning;
+					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebEditColourType.Yellow;
 				}
 				else
 				{
-					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = PriletixEditColourType.Disabled;
+					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebEditColourType.Normal;
 				}
 			}
 
 			// The drop to the last distributor and across the transformer are only shown when the
 			// circuit has no UPS, or when this is the UPS transformer.
-			bool anzeigeVisible = (ActiveCircuit.UpsInCircuit == null) || (ActiveTransformerFunction == CircuitTransformerEnum.UpsTrafo);
+			bool anzeigeVisible = (ActiveCircuit.UpsInCircuit == null) || (ActiveTransformerFunction == CircuitTransformerEnum.UpsOutput);
 			txtPg3_TrafoVoltDrop_ToLastDb.Visible = anzeigeVisible;
 			txtPg3_TrafoVoltDrop_AcrossTrafo.Visible = anzeigeVisible;
 			lblPg3_TrafoVoltDrop_ToLastDb.Visible = anzeigeVisible;

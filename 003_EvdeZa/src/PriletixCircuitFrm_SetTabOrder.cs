@@ -3,13 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PriletixGui.Graphs;
-using PriletixGui.WinForms;
-using PriletixUtil;
-using PriletixUtil.Entities.BaseClasses;
+using FebGui.Graphs;
+using FebGui.WinForms;
+using FebUtil;
+using FebUtil.Entities.BaseClasses;
 
 namespace EvdeZa {
-    public partial class PriletixCircuitFrm : PriletixDokBaseForm {
+    public partial class FebCircuitFrm : FebDokBaseForm {
         /// <summary>
         /// Sets the keyboard order for the Pg1_Others page. The call with false runs while the list
         /// still holds the previous page's controls, so it must come before Clear. The call with
@@ -425,7 +425,7 @@ namespace EvdeZa {
         /// <summary>
         /// Runs each time visibility changes. Work is done only when the dialog is being hidden.
         /// </summary>
-        private void PriletixCircuitFrm_VisibleChanged(object sender /* As Object */, EventArgs e /* As System.EventArgs */) {
+        private void FebCircuitFrm_VisibleChanged(object sender /* As Object */, EventArgs e /* As System.EventArgs */) {
             // Showing the dialog again does nothing here.
             if (Visible == false) {
                 // Auf den Seiten Pg15_ProtDeviceAdj, Pg16_Discrimination befindet sich je ein Panel, auf dem ein
@@ -436,7 +436,7 @@ namespace EvdeZa {
                 pnlPg15_CurrentTime.Dispose();
                 // The replacement gets a fixed location, size and tab index, so it takes the place
                 // of the disposed panel on the page.
-                pnlPg15_CurrentTime = new PriletixCurvePanel { Location = new Point(382, 35),
+                pnlPg15_CurrentTime = new FebCurvePanel { Location = new Point(382, 35),
                                                           Name = "pnlPg15_CurrentTíme",
                                                           Size = new Size(596, 539),
                                                           TabIndex = 392,
@@ -450,7 +450,7 @@ namespace EvdeZa {
 
                 // Same replacement for the curve panel on the discrimination page.
                 pnlPg16_Discrimination.Dispose();
-                pnlPg16_Discrimination = new PriletixCurvePanel { Location = new Point(331, 13),
+                pnlPg16_Discrimination = new FebCurvePanel { Location = new Point(331, 13),
                                                              Name = "pnlPg16_Discrimination",
                                                              Size = new Size(644, 489),
                                                              TabIndex = 393,

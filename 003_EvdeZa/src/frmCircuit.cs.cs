@@ -6,12 +6,9 @@ using RenroLin;
 using MelmeVik;
 using FebUtil;
 using FebUtil.Entities;
-using FebUtil.Locs;
 using FebGui;
-using FebGui.Locs;
 using FebGui.WinForms;
 
-using Rmb = EvdeZa.Locs.LocRes;
 
 namespace EvdeZa
 {
@@ -22,24 +19,6 @@ namespace EvdeZa
 	{
 		#region ****************************     Variables    ***********************
 	
-		private FebRadioButton rbPg9_Pd_Overload;
-		private FebRadioButton rbPg9_Pd_ShortCirc;
-		private FebRadioButton rbPg9_Pd_Separate;
-		private FebRadioButton rbPg9_Pd_Combined;
-		private FebRadioButton rbPg9_Pd_None;
-		private CheckBox       chkPg9_CableSecondary;
-		private GroupBox       grpPg9_OlPd;
-		private CheckBox       chkPg9_OlPdLocAtLoad;
-		private CheckBox       chkPg9_RcdLocAtLoad;
-		private CheckBox       chkPg9_RcdLocAfterSwitch;
-		private CheckBox       chkPg9_SwitchLocAtLoad;
-		private FebComboBox    cboPg9_SwitchType;
-		private CheckBox       chkPg9_RequireRCD;
-		private CheckBox       chkPg9_ShortCircuitProof; 
-		private CheckBox       chkPg9_SpdLocAtLoad;
-		private CheckBox       chkPg9_CableDownstreamSwitch;
-		private CheckBox       chkPg9_CableDownstreamRcdRcm;
-		private CheckBox       chkPg9_CableDownstreamOlPd;
 
 		#endregion
 
@@ -48,22 +27,18 @@ namespace EvdeZa
 		/// <summary>
         /// Get or set the calculation object BRG.
         /// </summary>
-        public RenroLinClass FebCalcObject { get; set; }
 
 		/// <summary>
 		/// Get or set the circuit object.
 		/// </summary>
-		public FebCircuit ActiveCircuit { get; set; }
 
 		/// <summary>
 		/// Get or set the feeding distribution board.
 		/// </summary>
-		public CircuitDistributor ActiveDistributor { get; set; }
 
 		/// <summary>
 		/// Get or set whether this circuit is feeded by a circuit from a higher voltage level.
 		/// </summary>
-		public bool HighVoltageFeedingCircuit { get; set; }
 
 		#endregion
 		
@@ -72,63 +47,51 @@ namespace EvdeZa
 		/// <summary>
 		/// Get or set the load on the circuit.
 		/// </summary>
-		internal CircuitTermination ActiveTerminator { get; set; }
 
 		/// <summary>
 		/// Get or set the input transformer feeding the primary circuit.
 		/// </summary>
-		internal CircuitTransformer ActiveInputTransformer { get; set; }
 
 		/// <summary>
 		/// Get or set the generator feeding the primary circuit.
 		/// </summary>
-		internal CircuitGenerator ActiveGenerator { get; set; }
 
 
 		/// <summary>
 		/// Get or set the primary short circuit protective device.
 		/// </summary>
-		internal CircuitProtectiveDevice ActiveScPd { get; set; }
 
 		/// <summary>
 		/// Get or set the overload protective device.
 		/// </summary>
-		internal CircuitProtectiveDevice ActiveOlPd { get; set; }
 
 		/// <summary>
 		/// Get or set the primary cable.
 		/// </summary>
-		internal CircuitCable ActivePrimaryCable { get; set; }
 
 		/// <summary>
 		/// Get or set the secondary cable.
 		/// </summary>
-		internal CircuitCable ActiveSecondaryCable { get; set; }
 
 		/// <summary>
 		/// Get or set the active RCD.
 		/// </summary>
-		internal CircuitRCD ActiveRcd { get; set; }
 
 		/// <summary>
 		/// Get or set the active RCM.
 		/// </summary>
-		internal CircuitRCM ActiveRcm { get; set; }
 
 		/// <summary>
 		/// Get or set the active switch.
 		/// </summary>
-		internal CircuitComponent ActiveSwitch { get; set; }
 
 		/// <summary>
 		/// Get or set the active year meter.
 		/// </summary>
-		internal CircuitMeter ActiveMeter { get; set; }
 
 		/// <summary>
 		/// Get or set the active SPD.
 		/// </summary>
-		internal CircuitSPD ActiveSpd { get;set; }
 		#endregion
 
 		#region ****************************  Public methods ***********************
@@ -662,11 +625,11 @@ namespace EvdeZa
 						
 						if (ActiveDistributor.UpstreamShortCircuitProtectiveDevice != null)
 						{
-							if (ActiveDistributor.UpstreamShortCircuitProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.CircuitSCProtectiveDevice)
+							if (ActiveDistributor.UpstreamShortCircuitProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit)
 							{
 								noneEnabled = false;
 								overloadEnabled = true;
-								ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDeviceAtSource;
+								ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 							}
 							else
 								overloadEnabled = true;
@@ -693,7 +656,7 @@ namespace EvdeZa
 					{
 						if (ActiveDistributor.UpstreamShortCircuitProtectiveDevice != null)
 						{
-							if (ActiveDistributor.UpstreamShortCircuitProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.CombinedProtectiveDevice ||
+							if (ActiveDistributor.UpstreamShortCircuitProtectiveDevice.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined ||
 													 FebCalcObject.m_UpsUpstream != null)
 								noneEnabled = true;
 						}
@@ -775,7 +738,7 @@ namespace EvdeZa
 					shortCircEnabled = false;
 					overloadEnabled =  false;
 
-					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.CombinedProtectiveDevice;
+					ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 				}
 			}
 
@@ -803,22 +766,22 @@ namespace EvdeZa
 			// radio button.
 			switch (ActiveCircuit.ProtectiveDeviceFunction)
 			{
-				case CircuitProtectiveDeviceFunctionEnum.NotDefined:
+				case CircuitProtectiveDeviceFunctionEnum.NoDevice:
 				{
 					rbPg9_Pd_None.Checked = true;
 					break;
 				}
-				case CircuitProtectiveDeviceFunctionEnum.CombinedProtectiveDevice:
+				case CircuitProtectiveDeviceFunctionEnum.Combined:
 				{
 					rbPg9_Pd_Combined.Checked = true;
 					break;
 				}
-				case CircuitProtectiveDeviceFunctionEnum.SeparateProtectiveDevices:
+				case CircuitProtectiveDeviceFunctionEnum.Separate:
 				{
 					rbPg9_Pd_Separate.Checked = true;
 					break;
 				}
-				case CircuitProtectiveDeviceFunctionEnum.CircuitSCProtectiveDevice:
+				case CircuitProtectiveDeviceFunctionEnum.ShortCircuit:
 				{
 					rbPg9_Pd_ShortCirc.Checked = true;
 					break;
@@ -844,9 +807,9 @@ namespace EvdeZa
 
 			bool pdChecked = false;
 
-			if( ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.SeparateProtectiveDevices ||
-				ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDevice ||
-				ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDeviceAtSource)
+			if( ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Separate ||
+				ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadEnd ||
+				ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload)
 			{
 				if (ActiveTerminator is JunctionBox)
 				{	// Location of overload device for a termination of an installation
@@ -858,20 +821,20 @@ namespace EvdeZa
 						ActiveCircuit.InsertBeforeEndOfCircuit(ActiveOlPd);
 						DrawCircuitDiagram();
 					}
-					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDevice;
+					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 					
 					cblEnabled = false;
 					pdEnabledAtLoadEnabled = false;
 
-					if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDeviceAtSource)
-						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDevice;
+					if (ActiveCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload)
+						ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 				}
 				else if (ActiveDistributor is JunctionBox)
 				{	// Location of overload device for a circuit from a higher level where the feeding junction box has an overload device
 					pdEnabled = true;
 					// This branch assumes ActiveOlPd is already set. Unlike the branch above, it
 					// does not create one.
-					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDeviceAtSource;
+					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 					pdChecked = true;
 					pdEnabledAtLoadEnabled = false;
 				}
@@ -881,19 +844,19 @@ namespace EvdeZa
 				
 				if (ActiveCircuit.ProtectiveDeviceInEachConductor)
 				{
-					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDeviceAtSource;
+					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 
 					cblEnabled = false;
 				}
 
 				// This replaces the value set in the junction-box distributor branch, so the
 				// checkbox follows the circuit and device state.
-				pdChecked = ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd || (ActiveOlPd != null && ActiveOlPd.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDeviceAtSource);
+				pdChecked = ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd || (ActiveOlPd != null && ActiveOlPd.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload);
 			}
 			else
 			{
 				if (ActiveOlPd != null)
-					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadCircuitProtectiveDevice;
+					ActiveOlPd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
 
 				// With no separate overload device, a secondary cable is offered only if something
 				// sits at the load or a transformer exists.

@@ -1,5 +1,4 @@
 using MelmeVik;
-using MelmeVik.EVU.BBT;
 using FebUtil.Entities.BaseClasses;
 using System.Collections.Generic;
 

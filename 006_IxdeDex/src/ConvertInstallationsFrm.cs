@@ -142,7 +142,7 @@ namespace IxdeDex
                             {
                                 // Records the step as "old version => current version" in the
                                 // document history.
-                                Plant.PlantMetadata.AddToHistory(PlantHistoryEnum.PlantSavedAsFebDokFile, Plant.PlantMetadata.FebDokVersion.ToString(3) + " => " + FebDokVersionInfo.FebDokVersion.ToString(3));
+                                Plant.PlantMetadata.AddToHistory(PlantHistoryEnum.Converted, Plant.PlantMetadata.FebDokVersion.ToString(3) + " => " + FebDokVersionInfo.FebDokVersion.ToString(3));
                                 var stream = FebDokFile.SaveFebDokPlantToInternalFile(Plant);
                                 Inst.InstallationVersionSaved = filever;
                                 Inst.History = Plant.PlantMetadata.PlantHistory;
@@ -184,7 +184,7 @@ namespace IxdeDex
                             Plant = new FebDokPlant();
                             if (new PlantFileBinaryReader().ReadFromBinaryFile(Plant, InstFileAsBlob.InstallationFileBinary, false, false, true, addrlist, cplist, cablelist, btlist, pdlist, pdconvlist))
                             {
-                                Plant.PlantMetadata.AddToHistory(PlantHistoryEnum.PlantSavedAsFebDokFile, Plant.PlantMetadata.FebDokVersion.ToString(3) + " => " + FebDokVersionInfo.FebDokVersion.ToString(3));
+                                Plant.PlantMetadata.AddToHistory(PlantHistoryEnum.Converted, Plant.PlantMetadata.FebDokVersion.ToString(3) + " => " + FebDokVersionInfo.FebDokVersion.ToString(3));
                                 var stream = FebDokFile.SaveFebDokPlantToInternalFile(Plant);
                                 InstFileAsBlob.InstallationFileLength = (int)stream.Length;
                                 InstFileAsBlob.InstallationFileBinary = stream.ToArray();
@@ -295,11 +295,11 @@ namespace IxdeDex
             edit.Multiplier = 1d;
             edit.Name = name;
             edit.ReadOnly = true;
-            edit.ReadOnlyColour = FebEditColourType.Default;
+            edit.ReadOnlyColour = FebEditColourType.Normal;
             edit.Size = new Size(54, 20);
             edit.StringValue = "";
             edit.TabIndex = tabIndex;
-            edit.ValueType = FebEditValueType.Integer;
+            edit.ValueType = FebEditValueType.IntegerValue;
         }
 
         private void InitializeComponent()

@@ -136,11 +136,11 @@ namespace IxdeDex
                                 // jumps to 99.
                                 Dictionary<TablePortStateEvent, int> actions = new Dictionary<TablePortStateEvent, int>
                                 {
-                                    { TablePortStateEvent.CreatingDb, 1 },
-                                    { TablePortStateEvent.OpeningSourceDb, 2 },
-                                    { TablePortStateEvent.StartPorting, 3 },
-                                    { TablePortStateEvent.EndPorting, 5 },
-                                    { TablePortStateEvent.DoneError, 99 }
+                                    { TablePortStateEvent.CreatingNewDatabase, 1 },
+                                    { TablePortStateEvent.ReadingSourceTableStructure, 2 },
+                                    { TablePortStateEvent.CreatingTargetTables, 3 },
+                                    { TablePortStateEvent.FillingTargetTable, 5 },
+                                    { TablePortStateEvent.Done, 99 }
                                 };
 
                                 DatabasePortStatusArgs dbPortStatus = args as DatabasePortStatusArgs;

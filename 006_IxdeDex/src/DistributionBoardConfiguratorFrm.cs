@@ -11,25 +11,22 @@ using System.Runtime.InteropServices;
 using System.Reflection.Emit;
 
 using MelmeVik;
-using PriletixUtil;
-using PriletixUtil.Entities;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Operations;
-using PriletixGui.WinForms;
-using PriletixGui;
+using FebUtil;
+using SelteVel;
+using RenroLin;
+using FebUtil.Entities;
+using FebUtil.DbInterface;
+using FebUtil.Operations;
+using FebGui.WinForms;
+using FebGui;
 using IxbeTor;
 using EvdeZa;
-using PriletixPreferences;
-using PriletixUserAdmin;
-using PriletixSql;
-using PriletixUpdate;
-using PriletixBSCert;
-using DorveMexCable;
-using DorveMexIz;
-using PriletixBusbar;
+using FebPreferences;
+using FebUserAdmin;
+using FebBusbar;
 using SolreRen;
 using VelnoTia;
-using PriletixDefinition;
+using FebDefinition;
 
 
 namespace IxdeDex
@@ -39,20 +36,20 @@ namespace IxdeDex
     /// motor, fixed-load and variable-load circuits. Each group gets a cable sized from its load
     /// current and installation method, and a breaker taken from the product register.
     /// </summary>
-    public class DistributionBoardConfiguratorFrm : DorveMexBaseForm 
+    public class DistributionBoardConfiguratorFrm : FebDokBaseForm 
     {
         /// <summary>
         /// Read by Load to fill the installation-method lists and choose the country's register
         /// keys, so it must be set before the form is shown.
         /// </summary>
-        private DesignBasisEnum _DesignBasis = DesignBasisEnum.SSEN;
+        private DesignBasisEnum _DesignBasis = DesignBasisEnum.SS4364000_2017;
         /// <summary>
-        /// PriletixPlant, PlantView and ActiveDistributor are used on the worker thread during
+        /// FebPlant, PlantView and ActiveDistributor are used on the worker thread during
         /// generation and must be set before OK. ActiveDistributor is the root board that receives
         /// the first level.
         /// </summary>
-        public MelmeVik.DorveMexPlant PriletixPlant { get; set; }
-        public PriletixPlantView PlantView { get; set; }
+        public MelmeVik.FebDokPlant FebPlant { get; set; }
+        public FebPlantView PlantView { get; set; }
         public MelmeVik.CircuitDistributor ActiveDistributor { get; set; }
         public DesignBasisEnum DesignBasis
         {
@@ -93,8 +90,8 @@ namespace IxdeDex
         /// </summary>
         private string _NotSelected = "";
 
-        FE_ProtectiveDevice ProtectiveDeviceObsolete = FE_ProtectiveDevice.KeyTorletraObsoleteGb38;
-        FE_ProtectiveDevice ProtectiveDeviceAvailable = FE_ProtectiveDevice.KeyTorletraAvailableGb14;
+        FE_ProtectiveDevice ProtectiveDeviceObsolete = FE_ProtectiveDevice.ObsoleteUK;
+        FE_ProtectiveDevice ProtectiveDeviceAvailable = FE_ProtectiveDevice.AvailableInUK;
 
         /// <summary>
         /// One instance serves every kind and every recursive call. Each use calls FindIz right
@@ -111,7 +108,7 @@ namespace IxdeDex
         }
 
 
-        protected override void DorveMexBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent)
+        protected override void FebDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
             // F1 is marked handled so no help is shown for this dialog.
             hlpevent.Handled = true;
@@ -124,7 +121,7 @@ namespace IxdeDex
         /// </summary>
         private void DistributionBoardConfiguratorFrm_Load(object sender, EventArgs e)
         {
-            this.BackColor = PriletixColors.DlgWindowBackgroundColour;
+            this.BackColor = FebColors.DlgWindowBackgroundColour;
 
             cboInstRefMetDb.DataSource = IzObjectStatic.GetArrayOfWiringCode1Items(_DesignBasis);
             cboInstRefMetDb.DisplayMember = "Description";
@@ -142,36 +139,36 @@ namespace IxdeDex
             cboInstRefMetVariableLoad.DisplayMember = "Description";
             cboInstRefMetVariableLoad.ValueMember = "WiringCode";
 
-            CountryEnum Country = PriletixUtil.Entities.DesignBasis.Country(_DesignBasis);
+            CountryEnum Country = FebUtil.Entities.DesignBasis.Country(_DesignBasis);
 
             // The register keys default to the GB columns and are switched here for Denmark,
             // Finland, Norway and Sweden. The dropdown queries use these two fields.
-            if (PriletixUtil.Entities.DesignBasis.IsDenmark(_DesignBasis))
+            if (FebUtil.Entities.DesignBasis.IsDenmark(_DesignBasis))
             {
-                ProtectiveDeviceObsolete = FE_ProtectiveDevice.KeyTorletraObsoleteDk34;
-                ProtectiveDeviceAvailable = FE_ProtectiveDevice.KeyTorletraAvailableDk10;
+                ProtectiveDeviceObsolete = FE_ProtectiveDevice.ObsoleteDK;
+                ProtectiveDeviceAvailable = FE_ProtectiveDevice.AvailableInDK;
             }
-            else if (PriletixUtil.Entities.DesignBasis.IsFinland(_DesignBasis))
+            else if (FebUtil.Entities.DesignBasis.IsFinland(_DesignBasis))
             {
-                ProtectiveDeviceObsolete = FE_ProtectiveDevice.KeyTorletraObsoleteFi35;
-                ProtectiveDeviceAvailable = FE_ProtectiveDevice.KeyTorletraAvailableFi11;
+                ProtectiveDeviceObsolete = FE_ProtectiveDevice.ObsoleteFI;
+                ProtectiveDeviceAvailable = FE_ProtectiveDevice.AvailableInFI;
             }
-            else if (PriletixUtil.Entities.DesignBasis.IsNorway(_DesignBasis))
+            else if (FebUtil.Entities.DesignBasis.IsNorway(_DesignBasis))
             {
-                ProtectiveDeviceObsolete = FE_ProtectiveDevice.KeyTorletraObsoleteNo36;
-                ProtectiveDeviceAvailable = FE_ProtectiveDevice.KeyTorletraAvailableNo12;
+                ProtectiveDeviceObsolete = FE_ProtectiveDevice.ObsoleteNO;
+                ProtectiveDeviceAvailable = FE_ProtectiveDevice.AvailableInNO;
             }
-            else if (PriletixUtil.Entities.DesignBasis.IsSweden(_DesignBasis))
+            else if (FebUtil.Entities.DesignBasis.IsSweden(_DesignBasis))
             {
-                ProtectiveDeviceObsolete = FE_ProtectiveDevice.KeyTorletraObsoleteSe37;
-                ProtectiveDeviceAvailable = FE_ProtectiveDevice.KeyTorletraAvailableSe13;
+                ProtectiveDeviceObsolete = FE_ProtectiveDevice.ObsoleteSE;
+                ProtectiveDeviceAvailable = FE_ProtectiveDevice.AvailableInSE;
             }
 
 
-            var cableMan = PriletixDa_tabases.PriletixTorletraReg.Cables;
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var cableMan = FebDa_tabases.FebTorletraReg.Cables;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
-            _NotSelected = PriletixText.GetRCString("IDS_NOT_SELECTED");
+            _NotSelected = FebText.GetRCString("IDS_NOT_SELECTED");
             // Four separate lists because combo boxes bound to one list share its binding
             // position, so choosing in one would change the other three.
             List<object> CableTypeArray = new List<object>();
@@ -180,11 +177,11 @@ namespace IxdeDex
             List<object> CableTypeArray4 = new List<object>();
 
             // Only cable types flagged for the design basis's country are offered.
-            var criteria = CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.KeyCountry57, BitOperator.SetBit(0, (int)Country, true));
-            CableTypeArray = cableMan.FindDistinctValues(FE_Cable.KeyType60, criteria);
-            CableTypeArray2 = cableMan.FindDistinctValues(FE_Cable.KeyType60, criteria);
-            CableTypeArray3 = cableMan.FindDistinctValues(FE_Cable.KeyType60, criteria);
-            CableTypeArray4 = cableMan.FindDistinctValues(FE_Cable.KeyType60, criteria);
+            var criteria = CriteriaBase<FE_Cable>.BitwiseAndEqual(FE_Cable.AvailableInFlags, BitOperator.SetBit(0, (int)Country, true));
+            CableTypeArray = cableMan.FindDistinctValues(FE_Cable.TypeDesignation, criteria);
+            CableTypeArray2 = cableMan.FindDistinctValues(FE_Cable.TypeDesignation, criteria);
+            CableTypeArray3 = cableMan.FindDistinctValues(FE_Cable.TypeDesignation, criteria);
+            CableTypeArray4 = cableMan.FindDistinctValues(FE_Cable.TypeDesignation, criteria);
 
             // Index 0 is always the "not selected" text. The handlers compare against _NotSelected
             // and reset to index 0 to clear a choice.
@@ -212,10 +209,10 @@ namespace IxdeDex
 
             // Manufacturers are filtered by availability only. The obsolete flag is applied when
             // classes and types are listed.
-            PdManArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyManufacturer29, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
-            PdManArray2 = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyManufacturer29, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
-            PdManArray3 = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyManufacturer29, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
-            PdManArray4 = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyManufacturer29, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
+            PdManArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.Manufacturer, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
+            PdManArray2 = pdMan.FindDistinctValues(FE_ProtectiveDevice.Manufacturer, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
+            PdManArray3 = pdMan.FindDistinctValues(FE_ProtectiveDevice.Manufacturer, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
+            PdManArray4 = pdMan.FindDistinctValues(FE_ProtectiveDevice.Manufacturer, CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true));
 
             PdManArray.Insert(0, _NotSelected);
             PdManArray2.Insert(0, _NotSelected);
@@ -254,7 +251,7 @@ namespace IxdeDex
         /// <summary>
         /// Shows or hides groups and rebuilds the level options for the new board count.
         /// </summary>
-        private void txtNewDb_PriletixTextChanged(object sender, TextChangedEventArgs e)
+        private void txtNewDb_FebTextChanged(object sender, TextChangedEventArgs e)
         {
             ShowGroups();
 
@@ -359,7 +356,7 @@ namespace IxdeDex
             txtNewVariableLoad.MaxIntValue = 100 - txtNewFixedLoad.IntegerValue - txtNewMotor.IntegerValue;
         }
 
-        private void txtNewMotor_PriletixTextChanged(object sender, TextChangedEventArgs e)
+        private void txtNewMotor_FebTextChanged(object sender, TextChangedEventArgs e)
         {
             ShowGroups();
 
@@ -375,7 +372,7 @@ namespace IxdeDex
             }
         }
 
-        private void txtNewFixedLoad_PriletixTextChanged(object sender, TextChangedEventArgs e)
+        private void txtNewFixedLoad_FebTextChanged(object sender, TextChangedEventArgs e)
         {
             ShowGroups();
 
@@ -389,7 +386,7 @@ namespace IxdeDex
             }
         }
 
-        private void txtNewVariableLoad_PriletixTextChanged(object sender, TextChangedEventArgs e)
+        private void txtNewVariableLoad_FebTextChanged(object sender, TextChangedEventArgs e)
         {
             ShowGroups();
 
@@ -446,11 +443,11 @@ namespace IxdeDex
 
             List<object> PdClassArray = new List<object>();
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
             // Only classes with devices from this manufacturer that are available and not obsolete
             // in the current country.
-            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyClass7, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer),
+            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerClass, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer),
                                                                        CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true))));
             cboPdClassDb.Items.Clear();
             cboPdClassDb.Items.Add(_NotSelected);
@@ -485,9 +482,9 @@ namespace IxdeDex
  
             List<object> PdClassArray = new List<object>();
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
-            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyClass7, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer),
+            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerClass, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer),
                                                                        CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true))));
             cboPdClassMotor.Items.Clear();
             cboPdClassMotor.Items.Add(_NotSelected);
@@ -513,9 +510,9 @@ namespace IxdeDex
 
             List<object> PdClassArray = new List<object>();
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
-            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyClass7, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer),
+            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerClass, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer),
                                                                       CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true))));
             cboPdClassFixedLoad.Items.Clear();
             cboPdClassFixedLoad.Items.Add(_NotSelected);
@@ -541,9 +538,9 @@ namespace IxdeDex
 
             List<object> PdClassArray = new List<object>();
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
-            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyClass7, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer),
+            PdClassArray = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerClass, CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer),
                                                                       CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true))));
             cboPdClassVariableLoad.Items.Clear();
             cboPdClassVariableLoad.Items.Add(_NotSelected);
@@ -574,12 +571,12 @@ namespace IxdeDex
                 return;
             }
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
             // Types match manufacturer and class, and must be available and not obsolete in the
             // current country.
-            cboPdTypeDb.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyType30, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer)),
-                                                                                     (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyClass7, PdClass.ToBreakerClassEnum()),
+            cboPdTypeDb.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerUnitType, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer)),
+                                                                                     (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerClass, PdClass.ToBreakerClassEnum()),
                                                                                                       (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true)))))));
             cboPdTypeDb.Enabled = true;
 
@@ -597,10 +594,10 @@ namespace IxdeDex
                 return;
             }
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
-            cboPdTypeMotor.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyType30, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer)),
-                                                                                     (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyClass7, PdClass.ToBreakerClassEnum()),
+            cboPdTypeMotor.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerUnitType, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer)),
+                                                                                     (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerClass, PdClass.ToBreakerClassEnum()),
                                                                                                       (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true)))))));
             cboPdTypeMotor.Enabled = true;
         }
@@ -617,10 +614,10 @@ namespace IxdeDex
                 return;
             }
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
-            cboPdTypeFixedLoad.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyType30, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer)),
-                                                                                     (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyClass7, PdClass.ToBreakerClassEnum()),
+            cboPdTypeFixedLoad.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerUnitType, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer)),
+                                                                                     (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerClass, PdClass.ToBreakerClassEnum()),
                                                                                                       (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true)))))));
             cboPdTypeFixedLoad.Enabled = true;
         }
@@ -637,10 +634,10 @@ namespace IxdeDex
                 return;
             }
 
-            var pdMan = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices;
+            var pdMan = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 
-            cboPdTypeVariableLoad.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.KeyType30, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, Manufacturer)),
-                                                                                    (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyClass7, PdClass.ToBreakerClassEnum()),
+            cboPdTypeVariableLoad.DataSource = pdMan.FindDistinctValues(FE_ProtectiveDevice.BreakerUnitType, CriteriaBase<FE_ProtectiveDevice>.And((CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, Manufacturer)),
+                                                                                    (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerClass, PdClass.ToBreakerClassEnum()),
                                                                                                      (CriteriaBase<FE_ProtectiveDevice>.And(CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceObsolete, false), CriteriaBase<FE_ProtectiveDevice>.Equals(ProtectiveDeviceAvailable, true)))))));
             cboPdTypeVariableLoad.Enabled = true;
         }
@@ -835,7 +832,7 @@ namespace IxdeDex
         {
             // Set once per call and not reset between kinds, so a switch to aluminium for one kind
             // also applies to the later kinds in the same call.
-            ConductorMaterialEnum PreferredConductorMaterial = ConductorMaterialEnum.Copper;
+            ConductorMaterialEnum PreferredConductorMaterial = ConductorMaterialEnum.CU;
 
             // Main cable type used in every register query below. It is never emptied, so the
             // main-type criterion always applies.
@@ -847,7 +844,7 @@ namespace IxdeDex
             bool generateNewCircuits;
             bool OlderCircuitsAllowed;
 
-            MelmeVik.PriletixCircuit newCircuit;
+            MelmeVik.FebCircuit newCircuit;
             MelmeVik.CircuitTermination deviceFedByNewCircuit;
             MelmeVik.CircuitCable newCircuitsCable;
             MelmeVik.CircuitProtectiveDevice newCircuitsProtectiveDevice;
@@ -951,15 +948,15 @@ namespace IxdeDex
                         // Tried first with older cables allowed. If that returns nothing, the
                         // query is repeated with them excluded, and that setting carries into
                         // every later query for this kind.
-                        var results3 = PriletixDa_tabases.PriletixTorletraReg.Cables.FindDistinct_1(
+                        var results3 = FebDa_tabases.FebTorletraReg.Cables.FindDistinct_1(
                             _DesignBasis, TypeSearched, TypeUsed, false,
-                            OlderCircuitsAllowed, false, false, AvailableVsObsolete.AllIncludingObsolete);
+                            OlderCircuitsAllowed, false, false, AvailableVsObsolete.All);
                         if (results3.Count <= 0)
                         {
                             OlderCircuitsAllowed = false;
-                            results3 = PriletixDa_tabases.PriletixTorletraReg.Cables.FindDistinct_1(
+                            results3 = FebDa_tabases.FebTorletraReg.Cables.FindDistinct_1(
                             _DesignBasis, TypeSearched, TypeUsed, false,
-                            OlderCircuitsAllowed, false, false, AvailableVsObsolete.AllIncludingObsolete);
+                            OlderCircuitsAllowed, false, false, AvailableVsObsolete.All);
                         }
                         // The retry must return at least one row, because the first row is read
                         // unconditionally for insulation and temperature data.
@@ -973,7 +970,7 @@ namespace IxdeDex
                             {
                                 if (!cble.PE)
                                 {
-                                    if (PriletixUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
+                                    if (FebUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
                                     {
                                         if (CircuitsToBeGenerated[x].WiringCode1 == RefInstMethodsEnum.RefCore_2_Ab)
                                         {
@@ -992,11 +989,11 @@ namespace IxdeDex
 
                         // If the chosen type has no copper variant, aluminium becomes the
                         // preferred material.
-                        if (PriletixDa_tabases.PriletixTorletraReg.Cables.FindDistinct_2(
+                        if (FebDa_tabases.FebTorletraReg.Cables.FindDistinct_2(
                             _DesignBasis, TypeSearched, TypeUsed, PreferredConductorMaterial,
-                            OlderCircuitsAllowed, false, false, AvailableVsObsolete.AllIncludingObsolete).Count <= 0)
+                            OlderCircuitsAllowed, false, false, AvailableVsObsolete.All).Count <= 0)
                         {
-                            PreferredConductorMaterial = ConductorMaterialEnum.Aluminium;
+                            PreferredConductorMaterial = ConductorMaterialEnum.AL;
                         }
 
 
@@ -1011,7 +1008,7 @@ namespace IxdeDex
                         {
                             if (LiveConductorArrangement.IsWithN(distributor.LiveConductorArrangement))
                             {
-                                IzcLoadLayingConfiguration.MinVoltageLevel = MelmeVik.PriletixMath.LineLineToLineNeutralRatedVoltage(distributor.SystemReferenceVoltage);
+                                IzcLoadLayingConfiguration.MinVoltageLevel = MelmeVik.FebMath.LineLineToLineNeutralRatedVoltage(distributor.SystemReferenceVoltage);
                             }
                         }
                          
@@ -1019,8 +1016,8 @@ namespace IxdeDex
                         // resets to one cable, takes core count, cable kind and armour from it,
                         // and fixes the conductor material. When nothing is found, these fields
                         // keep their values from the previous kind.
-                        var results2 = PriletixDa_tabases.PriletixTorletraReg.Cables.FindDistinct_3(_DesignBasis, (short)NoOfPolesUsed, TypeSearched, TypeUsed, 
-                            PreferredConductorMaterial, OlderCircuitsAllowed, false, false, AvailableVsObsolete.AllIncludingObsolete);
+                        var results2 = FebDa_tabases.FebTorletraReg.Cables.FindDistinct_3(_DesignBasis, (short)NoOfPolesUsed, TypeSearched, TypeUsed, 
+                            PreferredConductorMaterial, OlderCircuitsAllowed, false, false, AvailableVsObsolete.All);
                         if (results2.Count > 0)
                         {
                             IzcCableLayingConfiguration.NumberOfCoresInCable = (int)results2[0].NoOfLiveCoresInCable;
@@ -1070,11 +1067,11 @@ namespace IxdeDex
 
                                 //Extra limitation because IEC standard 60364-5-771 does not allow 1.5 mm2 in circumstances where the cable would undoubtedly be subjected to mechanical damage
                                 if ((CsaReqFromIzCalc <= 4) &&
-                                    ((distributor.DesignBasis == DesignBasisEnum.DefaultIEC) ||
-                                     (distributor.DesignBasis == DesignBasisEnum.DefaultEN) ||
-                                     (((distributor.DesignBasis == DesignBasisEnum.SSEN) ||
-                                       (distributor.DesignBasis == DesignBasisEnum.CENELEC_HD) ||
-                                       (distributor.DesignBasis == DesignBasisEnum.IEC60909)) &&
+                                    ((false) ||
+                                     (false) ||
+                                     (((distributor.DesignBasis == DesignBasisEnum.SS4364000_2017) ||
+                                       (false) ||
+                                       (false)) &&
                                       !DistributionBoardOperation.IsInDwelling(distributor.DistributionBoardOperation))) &&
                                     (IzcCableLayingConfiguration.InsulationMaterial == InsulationMaterialEnum.PVC) &&
                                     (x != 2)) //None fixed connected circuits
@@ -1158,7 +1155,7 @@ namespace IxdeDex
                             {
                                 // Lower limit on the area: 1 mm2 under NEK400, 1.5 mm2 under every
                                 // other basis.
-                                if (distributor.DesignBasis == DesignBasisEnum.NEK400)
+                                if (distributor.DesignBasis == DesignBasisEnum.NEK400_2018)
                                 {
                                     CsaReqFromIzCalc = Math.Max(CsaReqFromIzCalc, 1);
                                 }
@@ -1168,10 +1165,10 @@ namespace IxdeDex
                                 }
                                 // Copper above 25 mm2 is swapped for aluminium once, and the whole
                                 // sizing is repeated with the new material.
-                                if ((CsaReqFromIzCalc > 25) && (IzcCableLayingConfiguration.ConductorMaterial == ConductorMaterialEnum.Copper) & 
+                                if ((CsaReqFromIzCalc > 25) && (IzcCableLayingConfiguration.ConductorMaterial == ConductorMaterialEnum.CU) & 
                                     (AllowChange))
                                 {
-                                    IzcCableLayingConfiguration.ConductorMaterial = ConductorMaterialEnum.Aluminium;
+                                    IzcCableLayingConfiguration.ConductorMaterial = ConductorMaterialEnum.AL;
                                     SearchAgain = true;
                                     // In a do-while, continue jumps to the while test. SearchAgain
                                     // is true, so the outer loop runs again.
@@ -1180,30 +1177,30 @@ namespace IxdeDex
                                 var CblCrits = new List<CriteriaBase<FE_Cable>>();
                                 if (!string.IsNullOrEmpty(TypeSearched))
                                 {
-                                    CblCrits.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.KeyMainType52, TypeSearched));
+                                    CblCrits.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, TypeSearched));
                                 }
-                                CblCrits.Add(PriletixDa_tabases.PriletixTorletraReg.Cables.AvailableByDesign(_DesignBasis, AvailableVsObsolete.AllIncludingObsolete));
+                                CblCrits.Add(FebDa_tabases.FebTorletraReg.Cables.AvailableByDesign(_DesignBasis, AvailableVsObsolete.All));
                                 if (!string.IsNullOrEmpty(TypeUsed))
                                 {
-                                    CblCrits.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.KeyType60, TypeUsed));
+                                    CblCrits.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, TypeUsed));
                                 }
                                 // Material is compared against the enum's name, so the register
                                 // text must match the enum member names.
-                                CblCrits.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.KeyConducterMaterial11, IzcCableLayingConfiguration.ConductorMaterial.ToString()));
+                                CblCrits.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.LineConductorMaterial, IzcCableLayingConfiguration.ConductorMaterial.ToString()));
 
                                 if (IzcCableLayingConfiguration.CableArmour)
                                 {
-                                    CblCrits.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.KeyArmoured50, 0f));
+                                    CblCrits.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.CableArmourArea, 0f));
                                 }
                                 if (OlderCircuitsAllowed)
                                 {
-                                    CblCrits.Add(CriteriaBase<FE_Cable>.Or(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.KeyMaxCableOperationalTemperaturePVC14, 0f),
-                                        CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.KeyMaxCableOperationalTemperatureXLPE16, 0f)));
+                                    CblCrits.Add(CriteriaBase<FE_Cable>.Or(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.MaxOperationalTemperature, 0f),
+                                        CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.MaxOperationalTemperature, 0f)));
                                 }
                                 // Any cable at or above the required area and with at least the
                                 // used core count qualifies; the sort below picks the smallest.
-                                CblCrits.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.KeyConductorCsa10, CsaReqFromIzCalc));
-                                CblCrits.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.KeyNoOfCores8, NoOfPolesUsed));
+                                CblCrits.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.LineConductorCsa, CsaReqFromIzCalc));
+                                CblCrits.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.NoOfLiveConductors, NoOfPolesUsed));
                                 SortCriteria<FE_Cable>[] sortClauses = null;
                                 int startIdx;
                                 int endIdx;
@@ -1213,7 +1210,7 @@ namespace IxdeDex
                                 if (OlderCircuitsAllowed)
                                 {
                                     sortClauses = new SortCriteria<FE_Cable>[3];
-                                    sortClauses[0] = new SortCriteria<FE_Cable> { SortEnum = FE_Cable.KeyMaxCableOperationalTemperaturePVC14, SortAscending = true };
+                                    sortClauses[0] = new SortCriteria<FE_Cable> { SortEnum = FE_Cable.MaxOperationalTemperature, SortAscending = true };
                                     startIdx = 2;
                                     endIdx = 1;
                                 }
@@ -1223,10 +1220,10 @@ namespace IxdeDex
                                     startIdx = 1;
                                     endIdx = 0;
                                 }
-                                sortClauses[endIdx] = new SortCriteria<FE_Cable> { SortEnum = FE_Cable.KeyNoOfCores8, SortAscending = true };
-                                sortClauses[startIdx] = new SortCriteria<FE_Cable> { SortEnum = FE_Cable.KeyConductorCsa10, SortAscending = true };
+                                sortClauses[endIdx] = new SortCriteria<FE_Cable> { SortEnum = FE_Cable.NoOfLiveConductors, SortAscending = true };
+                                sortClauses[startIdx] = new SortCriteria<FE_Cable> { SortEnum = FE_Cable.LineConductorCsa, SortAscending = true };
 
-                                IzCableList = new Queue<ICable>(PriletixDa_tabases.PriletixTorletraReg.Cables.FindAll(CriteriaBase<FE_Cable>.And(CblCrits.ToArray()), 0, null, sortClauses));
+                                IzCableList = new Queue<ICable>(FebDa_tabases.FebTorletraReg.Cables.FindAll(CriteriaBase<FE_Cable>.And(CblCrits.ToArray()), 0, null, sortClauses));
 
                                 // For methods A1 and A2, a best match above 1.5 mm2 clears the
                                 // type, so these circuits end up without a cable product.
@@ -1259,10 +1256,10 @@ namespace IxdeDex
                                         // Reset before the material fallback so the copper search
                                         // starts again from one cable.
                                         IzcCableLayingConfiguration.NumberOfParallelCables = 1;
-                                        if (IzcCableLayingConfiguration.ConductorMaterial == ConductorMaterialEnum.Aluminium)
+                                        if (IzcCableLayingConfiguration.ConductorMaterial == ConductorMaterialEnum.AL)
                                         {
                                             AllowChange = false;
-                                            IzcCableLayingConfiguration.ConductorMaterial = ConductorMaterialEnum.Copper;
+                                            IzcCableLayingConfiguration.ConductorMaterial = ConductorMaterialEnum.CU;
                                             SearchAgain = true;
                                             continue;
                                         }
@@ -1298,75 +1295,75 @@ namespace IxdeDex
                     if (!string.IsNullOrWhiteSpace(CircuitsToBeGenerated[x].ProtectiveDeviceManufacturer))
                     {
                         var crits = new List<CriteriaBase<FE_ProtectiveDevice>>();
-                        crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyManufacturer29, CircuitsToBeGenerated[x].ProtectiveDeviceManufacturer));
-                        crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyType30, CircuitsToBeGenerated[x].BreakerUnitType));
+                        crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.Manufacturer, CircuitsToBeGenerated[x].ProtectiveDeviceManufacturer));
+                        crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.BreakerUnitType, CircuitsToBeGenerated[x].BreakerUnitType));
                         // The minimum of the device's current range must be at least Ib. Combined
                         // with the ascending sort, this picks the lowest such rating.
-                        crits.Add(CriteriaBase<FE_ProtectiveDevice>.EqualsOrMore(FE_ProtectiveDevice.KeyMinCharIn5, CircuitsToBeGenerated[x].CircuitIb));
+                        crits.Add(CriteriaBase<FE_ProtectiveDevice>.EqualsOrMore(FE_ProtectiveDevice.RatedInProtection, CircuitsToBeGenerated[x].CircuitIb));
                         // These country filters follow distributor.DesignBasis, while the
                         // dropdowns were filled from the form's DesignBasis. If the basis matches
                         // none of the countries, no availability or obsolete filter is added.
-                        if (PriletixUtil.Entities.DesignBasis.IsDenmark(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsDenmark(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraAvailableDk10, true));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInDK, true));
                         }
-                        if (PriletixUtil.Entities.DesignBasis.IsFinland(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsFinland(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraAvailableFi11, true));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInFI, true));
                         }
-                        if (PriletixUtil.Entities.DesignBasis.IsNorway(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsNorway(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraAvailableNo12, true));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInNO, true));
                         }
-                        if (PriletixUtil.Entities.DesignBasis.IsSweden(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsSweden(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraAvailableSe13, true));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInSE, true));
                         }
 
-                        if (PriletixUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraAvailableGb14, true));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.AvailableInUK, true));
                         }
 
                         //Use only devices that are not obsolete
 
-                        if (PriletixUtil.Entities.DesignBasis.IsDenmark(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsDenmark(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraObsoleteDk34, false));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.ObsoleteDK, false));
                         }
-                        if (PriletixUtil.Entities.DesignBasis.IsFinland(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsFinland(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraObsoleteFi35, false));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.ObsoleteFI, false));
                         }
-                        if (PriletixUtil.Entities.DesignBasis.IsNorway(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsNorway(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraObsoleteNo36, false));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.ObsoleteNO, false));
                         }
-                        if (PriletixUtil.Entities.DesignBasis.IsSweden(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsSweden(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraObsoleteSe37, false));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.ObsoleteSE, false));
                         }
 
-                        if (PriletixUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
+                        if (FebUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
                         {
-                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.KeyTorletraObsoleteGb38, false));
+                            crits.Add(CriteriaBase<FE_ProtectiveDevice>.Equals(FE_ProtectiveDevice.ObsoleteUK, false));
                         }
 
                         // Sorted by lowest minimum rating, then lowest maximum, so the first row
                         // is the closest fit above Ib.
                         var sortClauses = new SortCriteria<FE_ProtectiveDevice>[]
                             {
-                                new SortCriteria<FE_ProtectiveDevice>{SortEnum = FE_ProtectiveDevice.KeyMinCharIn5, SortAscending = true },
-                                new SortCriteria<FE_ProtectiveDevice>{SortEnum = FE_ProtectiveDevice.KeyMaxCharIn6, SortAscending = true },
+                                new SortCriteria<FE_ProtectiveDevice>{SortEnum = FE_ProtectiveDevice.RatedInProtection, SortAscending = true },
+                                new SortCriteria<FE_ProtectiveDevice>{SortEnum = FE_ProtectiveDevice.InRCD, SortAscending = true },
                             };
 
-                        var results = PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices.FindAll(CriteriaBase<FE_ProtectiveDevice>.And(crits.ToArray()), 0, null, sortClauses).ToArray();
+                        var results = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FindAll(CriteriaBase<FE_ProtectiveDevice>.And(crits.ToArray()), 0, null, sortClauses).ToArray();
 
                         if (results.Length > 0)
                         {
                             // The search result is reloaded by ID to get the full record,
                             // including the tripping unit read below.
-                            breakerToUse = new MelmeVik.ProtectiveDeviceApplied(PriletixDa_tabases.PriletixTorletraReg.ProtectiveDevices.FullFindAll(results[0].ID)[0]);
+                            breakerToUse = new MelmeVik.ProtectiveDeviceApplied(FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll(results[0].ID)[0]);
                         }
                         else
                         {
@@ -1391,8 +1388,8 @@ namespace IxdeDex
                         // counter box is updated from there, not from this thread.
                         backgroundWorkerGeneratingCircuits.ReportProgress(1);
 
-                        newCircuit = new MelmeVik.PriletixCircuit();
-                        newCircuit.ReferenceDesignation = DorveMexIdentifiers.GenerateCircuitId(distributor, true);
+                        newCircuit = new MelmeVik.FebCircuit();
+                        newCircuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(distributor, true);
                         newCircuit.FedFrom = distributor;
 
                         switch (x)
@@ -1407,7 +1404,7 @@ namespace IxdeDex
                                 tempDistributionBoard.DistributionBoardOperation = distributor.DistributionBoardOperation;
                                 tempDistributionBoard.TransformersPhaseDisplacement = distributor.TransformersPhaseDisplacement;
                                 tempDistributionBoard.AmbientTemperature = distributor.AmbientTemperature;
-                                tempDistributionBoard.ReferenceDesignation = DorveMexIdentifiers.GenerateReferenceDesignation(this.PriletixPlant);
+                                tempDistributionBoard.ReferenceDesignation = FebDokIdentifiers.GenerateReferenceDesignation(this.FebPlant);
                                 // A TC_C parent gives a TC_A child whose live conductors are
                                 // picked in the order checked below, while the feeding circuit
                                 // keeps the parent's arrangement. A TC_A parent gives a TN_C
@@ -1415,30 +1412,30 @@ namespace IxdeDex
                                 // are copied unchanged.
                                 switch (distributor.EarthingArrangement)
                                 {
-                                    case EarthingArrangementEnum.TC_C:
-                                        tempDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TC_A;
+                                    case EarthingArrangementEnum.TN_C_S:
+                                        tempDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C;
                                         if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
                                         {
-                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Line3;
+                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                         }
-                                        else if (distributor.LiveConductorArrangement == LiveConductorArrangementEnum.Line3Only)
+                                        else if (distributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
                                         {
-                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Line3AndNandEarthWire;
+                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                                         }
-                                        else if (distributor.LiveConductorArrangement == LiveConductorArrangementEnum.Line3OnlySameConductorForPeAndN)
+                                        else if (distributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
                                         {
-                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Line3AndPeAreSameConductorForN;
+                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
                                         }
                                         else
                                         {
-                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Line3AndN_differentFromPE;
+                                            tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                                         }
                                         newCircuit.LiveConductorArrangement = distributor.LiveConductorArrangement;
                                         break;
-                                    case EarthingArrangementEnum.TC_A:
+                                    case EarthingArrangementEnum.TN_C:
                                         tempDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C;
-                                        tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Line3;
-                                        newCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line3;
+                                        tempDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
+                                        newCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                         break;
                                     default:
                                         tempDistributionBoard.EarthingArrangement = distributor.EarthingArrangement;
@@ -1453,7 +1450,7 @@ namespace IxdeDex
                                 // PlantNom_Line3Only. Otherwise the motor copies the board.
                                 if (LiveConductorArrangement.Is3LineAndN(distributor.LiveConductorArrangement))
                                 {
-                                    deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.PlantNom_Line3Only;
+                                    deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                 }
                                 else
                                 {
@@ -1469,13 +1466,13 @@ namespace IxdeDex
                                 // from the board.
                                 if (LiveConductorArrangement.Is3LineAndN(distributor.LiveConductorArrangement))
                                 {
-                                    deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.FixedLoadDefault;
+                                    deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                                 }
                                 else
                                 {
                                     if (LiveConductorArrangement.Is3LineOnly(distributor.LiveConductorArrangement))
                                     {
-                                        deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line3Only;
+                                        deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                     }
                                     else
                                     {
@@ -1490,13 +1487,13 @@ namespace IxdeDex
                                 // Same mapping as for fixed loads.
                                 if (LiveConductorArrangement.Is3LineAndN(distributor.LiveConductorArrangement))
                                 {
-                                    deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.FixedLoadDefault;
+                                    deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                                 }
                                 else
                                 {
                                     if (LiveConductorArrangement.Is3LineOnly(distributor.LiveConductorArrangement))
                                     {
-                                        deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Line3Only;
+                                        deviceFedByNewCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                                     }
                                     else
                                     {
@@ -1509,14 +1506,14 @@ namespace IxdeDex
                         }   //end of switch(x)
                         newCircuit.FirstConnectedElement = deviceFedByNewCircuit;
 
-                        deviceFedByNewCircuit.PriletixPlant = this.PriletixPlant;
+                        deviceFedByNewCircuit.FebPlant = this.FebPlant;
                         deviceFedByNewCircuit.SystemReferenceVoltage = distributor.SystemReferenceVoltage;
                         deviceFedByNewCircuit.Ib = CircuitsToBeGenerated[x].CircuitIb;
                         deviceFedByNewCircuit.Un = IzcLoadLayingConfiguration.MinVoltageLevel; //Voltage level considering system voltage (e.g. 3-phase+N on 1-phase systems)
                         deviceFedByNewCircuit.NoOfLineConductors = NoOfPoles;
 
                         newCircuitsCable = new MelmeVik.CircuitCable();
-                        newCircuitsCable.PriletixPlant = this.PriletixPlant;
+                        newCircuitsCable.FebPlant = this.FebPlant;
                         // Each cable gets its own copy because IzcLayingConfiguration is reused by
                         // every circuit and kind in this call.
                         newCircuitsCable.LayingConfiguration = IzcLayingConfiguration.CopyShallow();
@@ -1580,27 +1577,27 @@ namespace IxdeDex
 
                         newCircuit.InsertDeviceUpstreamOfDevice(newCircuitsProtectiveDevice, newCircuitsCable);
 
-                        newCircuit.PriletixPlant = this.PriletixPlant;
+                        newCircuit.FebPlant = this.FebPlant;
                         newCircuit.DesignBasis = distributor.DesignBasis;
                         // Fixed-load circuits get an undefined protective function, and every
                         // other kind gets Main.
                         if (x == 2)
                         {
-                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Undefined;
-                            newCircuitsProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Undefined;
+                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
+                            newCircuitsProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                         }
                         else
                         {
-                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Main;
-                            newCircuitsProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Main;
+                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+                            newCircuitsProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                         }
 
                         // The circuit is placed in the plant view, its losses are added to the
                         // board, and the overview lists are updated. Only then does a new board
                         // get its own subtree.
                         this.PlantView.InsertCircuitAtSortedPosition(distributor, newCircuit);
-                        distributor.AddLosses(this.PlantView.PriletixCalcObject.FindLossesInCircuit(newCircuit, false));
-                        this.PriletixPlant.OverviewLists.UpdateListOfCablesBtsPds(newCircuit);
+                        distributor.AddLosses(this.PlantView.FebCalcObject.FindLossesInCircuit(newCircuit, false));
+                        this.FebPlant.OverviewLists.UpdateListOfCablesBtsPds(newCircuit);
 
                         // Depth-first recursion: each new board is filled completely before its
                         // next sibling is created.
@@ -1803,11 +1800,11 @@ namespace IxdeDex
         #region Windows Form Designer generated code
 
         private System.ComponentModel.IContainer components = null;
-        private PriletixGui.WinForms.PriletixEdit txtIbDb;
+        private FebGui.WinForms.FebEdit txtIbDb;
         private System.Windows.Forms.Label lbl2Db;
         private System.Windows.Forms.ComboBox cboInstRefMetDb;
         private System.Windows.Forms.Label lbl3Db;
-        private PriletixGui.WinForms.PriletixEdit txtCircuitLengthDb;
+        private FebGui.WinForms.FebEdit txtCircuitLengthDb;
         private System.Windows.Forms.Label lbl4Db;
         private System.Windows.Forms.ComboBox cboCableTypeDb;
         private System.Windows.Forms.Label lbl5Db;
@@ -1825,12 +1822,12 @@ namespace IxdeDex
         private System.Windows.Forms.ComboBox cboPdTypeMotor;
         private System.Windows.Forms.ComboBox cboPdManMotor;
         private System.Windows.Forms.Label lbl1Motor;
-        private PriletixGui.WinForms.PriletixEdit txtNewMotor;
+        private FebGui.WinForms.FebEdit txtNewMotor;
         private System.Windows.Forms.Label lbl5Motor;
-        private PriletixGui.WinForms.PriletixEdit txtIbMotor;
+        private FebGui.WinForms.FebEdit txtIbMotor;
         private System.Windows.Forms.ComboBox cboInstRefMetMotor;
         private System.Windows.Forms.Label lbl3Motor;
-        private PriletixGui.WinForms.PriletixEdit txtCircuitLengthMotor;
+        private FebGui.WinForms.FebEdit txtCircuitLengthMotor;
         private System.Windows.Forms.Label lbl4Motor;
         private System.Windows.Forms.ComboBox cboCableTypeMotor;
         private System.Windows.Forms.Label Motorlbl2Db;
@@ -1844,12 +1841,12 @@ namespace IxdeDex
         private System.Windows.Forms.ComboBox cboPdTypeFixedLoad;
         private System.Windows.Forms.ComboBox cboPdManFixedLoad;
         private System.Windows.Forms.Label lbl1FixedLoad;
-        private PriletixGui.WinForms.PriletixEdit txtNewFixedLoad;
+        private FebGui.WinForms.FebEdit txtNewFixedLoad;
         private System.Windows.Forms.Label lbl5FixedLoad;
-        private PriletixGui.WinForms.PriletixEdit txtIbFixedLoad;
+        private FebGui.WinForms.FebEdit txtIbFixedLoad;
         private System.Windows.Forms.ComboBox cboInstRefMetFixedLoad;
         private System.Windows.Forms.Label lbl3FixedLoad;
-        private PriletixGui.WinForms.PriletixEdit txtCircuitLengthFixedLoad;
+        private FebGui.WinForms.FebEdit txtCircuitLengthFixedLoad;
         private System.Windows.Forms.Label lbl4FixedLoad;
         private System.Windows.Forms.ComboBox cboCableTypeFixedLoad;
         private System.Windows.Forms.Label lbl2FixedLoad;
@@ -1861,18 +1858,18 @@ namespace IxdeDex
         private System.Windows.Forms.ComboBox cboPdTypeVariableLoad;
         private System.Windows.Forms.ComboBox cboPdClassVariableLoad;
         private System.Windows.Forms.Label lbl1VariableLoad;
-        private PriletixGui.WinForms.PriletixEdit txtNewVariableLoad;
+        private FebGui.WinForms.FebEdit txtNewVariableLoad;
         private System.Windows.Forms.Label lbl5VariableLoad;
-        private PriletixGui.WinForms.PriletixEdit txtIbVariableLoad;
+        private FebGui.WinForms.FebEdit txtIbVariableLoad;
         private System.Windows.Forms.ComboBox cboInstRefMetVariableLoad;
         private System.Windows.Forms.Label lbl3VariableLoad;
-        private PriletixGui.WinForms.PriletixEdit txtCircuitLengthVariableLoad;
+        private FebGui.WinForms.FebEdit txtCircuitLengthVariableLoad;
         private System.Windows.Forms.Label lbl4VariableLoad;
         private System.Windows.Forms.ComboBox cboCableTypeVariableLoad;
         private System.Windows.Forms.Label lbl2VariableLoad;
         private System.Windows.Forms.Label label1;
-        private PriletixGui.WinForms.PriletixEdit txtNumNewDbs;
-        private PriletixGui.WinForms.PriletixEdit txtNumNewCircuits;
+        private FebGui.WinForms.FebEdit txtNumNewDbs;
+        private FebGui.WinForms.FebEdit txtNumNewCircuits;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ComboBox cboLevelsDb;
@@ -1880,7 +1877,7 @@ namespace IxdeDex
         private System.Windows.Forms.ComboBox cboPdClassDb;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label lbl1Db;
-        private PriletixGui.WinForms.PriletixEdit txtNewDb;
+        private FebGui.WinForms.FebEdit txtNewDb;
         private System.Windows.Forms.ComboBox cboPdClassMotor;
         private System.Windows.Forms.Label lbl8Motor;
         private System.Windows.Forms.ComboBox cboPdClassFixedLoad;
@@ -1889,7 +1886,7 @@ namespace IxdeDex
         private System.Windows.Forms.Label lbl8VariableLoad;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label lblNumGeneratingCircuits;
-        private PriletixGui.WinForms.PriletixEdit txtNumGeneratingCircuits;
+        private FebGui.WinForms.FebEdit txtNumGeneratingCircuits;
         private System.ComponentModel.BackgroundWorker backgroundWorkerGeneratingCircuits;
 
         protected override void Dispose(bool disposing)
@@ -1903,11 +1900,11 @@ namespace IxdeDex
 
         private void InitializeComponent()
         {
-            this.txtIbDb = new PriletixGui.WinForms.PriletixEdit();
+            this.txtIbDb = new FebGui.WinForms.FebEdit();
             this.lbl2Db = new System.Windows.Forms.Label();
             this.cboInstRefMetDb = new System.Windows.Forms.ComboBox();
             this.lbl3Db = new System.Windows.Forms.Label();
-            this.txtCircuitLengthDb = new PriletixGui.WinForms.PriletixEdit();
+            this.txtCircuitLengthDb = new FebGui.WinForms.FebEdit();
             this.lbl4Db = new System.Windows.Forms.Label();
             this.cboCableTypeDb = new System.Windows.Forms.ComboBox();
             this.lbl5Db = new System.Windows.Forms.Label();
@@ -1923,7 +1920,7 @@ namespace IxdeDex
             this.cboPdTypeDb = new System.Windows.Forms.ComboBox();
             this.cboPdManDb = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtNumNewDbs = new PriletixGui.WinForms.PriletixEdit();
+            this.txtNumNewDbs = new FebGui.WinForms.FebEdit();
             this.grpMotor = new System.Windows.Forms.GroupBox();
             this.chkOnDbMotor = new System.Windows.Forms.CheckBox();
             this.grpPdMotor = new System.Windows.Forms.GroupBox();
@@ -1934,15 +1931,15 @@ namespace IxdeDex
             this.cboPdTypeMotor = new System.Windows.Forms.ComboBox();
             this.cboPdManMotor = new System.Windows.Forms.ComboBox();
             this.lbl5Motor = new System.Windows.Forms.Label();
-            this.txtIbMotor = new PriletixGui.WinForms.PriletixEdit();
+            this.txtIbMotor = new FebGui.WinForms.FebEdit();
             this.cboInstRefMetMotor = new System.Windows.Forms.ComboBox();
             this.lbl3Motor = new System.Windows.Forms.Label();
-            this.txtCircuitLengthMotor = new PriletixGui.WinForms.PriletixEdit();
+            this.txtCircuitLengthMotor = new FebGui.WinForms.FebEdit();
             this.lbl4Motor = new System.Windows.Forms.Label();
             this.cboCableTypeMotor = new System.Windows.Forms.ComboBox();
             this.Motorlbl2Db = new System.Windows.Forms.Label();
             this.lbl1Motor = new System.Windows.Forms.Label();
-            this.txtNewMotor = new PriletixGui.WinForms.PriletixEdit();
+            this.txtNewMotor = new FebGui.WinForms.FebEdit();
             this.btnCancel = new System.Windows.Forms.Button();
             this.grpFixedLoad = new System.Windows.Forms.GroupBox();
             this.chkOnDbFixedLoad = new System.Windows.Forms.CheckBox();
@@ -1954,15 +1951,15 @@ namespace IxdeDex
             this.cboPdTypeFixedLoad = new System.Windows.Forms.ComboBox();
             this.cboPdManFixedLoad = new System.Windows.Forms.ComboBox();
             this.lbl5FixedLoad = new System.Windows.Forms.Label();
-            this.txtIbFixedLoad = new PriletixGui.WinForms.PriletixEdit();
+            this.txtIbFixedLoad = new FebGui.WinForms.FebEdit();
             this.cboInstRefMetFixedLoad = new System.Windows.Forms.ComboBox();
             this.lbl3FixedLoad = new System.Windows.Forms.Label();
-            this.txtCircuitLengthFixedLoad = new PriletixGui.WinForms.PriletixEdit();
+            this.txtCircuitLengthFixedLoad = new FebGui.WinForms.FebEdit();
             this.lbl4FixedLoad = new System.Windows.Forms.Label();
             this.cboCableTypeFixedLoad = new System.Windows.Forms.ComboBox();
             this.lbl2FixedLoad = new System.Windows.Forms.Label();
             this.lbl1FixedLoad = new System.Windows.Forms.Label();
-            this.txtNewFixedLoad = new PriletixGui.WinForms.PriletixEdit();
+            this.txtNewFixedLoad = new FebGui.WinForms.FebEdit();
             this.grpVariableLoad = new System.Windows.Forms.GroupBox();
             this.chkOnDbVariableLoad = new System.Windows.Forms.CheckBox();
             this.grpPdVariableLoad = new System.Windows.Forms.GroupBox();
@@ -1973,23 +1970,23 @@ namespace IxdeDex
             this.cboPdTypeVariableLoad = new System.Windows.Forms.ComboBox();
             this.cboPdClassVariableLoad = new System.Windows.Forms.ComboBox();
             this.lbl5VariableLoad = new System.Windows.Forms.Label();
-            this.txtIbVariableLoad = new PriletixGui.WinForms.PriletixEdit();
+            this.txtIbVariableLoad = new FebGui.WinForms.FebEdit();
             this.cboInstRefMetVariableLoad = new System.Windows.Forms.ComboBox();
             this.lbl3VariableLoad = new System.Windows.Forms.Label();
-            this.txtCircuitLengthVariableLoad = new PriletixGui.WinForms.PriletixEdit();
+            this.txtCircuitLengthVariableLoad = new FebGui.WinForms.FebEdit();
             this.lbl4VariableLoad = new System.Windows.Forms.Label();
             this.cboCableTypeVariableLoad = new System.Windows.Forms.ComboBox();
             this.lbl2VariableLoad = new System.Windows.Forms.Label();
             this.lbl1VariableLoad = new System.Windows.Forms.Label();
-            this.txtNewVariableLoad = new PriletixGui.WinForms.PriletixEdit();
-            this.txtNumNewCircuits = new PriletixGui.WinForms.PriletixEdit();
+            this.txtNewVariableLoad = new FebGui.WinForms.FebEdit();
+            this.txtNumNewCircuits = new FebGui.WinForms.FebEdit();
             this.label3 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.lbl1Db = new System.Windows.Forms.Label();
-            this.txtNewDb = new PriletixGui.WinForms.PriletixEdit();
+            this.txtNewDb = new FebGui.WinForms.FebEdit();
             this.label4 = new System.Windows.Forms.Label();
             this.lblNumGeneratingCircuits = new System.Windows.Forms.Label();
-            this.txtNumGeneratingCircuits = new PriletixGui.WinForms.PriletixEdit();
+            this.txtNumGeneratingCircuits = new FebGui.WinForms.FebEdit();
             this.backgroundWorkerGeneratingCircuits = new System.ComponentModel.BackgroundWorker();
             this.grpDb.SuspendLayout();
             this.grpPdDb.SuspendLayout();
@@ -2022,13 +2019,13 @@ namespace IxdeDex
             this.txtIbDb.MinValueSet = false;
             this.txtIbDb.Multiplier = 1D;
             this.txtIbDb.Name = "txtIbDb";
-            this.txtIbDb.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtIbDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtIbDb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtIbDb.Size = new System.Drawing.Size(41, 20);
             this.txtIbDb.StringValue = "";
             this.txtIbDb.TabIndex = 3;
             this.txtIbDb.Text = "0,";
-            this.txtIbDb.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtIbDb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lbl2Db
             // 
@@ -2078,13 +2075,13 @@ namespace IxdeDex
             this.txtCircuitLengthDb.MinValueSet = false;
             this.txtCircuitLengthDb.Multiplier = 1D;
             this.txtCircuitLengthDb.Name = "txtCircuitLengthDb";
-            this.txtCircuitLengthDb.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtCircuitLengthDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCircuitLengthDb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtCircuitLengthDb.Size = new System.Drawing.Size(100, 20);
             this.txtCircuitLengthDb.StringValue = "";
             this.txtCircuitLengthDb.TabIndex = 5;
             this.txtCircuitLengthDb.Text = "0,";
-            this.txtCircuitLengthDb.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtCircuitLengthDb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lbl4Db
             // 
@@ -2284,13 +2281,13 @@ namespace IxdeDex
             this.txtNumNewDbs.Multiplier = 1D;
             this.txtNumNewDbs.Name = "txtNumNewDbs";
             this.txtNumNewDbs.ReadOnly = true;
-            this.txtNumNewDbs.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtNumNewDbs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtNumNewDbs.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtNumNewDbs.Size = new System.Drawing.Size(64, 20);
             this.txtNumNewDbs.StringValue = "";
             this.txtNumNewDbs.TabIndex = 177;
             this.txtNumNewDbs.Text = "0";
-            this.txtNumNewDbs.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtNumNewDbs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // grpMotor
             // 
@@ -2436,13 +2433,13 @@ namespace IxdeDex
             this.txtIbMotor.MinValueSet = false;
             this.txtIbMotor.Multiplier = 1D;
             this.txtIbMotor.Name = "txtIbMotor";
-            this.txtIbMotor.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtIbMotor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtIbMotor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtIbMotor.Size = new System.Drawing.Size(47, 20);
             this.txtIbMotor.StringValue = "";
             this.txtIbMotor.TabIndex = 11;
             this.txtIbMotor.Text = "0,";
-            this.txtIbMotor.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtIbMotor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // cboInstRefMetMotor
             // 
@@ -2483,13 +2480,13 @@ namespace IxdeDex
             this.txtCircuitLengthMotor.MinValueSet = false;
             this.txtCircuitLengthMotor.Multiplier = 1D;
             this.txtCircuitLengthMotor.Name = "txtCircuitLengthMotor";
-            this.txtCircuitLengthMotor.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtCircuitLengthMotor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCircuitLengthMotor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtCircuitLengthMotor.Size = new System.Drawing.Size(103, 20);
             this.txtCircuitLengthMotor.StringValue = "";
             this.txtCircuitLengthMotor.TabIndex = 13;
             this.txtCircuitLengthMotor.Text = "0,";
-            this.txtCircuitLengthMotor.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtCircuitLengthMotor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lbl4Motor
             // 
@@ -2548,14 +2545,14 @@ namespace IxdeDex
             this.txtNewMotor.MinValueSet = false;
             this.txtNewMotor.Multiplier = 1D;
             this.txtNewMotor.Name = "txtNewMotor";
-            this.txtNewMotor.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtNewMotor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtNewMotor.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtNewMotor.Size = new System.Drawing.Size(30, 20);
             this.txtNewMotor.StringValue = "";
             this.txtNewMotor.TabIndex = 9;
             this.txtNewMotor.Text = "0";
-            this.txtNewMotor.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txtNewMotor.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txtNewMotor_PriletixTextChanged);
+            this.txtNewMotor.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtNewMotor.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtNewMotor_FebTextChanged);
             this.txtNewMotor.Enter += new System.EventHandler(this.txtNewMotor_Enter);
             // 
             // btnCancel
@@ -2713,13 +2710,13 @@ namespace IxdeDex
             this.txtIbFixedLoad.MinValueSet = false;
             this.txtIbFixedLoad.Multiplier = 1D;
             this.txtIbFixedLoad.Name = "txtIbFixedLoad";
-            this.txtIbFixedLoad.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtIbFixedLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtIbFixedLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtIbFixedLoad.Size = new System.Drawing.Size(41, 20);
             this.txtIbFixedLoad.StringValue = "";
             this.txtIbFixedLoad.TabIndex = 19;
             this.txtIbFixedLoad.Text = "0,";
-            this.txtIbFixedLoad.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtIbFixedLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // cboInstRefMetFixedLoad
             // 
@@ -2760,13 +2757,13 @@ namespace IxdeDex
             this.txtCircuitLengthFixedLoad.MinValueSet = false;
             this.txtCircuitLengthFixedLoad.Multiplier = 1D;
             this.txtCircuitLengthFixedLoad.Name = "txtCircuitLengthFixedLoad";
-            this.txtCircuitLengthFixedLoad.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtCircuitLengthFixedLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCircuitLengthFixedLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtCircuitLengthFixedLoad.Size = new System.Drawing.Size(100, 20);
             this.txtCircuitLengthFixedLoad.StringValue = "";
             this.txtCircuitLengthFixedLoad.TabIndex = 21;
             this.txtCircuitLengthFixedLoad.Text = "0,";
-            this.txtCircuitLengthFixedLoad.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtCircuitLengthFixedLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lbl4FixedLoad
             // 
@@ -2825,14 +2822,14 @@ namespace IxdeDex
             this.txtNewFixedLoad.MinValueSet = false;
             this.txtNewFixedLoad.Multiplier = 1D;
             this.txtNewFixedLoad.Name = "txtNewFixedLoad";
-            this.txtNewFixedLoad.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtNewFixedLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtNewFixedLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtNewFixedLoad.Size = new System.Drawing.Size(30, 20);
             this.txtNewFixedLoad.StringValue = "";
             this.txtNewFixedLoad.TabIndex = 17;
             this.txtNewFixedLoad.Text = "0";
-            this.txtNewFixedLoad.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txtNewFixedLoad.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txtNewFixedLoad_PriletixTextChanged);
+            this.txtNewFixedLoad.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtNewFixedLoad.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtNewFixedLoad_FebTextChanged);
             this.txtNewFixedLoad.Enter += new System.EventHandler(this.txtNewFixedLoad_Enter);
             // 
             // grpVariableLoad
@@ -2979,13 +2976,13 @@ namespace IxdeDex
             this.txtIbVariableLoad.MinValueSet = false;
             this.txtIbVariableLoad.Multiplier = 1D;
             this.txtIbVariableLoad.Name = "txtIbVariableLoad";
-            this.txtIbVariableLoad.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtIbVariableLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtIbVariableLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtIbVariableLoad.Size = new System.Drawing.Size(41, 20);
             this.txtIbVariableLoad.StringValue = "";
             this.txtIbVariableLoad.TabIndex = 27;
             this.txtIbVariableLoad.Text = "0,";
-            this.txtIbVariableLoad.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtIbVariableLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // cboInstRefMetVariableLoad
             // 
@@ -3026,13 +3023,13 @@ namespace IxdeDex
             this.txtCircuitLengthVariableLoad.MinValueSet = false;
             this.txtCircuitLengthVariableLoad.Multiplier = 1D;
             this.txtCircuitLengthVariableLoad.Name = "txtCircuitLengthVariableLoad";
-            this.txtCircuitLengthVariableLoad.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtCircuitLengthVariableLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCircuitLengthVariableLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtCircuitLengthVariableLoad.Size = new System.Drawing.Size(103, 20);
             this.txtCircuitLengthVariableLoad.StringValue = "";
             this.txtCircuitLengthVariableLoad.TabIndex = 29;
             this.txtCircuitLengthVariableLoad.Text = "0,";
-            this.txtCircuitLengthVariableLoad.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtCircuitLengthVariableLoad.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lbl4VariableLoad
             // 
@@ -3091,14 +3088,14 @@ namespace IxdeDex
             this.txtNewVariableLoad.MinValueSet = false;
             this.txtNewVariableLoad.Multiplier = 1D;
             this.txtNewVariableLoad.Name = "txtNewVariableLoad";
-            this.txtNewVariableLoad.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtNewVariableLoad.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtNewVariableLoad.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtNewVariableLoad.Size = new System.Drawing.Size(30, 20);
             this.txtNewVariableLoad.StringValue = "";
             this.txtNewVariableLoad.TabIndex = 25;
             this.txtNewVariableLoad.Text = "0";
-            this.txtNewVariableLoad.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txtNewVariableLoad.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txtNewVariableLoad_PriletixTextChanged);
+            this.txtNewVariableLoad.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtNewVariableLoad.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtNewVariableLoad_FebTextChanged);
             this.txtNewVariableLoad.Enter += new System.EventHandler(this.txtNewVariableLoad_Enter);
             // 
             // txtNumNewCircuits
@@ -3123,13 +3120,13 @@ namespace IxdeDex
             this.txtNumNewCircuits.Multiplier = 1D;
             this.txtNumNewCircuits.Name = "txtNumNewCircuits";
             this.txtNumNewCircuits.ReadOnly = true;
-            this.txtNumNewCircuits.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtNumNewCircuits.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtNumNewCircuits.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtNumNewCircuits.Size = new System.Drawing.Size(64, 20);
             this.txtNumNewCircuits.StringValue = "";
             this.txtNumNewCircuits.TabIndex = 178;
             this.txtNumNewCircuits.Text = "0";
-            this.txtNumNewCircuits.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtNumNewCircuits.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label3
             // 
@@ -3189,14 +3186,14 @@ namespace IxdeDex
             this.txtNewDb.MinValueSet = false;
             this.txtNewDb.Multiplier = 1D;
             this.txtNewDb.Name = "txtNewDb";
-            this.txtNewDb.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtNewDb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtNewDb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtNewDb.Size = new System.Drawing.Size(30, 20);
             this.txtNewDb.StringValue = "";
             this.txtNewDb.TabIndex = 1;
             this.txtNewDb.Text = "0";
-            this.txtNewDb.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txtNewDb.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txtNewDb_PriletixTextChanged);
+            this.txtNewDb.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtNewDb.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtNewDb_FebTextChanged);
             this.txtNewDb.Enter += new System.EventHandler(this.txtNewDb_Enter);
             // 
             // label4
@@ -3246,13 +3243,13 @@ namespace IxdeDex
             this.txtNumGeneratingCircuits.Multiplier = 1D;
             this.txtNumGeneratingCircuits.Name = "txtNumGeneratingCircuits";
             this.txtNumGeneratingCircuits.ReadOnly = true;
-            this.txtNumGeneratingCircuits.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Default;
+            this.txtNumGeneratingCircuits.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtNumGeneratingCircuits.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtNumGeneratingCircuits.Size = new System.Drawing.Size(64, 20);
             this.txtNumGeneratingCircuits.StringValue = "";
             this.txtNumGeneratingCircuits.TabIndex = 183;
             this.txtNumGeneratingCircuits.Text = "0";
-            this.txtNumGeneratingCircuits.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtNumGeneratingCircuits.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtNumGeneratingCircuits.Visible = false;
             // 
             // backgroundWorkerGeneratingCircuits

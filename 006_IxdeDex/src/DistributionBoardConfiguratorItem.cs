@@ -2,7 +2,6 @@ namespace IxdeDex
 {
     using MelmeVik;
     using SolmeRa;
-    using FebDokIzClassLib;
     using System.Data.SqlClient;
 
     /// <summary>
@@ -12,7 +11,7 @@ namespace IxdeDex
     public class DistributionBoardConfiguratorItem
     {
         private int _NumberOfCircuits = 0;
-        private SelteVel.RefInstMethodsEnum _WiringCode1 = SelteVel.RefInstMethodsEnum.met3;
+        private SelteVel.RefInstMethodsEnum _WiringCode1 = SelteVel.RefInstMethodsEnum.NotRelevant;
         /// <summary>
         /// Cast from 0 gives the enum member whose underlying value is zero, or an unnamed value if
         /// no member has zero; unlike WiringCode1 no named default is chosen.

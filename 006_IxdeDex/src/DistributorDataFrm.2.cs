@@ -140,7 +140,7 @@ namespace IxdeDex
             {
                 // With no SPD, the type is set to NotSpecified and the related controls are
                 // hidden. chkSpdMounted is left at its designer default.
-                cboSpdType.SelectedValue = SpdTypeEnum.NotSpecified;
+                cboSpdType.SelectedValue = SpdTypeEnum.Unspecified;
                 txtSpdRefDes.Visible = false;
                 lblSpdRefDes.Visible = false;
                 cboSpdType.Visible = false;
@@ -276,12 +276,12 @@ namespace IxdeDex
                             // secondary cable. The smaller of the two is the limit. For example,
                             // 100 A × 2 = 200 A, which is then capped by a 160 A secondary cable
                             // to give 160 A.
-                            txtIz.DoubleValue = (FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UPS_OUT_PRIMARY].Iz
+                            txtIz.DoubleValue = (FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UpsOutputPrimary].Iz
                                                                             * incomingCircuit.UpsOutputTransformer.TransformerRatio(true));
 
                             if (incomingCircuit.UpsOutputSecondaryCable != null)
                             {
-                                txtIz.DoubleValue = Math.Min(txtIz.DoubleValue, FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UPS_OUT_SECONDARY].Iz);
+                                txtIz.DoubleValue = Math.Min(txtIz.DoubleValue, FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UpsOutputSecondary].Iz);
                             }
                         }
                         else if (incomingCircuit.UpsOutputSecondaryCable != null)
@@ -289,34 +289,34 @@ namespace IxdeDex
                             // When there is no primary cable, the secondary cable alone sets the
                             // capacity. If no cable matches any case, Iz stays at the 0.0 set
                             // above.
-                            txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UPS_OUT_SECONDARY].Iz;
+                            txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UpsOutputSecondary].Iz;
                         }
                     }
                     else if (incomingCircuit.UpsOutputPrimaryCable != null)
                     {
-                        txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UPS_OUT_PRIMARY].Iz;
+                        txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.UpsOutputPrimary].Iz;
                     }
                 }
                 else if (incomingCircuit.TransformerInCircuit != null)
                 {
                     if (incomingCircuit.PrimaryCable != null)
                     {
-                        txtIz.DoubleValue = (FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.PRIMARY].Iz
+                        txtIz.DoubleValue = (FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.Primary].Iz
                                                                 * incomingCircuit.TransformerInCircuit.TransformerRatio(true));
 
                         if (incomingCircuit.SecondaryCable != null)
                         {
-                            txtIz.DoubleValue = Math.Min(txtIz.DoubleValue, FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.SECONDARY].Iz);
+                            txtIz.DoubleValue = Math.Min(txtIz.DoubleValue, FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.Secondary].Iz);
                         }
                     }
                     else if (incomingCircuit.SecondaryCable != null)
                     {
-                        txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.SECONDARY].Iz;
+                        txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.Secondary].Iz;
                     }
                 }
                 else if (incomingCircuit.PrimaryCable != null)
                 {
-                    txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.PRIMARY].Iz;
+                    txtIz.DoubleValue = FebCalcObject.m_BrgCables[RenroLin.CircuitCableEnum.Primary].Iz;
                 }
 
                 //--------------------------------------------
@@ -333,9 +333,9 @@ namespace IxdeDex
                             transformerRatio = incomingCircuit.UpsOutputTransformer.TransformerRatio(true);
                         }
 
-                        if (FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UPS_STATIC_SWITCH_OUTPUT].IsExisting)
+                        if (FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UpsSwitch].IsExisting)
                         {
-                            InShortCircuitDevice = transformerRatio * FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UPS_STATIC_SWITCH_OUTPUT]
+                            InShortCircuitDevice = transformerRatio * FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UpsSwitch]
                                                                                                               .ProtectiveDeviceInCircuit.ThermalSetValueInAmp;
                         
                             // I_(nf)
@@ -357,9 +357,9 @@ namespace IxdeDex
                             transformerRatio *= incomingCircuit.UpsSwitchTransformer.TransformerRatio(true);
                         }
 
-                        if (FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UPS_STATIC_SWITCH_FEEDER].IsExisting)
+                        if (FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UpsSwitch].IsExisting)
                         {
-                            InShortCircuitDevice = transformerRatio * FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UPS_STATIC_SWITCH_FEEDER]
+                            InShortCircuitDevice = transformerRatio * FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UpsSwitch]
                                                                                                               .ProtectiveDeviceInCircuit.ThermalSetValueInAmp;
 
                             // I_(nf)
@@ -378,9 +378,9 @@ namespace IxdeDex
                             transformerRatio *= incomingCircuit.TransformerInCircuit.TransformerRatio(true);
                         }
 
-                        if (FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UPS_STATIC_SWITCH_INPUT].IsExisting)
+                        if (FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UpsSwitch].IsExisting)
                         {
-                            InShortCircuitDevice = transformerRatio * FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UPS_STATIC_SWITCH_INPUT]
+                            InShortCircuitDevice = transformerRatio * FebCalcObject.m_BrgProtectiveDevices[RenroLin.CircuitProtectiveDeviceEnum.UpsSwitch]
                                                                                                               .ProtectiveDeviceInCircuit.ThermalSetValueInAmp;
 
                             // I_(nf)
@@ -390,8 +390,8 @@ namespace IxdeDex
                 }
                 else
                 {
-                    RenroLin.CircuitProtectiveDeviceEnum primaryOverloadCableIndex = RenroLin.CircuitProtectiveDeviceEnum.PRIMARY_OVERLOAD,
-                                                                        primaryShortCircuitCableIndex = RenroLin.CircuitProtectiveDeviceEnum.PRIMARY_SHORT_CIRCUIT;
+                    RenroLin.CircuitProtectiveDeviceEnum primaryOverloadCableIndex = RenroLin.CircuitProtectiveDeviceEnum.Overload,
+                                                                        primaryShortCircuitCableIndex = RenroLin.CircuitProtectiveDeviceEnum.ShortCircuit;
 
                     // Walks upstream one feeding circuit at a time until a short-circuit device
                     // rating is found or the top of the supply chain is reached. transformerRatio
@@ -429,7 +429,7 @@ namespace IxdeDex
 
                         // For a short-circuit-only function there is no separate overload rating,
                         // so the short-circuit value stands in for both.
-                        if (incomingCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuitOnly)
+                        if (incomingCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit)
                         {
                             InOverloadDevice = InShortCircuitDevice;
                         }
@@ -453,8 +453,8 @@ namespace IxdeDex
                             // instead of the primary ones, because the upstream circuit feeds this
                             // node from its secondary side.
                             incomingCircuit = incomingCircuit.FedFrom.FeedingCircuit;
-                            primaryOverloadCableIndex = RenroLin.CircuitProtectiveDeviceEnum.SECONDARY_OVERLOAD;
-                            primaryShortCircuitCableIndex = RenroLin.CircuitProtectiveDeviceEnum.SECONDARY_SHORT_CIRCUIT;
+                            primaryOverloadCableIndex = RenroLin.CircuitProtectiveDeviceEnum.Overload;
+                            primaryShortCircuitCableIndex = RenroLin.CircuitProtectiveDeviceEnum.ShortCircuit;
                         }
 
                         if (incomingCircuit == null) break;
@@ -467,9 +467,9 @@ namespace IxdeDex
             txtInScPd.DoubleValue = Math.Max(InShortCircuitDevice, InOverloadDevice);
             if (txtInScPd.DoubleValue <= 0)
             {
-                txtInScPd.ValueType = FebEditValueType.NotDefined;
+                txtInScPd.ValueType = FebEditValueType.StringValue;
                 txtInScPd.StringValue = "???";
-                txtInScPd.ReadOnlyColour = FebEditColourType.WhiteWhite;
+                txtInScPd.ReadOnlyColour = FebEditColourType.Normal;
             }
 
             //-------------------------------------------------------
@@ -501,19 +501,19 @@ namespace IxdeDex
             // calculate fault currents
             switch (FebCalcObject.MayCalculateFaultCurrents())
             {
-                case RenroLin.FaultCurrentsCalculationEnum.MayCalculate:
+                case RenroLin.FaultCurrentsCalculationEnum.OK:
                     mayCalculateFaultCurrents = true;
                     break;
 
-                case RenroLin.FaultCurrentsCalculationEnum.MissingCableBts:
+                case RenroLin.FaultCurrentsCalculationEnum.DefinitionDataMissing:
                     txtFaultCurrentMessage.StringValue = FebText.GetRCString("IDS_MSG_BRG1");
                     break;
 
-                case RenroLin.FaultCurrentsCalculationEnum.MissingTransformerBts:
+                case RenroLin.FaultCurrentsCalculationEnum.TransformerDataMissing:
                     txtFaultCurrentMessage.StringValue = FebText.GetRCString("IDS_MSG_BRG2");
                     break;
 
-                case RenroLin.FaultCurrentsCalculationEnum.MissingSourceData:
+                case RenroLin.FaultCurrentsCalculationEnum.NetworkDataMissing:
                     txtFaultCurrentMessage.StringValue = FebText.GetRCString("IDS_MSG_BRG3");
                     break;
             }
@@ -535,8 +535,8 @@ namespace IxdeDex
                 }
             }
             if (   mayCalculateFaultCurrents
-                && ( FebCalcObject.m_BrgBts[ RenroLin.BrgBtsEnum.MAIN_TRANSFORMER ].BtsInCircuit != null )
-                && ( FebCalcObject.m_BrgBts[ RenroLin.BrgBtsEnum.MAIN_TRANSFORMER ].BtsInCircuit.BtsUsed == null ) )
+                && ( FebCalcObject.m_BrgBts[ RenroLin.BrgBtsEnum.BtsInDistributor ].BtsInCircuit != null )
+                && ( FebCalcObject.m_BrgBts[ RenroLin.BrgBtsEnum.BtsInDistributor ].BtsInCircuit.BtsUsed == null ) )
             {
                 txtFaultCurrentMessage.StringValue = FebText.GetRCString("IDS_MSG_BRG3");
                 mayCalculateFaultCurrents = false;

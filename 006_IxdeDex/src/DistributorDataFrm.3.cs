@@ -17,22 +17,22 @@ namespace IxdeDex
         {
             // These resets must come before any Check call. Otherwise a warning or error from an
             // earlier run would persist after the cause is gone.
-            FlagIsumIb = ProtectiveDeviceErrorWarningEnum.Ok;
-            FlagIsumIz = ProtectiveDeviceErrorWarningEnum.Ok;
-            FlagIsumIn = ProtectiveDeviceErrorWarningEnum.Ok;
-            FlagSumInOlPdIb = ProtectiveDeviceErrorWarningEnum.Ok;
-            FlagSumInOlPdIz = ProtectiveDeviceErrorWarningEnum.Ok;
-            FlagSumInOlPdIn = ProtectiveDeviceErrorWarningEnum.Ok;
-            txtIb.ReadOnlyColour = FebEditColourType.Default;
-            txtIz.ReadOnlyColour = FebEditColourType.Default;
+            FlagIsumIb = ProtectiveDeviceErrorWarningEnum.OK;
+            FlagIsumIz = ProtectiveDeviceErrorWarningEnum.OK;
+            FlagIsumIn = ProtectiveDeviceErrorWarningEnum.OK;
+            FlagSumInOlPdIb = ProtectiveDeviceErrorWarningEnum.OK;
+            FlagSumInOlPdIz = ProtectiveDeviceErrorWarningEnum.OK;
+            FlagSumInOlPdIn = ProtectiveDeviceErrorWarningEnum.OK;
+            txtIb.ReadOnlyColour = FebEditColourType.Normal;
+            txtIz.ReadOnlyColour = FebEditColourType.Normal;
             // The short-circuit device field keeps its colour when its value is zero or less.
             if (txtInScPd.DoubleValue > 0)
-                txtInScPd.ReadOnlyColour = FebEditColourType.Default;
+                txtInScPd.ReadOnlyColour = FebEditColourType.Normal;
             // A DC earthing arrangement shows the L1 and L2 sums even when the conductor
             // arrangement has no L1 or L2. L3 and N depend only on the conductor arrangement.
             if (LiveConductorArrangement.IsWithL1(ActiveDistributor.LiveConductorArrangement) || EarthingArrangement.IsDC(ActiveDistributor.EarthingArrangement))
             {
-                txtIsumL1.ReadOnlyColour = FebEditColourType.Default;
+                txtIsumL1.ReadOnlyColour = FebEditColourType.Normal;
                 // AggregatedLoadCurrents is indexed 0 = L1, 1 = L2, 2 = L3, 3 = N.
                 txtIsumL1.DoubleValue = ActiveDistributor.AggregatedLoadCurrents[0].Magnitude;
                 CheckIsumIb(txtIsumL1);
@@ -47,7 +47,7 @@ namespace IxdeDex
             }
             if (LiveConductorArrangement.IsWithL2(ActiveDistributor.LiveConductorArrangement) || EarthingArrangement.IsDC(ActiveDistributor.EarthingArrangement))
             {
-                txtIsumL2.ReadOnlyColour = FebEditColourType.Default;
+                txtIsumL2.ReadOnlyColour = FebEditColourType.Normal;
                 txtIsumL2.DoubleValue = ActiveDistributor.AggregatedLoadCurrents[1].Magnitude;
                 CheckIsumIb(txtIsumL2);
                 CheckIsumIz(txtIsumL2);
@@ -61,7 +61,7 @@ namespace IxdeDex
             }
             if (LiveConductorArrangement.IsWithL3(ActiveDistributor.LiveConductorArrangement))
             {
-                txtIsumL3.ReadOnlyColour = FebEditColourType.Default;
+                txtIsumL3.ReadOnlyColour = FebEditColourType.Normal;
                 txtIsumL3.DoubleValue = ActiveDistributor.AggregatedLoadCurrents[2].Magnitude;
                 CheckIsumIb(txtIsumL3);
                 CheckIsumIz(txtIsumL3);
@@ -75,7 +75,7 @@ namespace IxdeDex
             }
             if (LiveConductorArrangement.IsWithN(ActiveDistributor.LiveConductorArrangement))
             {
-                txtIsumN.ReadOnlyColour = FebEditColourType.Default;
+                txtIsumN.ReadOnlyColour = FebEditColourType.Normal;
                 txtIsumN.DoubleValue = ActiveDistributor.AggregatedLoadCurrents[3].Magnitude;
                 CheckIsumIb(txtIsumN);
                 CheckIsumIz(txtIsumN);
@@ -135,12 +135,12 @@ namespace IxdeDex
                 grpInSumOlPd.Visible = false;
             // The messages button is enabled only when at least one check flagged a warning or an
             // error.
-            btnMessages.Enabled = FlagIsumIb != ProtectiveDeviceErrorWarningEnum.Ok ||
-                FlagIsumIz != ProtectiveDeviceErrorWarningEnum.Ok ||
-                FlagIsumIn != ProtectiveDeviceErrorWarningEnum.Ok ||
-                FlagSumInOlPdIb != ProtectiveDeviceErrorWarningEnum.Ok || 
-                FlagSumInOlPdIz != ProtectiveDeviceErrorWarningEnum.Ok || 
-                FlagSumInOlPdIn != ProtectiveDeviceErrorWarningEnum.Ok;
+            btnMessages.Enabled = FlagIsumIb != ProtectiveDeviceErrorWarningEnum.OK ||
+                FlagIsumIz != ProtectiveDeviceErrorWarningEnum.OK ||
+                FlagIsumIn != ProtectiveDeviceErrorWarningEnum.OK ||
+                FlagSumInOlPdIb != ProtectiveDeviceErrorWarningEnum.OK || 
+                FlagSumInOlPdIz != ProtectiveDeviceErrorWarningEnum.OK || 
+                FlagSumInOlPdIn != ProtectiveDeviceErrorWarningEnum.OK;
         }
         #region private methods for checking aggregated currents and setting edit field colours
         /// <summary>
@@ -159,7 +159,7 @@ namespace IxdeDex
                     txtIsum.ReadOnlyColour = FebEditColourType.Blue;
                 if (txtIb.ReadOnlyColour != FebEditColourType.Red)
                     txtIb.ReadOnlyColour = FebEditColourType.Blue;
-                FlagIsumIb = ProtectiveDeviceErrorWarningEnum.Warning;
+                FlagIsumIb = ProtectiveDeviceErrorWarningEnum.Warnings;
             }
         }
         /// <summary>
@@ -174,7 +174,7 @@ namespace IxdeDex
                     txtIsum.ReadOnlyColour = FebEditColourType.Blue;
                 if (txtIz.ReadOnlyColour != FebEditColourType.Red)
                     txtIz.ReadOnlyColour = FebEditColourType.Blue;
-                FlagIsumIz = ProtectiveDeviceErrorWarningEnum.Warning;
+                FlagIsumIz = ProtectiveDeviceErrorWarningEnum.Warnings;
             }
         }
         /// <summary>
@@ -193,7 +193,7 @@ namespace IxdeDex
                 {
                     txtIsum.ReadOnlyColour = FebEditColourType.Red;
                     txtInScPd.ReadOnlyColour = FebEditColourType.Red;
-                    FlagIsumIn = ProtectiveDeviceErrorWarningEnum.Error;
+                    FlagIsumIn = ProtectiveDeviceErrorWarningEnum.Errors;
                 }
                 else
                 {
@@ -202,8 +202,8 @@ namespace IxdeDex
                     if (txtInScPd.ReadOnlyColour != FebEditColourType.Red)
                         txtInScPd.ReadOnlyColour = FebEditColourType.Blue;
                     // An error set by another conductor's field is not downgraded to a warning.
-                    if (FlagIsumIn != ProtectiveDeviceErrorWarningEnum.Error)
-                        FlagIsumIn = ProtectiveDeviceErrorWarningEnum.Warning;
+                    if (FlagIsumIn != ProtectiveDeviceErrorWarningEnum.Errors)
+                        FlagIsumIn = ProtectiveDeviceErrorWarningEnum.Warnings;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace IxdeDex
                     txtIsumInOlPd.ReadOnlyColour = FebEditColourType.Blue;
                 if (txtIb.ReadOnlyColour != FebEditColourType.Red)
                     txtIb.ReadOnlyColour = FebEditColourType.Blue;
-                FlagSumInOlPdIb = ProtectiveDeviceErrorWarningEnum.Warning;
+                FlagSumInOlPdIb = ProtectiveDeviceErrorWarningEnum.Warnings;
             }
         }
         private void CheckSumInOlPdIz(FebEdit txtIsumInOlPd)
@@ -233,7 +233,7 @@ namespace IxdeDex
                 {
                     txtIsumInOlPd.ReadOnlyColour = FebEditColourType.Red;
                     txtIz.ReadOnlyColour = FebEditColourType.Red;
-                    FlagSumInOlPdIz = ProtectiveDeviceErrorWarningEnum.Error;
+                    FlagSumInOlPdIz = ProtectiveDeviceErrorWarningEnum.Errors;
                 }
                 else
                 {
@@ -241,8 +241,8 @@ namespace IxdeDex
                         txtIsumInOlPd.ReadOnlyColour = FebEditColourType.Blue;
                     if (txtIz.ReadOnlyColour != FebEditColourType.Red)
                         txtIz.ReadOnlyColour = FebEditColourType.Blue;
-                    if (FlagSumInOlPdIz != ProtectiveDeviceErrorWarningEnum.Error)
-                        FlagSumInOlPdIz = ProtectiveDeviceErrorWarningEnum.Warning;
+                    if (FlagSumInOlPdIz != ProtectiveDeviceErrorWarningEnum.Errors)
+                        FlagSumInOlPdIz = ProtectiveDeviceErrorWarningEnum.Warnings;
                 }
             }
         }
@@ -261,15 +261,15 @@ namespace IxdeDex
                         txtIsumInOlPd.ReadOnlyColour = FebEditColourType.Blue;
                     if (txtInScPd.ReadOnlyColour != FebEditColourType.Red)
                         txtInScPd.ReadOnlyColour = FebEditColourType.Blue;
-                    if (FlagSumInOlPdIn != ProtectiveDeviceErrorWarningEnum.Error)
-                        FlagSumInOlPdIn = ProtectiveDeviceErrorWarningEnum.Warning;
+                    if (FlagSumInOlPdIn != ProtectiveDeviceErrorWarningEnum.Errors)
+                        FlagSumInOlPdIn = ProtectiveDeviceErrorWarningEnum.Warnings;
                 }
             }
             else if (txtIsumInOlPd.DoubleValue > InShortCircuitDevice)
             {
                 txtIsumInOlPd.ReadOnlyColour = FebEditColourType.Red;
                 txtInScPd.ReadOnlyColour = FebEditColourType.Red;
-                FlagSumInOlPdIn = ProtectiveDeviceErrorWarningEnum.Error;
+                FlagSumInOlPdIn = ProtectiveDeviceErrorWarningEnum.Errors;
             }
         }
         #endregion
@@ -307,7 +307,7 @@ namespace IxdeDex
         {
             if (chkEarthElectrode.Checked)
             {
-                ActiveDistributor.EarthElectrode = EarthElectrodeEnum.OtherTypeOfEarthElectrode;
+                ActiveDistributor.EarthElectrode = EarthElectrodeEnum.Unspecified;
                 ActiveDistributor.EquipotentialBonding = true;
                 chkEquipBond.Checked = true;
                 cboEarthElectrType.SelectedValue = ActiveDistributor.EarthElectrode;
@@ -316,7 +316,7 @@ namespace IxdeDex
             }
             else
             {
-                ActiveDistributor.EarthElectrode = EarthElectrodeEnum.NotUsed;
+                ActiveDistributor.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 cboEarthElectrType.Visible = false;
                 lblEarthElectrType.Visible = false;
             }
@@ -334,7 +334,7 @@ namespace IxdeDex
             ActiveDistributor.EquipotentialBonding = chkEquipBond.Checked;
             if (!ActiveDistributor.EquipotentialBonding)
             {
-                ActiveDistributor.EarthElectrode = EarthElectrodeEnum.NotUsed;
+                ActiveDistributor.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 cboEarthElectrType.SelectedValue = ActiveDistributor.EarthElectrode;
                 cboEarthElectrType.Visible = false;
                 lblEarthElectrType.Visible = false;
@@ -376,7 +376,7 @@ namespace IxdeDex
                 else
                 {
                     this.ActiveSpd = new CircuitSPD();
-                    this.ActiveSpd.SpdType = SpdTypeEnum.Unknown;
+                    this.ActiveSpd.SpdType = SpdTypeEnum.Unspecified;
                 }
                 this.txtSpdRefDes.StringValue = this.ActiveSpd.ReferenceDesignation;
                 this.cboSpdType.SelectedValue = this.ActiveSpd.SpdType;
@@ -413,11 +413,11 @@ namespace IxdeDex
         }
         private void rb_SkilledPerson_Click(object sender, EventArgs e)
         {
-            ActiveDistributor.DistributionBoardOperation = DistributionBoardOperationEnum.SkilledPerson;
+            ActiveDistributor.DistributionBoardOperation = DistributionBoardOperationEnum.Skilled;
         }
         private void rb_OrdinaryPerson_Click(object sender, EventArgs e)
         {
-            ActiveDistributor.DistributionBoardOperation = DistributionBoardOperationEnum.OrdinaryPerson;
+            ActiveDistributor.DistributionBoardOperation = DistributionBoardOperationEnum.Unskilled;
         }
         private void rb_Dwelling_Click(object sender, EventArgs e)
         {
@@ -493,29 +493,29 @@ namespace IxdeDex
             LorroMex.ViewPdMessages fViewMessages = new LorroMex.ViewPdMessages();
             fViewMessages.Text = FebText.GetRCString("IDS_FEILMSG_FRD");
             String sWarnings = "", sErrors = "";
-            if (FlagIsumIb == ProtectiveDeviceErrorWarningEnum.Warning)
+            if (FlagIsumIb == ProtectiveDeviceErrorWarningEnum.Warnings)
                 sWarnings += FebText.GetRCString("IDS_FRD_MSG3") + "\r\n";
-            if (FlagIsumIz == ProtectiveDeviceErrorWarningEnum.Warning)
+            if (FlagIsumIz == ProtectiveDeviceErrorWarningEnum.Warnings)
                 sWarnings += FebText.GetRCString("IDS_FRD_MSG2") + "\r\n";
-            if (FlagIsumIn == ProtectiveDeviceErrorWarningEnum.Warning)
+            if (FlagIsumIn == ProtectiveDeviceErrorWarningEnum.Warnings)
                 sWarnings += FebText.GetRCString("IDS_FRD_MSG1") + "\r\n";
-            if (FlagSumInOlPdIb == ProtectiveDeviceErrorWarningEnum.Warning)
+            if (FlagSumInOlPdIb == ProtectiveDeviceErrorWarningEnum.Warnings)
                 sWarnings += FebText.GetRCString("IDS_FRD_MSG5") + "\r\n";
-            if (FlagSumInOlPdIz == ProtectiveDeviceErrorWarningEnum.Warning)
+            if (FlagSumInOlPdIz == ProtectiveDeviceErrorWarningEnum.Warnings)
                 sWarnings += FebText.GetRCString("IDS_FRD_MSG6") + "\r\n";
-            if (FlagSumInOlPdIn == ProtectiveDeviceErrorWarningEnum.Warning)
+            if (FlagSumInOlPdIn == ProtectiveDeviceErrorWarningEnum.Warnings)
                 sWarnings += FebText.GetRCString("IDS_FRD_MSG4") + "\r\n";
-            if (FlagIsumIb == ProtectiveDeviceErrorWarningEnum.Error)
+            if (FlagIsumIb == ProtectiveDeviceErrorWarningEnum.Errors)
                 sErrors += FebText.GetRCString("IDS_FRD_MSG3") + "\r\n";
-            if (FlagIsumIz == ProtectiveDeviceErrorWarningEnum.Error)
+            if (FlagIsumIz == ProtectiveDeviceErrorWarningEnum.Errors)
                 sErrors += FebText.GetRCString("IDS_FRD_MSG2") + "\r\n";
-            if (FlagIsumIn == ProtectiveDeviceErrorWarningEnum.Error)
+            if (FlagIsumIn == ProtectiveDeviceErrorWarningEnum.Errors)
                 sErrors += FebText.GetRCString("IDS_FRD_MSG1") + "\r\n";
-            if (FlagSumInOlPdIb == ProtectiveDeviceErrorWarningEnum.Error)
+            if (FlagSumInOlPdIb == ProtectiveDeviceErrorWarningEnum.Errors)
                 sErrors += FebText.GetRCString("IDS_FRD_MSG5") + "\r\n";
-            if (FlagSumInOlPdIz == ProtectiveDeviceErrorWarningEnum.Error)
+            if (FlagSumInOlPdIz == ProtectiveDeviceErrorWarningEnum.Errors)
                 sErrors += FebText.GetRCString("IDS_FRD_MSG6") + "\r\n";
-            if (FlagSumInOlPdIn == ProtectiveDeviceErrorWarningEnum.Error)
+            if (FlagSumInOlPdIn == ProtectiveDeviceErrorWarningEnum.Errors)
                 sErrors += FebText.GetRCString("IDS_FRD_MSG4") + "\r\n";
             fViewMessages.RedMessages = sErrors;
             fViewMessages.BlueMessages = sWarnings;

@@ -182,12 +182,12 @@ namespace IxdeDex
       this.txtDescription.MinValueSet = false;
       this.txtDescription.Multiplier = 1.0D;
       this.txtDescription.Name = "txtDescription";
-      this.txtDescription.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtDescription.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtDescription.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtDescription.Size = new System.Drawing.Size(306, 20);
       this.txtDescription.StringValue = "";
       this.txtDescription.TabIndex = 171;
-      this.txtDescription.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtDescription.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       this.txtDescription.Validated += new System.EventHandler(this.txtDescription_Validated);
       //
       // chkEarthElectrode
@@ -241,13 +241,13 @@ namespace IxdeDex
       this.txtRefDes.MinValueSet = false;
       this.txtRefDes.Multiplier = 1.0D;
       this.txtRefDes.Name = "txtRefDes";
-      this.txtRefDes.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtRefDes.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtRefDes.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtRefDes.Size = new System.Drawing.Size(212, 20);
       this.txtRefDes.StringValue = "123456789012345678901234567890";
       this.txtRefDes.TabIndex = 167;
       this.txtRefDes.Text = "123456789012345678901234567890";
-      this.txtRefDes.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtRefDes.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       this.txtRefDes.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtRefDes_FebEditValidating);
       this.txtRefDes.Validated += new System.EventHandler(this.txtRefDes_Validated);
       //
@@ -307,13 +307,13 @@ namespace IxdeDex
       this.txtIb.Multiplier = 1.0D;
       this.txtIb.Name = "txtIb";
       this.txtIb.ReadOnly = true;
-      this.txtIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIb.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIb.Size = new System.Drawing.Size(65, 20);
       this.txtIb.StringValue = "";
       this.txtIb.TabIndex = 178;
       this.txtIb.Text = "0";
-      this.txtIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtInScPd
       //
@@ -335,13 +335,13 @@ namespace IxdeDex
       this.txtInScPd.Multiplier = 1.0D;
       this.txtInScPd.Name = "txtInScPd";
       this.txtInScPd.ReadOnly = true;
-      this.txtInScPd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtInScPd.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtInScPd.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtInScPd.Size = new System.Drawing.Size(65, 20);
       this.txtInScPd.StringValue = "";
       this.txtInScPd.TabIndex = 179;
       this.txtInScPd.Text = "0";
-      this.txtInScPd.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtInScPd.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIz
       //
@@ -363,13 +363,13 @@ namespace IxdeDex
       this.txtIz.Multiplier = 1.0D;
       this.txtIz.Name = "txtIz";
       this.txtIz.ReadOnly = true;
-      this.txtIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIz.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIz.Size = new System.Drawing.Size(65, 20);
       this.txtIz.StringValue = "";
       this.txtIz.TabIndex = 180;
       this.txtIz.Text = "0";
-      this.txtIz.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIz.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblIbUnit
       //
@@ -427,12 +427,12 @@ namespace IxdeDex
       this.txtLiveConductorArrangement.Multiplier = 1.0D;
       this.txtLiveConductorArrangement.Name = "txtLiveConductorArrangement";
       this.txtLiveConductorArrangement.ReadOnly = true;
-      this.txtLiveConductorArrangement.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtLiveConductorArrangement.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtLiveConductorArrangement.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtLiveConductorArrangement.Size = new System.Drawing.Size(108, 20);
       this.txtLiveConductorArrangement.StringValue = "";
       this.txtLiveConductorArrangement.TabIndex = 185;
-      this.txtLiveConductorArrangement.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtLiveConductorArrangement.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       //
       // txtUn
       //
@@ -454,12 +454,12 @@ namespace IxdeDex
       this.txtUn.Multiplier = 1.0D;
       this.txtUn.Name = "txtUn";
       this.txtUn.ReadOnly = true;
-      this.txtUn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtUn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtUn.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtUn.Size = new System.Drawing.Size(52, 20);
       this.txtUn.StringValue = "";
       this.txtUn.TabIndex = 186;
-      this.txtUn.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtUn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtNoOfLineConductors
       //
@@ -481,12 +481,12 @@ namespace IxdeDex
       this.txtNoOfLineConductors.Multiplier = 1.0D;
       this.txtNoOfLineConductors.Name = "txtNoOfLineConductors";
       this.txtNoOfLineConductors.ReadOnly = true;
-      this.txtNoOfLineConductors.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtNoOfLineConductors.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtNoOfLineConductors.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtNoOfLineConductors.Size = new System.Drawing.Size(31, 20);
       this.txtNoOfLineConductors.StringValue = "";
       this.txtNoOfLineConductors.TabIndex = 187;
-      this.txtNoOfLineConductors.ValueType = FebGui.WinForms.FebEditValueType.IntegerEditValueType;
+      this.txtNoOfLineConductors.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
       //
       // label1
       //
@@ -545,12 +545,12 @@ namespace IxdeDex
       this.txtEarthingArrangement.Multiplier = 1.0D;
       this.txtEarthingArrangement.Name = "txtEarthingArrangement";
       this.txtEarthingArrangement.ReadOnly = true;
-      this.txtEarthingArrangement.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtEarthingArrangement.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtEarthingArrangement.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtEarthingArrangement.Size = new System.Drawing.Size(71, 20);
       this.txtEarthingArrangement.StringValue = "";
       this.txtEarthingArrangement.TabIndex = 192;
-      this.txtEarthingArrangement.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtEarthingArrangement.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       //
       // txtTemperature
       //
@@ -571,12 +571,12 @@ namespace IxdeDex
       this.txtTemperature.MinValueSet = false;
       this.txtTemperature.Multiplier = 1.0D;
       this.txtTemperature.Name = "txtTemperature";
-      this.txtTemperature.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtTemperature.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtTemperature.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtTemperature.Size = new System.Drawing.Size(41, 20);
       this.txtTemperature.StringValue = "";
       this.txtTemperature.TabIndex = 193;
-      this.txtTemperature.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtTemperature.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtTemperature.Validated += new System.EventHandler(this.txtTemperature_Validated);
       //
       // lblTemperatureUnit
@@ -617,13 +617,13 @@ namespace IxdeDex
       this.txtLosses.Multiplier = 1.0D;
       this.txtLosses.Name = "txtLosses";
       this.txtLosses.ReadOnly = true;
-      this.txtLosses.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtLosses.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtLosses.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtLosses.Size = new System.Drawing.Size(73, 20);
       this.txtLosses.StringValue = "";
       this.txtLosses.TabIndex = 196;
       this.txtLosses.Text = "0";
-      this.txtLosses.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtLosses.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // label7
       //
@@ -663,12 +663,12 @@ namespace IxdeDex
       this.txtIncomingCircuitId.MinValueSet = false;
       this.txtIncomingCircuitId.Multiplier = 1.0D;
       this.txtIncomingCircuitId.Name = "txtIncomingCircuitId";
-      this.txtIncomingCircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIncomingCircuitId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIncomingCircuitId.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIncomingCircuitId.Size = new System.Drawing.Size(109, 20);
       this.txtIncomingCircuitId.StringValue = "";
       this.txtIncomingCircuitId.TabIndex = 199;
-      this.txtIncomingCircuitId.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtIncomingCircuitId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       this.txtIncomingCircuitId.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIncomingCircuitId_FebEditValidating);
       this.txtIncomingCircuitId.Validated += new System.EventHandler(this.txtIncomingCircuitId_Validated);
       //
@@ -722,13 +722,13 @@ namespace IxdeDex
       this.txtIsumN.Multiplier = 1.0D;
       this.txtIsumN.Name = "txtIsumN";
       this.txtIsumN.ReadOnly = true;
-      this.txtIsumN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIsumN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIsumN.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIsumN.Size = new System.Drawing.Size(65, 20);
       this.txtIsumN.StringValue = "";
       this.txtIsumN.TabIndex = 211;
       this.txtIsumN.Text = "0";
-      this.txtIsumN.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIsumN.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblIsumN
       //
@@ -768,13 +768,13 @@ namespace IxdeDex
       this.txtIsumL3.Multiplier = 1.0D;
       this.txtIsumL3.Name = "txtIsumL3";
       this.txtIsumL3.ReadOnly = true;
-      this.txtIsumL3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIsumL3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIsumL3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIsumL3.Size = new System.Drawing.Size(65, 20);
       this.txtIsumL3.StringValue = "";
       this.txtIsumL3.TabIndex = 208;
       this.txtIsumL3.Text = "0";
-      this.txtIsumL3.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIsumL3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblIsumL3
       //
@@ -814,13 +814,13 @@ namespace IxdeDex
       this.txtIsumL2.Multiplier = 1.0D;
       this.txtIsumL2.Name = "txtIsumL2";
       this.txtIsumL2.ReadOnly = true;
-      this.txtIsumL2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIsumL2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIsumL2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIsumL2.Size = new System.Drawing.Size(65, 20);
       this.txtIsumL2.StringValue = "";
       this.txtIsumL2.TabIndex = 205;
       this.txtIsumL2.Text = "0";
-      this.txtIsumL2.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIsumL2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblIsumL2
       //
@@ -860,13 +860,13 @@ namespace IxdeDex
       this.txtIsumL1.Multiplier = 1.0D;
       this.txtIsumL1.Name = "txtIsumL1";
       this.txtIsumL1.ReadOnly = true;
-      this.txtIsumL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIsumL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIsumL1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIsumL1.Size = new System.Drawing.Size(65, 20);
       this.txtIsumL1.StringValue = "";
       this.txtIsumL1.TabIndex = 202;
       this.txtIsumL1.Text = "0";
-      this.txtIsumL1.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIsumL1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblIsumL1
       //
@@ -924,13 +924,13 @@ namespace IxdeDex
       this.txtInSumL3.Multiplier = 1.0D;
       this.txtInSumL3.Name = "txtInSumL3";
       this.txtInSumL3.ReadOnly = true;
-      this.txtInSumL3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtInSumL3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtInSumL3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtInSumL3.Size = new System.Drawing.Size(65, 20);
       this.txtInSumL3.StringValue = "";
       this.txtInSumL3.TabIndex = 208;
       this.txtInSumL3.Text = "0";
-      this.txtInSumL3.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtInSumL3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblInSumL3
       //
@@ -970,13 +970,13 @@ namespace IxdeDex
       this.txtInSumL2.Multiplier = 1.0D;
       this.txtInSumL2.Name = "txtInSumL2";
       this.txtInSumL2.ReadOnly = true;
-      this.txtInSumL2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtInSumL2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtInSumL2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtInSumL2.Size = new System.Drawing.Size(65, 20);
       this.txtInSumL2.StringValue = "";
       this.txtInSumL2.TabIndex = 205;
       this.txtInSumL2.Text = "0";
-      this.txtInSumL2.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtInSumL2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblInSumL2
       //
@@ -1016,13 +1016,13 @@ namespace IxdeDex
       this.txtInSumL1.Multiplier = 1.0D;
       this.txtInSumL1.Name = "txtInSumL1";
       this.txtInSumL1.ReadOnly = true;
-      this.txtInSumL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtInSumL1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtInSumL1.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtInSumL1.Size = new System.Drawing.Size(65, 20);
       this.txtInSumL1.StringValue = "";
       this.txtInSumL1.TabIndex = 202;
       this.txtInSumL1.Text = "0";
-      this.txtInSumL1.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtInSumL1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblInSumL1
       //
@@ -1110,13 +1110,13 @@ namespace IxdeDex
       this.txtIefMinCosphi.Multiplier = 1.0D;
       this.txtIefMinCosphi.Name = "txtIefMinCosphi";
       this.txtIefMinCosphi.ReadOnly = true;
-      this.txtIefMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIefMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIefMinCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIefMinCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIefMinCosphi.StringValue = "";
       this.txtIefMinCosphi.TabIndex = 221;
       this.txtIefMinCosphi.Text = "0";
-      this.txtIefMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIefMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIpkMax
       //
@@ -1138,13 +1138,13 @@ namespace IxdeDex
       this.txtIpkMax.Multiplier = 1.0D;
       this.txtIpkMax.Name = "txtIpkMax";
       this.txtIpkMax.ReadOnly = true;
-      this.txtIpkMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIpkMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIpkMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIpkMax.Size = new System.Drawing.Size(65, 20);
       this.txtIpkMax.StringValue = "";
       this.txtIpkMax.TabIndex = 228;
       this.txtIpkMax.Text = "0";
-      this.txtIpkMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIpkMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblPg1_Db_Cosphi
       //
@@ -1186,13 +1186,13 @@ namespace IxdeDex
       this.txtIefMaxCosphi.Multiplier = 1.0D;
       this.txtIefMaxCosphi.Name = "txtIefMaxCosphi";
       this.txtIefMaxCosphi.ReadOnly = true;
-      this.txtIefMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIefMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIefMaxCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIefMaxCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIefMaxCosphi.StringValue = "";
       this.txtIefMaxCosphi.TabIndex = 220;
       this.txtIefMaxCosphi.Text = "0";
-      this.txtIefMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIefMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblEfMax
       //
@@ -1223,13 +1223,13 @@ namespace IxdeDex
       this.txtIk1pMinCosphi.Multiplier = 1.0D;
       this.txtIk1pMinCosphi.Name = "txtIk1pMinCosphi";
       this.txtIk1pMinCosphi.ReadOnly = true;
-      this.txtIk1pMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk1pMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk1pMinCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk1pMinCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIk1pMinCosphi.StringValue = "";
       this.txtIk1pMinCosphi.TabIndex = 219;
       this.txtIk1pMinCosphi.Text = "0";
-      this.txtIk1pMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk1pMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lbl1pMin
       //
@@ -1260,13 +1260,13 @@ namespace IxdeDex
       this.txtIk1pMaxCosphi.Multiplier = 1.0D;
       this.txtIk1pMaxCosphi.Name = "txtIk1pMaxCosphi";
       this.txtIk1pMaxCosphi.ReadOnly = true;
-      this.txtIk1pMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk1pMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk1pMaxCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk1pMaxCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIk1pMaxCosphi.StringValue = "";
       this.txtIk1pMaxCosphi.TabIndex = 218;
       this.txtIk1pMaxCosphi.Text = "0";
-      this.txtIk1pMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk1pMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lbl1pMax
       //
@@ -1297,13 +1297,13 @@ namespace IxdeDex
       this.txtIk2pMinCosphi.Multiplier = 1.0D;
       this.txtIk2pMinCosphi.Name = "txtIk2pMinCosphi";
       this.txtIk2pMinCosphi.ReadOnly = true;
-      this.txtIk2pMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk2pMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk2pMinCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk2pMinCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIk2pMinCosphi.StringValue = "";
       this.txtIk2pMinCosphi.TabIndex = 217;
       this.txtIk2pMinCosphi.Text = "0";
-      this.txtIk2pMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk2pMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lbl2pMin
       //
@@ -1334,13 +1334,13 @@ namespace IxdeDex
       this.txtIk2pMaxCosphi.Multiplier = 1.0D;
       this.txtIk2pMaxCosphi.Name = "txtIk2pMaxCosphi";
       this.txtIk2pMaxCosphi.ReadOnly = true;
-      this.txtIk2pMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk2pMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk2pMaxCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk2pMaxCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIk2pMaxCosphi.StringValue = "";
       this.txtIk2pMaxCosphi.TabIndex = 216;
       this.txtIk2pMaxCosphi.Text = "0";
-      this.txtIk2pMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk2pMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lbl2pMax
       //
@@ -1371,13 +1371,13 @@ namespace IxdeDex
       this.txtIk3pMinCosphi.Multiplier = 1.0D;
       this.txtIk3pMinCosphi.Name = "txtIk3pMinCosphi";
       this.txtIk3pMinCosphi.ReadOnly = true;
-      this.txtIk3pMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk3pMinCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk3pMinCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk3pMinCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIk3pMinCosphi.StringValue = "";
       this.txtIk3pMinCosphi.TabIndex = 215;
       this.txtIk3pMinCosphi.Text = "0";
-      this.txtIk3pMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk3pMinCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lbl3pMin
       //
@@ -1408,13 +1408,13 @@ namespace IxdeDex
       this.txtIk3pMaxCosphi.Multiplier = 1.0D;
       this.txtIk3pMaxCosphi.Name = "txtIk3pMaxCosphi";
       this.txtIk3pMaxCosphi.ReadOnly = true;
-      this.txtIk3pMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk3pMaxCosphi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk3pMaxCosphi.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk3pMaxCosphi.Size = new System.Drawing.Size(41, 20);
       this.txtIk3pMaxCosphi.StringValue = "";
       this.txtIk3pMaxCosphi.TabIndex = 214;
       this.txtIk3pMaxCosphi.Text = "0";
-      this.txtIk3pMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk3pMaxCosphi.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIefMin
       //
@@ -1436,13 +1436,13 @@ namespace IxdeDex
       this.txtIefMin.Multiplier = 1.0D;
       this.txtIefMin.Name = "txtIefMin";
       this.txtIefMin.ReadOnly = true;
-      this.txtIefMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIefMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIefMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIefMin.Size = new System.Drawing.Size(65, 20);
       this.txtIefMin.StringValue = "";
       this.txtIefMin.TabIndex = 220;
       this.txtIefMin.Text = "0";
-      this.txtIefMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIefMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIefMax
       //
@@ -1464,13 +1464,13 @@ namespace IxdeDex
       this.txtIefMax.Multiplier = 1.0D;
       this.txtIefMax.Name = "txtIefMax";
       this.txtIefMax.ReadOnly = true;
-      this.txtIefMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIefMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIefMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIefMax.Size = new System.Drawing.Size(65, 20);
       this.txtIefMax.StringValue = "";
       this.txtIefMax.TabIndex = 219;
       this.txtIefMax.Text = "0";
-      this.txtIefMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIefMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIk1pMin
       //
@@ -1492,13 +1492,13 @@ namespace IxdeDex
       this.txtIk1pMin.Multiplier = 1.0D;
       this.txtIk1pMin.Name = "txtIk1pMin";
       this.txtIk1pMin.ReadOnly = true;
-      this.txtIk1pMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk1pMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk1pMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk1pMin.Size = new System.Drawing.Size(65, 20);
       this.txtIk1pMin.StringValue = "";
       this.txtIk1pMin.TabIndex = 218;
       this.txtIk1pMin.Text = "0";
-      this.txtIk1pMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk1pMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIk1pMax
       //
@@ -1520,13 +1520,13 @@ namespace IxdeDex
       this.txtIk1pMax.Multiplier = 1.0D;
       this.txtIk1pMax.Name = "txtIk1pMax";
       this.txtIk1pMax.ReadOnly = true;
-      this.txtIk1pMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk1pMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk1pMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk1pMax.Size = new System.Drawing.Size(65, 20);
       this.txtIk1pMax.StringValue = "";
       this.txtIk1pMax.TabIndex = 217;
       this.txtIk1pMax.Text = "0";
-      this.txtIk1pMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk1pMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIk2pMin
       //
@@ -1548,13 +1548,13 @@ namespace IxdeDex
       this.txtIk2pMin.Multiplier = 1.0D;
       this.txtIk2pMin.Name = "txtIk2pMin";
       this.txtIk2pMin.ReadOnly = true;
-      this.txtIk2pMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk2pMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk2pMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk2pMin.Size = new System.Drawing.Size(65, 20);
       this.txtIk2pMin.StringValue = "";
       this.txtIk2pMin.TabIndex = 216;
       this.txtIk2pMin.Text = "0";
-      this.txtIk2pMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk2pMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIk2pMax
       //
@@ -1576,13 +1576,13 @@ namespace IxdeDex
       this.txtIk2pMax.Multiplier = 1.0D;
       this.txtIk2pMax.Name = "txtIk2pMax";
       this.txtIk2pMax.ReadOnly = true;
-      this.txtIk2pMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk2pMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk2pMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk2pMax.Size = new System.Drawing.Size(65, 20);
       this.txtIk2pMax.StringValue = "";
       this.txtIk2pMax.TabIndex = 215;
       this.txtIk2pMax.Text = "0";
-      this.txtIk2pMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk2pMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtIk3pMin
       //
@@ -1604,13 +1604,13 @@ namespace IxdeDex
       this.txtIk3pMin.Multiplier = 1.0D;
       this.txtIk3pMin.Name = "txtIk3pMin";
       this.txtIk3pMin.ReadOnly = true;
-      this.txtIk3pMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk3pMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk3pMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk3pMin.Size = new System.Drawing.Size(65, 20);
       this.txtIk3pMin.StringValue = "";
       this.txtIk3pMin.TabIndex = 214;
       this.txtIk3pMin.Text = "0";
-      this.txtIk3pMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk3pMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lbl3pMax
       //
@@ -1641,13 +1641,13 @@ namespace IxdeDex
       this.txtIk3pMax.Multiplier = 1.0D;
       this.txtIk3pMax.Name = "txtIk3pMax";
       this.txtIk3pMax.ReadOnly = true;
-      this.txtIk3pMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtIk3pMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtIk3pMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtIk3pMax.Size = new System.Drawing.Size(65, 20);
       this.txtIk3pMax.StringValue = "";
       this.txtIk3pMax.TabIndex = 213;
       this.txtIk3pMax.Text = "0";
-      this.txtIk3pMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtIk3pMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // txtFaultCurrentMessage
       //
@@ -1671,12 +1671,12 @@ namespace IxdeDex
       this.txtFaultCurrentMessage.Multiplier = 1.0D;
       this.txtFaultCurrentMessage.Name = "txtFaultCurrentMessage";
       this.txtFaultCurrentMessage.ReadOnly = true;
-      this.txtFaultCurrentMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtFaultCurrentMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtFaultCurrentMessage.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtFaultCurrentMessage.Size = new System.Drawing.Size(234, 156);
       this.txtFaultCurrentMessage.StringValue = "";
       this.txtFaultCurrentMessage.TabIndex = 207;
-      this.txtFaultCurrentMessage.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtFaultCurrentMessage.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       //
       // grpEn61439
       //
@@ -1778,12 +1778,12 @@ namespace IxdeDex
       this.txtSpdRefDes.MinValueSet = false;
       this.txtSpdRefDes.Multiplier = 1.0D;
       this.txtSpdRefDes.Name = "txtSpdRefDes";
-      this.txtSpdRefDes.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtSpdRefDes.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtSpdRefDes.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtSpdRefDes.Size = new System.Drawing.Size(261, 20);
       this.txtSpdRefDes.StringValue = "";
       this.txtSpdRefDes.TabIndex = 205;
-      this.txtSpdRefDes.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtSpdRefDes.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       this.txtSpdRefDes.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtSpdRefDes_FebEditValidating);
       this.txtSpdRefDes.Validated += new System.EventHandler(this.txtSpdRefDes_Validated);
       //
@@ -1917,13 +1917,13 @@ namespace IxdeDex
       this.txtVoltageL2L3.Multiplier = 1.0D;
       this.txtVoltageL2L3.Name = "txtVoltageL2L3";
       this.txtVoltageL2L3.ReadOnly = true;
-      this.txtVoltageL2L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtVoltageL2L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtVoltageL2L3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtVoltageL2L3.Size = new System.Drawing.Size(65, 20);
       this.txtVoltageL2L3.StringValue = "";
       this.txtVoltageL2L3.TabIndex = 217;
       this.txtVoltageL2L3.Text = "0";
-      this.txtVoltageL2L3.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtVoltageL2L3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblVoltageL2L3
       //
@@ -1963,13 +1963,13 @@ namespace IxdeDex
       this.txtVoltageL1L3.Multiplier = 1.0D;
       this.txtVoltageL1L3.Name = "txtVoltageL1L3";
       this.txtVoltageL1L3.ReadOnly = true;
-      this.txtVoltageL1L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtVoltageL1L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtVoltageL1L3.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtVoltageL1L3.Size = new System.Drawing.Size(65, 20);
       this.txtVoltageL1L3.StringValue = "";
       this.txtVoltageL1L3.TabIndex = 214;
       this.txtVoltageL1L3.Text = "0";
-      this.txtVoltageL1L3.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtVoltageL1L3.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblVoltageL1L3
       //
@@ -2009,13 +2009,13 @@ namespace IxdeDex
       this.txtVoltageL1L2.Multiplier = 1.0D;
       this.txtVoltageL1L2.Name = "txtVoltageL1L2";
       this.txtVoltageL1L2.ReadOnly = true;
-      this.txtVoltageL1L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtVoltageL1L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtVoltageL1L2.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtVoltageL1L2.Size = new System.Drawing.Size(65, 20);
       this.txtVoltageL1L2.StringValue = "";
       this.txtVoltageL1L2.TabIndex = 211;
       this.txtVoltageL1L2.Text = "0";
-      this.txtVoltageL1L2.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtVoltageL1L2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblVoltageL1L2
       //
@@ -2055,13 +2055,13 @@ namespace IxdeDex
       this.txtVoltageL3N.Multiplier = 1.0D;
       this.txtVoltageL3N.Name = "txtVoltageL3N";
       this.txtVoltageL3N.ReadOnly = true;
-      this.txtVoltageL3N.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtVoltageL3N.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtVoltageL3N.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtVoltageL3N.Size = new System.Drawing.Size(65, 20);
       this.txtVoltageL3N.StringValue = "";
       this.txtVoltageL3N.TabIndex = 208;
       this.txtVoltageL3N.Text = "0";
-      this.txtVoltageL3N.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtVoltageL3N.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblVoltageL3N
       //
@@ -2101,13 +2101,13 @@ namespace IxdeDex
       this.txtVoltageL2N.Multiplier = 1.0D;
       this.txtVoltageL2N.Name = "txtVoltageL2N";
       this.txtVoltageL2N.ReadOnly = true;
-      this.txtVoltageL2N.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtVoltageL2N.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtVoltageL2N.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtVoltageL2N.Size = new System.Drawing.Size(65, 20);
       this.txtVoltageL2N.StringValue = "";
       this.txtVoltageL2N.TabIndex = 205;
       this.txtVoltageL2N.Text = "0";
-      this.txtVoltageL2N.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtVoltageL2N.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblVoltageL2N
       //
@@ -2147,13 +2147,13 @@ namespace IxdeDex
       this.txtVoltageL1N.Multiplier = 1.0D;
       this.txtVoltageL1N.Name = "txtVoltageL1N";
       this.txtVoltageL1N.ReadOnly = true;
-      this.txtVoltageL1N.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtVoltageL1N.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtVoltageL1N.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtVoltageL1N.Size = new System.Drawing.Size(65, 20);
       this.txtVoltageL1N.StringValue = "";
       this.txtVoltageL1N.TabIndex = 202;
       this.txtVoltageL1N.Text = "0";
-      this.txtVoltageL1N.ValueType = FebGui.WinForms.FebEditValueType.DoubleEditValueType;
+      this.txtVoltageL1N.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       //
       // lblVoltageL1N
       //
@@ -2205,12 +2205,12 @@ namespace IxdeDex
       this.txtDesignBasis.Multiplier = 1.0D;
       this.txtDesignBasis.Name = "txtDesignBasis";
       this.txtDesignBasis.ReadOnly = true;
-      this.txtDesignBasis.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColourNormal;
+      this.txtDesignBasis.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtDesignBasis.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
       this.txtDesignBasis.Size = new System.Drawing.Size(154, 20);
       this.txtDesignBasis.StringValue = "";
       this.txtDesignBasis.TabIndex = 213;
-      this.txtDesignBasis.ValueType = FebGui.WinForms.FebEditValueType.StringEditValueType;
+      this.txtDesignBasis.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       //
       // DistributorDataFrm
       //

@@ -113,13 +113,13 @@ namespace IxdeDex
 
             this.txtDiversityFactor.Multiplier = 1;
             this.txtDiversityFactor.Name = "txtDiversityFactor";
-            this.txtDiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.READONLYCOLORSTANDARD;
+            this.txtDiversityFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDiversityFactor.ScrollBars = ScrollBars.Horizontal;
             this.txtDiversityFactor.Size = new Size(68, 20);
             this.txtDiversityFactor.StringValue = "";
             this.txtDiversityFactor.TabIndex = 1;
             this.txtDiversityFactor.Text = "0";
-            this.txtDiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.DOUBLE;
+            this.txtDiversityFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtModFactor
             // 
@@ -142,13 +142,13 @@ namespace IxdeDex
 
             this.txtModFactor.Multiplier = 1;
             this.txtModFactor.Name = "txtModFactor";
-            this.txtModFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.READONLYCOLORSTANDARD;
+            this.txtModFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtModFactor.ScrollBars = ScrollBars.Horizontal;
             this.txtModFactor.Size = new Size(68, 20);
             this.txtModFactor.StringValue = "";
             this.txtModFactor.TabIndex = 3;
             this.txtModFactor.Text = "0";
-            this.txtModFactor.ValueType = FebGui.WinForms.FebEditValueType.DOUBLE;
+            this.txtModFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblModfactor
             // 

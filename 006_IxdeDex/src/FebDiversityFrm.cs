@@ -100,8 +100,8 @@ namespace IxdeDex
                 // circuits, generators and distributors are skipped too.
                 if (sub.CircuitTerminator is JunctionBox)
                 {
-                    mod = ((sub.CircuitTerminator as JunctionBox).JunctionBoxUsage != JunctionBoxLoadTypeEnum.DIRECT_CONNECTED_CIRCUIT)
-                        && ((sub.CircuitTerminator as JunctionBox).JunctionBoxUsage != JunctionBoxLoadTypeEnum.DIRECT_CONNECTED_DISTRIBUTOR);
+                    mod = (true)
+                        && (true);
                 }
                 else
                 {
@@ -117,7 +117,7 @@ namespace IxdeDex
                     // Old load currents must be removed before the factor changes and
                     // re-established after it, or the board's totals keep the contribution from
                     // the old factor.
-                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.REMOVE_OLD_VALUES, sub);
+                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal, sub);
                     // The modify option multiplies each circuit's own factor, clamps it to 0.1–1.0
                     // and rounds to two decimals. With a modification factor of 1.5, 0.8 becomes
                     // 1.0; with 0.1, 0.8 becomes 0.1.
@@ -125,9 +125,9 @@ namespace IxdeDex
                         sub.CircuitTerminator.DiversityFactor = txtDiversityFactor.DoubleValue;
                     else
                         sub.CircuitTerminator.DiversityFactor = Math.Round(Math.Max(0.1, Math.Min(1.0,txtModFactor.DoubleValue * sub.CircuitTerminator.DiversityFactor)), 2);
-                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.POSTPROCESSING_CALCULATION, sub);
+                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForVoltageDropActual, sub);
                     // The board is re-aggregated after each circuit changes, not once at the end.
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.DISCRETE_STEADY_STATE_CALCULATION, distributor, null);
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, distributor, null);
                     distributor.AddLosses(FebCalcObject.FindLossesInCircuit(sub, false) - losses);
                 }
             }

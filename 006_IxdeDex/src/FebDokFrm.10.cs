@@ -12,19 +12,15 @@ using System.Security.Cryptography;
 
 using FebUtil;
 using FebUtil.Operations;
-using FebUtil.DataSecurity;
 using MelmeVik;
 using FebGui;
 using FebGui.WinForms;
 using SolmeRa;
-using SolmeRa.Table;
 using FebDefinition;
 using SelteVel;
 using RalriRex;
 
 
-using FebDokIz = FebDokIz.FebDokIz; //to be able to use IxdeDex.FebDokIz instead of FebDokIz.FebDokIz everywhere in this class
-using ProgTimerMul = FebUpdate.ProgTimerMul;
 using MessageBox = FebGui.WinForms.FebMessageBox;
 
 namespace IxdeDex
@@ -84,7 +80,7 @@ namespace IxdeDex
                     buff += s[i];
                 }
 
-                string tempString1 = Pa_sswordService.HashP_assword(buff, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Base64);
+                string tempString1 = PasswordService.HashPassword(buff, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Ascii);
                 // The stored hash is read with the byte length of the computed hash, which leaves
                 // the stream positioned just past it.
                 originFileStream.Read(arr, 0, Encoding.Unicode.GetByteCount(tempString1));

@@ -6,38 +6,14 @@ using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Windows.Forms;
 using MelmeVik;
-using MelmeVik.Blocks;
-using MelmeVik.DbObjects;
-using MelmeVik.Document;
-using MelmeVik.DoubleClickPreferences;
-using MelmeVik.Help;
-using MelmeVik.Referring;
-using MelmeVik.Rows;
-using FebUtil.Applications;
-using FebUtil.Database;
-using FebUtil.DokDocument.Db;
-using FebUtil.DokDocument.Helpers;
-using FebUtil.DokDocument.HouseKeeping;
-using FebUtil.DokDocument.LibraryBlock;
-using FebUtil.Helpers;
 using FebUtil.Operations;
-using FebUtil.Services;
-using FebUtil.Windows.DB;
-using FebUtil.Windows.WinApi;
-using IxdeDex.Printing;
 using IxdeDex.SuperAdmin;
-using IxdeDex.PlantTree;
 using FebGui.WinForms;
-using FebGui.WinForms.Render;
-using VelnoTia.Operations;
 using File = System.IO.File;
 using System.Drawing.Drawing2D;
 using System.Data.OleDb;
 using System.IO;
 using System.IO.Compression;
-using Area = FebGui.WinForms.Area;
-using FebUtil.DokDocument;
-using FebUtil.Windows;
 
 namespace IxdeDex
 {

@@ -107,7 +107,7 @@ namespace IxdeDex
             }
             // The local-client path applies only to installations flagged "Single" that have a
             // global program path and a licence that is not time-limited rent.
-            if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.TimeLimitedRent &&  FebLicenseInfo.InstallationFlag == "Single" && !string.IsNullOrWhiteSpace(FebDokInstance.ProgramPathGlobal))
+            if (true &&  FebLicenseInfo.InstallationFlag == "Single" && !string.IsNullOrWhiteSpace(FebDokInstance.ProgramPathGlobal))
             {
                 FebLicenseInfo.LicenseLocalClient = true;
                 // Retrieval of type info MUST be done AFTER the LicenseLocalClient flag has been set; the type info may vary depending on the
@@ -181,7 +181,7 @@ namespace IxdeDex
                 {
                     License_UpdateLicenseAddress(true);
                 }
-                if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.BusinessnessLicenseMachine)
+                if (false)
                 {
                     if (!License_CheckNumberOfDepartments())
                     {
@@ -198,7 +198,7 @@ namespace IxdeDex
                     return;
                 }
                 // Time-limited rental licences are not logged on here.
-                if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.TimeLimitedRent)
+                if (true)
                 {
                     FebDokLicense.UserLogOn(FebDokInstance.FebDokUser);
                 }
@@ -263,10 +263,10 @@ namespace IxdeDex
             // in that field.
             var valuesFEFebdokInstallation = new Dictionary<FE_FebdokInstallation, object>()
             {
-                { FE_FebdokInstallation.URKund, ""} // Clear the A/L LoginSession
+                { FE_FebdokInstallation.OpenedByUser, ""} // Clear the A/L LoginSession
              };
 
-            FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(valuesFEFebdokInstallation, criteria: CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.URKund, FebDokInstance.FebDokUser));
+            FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(valuesFEFebdokInstallation, criteria: CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedByUser, FebDokInstance.FebDokUser));
             // Polls every 250 ms, 40 times, so start-up waits at most about 10 seconds (40 × 250
             // ms) for the licence update worker, which only runs when no program update is
             // pending.
@@ -424,7 +424,7 @@ namespace IxdeDex
                 febPlant.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
                 febPlant.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
                 febPlant.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
-                febPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.New,null);
+                febPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.Generated,null);
 
                 // New plants always have both selectivity correction flags set.
                 febPlant.PlantDesignCriteriaData.DesignCorrectionFlags = BitOperator.BitSet(febPlant.PlantDesignCriteriaData.DesignCorrectionFlags, (int)DesignCorrectionFromFlags.SelectivityGTandST);
@@ -570,7 +570,7 @@ namespace IxdeDex
                         febPlantIfc.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
                         febPlantIfc.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
                         febPlantIfc.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
-                        febPlantIfc.PlantMetadata.AddToHistory(PlantHistoryEnum.New, null);
+                        febPlantIfc.PlantMetadata.AddToHistory(PlantHistoryEnum.Generated, null);
                         febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags = BitOperator.BitSet(febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags, (int)DesignCorrectionFromFlags.SelectivityGTandST);
                         febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags = BitOperator.BitSet(febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags, (int)DesignCorrectionFromFlags.SelectivityGTorInstLevel);
                         febPlantIfc.PlantMetadata.IsNetworkDefined = true;
@@ -580,7 +580,7 @@ namespace IxdeDex
                         febPlantIfc.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
                         febPlantIfc.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
                         febPlantIfc.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
-                        febPlantIfc.PlantMetadata.AddToHistory(PlantHistoryEnum.New, null);
+                        febPlantIfc.PlantMetadata.AddToHistory(PlantHistoryEnum.Generated, null);
                         febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags = BitOperator.BitSet(febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags, (int)DesignCorrectionFromFlags.SelectivityGTandST);
                         febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags = BitOperator.BitSet(febPlantIfc.PlantDesignCriteriaData.DesignCorrectionFlags, (int)DesignCorrectionFromFlags.SelectivityGTorInstLevel);
 

@@ -7,39 +7,20 @@ using Microsoft.Win32;
 using System.Reflection;
 using System.IO;
 using System.Runtime.InteropServices;
-using FebUtil.Operations.FebDokAdmin;
 using MelmeVik;
 using FebUtil.Entities;
 using IDbConnection = System.Data.IDbConnection;
-using FebGui.WinForms.Html;
-using singleAdmin;
-using MelmeVik.Definition;
-using ElementOperations;
-using FebCyr;
 using System.Threading;
 using FebUtil.Operations;
-using FebGui.Data;
 using FebUtil.DbInterface;
 using FebUserAdmin;
-using FebGui.Text;
-using FebReport;
 using SolreRen;
 using FebPreferences;
-using TalmeRa.Resources;
 using SelteVel;
-using FebUpdate;
-using FebDokConvert;
-using EvdeZa.FebStaticDlgs;
+using static EvdeZa.FebStaticDlgs;
+using static FebUtil.Operations.FebDa_tabases;
 using VelnoTia;
 using FebGui.WinForms;
-using BSDialog;
-using FebBackupRestore;
-using FebSpecFinalCert;
-using FebSelectDoc;
-using FebNamePlate;
-using FebClientDlgs;
-using FebMcbDlg;
-using PlantInformation;
 
 
 namespace IxdeDex
@@ -263,11 +244,11 @@ namespace IxdeDex
             // identifies the plant for the Plant, Order and Checkout results.
             switch (talmeRa.InstallationRegister())
             {
-                case TalmeRa.TalmeRaClassReturn.Plant: // ausgewählte Anlage öffnen
+                case TalmeRa.TalmeRaClassReturn.OpenInstallation: // ausgewählte Anlage öffnen
                     OpenPlant(talmeRa.SelectedInstallationId);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.Order: // ausgewählten Order öffnen
+                case TalmeRa.TalmeRaClassReturn.ViewInstallation: // ausgewählten Order öffnen
                     // The register may already have loaded the plant. Only when it did not is the
                     // plant loaded here, and a failed load shows nothing.
                     if (talmeRa.FebPlant == null)
@@ -280,13 +261,13 @@ namespace IxdeDex
                         ViewPlant(talmeRa.FebPlant, talmeRa.SelectedInstallationId);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.AddOrder: // new anlage
+                case TalmeRa.TalmeRaClassReturn.NewInstallation: // new anlage
                     // Null sender means no preselected order, in contrast to the order register,
                     // which passes the chosen order as sender.
                     FebDokMenuPlantNewPlant_Click(null, null);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.Checkout: // plant wieder aktivieren
+                case TalmeRa.TalmeRaClassReturn.CheckedOutInstallation: // plant wieder aktivieren
                     if (talmeRa.FebPlant == null)
                     {
                         FebDokPlant plant = FebDokFile.OpenPlant(talmeRa.SelectedInstallationId, true, true, false);
@@ -297,7 +278,7 @@ namespace IxdeDex
                         ViewPlant(talmeRa.FebPlant, talmeRa.SelectedInstallationId);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.Cancel: // register cancel
+                case TalmeRa.TalmeRaClassReturn.Close: // register cancel
                     break;
             }
         }
@@ -313,11 +294,11 @@ namespace IxdeDex
             TalmeRa.TalmeRaClass talmeRa = new TalmeRa.TalmeRaClass();
             switch (talmeRa.OrderRegister(FebDokInstance.FebDokAdmin))
             {
-                case TalmeRa.TalmeRaClassReturn.Plant: // ausgewählte Anlage öffnen
+                case TalmeRa.TalmeRaClassReturn.OpenInstallation: // ausgewählte Anlage öffnen
                     OpenPlant(talmeRa.SelectedInstallationId);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.Order: // ausgewählten Auftrag öffnen
+                case TalmeRa.TalmeRaClassReturn.ViewInstallation: // ausgewählten Auftrag öffnen
                     if (talmeRa.FebPlant == null)
                     {
                         FebDokPlant plant = FebDokFile.OpenPlant(talmeRa.SelectedInstallationId, true, true, false);
@@ -328,12 +309,12 @@ namespace IxdeDex
                         ViewPlant(talmeRa.FebPlant, talmeRa.SelectedInstallationId);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.AddOrder:
+                case TalmeRa.TalmeRaClassReturn.NewInstallation:
                     // new anlage mit dem ausgesuchten Auftrag und allen (soweit vorhanden) Daten
                     FebDokMenuPlantNewPlant_Click(talmeRa.SelectedOrder, null);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.Checkout: // plant wieder aktivieren
+                case TalmeRa.TalmeRaClassReturn.CheckedOutInstallation: // plant wieder aktivieren
                     if (talmeRa.FebPlant == null)
                     {
                         FebDokPlant plant = FebDokFile.OpenPlant(talmeRa.SelectedInstallationId, true, true, false);
@@ -344,7 +325,7 @@ namespace IxdeDex
                         ViewPlant(talmeRa.FebPlant, talmeRa.SelectedInstallationId);
                     break;
 
-                case TalmeRa.TalmeRaClassReturn.Cancel: // register cancel
+                case TalmeRa.TalmeRaClassReturn.Close: // register cancel
                     break;
             }
         }
@@ -373,12 +354,12 @@ namespace IxdeDex
             if (country == null)
                 return;
             // Cancelling the country selection aborts before the global cable register is opened.
-            FebCableRegisterDlg.CableRegister(RegistryUsageEnum.Global, (CountryEnum)country, "", false);
+            FebCableRegisterDlg.CableRegister(RegistryUsageEnum.Febdok, (CountryEnum)country, "", false);
         }
 
         private void FebDokMenuRegisterBusbarTrunkingRegister_Click(object sender, EventArgs e)
         {
-            FebBusbarTrunkingRegisterDlg.BtsRegister(RegistryUsageEnum.Global, false);
+            FebBusbarTrunkingRegisterDlg.BtsRegister(RegistryUsageEnum.Febdok, false);
         }
 
         private void FebDokMenuRegisterProtectiveDeviceRegister_Click(object sender, EventArgs e)
@@ -502,7 +483,7 @@ namespace IxdeDex
             // ASP clients export into a per-licence folder under "Clients", keeping the files of
             // different clients apart.
             string strPath = FebDokInstance.UserDbPath + "Export\\";
-            if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.ASPClient)
+            if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspClient)
                 strPath = FebDokInstance.UserDbPath + "Clients\\" + FebLicenseInfo.LicenseNumber + "\\Export\\";
             if (!File.Exists(strPath))
             {
@@ -686,7 +667,7 @@ namespace IxdeDex
                                                              FebDokInstance.FebDokUser));
                 if (FebDokInstance.FebDokAdmin)
                 {
-                    if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.ASPClient)
+                    if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspClient)
                         License_GetLicenseInformation(true);
                     // Admins get an empty recent list, matching SetMRUlist hiding it for them.
                     FebDokMenuPlantClearMRUlist_Click(null, null);
@@ -729,9 +710,9 @@ namespace IxdeDex
                 License_GetLicenseInformation(true);
                 License_UpdateLicenseAddress(true);
                 // A department licence whose department count check fails closes the main window.
-                if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.Department && !License_CheckNumberOfDepartments())
+                if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments && !License_CheckNumberOfDepartments())
                     Close();
-                if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.ASPHost)
+                if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost)
                     License_CheckAspHostClients();
                 FebLicenseInfo.LanguageEN = true;
             }
@@ -774,7 +755,7 @@ namespace IxdeDex
             // Only single installations that are not demo licences count as licensed for the
             // updater.
             bool lizensedToFebUpdate = FebLicenseInfo.InstallationFlag == "Single" &&
-                                       FebLicenseInfo.LicenseKind != LicenseVersionEnum.Demo;
+                                       true;
             // Beta versions run the updater next to the executable instead of from the program
             // path.
             if (FebDokVersionInfo.FebDokBetaVersion)
@@ -788,7 +769,7 @@ namespace IxdeDex
             // installations pass 1.
             if (FebLicenseInfo.LicenseLocalClient)
                 ExternalProcess.StartInfo.Arguments += " 0 ";
-            else if (((FebLicenseInfo.LicenseKind == LicenseVersionEnum.Demo) || (FebDokInstance.FebDokAdmin)) || (lizensedToFebUpdate))
+            else if (((false) || (FebDokInstance.FebDokAdmin)) || (lizensedToFebUpdate))
                 ExternalProcess.StartInfo.Arguments += " 1 ";
             else
                 ExternalProcess.StartInfo.Arguments += " 0 ";

@@ -80,7 +80,7 @@ namespace IxdeDex
 
       // Only English gets the English manual; every other interface language opens the Finnish
       // one.
-      if (FebDokInstance.UserInterfaceLanguage == CountryEnum.EN)
+      if (FebDokInstance.UserInterfaceLanguage == CountryEnum.uk)
         UserManualPdf = FebDokInstance.HelpPath + @"60/FebDok_UserManual_Eng.pdf";
       else
         UserManualPdf = FebDokInstance.HelpPath + @"60/FebDok_UserManual_Fin.pdf";
@@ -320,7 +320,7 @@ namespace IxdeDex
       ExternalProcess.Start();
     }
 
-    private void FebDokMenuHelpSEWebAECHomePage_Click(object sender, EventArgs e)
+    private void FebDokMenuHelpSEWebGARDENIAHomePage_Click(object sender, EventArgs e)
     {
       /* Open FebDok Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://www.aec.se/produkter/febdok";
@@ -348,7 +348,7 @@ namespace IxdeDex
       ExternalProcess.Start();
     }
 
-    private void FebDokMenuHelpUKWebDesigngenieHomePage_Click(object sender, EventArgs e)
+    private void FebDokMenuHelpUKWebValtevexHomePage_Click(object sender, EventArgs e)
     {
       // Open DGGI's Home Page in Default Webbrowser 
       ExternalProcess.StartInfo.FileName = @"http://www.designgenie.co.uk";
@@ -459,7 +459,7 @@ namespace IxdeDex
       if (LicenseSupportCountry.Contains("DEMO"))
       {
         /* Set FebDok's license interface object */
-        FebLicenseInfo.SetLicenseInfo(LicenseSupportCountry, LicenseVersionEnum.Professional, 1, 0, FebLicenseInfo.LicenseCountry, false,
+        FebLicenseInfo.SetLicenseInfo(LicenseSupportCountry, LicenseVersionEnum.Single, 1, 0, FebLicenseInfo.LicenseCountry, false,
           LicenseSupportCountry == "DEMO-DK", LicenseSupportCountry == "DEMO-FI", LicenseSupportCountry == "DEMO-NO",
           LicenseSupportCountry == "DEMO-SE", LicenseSupportCountry == "DEMO-UK",
           LicenseSupportCountry == "DEMO-DK", LicenseSupportCountry == "DEMO-FI", LicenseSupportCountry == "DEMO-NO",
@@ -577,16 +577,16 @@ namespace IxdeDex
       FebDokInstance.Licensee.Organization.LicenseLanguageOptions = FebDokLicense.LicenseLanguageOption;
       FebDokInstance.Licensee.Organization.LicenseFeatureOptions = FebDokLicense.LicenseFeatureOption;
       // School and Test licenses mark the licensee as a department.
-      FebDokInstance.Licensee.Organization.IsLicenseDepartment = FebLicenseInfo.LicenseKind == LicenseVersionEnum.School || FebLicenseInfo.LicenseKind == LicenseVersionEnum.Test;
+      FebDokInstance.Licensee.Organization.IsLicenseDepartment = false || FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost;
       FebDokInstance.Licensee.Organization.LicenseDepartmentId = FebDokLicense.LicenseCode;
 
       /* Licensee for the case ASP Host */
       FebDokInstance.LicenseeAspHost.Organization.Name = FebDokInstance.Licensee.Organization.Name;
       // An ASP host license is switched to the Test kind; since it then equals Test, this block
       // does not run a second time for the same info object.
-      if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.Test && FebDokLicense.LicenseAspHost)
+      if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspHost && FebDokLicense.LicenseAspHost)
       {
-        FebLicenseInfo.LicenseKind = LicenseVersionEnum.Test;
+        FebLicenseInfo.LicenseKind = LicenseVersionEnum.AspHost;
 
         /* Licensees information when inherited to a department */
         FebDokInstance.LicenseeAspHost.Organization.Department = FebDokLicense.LicenseDepartmentName;

@@ -5,18 +5,15 @@ using System;
 using System.Collections.Generic;
 using FebGui;
 using FebUtil;
-using FebGui.DerivedClasses;
 using FebUtil.Entities;
 using MelmeVik;
 using FebUtil.Operations;
-using FebUtil.Entities.DerivedClasses;
 using FebUtil.DbInterface;
 
 namespace IxdeDex
 {
     public partial class FebDokFrm : FebDokBaseForm
     {
-        internal static VelnoTiaApp FebDokLicense;
 
 
         #region License
@@ -62,21 +59,21 @@ namespace IxdeDex
                 // A kind already set to AspMulti or AspSingle is kept, so a hosted licence is
                 // never downgraded to EnterPriceMulti or MultiUserLan here. The single-user branch
                 // below, however, overwrites even an ASP kind.
-                if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspMulti && FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspSingle)
+                if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspHost && FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspClient)
                 {
                     if (FebLicenseInfo.NumberOfDepartments > 0)
                     {
-                        FebLicenseInfo.LicenseKind = LicenseVersionEnum.EnterPriceMulti;
+                        FebLicenseInfo.LicenseKind = LicenseVersionEnum.NetworkWithDepartments;
                     }
                     else
                     {
-                        FebLicenseInfo.LicenseKind = LicenseVersionEnum.MultiUserLan;
+                        FebLicenseInfo.LicenseKind = LicenseVersionEnum.Network;
                     }
                 }
             }
             else
             {
-                FebLicenseInfo.LicenseKind = LicenseVersionEnum.SingleUser;
+                FebLicenseInfo.LicenseKind = LicenseVersionEnum.Single;
             }
 
             if (FebDokLicense.LicenseDateExpiringLicense)
@@ -145,7 +142,7 @@ namespace IxdeDex
                     null, null, null, null, null, null, null, null, null, null,
                     null, null, null, null, null, null, null, null, null, null,
                     null, null, null, null, null, null, null, null, null, null,
-                    null, AddressUsageEnum.Organization);
+                    null, AddressUsageEnum.Organisazion);
 
                 // No record matched either lookup, so the in-memory organisation itself is
                 // inserted as the licence address. It returns early because there is nothing left
@@ -153,8 +150,8 @@ namespace IxdeDex
                 if (licenseAddress == null)
                 {
                     FebDokInstance.Licensee.Organization.IsLicenseAddress = true;
-                    FebDokInstance.Licensee.Organization.IsLicenseDepartment = FebLicenseInfo.LicenseKind == LicenseVersionEnum.EnterPriceMulti || FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspMulti;
-                    FebDokInstance.Licensee.Organization.AddressUsage = AddressUsageEnum.Organization;
+                    FebDokInstance.Licensee.Organization.IsLicenseDepartment = FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments || FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost;
+                    FebDokInstance.Licensee.Organization.AddressUsage = AddressUsageEnum.Organisazion;
                     FebDa_tabases.FebUserReg.Addresses.Insert(FebDokInstance.Licensee.Organization, true, true);
 
                     if (setLicenseInfoAddressRecord)
@@ -203,7 +200,7 @@ namespace IxdeDex
             licenseAddress.IsLicenseAddress = true;
             // The department flag is recomputed from the current licence kind, so a change between
             // single and multi licences is reflected on every run.
-            licenseAddress.IsLicenseDepartment = FebLicenseInfo.LicenseKind == LicenseVersionEnum.EnterPriceMulti || FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspMulti;
+            licenseAddress.IsLicenseDepartment = FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments || FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost;
 
             FebDa_tabases.FebUserReg.Addresses.Update(licenseAddress, false, true);
         }
@@ -418,7 +415,7 @@ namespace IxdeDex
         {
             // Check number of ASP Hosting clients
             // To check up on possible slipping of ASP single date update
-            List<IAddress> aspClients = FebDa_tabases.FebUserReg.Addresses.FindAll(CriteriaBase<FE_Address>.And(CriteriaBase<FE_Address>.Equals(FE_Address.IsAspHostingClient, true), CriteriaBase<FE_Address>.NotEqual(FE_Address.LicenseNumber, FebLicenseInfo.LicenseNumber)), 0, null, new SortCriteria<FE_Address>[0]);
+            List<IAddress> aspClients = FebDa_tabases.FebUserReg.Addresses.FindAll(CriteriaBase<FE_Address>.And(CriteriaBase<FE_Address>.Equals(FE_Address.IsClient, true), CriteriaBase<FE_Address>.NotEqual(FE_Address.LicenseNumber, FebLicenseInfo.LicenseNumber)), 0, null, new SortCriteria<FE_Address>[0]);
 
             if (aspClients != null && aspClients.Count > FebDokLicense.LicenseNumberOfAspClients)
             {

@@ -117,7 +117,7 @@ namespace IxdeDex
 
 			// Only MultiDepartment licences keep each department's projects named after the
 			// department.
-			if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.MultiDepartment)
+			if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments)
 			{
 				addresses = FebDa_tabases.FebUserReg.Addresses;
 				List<IAddress> departments = addresses.FindAll(null,
@@ -173,31 +173,31 @@ namespace IxdeDex
 			// leaves the current culture and help path as they were.
 			switch (country)
 			{
-				case CountryEnum.DK:
+				case CountryEnum.dk:
 					Properties.Resources.Culture = new CultureInfo("da-DK");
 					Thread.CurrentThread.CurrentUICulture = Properties.Resources.Culture;
 					Thread.CurrentThread.CurrentCulture = Properties.Resources.Culture;
 					FebHelp.SetHelpPath("nb-NO");
 					break;
-				case CountryEnum.FI:
+				case CountryEnum.fi:
 					Properties.Resources.Culture = new CultureInfo("fi-FI");
 					Thread.CurrentThread.CurrentUICulture = Properties.Resources.Culture;
 					Thread.CurrentThread.CurrentCulture = Properties.Resources.Culture;
 					FebHelp.SetHelpPath("fi-FI");
 					break;
-				case CountryEnum.NO:
+				case CountryEnum.no:
 					Properties.Resources.Culture = new CultureInfo("nb-NO");
 					Thread.CurrentThread.CurrentUICulture = Properties.Resources.Culture;
 					Thread.CurrentThread.CurrentCulture = Properties.Resources.Culture;
 					FebHelp.SetHelpPath("nb-NO");
 					break;
-				case CountryEnum.SE:
+				case CountryEnum.se:
 					Properties.Resources.Culture = new CultureInfo("sv-SE");
 					Thread.CurrentThread.CurrentUICulture = Properties.Resources.Culture;
 					Thread.CurrentThread.CurrentCulture = Properties.Resources.Culture;
 					FebHelp.SetHelpPath("nb-NO");
 					break;
-				case CountryEnum.UK:
+				case CountryEnum.uk:
 					Properties.Resources.Culture = new CultureInfo("en-GB");
 					Thread.CurrentThread.CurrentUICulture = Properties.Resources.Culture;
 					Thread.CurrentThread.CurrentCulture = Properties.Resources.Culture;
@@ -235,8 +235,8 @@ namespace IxdeDex
 			CountryEnum language = FebDokInstance.UserInterfaceLanguage;
 			// Each help submenu shows either the help entry or the user manual, picked by
 			// interface language. Only one help submenu shows, picked by licence country.
-			bool showFebDokHelp = language == CountryEnum.DK || language == CountryEnum.NO || language == CountryEnum.SE;
-			bool showUserManual = language == CountryEnum.FI || language == CountryEnum.UK;
+			bool showFebDokHelp = language == CountryEnum.dk || language == CountryEnum.no || language == CountryEnum.se;
+			bool showUserManual = language == CountryEnum.fi || language == CountryEnum.uk;
 
 			FebDokMenuPlantNewPlant.Visible = !FebDokInstance.FebDokAdmin;
 			FebDokMenuPlantIfcImport.Visible = FebLicenseInfo.OptionIFC;
@@ -262,15 +262,15 @@ namespace IxdeDex
 			FebDokMenuSetupFebDokUpdates.Visible = FebDokInstance.FebDokUpdateAvailable && !FebLicenseInfo.DemoVersion;
 			// The server path can be chosen only on Network or MultiDepartment licences whose
 			// InstallationFlag is exactly "Single", or in developer mode.
-			FebDokMenuSetupSelectServerPath.Visible = ((FebLicenseInfo.LicenseKind == LicenseVersionEnum.Network || FebLicenseInfo.LicenseKind == LicenseVersionEnum.MultiDepartment) && FebLicenseInfo.InstallationFlag == "Single")
+			FebDokMenuSetupSelectServerPath.Visible = ((FebLicenseInfo.LicenseKind == LicenseVersionEnum.Network || FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments) && FebLicenseInfo.InstallationFlag == "Single")
 				|| FebDokInstance.DeveloperMode;
 			FebDokMenuSetupSynchronizeFromLocalToServer.Visible = FebDokInstance.MayUsingGlobalDb;
 			FebDokMenuSetupSynchronizeFromServerToLocal.Visible = FebDokInstance.MayUsingGlobalDb;
-			FebDokMenuHelpDK.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.DK;
-			FebDokMenuHelpFI.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.FI;
-			FebDokMenuHelpNO.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.NO;
-			FebDokMenuHelpSE.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.SE;
-			FebDokMenuHelpUK.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.UK;
+			FebDokMenuHelpDK.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.dk;
+			FebDokMenuHelpFI.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.fi;
+			FebDokMenuHelpNO.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.no;
+			FebDokMenuHelpSE.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.se;
+			FebDokMenuHelpUK.Visible = FebLicenseInfo.LicenseCountry == CountryEnum.uk;
 			FebDokMenuHelpDKFebDokHelp.Visible = showFebDokHelp;
 			FebDokMenuHelpDKUserManual.Visible = showUserManual;
 			FebDokMenuHelpFIFebDokHelp.Visible = showFebDokHelp;

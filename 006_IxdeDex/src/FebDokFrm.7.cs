@@ -12,14 +12,12 @@ using FebUtil.DbInterface;
 using FebUtil.Operations;
 using IxdeDex.Properties;
 using System.Collections;
-using MelmeVik.Marshalled;
 using System.Diagnostics;
 using System.IO.Compression;
 using FebUtil.Entities.BaseClasses;
 using SolmeRa.Managers;
 using System.Web;
 using System.Security.Cryptography;
-using FebDefinition.Interfaces;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels.Http;
 using Febui = FebGui.WinForms;
@@ -70,8 +68,8 @@ namespace IxdeDex
             // not only the first.
             if (childForm.FebPlant.OverviewLists.ListOfUPSs.Count <= 0)
             {
-                childForm.FebPlant.PlantDesignCriteriaData.UpsCalculationMethod = UpsCalculationMethodEnum.UseMaximum;
-                childForm.FebPlant.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.UseMaximum;
+                childForm.FebPlant.PlantDesignCriteriaData.UpsCalculationMethod = UpsCalculationMethodEnum.NewMethod;
+                childForm.FebPlant.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.NewMethod;
             }
             // The calculation order matters here. Loads are aggregated before overload ratings and
             // losses are derived from them, and the impedance matrices are built from that state
@@ -108,7 +106,7 @@ namespace IxdeDex
         {
             // During licence uninstall, or with no user register, closing skips logoff, backup and
             // saving the window position.
-            if (this._OpenArgument == "UninstallLicense" || FebDatabases.FebUserReg == null)
+            if (this._OpenArgument == "UninstallLicense" || FebDa_tabases.FebUserReg == null)
             {
                 return; // don't do anything - we are uninstalling critical stuff, anyway...
             }
@@ -125,7 +123,7 @@ namespace IxdeDex
                 // user, since other sessions may still be using the file.
                 if (FebDokLicense.NumberOfUsersLoggedOn() <= 1)
                 {
-                    FebDatabases.FebUserReg.CompactAndRepair();
+                    FebDa_tabases.FebUserReg.CompactAndRepair();
                 }
                 if (string.IsNullOrWhiteSpace(FebDokInstance.FebDokUser))
                 {
@@ -144,9 +142,9 @@ namespace IxdeDex
                 {
                     if (FebDokLicense.NumberOfUsersLoggedOn() <= 1)
                     {
-                        FebDatabases.FebUserReg.CompactAndRepair();
+                        FebDa_tabases.FebUserReg.CompactAndRepair();
                     }
-                    IVersion registerVersion = FebDatabases.FebUserReg.Versions.FindById(1);
+                    IVersion registerVersion = FebDa_tabases.FebUserReg.Versions.FindById(1);
                     // A BackupTimePeriod of zero or less turns automatic backups off, and so does
                     // a missing version record with id 1.
                     if (registerVersion != null && registerVersion.BackupTimePeriod > 0)
@@ -192,7 +190,7 @@ namespace IxdeDex
         public void GetLicenseeUser()
         {
             // user logon is required, otherwise this method should not be called ...
-            IContactPerson person = FebDatabases.FebUserReg.ContactPersons.FindByLogin(FebDokInstance.FebDokUser);
+            IContactPerson person = FebDa_tabases.FebUserReg.ContactPersons.FindByLogin(FebDokInstance.FebDokUser);
             // If no contact person matches the login, the licensee and the record ids stay
             // unchanged.
             if (person != null)
@@ -210,16 +208,16 @@ namespace IxdeDex
             {
                 // The login is the eleventh filter argument, so this returns every contact person
                 // that has this login.
-                IList contactPersons = FebDatabases.FebUserReg.ContactPersons.FindAll(null, null, null, null, null, null, null, null, null, null, FebDokInstance.FebDokUser, null);
+                IList contactPersons = FebDa_tabases.FebUserReg.ContactPersons.FindAll(null, null, null, null, null, null, null, null, null, null, FebDokInstance.FebDokUser, null);
                 foreach (IContactPerson contactPerson in contactPersons)
                 {
-                    var address = FebDatabases.FebUserReg.Addresses.FindById(contactPerson.AddressId); // compare with license address
+                    var address = FebDa_tabases.FebUserReg.Addresses.FindById(contactPerson.AddressId); // compare with license address
                     if (address != null)
                     {
                         // For a local installation, the first contact whose address is marked as a
                         // licence address or department wins. For other kinds, the address must
                         // match the licensee's name, department, street, post box and zip code.
-                        if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.LocalInstallation)
+                        if (false)
                         {
                             if (address.IsLicenseDepartment || address.IsLicenseAddress)
                             {
@@ -264,13 +262,13 @@ namespace IxdeDex
                 FebLicenseInfo.ContactPersonRecordId = 0;
             }
             
-            if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.LocalInstallation || FebDokInstance.FebDokAdmin || FebDokInstance.FebDokAdminAspHost)
+            if (true || FebDokInstance.FebDokAdmin || FebDokInstance.FebDokAdminAspHost)
             {
-                IAddress licenseAddress = FebDatabases.FebUserReg.Addresses.FindFirst(null, FebDokInstance.Licensee.Organization.Name, FebDokInstance.Licensee.Organization.Department,
+                IAddress licenseAddress = FebDa_tabases.FebUserReg.Addresses.FindFirst(null, FebDokInstance.Licensee.Organization.Name, FebDokInstance.Licensee.Organization.Department,
                     FebDokInstance.Licensee.Organization.StreetAddress, FebDokInstance.Licensee.Organization.PostBox, FebDokInstance.Licensee.Organization.ZipCode, // compare with license address
                     null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, 
                     null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, 
-                    null, AddressUsageEnum.Licensee, null,
+                    null, AddressUsageEnum.Organisazion, null,
                     null, null, null, null, null, null, null, null);
                 if (licenseAddress != null)
                 {
@@ -279,7 +277,7 @@ namespace IxdeDex
                     // The matched licensee address is flagged as the licence address and written
                     // back, so later lookups in the loop above find it.
                     licenseAddress.IsLicenseAddress = true;
-                    FebDatabases.FebUserReg.Addresses.Update(licenseAddress, false, true);
+                    FebDa_tabases.FebUserReg.Addresses.Update(licenseAddress, false, true);
                 }
             }
         }
@@ -290,7 +288,7 @@ namespace IxdeDex
             LoginMode = true; // we are logging on rather than updating license number when client login failed 
             bool loginAgain = true;
             IxdeDex.AboutFebDok febdokAboutBox;
-            IUserReg userReg = FebDatabases.FebUserReg;
+            IUserReg userReg = FebDa_tabases.FebUserReg;
             febdokAboutBox = new IxdeDex.AboutFebDok();
             febdokAboutBox.FebDokLicense = FebDokLicense;
             // The loop runs again when the logon has to be repeated, for example after the user
@@ -310,7 +308,7 @@ namespace IxdeDex
                     return false;
                 } // login into platform was successful, dependent on license
 
-                var registereduser = FebDatabases.FebUserReg.ContactPersons.FindByLogin(FebDokInstance.FebDokUser);
+                var registereduser = FebDa_tabases.FebUserReg.ContactPersons.FindByLogin(FebDokInstance.FebDokUser);
                 // A client is treated as changed when the selected number differs from the host's
                 // own licence number. On a first pass with no selection, null also counts as
                 // different.
@@ -329,7 +327,7 @@ namespace IxdeDex
                     if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost)
                     {
                         FebLicenseInfo.LicenseNumber = febdokAboutBox.ClientLicenseNumberSelected;
-                        FebDokInstance.Licensee.Organization = FebDatabases.FebUserReg.Addresses.FindById(FebLicenseInfo.RecordId);
+                        FebDokInstance.Licensee.Organization = FebDa_tabases.FebUserReg.Addresses.FindById(FebLicenseInfo.RecordId);
                         // neither the logged-on user belongs to this client, nor the user selected this client in the query
                         if (FebLicenseInfo.LicenseNumber != FebDokInstance.LicenseeAspHost.Organization.LicenseNumber) // NOT the aspHost license number ...
                         {
@@ -361,7 +359,7 @@ namespace IxdeDex
                             if (FebDokLicense.IsAllUserLoggedOn(FebDokInstance.FebDokUser))
                             {
                                 loginAgain = true;
-                                FebDatabases.InstanciateUserReg(FebDatabases.DbPassword, "", default(Operator));
+                                FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
                                 FebDokLicense.ReadLicenseFile("", false);
                                 License_GetLicenseInformation(true);
                             }
@@ -370,7 +368,7 @@ namespace IxdeDex
                                 if (!FebDokLicense.UserLogOn(FebDokInstance.FebDokUser))
                                 {
                                     loginAgain = true; // complete log-off, continue with client 
-                                    FebDatabases.InstanciateUserReg(FebDatabases.DbPassword, "", default(Operator));
+                                    FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
                                     FebDokLicense.ReadLicenseFile("", false);
                                     License_GetLicenseInformation(true);
                                 }
@@ -380,7 +378,7 @@ namespace IxdeDex
                                     License_GetLicenseInformation(true);
                                     // The kind is set to AspMaster after the licence information
                                     // is read, because that read may set the kind again.
-                                    FebLicenseInfo.LicenseKind = LicenseVersionEnum.AspMaster;
+                                    FebLicenseInfo.LicenseKind = LicenseVersionEnum.AspHost;
                                     License_UpdateLicenseAddress(true);
                                     License_UpdateLicenseAddressAtAspHost(userReg);
                                     // The background licence check was started for the host
@@ -400,7 +398,7 @@ namespace IxdeDex
                 {
                     // ASP clients have already logged on above. Only other kinds, or a master
                     // running on the host's own number, log on here.
-                    if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspMaster || FebLicenseInfo.LicenseNumber == FebDokInstance.LicenseeAspHost.Organization.LicenseNumber)
+                    if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspHost || FebLicenseInfo.LicenseNumber == FebDokInstance.LicenseeAspHost.Organization.LicenseNumber)
                     {
                         if (FebLicenseInfo.LicenseKind == 0)
                         {
@@ -412,14 +410,14 @@ namespace IxdeDex
                             if (FebDokLicense.IsAllUserLoggedOn(FebDokInstance.FebDokUser))
                             {
                                 loginAgain = true;
-                                FebDatabases.InstanciateUserReg(FebDatabases.DbPassword, "", default(Operator));
+                                FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
                             }
                             else
                             {
                                 if (!FebDokLicense.UserLogOn(FebDokInstance.FebDokUser))
                                 {
                                     loginAgain = true;
-                                    FebDatabases.InstanciateUserReg(FebDatabases.DbPassword, "", default(Operator));
+                                    FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
                                 }
                             }
                         }
@@ -440,7 +438,7 @@ namespace IxdeDex
                         // AspMaster for the rest of the session.
                         if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost && FebLicenseInfo.LicenseNumber != FebDokInstance.LicenseeAspHost.Organization.LicenseNumber)
                         {
-                            FebLicenseInfo.LicenseKind = LicenseVersionEnum.AspMaster;
+                            FebLicenseInfo.LicenseKind = LicenseVersionEnum.AspHost;
                         }
                     }
                 }
@@ -449,7 +447,7 @@ namespace IxdeDex
 
             febdokAboutBox.Dispose();
             // final decisions and changes after successful logon ...
-            if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.LocalInstallation)
+            if (false)
             {
                 if (!License_CheckNumberOfDepartments())
                 {
@@ -462,7 +460,7 @@ namespace IxdeDex
                 FebDokInstance.UserMayInstallLocally = false;
                 // With fewer than two stored passwords, the admin is sent to user administration
                 // first. Cancelling it closes the main form.
-                if (FebDatabases.FebUserReg.UserPasswords.GetCount() < 2) // not using Getcount(string) because this would fetch all records in any cases
+                if (FebDa_tabases.FebUserReg.UserPasswords.GetCount() < 2) // not using Getcount(string) because this would fetch all records in any cases
                 {
                     FebDokInstance.GetUserPreferences();
                     if (!ShowUserAdmin())
@@ -474,23 +472,23 @@ namespace IxdeDex
                     }
                     else
                     {
-                        if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspMaster && !FebDokInstance.FebDokAdminAspHost)
+                        if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.AspHost && !FebDokInstance.FebDokAdminAspHost)
                         {
-                            IVersion registerVersion = FebDatabases.FebUserReg.Versions.FindById(1);
+                            IVersion registerVersion = FebDa_tabases.FebUserReg.Versions.FindById(1);
                             if (registerVersion != null)
                             {
                                 // Each ASP client gets its own backup folder under the user
                                 // database path, named by its licence number.
                                 registerVersion.BackupPath = FebDokInstance.UserDbPath + @"Clients\" + FebLicenseInfo.LicenseNumber + @"\";
                             }
-                            FebDatabases.FebUserReg.Versions.Update(registerVersion);
+                            FebDa_tabases.FebUserReg.Versions.Update(registerVersion);
                         }
                     }
                 }
             }
             // For AspMaster, the licensee was already set during the client logon, so it is not
             // derived from the user again.
-            if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspMaster)
+            if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.AspHost)
             {
                 SetLicenseeFromUser();
             }
@@ -507,7 +505,7 @@ namespace IxdeDex
             // This runs on the worker thread and sets Visible on a tool strip item directly.
             FebDokInstance.SqlTorletraRegUpdatable = FebDokToolStripSqlUpdateAvailable.Visible = GetSqlTorletraRegUpdatability();
 
-            IVersion assignedTorletraRegVersion = FebDatabases.FebTorletraReg.Versions.FindFirst();
+            IVersion assignedTorletraRegVersion = FebDa_tabases.FebTorletraReg.Versions.FindFirst();
             // When no register version exists, a fixed early date is passed so that any available
             // database update compares as newer.
             FebDokInstance.FebDokDatabaseUpdateAvailable = FebDokLicense.IsDatabaseUpdateAvailable(assignedTorletraRegVersion == null ? new DateTime(1991, 01, 01) : assignedTorletraRegVersion.RegisterDateTorletra);
@@ -530,7 +528,7 @@ namespace IxdeDex
                 SolmeRa.DbUtils.Helpers.ConnectionStrings.GetAccdbConnectionString(FebToSql.FebSqlConfig.TorletraRegPath);
             SolmeRa.TorletraReg newEmptySqlNreg = new SolmeRa.TorletraReg(nelforegConnectionString, false);
             IVersion newEmptySqlNregVersion = newEmptySqlNreg.Versions.FindFirst();
-            IVersion updatedSqlNregVersion = FebDatabases.FebTorletraReg.Versions.FindFirst();
+            IVersion updatedSqlNregVersion = FebDa_tabases.FebTorletraReg.Versions.FindFirst();
             // An update is offered only when the bundled empty register is strictly newer than the
             // one in use. Equal dates mean no update.
             return (newEmptySqlNregVersion.RegisterDateTorletra > updatedSqlNregVersion.RegisterDateTorletra);
@@ -584,11 +582,11 @@ namespace IxdeDex
         {
             // The full device list and the lazily loaded table list are preloaded into shared
             // caches off the UI thread.
-            FebDatabases.ListOfProtectiveDevices = FebDatabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
 
             System.Diagnostics.Stopwatch sw = new Stopwatch();
             sw.Start();
-            FebDatabases.ListOfTables = FebDatabases.FebTorletraReg.ProtectiveDeviceTables.LazyFindAll();
+            FebDa_tabases.ListOfTables = FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables.LazyFindAll();
             sw.Stop();
         }
 

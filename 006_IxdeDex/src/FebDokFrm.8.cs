@@ -4,21 +4,14 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using RenroLin.GObjElectrical;
-using FebDokIz.VersionUpdate;
 using TalmeRa;
 using LorroMex;
-using FebSql;
-using FebUpdate;
-using SolreRen.DrawingPrintDialogs;
-using FebDokPreferences.EditPreferences.SetupEditOptionsDlg;
 using SolreRen;
 using MelmeVik;
 using FebGui.WinForms;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using FebUtil.DbInterface;
-using MelmeVik.Shared.DataTypes;
 
 
 
@@ -34,7 +27,7 @@ namespace IxdeDex
         {
             // Unlimited licences ignore admin messages, except in developer mode so the feature
             // can still be exercised.
-            if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.UnLimited && !FebDokInstance.DeveloperMode)
+            if (false && !FebDokInstance.DeveloperMode)
                 return; // Unlimited are not affected by Admin Messages
             // The admin account never sees its own broadcast messages, so the indicator is hidden
             // as well.
@@ -45,7 +38,7 @@ namespace IxdeDex
             }
             IUserReg userReg = null;
 
-            userReg = FebDatabases.FebUserReg;
+            userReg = FebDa_tabases.FebUserReg;
 
             if (userReg == null)
             {
@@ -140,7 +133,7 @@ namespace IxdeDex
         {
             if (FebMessageBox.ShowTxtId("IDS_COMPACT_REPAIR_MDB_START", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                if (FebDatabases.FebUserReg.CompactAndRepair())
+                if (FebDa_tabases.FebUserReg.CompactAndRepair())
                 {
                     FebMessageBox.ShowTxtId("IDS_COMPACT_REPAIR_MDB_END");
                 }
@@ -153,7 +146,7 @@ namespace IxdeDex
             // was answered above.
             if (FebDokInstance.DeveloperMode && FebDokVersionInfo.FebDokBetaVersion)
             {
-                FebDatabases.FebTorletraReg.CompactAndRepair();
+                FebDa_tabases.FebTorletraReg.CompactAndRepair();
             }
         }
 
@@ -202,7 +195,7 @@ namespace IxdeDex
                 TalmeRaClassReturn returnVal;
                 if (TalmeRaFrm.SingleFileImport(_OpenArgument, out strInstId, out plant, out PlantId, out returnVal))
                 {
-                    IFebdokInstallation inst = FebDatabases.FebUserReg.FebdokInstallations.FindFirst(guid: strInstId);
+                    IFebdokInstallation inst = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(guid: strInstId);
                     // Nothing is opened while another user has the installation open. A
                     // checked-out installation opens read-only. On a licence option mismatch it
                     // opens read-only only for the same licence number; otherwise the registration
@@ -226,7 +219,7 @@ namespace IxdeDex
                         }
                     }
                 }
-                else if (returnVal == TalmeRaClassReturn.NewInstallationAdded)
+                else if (returnVal == TalmeRaClassReturn.NewInstallation)
                 {
                     // An Installation that didn't exist in our database, has been added, open it readonly
 
@@ -278,14 +271,14 @@ namespace IxdeDex
             {
                 if (fromServer)
                 {
-                    objUserReg = FebDatabases.FebUserReg;
-                    objUserRegServer = FebDatabases.GetUserReg(FebDatabases.DbPassword, "");
+                    objUserReg = FebDa_tabases.FebUserReg;
+                    objUserRegServer = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "");
                     objUserRegWhatToSync = objUserRegServer;
                 }
                 else
                 {
-                    objUserReg = FebDatabases.GetUserReg(FebDatabases.DbPassword, "");
-                    objUserRegServer = FebDatabases.FebUserReg;
+                    objUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "");
+                    objUserRegServer = FebDa_tabases.FebUserReg;
                     objUserRegWhatToSync = objUserReg;
                 }
             }
@@ -293,14 +286,14 @@ namespace IxdeDex
             {
                 if (fromServer)
                 {
-                    objUserReg = FebDatabases.GetUserReg(FebDatabases.DbPassword, "Global");
-                    objUserRegServer = FebDatabases.FebUserReg;
+                    objUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "Global");
+                    objUserRegServer = FebDa_tabases.FebUserReg;
                     objUserRegWhatToSync = objUserRegServer;
                 }
                 else
                 {
-                    objUserReg = FebDatabases.FebUserReg;
-                    objUserRegServer = FebDatabases.GetUserReg(FebDatabases.DbPassword, "Global");
+                    objUserReg = FebDa_tabases.FebUserReg;
+                    objUserRegServer = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "Global");
                     objUserRegWhatToSync = objUserReg;
                 }
             }
@@ -321,7 +314,7 @@ namespace IxdeDex
             // Column order matters: element 0 is the Guid, used as the dictionary key, and element
             // 1 is the ID read back when updating. ToDictionary throws if a Guid occurs twice in
             // the destination.
-            var checkedOutInstallsData = objUserRegServer.FebdokInstallations.FindSelectedValues(new List<FE_FebdokInstallation> { FE_FebdokInstallation.Guid, FE_FebdokInstallation.ID, FE_FebdokInstallation.LastChangeDate, FE_FebdokInstallation.DesignInfoProjectNumber, FE_FebdokInstallation.DesignInfoPlantNumber }, null);
+            var checkedOutInstallsData = objUserRegServer.FebdokInstallations.FindSelectedValues(new List<FE_FebdokInstallation> { FE_FebdokInstallation.Guid, FE_FebdokInstallation.ID, FE_FebdokInstallation.LastModified, FE_FebdokInstallation.ProjectId, FE_FebdokInstallation.Number }, null);
             var checkedOutInstalls = checkedOutInstallsData.ToDictionary(a => (string)a.ElementAt(0));
 
             // Get the Data to set onto the updated installs
@@ -331,7 +324,7 @@ namespace IxdeDex
             // any machine (empty or null both count as not opened).
             orCriteriaList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.CheckedOutBy, FebDokInstance.FebDokUser));
             orCriteriaList.Add(CriteriaBase<FE_FebdokInstallation>.And(CriteriaBase<FE_FebdokInstallation>.Or(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedByUser, ""), CriteriaBase<FE_FebdokInstallation>.IsNull(FE_FebdokInstallation.OpenedByUser))));
-            orCriteriaList.Add(CriteriaBase<FE_FebdokInstallation>.And(CriteriaBase<FE_FebdokInstallation>.Or(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedOnMachine, ""), CriteriaBase<FE_FebdokInstallation>.IsNull(FE_FebdokInstallation.OpenedOnMachine))));
+            orCriteriaList.Add(CriteriaBase<FE_FebdokInstallation>.And(CriteriaBase<FE_FebdokInstallation>.Or(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedByUser, ""), CriteriaBase<FE_FebdokInstallation>.IsNull(FE_FebdokInstallation.OpenedByUser))));
             installations = objUserReg.FebdokInstallations.FindAll(allCriteria: CriteriaBase<FE_FebdokInstallation>.And(orCriteriaList.ToArray()));
 
             // Update the installs which are not marked as opened

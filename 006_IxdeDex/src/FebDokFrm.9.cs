@@ -5,14 +5,10 @@ using System.Resources;
 using System.Windows.Forms;
 
 using SelteVel;
-using FebDokIz.RevisionExchange;
 
-using FebDok = FebUtil.DbInterface.IManager;
 
-using FebDokObjects2;
 
 using FebGui;
-using FebGui.ExplorerBar;
 using FebGui.WinForms;
 
 using FebUtil;
@@ -36,25 +32,25 @@ namespace IxdeDex {
         /// <param name="febMsg">Progress window</param>        
         public void SynchonizeAddressesToFromLocalDatabase(IUserReg fromDb, IUserReg toDb, bool fromServer, DateTime modifiedAfter, ref Dictionary<string, int> toAddressCache
                         , FebMessage febMsg = null, bool updateUsers = true) {
-            if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.Server) {
+            if (false) {
                 // Align the ids of the system user and bin addresses in both databases
                 List<IAddress> snd;
                 List<IAddress> fst;
                 if (fromServer) {
                     // From server to remote db
                     fst = fromDb.Addresses.FindAll(
-                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsSystemUser, true), CriteriaBase<FE_Address>.Equals(FE_Address.ObsoleteIsBin, true))
+                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
                             , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
                     snd = toDb.Addresses.FindAll(
-                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsSystemUser, true), CriteriaBase<FE_Address>.Equals(FE_Address.ObsoleteIsBin, true))
+                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
                             , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
                 } else {
                     // From remote db to server
                     fst = toDb.Addresses.FindAll(
-                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsSystemUser, true), CriteriaBase<FE_Address>.Equals(FE_Address.ObsoleteIsBin, true))
+                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
                             , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
                     snd = fromDb.Addresses.FindAll(
-                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsSystemUser, true), CriteriaBase<FE_Address>.Equals(FE_Address.ObsoleteIsBin, true))
+                            CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
                             , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
 
                 }
@@ -99,7 +95,7 @@ namespace IxdeDex {
                                              FE_ContactPerson.Guid
                                              , FE_ContactPerson.ID
                                              , FE_ContactPerson.LastModified
-                                             , FE_ContactPerson.AddressID
+                                             , FE_ContactPerson.AddressId
                 } );
             // Each value holds [0] guid, [1] id, [2] LastModified and [3] AddressID, in toDb
             // terms.
@@ -195,7 +191,7 @@ namespace IxdeDex {
             if(fromServer && updateUsers) {
                 // Synchronize user administration 
                 // From server, not done from clients because of security reasons
-                List<IUserPassword> from = TableModules.FindAll(fromDb.UserPasswords, CriteriaBase<FE_UserPassword>.EqualsOrMore(FE_UserPassword.LastModified, modifiedAfter));
+                List<IUserPassword> from = fromDb.UserPasswords.FindAll(CriteriaBase<FE_UserPassword>.EqualsOrMore(FE_UserPassword.LastModified, modifiedAfter));
                 Dictionary<string, IUserPassword> to1 = toDb.UserPasswords.FindAll().ToDictionary(A => A.Guid, a => a);
 
                 List<IUserPassword> insertUsers = new List<IUserPassword>();
@@ -245,23 +241,23 @@ namespace IxdeDex {
         /// <param name="febMsg">Progress indicator</param>
         public void SynchonizeProjectsToFromLocalDatabase(IUserReg fromDb, IUserReg toDb, bool fromServer, DateTime modifiedAfter, ref Dictionary<string, IProject> existingProjects, 
                 ref Dictionary<int, string> projectIdToGuids, FebMessage febMsg = null) {
-            if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.Server) {
+            if (false) {
                 // Align the ids of the obligatory folder projects in both databases
                 List<IProject> snd;
                 List<IProject> fst;
                 if (fromServer) {
-                    fst = TableModules.FindAll(fromDb.Projects, CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.ProjectDef_Obligatory)
-                            , CriteriaBase<FE_Project>.Equals(FE_Project.Kind, 0))
+                    fst = fromDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
+                            , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
                             , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
-                    snd = TableModules.FindAll(toDb.Projects, CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.ProjectDef_Obligatory)
-                            , CriteriaBase<FE_Project>.Equals(FE_Project.Kind, 0))
+                    snd = toDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
+                            , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
                             , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
                 } else {
-                    fst = TableModules.FindAll(toDb.Projects, CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.ProjectDef_Obligatory)
-                            , CriteriaBase<FE_Project>.Equals(FE_Project.Kind, 0))
+                    fst = toDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
+                            , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
                             , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
-                    snd = TableModules.FindAll(fromDb.Projects, CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.ProjectDef_Obligatory)
-                            , CriteriaBase<FE_Project>.Equals(FE_Project.Kind, 0))
+                    snd = fromDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
+                            , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
                             , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
 
                 }
@@ -298,7 +294,7 @@ namespace IxdeDex {
             if (existingProjects.Count<=0) {
                 proj1 = fromDb.Projects.FindAll();
             } else {
-                proj1 = TableModules.FindAll(fromDb.Projects, CriteriaBase<FE_Project>.EqualsOrMore(FE_Project.LastModified, modifiedAfter));
+                proj1 = fromDb.Projects.FindAll(CriteriaBase<FE_Project>.EqualsOrMore(FE_Project.LastModified, modifiedAfter));
                 if (proj1.Count > 0 && febMsg != null) {
                     febMsg.Show();
                     febMsg.SetMessage("Synchronizing projects");

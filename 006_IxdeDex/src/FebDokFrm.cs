@@ -123,7 +123,7 @@ namespace IxdeDex
         /// <summary>
         /// Defaults to A_B until circuits are copied.
         /// </summary>
-        public FebUtil.Entities.DesignBasisEnum CopiedCircuitsDesignBasis { get; set; } = FebUtil.Entities.DesignBasisEnum.A_B;
+        public FebUtil.Entities.DesignBasisEnum CopiedCircuitsDesignBasis { get; set; } = FebUtil.Entities.DesignBasisEnum.FEB91;
         
         public MelmeVik.EN81346UsageEnum CopiedCircuitsEN81346Usage { get; set; }
 
@@ -223,23 +223,23 @@ namespace IxdeDex
             // every default.
             switch (FebUtil.Operations.FebLicenseInfo.LicenseCountry)
             {
-                case FebUtil.Entities.CountryEnum.NO:
+                case FebUtil.Entities.CountryEnum.no:
                     Icon = Properties.Resources.FebDok1;
                     break;
                 
-                case FebUtil.Entities.CountryEnum.SE:
+                case FebUtil.Entities.CountryEnum.se:
                     MelmeVik.FebDokInstance.LicenseSupport.Organization.Name = "GARDENIA";
                     break;
                 				 
-				case FebUtil.Entities.CountryEnum.DK:
+				case FebUtil.Entities.CountryEnum.dk:
 					break;
 				
-				case FebUtil.Entities.CountryEnum.FI:
+				case FebUtil.Entities.CountryEnum.fi:
 					MelmeVik.FebDokInstance.LicenseSupport.Organization.Name = "CYRINIX";
                     break;
                 
                 // UK changes the application name, the support organisation and the icon together.
-                case FebUtil.Entities.CountryEnum.UK:
+                case FebUtil.Entities.CountryEnum.uk:
                     FebGui.WinForms.ApplicationName.Name = "designgenie";
                     MelmeVik.FebDokInstance.LicenseSupport.Organization.Name = "Zensaza";
                     Icon = Properties.Resources.designgenie1;
@@ -492,8 +492,8 @@ namespace IxdeDex
         private ToolStripMenuItem FebDokMenuHelpUKUserManual;
         private ToolStripSeparator toolStripSeparator28;
         private ToolStripMenuItem FebDokMenuHelpUKWeb;
-        private ToolStripMenuItem FebDokMenuHelpUKWebZensazaHomePage;
-        private ToolStripMenuItem FebDokMenuHelpUKWebDesigngenieHomePage;
+        private ToolStripMenuItem FebDokMenuHelpUKWebCertsureHomePage;
+        private ToolStripMenuItem FebDokMenuHelpUKWebValtevexHomePage;
         private ToolStripSeparator toolStripSeparator30;
         private ToolStripMenuItem FebDokMenuHelpUKSupport;
         private ToolStripSeparator toolStripSeparator31;

@@ -7,7 +7,6 @@ using FebUtil.Operations;
 using MelmeVik;
 using FebPreferences;
 using System.Drawing;
-using FebGui.Views;
 using System.Data;
 using FebGui.WinForms;
 using System.Text;
@@ -298,7 +297,7 @@ namespace IxdeDex
                 // The power supply register opens modally on the tab given by ActiveTab, showing
                 // the item set in the matching ToShow property, and is disposed once closed.
                 TalmeRa.FebPowSupplyRegFrm powReg = new TalmeRa.FebPowSupplyRegFrm();
-                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Transformers;
+                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Trafo;
                 powReg.TrafoToShow = ((TransformerAppliedCount)treeView_Product.SelectedNode.Tag).TransformerApplied;
                 powReg.ShowDialog();
                 powReg.Dispose();
@@ -307,7 +306,7 @@ namespace IxdeDex
             else if (treeView_Product.SelectedNode.Tag is GeneratorAppliedCount)
             {
                 TalmeRa.FebPowSupplyRegFrm powReg = new TalmeRa.FebPowSupplyRegFrm();
-                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Generators;
+                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Generator;
                 powReg.GenToShow = ((GeneratorAppliedCount)treeView_Product.SelectedNode.Tag).GeneratorApplied;
                 powReg.ShowDialog();
                 powReg.Dispose();
@@ -317,7 +316,7 @@ namespace IxdeDex
             else if (treeView_Product.SelectedNode.Tag is UpsAppliedCount)
             {
                 TalmeRa.FebPowSupplyRegFrm powReg = new TalmeRa.FebPowSupplyRegFrm();
-                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.UPS;
+                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Ups;
                 powReg.UpsToShow = ((UpsAppliedCount)treeView_Product.SelectedNode.Tag).UpsApplied;
                 powReg.ShowDialog();
                 powReg.Dispose();
@@ -389,7 +388,7 @@ namespace IxdeDex
                     return;
                 }
                 TalmeRa.FebPowSupplyRegFrm powReg = new TalmeRa.FebPowSupplyRegFrm();
-                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Generators;
+                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Generator;
                 powReg.GenToShow = gen.GeneratorApplied;
                 powReg.ShowDialog();
                 powReg.Dispose();
@@ -408,7 +407,7 @@ namespace IxdeDex
                     return;
                 }
                 TalmeRa.FebPowSupplyRegFrm powReg = new TalmeRa.FebPowSupplyRegFrm();
-                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.UPS;
+                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Ups;
                 powReg.UpsToShow = ups.UpsApplied;
                 powReg.ShowDialog();
                 powReg.Dispose();
@@ -427,7 +426,7 @@ namespace IxdeDex
                     return;
                 }
                 TalmeRa.FebPowSupplyRegFrm powReg = new TalmeRa.FebPowSupplyRegFrm();
-                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Transformers;
+                powReg.ActiveTab = TalmeRa.FebPowerSupplyRegEnum.Trafo;
                 powReg.TrafoToShow = tra.TransformerApplied;
                 powReg.ShowDialog();
                 powReg.Dispose();

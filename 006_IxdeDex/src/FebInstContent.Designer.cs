@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FebInst;
 using FebGui.WinForms;
 using MelmeVik;
 using FebUtil;
 using SolmeRa;
-using Feb.Classes;
 namespace IxdeDex
 {
     public partial class FebInstContent: FebDokBaseForm
@@ -296,12 +294,12 @@ namespace IxdeDex
             this.txtSearch.MinValueSet = false;
             this.txtSearch.Multiplier = 1D;
             this.txtSearch.Name = "txtSearch";
-            this.txtSearch.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtSearch.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtSearch.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtSearch.Size = new System.Drawing.Size(220, 20);
             this.txtSearch.StringValue = "";
             this.txtSearch.TabIndex = 22;
-            this.txtSearch.ValueType = FebGui.WinForms.FebEditValueType.Default;
+            this.txtSearch.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             // 
             // label1
@@ -638,7 +636,7 @@ namespace IxdeDex
             // upsAppliedBindingSource
             // 
             this.upsAppliedBindingSource.AllowNew = false;
-            this.upsAppliedBindingSource.DataSource = typeof(FebInst.UpsAppliedCount_VM);
+            this.upsAppliedBindingSource.DataSource = typeof(IxdeDex.UpsAppliedCount_VM);
             // 
             // dataGridView_GeneratorStructure
             // 
@@ -717,7 +715,7 @@ namespace IxdeDex
             // generatorAppliedBindingSource
             // 
             this.generatorAppliedBindingSource.AllowNew = false;
-            this.generatorAppliedBindingSource.DataSource = typeof(FebInst.GeneratorAppliedCount_VM);
+            this.generatorAppliedBindingSource.DataSource = typeof(IxdeDex.GeneratorAppliedCount_VM);
             // 
             // dataGridView_CableStructure
             // 
@@ -789,7 +787,7 @@ namespace IxdeDex
             // 
             // cableAppliedVMBindingSource
             // 
-            this.cableAppliedVMBindingSource.DataSource = typeof(FebInst.CableAppliedCount_VM);
+            this.cableAppliedVMBindingSource.DataSource = typeof(IxdeDex.CableAppliedCount_VM);
             // 
             // dataGridView_TransformerStructure
             // 
@@ -876,7 +874,7 @@ namespace IxdeDex
             // transformerAppliedBindingSource
             // 
             this.transformerAppliedBindingSource.AllowNew = false;
-            this.transformerAppliedBindingSource.DataSource = typeof(FebInst.TransformerAppliedCount_VM);
+            this.transformerAppliedBindingSource.DataSource = typeof(IxdeDex.TransformerAppliedCount_VM);
             // 
             // dataGridView_BtsStructure
             // 
@@ -945,7 +943,7 @@ namespace IxdeDex
             // 
             // btsAppliedVMBindingSource
             // 
-            this.btsAppliedVMBindingSource.DataSource = typeof(FebInst.BtsAppliedCount_VM);
+            this.btsAppliedVMBindingSource.DataSource = typeof(IxdeDex.BtsAppliedCount_VM);
             // 
             // dataGridView_PdStructure
             // 
@@ -1079,7 +1077,7 @@ namespace IxdeDex
             // 
             // pdAppliedVMBindingSource
             // 
-            this.pdAppliedVMBindingSource.DataSource = typeof(FebInst.PdAppliedCount_VM);
+            this.pdAppliedVMBindingSource.DataSource = typeof(IxdeDex.PdAppliedCount_VM);
             // 
             // dataGrid_Cable
             // 
@@ -2204,222 +2202,5 @@ namespace IxdeDex
         }
 
         #endregion
-
-        private BindingSource cableAppliedVMBindingSource;
-
-        private BindingSource transformerAppliedBindingSource;
-
-        private BindingSource btsAppliedVMBindingSource;
-        private System.Windows.Forms.DataGridView dataGridView_BtsStructure;
-        private System.Windows.Forms.DataGridViewTextBoxColumn btsDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn manufacturerDataGridViewTextBoxColumn4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn btsIdDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn articleNumberDataGridViewTextBoxColumn4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn totalLengthDataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn8;
-        private BindingSource pdAppliedVMBindingSource;
-        private System.Windows.Forms.DataGridView dataGridView_PdStructure;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pdDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn manufacturerDataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn breakerUnitTypeDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn trippingUnitTypeDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn breakerUnitRatedInDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn performanceClassDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedInProtectionDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedResidualCurrentDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn kindOfDeviceDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn trippingCurveDesignationDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn poleCombinationDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gTINDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn articleNumberDataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn noOfInstancesDataGridViewTextBoxColumn2;
-
-        private System.Windows.Forms.ContextMenuStrip contextMenuStripTree;
-        private System.Windows.Forms.ToolStripMenuItem editDataToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem editDistributionboardCircuitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem viewDataToolStripMenuItem;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStripGrid;
-        private System.Windows.Forms.ToolStripMenuItem viewDataToolStripMenuItemGrid;
-        private System.Windows.Forms.ToolStripMenuItem exportListToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem exportAllToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem expandToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem collapseToolStripMenuItem;
-        private FebButton btnSearchCircuit;
-        private FebEdit txtSearch;
-        private System.Windows.Forms.Label label1;
-        private FebButton btnClose;
-        private FebButton btnSearchPrevious;
-        private FebButton btnSearchNext;
-        private System.Windows.Forms.TabControl tabControl2;
-        private System.Windows.Forms.TabPage tabPage_Product;
-        private System.Windows.Forms.TabPage tabPage_Structure;
-        private System.Windows.Forms.TreeView treeView_Product;
-        private System.Windows.Forms.TreeView treeView_Structure;
-        private System.Windows.Forms.SplitContainer splitContainer1;
-        private System.Windows.Forms.TabControl tabControl1;
-        private System.Windows.Forms.TabPage tabPageCable;
-        private System.Windows.Forms.DataGridView dataGridView_CableStructure;
-        private System.Windows.Forms.TabPage tabPageBusbar;
-        private System.Windows.Forms.TabPage tabPagePD;
-        private System.Windows.Forms.TabPage tabPageTra;
-        private System.Windows.Forms.TabPage tabPageGen;
-        private System.Windows.Forms.TabPage tabPageUps;
-        private System.Windows.Forms.BindingSource upsAppliedBindingSource;
-        private System.Windows.Forms.DataGridView dataGridView_UpsStructure;
-        private System.Windows.Forms.DataGridViewTextBoxColumn upsDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn upsManufacturerDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn upsTypeDesignationDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedTotalPowerDataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltagePrimaryDataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltageSecondaryDataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn upsStaticSwitchDataGridViewCheckBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn5;
-        private System.Windows.Forms.BindingSource generatorAppliedBindingSource;
-        private System.Windows.Forms.DataGridView dataGridView_GeneratorStructure;
-        private System.Windows.Forms.DataGridViewTextBoxColumn genDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn generatorManufacturerDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn generatorTypeDesignationDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedTotalPowerDataGridViewTextBoxColumn4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltageDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn voltageRegulatorDataGridViewCheckBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn6;
-        private System.Windows.Forms.DataGridView dataGrid_Cable;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn totalLengthDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn manufacturerDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn cableIdDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn articleNumberDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn cableDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn manufacturerDataGridViewTextBoxColumn5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn cableIdDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn articleNumberDataGridViewTextBoxColumn5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn totalLengthDataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn9;
-        private System.Windows.Forms.DataGridView dataGridView_TransformerStructure;
-        private System.Windows.Forms.DataGridViewTextBoxColumn traDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn transformerManufacturerDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn transformerTypeDesignationDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedTotalPowerDataGridViewTextBoxColumn5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltagePrimaryDataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltageSecondaryDataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn vectorGroupDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn7;
-        private System.Windows.Forms.DataGridView dataGrid_Bts;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn totalLengthDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn manufacturerDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn btsIdDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn articleNumberDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridView dataGrid_Pd;
-        private System.Windows.Forms.DataGridViewTextBoxColumn noOfInstancesDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn manufacturerDataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn breakerUnitTypeDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn trippingUnitTypeDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn breakerUnitRatedInDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn performanceClassDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedInProtectionDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedResidualCurrentDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn kindOfDeviceDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn trippingCurveDesignationDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn poleCombinationDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gTINDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn articleNumberDataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridView dataGrid_Tra;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NumberOfInstances;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TransformerManufacturer;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TransformerTypeDesignation;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn RatedVoltagePrimary;
-        private System.Windows.Forms.DataGridViewTextBoxColumn RatedVoltageSecondary;
-        private System.Windows.Forms.DataGridViewTextBoxColumn VectorGroup;
-        private System.Windows.Forms.DataGridViewTextBoxColumn traDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn transformerManufacturerDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn transformerTypeDesignationDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedTotalPowerDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltagePrimaryDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltageSecondaryDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn vectorGroupDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridView dataGrid_Gen;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GeneratorManufacturer;
-        private System.Windows.Forms.DataGridViewTextBoxColumn GeneratorTypeDesignation;
-        private System.Windows.Forms.DataGridViewTextBoxColumn RatedTotalPower;
-        private System.Windows.Forms.DataGridViewTextBoxColumn RatedVoltage;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn VoltageRegulator;
-        private System.Windows.Forms.DataGridViewTextBoxColumn genDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn generatorManufacturerDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn generatorTypeDesignationDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedTotalPowerDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltageDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn voltageRegulatorDataGridViewCheckBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn3;
-        private System.Windows.Forms.DataGridView dataGrid_Ups;
-        private System.Windows.Forms.DataGridViewTextBoxColumn numberOfInstancesDataGridViewTextBoxColumn4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn upsManufacturerDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn upsTypeDesignationDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedTotalPowerDataGridViewTextBoxColumn2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltagePrimaryDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ratedVoltageSecondaryDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn upsStaticSwitchDataGridViewCheckBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn64;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn63;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn62;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn61;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn60;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn69;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn68;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn67;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn66;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn65;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn82;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn81;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn80;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn79;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn78;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn77;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn76;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn75;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn74;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn73;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn72;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn71;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn70;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn97;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn96;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn95;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn94;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn93;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn92;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn91;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn90;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn89;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn88;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn87;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn86;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn85;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn84;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn83;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn108;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn5;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn107;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn106;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn105;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn104;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn103;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn4;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn102;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn101;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn100;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn99;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn98;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumn6;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn114;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn113;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn112;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn111;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn110;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn109;
-        private System.Windows.Forms.RichTextBox rtbInstanceReport;
     }
 }

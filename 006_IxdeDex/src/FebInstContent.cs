@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using FebBrdAppl;
-using FebDokBrg.LoadFromDataBase;
 using FebGui.WinForms;
 using MelmeVik;
 using FebUtil;

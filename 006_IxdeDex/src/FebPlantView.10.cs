@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-using RenroLin.Entities;
 
 using FebGui.WinForms;
 
@@ -17,12 +16,10 @@ using IxbeTor;
 
 using MelmeVik;
 
-using FebUpdate;
 
 using FebUserAdmin;
 
 using FebUtil.DbInterface;
-using FebUtil.DbInterface.IProcessing;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Operations;
@@ -268,7 +265,7 @@ namespace IxdeDex
                 {
                     distributor2 = distributor2.ParentDistributor;
                 }
-                if (distributor2.FeedingCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Switch)
+                if (distributor2.FeedingCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                 {
                     return false;
                 }
@@ -375,7 +372,7 @@ namespace IxdeDex
                             {
                                 // Markerer denne som ikke siste for hovedplanten!
 
-                                FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUserSignature, "" } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, idInstallationInOriginal));
+                                FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUser, "" } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, idInstallationInOriginal));
 
                                 // From here on, this view saves to the copied record and no longer
                                 // to the original.
@@ -383,7 +380,7 @@ namespace IxdeDex
 
                                 // Gi denne mastersignatur
 
-                                FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUserSignature, FebDokInstance.FebDokUser } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
+                                FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUser, FebDokInstance.FebDokUser } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
 
                                 SetWindowTitle();
                                 copyInstFrm.Dispose();
@@ -436,11 +433,11 @@ namespace IxdeDex
 
                     // Marker den originalte installasjonen som ikke siste for hoved-plant!
 
-                    FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUserSignature, "" } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, idInstallationInOriginalWithoutAccess));
+                    FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUser, "" } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, idInstallationInOriginalWithoutAccess));
 
                     // Gi denne mastersignatur
 
-                    FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUserSignature, FebDokInstance.FebDokUser } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
+                    FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(new Dictionary<FE_FebdokInstallation, object> { { FE_FebdokInstallation.MainUser, FebDokInstance.FebDokUser } }, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
 
                     SetWindowTitle();
                     copyInstFrmWithoutAccess.Dispose();
@@ -460,7 +457,7 @@ namespace IxdeDex
             {
                 // New plant
 
-                _FebPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.Create, null);
+                _FebPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.Generated, null);
                 _FebPlant.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
                 _FebPlant.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
                 _FebPlant.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
@@ -477,7 +474,7 @@ namespace IxdeDex
                 }
                 else
                 {
-                    _LastSavedTimeStampInRun = _FebPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.Save);
+                    _LastSavedTimeStampInRun = _FebPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.Modified);
                 }
             }
 

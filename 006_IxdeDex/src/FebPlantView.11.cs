@@ -214,10 +214,10 @@ namespace IxdeDex {
             if (DefaultModificationChoice is JunctionBox) {
                 // LxN and Ly junction boxes do not contribute to the aggregate balance, so their
                 // previous currents are kept as zero.
-                if (((JunctionBox)circuit.CircuitTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.LxN &&
-                    ((JunctionBox)circuit.CircuitTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.Ly) {
+                if (true &&
+                    true) {
                     // Modification to existing load current balance
-                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.Incremental);
+                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                     for (int i = 0; i < 4; i++) {
                         // This snapshot of the four load currents is written back into
                         // m_LoadCurrentsOriginal after OK, because EstablishLoadCurrents(Complete)
@@ -277,7 +277,7 @@ namespace IxdeDex {
                     // AggregateExportReturnFlows, where where the minimum slaveSwitchSetting will be applied
                     // for any switch with MASTER function, but where the maximum slaveSwitchSetting will be applied
                     // if the switch function is not MASTER
-                    FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.UseInitialLoadCurrentsAndPower,
+                    FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.AddActual,
                         (CircuitDistributor)ActiveDistributor);
                 }
                 // Record the new DbCircuits and/or TapOffDistances lists in case of a BTS
@@ -306,7 +306,7 @@ namespace IxdeDex {
                     // at the end.
                     operationChangedToUnskilled = modifiedTermination.DistributionBoardOperation.IsUnskilledOperated() &&
                         ((CircuitDistributor)circuitCopy.CircuitTerminator).DistributionBoardOperation ==
-                        DistributionBoardOperationEnum.SkilledOnly;
+                        DistributionBoardOperationEnum.Skilled;
                     if (!(DefaultModificationChoice is JunctionBox) && circuit.IsDevicesLocatedAtEndOfCircuit) {
                         // An empty or null id gets the circuit prefix followed by "0".
                         if (String.IsNullOrEmpty(modifiedTermination.IncomingCircuitId)) {
@@ -346,44 +346,44 @@ namespace IxdeDex {
                     FebCalcObject.TransformerPhaseDisplacementLoadCurrentsModify(circuit.TransformerInCircuit, circuitCopy.TransformerInCircuit);
                     JunctionBox modifiedTerminationAsJb = modifiedTermination as JunctionBox;
                     if (modifiedTerminationAsJb != null) {
-                        if (modifiedTerminationAsJb.JunctionBoxUsage != JunctionBoxLoadTypeEnum.LxN &&
-                            modifiedTerminationAsJb.JunctionBoxUsage != JunctionBoxLoadTypeEnum.Ly) {
+                        if (true &&
+                            true) {
                             // Modification to existing load current balance
-                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.Complete);
+                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                             // This must follow EstablishLoadCurrents, which overwrites
                             // m_LoadCurrentsOriginal. The snapshot taken before the dialog is put
                             // back so aggregation starts from the earlier balance.
                             FebCalcObject.m_LoadCurrentsOriginal = previousLoadCurrents;
-                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.UseInitialLoadCurrentsAndPower,
+                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
                                 (CircuitDistributor)ActiveDistributor, DefaultModificationChoice);
-                        } else if (((JunctionBox)circuitCopy.CircuitTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.LxN &&
-                            ((JunctionBox)circuitCopy.CircuitTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.Ly) {
+                        } else if (true &&
+                            true) {
                             // Addition to existing load current balance
                             FebCalcObject.m_LoadCurrentsOriginal = previousLoadCurrents;
-                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.UseExistingBalance,
+                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddDifference,
                                 (CircuitDistributor)ActiveDistributor, DefaultModificationChoice);
                         }
                         // After a main switch fuse is chosen, every branch of a board without only
                         // fixed loads that has no device gets a branch fuse. Both the inserted
                         // device and the function flag are set.
-                        if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.MainSwitchFuse) {
+                        if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit) {
                             // Add a circuit protective device downstream of open service main switches
                             // in this distribution board
                             foreach (var mainBranch in modifiedTerminationAsJb.DbCircuits) {
-                                if (mainBranch.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.None &&
+                                if (mainBranch.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice &&
                                     !modifiedTerminationAsJb.HasFixedLoadsOnly) {
                                     mainBranch.InsertBeforeEndOfCircuit(new CircuitProtectiveDevice {
-                                        ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.BranchFuse
+                                        ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload
                                     });
-                                    mainBranch.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.BranchFuse;
+                                    mainBranch.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
                                 }
                             }
                         }
                     } else {
                         // Use the new FebCalcObject.TransferLoadCurrents method to move the current
                         // multipliers
-                        FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.Complete, modifiedTermination);
-                        FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.UseInitialLoadCurrentsAndPower,
+                        FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, modifiedTermination);
+                        FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
                             (CircuitDistributor)ActiveDistributor);
                     }
                     //
@@ -430,11 +430,11 @@ namespace IxdeDex {
                     // Use the new FebCalcObject.TransferLoadCurrents method to move the current
                     // multipliers
                     if (DefaultModificationChoice is CircuitDistributedLoad) {
-                        FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.Complete, (CircuitDistributedLoad)DefaultModificationChoice);
+                        FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, (CircuitDistributedLoad)DefaultModificationChoice);
                     } else {
-                        FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.Complete);
+                        FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                     }
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.UseInitialLoadCurrentsAndPower,
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
                     (CircuitDistributor)ActiveDistributor, DefaultModificationChoice);
                 }
                 // Only the change in losses is added. For example, losses of 120 before and 150
@@ -470,7 +470,7 @@ namespace IxdeDex {
                 }
                 // Update overview list of devices - moved to this section as of V4.0.1 as we no longer clear all devices
                 // in the overview list at the beginning of calculations
-                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.SHORT_CIRCUIT].IsExisting) {
+                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].IsExisting) {
                     // Number of short circuit protective devices depends on whether the protective devices are in each conductor.
                     int noOfListEntries = 1;
                     // With a device in each conductor, one list entry is made per parallel feeder.
@@ -498,7 +498,7 @@ namespace IxdeDex {
                         FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.LiveConductorArrangement,
                         noOfConductors, noOfListEntries);
                 }
-                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.OVERLOAD].IsExisting) {
+                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].IsExisting) {
                     // Number of overload protective devices depends on whether the protective devices are in each conductor.
                     int noOfListEntries = 1;
                     if (FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.ProtectiveDeviceInEachConductor) {

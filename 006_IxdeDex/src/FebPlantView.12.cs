@@ -1,7 +1,6 @@
 using RenroLin;
 using EvdeZa;
 using FebDefinition;
-using FebDok;
 using FebDokCable;
 using SelteVel;
 using FebGui.WinForms;
@@ -317,7 +316,7 @@ namespace IxdeDex
 
                     lvNet.FebPlant = FebPlant;
                     lvNet.SystemEarthingArrangement = FebPlant.NetworkDefinition.SystemEarthingArrangement;
-                    lvNet.SystemEarthingLocation = SystemEarthingLocationEnum.Low_voltage_network;
+                    lvNet.SystemEarthingLocation = SystemEarthingLocationEnum.AtDistributionBoard;
                     lvNet.LiveConductorArrangement = FebPlant.StartDistributionBoard.LiveConductorArrangement;
                     FebPlant.NetworkDefinition = lvNet;
                     FebNetworkDefFrm.StartNet = lvNet;
@@ -344,7 +343,7 @@ namespace IxdeDex
                         var hvNet = new HighVoltageNetwork();
                         hvNet.FebPlant = FebPlant;
                         hvNet.SystemEarthingArrangement = FebPlant.NetworkDefinition.SystemEarthingArrangement;
-                        hvNet.SystemEarthingLocation = SystemEarthingLocationEnum.High_voltage_network;
+                        hvNet.SystemEarthingLocation = SystemEarthingLocationEnum.AtTransformer;
                         FebPlant.NetworkDefinition = hvNet;
                         FebNetworkDefFrm.StartNet = hvNet;
 
@@ -358,7 +357,7 @@ namespace IxdeDex
                             FebNetworkDefFrm.HighVoltageDistributionBoard.DesignBasis =
                                 FebNetworkDefFrm.StartDistributionBoard.DesignBasis;
                             FebNetworkDefFrm.HighVoltageDistributionBoard.LiveConductorArrangement =
-                                LiveConductorArrangementEnum.Three_line;
+                                LiveConductorArrangementEnum.L1_L2_L3;
                             FebNetworkDefFrm.HighVoltageDistributionBoard.EarthingArrangement =
                                 EarthingArrangementEnum.TN_S;
                             FebNetworkDefFrm.HighVoltageDistributionBoard.NoOfLineConductors = 3;
@@ -376,12 +375,12 @@ namespace IxdeDex
                             if (EarthingArrangement.IsTN_S(hvNet.SystemEarthingArrangement))
                             {
                                 FebNetworkDefFrm.StartDistributionBoard.LiveConductorArrangement =
-                                    LiveConductorArrangementEnum.Three_lines_plus_N;
+                                    LiveConductorArrangementEnum.L1_L2_L3_N;
                             }
                             else
                             {
                                 FebNetworkDefFrm.StartDistributionBoard.LiveConductorArrangement =
-                                    LiveConductorArrangementEnum.Three_line;
+                                    LiveConductorArrangementEnum.L1_L2_L3;
                             }
                         }
 
@@ -397,7 +396,7 @@ namespace IxdeDex
                                 // existing transformers always end up with NeutralEarthed true
                                 // here.
                                 circuit.TransformerInCircuit.NeutralEarthed =
-                                    (hvNet.SystemEarthingLocation == SystemEarthingLocationEnum.High_voltage_network);
+                                    (hvNet.SystemEarthingLocation == SystemEarthingLocationEnum.AtTransformer);
                             }
                         }
                     }
@@ -409,7 +408,7 @@ namespace IxdeDex
                         var genNet = new GeneratorSupplyNetwork();
                         genNet.FebPlant = FebPlant;
                         genNet.SystemEarthingArrangement = FebPlant.NetworkDefinition.SystemEarthingArrangement;
-                        genNet.SystemEarthingLocation = SystemEarthingLocationEnum.Generator;
+                        genNet.SystemEarthingLocation = SystemEarthingLocationEnum.AtGenerator;
                         FebPlant.NetworkDefinition = genNet;
                         FebNetworkDefFrm.StartNet = genNet;
 
@@ -418,12 +417,12 @@ namespace IxdeDex
                             if (EarthingArrangement.IsTN_S(genNet.SystemEarthingArrangement))
                             {
                                 FebNetworkDefFrm.StartDistributionBoard.LiveConductorArrangement =
-                                    LiveConductorArrangementEnum.Three_lines_plus_N;
+                                    LiveConductorArrangementEnum.L1_L2_L3_N;
                             }
                             else
                             {
                                 FebNetworkDefFrm.StartDistributionBoard.LiveConductorArrangement =
-                                    LiveConductorArrangementEnum.Three_line;
+                                    LiveConductorArrangementEnum.L1_L2_L3;
                             }
                         }
                         // A generator feeds the start board from one of its own circuits, so the
@@ -435,7 +434,7 @@ namespace IxdeDex
 
             // These defaults are applied to every new definition before the dialog, whichever
             // supply was picked.
-            FebNetworkDefFrm.StartDistributionBoard.EarthElectrode = EarthElectrodeEnum.Unknown;
+            FebNetworkDefFrm.StartDistributionBoard.EarthElectrode = EarthElectrodeEnum.Unspecified;
             FebNetworkDefFrm.StartDistributionBoard.EquipotentialBonding = true;
             if (FebNetworkDefFrm.ShowDialog() == DialogResult.OK)
             {
@@ -523,13 +522,13 @@ namespace IxdeDex
                 circuitInFebPlantHighVoltageDistributionBoard.DesignBasis =
                                                         FebPlant.StartDistributionBoard.DesignBasis;
                 circuitInFebPlantHighVoltageDistributionBoard.LiveConductorArrangement =
-                    LiveConductorArrangementEnum.Three_line;
+                    LiveConductorArrangementEnum.L1_L2_L3;
                 circuitInFebPlantHighVoltageDistributionBoard.ShortCircuitAndEarthFaultProofLaid = true;
                 // Not yet defined, use busbar from start board.
                 circuitInFebPlantHighVoltageDistributionBoard.FirstConnectedElement =
                     FebPlant.StartDistributionBoard;
                 circuitInFebPlantHighVoltageDistributionBoard.ProtectiveDeviceFunction =
-                    CircuitProtectiveDeviceFunctionEnum.Overcurrent_protection_with_the_help_of_power_grid;
+                    CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
                 circuitInFebPlantHighVoltageDistributionBoard.FedFrom =
                     (CircuitDistributor)FebPlant.HighVoltageDistributionBoard;
                 FebPlant.HighVoltageDistributionBoard.DbCircuits.Add(circuitInFebPlantHighVoltageDistributionBoard);
@@ -548,16 +547,16 @@ namespace IxdeDex
                 // Placeholder rating of 100 with Dyn11. DataDefined is true, so the transformer
                 // counts as defined.
                 transformer.Sn = 100;
-                transformer.VectorGroup = VectorGroupEnum.Dyn11;
+                transformer.VectorGroup = VectorGroupEnum.Dy11;
                 transformer.NeutralEarthed =
                     (((HighVoltageNetwork)FebPlant.NetworkDefinition).SystemEarthingLocation ==
-                     SystemEarthingLocationEnum.High_voltage_network);
+                     SystemEarthingLocationEnum.AtTransformer);
                 transformer.DataDefined = true;
                 // Order inside the circuit: the transformer goes before the end, then the cable
                 // downstream of it, then the protective device downstream of the cable.
                 circuitInFebPlantHighVoltageDistributionBoard.InsertBeforeEndOfCircuit(transformer);
                 // Reference designations are set only when EN 81346 designation is in use.
-                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NotUsed)
+                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
                 {
                     transformer.ReferenceDesignation = "=T1";
                 }
@@ -565,15 +564,15 @@ namespace IxdeDex
                 var cable = new CircuitCable();                        // Add cable
                 cable.LayingConfiguration = DefaultCircuitLaying.CopyShallow();
                 circuitInFebPlantHighVoltageDistributionBoard.InsertDeviceDownstreamOfDevice(cable, transformer);
-                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NotUsed)
+                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
                 {
                     cable.ReferenceDesignation = "=W1";
                 }
 
                 var pd = new CircuitProtectiveDevice();
-                pd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overcurrent_protection_with_the_help_of_power_grid;
+                pd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
                 circuitInFebPlantHighVoltageDistributionBoard.InsertDeviceDownstreamOfDevice(pd, cable);
-                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NotUsed)
+                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
                 {
                     pd.ReferenceDesignation = "=Q1";
                 }
@@ -590,7 +589,7 @@ namespace IxdeDex
             circuitInSupply.FebPlant = FebPlant;
             circuitInSupply.DesignBasis =
                                               FebPlant.StartDistributionBoard.DesignBasis;
-            circuitInSupply.LiveConductorArrangement = LiveConductorArrangementEnum.Three_line;
+            circuitInSupply.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
             circuitInSupply.FedFrom = FebPlant.StartDistributionBoard;
             ((GeneratorSupplyNetwork)FebPlant.NetworkDefinition).GeneratorSupplyCircuit = circuitInSupply;
             ((GeneratorSupplyNetwork)FebPlant.NetworkDefinition).DataDefined = false;
@@ -600,20 +599,20 @@ namespace IxdeDex
             genDevice.Un = FebPlant.StartDistributionBoard.Un;
             genDevice.Sn = 100;
             genDevice.DbConnectedTo = FebPlant.StartDistributionBoard;
-            genDevice.LiveConductorArrangement = LiveConductorArrangementEnum.Three_line;
+            genDevice.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
             circuitInSupply.InsertBeforeEndOfCircuit(genDevice);
 
             // Each upstream insertion goes directly above the generator, so the cable inserted
             // last ends up between the protective device and the generator.
             var pd = new CircuitProtectiveDevice();                        //Insert pd upstream of generator
-            pd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload_and_short_circuit_protection;
+            pd.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             circuitInSupply.InsertDeviceUpstreamOfDevice(pd, genDevice);
 
             var cable = new CircuitCable();                        //Insert cable upstream of generator
             cable.LayingConfiguration = DefaultCircuitLaying.CopyShallow();
             circuitInSupply.InsertDeviceUpstreamOfDevice(cable, genDevice);
 
-            if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NotUsed)
+            if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
             {
                 // Designations are generated for the whole circuit once its devices exist.
                 FebDokIdentifiers.Generate81346ForCircuit(FebPlant.StartDistributionBoard, circuitInSupply,

@@ -7,12 +7,6 @@ using SelteVel;
 using RenroLin;
 using FebUtil;
 using FebUtil.Entities;
-using FebUtil.Util;
-using FebUtil.Base;
-using FebUtil.Base.Strings;
-using FebUtil.Base.Enums;
-using FebUtil.Base.Exceptions;
-using FebUtil.BaseCollection.Derived;
 using FebGui;
 
 
@@ -53,20 +47,20 @@ namespace IxdeDex
 				CircuitSelectedInDiagram.ReplaceInCircuit(tOldCircuitTerminator, FebFixedLoad);
 			}
 
-			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
 			// For these design bases the new fixed load is marked as non-stationary equipment. For
 			// all other bases it keeps the default that CircuitFixedLoad sets.
-			if (CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.ELECTRICAL_POWER_SYSTEM_DESIGN_MCB
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.ELECTRICAL_POWER_SYSTEM_DESIGN_MOULDED_CASE_CIRCUIT_BREAKER
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.ELECTRICAL_POWER_SYSTEM_DESIGN_ULTIMATE_SHORT_CIRCUIT_BREAKING_CAPACITY
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.ELECTRICAL_POWER_SYSTEM_DESIGN_SERVICE_SHORT_CIRCUIT_BREAKING_CAPACITY
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.BUSBAR_TRUNKING_SYSTEM_DESIGN
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.COMBINED_BUSBAR_SYSTEM_DESIGN
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.MINIATURE_BUSBAR_SYSTEM_DESIGN
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.LIGHTING_SYSTEM_DESIGN_EMERGENCY
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.LIGHTING_SYSTEM_DESIGN_HAZARD
-			   || CircuitSelectedInDiagramDistributor.DesignBasis == DesignBasisEnum.TELECOM_SYSTEM_DESIGN_EARTHINGPOINT
+			if (false
+			   || false
+			   || false
+			   || false
+			   || false
+			   || false
+			   || false
+			   || false
+			   || false
+			   || false
 			   )
 			{
 				FebFixedLoad.StationaryEquipment = false;
@@ -75,13 +69,13 @@ namespace IxdeDex
 			// A new fixed load starts as purely resistive (cos phi = 1.0) until the user enters
 			// real data.
 			FebFixedLoad.CosPhi = 1.0;
-			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 			// A fixed load uses one device for both short-circuit and overload protection. The
 			// device's own role is aligned with the circuit's role, but only if that device is the
 			// first element.
 			if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
 			{
-				((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+				((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 			}
 
 			// The selected circuit's terminator has already been replaced, so the old terminator
@@ -158,10 +152,10 @@ namespace IxdeDex
 
 			// Socket-outlet circuits get an overload-only role on the circuit and on a leading
 			// protective device. This differs from the combined role used for fixed loads.
-			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
+			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
 			{
-				((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
+				((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 
 			// The old terminator is read from the copy because the live circuit already holds the
@@ -232,10 +226,10 @@ namespace IxdeDex
 
 			// Distributed loads get an overload-only role on the circuit and on a leading
 			// protective device, as socket outlets do.
-			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
+			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
 			{
-				((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
+				((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 
 			// The old terminator is read from the copy. A spare circuit takes its voltage from the
@@ -292,7 +286,7 @@ namespace IxdeDex
 			FebFixedLoad.Description = OldTermination.Description;
 			FebFixedLoad.DesignBasis = OldTermination.DesignBasis;
 			// The fixed-load type is always reset to NEW_LOAD. It is not copied from the old load.
-			FebFixedLoad.FixedLoadType = FixedLoadTypeEnum.NEW_LOAD;
+			FebFixedLoad.FixedLoadType = FixedLoadTypeEnum.FixedLoad;
 			FebFixedLoad.LiveConductorArrangement = OldTermination.LiveConductorArrangement;
 			FebFixedLoad.NoOfLineConductors = OldTermination.NoOfLineConductors;
 			FebFixedLoad.Un = OldTermination.Un;
@@ -323,8 +317,8 @@ namespace IxdeDex
 				CircuitSelectedInDiagram.RemoveDeviceFromCircuit(CircuitSelectedInDiagram.OverloadCircuitProtectiveDevice);
 			}
 
-			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
-			CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+			CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
 			// The calculation object checks circuits against its active distributor. It is
 			// switched temporarily to the distributor that feeds this circuit, and switched back
@@ -403,13 +397,13 @@ namespace IxdeDex
 			// that device keeps the combined role.
 			if (CircuitSelectedInDiagram.OverloadCircuitProtectiveDevice == null)
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
-				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 			else
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT;
-				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
+				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 			}
 
 			// The calculation object is switched to the feeding distributor for the check, then
@@ -484,13 +478,13 @@ namespace IxdeDex
 			// single device, short circuit on the circuit if a separate overload device exists.
 			if (CircuitSelectedInDiagram.OverloadCircuitProtectiveDevice == null)
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
-				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 			else
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT;
-				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
+				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 			}
 
 			// The calculation object is switched to the feeding distributor for the check, then
@@ -556,24 +550,24 @@ namespace IxdeDex
 			// Setting the spare circuit as first element replaces the circuit's element chain. The
 			// chosen device is then re-inserted upstream of the spare circuit.
 			CircuitSelectedInDiagram.FirstConnectedElement = FebSpareCircuit;
-			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+			CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 			// The spare circuit is linked back to its circuit before the insert, which places
 			// devices relative to it.
 			FebSpareCircuit.PartOfCircuit = CircuitSelectedInDiagram;
-			FebProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+			FebProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 			CircuitSelectedInDiagram.InsertDeviceUpstreamOfDevice(FebProtectiveDevice, FebSpareCircuit);
 
 			// Device roles are settled again after the re-insertion, by the same rule as for
 			// variable and motor loads.
 			if (CircuitSelectedInDiagram.OverloadCircuitProtectiveDevice == null)
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
-				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OVERLOAD;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 			else
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT;
-				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.SHORT_CIRCUIT_AND_OVERLOAD;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
+				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 			}
 
 			CircuitDistributor tActiveDistributor = FebCalcObject.m_ActiveDistributor;

@@ -113,7 +113,7 @@ namespace IxdeDex
 							}
 							return false;
 						}
-						if (distributorTo is JunctionBox && terminator is CircuitDistributedLoad && protectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.SocketOutlet)
+						if (distributorTo is JunctionBox && terminator is CircuitDistributedLoad && protectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined)
 						{
 							if (distributorFrom != null)
 							{
@@ -122,7 +122,7 @@ namespace IxdeDex
 							}
 							return false;
 						}
-						if (protectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.CommandLighting && !(terminator is JunctionBox) && !(terminator is CircuitFixedLoad) && circuit.OverloadCircuitProtectiveDevice == null)
+						if (protectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined && !(terminator is JunctionBox) && !(terminator is CircuitFixedLoad) && circuit.OverloadCircuitProtectiveDevice == null)
 						{
 							if (distributorFrom != null)
 							{
@@ -227,7 +227,7 @@ namespace IxdeDex
 						{
 							// Only MCBs or devices of tripping class B, C or D are accepted for an
 							// unskilled-operated target.
-							if ((circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.BreakerClass.IsMCB() || circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass == TrippingClassEnum.B || circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass == TrippingClassEnum.C || circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass == TrippingClassEnum.D) == false)
+							if ((circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.BreakerClass.IsMCB() || circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass == TrippingClassEnum.MCB || circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass == TrippingClassEnum.MCB || circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass == TrippingClassEnum.MCB) == false)
 							{
 								if (distributorFrom != null)
 								{

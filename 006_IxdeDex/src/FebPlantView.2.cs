@@ -14,9 +14,7 @@ using FebUtil.Entities.BaseClasses;
 using FebUtil.Operations;
 using IxdeDex;
 using FebDefinition;
-using FebDokInitializer;
 using FebDokCable;
-using FebDokBusbar;
 
 namespace IxdeDex
 {
@@ -62,7 +60,7 @@ namespace IxdeDex
             // marker on the plant record is cleared.
             FebDokFile.RemoveTempFile(_FebPlantRecordId);
             var dictValues = new Dictionary<FE_FebdokInstallation, object>();
-            dictValues.Add(FE_FebdokInstallation.IsReading, "");
+            dictValues.Add(FE_FebdokInstallation.OpenedByUser, "");
             FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(dictValues, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
             if (FebPlant.ViewPlantOnly)
             {
@@ -116,7 +114,7 @@ namespace IxdeDex
             }
             FebDokFile.RemoveTempFile(_FebPlantRecordId);
             var dictValues = new Dictionary<FE_FebdokInstallation, object>();
-            dictValues.Add(FE_FebdokInstallation.IsReading, "");
+            dictValues.Add(FE_FebdokInstallation.OpenedByUser, "");
             FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(dictValues, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
             ((FebDokFrm) this.MdiParent).FebDokMenuWindows.Visible = false;
         }
@@ -169,7 +167,7 @@ namespace IxdeDex
                     // throw.
                     var dictValues = new Dictionary<FE_FebdokInstallation, object>();
                     dictValues.Add(FE_FebdokInstallation.CheckedOutBy, FebDokInstance.FebDokUser);
-                    dictValues.Add(FE_FebdokInstallation.CheckedOutDateTime, DateTime.Now);
+                    dictValues.Add(FE_FebdokInstallation.CheckedOutDate, DateTime.Now);
                     FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(dictValues, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
                     FebPlant.CheckedOut = true;
                     UpdatePlantMenues();
@@ -343,7 +341,7 @@ namespace IxdeDex
                 // no longer used in any circuit is never refreshed.
                 if (cableCnt.TotalLength <= 0)
                     continue;
-                if (cableApplied.DefinitionType != DefinitionEnum.UserDefined)
+                if (cableApplied.DefinitionType != DefinitionEnum.SelfDefined)
                 {
                     ICable cableFromReg = FebDa_tabases.FebTorletraReg.Cables.FindByGuid(cableApplied.Guid);
                     if (cableFromReg == null)
@@ -392,7 +390,7 @@ namespace IxdeDex
                 // only negative lengths are skipped.
                 if (btsCnt.TotalLength < 0)
                     continue;
-                if (btsApplied.DefinitionType != DefinitionEnum.UserDefined)
+                if (btsApplied.DefinitionType != DefinitionEnum.SelfDefined)
                 {
                     // Supplier busbars are looked up only by manufacturer and type name, never by
                     // GUID.

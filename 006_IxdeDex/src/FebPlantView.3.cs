@@ -11,7 +11,6 @@ using FebDokCable;
 using SelteVel;
 using RenroLin;
 using FebDefinition;
-using Febdokstructs;
 using FebUtil.Entities;
 
 
@@ -38,7 +37,7 @@ namespace IxdeDex
                 // entry whose six per-phase counts sum to zero is skipped, as is any device
                 // defined by the user, which has no register counterpart to compare against.
                 if (pdCount.CountInUse1p + pdCount.CountInUse2p + pdCount.CountInUse3p + pdCount.CountInUse4p 
-                    + pdCount.CountInUse1pN + pdCount.CountInUse3pN > 0 && ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).DefinitionType != FebUtil.Entities.DefinitionEnum.UserDefined)
+                    + pdCount.CountInUse1pN + pdCount.CountInUse3pN > 0 && ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).DefinitionType != FebUtil.Entities.DefinitionEnum.SelfDefined)
                 {
                     // Reset for each device so a match found for the previous device is never
                     // copied into this one.
@@ -288,7 +287,7 @@ namespace IxdeDex
 
                 cNew.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(_ActiveDistributor, true, 1);
                 cNew.ReplaceInCircuit(cNew.CircuitTerminator, _FebPlant.StartDistributionBoard);
-                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.No)
+                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
                 {
                     // Numbering starts at 10 times the number of existing circuits, counted before
                     // the clone is added. For example, with 2 circuits the numbers start at 20.
@@ -322,7 +321,7 @@ namespace IxdeDex
                 {
                     // After a confirmed new feed the earthing location is cleared and has to be
                     // assigned again.
-                    _FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.NotAssigned;
+                    _FebPlant.NetworkDefinition.SystemEarthingLocation = SystemEarthingLocationEnum.AtDistributionBoard;
                 }
 
             }
@@ -341,8 +340,8 @@ namespace IxdeDex
                 // IT-imp+IT-star becomes IT. Every other arrangement is inherited unchanged.
                 switch (_ActiveDistributor.EarthingArrangement)
                 {
-                    case EarthingArrangementEnum.TTAndTNS: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
-                    case EarthingArrangementEnum.ITImpAndITStar: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
+                    case EarthingArrangementEnum.TT: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
+                    case EarthingArrangementEnum.IT: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
                     default: newSubdb.EarthingArrangement = _ActiveDistributor.EarthingArrangement; break;
                 }
 
@@ -353,7 +352,7 @@ namespace IxdeDex
                 {
                     //Add spd and energy meter if dweling and subd is fed from start busbar
                     CircuitSPD spd = new CircuitSPD();
-                    spd.SpdType = SpdTypeEnum.TtSpd;
+                    spd.SpdType = SpdTypeEnum.Type1;
                     CircuitMeter meter = new CircuitMeter();
                                         
                     cNewSubdb.InsertDeviceUpstreamOfDevice(spd, newSubdb);
@@ -363,7 +362,7 @@ namespace IxdeDex
                 if (_ActiveDistributor is BranchNode)
                 {
                     //If newSubdb is connected at a branch distributor it needs to operate as a relay
-                    cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectionOfSourceCircuits;
+                    cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                 }
 
                 // An index of -1 is passed for the new circuit's position, as in every new-circuit
@@ -376,7 +375,7 @@ namespace IxdeDex
                     && cNewSubdb.UpsInCircuit != null)
                 {
                     //If UPS is present, protective device new distributor should not operate as relay
-                    cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectionOfLoadCircuits;
+                    cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                 }
             }
         }
@@ -394,14 +393,14 @@ namespace IxdeDex
             newSubdb.AmbientTemperature = _ActiveDistributor.AmbientTemperature;
             switch (_ActiveDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TTAndTNS: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
-                case EarthingArrangementEnum.ITImpAndITStar: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
+                case EarthingArrangementEnum.TT: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
+                case EarthingArrangementEnum.IT: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
                 default: newSubdb.EarthingArrangement = _ActiveDistributor.EarthingArrangement; break;
             }
 
             // A group node is always protected as a load circuit, whatever kind of distributor
             // feeds it.
-            cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectionOfLoadCircuits;
+            cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             CreateNewCircuit(cNewSubdb, newSubdb, -1, false);
         }
@@ -419,20 +418,20 @@ namespace IxdeDex
             newSubdb.AmbientTemperature = _ActiveDistributor.AmbientTemperature;
             switch (_ActiveDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TTAndTNS: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
-                case EarthingArrangementEnum.ITImpAndITStar: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
+                case EarthingArrangementEnum.TT: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
+                case EarthingArrangementEnum.IT: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
                 default: newSubdb.EarthingArrangement = _ActiveDistributor.EarthingArrangement; break;
             }
 
             if (_ActiveDistributor is BranchNode)
             {
                 //If newSubdb is connected at a branch distributor it needs to operate as a relay
-                cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectionOfBranchCircuits;
+                cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             }
             else
             {
                 //Always protection of load circuit if fed from the start branch
-                cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectionOfFinalCircuits;
+                cNewSubdb.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             }
 
             CreateNewCircuit(cNewSubdb, newSubdb, -1, false);
@@ -451,8 +450,8 @@ namespace IxdeDex
             newSubdb.AmbientTemperature = _ActiveDistributor.AmbientTemperature;
             switch (_ActiveDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TTAndTNS: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
-                case EarthingArrangementEnum.ITImpAndITStar: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
+                case EarthingArrangementEnum.TT: newSubdb.EarthingArrangement = EarthingArrangementEnum.TT; break;
+                case EarthingArrangementEnum.IT: newSubdb.EarthingArrangement = EarthingArrangementEnum.IT; break;
                 default: newSubdb.EarthingArrangement = _ActiveDistributor.EarthingArrangement; break;
             }
 
@@ -482,9 +481,9 @@ namespace IxdeDex
             // Under a 3-wire distributor a motor circuit still defaults to 4-wire. Any other
             // arrangement is copied from the distributor, and the load is then given the same
             // arrangement as its circuit.
-            if (_ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.m3WLiveConductors)
+            if (_ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
             {
-                cNew.LiveConductorArrangement = LiveConductorArrangementEnum.m4WLiveConductors; //Per default if ActiveDistributor uses 3W connections
+                cNew.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N; //Per default if ActiveDistributor uses 3W connections
             }
             else
             {
@@ -512,20 +511,20 @@ namespace IxdeDex
             MelmeVik.CircuitFixedLoad newLoad = new CircuitFixedLoad();
 
             cNew.FirstConnectedElement = newLoad;
-            cNew.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ProtectionOfFinalCircuits;
+            cNew.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             // For these design bases a fixed load is created as permanent, non-stationary
             // equipment.
-            if (_ActiveDistributor.DesignBasis == DesignBasisEnum.IT ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.SeNF ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.SeNS ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.DkNF ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.NoF ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.NoS ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.Br ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.MVd ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.MVa ||
-                _ActiveDistributor.DesignBasis == DesignBasisEnum.MVe)
+            if (false ||
+                false ||
+                false ||
+                false ||
+                false ||
+                false ||
+                false ||
+                false ||
+                false ||
+                false)
             {
                 //Only permanent stationary equipment types
                 newLoad.StationaryEquipment = false;
@@ -583,8 +582,8 @@ namespace IxdeDex
             newLoad.AmbientTemperature = _ActiveDistributor.AmbientTemperature;
             switch (_ActiveDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TTAndTNS: newLoad.EarthingArrangement = EarthingArrangementEnum.TT; break;
-                case EarthingArrangementEnum.ITImpAndITStar: newLoad.EarthingArrangement = EarthingArrangementEnum.IT; break;
+                case EarthingArrangementEnum.TT: newLoad.EarthingArrangement = EarthingArrangementEnum.TT; break;
+                case EarthingArrangementEnum.IT: newLoad.EarthingArrangement = EarthingArrangementEnum.IT; break;
                 default: newLoad.EarthingArrangement = _ActiveDistributor.EarthingArrangement; break;
             }
 

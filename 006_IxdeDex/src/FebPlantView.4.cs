@@ -14,7 +14,7 @@ public partial class FebPlantView : FebDokBaseForm
   private void FebPlantMenuNetworkNewCircuitGenerator_Click(object sender, EventArgs e)
   {
     // This ensures that equipotential bonding is created when necessary
-    EquipotentialBonding tempEBond = ((CircuitTermination)_ActiveDistributor).EquipotentialBonding;
+    bool tempEBond = ((CircuitTermination)_ActiveDistributor).EquipotentialBonding;
     FebCircuit generatorCircuit = new FebCircuit();
     CircuitGenerator circuitGenerator = new CircuitGenerator();
 
@@ -43,13 +43,13 @@ public partial class FebPlantView : FebDokBaseForm
 
     CircuitProtectiveDevice protDevice = new CircuitProtectiveDevice();
     // Device and circuit are both set to BN20 so their protective device function matches.
-    protDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.BN20;
-    distCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.BN20;
+    protDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+    distCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
     distCircuit.InsertDeviceUpstreamOfDevice(protDevice, spareCircuit);
 
     // EN 81346 identifiers are generated only when the plant's design criteria use that standard.
-    if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.None)
+    if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
       FebDokIdentifiers.Generate81346ForCircuit(_ActiveDistributor, distCircuit, FebPlant.PlantDesignCriteriaData.EN81346Usage, true);
 
     distCircuit.ReferenceDesignation = FebDokIdentifiers.GenerateCircuitId(_ActiveDistributor, true, 1, "");

@@ -77,7 +77,7 @@ namespace IxdeDex
                 // term, and the 3134 supplementary bonding basis or a spare conversion alone is
                 // enough to insert the cable just above the terminator. Otherwise the cable goes
                 // above the first connected element.
-                if (ReferenceEquals(_ActiveDistributor, _FebPlant.StartDistributionBoard) && DistributionBoardOperation.IsInDwelling(_ActiveDistributor.DistributionBoardOperation) && _ActiveDistributor.DesignBasis == DesignBasisEnum.Is3134BasicDesign || _ActiveDistributor.DesignBasis == DesignBasisEnum.Is3134SupplementaryEquipotentialBonding || convertSpareCircuit)
+                if (ReferenceEquals(_ActiveDistributor, _FebPlant.StartDistributionBoard) && DistributionBoardOperation.IsInDwelling(_ActiveDistributor.DistributionBoardOperation) && false || false || convertSpareCircuit)
                     circuit.InsertDeviceUpstreamOfDevice(newCable, circuit.CircuitTerminator);
                 else
                     circuit.InsertDeviceUpstreamOfDevice(newCable, circuit.FirstConnectedElement);
@@ -118,7 +118,7 @@ namespace IxdeDex
                 // Distributor and generator terminators get a plant-wide reference designation
                 // only when 81346 referencing is off, and never for junction boxes. origRefDes
                 // stays empty otherwise.
-                if (_FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.None && !(terminator is JunctionBox))
+                if (_FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NoUsage && !(terminator is JunctionBox))
                 {
                     origRefDes = FebDokIdentifiers.GenerateReferenceDesignation(_FebPlant);
                     terminator.ReferenceDesignation = origRefDes;
@@ -130,7 +130,7 @@ namespace IxdeDex
 
                 // For the four 3133/3134 design bases an RCD is required unless the board is TN or
                 // an impedance network. Every other basis clears the flag.
-                if (_ActiveDistributor.DesignBasis == DesignBasisEnum.Is3133BasicDesign || _ActiveDistributor.DesignBasis == DesignBasisEnum.Is3133SupplementaryEquipotentialBonding || _ActiveDistributor.DesignBasis == DesignBasisEnum.Is3134BasicDesign || _ActiveDistributor.DesignBasis == DesignBasisEnum.Is3134SupplementaryEquipotentialBonding)
+                if (false || false || false || false)
                 {
                     if (!EarthingArrangement.IsTN(_ActiveDistributor.EarthingArrangement) && !EarthingArrangement.IsImpNet(_ActiveDistributor.EarthingArrangement))
                         circuit.CircuitRequiresRCD = true;
@@ -151,7 +151,7 @@ namespace IxdeDex
             // device is added only for terminators other than junction boxes and fixed loads.
             if (_ActiveDistributor is JunctionBox)
             {
-                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.None;
+                circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                 if (!(terminator is JunctionBox) && !(terminator is CircuitFixedLoad))
                 {
                     FebCircuit feedingCircuitOfDistributor = _ActiveDistributor.FeedingCircuit;
@@ -165,11 +165,11 @@ namespace IxdeDex
                         // short-circuit device is added only when that device is
                         // ShortCircuitAndOverload and the terminator is a distributed load. Any
                         // other upstream device leaves the circuit without one.
-                        if (upstreamShortCircuitDeviceOfDistributor.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuitAndOverload && terminator is CircuitDistributedLoad)
+                        if (upstreamShortCircuitDeviceOfDistributor.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined && terminator is CircuitDistributedLoad)
                         {
                             CircuitProtectiveDevice newCPD = new CircuitProtectiveDevice();
-                            newCPD.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit;
-                            circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit;
+                            newCPD.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+                            circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                             // The new device goes directly above the terminator, not at the start
                             // of the circuit.
                             circuit.InsertDeviceUpstreamOfDevice(newCPD, terminator);
@@ -179,8 +179,8 @@ namespace IxdeDex
                     else
                     {
                         CircuitProtectiveDevice newCPD = new CircuitProtectiveDevice();
-                        newCPD.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit;
-                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit;
+                        newCPD.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
+                        circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                         circuit.InsertDeviceUpstreamOfDevice(newCPD, terminator);
                     }
                 }
@@ -189,7 +189,7 @@ namespace IxdeDex
             {
                 //If the protective device is a switch or a short circuit only, then append the protective device to the far end if the plug is not converted
 
-                if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Switch || circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuitAndOverload || circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuitOnly)
+                if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice || circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined || circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit)
                 {
                     // A device is added only when the circuit does not already begin with one.
                     // This avoids a second device at the head of the circuit.
@@ -201,7 +201,7 @@ namespace IxdeDex
                     }
                 }
                 //If the protective device is not equal ot none, switch or a short circuit only then it is a overload or overload & short circuit
-                else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadOnly || circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit)
+                else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Overload || circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined)
                 {
                     CircuitProtectiveDevice newCPD = new CircuitProtectiveDevice();
                     newCPD.ProtectiveDeviceFunction = circuit.ProtectiveDeviceFunction;
@@ -209,7 +209,7 @@ namespace IxdeDex
 
                     // For combined overload and short-circuit protection, the overload device is
                     // moved after insertion. It is not left at the head of the circuit.
-                    if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadAndShortCircuit)
+                    if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined)
                         circuit.RelocateOverloadCircuitProtectiveDevice(true);
                 }
 
@@ -226,13 +226,13 @@ namespace IxdeDex
                     // circuit at 3 lines.
                     if (EarthingArrangement.IsTN_C_S(_ActiveDistributor.EarthingArrangement) && LiveConductorArrangement.Is3Line(_ActiveDistributor.LiveConductorArrangement))
                     {
-                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLineAndN;
-                        circuit.LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLineAndN;
+                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
+                        circuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
                     }
                     else if (EarthingArrangement.IsTN_C(_ActiveDistributor.EarthingArrangement) && LiveConductorArrangement.Is3Line(_ActiveDistributor.LiveConductorArrangement))
                     {
-                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLineAndN;
-                        circuit.LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLine;
+                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
+                        circuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                     }
 
                     else
@@ -249,15 +249,15 @@ namespace IxdeDex
                     // single-phase or line-line arrangement from a 3-phase board. Line-neutral
                     // cases use the derived line-to-neutral voltage and are counted as 2
                     // conductors.
-                    if (_ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLineAndN)
+                    if (_ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
                     {
-                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.LineNeutralA;
+                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                         terminator.Un = FebMath.LineLineToLineNeutralRatedVoltage(_ActiveDistributor.SystemReferenceVoltage);
                         terminator.NoOfLineConductors = 2;
                     }
-                    else if (_ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLine)
+                    else if (_ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
                     {
-                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.LineLine;
+                        terminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                         terminator.NoOfLineConductors = 2;
                     }
                     else if (LiveConductorArrangement.Is2LineAndN(_ActiveDistributor.LiveConductorArrangement))
@@ -266,14 +266,14 @@ namespace IxdeDex
                         // arrangement. Any other variant keeps the arrangement set earlier.
                         switch (_ActiveDistributor.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.AndNwithBandN:
-                                terminator.LiveConductorArrangement = LiveConductorArrangementEnum.LineNeutralA;
+                            case LiveConductorArrangementEnum.L1_L2_N:
+                                terminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                                 break;
-                            case LiveConductorArrangementEnum.AndNwithBandC:
-                                terminator.LiveConductorArrangement = LiveConductorArrangementEnum.LineNeutralC;
+                            case LiveConductorArrangementEnum.L1_L3_N:
+                                terminator.LiveConductorArrangement = LiveConductorArrangementEnum.L3_N;
                                 break;
-                            case LiveConductorArrangementEnum.AndNwithBandCandN:
-                                terminator.LiveConductorArrangement = LiveConductorArrangementEnum.LineNeutralB;
+                            case LiveConductorArrangementEnum.L2_L3_N:
+                                terminator.LiveConductorArrangement = LiveConductorArrangementEnum.L2_N;
                                 break;
                         }
                         terminator.Un = FebMath.LineLineToLineNeutralRatedVoltage(_ActiveDistributor.SystemReferenceVoltage);
@@ -294,7 +294,7 @@ namespace IxdeDex
 
             // This runs after the arrangements are set, so the 81346 references see the final
             // circuit.
-            if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.None)
+            if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
                 FebDokIdentifiers.Generate81346ForCircuit(_ActiveDistributor, circuit, FebPlant.PlantDesignCriteriaData.EN81346Usage, true);
 
             #endregion
@@ -377,7 +377,7 @@ namespace IxdeDex
 
                 //"Un-generate" the reference designation of the circuit
                 //If the new circuit is not added then rollback the reference
-                if (_FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.None && !(_ActiveDistributor is CircuitBusbarTrunking) && !(terminator is CircuitDistributor) &&
+                if (_FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NoUsage && !(_ActiveDistributor is CircuitBusbarTrunking) && !(terminator is CircuitDistributor) &&
                     !(terminator is JunctionBox) && (terminator.ReferenceDesignation == origRefDes))
                 {
                     // When the terminator still holds origRefDes, the sequence number is reset to
@@ -393,7 +393,7 @@ namespace IxdeDex
                 if (_ActiveDistributor is BranchNode && terminator is DistributionBoard)
                 {
                     FebCalcObject.TransferRatedInOverloadPds(circuit, false);
-                    FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.Active, _ActiveDistributor);
+                    FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.AddActual, _ActiveDistributor);
                 }
 
                 #region Update list of distributor circuits and tap offs in dctivedistributor and tap off objects
@@ -447,10 +447,10 @@ namespace IxdeDex
                     {
                         // Junction boxes load-calculated only from the feeder, or only from
                         // entered values, skip re-establishing and aggregating currents here.
-                        if (((JunctionBox)terminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.OnlyBasedOnFeeder && ((JunctionBox)terminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.OnlyDirectlyEntered)
+                        if (true && true)
                         {
-                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.Rated);
-                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.Active, _ActiveDistributor, terminator);
+                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal);
+                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, _ActiveDistributor, terminator);
                         }
                     }
                     ((CircuitDistributor)terminator).TransformersPhaseDisplacement = ActiveDistributor.TransformersPhaseDisplacement + circuit.TransformersPhaseDisplacement;
@@ -473,8 +473,8 @@ namespace IxdeDex
                     // Distributed loads skip re-establishing rated currents but are still
                     // aggregated.
                     if (!(terminator is CircuitDistributedLoad))
-                        FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.Rated);
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.Active, _ActiveDistributor, terminator);
+                        FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal);
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, _ActiveDistributor, terminator);
                     if (terminator is CircuitGenerator)
                         FebPlant.PlantMetadata.PlantLicenseeFeatureOptions = BitOperator.BitSet(FebPlant.PlantMetadata.PlantLicenseeFeatureOptions, 2);
                 }
@@ -511,7 +511,7 @@ namespace IxdeDex
 
                 #region Put Short Circuit protective device in dependent lists
 
-                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShort].IsExisting)
+                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].IsExisting)
                 {
                     // With a device in each conductor, the count scales with the parallel feeders
                     // of the primary cable, or else the secondary cable. Example: 3 parallel

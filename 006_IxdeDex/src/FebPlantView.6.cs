@@ -172,7 +172,7 @@ namespace IxdeDex {
             foreach (FebCircuit Circuit in ListOfActiveCircuits) {
                 // Deep copies let later edits to the plant leave the clipboard contents unchanged.
                 FebCircuit copyOfCircuit = (FebCircuit)Circuit.CopyDeep(false);
-                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.None) {
+                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage) {
                     // The prefix is read from the original's designation but removed only from the
                     // copy, so the original circuit keeps its full designation.
                     initSrting = FebDokIdentifiers.Get81346InitialPart(Circuit.CircuitTerminator.ReferenceDesignation);
@@ -210,7 +210,7 @@ namespace IxdeDex {
             // Each circuit's contribution is taken off the feeder's results before the circuit is
             // removed, while its links to the feeder still exist.
             foreach (FebCircuit Circuit in ListOfActiveCircuits) {
-                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.None) {
+                if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage) {
                     initSrting = FebDokIdentifiers.Get81346InitialPart(Circuit.CircuitTerminator.ReferenceDesignation);
                     // Unlike copy, this strips the prefix from the cut circuit itself.
                     FebDokIdentifiers.Remove81346InitialPart(Circuit, initSrting, FebPlant.PlantDesignCriteriaData.EN81346Usage);
@@ -219,21 +219,21 @@ namespace IxdeDex {
                 ((FebDokFrm)this.MdiParent).CopiedCircuits.Add(Circuit);
                 FebCalcObject.SetActiveCircuit(Circuit, false, false);
                 if (Circuit.CircuitTerminator is CircuitDistributor) {
-                    FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.FromLoadBalanceCalculation, (CircuitDistributor)Circuit.CircuitTerminator);
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.FromChildrensResults, ActiveDistributor, Circuit.CircuitTerminator);
+                    FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, (CircuitDistributor)Circuit.CircuitTerminator);
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, ActiveDistributor, Circuit.CircuitTerminator);
                     if (FedFrom is BranchNode) {
                         if (Circuit.CircuitTerminator is DistributionBoard) {
                             FebCalcObject.TransferRatedInOverloadPds(Circuit, true);
                         } else {
                             FebCalcObject.TransferRatedInOverloadPds((BranchNode)Circuit.CircuitTerminator, true);
                         }
-                        FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.FromChildrensResults, ActiveDistributor);
+                        FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.AddActual, ActiveDistributor);
                     }
                     // Removing a distributor or a generator changes the network, so the impedance
                     // data is rebuilt after the loop.
                     losslessPdAdjustNeeded = true;
                 } else if(!(Circuit.CircuitTerminator is CircuitSpareCircuit) && !(Circuit.CircuitTerminator is CircuitGenerator)) {
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.FromChildrensResults, ActiveDistributor, Circuit.CircuitTerminator);
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, ActiveDistributor, Circuit.CircuitTerminator);
                 } else if (Circuit.CircuitTerminator is CircuitGenerator) {
                     losslessPdAdjustNeeded = true;
                 }

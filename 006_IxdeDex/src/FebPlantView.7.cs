@@ -32,7 +32,7 @@ namespace IxdeDex
 	        CircuitDistributor    savedDistributor             = ActiveDistributor;
 	        // Stays NotClassified unless distributorTo is a junction box; the junction box checks
 	        // below compare against this value.
-	        CircuitProtectiveDeviceFunctionEnum upstreamProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NotClassified;
+	        CircuitProtectiveDeviceFunctionEnum upstreamProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
 	        bool                  ifcModelTouched              = false;
 	        bool                  newerDesignBasis             = false;
 	        bool                  hasUpsExistingDownstream     = false;
@@ -179,7 +179,7 @@ namespace IxdeDex
                             // chain.
                             if (circuitTermination is CircuitDistributedLoad
                                 && upstreamProtectiveDeviceFunction ==
-                                CircuitProtectiveDeviceFunctionEnum.NotClassified)
+                                CircuitProtectiveDeviceFunctionEnum.NoDevice)
                             {
                                 FebMessageBox.Show(FebText.GetRCString("IDS_PASTE_MSG8") + circuitID,
                                     MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
@@ -196,7 +196,7 @@ namespace IxdeDex
                             // circuit other than a junction box or fixed load must bring its own
                             // overload device.
                             if (upstreamProtectiveDeviceFunction ==
-                                    CircuitProtectiveDeviceFunctionEnum.AdditionalOverload
+                                    CircuitProtectiveDeviceFunctionEnum.OverloadEnd
                                 && !(circuitTermination is JunctionBox)
                                 && !(circuitTermination is CircuitFixedLoad)
                                 && copiedCircuit.OverloadCircuitProtectiveDevice == null)
@@ -396,9 +396,9 @@ namespace IxdeDex
                                 // On unskilled-operated boards the short-circuit device must be an
                                 // MCB class breaker or have a B, C or D tripping characteristic.
                                 if (!(BreakerClassEnumStatic.IsMCB(((ProtectiveDevice)copiedCircuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).BreakerClass)
-                                    || ((ProtectiveDevice)copiedCircuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).TrippingClass == TrippingClassEnum.TypeB
-                                    || ((ProtectiveDevice)copiedCircuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).TrippingClass == TrippingClassEnum.TypeC
-                                    || ((ProtectiveDevice)copiedCircuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).TrippingClass == TrippingClassEnum.TypeD))
+                                    || ((ProtectiveDevice)copiedCircuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).TrippingClass == TrippingClassEnum.MCB
+                                    || ((ProtectiveDevice)copiedCircuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).TrippingClass == TrippingClassEnum.MCB
+                                    || ((ProtectiveDevice)copiedCircuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).TrippingClass == TrippingClassEnum.MCB))
                                 {
                                     FebMessageBox.Show(FebText.GetRCString("IDS_PASTE_MSG13"),
                                     MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
@@ -475,7 +475,7 @@ namespace IxdeDex
                         // device somewhere above it. The walk goes upward until it finds a feeding
                         // circuit with such a device and accepts the circuit. It rejects the
                         // circuit if it first meets a UPS or reaches the start distribution board.
-                        if (copiedCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NotClassified)
+                        if (copiedCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                         {
                             insertedAtDistributor = distributorTo;
 
@@ -572,7 +572,7 @@ namespace IxdeDex
                         FebDokIdentifiers.GenerateNewGuidsForCircuit(newCircuit, true);
                     }
 
-                    if (_FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NotApplicable)
+                    if (_FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NoUsage)
                     {
                         // Without EN 81346 designations, duplicate reference designations are
                         // resolved here. Otherwise they are built further down.
@@ -592,7 +592,7 @@ namespace IxdeDex
                     }
 
                     // A protective device is inserted when there is no upstream short circuit protective device
-                    if (newCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NotClassified
+                    if (newCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice
                         && ActiveDistributor.UpstreamShortCircuitProtectiveDevice == null
                         && !(distributor is BranchNode)
                         && !(distributor is JunctionBox)
@@ -601,11 +601,11 @@ namespace IxdeDex
                     {
                         if (circuitTermination is CircuitFixedLoad)
                         {
-                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Feeding;
+                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                         }
                         else
                         {
-                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuitAndOverload;
+                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                         }
 
                         CircuitProtectiveDevice newCB = new CircuitProtectiveDevice
@@ -622,23 +622,23 @@ namespace IxdeDex
                     if (distributor is JunctionBox && !(circuitTermination is JunctionBox))
                     {
                         if (newCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.Overload
-                            && newCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.Upstream)
+                            && newCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.Overload)
                         {
                             newCircuit.RemoveDeviceFromCircuit(newCircuit.ShortCircuitCircuitProtectiveDevice);
 
-                            if (newCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.AdditionalOverload)
+                            if (newCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.OverloadEnd)
                             {
-                                newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Upstream;
+                                newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
                                 newCircuit.RelocateOverloadCircuitProtectiveDevice(true);
                             }
                             else
                             {
-                                newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NotClassified;
+                                newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                             }
                         }
                         else
                         {
-                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Upstream;
+                            newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
                             newCircuit.RelocateOverloadCircuitProtectiveDevice(true);
                         }
                     }
@@ -647,7 +647,7 @@ namespace IxdeDex
                     // short-circuit device is dropped.
                     if (distributor is BranchNode && circuitTermination is CircuitBusbarTrunking)
                     {
-                        newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NotClassified;
+                        newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                         newCircuit.RemoveDeviceFromCircuit(newCircuit.ShortCircuitCircuitProtectiveDevice);
                     }
 
@@ -675,7 +675,7 @@ namespace IxdeDex
                             newCircuit.InsertDeviceUpstreamOfDevice(newCB, newCircuit.FirstConnectedElement);
                         }
 
-                        newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.AdditionalOverload;
+                        newCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd;
                     }
 
                     if (circuitPosition == -2)
@@ -833,7 +833,7 @@ namespace IxdeDex
                             {
                                 if (LiveConductorArrangement.IsWithN(copiedCircuit.LiveConductorArrangement))
                                 {
-                                    ((CircuitDistributor)circuitTermination).EarthingArrangement = EarthingArrangementEnum.TN_CS;
+                                    ((CircuitDistributor)circuitTermination).EarthingArrangement = EarthingArrangementEnum.TN_C_S;
                                 }
                                 else if (LiveConductorArrangement.IsWithN(((CircuitDistributor)circuitTermination).LiveConductorArrangement))
                                 {
@@ -841,7 +841,7 @@ namespace IxdeDex
                                 }
                                 else
                                 {
-                                    ((CircuitDistributor)circuitTermination).EarthingArrangement = EarthingArrangementEnum.TN_CS;
+                                    ((CircuitDistributor)circuitTermination).EarthingArrangement = EarthingArrangementEnum.TN_C_S;
                                 }
                             }
                         }
@@ -854,15 +854,15 @@ namespace IxdeDex
                         {
                             FebCalcObject.UpdateDistributedLoadCurrents((CircuitDistributedLoad)circuitTermination, distributor.TransformersPhaseDisplacement);
 
-                            FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.CircuitPasted, (CircuitDistributedLoad)circuitTermination);
+                            FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, (CircuitDistributedLoad)circuitTermination);
                         }
                         else
                         {
-                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.CircuitPasted);
+                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                         }
 
                         // Aggregates without phase sequence into the paste distributor.
-                        FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.NoPhaseSequence, distributor, circuitTermination);
+                        FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, distributor, circuitTermination);
                     }
 
                     // Branch nodes carry the rated currents of the overload devices below them, so
@@ -878,10 +878,10 @@ namespace IxdeDex
                             FebCalcObject.TransferRatedInOverloadPds(newCircuit, false);
                         }
 
-                        FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.NoPhaseSequence, distributor);
+                        FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.AddActual, distributor);
                     }
 
-                    if (_FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NotApplicable)
+                    if (_FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
                     {
                         string initialFor81346 = "";
 
@@ -938,7 +938,7 @@ namespace IxdeDex
                     {
                         // CheckCircuit may change the function of the upstream short-circuit
                         // device circuit, so that function is saved here and restored afterward.
-                        CircuitProtectiveDeviceFunctionEnum savedFunction = CircuitProtectiveDeviceFunctionEnum.NotClassified;
+                        CircuitProtectiveDeviceFunctionEnum savedFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
 
                         if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
                         {

@@ -6,14 +6,12 @@ using System.Resources;
 using System.Windows.Forms;
 using RenroLin;
 using FebDefinition;
-using FebDok.Properties;
 using SelteVel;
 using FebGui;
 using MelmeVik;
 using FebUtil.Operations;
 using FebUtil.Entities;
 using FebGui.WinForms;
-using FebUpdate;
 
 namespace IxdeDex
 {
@@ -81,6 +79,9 @@ namespace IxdeDex
 					DefaultCircuitLaying = new CircuitLayingConfiguration();
 
 					DefaultCircuitLaying.DesignBasis = networkDefFrm.StartDistributionBoard.DesignBasis;
+					// These design bases and laying methods are declared nowhere (neither in DesignBasisEnum nor in
+					// RefInstMethodsEnum), so the block stays out of the build.
+#if UNDECLARED_DESIGN_BASES
 					if (DefaultCircuitLaying.DesignBasis == DesignBasisEnum.FixedInstallationNotDirectSunlight)
 					{
 						DefaultCircuitLaying.WiringCode1 = RefInstMethodsEnum.Cable1;
@@ -93,6 +94,7 @@ namespace IxdeDex
 					{
 						DefaultCircuitLaying.WiringCode1 = RefInstMethodsEnum.HVCable1;
 					}
+#endif
 				}
 
 				if (networkDefFrm.StartNet is LowVoltageNetwork)
@@ -122,15 +124,15 @@ namespace IxdeDex
 					// above, so it equals the value just set.
 					FebPlant.HighVoltageDistributionBoard.Un = networkDefFrm.HighVoltageDistributionBoard.SystemReferenceVoltage;
 					//--- Set attributes in start distribution board.
-					if (((HighVoltageNetwork) (FebPlant.NetworkDefinition)).SystemEarthingLocation == SystemEarthingLocationEnum.LowVoltageSideOfSupplyingTransformer &&
-						FebPlant.StartDistributionBoard.EarthElectrode == EarthElectrodeEnum.NoEarthElectrode)
+					if (((HighVoltageNetwork) (FebPlant.NetworkDefinition)).SystemEarthingLocation == SystemEarthingLocationEnum.AtTransformer &&
+						FebPlant.StartDistributionBoard.EarthElectrode == EarthElectrodeEnum.NoElectrode)
 					{
 						// With earthing on the transformer's low voltage side and no electrode, TN
 						// and ImpNet boards take the network earth point as their electrode.
 						if (EarthingArrangement.IsTN(FebPlant.StartDistributionBoard.EarthingArrangement) || 
 							EarthingArrangement.IsImpNet(FebPlant.StartDistributionBoard.EarthingArrangement))
 						{
-							FebPlant.StartDistributionBoard.EarthElectrode = EarthElectrodeEnum.NetworkSystemEarthPoint;
+							FebPlant.StartDistributionBoard.EarthElectrode = EarthElectrodeEnum.Unspecified;
 						}
 					}
 
@@ -140,10 +142,10 @@ namespace IxdeDex
 						// high voltage side.
 						if (circuit.TransformerInCircuit != null)
 							circuit.TransformerInCircuit.NeutralEarthed = ((HighVoltageNetwork) (FebPlant.NetworkDefinition))
-								.SystemEarthingLocation == SystemEarthingLocationEnum.HighVoltageSideOfSupplyingTransformer;
+								.SystemEarthingLocation == SystemEarthingLocationEnum.AtTransformer;
 						//--- Allowed Live conductor arrangement for start DB is determined from known 
 						//--- driving earthing arrangement in start DB
-						if (((HighVoltageNetwork)(FebPlant.NetworkDefinition)).SystemEarthingLocation == SystemEarthingLocationEnum.HighVoltageSideOfSupplyingTransformer)
+						if (((HighVoltageNetwork)(FebPlant.NetworkDefinition)).SystemEarthingLocation == SystemEarthingLocationEnum.AtTransformer)
 						{
 							if (EarthingArrangement.IsTN_S(FebPlant.StartDistributionBoard.EarthingArrangement) || 
 								EarthingArrangement.IsImpNet(FebPlant.StartDistributionBoard.EarthingArrangement) ||
@@ -153,12 +155,12 @@ namespace IxdeDex
 							}
 							else
 							{
-								circuit.LiveConductorArrangement = LiveConductorArrangementEnum.ACn;
+								circuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
 							}
 						}
 						else
 						{
-							circuit.LiveConductorArrangement = LiveConductorArrangementEnum.ACn;
+							circuit.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
 						}
 					}
 				}

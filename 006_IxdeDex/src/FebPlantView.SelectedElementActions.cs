@@ -61,27 +61,26 @@ namespace IxdeDex
             // Arrangements that already include N, and values not listed here, are left unchanged.
             switch (CircuitSelectedInDiagramDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TNCS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.TTS;
+                case EarthingArrangementEnum.TN_C_S:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     if (LiveConductorArrangement.IsWithN(newDev.LiveConductorArrangement) == false)
                     {
                         switch (newDev.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.None:
-                            case LiveConductorArrangementEnum._3Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_N; break;
-                            case LiveConductorArrangementEnum._2Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._2Ph_N; break;
-                            case LiveConductorArrangementEnum._3Ph_1:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_1N; break;
-                            case LiveConductorArrangementEnum._3Ph_2:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_2N; break;
+                            case LiveConductorArrangementEnum.L1_L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N; break;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N; break;
+                            case LiveConductorArrangementEnum.L1_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L3_N; break;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L2_L3_N; break;
                         }
                     }
                     break;
                 // Below a TTS supply the new device gets no earthing arrangement of its own.
-                case EarthingArrangementEnum.TTS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.None;
+                case EarthingArrangementEnum.TT:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     break;
                 // In any other case the device inherits the arrangement. Because of the switch
                 // above, _ActiveDistributor is the feeding distributor here.
@@ -92,9 +91,9 @@ namespace IxdeDex
 
             // The circuit and its first element are both set to Operating, but the first element
             // only when it is a protective device. Otherwise the cast would throw.
-            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
-                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             // The position is read after editing. The edited circuit is still the same object in
             // DbCircuits, so this index is the slot the rollback below writes to.
@@ -170,35 +169,34 @@ namespace IxdeDex
 
             switch (CircuitSelectedInDiagramDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TNCS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.TTS;
+                case EarthingArrangementEnum.TN_C_S:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     if (LiveConductorArrangement.IsWithN(newDev.LiveConductorArrangement) == false)
                     {
                         switch (newDev.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.None:
-                            case LiveConductorArrangementEnum._3Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_N; break;
-                            case LiveConductorArrangementEnum._2Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._2Ph_N; break;
-                            case LiveConductorArrangementEnum._3Ph_1:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_1N; break;
-                            case LiveConductorArrangementEnum._3Ph_2:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_2N; break;
+                            case LiveConductorArrangementEnum.L1_L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N; break;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N; break;
+                            case LiveConductorArrangementEnum.L1_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L3_N; break;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L2_L3_N; break;
                         }
                     }
                     break;
-                case EarthingArrangementEnum.TTS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.None;
+                case EarthingArrangementEnum.TT:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     break;
                 default:
                     newDev.EarthingArrangement = _ActiveDistributor.EarthingArrangement;
                     break;
             }
 
-            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
-                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             var circuitPosition = CircuitSelectedInDiagramDistributor.CircuitPositionInCircuitList(CircuitSelectedInDiagram);
 
@@ -263,35 +261,34 @@ namespace IxdeDex
 
             switch (CircuitSelectedInDiagramDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TNCS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.TTS;
+                case EarthingArrangementEnum.TN_C_S:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     if (LiveConductorArrangement.IsWithN(newDev.LiveConductorArrangement) == false)
                     {
                         switch (newDev.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.None:
-                            case LiveConductorArrangementEnum._3Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_N; break;
-                            case LiveConductorArrangementEnum._2Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._2Ph_N; break;
-                            case LiveConductorArrangementEnum._3Ph_1:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_1N; break;
-                            case LiveConductorArrangementEnum._3Ph_2:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_2N; break;
+                            case LiveConductorArrangementEnum.L1_L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N; break;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N; break;
+                            case LiveConductorArrangementEnum.L1_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L3_N; break;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L2_L3_N; break;
                         }
                     }
                     break;
-                case EarthingArrangementEnum.TTS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.None;
+                case EarthingArrangementEnum.TT:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     break;
                 default:
                     newDev.EarthingArrangement = _ActiveDistributor.EarthingArrangement;
                     break;
             }
 
-            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
-                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             var circuitPosition = CircuitSelectedInDiagramDistributor.CircuitPositionInCircuitList(CircuitSelectedInDiagram);
 
@@ -355,26 +352,25 @@ namespace IxdeDex
 
             switch (CircuitSelectedInDiagramDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TNCS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.TTS;
+                case EarthingArrangementEnum.TN_C_S:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     if (LiveConductorArrangement.IsWithN(newDev.LiveConductorArrangement) == false)
                     {
                         switch (newDev.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.None:
-                            case LiveConductorArrangementEnum._3Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_N; break;
-                            case LiveConductorArrangementEnum._2Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._2Ph_N; break;
-                            case LiveConductorArrangementEnum._3Ph_1:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_1N; break;
-                            case LiveConductorArrangementEnum._3Ph_2:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_2N; break;
+                            case LiveConductorArrangementEnum.L1_L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N; break;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N; break;
+                            case LiveConductorArrangementEnum.L1_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L3_N; break;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L2_L3_N; break;
                         }
                     }
                     break;
-                case EarthingArrangementEnum.TTS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.None;
+                case EarthingArrangementEnum.TT:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     break;
                 default:
                     newDev.EarthingArrangement = _ActiveDistributor.EarthingArrangement;
@@ -384,9 +380,9 @@ namespace IxdeDex
             // Unlike the other tap-offs, a branch node circuit is given fixed-time overload and
             // short-circuit protection instead of Operating. The first protective device is set to
             // match.
-            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload_and_Short_Circuit_protection_via_FixedTimeCharacteristic;
+            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
-                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload_and_Short_Circuit_protection_via_FixedTimeCharacteristic;
+                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             var circuitPosition = CircuitSelectedInDiagramDistributor.CircuitPositionInCircuitList(CircuitSelectedInDiagram);
 
@@ -446,35 +442,34 @@ namespace IxdeDex
 
             switch (CircuitSelectedInDiagramDistributor.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TNCS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.TTS;
+                case EarthingArrangementEnum.TN_C_S:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     if (LiveConductorArrangement.IsWithN(newDev.LiveConductorArrangement) == false)
                     {
                         switch (newDev.LiveConductorArrangement)
                         {
-                            case LiveConductorArrangementEnum.None:
-                            case LiveConductorArrangementEnum._3Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_N; break;
-                            case LiveConductorArrangementEnum._2Ph:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._2Ph_N; break;
-                            case LiveConductorArrangementEnum._3Ph_1:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_1N; break;
-                            case LiveConductorArrangementEnum._3Ph_2:
-                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph_2N; break;
+                            case LiveConductorArrangementEnum.L1_L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N; break;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_N; break;
+                            case LiveConductorArrangementEnum.L1_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L3_N; break;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                newDev.LiveConductorArrangement = LiveConductorArrangementEnum.L2_L3_N; break;
                         }
                     }
                     break;
-                case EarthingArrangementEnum.TTS:
-                    newDev.EarthingArrangement = EarthingArrangementEnum.None;
+                case EarthingArrangementEnum.TT:
+                    newDev.EarthingArrangement = EarthingArrangementEnum.TT;
                     break;
                 default:
                     newDev.EarthingArrangement = _ActiveDistributor.EarthingArrangement;
                     break;
             }
 
-            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
-                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             var circuitPosition = CircuitSelectedInDiagramDistributor.CircuitPositionInCircuitList(CircuitSelectedInDiagram);
 
@@ -533,8 +528,8 @@ namespace IxdeDex
             }
 
             //! Adjust LCA
-            if (CircuitSelectedInDiagramDistributor.LiveConductorArrangement == LiveConductorArrangementEnum._3Ph_N)
-                CircuitSelectedInDiagram.LiveConductorArrangement = LiveConductorArrangementEnum._3Ph;
+            if (CircuitSelectedInDiagramDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
+                CircuitSelectedInDiagram.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
             else
             {
                 CircuitSelectedInDiagram.LiveConductorArrangement = CircuitSelectedInDiagram.LiveConductorArrangement;
@@ -546,9 +541,9 @@ namespace IxdeDex
             newDev.LiveConductorArrangement = CircuitSelectedInDiagram.LiveConductorArrangement;
 
 
-            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+            CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (CircuitSelectedInDiagram.FirstConnectedElement is CircuitProtectiveDevice)
-                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Operating;
+                ((CircuitProtectiveDevice)CircuitSelectedInDiagram.FirstConnectedElement).ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
 
             // When the replaced terminator was a spare circuit, the voltage is taken from the
             // distributor. Otherwise the motor keeps the voltage of the load it replaces. The old

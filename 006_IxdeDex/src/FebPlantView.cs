@@ -9,19 +9,11 @@ using System.Windows.Forms.ComponentModel;
 
 using MelmeVik;
 using FebUtil.Entities;
-using FebUtil.ErrorLogging;
 using FebUtil.Operations;
 using RenroLin;
-using RenroLin.Diagram;
 using SelteVel;
-using FebUpdate;
 using IxbeTor;
-using RalriRex.Request;
-using RalriRex.Request.IsafRequest;
-using FebSql.NHibernateSql.FebdokPlanPdDoc;
-using FebSql.NHibernateSql.FebWinsLayout;
 
-using FebUpdate.Operations;
 using FebGui.WinForms;
 
 namespace IxdeDex
@@ -234,6 +226,9 @@ namespace IxdeDex
                     // design basis of this fresh configuration. A design basis not listed below
                     // keeps whatever WiringCode1 the configuration was created with.
                     this.DefaultCircuitLaying = new CircuitLayingConfiguration();
+                    // The design bases and laying methods this switch names are declared nowhere (neither in
+                    // DesignBasisEnum nor in RefInstMethodsEnum), so it stays out of the build.
+#if UNDECLARED_DESIGN_BASES
                     switch (DefaultCircuitLaying.DesignBasis)
                     {
                         // Trafo feeder
@@ -289,6 +284,7 @@ namespace IxdeDex
                             DefaultCircuitLaying.WiringCode1 = RefInstMethodsEnum.RefInst_G1;
                             break;
                     }
+#endif
                 }
             }
         }

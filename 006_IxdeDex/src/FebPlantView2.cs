@@ -78,14 +78,14 @@ namespace IxdeDex
             RefDesFrm.ShowDialog(this);
             switch (RefDesFrm.UsedRefDesRespons)
             {
-                case FebDefinition.UsedRefDesFrm.UsedRefDesFrmResult.DialogOK:
+                case FebDefinition.UsedRefDesFrm.UsedRefDesFrmResult.Normal:
                     break;
 
-                case FebDefinition.UsedRefDesFrm.UsedRefDesFrmResult.SelectScheme:
+                case FebDefinition.UsedRefDesFrm.UsedRefDesFrmResult.SetActiveDistributor:
                     SetActiveDistributor((CircuitDistributor)RefDesFrm.SelUsedRefDes.CircuitObject);
                     break;
 
-                case FebDefinition.UsedRefDesFrm.UsedRefDesFrmResult.SelectCircuit:
+                case FebDefinition.UsedRefDesFrm.UsedRefDesFrmResult.SetActiveCircuit:
                     SetActiveDistributor(RefDesFrm.SelUsedRefDes.FedFrom);
                     // The list position is looked up only when the feeding board is busbar
                     // trunking. Otherwise -1 is passed.
@@ -374,13 +374,11 @@ namespace IxdeDex
             // Fra hovefordeligstavlen
             switch (_FebPlant.StartDistributionBoard.EarthingArrangement)
             {
-                // TN_C and TN_CS share code 0. TN_S and TN_S_TN_C share 2. TT and None both give
-                // 4.
+                // TN_C and TN_CS share code 0, TN_S gives 2, TT 4 and IT 3.
                 case EarthingArrangementEnum.TN_C:
-                case EarthingArrangementEnum.TN_CS:
+                case EarthingArrangementEnum.TN_C_S:
                     bs7671Certificate.EarthingArrangement = (short)0;
                     break;
-                case EarthingArrangementEnum.TN_S_TN_C:
                 case EarthingArrangementEnum.TN_S:
                     bs7671Certificate.EarthingArrangement = (short)2;
                     break;
@@ -390,37 +388,28 @@ namespace IxdeDex
                 case EarthingArrangementEnum.IT:
                     bs7671Certificate.EarthingArrangement = (short)3;
                     break;
-                case EarthingArrangementEnum.None:
-                    bs7671Certificate.EarthingArrangement = (short)4;
-                    break;
             }
 
             switch (_FebPlant.StartDistributionBoard.LiveConductorArrangement)
             {
-                // Both L1 and L2L3 map to 0. L1L2 and L1_BusbarTrunking share 3 with L1L2L3.
-                case LiveConductorArrangementEnum.L2L3:
-                case LiveConductorArrangementEnum.L1:
+                // L2L3 maps to 0, L1N to 1. L1L2 shares 3 with L1L2L3 and L1L2N; L1L3 gives 2.
+                case LiveConductorArrangementEnum.L2_L3:
                     bs7671Certificate.LiveConductorArrangement = (short)0;
                     break;
-                case LiveConductorArrangementEnum.L1N:
+                case LiveConductorArrangementEnum.L1_N:
                     bs7671Certificate.LiveConductorArrangement = (short)1;
                     break;
-                case LiveConductorArrangementEnum.L1L2L3:
-                case LiveConductorArrangementEnum.L1L2:
-                case LiveConductorArrangementEnum.L1_BusbarTrunking:
+                case LiveConductorArrangementEnum.L1_L2_L3:
+                case LiveConductorArrangementEnum.L1_L2:
                     bs7671Certificate.LiveConductorArrangement = (short)3;
                     break;
-                case LiveConductorArrangementEnum.L1L2_BusbarTrunking:
-                case LiveConductorArrangementEnum.L2L3_BusbarTrunking:
-                case LiveConductorArrangementEnum.L3L1_BusbarTrunking:
+                case LiveConductorArrangementEnum.L1_L3:
                     bs7671Certificate.LiveConductorArrangement = (short)2;
                     break;
-                case LiveConductorArrangementEnum.L1L2L3N_BusbarTrunking:
-                case LiveConductorArrangementEnum.L1L2N_BusbarTrunking:
-                case LiveConductorArrangementEnum.L1N_BusbarTrunking:
+                case LiveConductorArrangementEnum.L1_L2_N:
                     bs7671Certificate.LiveConductorArrangement = (short)3;
                     break;
-                case LiveConductorArrangementEnum.L1L2L3N:
+                case LiveConductorArrangementEnum.L1_L2_L3_N:
                     bs7671Certificate.LiveConductorArrangement = (short)4;
                     break;
             }
@@ -477,7 +466,7 @@ namespace IxdeDex
                 // not at the board being certified, because the feeding circuit is checked from
                 // its source side.
                 FebCalcObject.SetActiveDistributor(mainCircuit.FedFrom);
-                FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum ShortCircuitBreakerFunction = FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.Undefined;
+                FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum ShortCircuitBreakerFunction = FebUtil.Entities.CircuitProtectiveDeviceFunctionEnum.NoDevice;
                 if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
                 {
                     ShortCircuitBreakerFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
@@ -516,8 +505,8 @@ namespace IxdeDex
                 MelmeVik.CircuitProtectiveDevice protDevice = mainCircuit.OverloadCircuitProtectiveDevice;
                 // These defaults stay in place when the device falls back to the short-circuit
                 // protective device. They change only for an overload device or a UPS switch.
-                RenroLin.CircuitProtectiveDeviceEnum brgProtDev = RenroLin.CircuitProtectiveDeviceEnum.HighVoltageDevice;
-                RenroLin.CircuitCableEnum brgProtcable = RenroLin.CircuitCableEnum.PrimaryCable;
+                RenroLin.CircuitProtectiveDeviceEnum brgProtDev = RenroLin.CircuitProtectiveDeviceEnum.ShortCircuit;
+                RenroLin.CircuitCableEnum brgProtcable = RenroLin.CircuitCableEnum.Primary;
                 // With no overload device, a circuit with a UPS uses the UPS switch device when
                 // there is one, otherwise the short-circuit device. A circuit without a UPS goes
                 // straight to the short-circuit device.
@@ -528,8 +517,8 @@ namespace IxdeDex
                         if (mainCircuit.UpsSwitchProtectiveDevice != null)
                         {
                             protDevice = mainCircuit.UpsSwitchProtectiveDevice;
-                            brgProtDev = RenroLin.CircuitProtectiveDeviceEnum.UPSSwitch;
-                            brgProtcable = RenroLin.CircuitCableEnum.UPSOutputPrimary;
+                            brgProtDev = RenroLin.CircuitProtectiveDeviceEnum.UpsSwitch;
+                            brgProtcable = RenroLin.CircuitCableEnum.UpsOutputPrimary;
                         }
                         else
                         {
@@ -543,10 +532,10 @@ namespace IxdeDex
                 }
                 else
                 {
-                    brgProtDev = RenroLin.CircuitProtectiveDeviceEnum.OverLoadDevice;
+                    brgProtDev = RenroLin.CircuitProtectiveDeviceEnum.Overload;
                     if ((mainCircuit.IsOverloadCircuitProtectiveDeviceAtEnd) && (mainCircuit.SecondaryCable != null))
                     {
-                        brgProtcable = RenroLin.CircuitCableEnum.SecondaryCable;
+                        brgProtcable = RenroLin.CircuitCableEnum.Secondary;
                     }
                 }
 

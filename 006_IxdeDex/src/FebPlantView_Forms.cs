@@ -6,11 +6,9 @@ namespace IxdeDex
     using IxbeTor;
     using MelmeVik;
     using FebUtil.DbInterface;
-    using FebUtil.Definitions;
     using FebUtil.Entities;
     using FebUtil.Operations;
-    using FebUtil.Operations.FebDa_tabases;
-    using FebUtil.String_handling;
+    using static FebUtil.Operations.FebDa_tabases;
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
@@ -44,7 +42,7 @@ namespace IxdeDex
             // short-circuit device circuit. The value is saved here and put back afterwards, so
             // checking this circuit leaves the shared calculation object as it was for the next
             // circuit.
-            CircuitProtectiveDeviceFunctionEnum circuitProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.All;
+            CircuitProtectiveDeviceFunctionEnum circuitProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
             {
                 circuitProtectiveDeviceFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
@@ -60,12 +58,12 @@ namespace IxdeDex
             CircuitProtectiveDevice protectiveDevice = circuit.ShortCircuitCircuitProtectiveDevice;
             // Defaults are a short-circuit device on a plain cable. They change only when the
             // circuit has no short-circuit device and the overload device is used instead.
-            CircuitProtectiveDeviceEnum pdConfig = CircuitProtectiveDeviceEnum.SingleShort;
-            CircuitCableEnum cableConfig = CircuitCableEnum.CableOnly;
+            CircuitProtectiveDeviceEnum pdConfig = CircuitProtectiveDeviceEnum.ShortCircuit;
+            CircuitCableEnum cableConfig = CircuitCableEnum.Primary;
             if (protectiveDevice == null)
             {
                 protectiveDevice = circuit.OverloadCircuitProtectiveDevice;
-                pdConfig = CircuitProtectiveDeviceEnum.SingleOverload;
+                pdConfig = CircuitProtectiveDeviceEnum.Overload;
                 if (circuit.UpsInCircuit != null)
                 {
                     // With a UPS, the reduced-cable case applies only when a secondary output
@@ -73,16 +71,16 @@ namespace IxdeDex
                     // protects the full output cable.
                     if (circuit.UpsOutputSecondaryCable != null && circuit.UpsInCircuit.OutputProtectiveDeviceAtEnd)
                     {
-                        cableConfig = CircuitCableEnum.OverloadProtectedAtReduced;
+                        cableConfig = CircuitCableEnum.UpsOutputSecondary;
                     }
                     else
                     {
-                        cableConfig = CircuitCableEnum.OverloadProtectedAtFull;
+                        cableConfig = CircuitCableEnum.UpsOutputPrimary;
                     }
                 }
                 else if (circuit.SecondaryCable != null && circuit.IsOverloadCircuitProtectiveDeviceAtEnd)
                 {
-                    cableConfig = CircuitCableEnum.ShortShortProtectedAtEnd;
+                    cableConfig = CircuitCableEnum.Secondary;
                 }
             }
 
@@ -178,18 +176,17 @@ namespace IxdeDex
             // certificate field unchanged.
             switch (_FebPlant.StartDistributionBoard.EarthingArrangement)
             {
-                case EarthingArrangementEnum.TypeT:
-                case EarthingArrangementEnum.LowImpedanceEarthing:
+                case EarthingArrangementEnum.IMP_NET:
                     bs7671Certificate.EarthingArrangement = (short)0;
                     break;
-                case EarthingArrangementEnum.TypeTN_C:
-                case EarthingArrangementEnum.TypeTN_C_S:
+                case EarthingArrangementEnum.TN_C:
+                case EarthingArrangementEnum.TN_C_S:
                     bs7671Certificate.EarthingArrangement = (short)2;
                     break;
-                case EarthingArrangementEnum.TypeTN_S:
+                case EarthingArrangementEnum.TN_S:
                     bs7671Certificate.EarthingArrangement = (short)4;
                     break;
-                case EarthingArrangementEnum.TypeTT:
+                case EarthingArrangementEnum.TT:
                     bs7671Certificate.EarthingArrangement = (short)3;
                     break;
                 case EarthingArrangementEnum.IT:
@@ -198,30 +195,22 @@ namespace IxdeDex
             }
             switch (_FebPlant.StartDistributionBoard.LiveConductorArrangement)
             {
-                case LiveConductorArrangementEnum.Unknown:
-                case LiveConductorArrangementEnum.AC1Ph2W:
+                case LiveConductorArrangementEnum.L1_N:
                     bs7671Certificate.LiveConductorArrangement = (short)0;
                     break;
-                case LiveConductorArrangementEnum.AC2Ph2W:
+                case LiveConductorArrangementEnum.L1_L2:
                     bs7671Certificate.LiveConductorArrangement = (short)1;
                     break;
-                case LiveConductorArrangementEnum.AC1Ph3W:
-                case LiveConductorArrangementEnum.AC2Ph3WWithPen:
-                case LiveConductorArrangementEnum.AC2Ph3WWithoutPen:
+                case LiveConductorArrangementEnum.L1_L2_N:
                     bs7671Certificate.LiveConductorArrangement = (short)3;
                     break;
-                case LiveConductorArrangementEnum.AC3Ph3W:
-                case LiveConductorArrangementEnum.AC3Ph4W:
-                case LiveConductorArrangementEnum.AC3Ph5W:
+                case LiveConductorArrangementEnum.L1_L2_L3:
+                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
+                case LiveConductorArrangementEnum.L1_L2_L3_N:
                     bs7671Certificate.LiveConductorArrangement = (short)2;
                     break;
-                case LiveConductorArrangementEnum.DCPolePolePen:
-                case LiveConductorArrangementEnum.DCPolePoleMidPoint:
-                case LiveConductorArrangementEnum.DCPole0Pole:
+                case LiveConductorArrangementEnum.Lp_Lm:
                     bs7671Certificate.LiveConductorArrangement = (short)3;
-                    break;
-                case LiveConductorArrangementEnum.DCPolePole:
-                    bs7671Certificate.LiveConductorArrangement = (short)4;
                     break;
             }
             bs7671Certificate.NominalVoltageLineLine = (float)_FebPlant.StartDistributionBoard.LineLineVoltage;
@@ -327,7 +316,7 @@ namespace IxdeDex
                 // feeding circuit is checked in its own context.
                 FebCalcObject.SetActiveDistributor(circuitToParent.FedFrom);
 
-                CircuitProtectiveDeviceFunctionEnum upsCircuitProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.All;
+                CircuitProtectiveDeviceFunctionEnum upsCircuitProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
                 if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
                 {
                     upsCircuitProtectiveDeviceFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
@@ -366,8 +355,8 @@ namespace IxdeDex
                 // For the feeding circuit the overload device comes first. This is the reverse of
                 // the circuit rows, which start from the short-circuit device.
                 MelmeVik.CircuitProtectiveDevice protectiveDevice = circuitToParent.OverloadCircuitProtectiveDevice;
-                CircuitProtectiveDeviceEnum pdConfig = CircuitProtectiveDeviceEnum.SingleShort;
-                CircuitCableEnum cableConfig = CircuitCableEnum.CableOnly;
+                CircuitProtectiveDeviceEnum pdConfig = CircuitProtectiveDeviceEnum.ShortCircuit;
+                CircuitCableEnum cableConfig = CircuitCableEnum.Primary;
                 if (protectiveDevice == null)
                 {
                     if (circuitToParent.UpsInCircuit != null)
@@ -376,8 +365,8 @@ namespace IxdeDex
                         if (circuitToParent.UpsSwitchProtectiveDevice != null)
                         {
                             protectiveDevice = circuitToParent.UpsSwitchProtectiveDevice;
-                            pdConfig = CircuitProtectiveDeviceEnum.UpsIntegratedPrimaryLast;
-                            cableConfig = CircuitCableEnum.UpsIntegratedSecondaryOnly;
+                            pdConfig = CircuitProtectiveDeviceEnum.UpsSwitch;
+                            cableConfig = CircuitCableEnum.UpsOutputSecondary;
                         }
                         else
                         {
@@ -391,12 +380,12 @@ namespace IxdeDex
                 }
                 else
                 {
-                    pdConfig = CircuitProtectiveDeviceEnum.SingleOverload;
+                    pdConfig = CircuitProtectiveDeviceEnum.Overload;
                     // The protected-at-end configuration needs both the overload device at the end
                     // and a secondary cable.
                     if (circuitToParent.IsOverloadCircuitProtectiveDeviceAtEnd && circuitToParent.SecondaryCable != null)
                     {
-                        cableConfig = CircuitCableEnum.ShortShortProtectedAtEnd;
+                        cableConfig = CircuitCableEnum.Secondary;
                     }
                 }
 
@@ -526,7 +515,7 @@ namespace IxdeDex
             }
             // This uses the same save and restore of the upstream device function around
             // CheckCircuit as above. Results read below depend on this check.
-            CircuitProtectiveDeviceFunctionEnum circuitProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.All;
+            CircuitProtectiveDeviceFunctionEnum circuitProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined;
             if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
             {
                 circuitProtectiveDeviceFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
@@ -537,26 +526,26 @@ namespace IxdeDex
                 FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = circuitProtectiveDeviceFunction;
             }
             CircuitProtectiveDevice protectiveDevice = circuit.ShortCircuitCircuitProtectiveDevice;
-            CircuitProtectiveDeviceEnum pdConfig = CircuitProtectiveDeviceEnum.SingleShort;
-            CircuitCableEnum cableConfig = CircuitCableEnum.CableOnly;
+            CircuitProtectiveDeviceEnum pdConfig = CircuitProtectiveDeviceEnum.ShortCircuit;
+            CircuitCableEnum cableConfig = CircuitCableEnum.Primary;
             if (protectiveDevice == null)
             {
                 protectiveDevice = circuit.OverloadCircuitProtectiveDevice;
-                pdConfig = CircuitProtectiveDeviceEnum.SingleOverload;
+                pdConfig = CircuitProtectiveDeviceEnum.Overload;
                 if (circuit.UpsInCircuit != null)
                 {
                     if (circuit.UpsOutputSecondaryCable != null && circuit.UpsInCircuit.OutputProtectiveDeviceAtEnd)
                     {
-                        cableConfig = CircuitCableEnum.OverloadProtectedAtReduced;
+                        cableConfig = CircuitCableEnum.UpsOutputSecondary;
                     }
                     else
                     {
-                        cableConfig = CircuitCableEnum.OverloadProtectedAtFull;
+                        cableConfig = CircuitCableEnum.UpsOutputPrimary;
                     }
                 }
                 else if (circuit.SecondaryCable != null && circuit.IsOverloadCircuitProtectiveDeviceAtEnd)
                 {
-                    cableConfig = CircuitCableEnum.ShortShortProtectedAtEnd;
+                    cableConfig = CircuitCableEnum.Secondary;
                 }
             }
 

@@ -1,14 +1,7 @@
 using System;
-using FebDok;
 using MelmeVik;
 using System.Xml.Linq;
 using FebUtil.Entities;
-using FebUtil.General;
-using VelnoTia.ObjectReferences;
-using FebGui.InputObjects;
-using MelmeVik.Ports;
-using static MelmeVik.SourceConnection;
-using RenroLin.Calculation.Report;
 
 namespace IxdeDex
 {
@@ -125,9 +118,9 @@ namespace IxdeDex
                     // Utilisation and diversity factors are printed only for the three junction
                     // box usages listed. Every other usage reports -1 for both.
                     double utilFactor = -1, divFactor = -1;
-                    if ((((JunctionBox)terminator).JunctionBoxUsage == JunctionBoxLoadTypeEnum.LightingPowerSocket) ||
-                        (((JunctionBox)terminator).JunctionBoxUsage == JunctionBoxLoadTypeEnum.FreeConnectingBox) ||
-                        (((JunctionBox)terminator).JunctionBoxUsage == JunctionBoxLoadTypeEnum.OtherConnectionBox))
+                    if ((((JunctionBox)terminator).JunctionBoxUsage == JunctionBoxLoadTypeEnum.SocketOutlet) ||
+                        (((JunctionBox)terminator).JunctionBoxUsage == JunctionBoxLoadTypeEnum.JunctionBox) ||
+                        (((JunctionBox)terminator).JunctionBoxUsage == JunctionBoxLoadTypeEnum.JunctionBox))
                     {
                         utilFactor = terminator.UtilizationFactor;
                         divFactor = terminator.DiversityFactor;

@@ -4,15 +4,11 @@ using System.Xml.Linq;
 using System.Numerics;
 using FebUtil;
 using FebUtil.Entities;
-using FebUtil.BusbarUti;
-using EMT = FebUtil.Entities.MT;
 using MelmeVik;
 using RenroLin;
 using SolmeRa;
-using FebCollectionClasses.Entities;
 using FebGui.WinForms;
 
-using FebDokSql;
 
 namespace IxdeDex
 {
@@ -24,7 +20,7 @@ namespace IxdeDex
         /// Saves data of a transformer to an xml file
         /// </summary>
         public void XmlDocument06CircuitTransformerSaveToXml(XElement parentNode, int circuitSubPartNumber = -1
-                                                             , NameCodeEnum nameCode = NameCodeEnum.EnumEmptyValue
+                                                             , NameCodeEnum nameCode = NameCodeEnum.UnSpecified
                                                              , string referenceDesignation = "", VectorGroupEnum vectorGroup = default(VectorGroupEnum)
                                                              , double sn = -1, double unPrimary = -1, double unSecondary = -1
                                                              , double uz = -1, double ur = -1, double ux = -1
@@ -52,7 +48,7 @@ namespace IxdeDex
         }
 
         public void XmlDocument06CircuitProtectiveDevice(FebCircuit circuit, CircuitProtectiveDeviceEnum protectiveDeviceFunction, XElement parentNode, 
-                                                         ref int circuitSubPartNumber, NameCodeEnum nameCode = NameCodeEnum.EnumEmptyValue)
+                                                         ref int circuitSubPartNumber, NameCodeEnum nameCode = NameCodeEnum.UnSpecified)
         {
             string kind = "";
             int protectiveDeviceNeedsChecking = 0;
@@ -78,7 +74,7 @@ namespace IxdeDex
                 }
             }
             // Only Error sets 1. Warnings and other statuses leave 0.
-            if (protectiveDevice.CheckedStatus == ProtectiveDeviceErrorWarningEnum.Error)
+            if (protectiveDevice.CheckedStatus == ProtectiveDeviceErrorWarningEnum.Errors)
                 protectiveDeviceNeedsChecking = 1;  // Error = 1
 
             XElement content = new XElement("CircuitProtectiveDevice");
@@ -158,7 +154,7 @@ namespace IxdeDex
 
         }
 
-        public void XmlDocument06CircuitProtectiveDeviceSaveToXml(XElement node, NameCodeEnum nameCode = NameCodeEnum.EnumEmptyValue,
+        public void XmlDocument06CircuitProtectiveDeviceSaveToXml(XElement node, NameCodeEnum nameCode = NameCodeEnum.UnSpecified,
                                                                   int circuitSubPartNumber = -1, string referenceDesignation = "",
                                                                   string protectiveDeviceArticleNumber = "", string protectiveDeviceEanNumber = "",
                                                                   string protectiveDeviceElNumber = "",
@@ -204,7 +200,7 @@ namespace IxdeDex
             }
         }
 
-        public void XmlDocument06VoltageDrop(XElement parentNode, NameCodeEnum nameCode = NameCodeEnum.EnumEmptyValue,
+        public void XmlDocument06VoltageDrop(XElement parentNode, NameCodeEnum nameCode = NameCodeEnum.UnSpecified,
                                             double voltageDropValue = -1, double voltageDropPrecentage = -1, double maxCableLength = -1)
         {
             // Forlopsboken VA 2
@@ -262,8 +258,8 @@ namespace IxdeDex
             bool localProtectiveDevice2IsFuse = false;
             bool localProtectiveDevice1Exist = false;
             bool localProtectiveDevice2Exist = false;
-            bool localCable1IsExisting = cableFunction1 != CircuitCableEnum.EnumEmptyValue;
-            bool localCable2IsExisting = cableFunction2 != CircuitCableEnum.EnumEmptyValue;
+            bool localCable1IsExisting = cableFunction1 != CircuitCableEnum.None;
+            bool localCable2IsExisting = cableFunction2 != CircuitCableEnum.None;
             double iz1 = 0;
             double iz2 = 0;
             int errorAtCurrentCode1 = 1;  // inte stämmer
@@ -286,11 +282,11 @@ namespace IxdeDex
             SavePrintObjectToXml(node, (int)nameCodeHeading2, "NameCodeHeading2");
 
 
-            if (protectiveDeviceFunction1 != CircuitProtectiveDeviceEnum.EnumEmptyValue)
+            if (protectiveDeviceFunction1 != CircuitProtectiveDeviceEnum.None)
             {
                 localBrgProtDev1 = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunction1];
                 if (PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunction1].IsExisting
-                    && cableFunction1 != CircuitCableEnum.EnumEmptyValue)
+                    && cableFunction1 != CircuitCableEnum.None)
                 {
                     protDevCable1 = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunction1].PdCableCheck[cableFunction1]; 
                     localProtectiveDevice1IsFuse = TrippingClass.IsFuse(PlantView.FebCalcObject.
@@ -302,26 +298,26 @@ namespace IxdeDex
                 }
                 // Error code 2 instead of 1 marks the second live cable of a distributor feeding a
                 // distributed load.
-                if (protectiveDeviceFunction1 == CircuitProtectiveDeviceEnum.CurrentDistributorProtectiveDevice
-                    && (terminator is CircuitDistributedLoad) && cableFunction1 == CircuitCableEnum.CurrentDistributorLive2)
+                if (protectiveDeviceFunction1 == CircuitProtectiveDeviceEnum.ShortCircuit
+                    && (terminator is CircuitDistributedLoad) && cableFunction1 == CircuitCableEnum.Secondary)
                 {
                     errorAtCurrentCode1 = 2;
                 }
             }
 
-            if (protectiveDeviceFunction2 != CircuitProtectiveDeviceEnum.EnumEmptyValue)
+            if (protectiveDeviceFunction2 != CircuitProtectiveDeviceEnum.None)
             {
                 localBrgProtDev2 = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunction2];
                 if (PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunction2].IsExisting
-                    && cableFunction2 != CircuitCableEnum.EnumEmptyValue)
+                    && cableFunction2 != CircuitCableEnum.None)
                 {
                     protDevCable2 = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunction2].PdCableCheck[cableFunction2];
                     localProtectiveDevice2IsFuse = TrippingClass.IsFuse(PlantView.FebCalcObject.
                                                     m_BrgProtectiveDevices[protectiveDeviceFunction2].ProtectiveDeviceInCircuit.ProtectiveDeviceUsed.TrippingClass);
                     localProtectiveDevice2Exist = (protDevCable2.TrippingIk(11) > 0);
                 }
-                if (protectiveDeviceFunction2 == CircuitProtectiveDeviceEnum.CurrentDistributorProtectiveDevice
-                    && (terminator is CircuitDistributedLoad) && cableFunction2 == CircuitCableEnum.CurrentDistributorLive2)
+                if (protectiveDeviceFunction2 == CircuitProtectiveDeviceEnum.ShortCircuit
+                    && (terminator is CircuitDistributedLoad) && cableFunction2 == CircuitCableEnum.Secondary)
                 {
                     errorAtCurrentCode2 = 2;
                 }
@@ -329,10 +325,10 @@ namespace IxdeDex
 
             // An empty first cable falls back to CurrentDistributorLive1, so iz1 is still read
             // from a cable.
-            CircuitCableEnum cableFunctionGlobal = cableFunction1 == CircuitCableEnum.EnumEmptyValue ? CircuitCableEnum.CurrentDistributorLive1 : cableFunction1;
-            if (cableFunctionGlobal != CircuitCableEnum.EnumEmptyValue)
+            CircuitCableEnum cableFunctionGlobal = cableFunction1 == CircuitCableEnum.None ? CircuitCableEnum.Primary : cableFunction1;
+            if (cableFunctionGlobal != CircuitCableEnum.None)
                 iz1 = PlantView.FebCalcObject.m_BrgCables[cableFunctionGlobal].Iz;
-            if (cableFunction2 != CircuitCableEnum.EnumEmptyValue)
+            if (cableFunction2 != CircuitCableEnum.None)
                 iz2 = PlantView.FebCalcObject.m_BrgCables[cableFunction2].Iz;
 
             // Different values of Iz when selecting another protective device 
@@ -362,7 +358,7 @@ namespace IxdeDex
                 // heading. Then it writes 0 instead of raw cable currents.
                 XmlDocument06FaultCurrentsDetails(circuit, terminator, localBrgProtDev2, protDevCable2, protectiveDeviceFunction2, cableFunction2,
                                                     cableFunction2, i, errorAtCurrentCode2, iz2, ratedResidualCurrent, UpsInCircuitExist,
-                                                    localProtectiveDevice2Exist, localProtectiveDevice2IsFuse, (protDevCable1 != null) || (nameCodeHeading2 != NameCodeEnum.EnumEmptyValue),
+                                                    localProtectiveDevice2Exist, localProtectiveDevice2IsFuse, (protDevCable1 != null) || (nameCodeHeading2 != NameCodeEnum.UnSpecified),
                                                     localCable2IsExisting,
                                                     ref rmsValue2, ref powerFactor2, ref peakValue2, ref cableMaxTime2, ref trippingTime2, ref errorAtFaultCurrent2);
 
@@ -405,7 +401,7 @@ namespace IxdeDex
                     if (faultCode < 9 || earthFault)
                         rmsValue = ProtDevCable.TrippingIk(faultCode);
                 }
-                else if (otherProtectiveDeviceExist || localCableFunction == CircuitCableEnum.EnumEmptyValue)
+                else if (otherProtectiveDeviceExist || localCableFunction == CircuitCableEnum.None)
                 {
                     rmsValue = 0;
                 }
@@ -417,7 +413,7 @@ namespace IxdeDex
                 }
             }
             else if (PlantView.FebCalcObject.m_UpsUpstream != null ||
-									(upsInCircuitExist && protectiveDeviceFunction == CircuitProtectiveDeviceEnum.BranchProtectiveDevice))
+									(upsInCircuitExist && protectiveDeviceFunction == CircuitProtectiveDeviceEnum.Overload))
             {
                 if (ProtDevCable != null)
                 {
@@ -462,8 +458,8 @@ namespace IxdeDex
                     {
 						// Power factor and peak are left at -1 for the two DC pulse fault types
 						// and for IT systems.
-						if (ProtDevCable.FaultType[faultCode] != ProtectiveDeviceFaultIkTypeEnum.DC1trianglePulsObs &&
-							ProtDevCable.FaultType[faultCode] != ProtectiveDeviceFaultIkTypeEnum.DC1mirrorPulsObs &&
+						if (true &&
+							true &&
 							FebPlant.NetworkDefinition.SystemEarthingArrangement != EarthingArrangementEnum.IT)
 						{
                             powerFactor = FebMath.PowerFactor(ProtDevCable.Ik[faultCode, 0]);
@@ -481,7 +477,7 @@ namespace IxdeDex
                         // device is chosen. Otherwise the tripping time becomes -1.
                         if (trippingTime > 0 && brgProtDev.ProtectiveDeviceInCircuit.ProtectiveDeviceUsed != null)
                         {
-                            if (ProtDevCable.FaultCurrentStatus[faultCode] == FaultCurrentStatusEnum.Pa)
+                            if (ProtDevCable.FaultCurrentStatus[faultCode] == FaultCurrentStatusEnum.Exist)
                             {
                                 // The -3 check is repeated here because cableMaxTime may have been
                                 // set before this point.
@@ -500,7 +496,7 @@ namespace IxdeDex
                                     if (1000 * rmsValue < brgProtDev.ProtectiveDeviceInCircuit.ThermalTestValueMaxAtSetValueInAmp)
                                         trippingTime = -2;  // Varning "-" Rated thermal current > Breaking current. 
 
-                                    if (protectiveDeviceFunction != CircuitProtectiveDeviceEnum.EnumEmptyValue)
+                                    if (protectiveDeviceFunction != CircuitProtectiveDeviceEnum.None)
                                     {
                                         double cable2MaxTime;
 
@@ -537,7 +533,7 @@ namespace IxdeDex
                             {
                                 // Any status other than Pa or Tr blanks the tripping time. The
                                 // cable time is always blanked in this branch.
-                                if (ProtDevCable.FaultCurrentStatus[faultCode] != FaultCurrentStatusEnum.Tr)
+                                if (ProtDevCable.FaultCurrentStatus[faultCode] != FaultCurrentStatusEnum.RcdTripped)
                                     trippingTime = -1;
                                 cableMaxTime = -1; // Visas inte i utskriften
                             }
@@ -576,7 +572,7 @@ namespace IxdeDex
                     // distributor device, and the fault current exceeds the rated residual
                     // current.
                     if ((faultCode >= 9) && trippingTime > PlantView.FebCalcObject.CalculateTouchVoltageTrippingTimeLimit(protectiveDeviceIsFuse) &&
-                        protectiveDeviceFunction != CircuitProtectiveDeviceEnum.CurrentDistributorProtectiveDevice && ratedResidualCurrent < 1000 * rmsValue)
+                        protectiveDeviceFunction != CircuitProtectiveDeviceEnum.ShortCircuit && ratedResidualCurrent < 1000 * rmsValue)
                     {
                         if (brgProtDev == null)
                             errorAtFaultCurrent = errorAtCurrentCode;

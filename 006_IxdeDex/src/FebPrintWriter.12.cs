@@ -293,7 +293,7 @@ namespace IxdeDex
         this.PlantView.FebCalcObject.CheckCircuit(circuit, null);
 
         if (this.PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit != null)
-          this.PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.OverloadCircuitProtectiveDevice.CopyData(this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.RevOverloadQueue].ProtectiveDeviceInCircuit);
+          this.PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.OverloadCircuitProtectiveDevice.CopyData(this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit);
         if (this.PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
         {
           // Keep original state because copying protectiveDeviceInCircuit will destroy state.
@@ -301,7 +301,7 @@ namespace IxdeDex
           // CopyData overwrites the upstream circuit's short-circuit device state with the result
           // of the check, including ProtectiveDeviceFunction. The function read just before is put
           // back on the next line, so keep these three lines together and in this order.
-          this.PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ShortCircuitCircuitProtectiveDevice.CopyData(this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.RevShortCircuitQueue].ProtectiveDeviceInCircuit);
+          this.PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ShortCircuitCircuitProtectiveDevice.CopyData(this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit);
           this.PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = storedFunc;
         }
       }
@@ -333,7 +333,7 @@ namespace IxdeDex
       {
         // A slot with a device but no cable still produces a subpart, with the cable fields
         // written as defaults, and the other way round.
-        if ((cablesInCircuitInQueue[i] != CircuitCableEnum.NoCableCircuitCable) || (protectiveDevicesInCircuitInQueue[i] != CircuitProtectiveDeviceEnum.NoCircuitProtectiveDevice))
+        if ((cablesInCircuitInQueue[i] != CircuitCableEnum.None) || (protectiveDevicesInCircuitInQueue[i] != CircuitProtectiveDeviceEnum.None))
         {
           // If too long and is ups, start new circuit to put the rest into.
           if (i > 3 && !areCircuitsOnSecondaryOfUps)
@@ -360,7 +360,7 @@ namespace IxdeDex
           this.SavePrintObjectToXml(objXmlCircuitSubPart, noOfXmlSubparts, "CircuitSubPartNumber");
 
           // Legger til informasjon om sikringen om det finnes, blir lagt til som en innlemmat informasjon på circuiten. Else setter -1 på alle verdier
-          if (protectiveDevicesInCircuitInQueue[i] != CircuitProtectiveDeviceEnum.NoCircuitProtectiveDevice)
+          if (protectiveDevicesInCircuitInQueue[i] != CircuitProtectiveDeviceEnum.None)
             this.XmlDocument07CircuitProtectiveDevice(this.PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDevicesInCircuitInQueue[i]].ProtectiveDeviceInCircuit, objXmlCircuitSubPart, rcdTrippingCurrent);
           else
             this.XmlDocument07CircuitProtectiveDeviceSaveToXml(objXmlCircuitSubPart, "", "", -2);
@@ -370,7 +370,7 @@ namespace IxdeDex
           rcdTrippingCurrent = -1;
 
           // Legger til informasjon om kabel om det finnes, blir lagt til som en innlemmat informasjon på circuiten. Else setter -1 på alle verdier
-          if (cablesInCircuitInQueue[i] != CircuitCableEnum.NoCableCircuitCable)
+          if (cablesInCircuitInQueue[i] != CircuitCableEnum.None)
             this.XmlDocument07CircuitCable(this.PlantView.FebCalcObject.m_BrgCables[cablesInCircuitInQueue[i]].CableInCircuit, objXmlCircuitSubPart, (circuit.CircuitTerminator is CircuitDistributedLoad));
           else
             this.XmlDocument07CircuitCableSaveToXml(objXmlCircuitSubPart);

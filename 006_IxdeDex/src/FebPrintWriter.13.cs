@@ -1,6 +1,5 @@
 namespace IxdeDex
 {
-    using FebDok.App;
     using MelmeVik;
     using FebPreferences;
     using FebUtil.Entities;

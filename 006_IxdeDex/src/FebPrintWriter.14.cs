@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using MelmeVik;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Entities.Address;
 
 namespace IxdeDex
 {
@@ -256,7 +255,7 @@ namespace IxdeDex
                         // IkPeakMax as -1, and each current's cosPhi repeats the last value set
                         // earlier on that board (-1 on the first row).
                         if (FebPlant.NetworkDefinition.SystemEarthingArrangement !=
-                            EarthingArrangementEnum.UnEarthedNeutralIT)
+                            EarthingArrangementEnum.IT)
                         {
                             cosPhi = Math.Round(FebMath.PowerFactor(currents[currentNames[index]]), 3);
                             // Peak factor k = 1.02 + 0.98·e^(-3R/X), where R/X =

@@ -648,17 +648,17 @@ namespace IxdeDex
                         // The primary cable's Iz is multiplied by the transformer ratio to compare
                         // it with load currents. For example, Iz 100 A with a ratio of 2 gives 200
                         // A.
-                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz *
+                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz *
                             circuit.UpsOutputTransformer.TransformerRatio(true);
                     }
                     else
                     {
-                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimaryCable].Iz;
+                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputPrimary].Iz;
                     }
                 }
                 if (circuit.UpsOutputSecondaryCable != null)
                 {
-                    branchCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondaryCable].Iz;
+                    branchCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.UpsOutputSecondary].Iz;
                 }
                 if (circuit.OverloadCircuitProtectiveDevice != null)
                 {
@@ -693,18 +693,18 @@ namespace IxdeDex
             {
                 if (circuit.SecondaryCable != null)
                 {
-                    branchCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.SecondaryCable].Iz;
+                    branchCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].Iz;
                 }
                 if (circuit.PrimaryCable != null)
                 {
                     if (circuit.TransformerInCircuit != null)
                     {
-                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCable].Iz *
+                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz *
                             circuit.TransformerInCircuit.TransformerRatio(true);
                     }
                     else
                     {
-                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.PrimaryCable].Iz;
+                        feederCableMaxCurr = this.PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].Iz;
                     }
                 }
                 // maxProtDevThermSetValue is the short-circuit device's setting. When the circuit
@@ -735,7 +735,7 @@ namespace IxdeDex
                         refThermalSetValue = circuit.OverloadCircuitProtectiveDevice.ThermalSetValueInAmp;
                     }
                 }
-                else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Both)
+                else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined)
                 {
                     refThermalSetValue = maxProtDevThermSetValue;
                 }
@@ -748,7 +748,7 @@ namespace IxdeDex
                 }
                 else if (this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].IsActive &&
                     this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ActiveProtectiveDeviceFunction ==
-                    CircuitProtectiveDeviceFunctionEnum.Both &&
+                    CircuitProtectiveDeviceFunctionEnum.Combined &&
                     (this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit != null))
                 {
                     refThermalSetValue = this.PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit.ThermalSetValueInAmp;

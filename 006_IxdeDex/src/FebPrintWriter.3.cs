@@ -246,23 +246,23 @@ namespace IxdeDex
 											{
 												switch (((ProtectiveDevice)((CircuitProtectiveDevice)obj.FebObj).ProtectiveDeviceUsed).TrippingClass)
 												{
-													case TrippingClassEnum.Class150:
-													case TrippingClassEnum.Class250:
-													case TrippingClassEnum.Class300:
-													case TrippingClassEnum.Class350:
-													case TrippingClassEnum.Class400:
+													case TrippingClassEnum.HRC:
+													case TrippingClassEnum.Diazed:
+													case TrippingClassEnum.Neozed:
+													case TrippingClassEnum.Minized:
+													case TrippingClassEnum.Silized:
 														deviceType = XmlFuse;
 														break;
 
-													case TrippingClassEnum.CircuitBreaker:
+													case TrippingClassEnum.ThermalMagneticStandard:
 													case TrippingClassEnum.MCB:
 														deviceType = XmlMcb;
 														break;
-													case TrippingClassEnum.MCBRCD:
+													case TrippingClassEnum.RCBO:
 														deviceType = XmlMcbRcd;
 														break;
 													case TrippingClassEnum.Bimetal:
-													case TrippingClassEnum.ThermalRelay:
+													case TrippingClassEnum.ElectronicBimetal:
 														deviceType = XmlBimetal;
 														break;
 
@@ -274,11 +274,11 @@ namespace IxdeDex
 											colour = XmlColourBlack;
 											switch (((CircuitProtectiveDevice)obj.FebObj).CheckedStatus)
 											{
-												case ProtectiveDeviceErrorWarningEnum.Error:
+												case ProtectiveDeviceErrorWarningEnum.Errors:
 													colour = XmlColourRed;
 													txt = "@";
 													break;
-												case ProtectiveDeviceErrorWarningEnum.Warning:
+												case ProtectiveDeviceErrorWarningEnum.Warnings:
 													colour = XmlColourBlue;
 													txt = "";
 													break;

@@ -10,7 +10,7 @@ namespace IxdeDex
     using CountryEnum = FebUtil.Entities.CountryEnum;
     using EarthingArrangementEnum = FebUtil.Entities.EarthingArrangementEnum;
     using UpsCalculationMethodEnum = FebUtil.Entities.UpsCalculationMethodEnum;
-    using Cfactors = FebUtil.Entities.Cfactors;
+    using Cfactors = MelmeVik.Cfactors;
     using TrippingClass = FebUtil.Entities.TrippingClass;
 
     public partial class FebPrintWriter
@@ -117,7 +117,7 @@ namespace IxdeDex
                 SavePrintObjectToXml(element, 0, "VoltageDropDistributionBoardBasis");
             }
             
-            if (FebPlant.PlantDesignCriteriaData.UpsCalculationMethod == UpsCalculationMethodEnum.ImmediateUponPowerFailure)
+            if (FebPlant.PlantDesignCriteriaData.UpsCalculationMethod == UpsCalculationMethodEnum.OldMethod)
             {
                 SavePrintObjectToXml(element, 1, "UpsCalculationMethod");
             }
@@ -181,7 +181,7 @@ namespace IxdeDex
                 childElement = new XElement("CircuitProtectiveDevice");
                 element.Add(childElement);
 
-                XmlDocument06CircuitProtectiveDeviceSaveToXml(childElement, NameCodeEnum.NoName, -1, "", "", "", "", -1, "", -1, -1, -1);
+                XmlDocument06CircuitProtectiveDeviceSaveToXml(childElement, NameCodeEnum.UnSpecified, -1, "", "", "", "", -1, "", -1, -1, -1);
                 XmlDocument28CircuitProtectiveDeviceSaveToXml(
                             childElement,
                             -1,                  // no value, defalt = -1
@@ -261,7 +261,7 @@ namespace IxdeDex
                     // device, so what gets printed matches what was checked.
                     if (PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit != null)
                     {
-                        ((FebObject)(PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.OverloadCircuitProtectiveDevice)).CopyData((FebObject)(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.HighVoltageCB2].ProtectiveDeviceInCircuit));
+                        ((FebObject)(PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.OverloadCircuitProtectiveDevice)).CopyData((FebObject)(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit));
                     }
 
                     // The short-circuit device is copied from HighVoltageCB1. CopyData also
@@ -270,7 +270,7 @@ namespace IxdeDex
                     if (PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
                     {
                         var protectiveDeviceFunction = PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
-                        ((FebObject)(PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ShortCircuitCircuitProtectiveDevice)).CopyData((FebObject)(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.HighVoltageCB1].ProtectiveDeviceInCircuit));
+                        ((FebObject)(PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ShortCircuitCircuitProtectiveDevice)).CopyData((FebObject)(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit));
                         // because of the copy of the pd on the high voltage network, the ProtectiveDeviceFunction of the  ShortCircuitCircuitProtectiveDevice is overwritten
                         PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = protectiveDeviceFunction;
                     }
@@ -294,7 +294,7 @@ namespace IxdeDex
                     }
 
                     CircuitProtectiveDevice protectiveDevice;
-                    var protectiveDeviceKind = CircuitProtectiveDeviceEnum.CB_Transformer;
+                    var protectiveDeviceKind = CircuitProtectiveDeviceEnum.Overload;
 
                     // The overload device is preferred. The short-circuit device is used only when
                     // no overload device exists, and the lookup kind must switch with it so that
@@ -304,7 +304,7 @@ namespace IxdeDex
                     if (protectiveDevice == null)
                     {
                         protectiveDevice = circuit.ShortCircuitCircuitProtectiveDevice;
-                        protectiveDeviceKind = CircuitProtectiveDeviceEnum.CB_TransformerShortCircuit;
+                        protectiveDeviceKind = CircuitProtectiveDeviceEnum.ShortCircuit;
                     }
 
                     // Reached when there is no device at all or the device has no
@@ -312,14 +312,14 @@ namespace IxdeDex
                     // instead.
                     if (protectiveDevice?.ProtectiveDeviceUsed != null)
                     {
-                        XmlDocument06CircuitProtectiveDevice(circuit, protectiveDeviceKind, element, ref subPartNumber, NameCodeEnum.ProtectiveDeviceTransformer);
+                        XmlDocument06CircuitProtectiveDevice(circuit, protectiveDeviceKind, element, ref subPartNumber, NameCodeEnum.Transformer);
                         // The fault-current block takes the sub-part number that follows the one
                         // the protective device wrote.
                         subPartNumber++;
 
                         childElement = new XElement("CircuitFaultCurrents");
                         SavePrintObjectToXml(childElement, subPartNumber, "CircuitSubPartNumber");
-                        SavePrintObjectToXml(childElement, (int)NameCodeEnum.ProtectiveDeviceTransformer, "NameCodeProtectiveDevice");
+                        SavePrintObjectToXml(childElement, (int)NameCodeEnum.Transformer, "NameCodeProtectiveDevice");
                         SavePrintObjectToXml(childElement, 2, "NameCodeHeading1");
                         SavePrintObjectToXml(childElement, -1, "NameCodeHeading2");
 
@@ -477,7 +477,7 @@ namespace IxdeDex
                         childElement = new XElement("CircuitProtectiveDevice");
                         element.Add(childElement);
 
-                        XmlDocument06CircuitProtectiveDeviceSaveToXml(childElement, NameCodeEnum.NoName, -1, "", "", "", "", -1, "", -1, -1, -1);
+                        XmlDocument06CircuitProtectiveDeviceSaveToXml(childElement, NameCodeEnum.UnSpecified, -1, "", "", "", "", -1, "", -1, -1, -1);
                         XmlDocument28CircuitProtectiveDeviceSaveToXml(
                             childElement,
                             -1,                  // no value, defalt = -1

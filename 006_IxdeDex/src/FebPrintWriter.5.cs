@@ -1,12 +1,9 @@
-using IxdeDex.EditControls.Circuit;
 using System;
 using System.Windows.Forms;
 using System.Xml;
-using SolmeRa.DebMssql;
 using MelmeVik;
 using FebUtil.Entities;
 using System.Xml.Linq;
-using MelmeVik.CircuitRenderer;
 
 namespace IxdeDex
 {
@@ -266,7 +263,7 @@ namespace IxdeDex
                             // The touch-voltage ratios are only written for TT under the IEC 60364
                             // design basis. They stay at -1 for every other basis.
                             if (((FebObject)FebPlant.StartDistributionBoard).DesignBasis ==
-                                DesignBasisEnum.IEC_60364)
+                                DesignBasisEnum.DK_IEC60364)
                             {
                                 tovf_RCloopLvn = Math.Round(lvnet.RPEuc / 1000, 4);
                                 if (!EarthingArrangement.IsDC(((CircuitDistributor)FebPlant.StartDistributionBoard).EarthingArrangement))
@@ -629,7 +626,7 @@ namespace IxdeDex
 
                 // The feeder cable takes the total feeder length. A branch cable takes the number
                 // of loads times the branching length, for example 5 * 2.0 = 10.0.
-                if (cableFunction == RenroLin.CircuitCableEnum.FeederInToLoad)
+                if (cableFunction == RenroLin.CircuitCableEnum.Primary)
                     circuitCableActualVoltageDropWiringKind = cdl.TotalFeederLength;
                 else
                     circuitCableActualVoltageDropWiringKind = (cdl.NoOfLoads*cdl.BranchingLength);

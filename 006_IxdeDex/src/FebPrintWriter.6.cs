@@ -1,20 +1,15 @@
 using System;
 using System.Linq;
 using FebGui;
-using FebGui.Misc.Resources;
-using FebGui.Forms;
 using FebGui.Dialogs;
-using FebGui.Messages;
 using FebGui.WinForms;
 using MelmeVik;
 using FebUtil;
 using FebUtil.Entities;
 using System.Numerics;
 using System.Windows.Forms;
-using FebGui.Misc;
 using SolreRen;
 using RenroLin;
-using FebUpdate;
 using System.Xml.Linq;
 
 namespace IxdeDex
@@ -118,16 +113,16 @@ namespace IxdeDex
                     // The AggregatedLoadCurrents entries are complex. Only their magnitude is
                     // written, rounded to 2 decimals, so 12.3456 A becomes 12.35.
                     if (LiveConductorArrangement.IsWithL1(distributor.LiveConductorArrangement))
-                        Iln1 = distributor.AggregatedLoadCurrents[(int)LoadConductorTypeEnum.NodeL1].Magnitude;
+                        Iln1 = distributor.AggregatedLoadCurrents[(int)PhaseEnum.L1].Magnitude;
 
                     if (LiveConductorArrangement.IsWithL2(distributor.LiveConductorArrangement))
-                        Iln2 = distributor.AggregatedLoadCurrents[(int)LoadConductorTypeEnum.NodeL2].Magnitude;
+                        Iln2 = distributor.AggregatedLoadCurrents[(int)PhaseEnum.L2].Magnitude;
 
                     if (LiveConductorArrangement.IsWithL3(distributor.LiveConductorArrangement))
-                        Iln3 = distributor.AggregatedLoadCurrents[(int)LoadConductorTypeEnum.NodeL3].Magnitude;
+                        Iln3 = distributor.AggregatedLoadCurrents[(int)PhaseEnum.L3].Magnitude;
 
                     if (LiveConductorArrangement.IsWithN(distributor.LiveConductorArrangement))
-                        Iln0 = distributor.AggregatedLoadCurrents[(int)LoadConductorTypeEnum.NodeN].Magnitude;
+                        Iln0 = distributor.AggregatedLoadCurrents[(int)PhaseEnum.N].Magnitude;
 
                     SavePrintObjectToXml(node, Math.Round(Iln1, 2), "SumLoadCurrentL1");
                     SavePrintObjectToXml(node, Math.Round(Iln2, 2), "SumLoadCurrentL2");
@@ -156,19 +151,18 @@ namespace IxdeDex
                         double I03 = -1;
 
                         // Only branch nodes carry SumRatedInProtectiveDeviceDownstream. Every
-                        // other distributor writes -1 for all three lines. The index comes from
-                        // ConductorTypeEnum here, while the load currents use
-                        // LoadConductorTypeEnum.
+                        // other distributor writes -1 for all three lines. Both arrays are
+                        // indexed by PhaseEnum.
                         if (distributor is MelmeVik.BranchNode)
                         {
                             if (LiveConductorArrangement.IsWithL1(distributor.LiveConductorArrangement))
-                                I01 = ((MelmeVik.BranchNode)distributor).SumRatedInProtectiveDeviceDownstream[(int)ConductorTypeEnum.NodeL1];
+                                I01 = ((MelmeVik.BranchNode)distributor).SumRatedInProtectiveDeviceDownstream[(int)PhaseEnum.L1];
 
                             if (LiveConductorArrangement.IsWithL2(distributor.LiveConductorArrangement))
-                                I02 = ((MelmeVik.BranchNode)distributor).SumRatedInProtectiveDeviceDownstream[(int)ConductorTypeEnum.NodeL2];
+                                I02 = ((MelmeVik.BranchNode)distributor).SumRatedInProtectiveDeviceDownstream[(int)PhaseEnum.L2];
 
                             if (LiveConductorArrangement.IsWithL3(distributor.LiveConductorArrangement))
-                                I03 = ((MelmeVik.BranchNode)distributor).SumRatedInProtectiveDeviceDownstream[(int)ConductorTypeEnum.NodeL3];
+                                I03 = ((MelmeVik.BranchNode)distributor).SumRatedInProtectiveDeviceDownstream[(int)PhaseEnum.L3];
                         }
                         SavePrintObjectToXml(node, I01, "SumOlPdCurrentL1");
                         SavePrintObjectToXml(node, I02, "SumOlPdCurrentL2");
@@ -226,7 +220,7 @@ namespace IxdeDex
 
                     // If fault currents may not be calculated, every fault element is written as
                     // -1.
-                    if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.CALCULATE)
+                    if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.OK)
                     {
                         // Impedances come from the calculation object only when nothing is
                         // upstream in m_UpsUpstream. Otherwise they stay at -1, while the currents
@@ -235,15 +229,15 @@ namespace IxdeDex
                         {
                             // The impedance is divided by 1000 and rounded to 4 decimals, so
                             // 12.34567 becomes 0.0123.
-                            Rkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault1p, false).Real / 1000, 4);
-                            Rkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault12, false).Real / 1000, 4);
+                            Rkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Lxyz, false).Real / 1000, 4);
+                            Rkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Lxy, false).Real / 1000, 4);
 
                             // In DC networks no reactance or power factor is written; those stay
                             // at -1.
                             if (!EarthingArrangement.IsDC(distributor.EarthingArrangement))
                             {
-                                Xkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault1p, false).Imaginary / 1000, 4);
-                                Xkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault12, false).Imaginary / 1000, 4);
+                                Xkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Lxyz, false).Imaginary / 1000, 4);
+                                Xkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Lxy, false).Imaginary / 1000, 4);
                             }
                         }
 
@@ -295,13 +289,13 @@ namespace IxdeDex
                             {
                                 if (PlantView.FebCalcObject.m_UpsUpstream == null)
                                 {
-                                    Rk0_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault123, false).Real / 1000, 4);
-                                    Rk0_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault124, false).Real / 1000, 4);
+                                    Rk0_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxyzN, false).Real / 1000, 4);
+                                    Rk0_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxN, false).Real / 1000, 4);
 
                                     if (!EarthingArrangement.IsDC(distributor.EarthingArrangement))
                                     {
-                                        Xk0_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault123, false).Imaginary / 1000, 4);
-                                        Xk0_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault124, false).Imaginary / 1000, 4);
+                                        Xk0_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxyzN, false).Imaginary / 1000, 4);
+                                        Xk0_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxN, false).Imaginary / 1000, 4);
                                     }
                                 }
                             }
@@ -326,13 +320,13 @@ namespace IxdeDex
                                 {
                                     if (PlantView.FebCalcObject.m_UpsUpstream == null)
                                     {
-                                        Rk0e_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault1PE, false).Real / 1000, 4);
-                                        Rk0e_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault2PE, false).Real / 1000, 4);
+                                        Rk0e_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxPE, false).Real / 1000, 4);
+                                        Rk0e_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxyzPE, false).Real / 1000, 4);
 
                                         if (!EarthingArrangement.IsDC(distributor.EarthingArrangement))
                                         {
-                                            Xk0e_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault1PE, false).Imaginary / 1000, 4);
-                                            Xk0e_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault2PE, false).Imaginary / 1000, 4);
+                                            Xk0e_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxPE, false).Imaginary / 1000, 4);
+                                            Xk0e_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxyzPE, false).Imaginary / 1000, 4);
                                         }
                                     }
                                 }
@@ -364,13 +358,13 @@ namespace IxdeDex
                                 // In IT networks, single-line faults take Rp/Xp from the Fault2PE
                                 // and Fault12p2 impedances, not Fault1p and Fault12. No check on
                                 // m_UpsUpstream is made here.
-                                Rkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault2PE, false).Real / 1000, 4);
-                                Rkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault12p2, false).Real / 1000, 4);
+                                Rkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxyzPE, false).Real / 1000, 4);
+                                Rkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Lxy, false).Real / 1000, 4);
 
                                 if (!EarthingArrangement.IsDC(distributor.EarthingArrangement))
                                 {
-                                    Xkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault2PE, false).Imaginary / 1000, 4);
-                                    Xkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Fault12p2, false).Imaginary / 1000, 4);
+                                    Xkp_MAX = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.LxyzPE, false).Imaginary / 1000, 4);
+                                    Xkp_MIN = Math.Round(PlantView.FebCalcObject.GetTotalImpedance((int)FaultTypeEnum.Lxy, false).Imaginary / 1000, 4);
                                 }
                             }
                             // Ik2peMin and its power factor are written only when a touch-voltage

@@ -35,13 +35,13 @@ namespace IxdeDex
                 if (PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit != null)
                 {
                     PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.OverloadCircuitProtectiveDevice
-                        .CopyData(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.PdCheckOverload].ProtectiveDeviceInCircuit);
+                        .CopyData(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].ProtectiveDeviceInCircuit);
                 }
                 if (PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
                 {
                     CircuitProtectiveDeviceFunctionEnum protectiveDeviceFunctionUseStorage = PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
                     PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ShortCircuitCircuitProtectiveDevice
-                        .CopyData(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.PdShortCircuit].ProtectiveDeviceInCircuit);
+                        .CopyData(PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit);
                     // The function is read before CopyData and written back after it, so the
                     // upstream device keeps its own function role and takes only the copied device
                     // data.
@@ -74,7 +74,7 @@ namespace IxdeDex
             int noOfParallelProtectiveDevices;
             if (circuit.ProtectiveDeviceInEachConductor)
             {
-                noOfParallelProtectiveDevices = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.XLF].CableInCircuit.NoOfParallelFeeders;
+                noOfParallelProtectiveDevices = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].CableInCircuit.NoOfParallelFeeders;
             }
             else
             {
@@ -238,13 +238,13 @@ namespace IxdeDex
                                 var calcObject = PlantView.FebCalcObject;
                                 // Without a separate RCD or RCM, the short circuit device's
                                 // built-in residual current is tried first.
-                                if (calcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.PdCheckRcd].IsExisting)
+                                if (calcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].IsExisting)
                                 {
                                     rcdTrip = ((FebUtil.Entities.ProtectiveDevice)circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed).InRCD;
                                 }
                                 // The overload device is asked only when the short circuit device
                                 // gave no positive value.
-                                if (rcdTrip < 0 && calcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.PdOverload].IsExisting)
+                                if (rcdTrip < 0 && calcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].IsExisting)
                                 {
                                     rcdTrip = ((FebUtil.Entities.ProtectiveDevice)circuit.OverloadCircuitProtectiveDevice.ProtectiveDeviceUsed).InRCD;
                                 }
@@ -274,15 +274,15 @@ namespace IxdeDex
 
                             #endregion
 
-                            if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.Yes && objectOfShortCircuitCheck)
+                            if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.OK && objectOfShortCircuitCheck)
                             {
-                                deviceIkMax = Math.Round(PlantView.FebCalcObject.IkMax(CircuitCableEnum.XLF), 3);
-                                deviceIkMin = Math.Round(PlantView.FebCalcObject.IkMin(CircuitCableEnum.XLF), 3);
+                                deviceIkMax = Math.Round(PlantView.FebCalcObject.IkMax(CircuitCableEnum.Primary), 3);
+                                deviceIkMin = Math.Round(PlantView.FebCalcObject.IkMin(CircuitCableEnum.Primary), 3);
                                 // The earth fault minimum is calculated only for non-TT earthing
                                 // arrangements. For TT it stays -1.
                                 if (!FebUtil.Entities.EarthingArrangement.IsTT(circuit.FedFrom.EarthingArrangement))
                                 {
-                                    deviceIjMin = Math.Round(PlantView.FebCalcObject.IjMin(CircuitCableEnum.XLF), 3);
+                                    deviceIjMin = Math.Round(PlantView.FebCalcObject.IjMin(CircuitCableEnum.Primary), 3);
                                 }
                             }
                             break;
@@ -327,7 +327,7 @@ namespace IxdeDex
                         XmlDocument05CircuitCable(PlantView.FebCalcObject.m_BrgCables[cableFunctionForRow[indexLine]].CableInCircuit, xEdoc05CircuitSubPart, cableFunctionForRow[indexLine], circuitTerminator is CircuitDistributedLoad);
                         // Row 0 already received its fault currents in the terminator case, so
                         // this applies only to later rows.
-                        if (indexLine > 0 && PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.Yes)
+                        if (indexLine > 0 && PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.OK)
                         {
                             deviceIkMax = Math.Round(PlantView.FebCalcObject.IkMax(cableFunctionForRow[indexLine]), 3);
                             deviceIkMin = Math.Round(PlantView.FebCalcObject.IkMin(cableFunctionForRow[indexLine]), 3);
@@ -353,7 +353,7 @@ namespace IxdeDex
 
                     // This runs after the cable cells are written and before the protective device
                     // block. The protective device block may still replace these values.
-                    if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.Yes && !(circuit.CircuitTerminator is CircuitSpareCircuit) && cableFunctionForRow[indexLine] != CircuitCableEnum.None)
+                    if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.OK && !(circuit.CircuitTerminator is CircuitSpareCircuit) && cableFunctionForRow[indexLine] != CircuitCableEnum.None)
                     {
                         deviceIkMax = Math.Round(PlantView.FebCalcObject.IkMax(cableFunctionForRow[indexLine]), 3);
                         deviceIkMin = Math.Round(PlantView.FebCalcObject.IkMin(cableFunctionForRow[indexLine]), 3);
@@ -516,7 +516,7 @@ namespace IxdeDex
             String earthingArrangementText = "";
             int equipotentialBonding;
             // The bonding code is 0 = none, 1 = electrode, 2 = bonding, 3 = both.
-            if (terminator.EarthElectrode != EarthElectrodeEnum.None)
+            if (terminator.EarthElectrode != EarthElectrodeEnum.NoElectrode)
             {
                 if (terminator.EquipotentialBonding)
                     equipotentialBonding = 3;   // "Earth electrode and EPR";
@@ -670,7 +670,7 @@ namespace IxdeDex
             String breakingCapacityMessage;
             double breakingCapacity, cableLengthI5;
 
-            if (protectiveDeviceInCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.None
+            if (protectiveDeviceInCircuit.ProtectiveDeviceFunction != CircuitProtectiveDeviceFunctionEnum.NoDevice
                 && !(isDistributedLoad) && cableFunction != CircuitCableEnum.None && !circuit.ProtectiveDeviceInEachConductor)
             {
                 cableLengthI5 = PlantView.FebCalcObject.GetCableLengthI5Max(protectiveDeviceFunction, cableFunction);
@@ -716,7 +716,7 @@ namespace IxdeDex
             , breakingCapacityMessage
             , breakingCapacity
             , cableLengthI5
-            , protectiveDeviceInCircuit.CheckedStatus != ProtectiveDeviceErrorWarningEnum.Error
+            , protectiveDeviceInCircuit.CheckedStatus != ProtectiveDeviceErrorWarningEnum.Errors
             );
         }
 
@@ -771,7 +771,7 @@ namespace IxdeDex
             String transformerText1 = "Sn = " + transformer.Sn.ToString(2, null) + " kVA" + "   Er/Ex = " + transformer.Er.ToString(2, null) + " / " + transformer.Ex.ToString(2, null) + " %";
             String transformerText2 = "Unp/Uns = " + transformer.UnPrimary.ToString(2, null) + " / " + transformer.UnSecondary.ToString(2, null) + "V";
             // The vector group is appended only when it is set.
-            if (transformer.VectorGroup != VectorGroupEnum.None)
+            if (transformer.VectorGroup != VectorGroupEnum.none)
             {
                 transformerText2 = transformerText2 + "   " + VectorGroupEnumText.ToText(transformer.VectorGroup);
             }

@@ -1,6 +1,5 @@
 using System;
 using RenroLin;
-using FebBSCert;
 using EvdeZa;
 using FebGui;
 using TalmeRa;
@@ -24,17 +23,17 @@ namespace IxdeDex
             // callers reuse the arrays.
             for (int i = 0; i < FebMath.MAXCABLE; i++)
             {
-                cablesInCircuit[i] = CircuitCableEnum.NoCableInCircuit;
-                protectiveDevicesInCircuit[i] = CircuitProtectiveDeviceEnum.NoProtectiveDeviceInCircuit;
-                transformersInCircuit[i] = CircuitTransformerEnum.NoTransformerInCircuit;
+                cablesInCircuit[i] = CircuitCableEnum.None;
+                protectiveDevicesInCircuit[i] = CircuitProtectiveDeviceEnum.None;
+                transformersInCircuit[i] = CircuitTransformerEnum.None;
             }
             if (circuit.PrimaryCable != null)
             {
-                cablesInCircuit[0] = CircuitCableEnum.PrimaryCableInCircuit;
+                cablesInCircuit[0] = CircuitCableEnum.Primary;
             }
             if (circuit.SecondaryCable != null)
             {
-                cablesInCircuit[1] = CircuitCableEnum.SecondaryCableInCircuit;
+                cablesInCircuit[1] = CircuitCableEnum.Secondary;
             }
             // Cable slots 2 to 5 are only filled when the circuit has a UPS, even if those cable
             // references are set.
@@ -42,31 +41,31 @@ namespace IxdeDex
             {
                 if (circuit.UpsOutputPrimaryCable != null)
                 {
-                    cablesInCircuit[2] = CircuitCableEnum.UpsOutputLoadCableInCircuit;
+                    cablesInCircuit[2] = CircuitCableEnum.UpsOutputPrimary;
                 }
                 if (circuit.UpsOutputSecondaryCable != null)
                 {
-                    cablesInCircuit[3] = CircuitCableEnum.UpsOutputChargerCableInCircuit;
+                    cablesInCircuit[3] = CircuitCableEnum.UpsOutputSecondary;
                 }
                 if (circuit.UpsSwitchPrimaryCable != null)
                 {
-                    cablesInCircuit[4] = CircuitCableEnum.UpsSwitchLoadCableInCircuit;
+                    cablesInCircuit[4] = CircuitCableEnum.UpsSwitchPrimary;
                 }
                 if (circuit.UpsSwitchSecondaryCable != null)
                 {
-                    cablesInCircuit[5] = CircuitCableEnum.UpsSwitchChargerCableInCircuit;
+                    cablesInCircuit[5] = CircuitCableEnum.UpsSwitchSecondary;
                 }
             }
 
             if (circuit.ShortCircuitCircuitProtectiveDevice != null)
             {
-                protectiveDevicesInCircuit[0] = CircuitProtectiveDeviceEnum.ShortCircuitProtection;
+                protectiveDevicesInCircuit[0] = CircuitProtectiveDeviceEnum.ShortCircuit;
             }
             if (circuit.OverloadCircuitProtectiveDevice != null)
             {
                 if (circuit.UpsInCircuit == null)
                 {
-                    protectiveDevicesInCircuit[1] = CircuitProtectiveDeviceEnum.OverloadProtection;
+                    protectiveDevicesInCircuit[1] = CircuitProtectiveDeviceEnum.Overload;
                 }
                 else
                 {
@@ -75,11 +74,11 @@ namespace IxdeDex
                     // inside this branch.
                     if ((circuit.UpsInCircuit != null) && (circuit.SecondaryCable == null) && (circuit.TransformerInCircuit == null))
                     {
-                        protectiveDevicesInCircuit[3] = CircuitProtectiveDeviceEnum.OverloadProtection;
+                        protectiveDevicesInCircuit[3] = CircuitProtectiveDeviceEnum.Overload;
                     }
                     else
                     {
-                        protectiveDevicesInCircuit[2] = CircuitProtectiveDeviceEnum.OverloadProtection;
+                        protectiveDevicesInCircuit[2] = CircuitProtectiveDeviceEnum.Overload;
                     }
                 }
             }
@@ -89,11 +88,11 @@ namespace IxdeDex
                 // cable; otherwise it takes slot 4.
                 if (circuit.UpsSwitchPrimaryCable == null)
                 {
-                    protectiveDevicesInCircuit[5] = CircuitProtectiveDeviceEnum.UpsSwitchProtection;
+                    protectiveDevicesInCircuit[5] = CircuitProtectiveDeviceEnum.UpsSwitch;
                 }
                 else
                 {
-                    protectiveDevicesInCircuit[4] = CircuitProtectiveDeviceEnum.UpsSwitchProtection;
+                    protectiveDevicesInCircuit[4] = CircuitProtectiveDeviceEnum.UpsSwitch;
                 }
             }
             // Transformers are only recorded for Doc05. For every other document kind the
@@ -104,11 +103,11 @@ namespace IxdeDex
                 {
                     if (circuit.UpsInCircuit.PrimaryFeederTransformer)
                     {
-                        transformersInCircuit[2] = CircuitTransformerEnum.UpsPrimaryFeederTransformerInCircuit;
+                        transformersInCircuit[2] = CircuitTransformerEnum.UpsOutput;
                     }
                     if (circuit.UpsInCircuit.OutputFeederTransformer)
                     {
-                        transformersInCircuit[3] = CircuitTransformerEnum.UpsOutputFeederTransformerInCircuit;
+                        transformersInCircuit[3] = CircuitTransformerEnum.UpsOutput;
                     }
                     if (circuit.UpsInCircuit.SwitchFeederTransformer)
                     {
@@ -116,17 +115,17 @@ namespace IxdeDex
                         // switch primary cable that decides the switch protective device above.
                         if (circuit.UpsOutputPrimaryCable == null)
                         {
-                            transformersInCircuit[5] = CircuitTransformerEnum.UpsSwitchFeederTransformerInCircuit;
+                            transformersInCircuit[5] = CircuitTransformerEnum.UpsSwitch;
                         }
                         else
                         {
-                            transformersInCircuit[4] = CircuitTransformerEnum.UpsSwitchFeederTransformerInCircuit;
+                            transformersInCircuit[4] = CircuitTransformerEnum.UpsSwitch;
                         }
                     }
                 }
                 else if (circuit.TransformerInCircuit != null)
                 {
-                    transformersInCircuit[1] = CircuitTransformerEnum.BreakerTransformerInCircuit;
+                    transformersInCircuit[1] = CircuitTransformerEnum.Normal;
                 }
             }
         }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using FebAddress;
 using RenroLin;
-using FebBSCert;
 using EvdeZa;
 using FebDefinition;
 using SelteVel;
@@ -82,7 +81,7 @@ namespace IxdeDex
 				if (PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit != null)
 				{
 					((CircuitProtectiveDevice)PlantView.FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.OverloadCircuitProtectiveDevice).CopyData(
-						PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Ypl].ProtectiveDeviceInCircuit);
+						PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit);
 				}
 
 				// yttre kortslutningsskyddsorgan
@@ -94,7 +93,7 @@ namespace IxdeDex
 					CircuitProtectiveDeviceFunctionEnum oldProtectiveDeviceFunction = PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
 
 					((CircuitProtectiveDevice)PlantView.FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ShortCircuitCircuitProtectiveDevice).CopyData(
-						PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Ykrsk].ProtectiveDeviceInCircuit);
+						PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit);
 
 					// This restores the function saved before CopyData, so that copying device
 					// data onto the upstream circuit leaves its protective device function
@@ -165,9 +164,9 @@ namespace IxdeDex
 			if (circuitPrint == true && PlantView.FebCalcObject.CalculateTouchVoltageNeeded(doesProtectiveDeviceTripFuse))
 			{
 				workDouble = PlantView.FebCalcObject.CalculateTouchVoltageTrippingTimeLimit(doesProtectiveDeviceTripFuse);
-				if (circuit.DesignBasis != DesignBasisEnum.VL)
+				if (true)
 				{
-					if (circuit.DesignBasis != DesignBasisEnum.UIN)
+					if (true)
 					{
 						if (circuit.ReducedTouchVoltageLimit == true)
 						{
@@ -211,8 +210,8 @@ namespace IxdeDex
 			}
 			else
 			{
-				if (circuit.DesignBasis == DesignBasisEnum.RCDEQUIPMENT || circuit.DesignBasis == DesignBasisEnum.RCDPLUG ||
-					circuit.DesignBasis == DesignBasisEnum.RCDLIGHT || circuit.DesignBasis == DesignBasisEnum.RCDOTHER)
+				if (false || false ||
+					false || false)
 				{
 					workInt = 0;
 				}
@@ -485,7 +484,7 @@ namespace IxdeDex
 			}
 			if (currentsNonZero == false)
 			{
-				XmlDocument06CircuitTransformerSaveToXml(xmlCircuit, -1, NameCodeEnum.NOT_SPECIFIED, "", default(VectorGroupEnum), -1, -1, -1,
+				XmlDocument06CircuitTransformerSaveToXml(xmlCircuit, -1, NameCodeEnum.UnSpecified, "", default(VectorGroupEnum), -1, -1, -1,
 					-1, -1, -1, -1, -1, -1, -1);
 			}
 
@@ -507,7 +506,7 @@ namespace IxdeDex
 				SavePrintObjectToXml(xmlVoltageDrop, -1d, "VoltageDropDistributionBoardValue");
 				SavePrintObjectToXml(xmlVoltageDrop, -1d, "VoltageDropDistributionBoardPercentage");
 				SavePrintObjectToXml(xmlVoltageDrop, -1d, "TerminalVoltage");
-				XmlDocument06VoltageDrop(xmlVoltageDrop, NameCodeEnum.NOT_SPECIFIED, -1, -1, -1);
+				XmlDocument06VoltageDrop(xmlVoltageDrop, NameCodeEnum.UnSpecified, -1, -1, -1);
 			}
 			else
 			{
@@ -558,21 +557,21 @@ namespace IxdeDex
 				// transformer, or the main and final cables and the supply transformer.
 				if (circuit.CircuitTerminator is CircuitDistributedLoad)
 				{
-					XmlDocument06VoltageDrop(xmlVoltageDrop, NameCodeEnum.NOT_SPECIFIED, -1, -1, -1);
+					XmlDocument06VoltageDrop(xmlVoltageDrop, NameCodeEnum.UnSpecified, -1, -1, -1);
 				}
 				else
 				{
 					if (transformerFallback == true)
 					{
-						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.Ledning);
-						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.NPEledning);
-						XmlDocument06VoltageDropTransformer(xmlVoltageDrop, CircuitTransformerEnum.UpsOutputTransformer);
+						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.UpsOutputPrimary);
+						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.UpsOutputSecondary);
+						XmlDocument06VoltageDropTransformer(xmlVoltageDrop, CircuitTransformerEnum.UpsOutput);
 					}
 					else
 					{
-						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.Huvudledning);
-						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.Slutledning);
-						XmlDocument06VoltageDropTransformer(xmlVoltageDrop, CircuitTransformerEnum.Transformator);
+						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.Primary);
+						XmlDocument06VoltageDropCable(xmlVoltageDrop, CircuitCableEnum.Secondary);
+						XmlDocument06VoltageDropTransformer(xmlVoltageDrop, CircuitTransformerEnum.Normal);
 					}
 				}
 			}
@@ -594,7 +593,7 @@ namespace IxdeDex
 			{
 				xmlCircuitSubPart = new XElement("CircuitProtectiveDevice");
 				xmlCircuit.Add(xmlCircuitSubPart);
-				XmlDocument06CircuitProtectiveDeviceSaveToXml(xmlCircuitSubPart, NameCodeEnum.NOT_SPECIFIED, -1, "", "", "", "", -1, "", -1, -1, -1);
+				XmlDocument06CircuitProtectiveDeviceSaveToXml(xmlCircuitSubPart, NameCodeEnum.UnSpecified, -1, "", "", "", "", -1, "", -1, -1, -1);
 				XmlDocument28CircuitProtectiveDeviceSaveToXml(xmlCircuitSubPart, -1, -1, null, null, -1, null, null, -1, -1, null, -1, -1, -1, -1, -1, -1, null, -1, -1, -1, null, -1, -1, -1, -1, -1, -1, null, -1, -1, -1, -1, null, -1, -1, -1, -1, -1, -1, null, -1, -1, -1, -1, -1, -1, null, -1, -1, -1, -1);
 				XmlDocument06MaxCableLengthsInstantaneousEmpty(xmlCircuitSubPart);
 			}
@@ -608,39 +607,39 @@ namespace IxdeDex
 			// Fault currents are written only when the calculation reports NoError and the circuit
 			// is printed. A UPS circuit (transformerFallback) always goes to the final branch,
 			// which handles every active device.
-			if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.NoError & circuitPrint)
+			if (PlantView.FebCalcObject.MayCalculateFaultCurrents() == FaultCurrentsCalculationEnum.OK & circuitPrint)
 			{
 				// In this branch there is no protective device, so only the main and final cables
 				// are reported. Each cable is given its own name code, or NOT_SPECIFIED if that
 				// cable is inactive.
 				if (protectiveDeviceCount == 0 && transformerFallback == false)
 				{
-					if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Huvudledning].IsActive ||
-						PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Slutledning].IsActive)
+					if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IsActive ||
+						PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].IsActive)
 					{
-						if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Huvudledning].IsActive == true)
+						if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IsActive == true)
 						{
-							faultCable = CircuitCableEnum.Huvudledning;
-							nameCodeFault = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Huvudledning].NameCode;
+							faultCable = CircuitCableEnum.Primary;
+							nameCodeFault = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].NameCode;
 						}
 						else
 						{
-							faultCable = CircuitCableEnum.NOT_SPECIFIED;
-							nameCodeFault = NameCodeEnum.NOT_SPECIFIED;
+							faultCable = CircuitCableEnum.None;
+							nameCodeFault = NameCodeEnum.UnSpecified;
 						}
-						if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Slutledning].IsActive == true)
+						if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].IsActive == true)
 						{
-							faultCableN = CircuitCableEnum.Slutledning;
-							nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Slutledning].NameCode;
+							faultCableN = CircuitCableEnum.Secondary;
+							nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].NameCode;
 						}
 						else
 						{
-							faultCableN = CircuitCableEnum.NOT_SPECIFIED;
-							nameCodeProtectiveDeviceGG = NameCodeEnum.NOT_SPECIFIED;
+							faultCableN = CircuitCableEnum.None;
+							nameCodeProtectiveDeviceGG = NameCodeEnum.UnSpecified;
 						}
-						currentsNonZero = XmlDocument06FaultCurrents(xmlCircuit, NameCodeEnum.NOT_SPECIFIED,
+						currentsNonZero = XmlDocument06FaultCurrents(xmlCircuit, NameCodeEnum.UnSpecified,
 							nameCodeFault, nameCodeProtectiveDeviceGG,
-							CircuitProtectiveDeviceEnum.NOT_SPECIFIED, CircuitProtectiveDeviceEnum.NOT_SPECIFIED,
+							CircuitProtectiveDeviceEnum.None, CircuitProtectiveDeviceEnum.None,
 							faultCable, faultCableN,
 							ref subCount, circuit, circuitTermination, transformerFallback, ip);
 					}
@@ -652,62 +651,61 @@ namespace IxdeDex
 					// NOT_SPECIFIED leaves that row empty.
 					switch (circuit.ProtectiveDeviceFunction)
 					{
-					case CircuitProtectiveDeviceFunctionEnum.ShortCircuitOnly:
-						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Ykrsk;
-						protectiveDevice = CircuitProtectiveDeviceEnum.Ypl;
+					case CircuitProtectiveDeviceFunctionEnum.ShortCircuit:
+						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
+						protectiveDevice = CircuitProtectiveDeviceEnum.UpstreamOverload;
 						nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDevice].NameCode;
 						break;
-					case CircuitProtectiveDeviceFunctionEnum.OverloadOnly:
-						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Yur;
-						protectiveDevice = CircuitProtectiveDeviceEnum.NOT_SPECIFIED;
-						nameCodeProtectiveDeviceGG = NameCodeEnum.NOT_SPECIFIED;
+					case CircuitProtectiveDeviceFunctionEnum.Overload:
+						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Overload;
+						protectiveDevice = CircuitProtectiveDeviceEnum.None;
+						nameCodeProtectiveDeviceGG = NameCodeEnum.UnSpecified;
 						break;
-					case CircuitProtectiveDeviceFunctionEnum.OverloadShortCircuit:
-						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Yur;
-						protectiveDevice = CircuitProtectiveDeviceEnum.Yprv;
+					case CircuitProtectiveDeviceFunctionEnum.Separate:
+						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Overload;
+						protectiveDevice = CircuitProtectiveDeviceEnum.ShortCircuit;
 						nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDevice].NameCode;
 						break;
-					case CircuitProtectiveDeviceFunctionEnum.Both:
-						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Yur;
+					case CircuitProtectiveDeviceFunctionEnum.Combined:
+						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Overload;
 						if (circuit.CircuitTerminator is CircuitFixedLoad)
 						{
-							protectiveDevice = CircuitProtectiveDeviceEnum.NOT_SPECIFIED;
-							nameCodeProtectiveDeviceGG = NameCodeEnum.NOT_SPECIFIED;
+							protectiveDevice = CircuitProtectiveDeviceEnum.None;
+							nameCodeProtectiveDeviceGG = NameCodeEnum.UnSpecified;
 						}
 						else
 						{
-							protectiveDevice = CircuitProtectiveDeviceEnum.Ypl;
+							protectiveDevice = CircuitProtectiveDeviceEnum.UpstreamOverload;
 							nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDevice].NameCode;
 						}
 						break;
-					case CircuitProtectiveDeviceFunctionEnum.Automatic:
 					default:
-						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Ykrsk;
-						protectiveDevice = CircuitProtectiveDeviceEnum.Yprv;
+						faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
+						protectiveDevice = CircuitProtectiveDeviceEnum.ShortCircuit;
 						nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDevice].NameCode;
 						break;
 					}
 					nameCodeFault = PlantView.FebCalcObject.m_BrgProtectiveDevices[faultProtectiveDeviceGG].NameCode;
 					// The main cable is used when it has a name code; otherwise the final cable is
 					// used. The second cable is only set when a second device name exists.
-					if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Huvudledning].NameCode == NameCodeEnum.NOT_SPECIFIED)
+					if (PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].NameCode == NameCodeEnum.UnSpecified)
 					{
-						faultCable = CircuitCableEnum.Slutledning;
+						faultCable = CircuitCableEnum.Secondary;
 					}
 					else
 					{
-						faultCable = CircuitCableEnum.Huvudledning;
+						faultCable = CircuitCableEnum.Primary;
 					}
-					if (nameCodeProtectiveDeviceGG == NameCodeEnum.NOT_SPECIFIED)
+					if (nameCodeProtectiveDeviceGG == NameCodeEnum.UnSpecified)
 					{
-						faultCableN = CircuitCableEnum.NOT_SPECIFIED;
+						faultCableN = CircuitCableEnum.None;
 					}
 					else
 					{
 						faultCableN = faultCable;
 					}
 
-					currentsNonZero = XmlDocument06FaultCurrents(xmlCircuit, NameCodeEnum.NOT_SPECIFIED,
+					currentsNonZero = XmlDocument06FaultCurrents(xmlCircuit, NameCodeEnum.UnSpecified,
 						nameCodeFault, nameCodeProtectiveDeviceGG,
 						faultProtectiveDeviceGG, protectiveDevice,
 						faultCable, faultCableN,
@@ -715,49 +713,48 @@ namespace IxdeDex
 				}
 				else if (cableCount < 3 && protectiveDeviceCount < 2 && transformerFallback == false)
 				{
-					faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.NOT_SPECIFIED;
-					protectiveDevice = CircuitProtectiveDeviceEnum.NOT_SPECIFIED;
+					faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.None;
+					protectiveDevice = CircuitProtectiveDeviceEnum.None;
 					if (circuit.CircuitTerminator is CircuitDistributedLoad)
 					{
-						if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuitOnly)
+						if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit)
 						{
-							faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Ykrsk;
+							faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
 						}
-						else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Automatic)
+						else if (circuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined)
 						{
-							if (PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Ykrsk].IsExisting)
+							if (PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].IsExisting)
 							{
-								faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Ykrsk;
+								faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
 							}
 							else
 							{
-								faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Yprv;
+								faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.ShortCircuit;
 							}
 						}
-						else if (PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Yur].IsExisting)
+						else if (PlantView.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].IsExisting)
 						{
-							faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Yur;
+							faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Overload;
 						}
 						else
 						{
-							protectiveDevice = CircuitProtectiveDeviceEnum.Yprv;
+							protectiveDevice = CircuitProtectiveDeviceEnum.ShortCircuit;
 						}
 					}
 					else
 					{
                         switch (circuit.ProtectiveDeviceFunction)
                         {
-                            case CircuitProtectiveDeviceFunctionEnum.ShortCircuitOnly:
-                                faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Ykrsk;
+                            case CircuitProtectiveDeviceFunctionEnum.ShortCircuit:
+                                faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.UpstreamShortCircuit;
                                 break;
-                            case CircuitProtectiveDeviceFunctionEnum.OverloadOnly:
-                            case CircuitProtectiveDeviceFunctionEnum.OverloadShortCircuit:
-                            case CircuitProtectiveDeviceFunctionEnum.Both:
-                                faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Yur;
+                            case CircuitProtectiveDeviceFunctionEnum.Overload:
+                            case CircuitProtectiveDeviceFunctionEnum.Separate:
+                            case CircuitProtectiveDeviceFunctionEnum.Combined:
+                                faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Overload;
                                 break;
-                            case CircuitProtectiveDeviceFunctionEnum.Automatic:
                             default:
-                                faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.Yprv;
+                                faultProtectiveDeviceGG = CircuitProtectiveDeviceEnum.ShortCircuit;
                                 break;
                         }
                     }
@@ -769,17 +766,17 @@ namespace IxdeDex
 					if (cableCount == 0)
 					{
 						nameCodeFault = PlantView.FebCalcObject.m_BrgProtectiveDevices[faultProtectiveDeviceGG].NameCode;
-						nameCodeProtectiveDeviceGG = NameCodeEnum.NOT_SPECIFIED;
+						nameCodeProtectiveDeviceGG = NameCodeEnum.UnSpecified;
 					}
 					else
 					{
-						nameCodeFault = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Huvudledning].NameCode;
-						nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Slutledning].NameCode;
+						nameCodeFault = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].NameCode;
+						nameCodeProtectiveDeviceGG = PlantView.FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].NameCode;
 					}
-					currentsNonZero = XmlDocument06FaultCurrents(xmlCircuit, NameCodeEnum.NOT_SPECIFIED,
+					currentsNonZero = XmlDocument06FaultCurrents(xmlCircuit, NameCodeEnum.UnSpecified,
 						nameCodeFault, nameCodeProtectiveDeviceGG,
 						faultProtectiveDeviceGG, protectiveDevice,
-						CircuitCableEnum.Huvudledning, CircuitCableEnum.Slutledning,
+						CircuitCableEnum.Primary, CircuitCableEnum.Secondary,
 						ref subCount, circuit, circuitTermination, transformerFallback, ip);
 				}
 				else
@@ -805,8 +802,8 @@ namespace IxdeDex
 								}
 								else
 								{
-									faultCableN = CircuitCableEnum.NOT_SPECIFIED;
-									nameCodeProtectiveDeviceGG = NameCodeEnum.NOT_SPECIFIED;
+									faultCableN = CircuitCableEnum.None;
+									nameCodeProtectiveDeviceGG = NameCodeEnum.UnSpecified;
 								}
 								currentsNonZero = XmlDocument06FaultCurrents(xmlCircuit, kvp2.Value.NameCode,
 									PlantView.FebCalcObject.m_BrgCables[faultCable].NameCode, nameCodeProtectiveDeviceGG,

@@ -1,7 +1,5 @@
 using MelmeVik;
 using FebUtil.Entities;
-using FebUtil.Preferences;
-using FebXml;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -47,7 +45,7 @@ namespace IxdeDex
             switch (pInfo.PaperSize)
             {
                 case PrintSizeEnum.A0:
-                    if (pInfo.Orientation == PrintOrientationEnum.Vertical)
+                    if (pInfo.Orientation == PrintOrientationEnum.Portrait)
                     {
                         PrintingWidth = 790;
                         PrintingHeight = 1126;
@@ -59,7 +57,7 @@ namespace IxdeDex
                     }
                     break;
                 case PrintSizeEnum.A1:
-                    if (pInfo.Orientation == PrintOrientationEnum.Vertical)
+                    if (pInfo.Orientation == PrintOrientationEnum.Portrait)
                     {
                         PrintingWidth = 544;
                         PrintingHeight = 778;
@@ -71,7 +69,7 @@ namespace IxdeDex
                     }
                     break;
                 case PrintSizeEnum.A2:
-                    if (pInfo.Orientation == PrintOrientationEnum.Vertical)
+                    if (pInfo.Orientation == PrintOrientationEnum.Portrait)
                     {
                         PrintingWidth = 370;
                         PrintingHeight = 532;
@@ -83,7 +81,7 @@ namespace IxdeDex
                     }
                     break;
                 case PrintSizeEnum.A3:
-                    if (pInfo.Orientation == PrintOrientationEnum.Vertical)
+                    if (pInfo.Orientation == PrintOrientationEnum.Portrait)
                     {
                         PrintingWidth = 247;
                         PrintingHeight = 358;
@@ -95,7 +93,7 @@ namespace IxdeDex
                     }
                     break;
                 case PrintSizeEnum.A4:
-                    if (pInfo.Orientation == PrintOrientationEnum.Vertical)
+                    if (pInfo.Orientation == PrintOrientationEnum.Portrait)
                     {
                         PrintingWidth = 160;
                         PrintingHeight = 235;
@@ -383,22 +381,22 @@ namespace IxdeDex
                                             // listed falls to the general circuit-breaker symbol.
                                             switch ((((ProtectiveDevice)((CircuitProtectiveDevice)Obj.FebObj).ProtectiveDeviceUsed)).TrippingClass)
                                             {
-                                                case TrippingClassEnum.B:
-                                                case TrippingClassEnum.C:
+                                                case TrippingClassEnum.Bimetal:
+                                                case TrippingClassEnum.MotorProtection:
                                                     ObjectTypeText = XmlBimetal;
                                                     break;
-                                                case TrippingClassEnum.gG:
-                                                case TrippingClassEnum.gR:
-                                                case TrippingClassEnum.aM:
-                                                case TrippingClassEnum.M:
-                                                case TrippingClassEnum.gL:
+                                                case TrippingClassEnum.HRC:
+                                                case TrippingClassEnum.Diazed:
+                                                case TrippingClassEnum.Neozed:
+                                                case TrippingClassEnum.Minized:
+                                                case TrippingClassEnum.Silized:
                                                     ObjectTypeText = XmlFuse;
                                                     break;
-                                                case TrippingClassEnum.None:
-                                                case TrippingClassEnum.Z:
+                                                case TrippingClassEnum.MCBOverload:
+                                                case TrippingClassEnum.MCB:
                                                     ObjectTypeText = XmlMcb;
                                                     break;
-                                                case TrippingClassEnum.MB:
+                                                case TrippingClassEnum.RCBO:
                                                     ObjectTypeText = XmlMcbRcd;
                                                     break;
                                                 default:
@@ -414,11 +412,11 @@ namespace IxdeDex
                                         colourCode = XmlColourBlack;
                                         switch (((CircuitProtectiveDevice)Obj.FebObj).CheckedStatus)
                                         {
-                                            case ProtectiveDeviceErrorWarningEnum.Error:
+                                            case ProtectiveDeviceErrorWarningEnum.Errors:
                                                 colourCode = XmlColourRed;
                                                 marking = "@";
                                                 break;
-                                            case ProtectiveDeviceErrorWarningEnum.Warning:
+                                            case ProtectiveDeviceErrorWarningEnum.Warnings:
                                                 colourCode = XmlColourBlue;
                                                 marking = "";
                                                 break;

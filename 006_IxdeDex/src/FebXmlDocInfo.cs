@@ -1,11 +1,6 @@
 using System;
-using FebPrint;
 using FebUtil;
-using FebErrorLib;
-using FebXmlDocList;
 using SelteVel;
-using FebUpdateIfc;
-using FebColumnDlg;
 
 namespace IxdeDex
 {

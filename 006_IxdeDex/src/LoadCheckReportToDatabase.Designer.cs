@@ -54,11 +54,11 @@ namespace IxdeDex
             this.txtXmlFile.Multiplier = 1D;
             this.txtXmlFile.Name = "txtXmlFile";
             this.txtXmlFile.ReadOnly = true;
-            this.txtXmlFile.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txtXmlFile.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtXmlFile.Size = new System.Drawing.Size(238, 55);
             this.txtXmlFile.StringValue = "";
             this.txtXmlFile.TabIndex = 12;
-            this.txtXmlFile.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtXmlFile.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblXmlFile
             // 
@@ -117,7 +117,7 @@ namespace IxdeDex
             this.txtImportFinished.TabIndex = 17;
             this.txtImportFinished.Text = "IMPORT IS FINISHED";
             this.txtImportFinished.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtImportFinished.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtImportFinished.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtImportFinished.Visible = false;
             // 
             // LoadCheckReportToDatabase

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using IxdeDex.Resources;
 using FebGui.WinForms;
 using MelmeVik;
-using FebUtil.Constants;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Operations;
@@ -713,27 +712,27 @@ namespace IxdeDex
         {
             switch ((pd.Instances[0].FebObject as CircuitProtectiveDevice).PoleUsage)
             {
-                case ProtectiveDevicePoleUsageEnum.pole1P:
+                case ProtectiveDevicePoleUsageEnum.Pole_1p:
                 {
                     return (pd.DbObject as IProtectiveDevice).ArtNo1p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole2P:
+                case ProtectiveDevicePoleUsageEnum.Pole_2p:
                 {
                     return (pd.DbObject as IProtectiveDevice).ArtNo2p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole3P:
+                case ProtectiveDevicePoleUsageEnum.Pole_3p:
                 {
                     return (pd.DbObject as IProtectiveDevice).ArtNo3p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole4P:
+                case ProtectiveDevicePoleUsageEnum.Pole_4p:
                 {
                     return (pd.DbObject as IProtectiveDevice).ArtNo4p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole1PN:
+                case ProtectiveDevicePoleUsageEnum.Pole_1pN:
                 {
                     return (pd.DbObject as IProtectiveDevice).ArtNo1pN;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole3PN:
+                case ProtectiveDevicePoleUsageEnum.Pole_3pN:
                 {
                     return (pd.DbObject as IProtectiveDevice).ArtNo3pN;
                 }
@@ -750,27 +749,27 @@ namespace IxdeDex
         {
             switch ((pd.Instances[0].FebObject as CircuitProtectiveDevice).PoleUsage)
             {
-                case ProtectiveDevicePoleUsageEnum.pole1P:
+                case ProtectiveDevicePoleUsageEnum.Pole_1p:
                 {
                     return (pd.DbObject as IProtectiveDevice).EanNo1p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole2P:
+                case ProtectiveDevicePoleUsageEnum.Pole_2p:
                 {
                     return (pd.DbObject as IProtectiveDevice).EanNo2p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole3P:
+                case ProtectiveDevicePoleUsageEnum.Pole_3p:
                 {
                     return (pd.DbObject as IProtectiveDevice).EanNo3p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole4P:
+                case ProtectiveDevicePoleUsageEnum.Pole_4p:
                 {
                     return (pd.DbObject as IProtectiveDevice).EanNo4p;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole1PN:
+                case ProtectiveDevicePoleUsageEnum.Pole_1pN:
                 {
                     return (pd.DbObject as IProtectiveDevice).EanNo1pN;
                 }
-                case ProtectiveDevicePoleUsageEnum.pole3PN:
+                case ProtectiveDevicePoleUsageEnum.Pole_3pN:
                 {
                     return (pd.DbObject as IProtectiveDevice).EanNo3pN;
                 }

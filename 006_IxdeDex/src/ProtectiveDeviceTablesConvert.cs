@@ -9,7 +9,6 @@ using System.Linq;
 using System.Collections.Generic;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Entities;
-using FebUtil.FebLogger;
 
 namespace IxdeDex
 {
@@ -60,8 +59,8 @@ namespace IxdeDex
 
                 // Both files are opened. The copy receives the converted tables, while the
                 // original is read and also has its repaired Guids written back.
-                DbPdtOld = new TorletraReg(FebDa_tabases.DbP_asswor_d, fileDialog.FileName, Operator.ADMINISTARATOR);
-                DbPdtNew = new TorletraReg(FebDa_tabases.DbP_asswor_d, newDbPath, Operator.ADMINISTARATOR);
+                DbPdtOld = new TorletraReg(FebDa_tabases.DbP_asswor_d, fileDialog.FileName, Operator.FebDokMdbFile);
+                DbPdtNew = new TorletraReg(FebDa_tabases.DbP_asswor_d, newDbPath, Operator.FebDokMdbFile);
 
                 btnStart.Enabled = true;
             }
@@ -104,8 +103,8 @@ namespace IxdeDex
             
 
             txtMessage.StringValue = "Convert tables";
-            txtTotalCount.ValueType = FebGui.WinForms.FebEditValueType.INTEGER;
-            txtItemNo.ValueType = FebGui.WinForms.FebEditValueType.INTEGER;
+            txtTotalCount.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            txtItemNo.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             txtTotalCount.IntegerValue = PDTList.Count;
             txtItemNo.IntegerValue = 0;
 
@@ -491,9 +490,9 @@ namespace IxdeDex
 
             txtDatabase.StringValue = "";
             txtMessage.StringValue = "";
-            txtTotalCount.ValueType = FebGui.WinForms.FebEditValueType.STRING;
+            txtTotalCount.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             txtTotalCount.StringValue = "";
-            txtItemNo.ValueType = FebGui.WinForms.FebEditValueType.STRING;
+            txtItemNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             txtItemNo.StringValue = "";
             // Start stays disabled after a run. Selecting the file again recopies the original
             // before another run.
@@ -562,11 +561,11 @@ namespace IxdeDex
             this.txtTotalCount.Multiplier = 1D;
             this.txtTotalCount.Name = "txtTotalCount";
             this.txtTotalCount.ReadOnly = true;
-            this.txtTotalCount.ReadOnlyColour = FebGui.WinForms.FebEditColourType.STANDARD;
+            this.txtTotalCount.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTotalCount.Size = new System.Drawing.Size(68, 20);
             this.txtTotalCount.StringValue = "";
             this.txtTotalCount.TabIndex = 4;
-            this.txtTotalCount.ValueType = FebGui.WinForms.FebEditValueType.INTEGER;
+            this.txtTotalCount.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtItemNo
             // 
@@ -588,11 +587,11 @@ namespace IxdeDex
             this.txtItemNo.Multiplier = 1D;
             this.txtItemNo.Name = "txtItemNo";
             this.txtItemNo.ReadOnly = true;
-            this.txtItemNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.STANDARD;
+            this.txtItemNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtItemNo.Size = new System.Drawing.Size(68, 20);
             this.txtItemNo.StringValue = "";
             this.txtItemNo.TabIndex = 5;
-            this.txtItemNo.ValueType = FebGui.WinForms.FebEditValueType.INTEGER;
+            this.txtItemNo.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtMessage
             // 
@@ -614,11 +613,11 @@ namespace IxdeDex
             this.txtMessage.Multiplier = 1D;
             this.txtMessage.Name = "txtMessage";
             this.txtMessage.ReadOnly = true;
-            this.txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.STANDARD;
+            this.txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtMessage.Size = new System.Drawing.Size(186, 20);
             this.txtMessage.StringValue = "";
             this.txtMessage.TabIndex = 6;
-            this.txtMessage.ValueType = FebGui.WinForms.FebEditValueType.STRING;
+            this.txtMessage.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnStart
             // 
@@ -671,11 +670,11 @@ namespace IxdeDex
             this.txtDatabase.Multiplier = 1D;
             this.txtDatabase.Name = "txtDatabase";
             this.txtDatabase.ReadOnly = true;
-            this.txtDatabase.ReadOnlyColour = FebGui.WinForms.FebEditColourType.STANDARD;
+            this.txtDatabase.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDatabase.Size = new System.Drawing.Size(238, 55);
             this.txtDatabase.StringValue = "";
             this.txtDatabase.TabIndex = 10;
-            this.txtDatabase.ValueType = FebGui.WinForms.FebEditValueType.STRING;
+            this.txtDatabase.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnSelect
             // 

@@ -24,9 +24,9 @@ public partial class SelectPowerSupplyFrm
             System.Windows.Forms.Application.EnableVisualStyles();
 
         // Tips on button
-        this.tipSelectPowerSupply.SetToolTip(this.btnLowVoltageSupply, NetworkDefinitionEnumText.ToText(NetworkDefinitionEnum.LvNetwork));
-        this.tipSelectPowerSupply.SetToolTip(this.btnHighVoltageSupply, NetworkDefinitionEnumText.ToText(NetworkDefinitionEnum.HvNetwork));
-        this.tipSelectPowerSupply.SetToolTip(this.btnGeneratorSupply, NetworkDefinitionEnumText.ToText(NetworkDefinitionEnum.Generator));
+        this.tipSelectPowerSupply.SetToolTip(this.btnLowVoltageSupply, NetworkDefinitionEnumText.ToText(NetworkDefinitionEnum.LVnetwork));
+        this.tipSelectPowerSupply.SetToolTip(this.btnHighVoltageSupply, NetworkDefinitionEnumText.ToText(NetworkDefinitionEnum.HVnetwork));
+        this.tipSelectPowerSupply.SetToolTip(this.btnGeneratorSupply, NetworkDefinitionEnumText.ToText(NetworkDefinitionEnum.GeneratorSupply));
     }
     #endregion
 

@@ -98,13 +98,13 @@ partial class SuperAdminDatabaseLayerSettingsFrm
             this.txtTimeOut.MinValueSet = true;
             this.txtTimeOut.Multiplier = ((double)(1));
             this.txtTimeOut.Name = "txtTimeOut";
-            this.txtTimeOut.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyEdit;
+            this.txtTimeOut.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTimeOut.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtTimeOut.Size = new System.Drawing.Size(83, 20);
             this.txtTimeOut.StringValue = "";
             this.txtTimeOut.TabIndex = 8;
             this.txtTimeOut.Text = "0";
-            this.txtTimeOut.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtTimeOut.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtInstallationFileBytes
             // 
@@ -125,13 +125,13 @@ partial class SuperAdminDatabaseLayerSettingsFrm
             this.txtInstallationFileBytes.MinValueSet = true;
             this.txtInstallationFileBytes.Multiplier = ((double)(1));
             this.txtInstallationFileBytes.Name = "txtInstallationFileBytes";
-            this.txtInstallationFileBytes.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyEdit;
+            this.txtInstallationFileBytes.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstallationFileBytes.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtInstallationFileBytes.Size = new System.Drawing.Size(83, 20);
             this.txtInstallationFileBytes.StringValue = "";
             this.txtInstallationFileBytes.TabIndex = 9;
             this.txtInstallationFileBytes.Text = "0";
-            this.txtInstallationFileBytes.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtInstallationFileBytes.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // SuperAdminDatabaseLayerSettingsFrm
             // 

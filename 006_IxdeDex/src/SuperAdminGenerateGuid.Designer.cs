@@ -63,11 +63,11 @@ partial class SuperAdminGenerateGuid
             this.txtGuid.Multiplier = ((double)(1));
             this.txtGuid.Name = "txtGuid";
             this.txtGuid.ReadOnly = true;
-            this.txtGuid.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyEdit;
+            this.txtGuid.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGuid.Size = new System.Drawing.Size(198, 20);
             this.txtGuid.StringValue = "";
             this.txtGuid.TabIndex = 2;
-            this.txtGuid.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtGuid.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnCancel
             // 

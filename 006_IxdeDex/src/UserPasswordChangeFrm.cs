@@ -50,8 +50,8 @@ namespace IxdeDex
             string errorMessage = null;
             // OldPassword must be hashed with the same alphabets as here, because the reuse check
             // compares hashes, not plain text.
-            Password = PasswordService.HashPassword(txtPassword.StringValue, InputAlphabetEnum.IA1,
-                OutputAlphabetEnum.OA3);
+            Password = PasswordService.HashPassword(txtPassword.StringValue, InputAlphabetEnum.Ascii,
+                OutputAlphabetEnum.Hexadecimal);
 
             // Only the first failing rule is reported, so blank input is checked before anything
             // else.
@@ -93,7 +93,7 @@ namespace IxdeDex
                 // When the caller left UserDb unset, the shared user register is used.
                 if (UserDb == null)
                 {
-                    UserDb = FebDatabases.FebUserReg;
+                    UserDb = FebDa_tabases.FebUserReg;
                 }
 
                 var userPass = UserDb.UserPasswords.FindByLogin(UserName);
@@ -249,7 +249,7 @@ namespace IxdeDex
             // btnCancel
             //
             btnCancel.DialogResult = DialogResult.Cancel;
-            btnCancel.Image = Resources.cancel1;
+            btnCancel.Image = Properties.Resources.cancel1;
             btnCancel.ImageAlign = ContentAlignment.MiddleLeft;
             btnCancel.Location = new Point(198, 158);
             btnCancel.Name = "btnCancel";
@@ -260,7 +260,7 @@ namespace IxdeDex
             //
             // btnOk
             //
-            btnOk.Image = Resources.velg1;
+            btnOk.Image = Properties.Resources.velg1;
             btnOk.ImageAlign = ContentAlignment.MiddleLeft;
             btnOk.Location = new Point(91, 158);
             btnOk.Name = "btnOk";

@@ -1,9 +1,9 @@
 using System;
-using FebGui.Support;
 using FebGui.WinForms;
 using FebUtil.Entities;
-using FebUtil.Entities.Description;
 
+namespace FebDokCable
+{
 /// <summary>
 /// Read-only view over an ICable for the selection list; every property except Iz and IzValid reads
 /// through to the wrapped cable on each access.
@@ -170,4 +170,5 @@ class Cable_VM
             return InternalCable.CableDescription?.FireSafety?.MainClassAsString() ?? "";
         }
     }
+}
 }

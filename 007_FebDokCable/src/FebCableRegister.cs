@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using FebUtil.Entities;
 using FebGui.WinForms;
 
-using FebGui.Utilities;
 
 namespace FebDokCable
 {
@@ -78,28 +77,28 @@ namespace FebDokCable
             // already had.
             if (DesignBasis.IsNorway(circuitLaying.DesignBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Norway;
+                CableRegDlg.CableForCountry = CountryEnum.no;
             }
             else if (DesignBasis.IsSweden(circuitLaying.DesignBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Sweden;
+                CableRegDlg.CableForCountry = CountryEnum.se;
             }
             else if (DesignBasis.IsDenmark(circuitLaying.DesignBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Denmark;
+                CableRegDlg.CableForCountry = CountryEnum.dk;
             }
             else if (DesignBasis.IsFinland(circuitLaying.DesignBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Finland;
+                CableRegDlg.CableForCountry = CountryEnum.fi;
             }
             else if (DesignBasis.IsUK(circuitLaying.DesignBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.UK;
+                CableRegDlg.CableForCountry = CountryEnum.uk;
             }
 
             #endregion
 
-            CableRegDlg.registryUsage = RegistryUsageEnum.ToSelect;
+            CableRegDlg.registryUsage = RegistryUsageEnum.SelectInstance;
             CableRegDlg.circuitLaying = circuitLaying;
 
             CableRegDlg.defaultCableTypes = defaultCableTypes;
@@ -124,7 +123,7 @@ namespace FebDokCable
             CableRegDlg.allowLowerPENsize = allowLowerPENsize;
 
             CableRegDlg.maxNumberOfParallelCables = maxNumberOfParallelCables;
-            CableRegDlg.ObsoleteCables = AvailableVsObsolete.ShowBoth;
+            CableRegDlg.ObsoleteCables = AvailableVsObsolete.All;
 
             CableRegDlg.BackColor = FebColors.DlgWindowBackgroundColour;
 
@@ -154,8 +153,9 @@ namespace FebDokCable
 
         /// <summary>
         /// Opens the register with the caller's usage mode and country. No result is read back.
+        /// The main window opens it without a plant, so the frequency defaults to 50 Hz.
         /// </summary>
-        public void CableRegister(RegistryUsageEnum registryUsage, CountryEnum country, string defaultCableTypes, bool bShowObsoleteCables, float frequency)
+        public void CableRegister(RegistryUsageEnum registryUsage, CountryEnum country, string defaultCableTypes, bool bShowObsoleteCables, float frequency = 50f)
         {
             CableRegDlg.registryUsage = registryUsage;
             CableRegDlg.CableForCountry = country;
@@ -167,7 +167,7 @@ namespace FebDokCable
             // earlier SelectCable call.
             CableRegDlg.singleCoreCablesIsRequired = false;
 
-            CableRegDlg.ObsoleteCables = AvailableVsObsolete.ShowBoth;
+            CableRegDlg.ObsoleteCables = AvailableVsObsolete.All;
 
             CableRegDlg.BackColor = FebColors.DlgWindowBackgroundColour;
             CableRegDlg.ShowDialog();
@@ -183,26 +183,26 @@ namespace FebDokCable
             // If no design basis matches, the country set by an earlier call stays in effect.
             if (DesignBasis.IsNorway(designBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Norway;
+                CableRegDlg.CableForCountry = CountryEnum.no;
             }
             else if (DesignBasis.IsSweden(designBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Sweden;
+                CableRegDlg.CableForCountry = CountryEnum.se;
             }
             else if (DesignBasis.IsDenmark(designBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Denmark;
+                CableRegDlg.CableForCountry = CountryEnum.dk;
             }
             else if (DesignBasis.IsFinland(designBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.Finland;
+                CableRegDlg.CableForCountry = CountryEnum.fi;
             }
             else if (DesignBasis.IsUK(designBasis))
             {
-                CableRegDlg.CableForCountry = CountryEnum.UK;
+                CableRegDlg.CableForCountry = CountryEnum.uk;
             }
 
-            CableRegDlg.registryUsage = RegistryUsageEnum.List;
+            CableRegDlg.registryUsage = RegistryUsageEnum.ShowInstance;
             // This overwrites the dialog's SelCable, so a later SelectCable that is cancelled
             // still returns 0 from this wrapper's own SelCable.
             CableRegDlg.SelCable = cableInstance;

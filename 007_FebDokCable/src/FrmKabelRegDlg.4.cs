@@ -494,13 +494,13 @@ namespace FebDokCable {
             this.txtFebNum.Multiplier = 1D;
             this.txtFebNum.Name = "txtFebNum";
             this.txtFebNum.ReadOnly = true;
-            this.txtFebNum.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Orange;
+            this.txtFebNum.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtFebNum.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtFebNum.Size = new System.Drawing.Size(58, 20);
             this.txtFebNum.StringValue = "";
             this.txtFebNum.TabIndex = 10;
             this.txtFebNum.Text = "0";
-            this.txtFebNum.ValueType = FebGui.WinForms.FebEditValueType.Integervalue;
+            this.txtFebNum.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtFebPos
             // 
@@ -522,13 +522,13 @@ namespace FebDokCable {
             this.txtFebPos.MinValueSet = false;
             this.txtFebPos.Multiplier = 1D;
             this.txtFebPos.Name = "txtFebPos";
-            this.txtFebPos.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Orange;
+            this.txtFebPos.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtFebPos.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtFebPos.Size = new System.Drawing.Size(60, 20);
             this.txtFebPos.StringValue = "";
             this.txtFebPos.TabIndex = 9;
             this.txtFebPos.Text = "0";
-            this.txtFebPos.ValueType = FebGui.WinForms.FebEditValueType.Integervalue;
+            this.txtFebPos.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtFebPos.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtFebPos_KeyUp);
             // 
             // btnSelectCable
@@ -899,11 +899,11 @@ namespace FebDokCable {
             this.txtCableInfo.Multiplier = 1D;
             this.txtCableInfo.Name = "txtCableInfo";
             this.txtCableInfo.ReadOnly = true;
-            this.txtCableInfo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Orange;
+            this.txtCableInfo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCableInfo.Size = new System.Drawing.Size(792, 54);
             this.txtCableInfo.StringValue = "";
             this.txtCableInfo.TabIndex = 9;
-            this.txtCableInfo.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtCableInfo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnReset
             // 
@@ -995,12 +995,12 @@ namespace FebDokCable {
             this.txtIb.Multiplier = 1D;
             this.txtIb.Name = "txtIb";
             this.txtIb.ReadOnly = true;
-            this.txtIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Orange;
+            this.txtIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtIb.Size = new System.Drawing.Size(72, 20);
             this.txtIb.StringValue = "";
             this.txtIb.TabIndex = 30;
             this.txtIb.Text = "0";
-            this.txtIb.ValueType = FebGui.WinForms.FebEditValueType.ZeroFormatDoubleValue;
+            this.txtIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lblKvFass
             // 

@@ -22,7 +22,7 @@ namespace FebDokCable
             txtKabelRpos.TabIndex = 24;
             txtKabelRpos.TabStop = false;
             txtKabelRpos.Text = "0";
-            txtKabelRpos.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            txtKabelRpos.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             txtKabelRpos.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             txtKabelRpos.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelRpos_FebEditValidating);
             // 
@@ -53,7 +53,7 @@ namespace FebDokCable
             this.txtKabelX0n.TabIndex = 27;
             this.txtKabelX0n.TabStop = false;
             this.txtKabelX0n.Text = "0";
-            this.txtKabelX0n.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelX0n.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtKabelX0n.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             this.txtKabelX0n.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelX0n_FebEditValidating);
             // 
@@ -84,7 +84,7 @@ namespace FebDokCable
             this.txtKabelX0pe.TabIndex = 29;
             this.txtKabelX0pe.TabStop = false;
             this.txtKabelX0pe.Text = "0";
-            this.txtKabelX0pe.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelX0pe.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtKabelX0pe.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             this.txtKabelX0pe.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelX0pe_FebEditValidating);
             // 
@@ -115,7 +115,7 @@ namespace FebDokCable
             this.txtKabelXff.TabIndex = 44;
             this.txtKabelXff.TabStop = false;
             this.txtKabelXff.Text = "0";
-            this.txtKabelXff.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelXff.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtKabelXff.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             this.txtKabelXff.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelXff_FebEditValidating);
             // 
@@ -146,7 +146,7 @@ namespace FebDokCable
             this.txtKabelXfn.TabIndex = 46;
             this.txtKabelXfn.TabStop = false;
             this.txtKabelXfn.Text = "0";
-            this.txtKabelXfn.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelXfn.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtKabelXfn.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             this.txtKabelXfn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelXfn_FebEditValidating);
             // 
@@ -177,7 +177,7 @@ namespace FebDokCable
             this.txtKabelXfpe.TabIndex = 48;
             this.txtKabelXfpe.TabStop = false;
             this.txtKabelXfpe.Text = "0";
-            this.txtKabelXfpe.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelXfpe.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtKabelXfpe.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             this.txtKabelXfpe.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelXfpe_FebEditValidating);
             // 
@@ -208,7 +208,7 @@ namespace FebDokCable
             this.txtKabelXpe.TabIndex = 31;
             this.txtKabelXpe.TabStop = false;
             this.txtKabelXpe.Text = "0";
-            this.txtKabelXpe.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelXpe.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtKabelXpe.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             this.txtKabelXpe.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelXpe_FebEditValidating);
             // 
@@ -239,7 +239,7 @@ namespace FebDokCable
             this.txtKabelXpos.TabIndex = 25;
             this.txtKabelXpos.TabStop = false;
             this.txtKabelXpos.Text = "0";
-            this.txtKabelXpos.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelXpos.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtKabelXpos.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.FebEdit_FebTextChanged);
             this.txtKabelXpos.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtKabelXpos_FebEditValidating);
             // 
@@ -330,7 +330,7 @@ namespace FebDokCable
             this.txtCableArmourDiameter.StringValue = "";
             this.txtCableArmourDiameter.TabIndex = 95;
             this.txtCableArmourDiameter.Text = "0";
-            this.txtCableArmourDiameter.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtCableArmourDiameter.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelCapacitance
             // 
@@ -357,7 +357,7 @@ namespace FebDokCable
             this.txtKabelCapacitance.StringValue = "";
             this.txtKabelCapacitance.TabIndex = 96;
             this.txtKabelCapacitance.Text = "0";
-            this.txtKabelCapacitance.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelCapacitance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelDiameter
             // 
@@ -384,7 +384,7 @@ namespace FebDokCable
             this.txtKabelDiameter.StringValue = "";
             this.txtKabelDiameter.TabIndex = 90;
             this.txtKabelDiameter.Text = "0";
-            this.txtKabelDiameter.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelDiameter.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelDistance
             // 
@@ -411,7 +411,7 @@ namespace FebDokCable
             this.txtKabelDistance.StringValue = "";
             this.txtKabelDistance.TabIndex = 92;
             this.txtKabelDistance.Text = "0";
-            this.txtKabelDistance.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelDistance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelExternDistance
             // 
@@ -438,7 +438,7 @@ namespace FebDokCable
             this.txtKabelExternDistance.StringValue = "";
             this.txtKabelExternDistance.TabIndex = 94;
             this.txtKabelExternDistance.Text = "0";
-            this.txtKabelExternDistance.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelExternDistance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelFrequency
             // 
@@ -465,7 +465,7 @@ namespace FebDokCable
             this.txtKabelFrequency.StringValue = "";
             this.txtKabelFrequency.TabIndex = 98;
             this.txtKabelFrequency.Text = "0";
-            this.txtKabelFrequency.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelFrequency.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelG11
             // 
@@ -492,7 +492,7 @@ namespace FebDokCable
             this.txtKabelG11.StringValue = "";
             this.txtKabelG11.TabIndex = 93;
             this.txtKabelG11.Text = "0";
-            this.txtKabelG11.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelG11.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelScreenDiameter
             // 
@@ -519,7 +519,7 @@ namespace FebDokCable
             this.txtKabelScreenDiameter.StringValue = "";
             this.txtKabelScreenDiameter.TabIndex = 91;
             this.txtKabelScreenDiameter.Text = "0";
-            this.txtKabelScreenDiameter.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelScreenDiameter.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtKabelWeight
             // 
@@ -546,7 +546,7 @@ namespace FebDokCable
             this.txtKabelWeight.StringValue = "";
             this.txtKabelWeight.TabIndex = 97;
             this.txtKabelWeight.Text = "0";
-            this.txtKabelWeight.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtKabelWeight.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // contextMenuStrip1
             // 

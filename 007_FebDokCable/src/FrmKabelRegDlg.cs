@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using SelteVel;
 using FebGui.WinForms;
 using FebUtil.DbInterface;
-using FebUtil.DbInterface.DataSet;
-using FebUtil.DbInterface.EntityConverter;
 using FebUtil.DbInterface.IManager;
-using FebUtil.DbInterface.Manager;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Operations;
@@ -63,7 +60,7 @@ namespace FebDokCable
             // A cable with armour uses the steel armour as its protective conductor, so a separate
             // PE core is only used when the armour area is zero.
             if (SelCable.CableArmourArea > 0)
-                RE = CableCalc.GetResistance(SelCable.CableArmourArea, ConductorMaterialEnum.Steel);
+                RE = CableCalc.GetResistance(SelCable.CableArmourArea, ConductorMaterialEnum.ST);
             else
                 RE = CableCalc.GetResistance(SelCable.PEConductorCsa, SelCable.PEConductorMaterial);
             Dy = Math.Round(SelCable.ConductorEquivalentDiameter, 2);
@@ -135,13 +132,13 @@ namespace FebDokCable
                     // With more than two live conductors, a proximity term scaled by (Dy/G11)² is
                     // used. Sector-shaped conductors take two thirds of it.
                     x2 = x2*Dy*Dy/(G11*G11)*((0.312*Dy*Dy/(G11*G11)) + 1.18/(x2 + 0.27));
-                    if (SelCable.ConductorShape == ConductorShapeEnum.Sector)
+                    if (SelCable.ConductorShape == ConductorShapeEnum.Shaped)
                         x2 = (2d*x2)/3;
                 }
                 else
                     x2 = x2*Dy*Dy/(G11*G11);
                 // R5 now includes the x1 and x2 increases and is used for every result below.
-                R5 = Math.Round(R5*(1 + x1 + x2), 5);
+                R5 = (float)Math.Round(R5*(1 + x1 + x2), 5);
             }
             // When no GMD was entered or derived, it comes either from the cross-section, as for a
             // round conductor, or back from G11 and the tabulated reactance.
@@ -468,12 +465,12 @@ namespace FebDokCable
 
                 foreach (FebUtil.Entities.ICable cable in cables)
                 {
-                    cable.DefinitionType = DefinitionEnum.UserDefined;
+                    cable.DefinitionType = DefinitionEnum.SelfDefined;
                     cable.CableId = cableCopyDlg.CableType;
                     cable.TypeDesignation = cableCopyDlg.CableType;
                     cable.Manufacturer = FebLicenseInfo.LicenseNumber;
                     // Copies are always stored with round conductors.
-                    cable.ConductorShape = ConductorShapeEnum.Round;
+                    cable.ConductorShape = ConductorShapeEnum.Circular;
                     if (string.IsNullOrEmpty(cable.CenelecCode))
                     {
                         // An empty CENELEC code is replaced with "*" so the copy never has an
@@ -501,11 +498,11 @@ namespace FebDokCable
         {
             if (chkObsolete.Checked == true)
             {
-                ObsoleteCables = AvailableVsObsolete.Obsolete;
+                ObsoleteCables = AvailableVsObsolete.ObsoleteOnly;
             }
             else
             {
-                ObsoleteCables = AvailableVsObsolete.Available;
+                ObsoleteCables = AvailableVsObsolete.AvailableOnly;
             }
             // While bInit is set, only the filter value is changed and no reload is started.
             if (false == bInit)

@@ -12,13 +12,9 @@ using System.Xml.Schema;
 using FebUtil;
 using FebUtil.Operations;
 using FebUtil.Entities;
-using FebUtil.Entities.Exceptions;
 using FebGui.WinForms;
 using FebUtil.DbInterface;
 using SolreRen;
-using SolreRen.RA;
-using FebDokClassLib;
-using FebDokMainForm;
 
 
 namespace FebDokCable
@@ -41,9 +37,9 @@ namespace FebDokCable
 				case InsulationMaterialEnum.PVC      : { _writer.WriteElementString("InsulationMaterial", "PVC");    break; }
 				case InsulationMaterialEnum.XLPE     : { _writer.WriteElementString("InsulationMaterial", "XLPE");   break; }
 				case InsulationMaterialEnum.EPR      : { _writer.WriteElementString("InsulationMaterial", "EPR");    break; }
-				case InsulationMaterialEnum.MineralIS: { _writer.WriteElementString("InsulationMaterial", "MI");     break; }
-				case InsulationMaterialEnum.MineralIp: { _writer.WriteElementString("InsulationMaterial", "MI PVC"); break; }
-				case InsulationMaterialEnum.Line     : { _writer.WriteElementString("InsulationMaterial", "LINE");   break; }
+				case InsulationMaterialEnum.MI: { _writer.WriteElementString("InsulationMaterial", "MI");     break; }
+				case InsulationMaterialEnum.MI_PVC: { _writer.WriteElementString("InsulationMaterial", "MI PVC"); break; }
+				case InsulationMaterialEnum.LINE     : { _writer.WriteElementString("InsulationMaterial", "LINE");   break; }
 				// An unknown insulation material still writes the element, with empty text.
 				default                              : { _writer.WriteElementString("InsulationMaterial", "");       break; }
 			}
@@ -58,21 +54,21 @@ namespace FebDokCable
 			{
 				case ConductorMaterialEnum.AL: { _writer.WriteElementString("ConductorMaterialLineConductors", "AL"); break; }
 				case ConductorMaterialEnum.CU: { _writer.WriteElementString("ConductorMaterialLineConductors", "CU"); break; }
-				case ConductorMaterialEnum.St: { _writer.WriteElementString("ConductorMaterialLineConductors", "ST"); break; }
+				case ConductorMaterialEnum.ST: { _writer.WriteElementString("ConductorMaterialLineConductors", "ST"); break; }
 			}
 			_writer.WriteElementString("CrossSectionalAreaNConductor", string.Format(CultureInfo.InvariantCulture, "{0:N1}",  cable.NConductorCsa));
 			switch (cable.NConductorMaterial)
 			{
 				case ConductorMaterialEnum.AL: { _writer.WriteElementString("ConductorMaterialNConductor", "AL"); break; }
 				case ConductorMaterialEnum.CU: { _writer.WriteElementString("ConductorMaterialNConductor", "CU"); break; }
-				case ConductorMaterialEnum.St: { _writer.WriteElementString("ConductorMaterialNConductor", "ST"); break; }
+				case ConductorMaterialEnum.ST: { _writer.WriteElementString("ConductorMaterialNConductor", "ST"); break; }
 			}
 			_writer.WriteElementString("CrossSectionalAreaPEConductor", string.Format(CultureInfo.InvariantCulture, "{0:N1}",  cable.PEConductorCsa));
 			switch (cable.PEConductorMaterial)
 			{
 				case ConductorMaterialEnum.AL: { _writer.WriteElementString("ConductorMaterialPEConductor", "AL"); break; }
 				case ConductorMaterialEnum.CU: { _writer.WriteElementString("ConductorMaterialPEConductor", "CU"); break; }
-				case ConductorMaterialEnum.St: { _writer.WriteElementString("ConductorMaterialPEConductor", "ST"); break; }
+				case ConductorMaterialEnum.ST: { _writer.WriteElementString("ConductorMaterialPEConductor", "ST"); break; }
 			}
 			_writer.WriteElementString("CrossSectionalAreaExternalPEConductor", string.Format(CultureInfo.InvariantCulture, "{0:N1}",  cable.ExternalPEConductorCsa));
 			switch (cable.ExternalPEConductorMaterial)
@@ -80,7 +76,7 @@ namespace FebDokCable
 				// Known external PE materials are written by enum name, so they come out as
 				// written in the enum, e.g. "St" rather than the "ST" used for the other
 				// conductors; any other value writes ".".
-				case ConductorMaterialEnum.AL: case ConductorMaterialEnum.CU: case ConductorMaterialEnum.St:
+				case ConductorMaterialEnum.AL: case ConductorMaterialEnum.CU: case ConductorMaterialEnum.ST:
 					{ _writer.WriteElementString("ConductorMaterialExternalPEConductor", cable.ExternalPEConductorMaterial.ToString()); break; }
 				default                                                      : { _writer.WriteElementString("ConductorMaterialExternalPEConductor", "."); break; }
 			}
@@ -88,7 +84,7 @@ namespace FebDokCable
 
 			// Indexing Availability needs CableForCountry to be a key there, else the indexer
 			// decides what happens.
-			_writer.WriteElementString("ObsoleteCable",        (cable.Availability[CableForCountry]==Availability.NotInUse)  ? "1" : "0");
+			_writer.WriteElementString("ObsoleteCable",        (cable.Availability[CableForCountry]==Availability.Obsolete)  ? "1" : "0");
 
 			//NewFeature: Subtask 1.03
 			//CableType: LastModifiedDate sollte auch im Datensatz übergeben werden!
@@ -406,12 +402,7 @@ namespace FebDokCable
 					locallist = CableView.FindAll(
 						columns,
 						new List<FE_CableDescription>() {
-							FE_CableDescription.TypeDesignation,
-							FE_CableDescription.TypeOfCable,
-							FE_CableDescription.NumberOfLiveConductors,
-							FE_CableDescription.LineConductorCsa,
-							FE_CableDescription.LineConductorMaterial,
-							FE_CableDescription.ConductorInsulationMaterial},
+							FE_CableDescription.TypeDesignation},
 						criCable,
 						criCableDesc
 					);
@@ -468,7 +459,7 @@ namespace FebDokCable
 				// In selection mode a cable is kept only when the stored Iz for its line conductor
 				// cross-section reaches the load current; transformer terminations skip this check
 				// and list every cable.
-				if (bSelect && !(circuitTerminationType==CircuitTerminationTypeEnum.TRANSFORMER))
+				if (bSelect && !(circuitTerminationType==CircuitTerminationTypeEnum.Generator))
 				{
 					//aber nur Gleichwertige!
 					cbl.Iz = CalculateIz(cable);

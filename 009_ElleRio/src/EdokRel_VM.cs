@@ -1,5 +1,4 @@
 using ElleRio.BoligMappa;
-using MelmeVik.Utils;
 
 namespace ElleRio
 {

@@ -3,19 +3,19 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 using TalmeRa.Properties;
 
 namespace TalmeRa
 {
-    public class AddProjectFrm : PriletixDokBaseForm
+    public class AddProjectFrm : FebDokBaseForm
     {
         private IContainer components;
         private System.Windows.Forms.Label lblText;
-        private PriletixEdit txtProjectName;
-        private PriletixButton btnOk;
-        private PriletixButton btnCancel;
-        private PriletixButton btnSelInst;
+        private FebEdit txtProjectName;
+        private FebButton btnOk;
+        private FebButton btnCancel;
+        private FebButton btnSelInst;
 
         /// <summary>
         /// Stays null unless the picker returns OK. A later pick replaces the earlier list rather
@@ -34,7 +34,7 @@ namespace TalmeRa
             bChange = false;
         }
 
-        protected override void PriletixDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent)
+        protected override void FebDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
             hlpevent.Handled = true;
         }
@@ -44,8 +44,8 @@ namespace TalmeRa
             // strName must be assigned before the dialog is shown, because Load copies it into the
             // box.
             txtProjectName.Text = strName;
-            Text = PriletixText.GetRCString("IDS_ANL_REG_TXT10");
-            lblText.Text = PriletixText.GetRCString("txt_ProjectName");
+            Text = FebText.GetRCString("IDS_ANL_REG_TXT10");
+            lblText.Text = FebText.GetRCString("txt_ProjectName");
             // When bChange is set, the picker is hidden, so AddList keeps whatever the caller
             // assigned.
             if (bChange)
@@ -89,10 +89,10 @@ namespace TalmeRa
         {
             components = new Container();
             lblText = new System.Windows.Forms.Label();
-            txtProjectName = new PriletixEdit();
-            btnOk = new PriletixButton(components);
-            btnCancel = new PriletixButton(components);
-            btnSelInst = new PriletixButton(components);
+            txtProjectName = new FebEdit();
+            btnOk = new FebButton(components);
+            btnCancel = new FebButton(components);
+            btnSelInst = new FebButton(components);
             SuspendLayout();
 
             // lblText
@@ -123,12 +123,12 @@ namespace TalmeRa
             txtProjectName.MinValueSet = false;
             txtProjectName.Multiplier = 1D;
             txtProjectName.Name = "txtProjectName";
-            txtProjectName.ReadOnlyColour = PriletixEditColourType.White;
+            txtProjectName.ReadOnlyColour = FebEditColourType.Normal;
             txtProjectName.ScrollBars = ScrollBars.Horizontal;
             txtProjectName.Size = new Size(220, 20);
             txtProjectName.StringValue = "";
             txtProjectName.TabIndex = 19;
-            txtProjectName.ValueType = PriletixEditValueType.String;
+            txtProjectName.ValueType = FebEditValueType.StringValue;
 
             // btnOk
             btnOk.Image = Resources.velg1;

@@ -81,13 +81,13 @@ namespace TalmeRa
 
     public class DesignBasisItem
     {
-        public PriletixUtil.Entities.DesignBasisEnum DesignBasis { get; set; }
+        public FebUtil.Entities.DesignBasisEnum DesignBasis { get; set; }
 
         /// <summary>
         /// Text for binding and display, worked out from DesignBasis on each read.
         /// </summary>
-        public string DesignBasisText { get { return PriletixUtil.Entities.DesignBasis.ToText(DesignBasis); } }
+        public string DesignBasisText { get { return FebUtil.Entities.DesignBasis.ToText(DesignBasis); } }
 
-        public DesignBasisItem(PriletixUtil.Entities.DesignBasisEnum designBasis) { DesignBasis = designBasis; }
+        public DesignBasisItem(FebUtil.Entities.DesignBasisEnum designBasis) { DesignBasis = designBasis; }
     }
 }

@@ -256,11 +256,11 @@ namespace TalmeRa
             this.txtChkReportSignature.Multiplier = 1D;
             this.txtChkReportSignature.Name = "txtChkReportSignature";
             this.txtChkReportSignature.ReadOnly = true;
-            this.txtChkReportSignature.ReadOnlyColour = FebGui.WinForms.FebEditColourType.UseSelectedColourPalett;
+            this.txtChkReportSignature.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtChkReportSignature.Size = new System.Drawing.Size(209, 20);
             this.txtChkReportSignature.StringValue = "";
             this.txtChkReportSignature.TabIndex = 48;
-            this.txtChkReportSignature.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtChkReportSignature.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtChkReportSignature.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtChkReportSignature_FebEditValidating);
             // 
             // txtItemExplanation
@@ -284,12 +284,12 @@ namespace TalmeRa
             this.txtItemExplanation.Multiplier = 1D;
             this.txtItemExplanation.Name = "txtItemExplanation";
             this.txtItemExplanation.ReadOnly = true;
-            this.txtItemExplanation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.UseSelectedColourPalett;
+            this.txtItemExplanation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtItemExplanation.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtItemExplanation.Size = new System.Drawing.Size(702, 79);
             this.txtItemExplanation.StringValue = "";
             this.txtItemExplanation.TabIndex = 42;
-            this.txtItemExplanation.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtItemExplanation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnNewInst
             // 

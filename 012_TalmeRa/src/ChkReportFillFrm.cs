@@ -21,7 +21,7 @@ namespace TalmeRa
         FebDokPlant _FebPlant;
         public FebDokPlant       FebPlant       { get { return _FebPlant;        } set { _FebPlant = value; } }
 
-        DesignBasisEnum _DesignBasis = DesignBasisEnum.FEBDok;
+        DesignBasisEnum _DesignBasis = DesignBasisEnum.FEB91;
         public DesignBasisEnum DesignBasis { get { return _DesignBasis; } set { _DesignBasis = value; } }
 
         CircuitDistributor _Distributor;

@@ -4,12 +4,9 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-using FebUtil.Cache;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using FebGui.WinForms;
-using FebGui.Addresses;
-using FebUtil.Documents;
 using TalmeRa.Properties;
 using SolreRen;
 

@@ -55,14 +55,14 @@ namespace TalmeRa
 		/// Both manager properties read ureg, so they work only after Load has set it from
 		/// FebDa_tabases.
 		/// </summary>
-		private IManager.IDeclarationOfConformance_Manager DoCManager
+		private IDeclarationOfConformance_Manager DoCManager
 		{
 			get
 			{
 				return this.ureg.DeclarationOfConformances;
 			}
 		}
-		private IManager.IContactPerson_Manager ContactPersonManager
+		private IContactPerson_Manager ContactPersonManager
 		{
 			get
 			{
@@ -365,7 +365,7 @@ namespace TalmeRa
 			PrintView = new FebPrint();
 
 			// The cadastral group is shown only for a Norwegian licence.
-			if (FebLicenseInfo.LicenseCountry == CountryEnum.NORWAY)
+			if (FebLicenseInfo.LicenseCountry == CountryEnum.no)
 			{
 				grpCadastrial.Visible = true;
 			}
@@ -413,13 +413,10 @@ namespace TalmeRa
 			}
 
 			// Items are listed in this order in the combo box.
-			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1_2018));
-			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1_2014));
-			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1_2010));
-			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.OTHER_STANDARD));
-			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK_TS_442_2005));
-			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK_HB_461_2004));
-			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK_400_1_2005));
+			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+			designBasisItems.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
 			// DisplayMember and ValueMember name properties of DesignBasisEnumItem, so renaming
 			// those properties breaks the combo box.
 			this.cboNekStd.DataSource = this.designBasisItems;
@@ -479,16 +476,16 @@ namespace TalmeRa
 					if (!string.IsNullOrWhiteSpace(txtSearch.Text)) andList.Add(CriteriaBase<FE_DeclarationOfConformance>.EqualsOrMore(FE_DeclarationOfConformance.OrderNumber, txtSearch.Text));
 				}));
 			// Hide Deleted Does-C
-			andList.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.IsDeleted, false));
+			andList.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.RecordDeleted, false));
 
 			// Filter On Selected Plant
 			if ((_FebPlant != null) && (!string.IsNullOrWhiteSpace(_FebPlant.PlantMetadata.Guid)))
 			{
-				andList.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.InstallationGuid, _FebPlant.PlantMetadata.Guid));
+				andList.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.FebdokGuid, _FebPlant.PlantMetadata.Guid));
 			}
 			else
 			{
-				andList.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.Electrician_DoC, false));
+				andList.Add(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.ForeignLicense, false));
 			}
 
 			return CriteriaBase<FE_DeclarationOfConformance>.And(andList.ToArray());

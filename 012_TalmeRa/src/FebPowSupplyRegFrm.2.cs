@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using FebAddress;
 using FebGui.WinForms;
 using MelmeVik;
 using SolreRen;
@@ -225,13 +224,13 @@ namespace TalmeRa
                     // With no vector group requested, only transformers without one fit. With any
                     // group requested, any transformer that has a group fits, whether or not it is
                     // the same group.
-                    if (RequiredTransformerVectorGroup == VectorGroupEnum.None)
+                    if (RequiredTransformerVectorGroup == VectorGroupEnum.none)
                     {
-                        oneelem.NotSelectable |= p.VectorGroup != VectorGroupEnum.None;
+                        oneelem.NotSelectable |= p.VectorGroup != VectorGroupEnum.none;
                     }
                     else
                     {
-                        oneelem.NotSelectable |= p.VectorGroup == VectorGroupEnum.None;
+                        oneelem.NotSelectable |= p.VectorGroup == VectorGroupEnum.none;
                     }
                 }
 

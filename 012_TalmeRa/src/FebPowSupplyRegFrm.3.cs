@@ -410,8 +410,8 @@ namespace TalmeRa
                     return false;
                 }
                 var ls = new List<CriteriaBase<FE_UserUps>>();
-                ls.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.UpsManufacturer, txtUps_Manufacturer.StringValue));   
-                ls.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.UpsTypeDesignation, txtUps_Type.StringValue));  
+                ls.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.Manufacturer, txtUps_Manufacturer.StringValue));   
+                ls.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.TypeDesignation, txtUps_Type.StringValue));  
                 // Check if UPS is existing (Name/Typ to identify existing) ------
                 if(ureg.UserUps.FindFirst(CriteriaBase < FE_UserUps >.And(ls.ToArray())) != null)
                 {
@@ -790,8 +790,8 @@ namespace TalmeRa
                     return false;
                 }
                 var ls = new List<CriteriaBase<FE_UserGenerator>>();
-                ls.Add(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator.GeneratorManufacturer, txtGen_Manufacturer.StringValue));   
-                ls.Add(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator.GeneratorTypeDesignation, txtGen_Type.StringValue));  
+                ls.Add(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator.Manufacturer, txtGen_Manufacturer.StringValue));   
+                ls.Add(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator.TypeDesignation, txtGen_Type.StringValue));  
                 // Check if Generator is existing (Name/Typ to identify existing) ------
                 if(ureg.UserGenerators.FindFirst(CriteriaBase < FE_UserGenerator >.And(ls.ToArray())) != null)
                 {
@@ -832,7 +832,7 @@ namespace TalmeRa
                 txtTrafo_Name.StringValue               = "";
                 txtTrafo_Manufacturer.StringValue       = "";
                 txtTrafo_Type.StringValue               = "";
-                cboTrafo_Vectorgroup.SelectedValue      = VectorGroupEnum.EMPTY;
+                cboTrafo_Vectorgroup.SelectedValue      = VectorGroupEnum.none;
                 txtTrafo_Sn.FloatValue                  = 0;
                 txtTrafo_Unp.FloatValue                 = 0;
                 txtTrafo_Uns.FloatValue                 = 0;

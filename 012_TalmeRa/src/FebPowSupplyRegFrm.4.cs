@@ -10,8 +10,6 @@ using FebUtil;
 using FebUtil.Entities;
 using FebUtil.DbInterface;
 using FebUtil.DbInterface.IManager;
-using FebUtil.DbInterface.DataAccess;
-using FebUtil.DbInterface.DBSchema;
 using System.Drawing;
 
 namespace TalmeRa
@@ -174,7 +172,7 @@ namespace TalmeRa
             // index 1 and a delta secondary forces index 0, and in both cases the user can no
             // longer change it. The remaining groups default to index 1 and stay user selectable.
             grpTrafo_ZeroSequence.Visible = ((VectorGroupEnum)cboTrafo_Vectorgroup.SelectedValue) !=
-                VectorGroupEnum.YNyn0;
+                VectorGroupEnum.Yy0;
             if (VectorGroupEnumStatic.IsPrimaryWindingD((VectorGroupEnum)cboTrafo_Vectorgroup.SelectedValue))
             {
                 cboTrafo_ZeroSeqImpReference.SelectedIndex = 1;
@@ -329,15 +327,15 @@ namespace TalmeRa
             // same number.
             if (txtTrafo_Sn.FloatValue <= 0.0011 || txtTrafo_Unp.FloatValue < 0.0011f || txtTrafo_Uns.FloatValue < 0.0011f)
             {
-                this.txtTrafo_R0inOhm.ValueType = FebEditValueType.General;
-                this.txtTrafo_X0inOhm.ValueType = FebEditValueType.General;
+                this.txtTrafo_R0inOhm.ValueType = FebEditValueType.StringValue;
+                this.txtTrafo_X0inOhm.ValueType = FebEditValueType.StringValue;
                 this.txtTrafo_R0inOhm.StringValue = "---";
                 this.txtTrafo_X0inOhm.StringValue = "---";
             }
             else
             {
-                this.txtTrafo_R0inOhm.ValueType = FebEditValueType.Free;
-                this.txtTrafo_X0inOhm.ValueType = FebEditValueType.Free;
+                this.txtTrafo_R0inOhm.ValueType = FebEditValueType.FloatValue;
+                this.txtTrafo_X0inOhm.ValueType = FebEditValueType.FloatValue;
                 if (cboTrafo_ZeroSeqImpReference.SelectedIndex == 0)
                 {
                     if (calculateFromRatioValues)
@@ -411,8 +409,8 @@ namespace TalmeRa
                     txtTrafo_Type.StringValue == SelTrafo.TransformerTypeDesignation) return false;
 
                 var criterias = new List<CriteriaBase<FE_UserTransformer>>();
-                criterias.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.TransformerManufacturer, txtTrafo_Manufacturer.StringValue));
-                criterias.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.TransformerTypeDesignation, txtTrafo_Type.StringValue));
+                criterias.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.Manufacturer, txtTrafo_Manufacturer.StringValue));
+                criterias.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.TypeDesignation, txtTrafo_Type.StringValue));
                 var trafo = ureg.UserTransformers.FindFirst(CriteriaBase<FE_UserTransformer>.And(criterias.ToArray()));
                 if (trafo != null)
                 {

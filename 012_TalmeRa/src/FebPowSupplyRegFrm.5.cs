@@ -1,6 +1,4 @@
 using FebGui.WinForms;
-using MelmeVik.VM;
-using FebUtil.Interface;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -36,12 +34,12 @@ namespace TalmeRa
 
             txtUps_StaticSwitchI2t.Name = "txtUps_StaticSwitchI2t";
             txtUps_StaticSwitchI2t.ReadOnly = true;
-            txtUps_StaticSwitchI2t.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            txtUps_StaticSwitchI2t.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             txtUps_StaticSwitchI2t.Size = new System.Drawing.Size(81, 20);
             txtUps_StaticSwitchI2t.StringValue = "";
             txtUps_StaticSwitchI2t.TabIndex = 221;
             txtUps_StaticSwitchI2t.Text = "0";
-            txtUps_StaticSwitchI2t.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            txtUps_StaticSwitchI2t.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             txtUps_StaticSwitchI2t.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_StaticSwitchI2t_FebEditValidating);
 
             // 
@@ -66,12 +64,12 @@ namespace TalmeRa
             this.txtUps_StaticSwitchTmax.Multiplier = 1D;
             this.txtUps_StaticSwitchTmax.Name = "txtUps_StaticSwitchTmax";
             this.txtUps_StaticSwitchTmax.ReadOnly = true;
-            this.txtUps_StaticSwitchTmax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtUps_StaticSwitchTmax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtUps_StaticSwitchTmax.Size = new System.Drawing.Size(81, 20);
             this.txtUps_StaticSwitchTmax.StringValue = "";
             this.txtUps_StaticSwitchTmax.TabIndex = 223;
             this.txtUps_StaticSwitchTmax.Text = "0";
-            this.txtUps_StaticSwitchTmax.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtUps_StaticSwitchTmax.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtUps_StaticSwitchTmax.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_StaticSwitchTmax_FebEditValidating);
             // 
             // lblUps_StaticSwitchI2t_Unit
@@ -133,12 +131,12 @@ namespace TalmeRa
             this.txtUps_StaticSwitchIpeak.Multiplier = 1D;
             this.txtUps_StaticSwitchIpeak.Name = "txtUps_StaticSwitchIpeak";
             this.txtUps_StaticSwitchIpeak.ReadOnly = true;
-            this.txtUps_StaticSwitchIpeak.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtUps_StaticSwitchIpeak.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtUps_StaticSwitchIpeak.Size = new System.Drawing.Size(81, 20);
             this.txtUps_StaticSwitchIpeak.StringValue = "";
             this.txtUps_StaticSwitchIpeak.TabIndex = 222;
             this.txtUps_StaticSwitchIpeak.Text = "0";
-            this.txtUps_StaticSwitchIpeak.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtUps_StaticSwitchIpeak.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtUps_StaticSwitchIpeak.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_StaticSwitchIpeak_FebEditValidating);
             // 
             // pnlUpsSwitch
@@ -295,12 +293,12 @@ namespace TalmeRa
             this.txtUps_IOverload.Multiplier = 1D;
             this.txtUps_IOverload.Name = "txtUps_IOverload";
             this.txtUps_IOverload.ReadOnly = true;
-            this.txtUps_IOverload.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtUps_IOverload.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtUps_IOverload.Size = new System.Drawing.Size(75, 20);
             this.txtUps_IOverload.StringValue = "";
             this.txtUps_IOverload.TabIndex = 218;
             this.txtUps_IOverload.Text = "0";
-            this.txtUps_IOverload.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtUps_IOverload.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtUps_IOverload.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_IOverload_FebEditValidating);
             this.txtUps_IOverload.Enter += new System.EventHandler(this.txtUps_IOverload_Enter);
             // label4
@@ -332,12 +330,12 @@ namespace TalmeRa
             this.txtUps_Sn.Multiplier = 1D;
             this.txtUps_Sn.Name = "txtUps_Sn";
             this.txtUps_Sn.ReadOnly = true;
-            this.txtUps_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtUps_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtUps_Sn.Size = new System.Drawing.Size(88, 20);
             this.txtUps_Sn.StringValue = "";
             this.txtUps_Sn.TabIndex = 204;
             this.txtUps_Sn.Text = "0";
-            this.txtUps_Sn.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtUps_Sn.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtUps_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_Sn_FebEditValidating);
             // label3
             this.label3.Location = new System.Drawing.Point(6, 302);
@@ -368,11 +366,11 @@ namespace TalmeRa
             this.txtUps_Type.Multiplier = 1D;
             this.txtUps_Type.Name = "txtUps_Type";
             this.txtUps_Type.ReadOnly = true;
-            this.txtUps_Type.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtUps_Type.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtUps_Type.Size = new System.Drawing.Size(247, 20);
             this.txtUps_Type.StringValue = "";
             this.txtUps_Type.TabIndex = 202;
-            this.txtUps_Type.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtUps_Type.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtUps_Type.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtEdit_FebTextChanged);
             this.txtUps_Type.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_Type_FebEditValidating);
             // label2
@@ -404,11 +402,11 @@ namespace TalmeRa
             this.txtUps_Manufacturer.Multiplier = 1D;
             this.txtUps_Manufacturer.Name = "txtUps_Manufacturer";
             this.txtUps_Manufacturer.ReadOnly = true;
-            this.txtUps_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtUps_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtUps_Manufacturer.Size = new System.Drawing.Size(247, 20);
             this.txtUps_Manufacturer.StringValue = "";
             this.txtUps_Manufacturer.TabIndex = 201;
-            this.txtUps_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtUps_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtUps_Manufacturer.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtEdit_FebTextChanged);
             this.txtUps_Manufacturer.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_Manufacturer_FebEditValidating);
             // label1
@@ -440,11 +438,11 @@ namespace TalmeRa
             this.txtUps_Name.Multiplier = 1D;
             this.txtUps_Name.Name = "txtUps_Name";
             this.txtUps_Name.ReadOnly = true;
-            this.txtUps_Name.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtUps_Name.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtUps_Name.Size = new System.Drawing.Size(247, 20);
             this.txtUps_Name.StringValue = "";
             this.txtUps_Name.TabIndex = 203;
-            this.txtUps_Name.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtUps_Name.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtUps_Name.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtEdit_FebTextChanged);
             this.txtUps_Name.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtUps_Name_FebEditValidating);
             // dataGridViewUps
@@ -800,12 +798,12 @@ namespace TalmeRa
             this.txtGen_CosPhi.Multiplier = 1D;
             this.txtGen_CosPhi.Name = "txtGen_CosPhi";
             this.txtGen_CosPhi.ReadOnly = true;
-            this.txtGen_CosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtGen_CosPhi.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_CosPhi.Size = new System.Drawing.Size(88, 20);
             this.txtGen_CosPhi.StringValue = "";
             this.txtGen_CosPhi.TabIndex = 105;
             this.txtGen_CosPhi.Text = "0";
-            this.txtGen_CosPhi.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtGen_CosPhi.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtGen_CosPhi.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_CosPhi_FebEditValidating);
             // 
             // label55
@@ -995,12 +993,12 @@ namespace TalmeRa
             this.txtGen_TimeToFullOpening.Multiplier = 1D;
             this.txtGen_TimeToFullOpening.Name = "txtGen_TimeToFullOpening";
             this.txtGen_TimeToFullOpening.ReadOnly = true;
-            this.txtGen_TimeToFullOpening.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtGen_TimeToFullOpening.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_TimeToFullOpening.Size = new System.Drawing.Size(88, 20);
             this.txtGen_TimeToFullOpening.StringValue = "";
             this.txtGen_TimeToFullOpening.TabIndex = 118;
             this.txtGen_TimeToFullOpening.Text = "0";
-            this.txtGen_TimeToFullOpening.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtGen_TimeToFullOpening.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // label56
             // 
@@ -1042,12 +1040,12 @@ namespace TalmeRa
             this.txtGen_TimeToStartOfRegulator.Multiplier = 1D;
             this.txtGen_TimeToStartOfRegulator.Name = "txtGen_TimeToStartOfRegulator";
             this.txtGen_TimeToStartOfRegulator.ReadOnly = true;
-            this.txtGen_TimeToStartOfRegulator.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtGen_TimeToStartOfRegulator.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_TimeToStartOfRegulator.Size = new System.Drawing.Size(88, 20);
             this.txtGen_TimeToStartOfRegulator.StringValue = "";
             this.txtGen_TimeToStartOfRegulator.TabIndex = 117;
             this.txtGen_TimeToStartOfRegulator.Text = "0";
-            this.txtGen_TimeToStartOfRegulator.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtGen_TimeToStartOfRegulator.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_GeneratorCurrentAtFullOpening
             // 
@@ -1070,12 +1068,12 @@ namespace TalmeRa
             this.txtGen_GeneratorCurrentAtFullOpening.Multiplier = 1D;
             this.txtGen_GeneratorCurrentAtFullOpening.Name = "txtGen_GeneratorCurrentAtFullOpening";
             this.txtGen_GeneratorCurrentAtFullOpening.ReadOnly = true;
-            this.txtGen_GeneratorCurrentAtFullOpening.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnly;
+            this.txtGen_GeneratorCurrentAtFullOpening.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_GeneratorCurrentAtFullOpening.Size = new System.Drawing.Size(88, 20);
             this.txtGen_GeneratorCurrentAtFullOpening.StringValue = "";
             this.txtGen_GeneratorCurrentAtFullOpening.TabIndex = 116;
             this.txtGen_GeneratorCurrentAtFullOpening.Text = "0";
-            this.txtGen_GeneratorCurrentAtFullOpening.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtGen_GeneratorCurrentAtFullOpening.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // label34
             // 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using FebGui.WinForms;
 using FebUtil;
 using MelmeVik;
-using FebAddress;
 using SolreRen;
 
 namespace TalmeRa
@@ -262,7 +261,7 @@ namespace TalmeRa
             // 
             // genVMBindingSource
             // 
-            this.genVMBindingSource.DataSource = typeof(MelmeVik.Gen_VM);
+            this.genVMBindingSource.DataSource = typeof(TalmeRa.Gen_VM);
             // 
             // txtGen_TransientTimeConstant
             // 
@@ -285,12 +284,12 @@ namespace TalmeRa
             this.txtGen_TransientTimeConstant.Multiplier = 1;
             this.txtGen_TransientTimeConstant.Name = "txtGen_TransientTimeConstant";
             this.txtGen_TransientTimeConstant.ReadOnly = true;
-            this.txtGen_TransientTimeConstant.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_TransientTimeConstant.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_TransientTimeConstant.Size = new System.Drawing.Size(88, 20);
             this.txtGen_TransientTimeConstant.StringValue = "";
             this.txtGen_TransientTimeConstant.TabIndex = 109;
             this.txtGen_TransientTimeConstant.Text = "0";
-            this.txtGen_TransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_TransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_SubtransientTimeConstant
             // 
@@ -313,12 +312,12 @@ namespace TalmeRa
             this.txtGen_SubtransientTimeConstant.Multiplier = 1;
             this.txtGen_SubtransientTimeConstant.Name = "txtGen_SubtransientTimeConstant";
             this.txtGen_SubtransientTimeConstant.ReadOnly = true;
-            this.txtGen_SubtransientTimeConstant.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_SubtransientTimeConstant.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_SubtransientTimeConstant.Size = new System.Drawing.Size(88, 20);
             this.txtGen_SubtransientTimeConstant.StringValue = "";
             this.txtGen_SubtransientTimeConstant.TabIndex = 108;
             this.txtGen_SubtransientTimeConstant.Text = "0";
-            this.txtGen_SubtransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_SubtransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_ZeroSequenceReactance
             // 
@@ -341,12 +340,12 @@ namespace TalmeRa
             this.txtGen_ZeroSequenceReactance.Multiplier = 1;
             this.txtGen_ZeroSequenceReactance.Name = "txtGen_ZeroSequenceReactance";
             this.txtGen_ZeroSequenceReactance.ReadOnly = true;
-            this.txtGen_ZeroSequenceReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_ZeroSequenceReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_ZeroSequenceReactance.Size = new System.Drawing.Size(88, 20);
             this.txtGen_ZeroSequenceReactance.StringValue = "";
             this.txtGen_ZeroSequenceReactance.TabIndex = 114;
             this.txtGen_ZeroSequenceReactance.Text = "0";
-            this.txtGen_ZeroSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_ZeroSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_NegativeSequenceReactance
             // 
@@ -369,12 +368,12 @@ namespace TalmeRa
             this.txtGen_NegativeSequenceReactance.Multiplier = 1;
             this.txtGen_NegativeSequenceReactance.Name = "txtGen_NegativeSequenceReactance";
             this.txtGen_NegativeSequenceReactance.ReadOnly = true;
-            this.txtGen_NegativeSequenceReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_NegativeSequenceReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_NegativeSequenceReactance.Size = new System.Drawing.Size(88, 20);
             this.txtGen_NegativeSequenceReactance.StringValue = "";
             this.txtGen_NegativeSequenceReactance.TabIndex = 113;
             this.txtGen_NegativeSequenceReactance.Text = "0";
-            this.txtGen_NegativeSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_NegativeSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_SyncronousReactance
             // 
@@ -397,12 +396,12 @@ namespace TalmeRa
             this.txtGen_SyncronousReactance.Multiplier = 1;
             this.txtGen_SyncronousReactance.Name = "txtGen_SyncronousReactance";
             this.txtGen_SyncronousReactance.ReadOnly = true;
-            this.txtGen_SyncronousReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_SyncronousReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_SyncronousReactance.Size = new System.Drawing.Size(88, 20);
             this.txtGen_SyncronousReactance.StringValue = "";
             this.txtGen_SyncronousReactance.TabIndex = 112;
             this.txtGen_SyncronousReactance.Text = "0";
-            this.txtGen_SyncronousReactance.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_SyncronousReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_TransientReactance
             // 
@@ -425,12 +424,12 @@ namespace TalmeRa
             this.txtGen_TransientReactance.Multiplier = 1;
             this.txtGen_TransientReactance.Name = "txtGen_TransientReactance";
             this.txtGen_TransientReactance.ReadOnly = true;
-            this.txtGen_TransientReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_TransientReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_TransientReactance.Size = new System.Drawing.Size(88, 20);
             this.txtGen_TransientReactance.StringValue = "";
             this.txtGen_TransientReactance.TabIndex = 111;
             this.txtGen_TransientReactance.Text = "0";
-            this.txtGen_TransientReactance.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_TransientReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_SubtransientReactance
             // 
@@ -453,12 +452,12 @@ namespace TalmeRa
             this.txtGen_SubtransientReactance.Multiplier = 1;
             this.txtGen_SubtransientReactance.Name = "txtGen_SubtransientReactance";
             this.txtGen_SubtransientReactance.ReadOnly = true;
-            this.txtGen_SubtransientReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_SubtransientReactance.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_SubtransientReactance.Size = new System.Drawing.Size(88, 20);
             this.txtGen_SubtransientReactance.StringValue = "";
             this.txtGen_SubtransientReactance.TabIndex = 110;
             this.txtGen_SubtransientReactance.Text = "0";
-            this.txtGen_SubtransientReactance.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_SubtransientReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_Ra
             // 
@@ -481,12 +480,12 @@ namespace TalmeRa
             this.txtGen_Ra.Multiplier = 1;
             this.txtGen_Ra.Name = "txtGen_Ra";
             this.txtGen_Ra.ReadOnly = true;
-            this.txtGen_Ra.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_Ra.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_Ra.Size = new System.Drawing.Size(88, 20);
             this.txtGen_Ra.StringValue = "";
             this.txtGen_Ra.TabIndex = 107;
             this.txtGen_Ra.Text = "0";
-            this.txtGen_Ra.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_Ra.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_Un
             // 
@@ -509,12 +508,12 @@ namespace TalmeRa
             this.txtGen_Un.Multiplier = 1;
             this.txtGen_Un.Name = "txtGen_Un";
             this.txtGen_Un.ReadOnly = true;
-            this.txtGen_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_Un.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_Un.Size = new System.Drawing.Size(88, 20);
             this.txtGen_Un.StringValue = "";
             this.txtGen_Un.TabIndex = 103;
             this.txtGen_Un.Text = "0";
-            this.txtGen_Un.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_Un.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtGen_Pn
             // 
@@ -537,12 +536,12 @@ namespace TalmeRa
             this.txtGen_Pn.Multiplier = 1;
             this.txtGen_Pn.Name = "txtGen_Pn";
             this.txtGen_Pn.ReadOnly = true;
-            this.txtGen_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_Pn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_Pn.Size = new System.Drawing.Size(88, 20);
             this.txtGen_Pn.StringValue = "";
             this.txtGen_Pn.TabIndex = 106;
             this.txtGen_Pn.Text = "0";
-            this.txtGen_Pn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_Pn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtGen_Pn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_Pn_FebEditValidating);
             // 
             // txtGen_Sn
@@ -566,12 +565,12 @@ namespace TalmeRa
             this.txtGen_Sn.Multiplier = 1;
             this.txtGen_Sn.Name = "txtGen_Sn";
             this.txtGen_Sn.ReadOnly = true;
-            this.txtGen_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_Sn.Size = new System.Drawing.Size(88, 20);
             this.txtGen_Sn.StringValue = "";
             this.txtGen_Sn.TabIndex = 104;
             this.txtGen_Sn.Text = "0";
-            this.txtGen_Sn.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtGen_Sn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtGen_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_Sn_FebEditValidating);
             // 
             // txtGen_Type
@@ -595,11 +594,11 @@ namespace TalmeRa
             this.txtGen_Type.Multiplier = 1;
             this.txtGen_Type.Name = "txtGen_Type";
             this.txtGen_Type.ReadOnly = true;
-            this.txtGen_Type.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_Type.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_Type.Size = new System.Drawing.Size(247, 20);
             this.txtGen_Type.StringValue = "";
             this.txtGen_Type.TabIndex = 101;
-            this.txtGen_Type.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtGen_Type.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtGen_Type.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtEdit_FebTextChanged);
             this.txtGen_Type.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_Type_FebEditValidating);
             // 
@@ -624,11 +623,11 @@ namespace TalmeRa
             this.txtGen_Manufacturer.Multiplier = 1;
             this.txtGen_Manufacturer.Name = "txtGen_Manufacturer";
             this.txtGen_Manufacturer.ReadOnly = true;
-            this.txtGen_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_Manufacturer.Size = new System.Drawing.Size(247, 20);
             this.txtGen_Manufacturer.StringValue = "";
             this.txtGen_Manufacturer.TabIndex = 100;
-            this.txtGen_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtGen_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtGen_Manufacturer.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtEdit_FebTextChanged);
             this.txtGen_Manufacturer.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_Manufacturer_FebEditValidating);
             // 
@@ -653,11 +652,11 @@ namespace TalmeRa
             this.txtGen_Name.Multiplier = 1;
             this.txtGen_Name.Name = "txtGen_Name";
             this.txtGen_Name.ReadOnly = true;
-            this.txtGen_Name.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtGen_Name.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtGen_Name.Size = new System.Drawing.Size(247, 20);
             this.txtGen_Name.StringValue = "";
             this.txtGen_Name.TabIndex = 102;
-            this.txtGen_Name.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtGen_Name.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtGen_Name.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtEdit_FebTextChanged);
             this.txtGen_Name.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_Name_FebEditValidating);
             // 
@@ -793,14 +792,14 @@ namespace TalmeRa
             this.txtTrafo_R0inOhm.Multiplier = 1;
             this.txtTrafo_R0inOhm.Name = "txtTrafo_R0inOhm";
             this.txtTrafo_R0inOhm.ReadOnly = true;
-            this.txtTrafo_R0inOhm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtTrafo_R0inOhm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_R0inOhm.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtTrafo_R0inOhm.Size = new System.Drawing.Size(68, 20);
             this.txtTrafo_R0inOhm.StringValue = "";
             this.txtTrafo_R0inOhm.TabIndex = 15;
             this.txtTrafo_R0inOhm.TabStop = false;
             this.txtTrafo_R0inOhm.Text = "0";
-            this.txtTrafo_R0inOhm.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtTrafo_R0inOhm.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtTrafo_R0inOhm.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_R0inOhm_FebEditValidating);
             // 
             // lblTrafo_R0inOhm
@@ -845,14 +844,14 @@ namespace TalmeRa
             this.txtTrafo_X0inOhm.Multiplier = 1;
             this.txtTrafo_X0inOhm.Name = "txtTrafo_X0inOhm";
             this.txtTrafo_X0inOhm.ReadOnly = true;
-            this.txtTrafo_X0inOhm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtTrafo_X0inOhm.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_X0inOhm.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtTrafo_X0inOhm.Size = new System.Drawing.Size(68, 20);
             this.txtTrafo_X0inOhm.StringValue = "";
             this.txtTrafo_X0inOhm.TabIndex = 15;
             this.txtTrafo_X0inOhm.TabStop = false;
             this.txtTrafo_X0inOhm.Text = "0";
-            this.txtTrafo_X0inOhm.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtTrafo_X0inOhm.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtTrafo_X0inOhm.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_X0inOhm_FebEditValidating);
             // 
             // lblTrafo_X0InOhm
@@ -905,13 +904,13 @@ namespace TalmeRa
             this.txtTrafo_X0.Multiplier = 1;
             this.txtTrafo_X0.Name = "txtTrafo_X0";
             this.txtTrafo_X0.ReadOnly = true;
-            this.txtTrafo_X0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtTrafo_X0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_X0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtTrafo_X0.Size = new System.Drawing.Size(68, 20);
             this.txtTrafo_X0.StringValue = "";
             this.txtTrafo_X0.TabIndex = 13;
             this.txtTrafo_X0.Text = "0";
-            this.txtTrafo_X0.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtTrafo_X0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtTrafo_X0.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_X0_FebEditValidating);
             // 
             // lblTrafo_R0
@@ -943,13 +942,13 @@ namespace TalmeRa
             this.txtTrafo_R0.Multiplier = 1;
             this.txtTrafo_R0.Name = "txtTrafo_R0";
             this.txtTrafo_R0.ReadOnly = true;
-            this.txtTrafo_R0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtTrafo_R0.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_R0.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtTrafo_R0.Size = new System.Drawing.Size(68, 20);
             this.txtTrafo_R0.StringValue = "";
             this.txtTrafo_R0.TabIndex = 12;
             this.txtTrafo_R0.Text = "0";
-            this.txtTrafo_R0.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtTrafo_R0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtTrafo_R0.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_R0_FebEditValidating);
             // 
             // grpPg3_ShortCircuitVoltage
@@ -1028,13 +1027,13 @@ namespace TalmeRa
             this.txtTrafo_Ex.Multiplier = 1;
             this.txtTrafo_Ex.Name = "txtTrafo_Ex";
             this.txtTrafo_Ex.ReadOnly = true;
-            this.txtTrafo_Ex.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtTrafo_Ex.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Ex.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtTrafo_Ex.Size = new System.Drawing.Size(68, 20);
             this.txtTrafo_Ex.StringValue = "";
             this.txtTrafo_Ex.TabIndex = 11;
             this.txtTrafo_Ex.Text = "0";
-            this.txtTrafo_Ex.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtTrafo_Ex.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtTrafo_Ex.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_Ex_FebEditValidating);
             // 
             // txtTrafo_Ez
@@ -1057,7 +1056,7 @@ namespace TalmeRa
             this.txtTrafo_Ez.Multiplier = 1;
             this.txtTrafo_Ez.Name = "txtTrafo_Ez";
             this.txtTrafo_Ez.ReadOnly = true;
-            this.txtTrafo_Ez.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Never;
+            this.txtTrafo_Ez.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Ez.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
         }
     }

@@ -531,7 +531,7 @@ namespace TalmeRa
             // other case no criterion is added, and And receives an empty array.
             if (ActiveTab == FebPowerSupplyRegEnum.Ups && SelectMode == false && UpsToShow != null)
             {
-                lcriteria.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps._Guid, UpsToShow.Guid));
+                lcriteria.Add(CriteriaBase<FE_UserUps>.Equals(FE_UserUps.Guid, UpsToShow.Guid));
             }
             return CriteriaBase<FE_UserUps>.And(lcriteria.ToArray());
         }
@@ -546,7 +546,7 @@ namespace TalmeRa
             // null.
             if (ActiveTab == FebPowerSupplyRegEnum.Generator && SelectMode == false && GenToShow != null)
             {
-                lcriteria.Add(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator._Guid, GenToShow.Guid));
+                lcriteria.Add(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator.Guid, GenToShow.Guid));
             }
             return CriteriaBase<FE_UserGenerator>.And(lcriteria.ToArray());
         }
@@ -560,7 +560,7 @@ namespace TalmeRa
             // only when Trafo is the active kind, select mode is off and TrafoToShow is not null.
             if (ActiveTab == FebPowerSupplyRegEnum.Trafo && SelectMode == false && TrafoToShow != null)
             {
-                lcriteria.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer._Guid, TrafoToShow.Guid));
+                lcriteria.Add(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.Guid, TrafoToShow.Guid));
             }
             return CriteriaBase<FE_UserTransformer>.And(lcriteria.ToArray());
         }

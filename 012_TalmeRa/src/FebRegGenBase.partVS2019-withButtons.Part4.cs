@@ -1,7 +1,6 @@
 using FebGui.WinForms;
 using System;
 using System.Windows.Forms;
-using MelmeVik.DSObjs;
 
 namespace TalmeRa
 {
@@ -22,7 +21,7 @@ namespace TalmeRa
             this.txtTrafo_Ez.StringValue = "";
             this.txtTrafo_Ez.TabIndex = 9;
             this.txtTrafo_Ez.Text = "0";
-            this.txtTrafo_Ez.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtTrafo_Ez.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_Ez.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Ez_FebEditValidating);
             // 
             // lblTrafo_Ez
@@ -64,13 +63,13 @@ namespace TalmeRa
             this.txtTrafo_Er.Multiplier = 1D;
             this.txtTrafo_Er.Name = "txtTrafo_Er";
             this.txtTrafo_Er.ReadOnly = true;
-            this.txtTrafo_Er.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Er.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Er.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtTrafo_Er.Size = new System.Drawing.Size(68, 20);
             this.txtTrafo_Er.StringValue = "";
             this.txtTrafo_Er.TabIndex = 10;
             this.txtTrafo_Er.Text = "0";
-            this.txtTrafo_Er.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtTrafo_Er.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_Er.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Er_FebEditValidating);
             // 
             // label64
@@ -336,12 +335,12 @@ namespace TalmeRa
             this.txtTrafo_Im.Multiplier = 1D;
             this.txtTrafo_Im.Name = "txtTrafo_Im";
             this.txtTrafo_Im.ReadOnly = true;
-            this.txtTrafo_Im.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Im.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Im.Size = new System.Drawing.Size(88, 20);
             this.txtTrafo_Im.StringValue = "";
             this.txtTrafo_Im.TabIndex = 8;
             this.txtTrafo_Im.Text = "0";
-            this.txtTrafo_Im.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtTrafo_Im.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             //
             // txtTrafo_Uns
             //
@@ -364,12 +363,12 @@ namespace TalmeRa
             this.txtTrafo_Uns.Multiplier = 1D;
             this.txtTrafo_Uns.Name = "txtTrafo_Uns";
             this.txtTrafo_Uns.ReadOnly = true;
-            this.txtTrafo_Uns.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Uns.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Uns.Size = new System.Drawing.Size(88, 20);
             this.txtTrafo_Uns.StringValue = "";
             this.txtTrafo_Uns.TabIndex = 7;
             this.txtTrafo_Uns.Text = "0";
-            this.txtTrafo_Uns.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtTrafo_Uns.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_Uns.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Uns_FebEditValidating);
             //
             // txtTrafo_Unp
@@ -393,12 +392,12 @@ namespace TalmeRa
             this.txtTrafo_Unp.Multiplier = 1D;
             this.txtTrafo_Unp.Name = "txtTrafo_Unp";
             this.txtTrafo_Unp.ReadOnly = true;
-            this.txtTrafo_Unp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Unp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Unp.Size = new System.Drawing.Size(88, 20);
             this.txtTrafo_Unp.StringValue = "";
             this.txtTrafo_Unp.TabIndex = 6;
             this.txtTrafo_Unp.Text = "0";
-            this.txtTrafo_Unp.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtTrafo_Unp.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_Unp.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Unp_FebEditValidating);
             //
             // txtTrafo_Sn
@@ -422,12 +421,12 @@ namespace TalmeRa
             this.txtTrafo_Sn.Multiplier = 1D;
             this.txtTrafo_Sn.Name = "txtTrafo_Sn";
             this.txtTrafo_Sn.ReadOnly = true;
-            this.txtTrafo_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Sn.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Sn.Size = new System.Drawing.Size(88, 20);
             this.txtTrafo_Sn.StringValue = "";
             this.txtTrafo_Sn.TabIndex = 5;
             this.txtTrafo_Sn.Text = "0";
-            this.txtTrafo_Sn.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtTrafo_Sn.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_Sn.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Sn_FebEditValidating);
             
             // txtTrafo_Type
@@ -451,11 +450,11 @@ namespace TalmeRa
             this.txtTrafo_Type.Multiplier = 1D;
             this.txtTrafo_Type.Name = "txtTrafo_Type";
             this.txtTrafo_Type.ReadOnly = true;
-            this.txtTrafo_Type.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Type.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Type.Size = new System.Drawing.Size(247, 20);
             this.txtTrafo_Type.StringValue = "";
             this.txtTrafo_Type.TabIndex = 2;
-            this.txtTrafo_Type.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtTrafo_Type.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtTrafo_Type.FebTextChanged += new FebTextChangedEventHandler(txtEdit_FebTextChanged);
             this.txtTrafo_Type.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Type_FebEditValidating);
             // 
@@ -480,11 +479,11 @@ namespace TalmeRa
             this.txtTrafo_Manufacturer.Multiplier = 1D;
             this.txtTrafo_Manufacturer.Name = "txtTrafo_Manufacturer";
             this.txtTrafo_Manufacturer.ReadOnly = true;
-            this.txtTrafo_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Manufacturer.Size = new System.Drawing.Size(247, 20);
             this.txtTrafo_Manufacturer.StringValue = "";
             this.txtTrafo_Manufacturer.TabIndex = 1;
-            this.txtTrafo_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtTrafo_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtTrafo_Manufacturer.FebTextChanged += new FebTextChangedEventHandler(txtEdit_FebTextChanged);
             this.txtTrafo_Manufacturer.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Manufacturer_FebEditValidating);
             // 
@@ -509,11 +508,11 @@ namespace TalmeRa
             this.txtTrafo_Name.Multiplier = 1D;
             this.txtTrafo_Name.Name = "txtTrafo_Name";
             this.txtTrafo_Name.ReadOnly = true;
-            this.txtTrafo_Name.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtTrafo_Name.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTrafo_Name.Size = new System.Drawing.Size(247, 20);
             this.txtTrafo_Name.StringValue = "";
             this.txtTrafo_Name.TabIndex = 3;
-            this.txtTrafo_Name.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtTrafo_Name.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtTrafo_Name.FebTextChanged += new FebTextChangedEventHandler(txtEdit_FebTextChanged);
             this.txtTrafo_Name.FebEditValidating += new FebValidatingEventHandler(txtTrafo_Name_FebEditValidating);
             // 

@@ -1,13 +1,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using PriletixGui.WinForms;
-using PriletixUtil;
+using FebGui.WinForms;
+using FebUtil;
 using MelmeVik;
 
 namespace TalmeRa
 {
     // Formular zur Erfassung der Stromversorgung des Generatorsatzes
-    public partial class PriletixPowSupplyRegFrm : PriletixDokBaseForm
+    public partial class FebPowSupplyRegFrm : FebDokBaseForm
     {
         /// <summary>
         /// Aktiviert oder deaktiviert die Bearbeitungsfelder je nachdem die Änderungsstatus true oder false ist.
@@ -62,11 +62,11 @@ namespace TalmeRa
         /// <summary>
         /// Ereignis, wenn ein Eingabefeld Text enthält, wird der Sichern Button aktiviert
         /// </summary>
-        private void txtEdit_PriletixTextChanged(object sender, TextChangedEventArgs e)
+        private void txtEdit_FebTextChanged(object sender, TextChangedEventArgs e)
         {
             // This only ever enables saving. Clearing a field back to empty leaves the Save button
             // as it was.
-            if ((sender as PriletixEdit).TextLength > 0)
+            if ((sender as FebEdit).TextLength > 0)
                 btnSave.Enabled = true;
         }
         #region Windows Form Designer generated code

@@ -14,7 +14,7 @@ namespace TalmeRa
         /// No null check is made here; a null generator is only noticed when a property is first
         /// read or written, which then throws.
         /// </summary>
-        public Gen_VM(PriletixUtil.Entities.IUserGenerator gen)
+        public Gen_VM(FebUtil.Entities.IUserGenerator gen)
         {
             InternalGen = gen;
         }
@@ -23,7 +23,7 @@ namespace TalmeRa
         /// The setter is private so the wrapped record stays the one passed to the constructor for
         /// the life of this object.
         /// </summary>
-        public PriletixUtil.Entities.IUserGenerator InternalGen { get; private set; }
+        public FebUtil.Entities.IUserGenerator InternalGen { get; private set; }
 
         #region Generator Stuff
         public string Name

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using FebGui.WinForms;
-using FebGui.Utilities;
 using FebUtil;
 using FebUtil.Operations;
 using MelmeVik;
 using SolreRen;
-using FebAddress;
 using FebUtil.Entities;
 
 namespace TalmeRa
@@ -135,7 +133,7 @@ namespace TalmeRa
                                 febDokPlant.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
                                 febDokPlant.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
                                 febDokPlant.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
-                                febDokPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.SavedAsNew, strFileName);
+                                febDokPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.CopiedFrom, strFileName);
 
                                 febDokPlant.PlantMetadata.NameEdition = FebDokPlantMetadata.GetUnambiguousNameEdition(
                                                                         febDokPlant.PlantMetadata.Name, febDokPlant.PlantMetadata.NameEdition);
@@ -166,7 +164,7 @@ namespace TalmeRa
                                 febDokPlant.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
                                 febDokPlant.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
                                 febDokPlant.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
-                                febDokPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.SavedAsNew, strFileName);
+                                febDokPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.CopiedFrom, strFileName);
 
                                 febDokPlant.PlantMetadata.NameEdition = FebDokPlantMetadata.GetUnambiguousNameEdition(
                                                                         febDokPlant.PlantMetadata.Name, febDokPlant.PlantMetadata.NameEdition);
@@ -189,7 +187,7 @@ namespace TalmeRa
                             febDokPlant.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
                             febDokPlant.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
                             febDokPlant.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
-                            febDokPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.SavedAsNew, strFileName);
+                            febDokPlant.PlantMetadata.AddToHistory(PlantHistoryEnum.CopiedFrom, strFileName);
 
                             FebDokSubClass.CheckListOfAddresses(febDokPlant.OrganizationsInPlant);
                             FebDokSubClass.CheckListOfContactPersons(febDokPlant.OrganizationAndPersonsInPlant);

@@ -132,12 +132,12 @@ namespace TalmeRa
 			this.txtInstNameNew.MinValueSet = false;
 			this.txtInstNameNew.Multiplier = 1D;
 			this.txtInstNameNew.Name = "txtInstNameNew";
-			this.txtInstNameNew.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtInstNameNew.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtInstNameNew.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtInstNameNew.Size = new System.Drawing.Size(404, 20);
 			this.txtInstNameNew.StringValue = "";
 			this.txtInstNameNew.TabIndex = 55;
-			this.txtInstNameNew.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtInstNameNew.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			this.txtInstNameNew.Visible = false;
 			this.txtInstNameNew.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtInstNameNew_FebEditValidating);
 			// 
@@ -183,12 +183,12 @@ namespace TalmeRa
 			this.txtVersionKeep.Multiplier = 1D;
 			this.txtVersionKeep.Name = "txtVersionKeep";
 			this.txtVersionKeep.ReadOnly = true;
-			this.txtVersionKeep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtVersionKeep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtVersionKeep.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtVersionKeep.Size = new System.Drawing.Size(93, 20);
 			this.txtVersionKeep.StringValue = "";
 			this.txtVersionKeep.TabIndex = 52;
-			this.txtVersionKeep.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+			this.txtVersionKeep.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
 			this.txtVersionKeep.Visible = false;
 			// 
 			// lblInstNameKeep
@@ -221,12 +221,12 @@ namespace TalmeRa
 			this.txtInstNameKeep.Multiplier = 1D;
 			this.txtInstNameKeep.Name = "txtInstNameKeep";
 			this.txtInstNameKeep.ReadOnly = true;
-			this.txtInstNameKeep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtInstNameKeep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtInstNameKeep.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtInstNameKeep.Size = new System.Drawing.Size(404, 20);
 			this.txtInstNameKeep.StringValue = "";
 			this.txtInstNameKeep.TabIndex = 50;
-			this.txtInstNameKeep.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtInstNameKeep.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			this.txtInstNameKeep.Visible = false;
 			// 
 			// rbKeepInst
@@ -294,12 +294,12 @@ namespace TalmeRa
 			this.txtRegDateMod.Multiplier = 1D;
 			this.txtRegDateMod.Name = "txtRegDateMod";
 			this.txtRegDateMod.ReadOnly = true;
-			this.txtRegDateMod.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtRegDateMod.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtRegDateMod.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtRegDateMod.Size = new System.Drawing.Size(167, 20);
 			this.txtRegDateMod.StringValue = "";
 			this.txtRegDateMod.TabIndex = 52;
-			this.txtRegDateMod.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtRegDateMod.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// label5
 			// 
@@ -330,12 +330,12 @@ namespace TalmeRa
 			this.txtFileDateMod.Multiplier = 1D;
 			this.txtFileDateMod.Name = "txtFileDateMod";
 			this.txtFileDateMod.ReadOnly = true;
-			this.txtFileDateMod.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtFileDateMod.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtFileDateMod.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtFileDateMod.Size = new System.Drawing.Size(167, 20);
 			this.txtFileDateMod.StringValue = "";
 			this.txtFileDateMod.TabIndex = 50;
-			this.txtFileDateMod.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtFileDateMod.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblVersion
 			// 
@@ -366,12 +366,12 @@ namespace TalmeRa
 			this.txtVersion.Multiplier = 1D;
 			this.txtVersion.Name = "txtVersion";
 			this.txtVersion.ReadOnly = true;
-			this.txtVersion.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtVersion.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtVersion.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtVersion.Size = new System.Drawing.Size(93, 20);
 			this.txtVersion.StringValue = "";
 			this.txtVersion.TabIndex = 48;
-			this.txtVersion.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+			this.txtVersion.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
 			// 
 			// label2
 			// 
@@ -402,12 +402,12 @@ namespace TalmeRa
 			this.txtInstallationName.Multiplier = 1D;
 			this.txtInstallationName.Name = "txtInstallationName";
 			this.txtInstallationName.ReadOnly = true;
-			this.txtInstallationName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtInstallationName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtInstallationName.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtInstallationName.Size = new System.Drawing.Size(410, 20);
 			this.txtInstallationName.StringValue = "";
 			this.txtInstallationName.TabIndex = 46;
-			this.txtInstallationName.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtInstallationName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblExistWithSameGuid
 			// 
@@ -457,12 +457,12 @@ namespace TalmeRa
 			this.txtFileName.Multiplier = 1D;
 			this.txtFileName.Name = "txtFileName";
 			this.txtFileName.ReadOnly = true;
-			this.txtFileName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txtFileName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtFileName.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.txtFileName.Size = new System.Drawing.Size(410, 20);
 			this.txtFileName.StringValue = "";
 			this.txtFileName.TabIndex = 41;
-			this.txtFileName.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtFileName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblExistWithSameNameAndEdition
 			// 

@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using MelmeVik;
 using FebUtil.Entities;
 using FebUtil.Operations;
-using FebUtil.Operations.FebDa_tabases;
-using FebUtil.Extensions;
+using static FebUtil.Operations.FebDa_tabases;
 using FebGui.WinForms;
 using FebUtil.Entities.BaseClasses;
 
@@ -229,7 +228,7 @@ namespace TalmeRa
 				febplant.PlantMetadata.MainUserSignature = FebDokInstance.FebDokUser;
 				febplant.PlantMetadata.EditingUsersSignatures = FebDokInstance.UsersWithWritingAccess;
 				febplant.PlantMetadata.ReadingUsersSignatures = FebDokInstance.UsersWithReadingAccess;
-				febplant.PlantMetadata.AddToHistory(PlantHistoryEnum.EntryInRegister, strFileName);
+				febplant.PlantMetadata.AddToHistory(PlantHistoryEnum.ImportedFrom, strFileName);
 
 				// Update evt. InspectionBody and TestCompany
 				FebDokSubClass.CheckListOfAddresses(febplant.OrganizationsInPlant);

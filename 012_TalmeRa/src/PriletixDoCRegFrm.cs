@@ -2,19 +2,18 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PriletixUtil;
+using FebUtil;
 using System.Data.SqlClient;
-using MelmeVik.UI.FormControl;
 using MelmeVik;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using PriletixUtil;
-using PriletixGui.WinForms;
+using FebUtil;
+using FebGui.WinForms;
 using System.Collections.Generic;
 
 namespace TalmeRa
 {
-    public partial class PriletixDoCRegFrm : PriletixDokBaseForm
+    public partial class FebDoCRegFrm : FebDokBaseForm
     {
         /// <summary>
         /// Designer-generated layout; controls are suspended and resumed around setup, so edits
@@ -24,11 +23,11 @@ namespace TalmeRa
         {
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.tabControl1 = new PriletixGui.WinForms.PriletixTabControl();
+            this.tabControl1 = new FebGui.WinForms.FebTabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.btnReset = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnSearch = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.txtSearch = new PriletixGui.WinForms.PriletixEdit();
+            this.btnReset = new FebGui.WinForms.FebButton(this.components);
+            this.btnSearch = new FebGui.WinForms.FebButton(this.components);
+            this.txtSearch = new FebGui.WinForms.FebEdit();
             this.label1 = new System.Windows.Forms.Label();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.dataGridViewDoC = new System.Windows.Forms.DataGridView();
@@ -55,81 +54,81 @@ namespace TalmeRa
             this.rbNewInst = new System.Windows.Forms.RadioButton();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtOtherTechSpec = new PriletixGui.WinForms.PriletixEdit();
-            this.txtOtherStdComments = new PriletixGui.WinForms.PriletixEdit();
-            this.txtInstDescription = new PriletixGui.WinForms.PriletixEdit();
-            this.txtOrderNo = new PriletixGui.WinForms.PriletixEdit();
-            this.txtInstName = new PriletixGui.WinForms.PriletixEdit();
+            this.txtOtherTechSpec = new FebGui.WinForms.FebEdit();
+            this.txtOtherStdComments = new FebGui.WinForms.FebEdit();
+            this.txtInstDescription = new FebGui.WinForms.FebEdit();
+            this.txtOrderNo = new FebGui.WinForms.FebEdit();
+            this.txtInstName = new FebGui.WinForms.FebEdit();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.label57 = new System.Windows.Forms.Label();
-            this.txtDocAnnexComments = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDocAnnexComments = new FebGui.WinForms.FebEdit();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.grpCadastrial = new System.Windows.Forms.GroupBox();
             this.label34 = new System.Windows.Forms.Label();
-            this.txtEdokPlantId = new PriletixGui.WinForms.PriletixEdit();
+            this.txtEdokPlantId = new FebGui.WinForms.FebEdit();
             this.label33 = new System.Windows.Forms.Label();
-            this.txtAppartmentUnitNumber = new PriletixGui.WinForms.PriletixEdit();
+            this.txtAppartmentUnitNumber = new FebGui.WinForms.FebEdit();
             this.label32 = new System.Windows.Forms.Label();
-            this.txtSectionUnitNumber = new PriletixGui.WinForms.PriletixEdit();
+            this.txtSectionUnitNumber = new FebGui.WinForms.FebEdit();
             this.label31 = new System.Windows.Forms.Label();
-            this.txtEdokNr = new PriletixGui.WinForms.PriletixEdit();
+            this.txtEdokNr = new FebGui.WinForms.FebEdit();
             this.label30 = new System.Windows.Forms.Label();
-            this.txtPropertyUnitNumber = new PriletixGui.WinForms.PriletixEdit();
+            this.txtPropertyUnitNumber = new FebGui.WinForms.FebEdit();
             this.label18 = new System.Windows.Forms.Label();
-            this.txtCadastralUnitNumber = new PriletixGui.WinForms.PriletixEdit();
+            this.txtCadastralUnitNumber = new FebGui.WinForms.FebEdit();
             this.label14 = new System.Windows.Forms.Label();
-            this.txtLeaseHoldUnitNumber = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLeaseHoldUnitNumber = new FebGui.WinForms.FebEdit();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtMunicipalityNumber = new PriletixGui.WinForms.PriletixEdit();
+            this.txtMunicipalityNumber = new FebGui.WinForms.FebEdit();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtClientDepartment = new PriletixGui.WinForms.PriletixEdit();
-            this.btnSelectClient = new PriletixGui.WinForms.PriletixButton(this.components);
+            this.txtClientDepartment = new FebGui.WinForms.FebEdit();
+            this.btnSelectClient = new FebGui.WinForms.FebButton(this.components);
             this.label8 = new System.Windows.Forms.Label();
-            this.txtClientFax = new PriletixGui.WinForms.PriletixEdit();
+            this.txtClientFax = new FebGui.WinForms.FebEdit();
             this.label9 = new System.Windows.Forms.Label();
-            this.txtClientPhone = new PriletixGui.WinForms.PriletixEdit();
-            this.txtClientCity = new PriletixGui.WinForms.PriletixEdit();
+            this.txtClientPhone = new FebGui.WinForms.FebEdit();
+            this.txtClientCity = new FebGui.WinForms.FebEdit();
             this.label10 = new System.Windows.Forms.Label();
-            this.txtClientZip = new PriletixGui.WinForms.PriletixEdit();
+            this.txtClientZip = new FebGui.WinForms.FebEdit();
             this.label11 = new System.Windows.Forms.Label();
-            this.txtClientPoBox = new PriletixGui.WinForms.PriletixEdit();
+            this.txtClientPoBox = new FebGui.WinForms.FebEdit();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtClientStreet = new PriletixGui.WinForms.PriletixEdit();
+            this.txtClientStreet = new FebGui.WinForms.FebEdit();
             this.label13 = new System.Windows.Forms.Label();
-            this.txtClientName = new PriletixGui.WinForms.PriletixEdit();
+            this.txtClientName = new FebGui.WinForms.FebEdit();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.txtInstCountry = new PriletixGui.WinForms.PriletixEdit();
-            this.btnSelInstAddress = new PriletixGui.WinForms.PriletixButton(this.components);
+            this.txtInstCountry = new FebGui.WinForms.FebEdit();
+            this.btnSelInstAddress = new FebGui.WinForms.FebButton(this.components);
             this.label15 = new System.Windows.Forms.Label();
-            this.txtInstTown = new PriletixGui.WinForms.PriletixEdit();
+            this.txtInstTown = new FebGui.WinForms.FebEdit();
             this.label17 = new System.Windows.Forms.Label();
-            this.txtInstPostCode = new PriletixGui.WinForms.PriletixEdit();
+            this.txtInstPostCode = new FebGui.WinForms.FebEdit();
             this.label19 = new System.Windows.Forms.Label();
-            this.txtInstStreet = new PriletixGui.WinForms.PriletixEdit();
+            this.txtInstStreet = new FebGui.WinForms.FebEdit();
             this.label20 = new System.Windows.Forms.Label();
-            this.txtInstallationName = new PriletixGui.WinForms.PriletixEdit();
+            this.txtInstallationName = new FebGui.WinForms.FebEdit();
             this.tabPage5 = new System.Windows.Forms.TabPage();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.label27 = new System.Windows.Forms.Label();
-            this.txtLicenceNo = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicenceNo = new FebGui.WinForms.FebEdit();
             this.label16 = new System.Windows.Forms.Label();
-            this.txtLicDep = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicDep = new FebGui.WinForms.FebEdit();
             this.label21 = new System.Windows.Forms.Label();
-            this.txtLicFax = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicFax = new FebGui.WinForms.FebEdit();
             this.label22 = new System.Windows.Forms.Label();
-            this.txtLicPhone = new PriletixGui.WinForms.PriletixEdit();
-            this.txtLicCity = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicPhone = new FebGui.WinForms.FebEdit();
+            this.txtLicCity = new FebGui.WinForms.FebEdit();
             this.label23 = new System.Windows.Forms.Label();
-            this.txtLicZip = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicZip = new FebGui.WinForms.FebEdit();
             this.label24 = new System.Windows.Forms.Label();
-            this.txtLicPoBox = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicPoBox = new FebGui.WinForms.FebEdit();
             this.label25 = new System.Windows.Forms.Label();
-            this.txtLicStreet = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicStreet = new FebGui.WinForms.FebEdit();
             this.label26 = new System.Windows.Forms.Label();
-            this.txtLicName = new PriletixGui.WinForms.PriletixEdit();
+            this.txtLicName = new FebGui.WinForms.FebEdit();
             this.tabPage6 = new System.Windows.Forms.TabPage();
-            this.txtApplicatioPg6 = new PriletixGui.WinForms.PriletixEdit();
+            this.txtApplicatioPg6 = new FebGui.WinForms.FebEdit();
             this.label42 = new System.Windows.Forms.Label();
             this.label41 = new System.Windows.Forms.Label();
             this.label40 = new System.Windows.Forms.Label();
@@ -150,48 +149,48 @@ namespace TalmeRa
             this.lblPowerExtPg6 = new System.Windows.Forms.Label();
             this.lblPowerNewPg6_Unit = new System.Windows.Forms.Label();
             this.lblPowerNewPg6 = new System.Windows.Forms.Label();
-            this.txtPowerModPg6 = new PriletixGui.WinForms.PriletixEdit();
-            this.txtPowerExtPg6 = new PriletixGui.WinForms.PriletixEdit();
-            this.txtPowerNewPg6 = new PriletixGui.WinForms.PriletixEdit();
+            this.txtPowerModPg6 = new FebGui.WinForms.FebEdit();
+            this.txtPowerExtPg6 = new FebGui.WinForms.FebEdit();
+            this.txtPowerNewPg6 = new FebGui.WinForms.FebEdit();
             this.lblAmpsModPg6 = new System.Windows.Forms.Label();
             this.lblAmpsExtPg6 = new System.Windows.Forms.Label();
             this.lblAmpsNewPg6 = new System.Windows.Forms.Label();
-            this.txtAmpsModPg6 = new PriletixGui.WinForms.PriletixEdit();
-            this.txtAmpsExtPg6 = new PriletixGui.WinForms.PriletixEdit();
-            this.txtAmpsNewPg6 = new PriletixGui.WinForms.PriletixEdit();
+            this.txtAmpsModPg6 = new FebGui.WinForms.FebEdit();
+            this.txtAmpsExtPg6 = new FebGui.WinForms.FebEdit();
+            this.txtAmpsNewPg6 = new FebGui.WinForms.FebEdit();
             this.rbModificationsPg6 = new System.Windows.Forms.RadioButton();
             this.rbExtensionsPg6 = new System.Windows.Forms.RadioButton();
             this.rbNewInstPg6 = new System.Windows.Forms.RadioButton();
             this.label28 = new System.Windows.Forms.Label();
             this.label29 = new System.Windows.Forms.Label();
-            this.txtRefNoUtilPg6 = new PriletixGui.WinForms.PriletixEdit();
-            this.txtCommentsPg6 = new PriletixGui.WinForms.PriletixEdit();
-            this.txtOrderNoPg6 = new PriletixGui.WinForms.PriletixEdit();
-            this.txtInstNamePg6 = new PriletixGui.WinForms.PriletixEdit();
+            this.txtRefNoUtilPg6 = new FebGui.WinForms.FebEdit();
+            this.txtCommentsPg6 = new FebGui.WinForms.FebEdit();
+            this.txtOrderNoPg6 = new FebGui.WinForms.FebEdit();
+            this.txtInstNamePg6 = new FebGui.WinForms.FebEdit();
             this.tabPage7 = new System.Windows.Forms.TabPage();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.label50 = new System.Windows.Forms.Label();
-            this.txtDnoEmail = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoEmail = new FebGui.WinForms.FebEdit();
             this.label43 = new System.Windows.Forms.Label();
-            this.txtDnoDep = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoDep = new FebGui.WinForms.FebEdit();
             this.label44 = new System.Windows.Forms.Label();
-            this.txtDnoFax = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoFax = new FebGui.WinForms.FebEdit();
             this.label45 = new System.Windows.Forms.Label();
-            this.txtDnoTel = new PriletixGui.WinForms.PriletixEdit();
-            this.txtDnoTown = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoTel = new FebGui.WinForms.FebEdit();
+            this.txtDnoTown = new FebGui.WinForms.FebEdit();
             this.label46 = new System.Windows.Forms.Label();
-            this.txtDnoZip = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoZip = new FebGui.WinForms.FebEdit();
             this.label47 = new System.Windows.Forms.Label();
-            this.txtDnoPoBox = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoPoBox = new FebGui.WinForms.FebEdit();
             this.label48 = new System.Windows.Forms.Label();
-            this.txtDnoStreet = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoStreet = new FebGui.WinForms.FebEdit();
             this.label49 = new System.Windows.Forms.Label();
-            this.txtDnoName = new PriletixGui.WinForms.PriletixEdit();
+            this.txtDnoName = new FebGui.WinForms.FebEdit();
             this.tabPage8 = new System.Windows.Forms.TabPage();
-            this.txtSpecialCondComments = new PriletixGui.WinForms.PriletixEdit();
+            this.txtSpecialCondComments = new FebGui.WinForms.FebEdit();
             this.label55 = new System.Windows.Forms.Label();
             this.tabPage9 = new System.Windows.Forms.TabPage();
-            this.txtSharedContractComments = new PriletixGui.WinForms.PriletixEdit();
+            this.txtSharedContractComments = new FebGui.WinForms.FebEdit();
             this.label56 = new System.Windows.Forms.Label();
             this.lblStatic46 = new System.Windows.Forms.Label();
             this.lblStatic47 = new System.Windows.Forms.Label();
@@ -203,26 +202,26 @@ namespace TalmeRa
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.newToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnSave = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnSharedContract = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnSpecialCond = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnDnoUtil = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnFormOnInstWork = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnRespLicens = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnInstallation = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnAttachment = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnDoC = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnDoCList = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnClose = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnDoCDelete = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnDoCNew = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnDoCPrint = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnPriletixFirst = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnPriletixLast = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnPriletixNext = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnPriletixPrevious = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.txtPriletixNum = new PriletixGui.WinForms.PriletixEdit();
-            this.txtPriletixPos = new PriletixGui.WinForms.PriletixEdit();
+            this.btnSave = new FebGui.WinForms.FebButton(this.components);
+            this.btnSharedContract = new FebGui.WinForms.FebButton(this.components);
+            this.btnSpecialCond = new FebGui.WinForms.FebButton(this.components);
+            this.btnDnoUtil = new FebGui.WinForms.FebButton(this.components);
+            this.btnFormOnInstWork = new FebGui.WinForms.FebButton(this.components);
+            this.btnRespLicens = new FebGui.WinForms.FebButton(this.components);
+            this.btnInstallation = new FebGui.WinForms.FebButton(this.components);
+            this.btnAttachment = new FebGui.WinForms.FebButton(this.components);
+            this.btnDoC = new FebGui.WinForms.FebButton(this.components);
+            this.btnDoCList = new FebGui.WinForms.FebButton(this.components);
+            this.btnClose = new FebGui.WinForms.FebButton(this.components);
+            this.btnDoCDelete = new FebGui.WinForms.FebButton(this.components);
+            this.btnDoCNew = new FebGui.WinForms.FebButton(this.components);
+            this.btnDoCPrint = new FebGui.WinForms.FebButton(this.components);
+            this.btnFebFirst = new FebGui.WinForms.FebButton(this.components);
+            this.btnFebLast = new FebGui.WinForms.FebButton(this.components);
+            this.btnFebNext = new FebGui.WinForms.FebButton(this.components);
+            this.btnFebPrevious = new FebGui.WinForms.FebButton(this.components);
+            this.txtFebNum = new FebGui.WinForms.FebEdit();
+            this.txtFebPos = new FebGui.WinForms.FebEdit();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewDoC)).BeginInit();
@@ -322,12 +321,12 @@ namespace TalmeRa
             this.txtSearch.MinValueSet = false;
             this.txtSearch.Multiplier = 1D;
             this.txtSearch.Name = "txtSearch";
-            this.txtSearch.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtSearch.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtSearch.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtSearch.Size = new System.Drawing.Size(220, 20);
             this.txtSearch.StringValue = "";
             this.txtSearch.TabIndex = 18;
-            this.txtSearch.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtSearch.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label1
             // 
@@ -637,12 +636,12 @@ namespace TalmeRa
             this.txtOtherTechSpec.Multiline = true;
             this.txtOtherTechSpec.Multiplier = 1D;
             this.txtOtherTechSpec.Name = "txtOtherTechSpec";
-            this.txtOtherTechSpec.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtOtherTechSpec.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtOtherTechSpec.Size = new System.Drawing.Size(681, 217);
             this.txtOtherTechSpec.StringValue = "";
             this.txtOtherTechSpec.TabIndex = 14;
-            this.txtOtherTechSpec.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
-            this.txtOtherTechSpec.TextChanged += new System.EventHandler(this.PriletixEdit_TextChanged);
+            this.txtOtherTechSpec.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txtOtherTechSpec.TextChanged += new System.EventHandler(this.FebEdit_TextChanged);
             // 
             // txtOtherStdComments
             // 
@@ -664,12 +663,12 @@ namespace TalmeRa
             this.txtOtherStdComments.MinValueSet = false;
             this.txtOtherStdComments.Multiplier = 1D;
             this.txtOtherStdComments.Name = "txtOtherStdComments";
-            this.txtOtherStdComments.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtOtherStdComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtOtherStdComments.Size = new System.Drawing.Size(371, 20);
             this.txtOtherStdComments.StringValue = "";
             this.txtOtherStdComments.TabIndex = 13;
-            this.txtOtherStdComments.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
-            this.txtOtherStdComments.TextChanged += new System.EventHandler(this.PriletixEdit_TextChanged);
+            this.txtOtherStdComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txtOtherStdComments.TextChanged += new System.EventHandler(this.FebEdit_TextChanged);
             // 
             // txtInstDescription
             // 
@@ -692,11 +691,11 @@ namespace TalmeRa
             this.txtInstDescription.Multiline = true;
             this.txtInstDescription.Multiplier = 1D;
             this.txtInstDescription.Name = "txtInstDescription";
-            this.txtInstDescription.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstDescription.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstDescription.Size = new System.Drawing.Size(681, 217);
             this.txtInstDescription.StringValue = "";
             this.txtInstDescription.TabIndex = 12;
-            this.txtInstDescription.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtInstDescription.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtInstDescription.TextChanged += new System.EventHandler(this.txtInstDescription_TextChanged);
             // 
             // txtOrderNo
@@ -719,12 +718,12 @@ namespace TalmeRa
             this.txtOrderNo.MinValueSet = false;
             this.txtOrderNo.Multiplier = 1D;
             this.txtOrderNo.Name = "txtOrderNo";
-            this.txtOrderNo.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtOrderNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtOrderNo.Size = new System.Drawing.Size(138, 20);
             this.txtOrderNo.StringValue = "";
             this.txtOrderNo.TabIndex = 2;
-            this.txtOrderNo.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
-            this.txtOrderNo.TextChanged += new System.EventHandler(this.PriletixEdit_TextChanged);
+            this.txtOrderNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txtOrderNo.TextChanged += new System.EventHandler(this.FebEdit_TextChanged);
             // 
             // txtInstName
             // 
@@ -746,12 +745,12 @@ namespace TalmeRa
             this.txtInstName.MinValueSet = false;
             this.txtInstName.Multiplier = 1D;
             this.txtInstName.Name = "txtInstName";
-            this.txtInstName.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstName.Size = new System.Drawing.Size(233, 20);
             this.txtInstName.StringValue = "";
             this.txtInstName.TabIndex = 0;
-            this.txtInstName.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
-            this.txtInstName.TextChanged += new System.EventHandler(this.PriletixEdit_TextChanged);
+            this.txtInstName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txtInstName.TextChanged += new System.EventHandler(this.FebEdit_TextChanged);
             // 
             // tabPage3
             // 
@@ -796,13 +795,13 @@ namespace TalmeRa
             this.txtDocAnnexComments.Multiline = true;
             this.txtDocAnnexComments.Multiplier = 1D;
             this.txtDocAnnexComments.Name = "txtDocAnnexComments";
-            this.txtDocAnnexComments.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDocAnnexComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDocAnnexComments.Size = new System.Drawing.Size(813, 647);
             this.txtDocAnnexComments.StringValue = "";
             this.txtDocAnnexComments.TabIndex = 13;
-            this.txtDocAnnexComments.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDocAnnexComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtDocAnnexComments.Enter += new System.EventHandler(this.txtDocAnnexComments_Enter);
-            this.txtDocAnnexComments.TextChanged += new System.EventHandler(this.PriletixEdit_TextChanged);
+            this.txtDocAnnexComments.TextChanged += new System.EventHandler(this.FebEdit_TextChanged);
             // 
             // tabPage4
             // 
@@ -872,11 +871,11 @@ namespace TalmeRa
             this.txtEdokPlantId.Multiplier = 1D;
             this.txtEdokPlantId.Name = "txtEdokPlantId";
             this.txtEdokPlantId.ReadOnly = true;
-            this.txtEdokPlantId.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtEdokPlantId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtEdokPlantId.Size = new System.Drawing.Size(92, 20);
             this.txtEdokPlantId.StringValue = "";
             this.txtEdokPlantId.TabIndex = 37;
-            this.txtEdokPlantId.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtEdokPlantId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label33
             // 
@@ -908,11 +907,11 @@ namespace TalmeRa
             this.txtAppartmentUnitNumber.Multiplier = 1D;
             this.txtAppartmentUnitNumber.Name = "txtAppartmentUnitNumber";
             this.txtAppartmentUnitNumber.ReadOnly = true;
-            this.txtAppartmentUnitNumber.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtAppartmentUnitNumber.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtAppartmentUnitNumber.Size = new System.Drawing.Size(92, 20);
             this.txtAppartmentUnitNumber.StringValue = "";
             this.txtAppartmentUnitNumber.TabIndex = 35;
-            this.txtAppartmentUnitNumber.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtAppartmentUnitNumber.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label32
             // 
@@ -944,11 +943,11 @@ namespace TalmeRa
             this.txtSectionUnitNumber.Multiplier = 1D;
             this.txtSectionUnitNumber.Name = "txtSectionUnitNumber";
             this.txtSectionUnitNumber.ReadOnly = true;
-            this.txtSectionUnitNumber.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtSectionUnitNumber.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtSectionUnitNumber.Size = new System.Drawing.Size(92, 20);
             this.txtSectionUnitNumber.StringValue = "";
             this.txtSectionUnitNumber.TabIndex = 33;
-            this.txtSectionUnitNumber.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtSectionUnitNumber.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label31
             // 
@@ -980,11 +979,11 @@ namespace TalmeRa
             this.txtEdokNr.Multiplier = 1D;
             this.txtEdokNr.Name = "txtEdokNr";
             this.txtEdokNr.ReadOnly = true;
-            this.txtEdokNr.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtEdokNr.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtEdokNr.Size = new System.Drawing.Size(92, 20);
             this.txtEdokNr.StringValue = "";
             this.txtEdokNr.TabIndex = 31;
-            this.txtEdokNr.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtEdokNr.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label30
             // 
@@ -1016,11 +1015,11 @@ namespace TalmeRa
             this.txtPropertyUnitNumber.Multiplier = 1D;
             this.txtPropertyUnitNumber.Name = "txtPropertyUnitNumber";
             this.txtPropertyUnitNumber.ReadOnly = true;
-            this.txtPropertyUnitNumber.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtPropertyUnitNumber.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPropertyUnitNumber.Size = new System.Drawing.Size(92, 20);
             this.txtPropertyUnitNumber.StringValue = "";
             this.txtPropertyUnitNumber.TabIndex = 29;
-            this.txtPropertyUnitNumber.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtPropertyUnitNumber.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label18
             // 
@@ -1052,11 +1051,11 @@ namespace TalmeRa
             this.txtCadastralUnitNumber.Multiplier = 1D;
             this.txtCadastralUnitNumber.Name = "txtCadastralUnitNumber";
             this.txtCadastralUnitNumber.ReadOnly = true;
-            this.txtCadastralUnitNumber.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtCadastralUnitNumber.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCadastralUnitNumber.Size = new System.Drawing.Size(92, 20);
             this.txtCadastralUnitNumber.StringValue = "";
             this.txtCadastralUnitNumber.TabIndex = 27;
-            this.txtCadastralUnitNumber.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtCadastralUnitNumber.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label14
             // 
@@ -1088,11 +1087,11 @@ namespace TalmeRa
             this.txtLeaseHoldUnitNumber.Multiplier = 1D;
             this.txtLeaseHoldUnitNumber.Name = "txtLeaseHoldUnitNumber";
             this.txtLeaseHoldUnitNumber.ReadOnly = true;
-            this.txtLeaseHoldUnitNumber.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLeaseHoldUnitNumber.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLeaseHoldUnitNumber.Size = new System.Drawing.Size(92, 20);
             this.txtLeaseHoldUnitNumber.StringValue = "";
             this.txtLeaseHoldUnitNumber.TabIndex = 25;
-            this.txtLeaseHoldUnitNumber.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLeaseHoldUnitNumber.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label6
             // 
@@ -1124,11 +1123,11 @@ namespace TalmeRa
             this.txtMunicipalityNumber.Multiplier = 1D;
             this.txtMunicipalityNumber.Name = "txtMunicipalityNumber";
             this.txtMunicipalityNumber.ReadOnly = true;
-            this.txtMunicipalityNumber.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtMunicipalityNumber.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtMunicipalityNumber.Size = new System.Drawing.Size(92, 20);
             this.txtMunicipalityNumber.StringValue = "";
             this.txtMunicipalityNumber.TabIndex = 19;
-            this.txtMunicipalityNumber.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtMunicipalityNumber.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // groupBox2
             // 
@@ -1185,11 +1184,11 @@ namespace TalmeRa
             this.txtClientDepartment.Multiplier = 1D;
             this.txtClientDepartment.Name = "txtClientDepartment";
             this.txtClientDepartment.ReadOnly = true;
-            this.txtClientDepartment.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientDepartment.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientDepartment.Size = new System.Drawing.Size(339, 20);
             this.txtClientDepartment.StringValue = "";
             this.txtClientDepartment.TabIndex = 27;
-            this.txtClientDepartment.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientDepartment.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnSelectClient
             // 
@@ -1232,11 +1231,11 @@ namespace TalmeRa
             this.txtClientFax.Multiplier = 1D;
             this.txtClientFax.Name = "txtClientFax";
             this.txtClientFax.ReadOnly = true;
-            this.txtClientFax.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientFax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientFax.Size = new System.Drawing.Size(145, 20);
             this.txtClientFax.StringValue = "";
             this.txtClientFax.TabIndex = 24;
-            this.txtClientFax.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientFax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label9
             // 
@@ -1268,11 +1267,11 @@ namespace TalmeRa
             this.txtClientPhone.Multiplier = 1D;
             this.txtClientPhone.Name = "txtClientPhone";
             this.txtClientPhone.ReadOnly = true;
-            this.txtClientPhone.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientPhone.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientPhone.Size = new System.Drawing.Size(145, 20);
             this.txtClientPhone.StringValue = "";
             this.txtClientPhone.TabIndex = 13;
-            this.txtClientPhone.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientPhone.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtClientCity
             // 
@@ -1294,11 +1293,11 @@ namespace TalmeRa
             this.txtClientCity.Multiplier = 1D;
             this.txtClientCity.Name = "txtClientCity";
             this.txtClientCity.ReadOnly = true;
-            this.txtClientCity.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientCity.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientCity.Size = new System.Drawing.Size(241, 20);
             this.txtClientCity.StringValue = "";
             this.txtClientCity.TabIndex = 20;
-            this.txtClientCity.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientCity.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label10
             // 
@@ -1330,11 +1329,11 @@ namespace TalmeRa
             this.txtClientZip.Multiplier = 1D;
             this.txtClientZip.Name = "txtClientZip";
             this.txtClientZip.ReadOnly = true;
-            this.txtClientZip.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientZip.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientZip.Size = new System.Drawing.Size(92, 20);
             this.txtClientZip.StringValue = "";
             this.txtClientZip.TabIndex = 18;
-            this.txtClientZip.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientZip.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label11
             // 
@@ -1366,11 +1365,11 @@ namespace TalmeRa
             this.txtClientPoBox.Multiplier = 1D;
             this.txtClientPoBox.Name = "txtClientPoBox";
             this.txtClientPoBox.ReadOnly = true;
-            this.txtClientPoBox.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientPoBox.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientPoBox.Size = new System.Drawing.Size(339, 20);
             this.txtClientPoBox.StringValue = "";
             this.txtClientPoBox.TabIndex = 16;
-            this.txtClientPoBox.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientPoBox.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label12
             // 
@@ -1402,11 +1401,11 @@ namespace TalmeRa
             this.txtClientStreet.Multiplier = 1D;
             this.txtClientStreet.Name = "txtClientStreet";
             this.txtClientStreet.ReadOnly = true;
-            this.txtClientStreet.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientStreet.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientStreet.Size = new System.Drawing.Size(339, 20);
             this.txtClientStreet.StringValue = "";
             this.txtClientStreet.TabIndex = 14;
-            this.txtClientStreet.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientStreet.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label13
             // 
@@ -1438,11 +1437,11 @@ namespace TalmeRa
             this.txtClientName.Multiplier = 1D;
             this.txtClientName.Name = "txtClientName";
             this.txtClientName.ReadOnly = true;
-            this.txtClientName.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtClientName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtClientName.Size = new System.Drawing.Size(339, 20);
             this.txtClientName.StringValue = "";
             this.txtClientName.TabIndex = 13;
-            this.txtClientName.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtClientName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // groupBox3
             // 
@@ -1483,11 +1482,11 @@ namespace TalmeRa
             this.txtInstCountry.Multiplier = 1D;
             this.txtInstCountry.Name = "txtInstCountry";
             this.txtInstCountry.ReadOnly = true;
-            this.txtInstCountry.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstCountry.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstCountry.Size = new System.Drawing.Size(145, 20);
             this.txtInstCountry.StringValue = "";
             this.txtInstCountry.TabIndex = 27;
-            this.txtInstCountry.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtInstCountry.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnSelInstAddress
             // 
@@ -1530,11 +1529,11 @@ namespace TalmeRa
             this.txtInstTown.Multiplier = 1D;
             this.txtInstTown.Name = "txtInstTown";
             this.txtInstTown.ReadOnly = true;
-            this.txtInstTown.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstTown.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstTown.Size = new System.Drawing.Size(241, 20);
             this.txtInstTown.StringValue = "";
             this.txtInstTown.TabIndex = 20;
-            this.txtInstTown.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtInstTown.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label17
             // 
@@ -1566,11 +1565,11 @@ namespace TalmeRa
             this.txtInstPostCode.Multiplier = 1D;
             this.txtInstPostCode.Name = "txtInstPostCode";
             this.txtInstPostCode.ReadOnly = true;
-            this.txtInstPostCode.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstPostCode.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstPostCode.Size = new System.Drawing.Size(92, 20);
             this.txtInstPostCode.StringValue = "";
             this.txtInstPostCode.TabIndex = 18;
-            this.txtInstPostCode.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtInstPostCode.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label19
             // 
@@ -1602,11 +1601,11 @@ namespace TalmeRa
             this.txtInstStreet.Multiplier = 1D;
             this.txtInstStreet.Name = "txtInstStreet";
             this.txtInstStreet.ReadOnly = true;
-            this.txtInstStreet.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstStreet.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstStreet.Size = new System.Drawing.Size(339, 20);
             this.txtInstStreet.StringValue = "";
             this.txtInstStreet.TabIndex = 14;
-            this.txtInstStreet.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtInstStreet.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label20
             // 
@@ -1638,11 +1637,11 @@ namespace TalmeRa
             this.txtInstallationName.Multiplier = 1D;
             this.txtInstallationName.Name = "txtInstallationName";
             this.txtInstallationName.ReadOnly = true;
-            this.txtInstallationName.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstallationName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstallationName.Size = new System.Drawing.Size(339, 20);
             this.txtInstallationName.StringValue = "";
             this.txtInstallationName.TabIndex = 13;
-            this.txtInstallationName.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtInstallationName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // tabPage5
             // 
@@ -1711,11 +1710,11 @@ namespace TalmeRa
             this.txtLicenceNo.Multiplier = 1D;
             this.txtLicenceNo.Name = "txtLicenceNo";
             this.txtLicenceNo.ReadOnly = true;
-            this.txtLicenceNo.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicenceNo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicenceNo.Size = new System.Drawing.Size(145, 20);
             this.txtLicenceNo.StringValue = "";
             this.txtLicenceNo.TabIndex = 29;
-            this.txtLicenceNo.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicenceNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label16
             // 
@@ -1747,11 +1746,11 @@ namespace TalmeRa
             this.txtLicDep.Multiplier = 1D;
             this.txtLicDep.Name = "txtLicDep";
             this.txtLicDep.ReadOnly = true;
-            this.txtLicDep.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicDep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicDep.Size = new System.Drawing.Size(339, 20);
             this.txtLicDep.StringValue = "";
             this.txtLicDep.TabIndex = 27;
-            this.txtLicDep.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicDep.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label21
             // 
@@ -1783,11 +1782,11 @@ namespace TalmeRa
             this.txtLicFax.Multiplier = 1D;
             this.txtLicFax.Name = "txtLicFax";
             this.txtLicFax.ReadOnly = true;
-            this.txtLicFax.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicFax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicFax.Size = new System.Drawing.Size(145, 20);
             this.txtLicFax.StringValue = "";
             this.txtLicFax.TabIndex = 24;
-            this.txtLicFax.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicFax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label22
             // 
@@ -1819,11 +1818,11 @@ namespace TalmeRa
             this.txtLicPhone.Multiplier = 1D;
             this.txtLicPhone.Name = "txtLicPhone";
             this.txtLicPhone.ReadOnly = true;
-            this.txtLicPhone.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicPhone.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicPhone.Size = new System.Drawing.Size(145, 20);
             this.txtLicPhone.StringValue = "";
             this.txtLicPhone.TabIndex = 13;
-            this.txtLicPhone.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicPhone.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtLicCity
             // 
@@ -1845,11 +1844,11 @@ namespace TalmeRa
             this.txtLicCity.Multiplier = 1D;
             this.txtLicCity.Name = "txtLicCity";
             this.txtLicCity.ReadOnly = true;
-            this.txtLicCity.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicCity.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicCity.Size = new System.Drawing.Size(241, 20);
             this.txtLicCity.StringValue = "";
             this.txtLicCity.TabIndex = 20;
-            this.txtLicCity.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicCity.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label23
             // 
@@ -1881,11 +1880,11 @@ namespace TalmeRa
             this.txtLicZip.Multiplier = 1D;
             this.txtLicZip.Name = "txtLicZip";
             this.txtLicZip.ReadOnly = true;
-            this.txtLicZip.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicZip.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicZip.Size = new System.Drawing.Size(92, 20);
             this.txtLicZip.StringValue = "";
             this.txtLicZip.TabIndex = 18;
-            this.txtLicZip.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicZip.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label24
             // 
@@ -1917,11 +1916,11 @@ namespace TalmeRa
             this.txtLicPoBox.Multiplier = 1D;
             this.txtLicPoBox.Name = "txtLicPoBox";
             this.txtLicPoBox.ReadOnly = true;
-            this.txtLicPoBox.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicPoBox.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicPoBox.Size = new System.Drawing.Size(339, 20);
             this.txtLicPoBox.StringValue = "";
             this.txtLicPoBox.TabIndex = 16;
-            this.txtLicPoBox.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicPoBox.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label25
             // 
@@ -1953,11 +1952,11 @@ namespace TalmeRa
             this.txtLicStreet.Multiplier = 1D;
             this.txtLicStreet.Name = "txtLicStreet";
             this.txtLicStreet.ReadOnly = true;
-            this.txtLicStreet.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicStreet.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicStreet.Size = new System.Drawing.Size(339, 20);
             this.txtLicStreet.StringValue = "";
             this.txtLicStreet.TabIndex = 14;
-            this.txtLicStreet.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicStreet.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label26
             // 
@@ -1989,11 +1988,11 @@ namespace TalmeRa
             this.txtLicName.Multiplier = 1D;
             this.txtLicName.Name = "txtLicName";
             this.txtLicName.ReadOnly = true;
-            this.txtLicName.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtLicName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLicName.Size = new System.Drawing.Size(339, 20);
             this.txtLicName.StringValue = "";
             this.txtLicName.TabIndex = 13;
-            this.txtLicName.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtLicName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // tabPage6
             // 
@@ -2046,11 +2045,11 @@ namespace TalmeRa
             this.txtApplicatioPg6.Multiplier = 1D;
             this.txtApplicatioPg6.Name = "txtApplicatioPg6";
             this.txtApplicatioPg6.ReadOnly = true;
-            this.txtApplicatioPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtApplicatioPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtApplicatioPg6.Size = new System.Drawing.Size(121, 20);
             this.txtApplicatioPg6.StringValue = "";
             this.txtApplicatioPg6.TabIndex = 27;
-            this.txtApplicatioPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtApplicatioPg6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label42
             // 
@@ -2289,11 +2288,11 @@ namespace TalmeRa
             this.txtPowerModPg6.Multiplier = 1D;
             this.txtPowerModPg6.Name = "txtPowerModPg6";
             this.txtPowerModPg6.ReadOnly = true;
-            this.txtPowerModPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtPowerModPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPowerModPg6.Size = new System.Drawing.Size(49, 20);
             this.txtPowerModPg6.StringValue = "";
             this.txtPowerModPg6.TabIndex = 16;
-            this.txtPowerModPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.FloatType;
+            this.txtPowerModPg6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtPowerExtPg6
             // 
@@ -2315,11 +2314,11 @@ namespace TalmeRa
             this.txtPowerExtPg6.Multiplier = 1D;
             this.txtPowerExtPg6.Name = "txtPowerExtPg6";
             this.txtPowerExtPg6.ReadOnly = true;
-            this.txtPowerExtPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtPowerExtPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPowerExtPg6.Size = new System.Drawing.Size(49, 20);
             this.txtPowerExtPg6.StringValue = "";
             this.txtPowerExtPg6.TabIndex = 15;
-            this.txtPowerExtPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.FloatType;
+            this.txtPowerExtPg6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtPowerNewPg6
             // 
@@ -2341,11 +2340,11 @@ namespace TalmeRa
             this.txtPowerNewPg6.Multiplier = 1D;
             this.txtPowerNewPg6.Name = "txtPowerNewPg6";
             this.txtPowerNewPg6.ReadOnly = true;
-            this.txtPowerNewPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtPowerNewPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPowerNewPg6.Size = new System.Drawing.Size(49, 20);
             this.txtPowerNewPg6.StringValue = "";
             this.txtPowerNewPg6.TabIndex = 14;
-            this.txtPowerNewPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.FloatType;
+            this.txtPowerNewPg6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // lblAmpsModPg6
             // 
@@ -2394,11 +2393,11 @@ namespace TalmeRa
             this.txtAmpsModPg6.Multiplier = 1D;
             this.txtAmpsModPg6.Name = "txtAmpsModPg6";
             this.txtAmpsModPg6.ReadOnly = true;
-            this.txtAmpsModPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtAmpsModPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtAmpsModPg6.Size = new System.Drawing.Size(49, 20);
             this.txtAmpsModPg6.StringValue = "";
             this.txtAmpsModPg6.TabIndex = 11;
-            this.txtAmpsModPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.FloatType;
+            this.txtAmpsModPg6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtAmpsExtPg6
             // 
@@ -2420,11 +2419,11 @@ namespace TalmeRa
             this.txtAmpsExtPg6.Multiplier = 1D;
             this.txtAmpsExtPg6.Name = "txtAmpsExtPg6";
             this.txtAmpsExtPg6.ReadOnly = true;
-            this.txtAmpsExtPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtAmpsExtPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtAmpsExtPg6.Size = new System.Drawing.Size(49, 20);
             this.txtAmpsExtPg6.StringValue = "";
             this.txtAmpsExtPg6.TabIndex = 10;
-            this.txtAmpsExtPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.FloatType;
+            this.txtAmpsExtPg6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtAmpsNewPg6
             // 
@@ -2446,11 +2445,11 @@ namespace TalmeRa
             this.txtAmpsNewPg6.Multiplier = 1D;
             this.txtAmpsNewPg6.Name = "txtAmpsNewPg6";
             this.txtAmpsNewPg6.ReadOnly = true;
-            this.txtAmpsNewPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtAmpsNewPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtAmpsNewPg6.Size = new System.Drawing.Size(49, 20);
             this.txtAmpsNewPg6.StringValue = "";
             this.txtAmpsNewPg6.TabIndex = 9;
-            this.txtAmpsNewPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.FloatType;
+            this.txtAmpsNewPg6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // rbModificationsPg6
             // 
@@ -2534,11 +2533,11 @@ namespace TalmeRa
             this.txtRefNoUtilPg6.Multiplier = 1D;
             this.txtRefNoUtilPg6.Name = "txtRefNoUtilPg6";
             this.txtRefNoUtilPg6.ReadOnly = true;
-            this.txtRefNoUtilPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtRefNoUtilPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtRefNoUtilPg6.Size = new System.Drawing.Size(121, 20);
             this.txtRefNoUtilPg6.StringValue = "";
             this.txtRefNoUtilPg6.TabIndex = 25;
-            this.txtRefNoUtilPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtRefNoUtilPg6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtCommentsPg6
             // 
@@ -2562,12 +2561,12 @@ namespace TalmeRa
             this.txtCommentsPg6.Multiplier = 1D;
             this.txtCommentsPg6.Name = "txtCommentsPg6";
             this.txtCommentsPg6.ReadOnly = true;
-            this.txtCommentsPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtCommentsPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCommentsPg6.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtCommentsPg6.Size = new System.Drawing.Size(326, 217);
             this.txtCommentsPg6.StringValue = "";
             this.txtCommentsPg6.TabIndex = 13;
-            this.txtCommentsPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtCommentsPg6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtOrderNoPg6
             // 
@@ -2589,11 +2588,11 @@ namespace TalmeRa
             this.txtOrderNoPg6.Multiplier = 1D;
             this.txtOrderNoPg6.Name = "txtOrderNoPg6";
             this.txtOrderNoPg6.ReadOnly = true;
-            this.txtOrderNoPg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtOrderNoPg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtOrderNoPg6.Size = new System.Drawing.Size(138, 20);
             this.txtOrderNoPg6.StringValue = "";
             this.txtOrderNoPg6.TabIndex = 6;
-            this.txtOrderNoPg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtOrderNoPg6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtInstNamePg6
             // 
@@ -2615,11 +2614,11 @@ namespace TalmeRa
             this.txtInstNamePg6.Multiplier = 1D;
             this.txtInstNamePg6.Name = "txtInstNamePg6";
             this.txtInstNamePg6.ReadOnly = true;
-            this.txtInstNamePg6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtInstNamePg6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtInstNamePg6.Size = new System.Drawing.Size(233, 20);
             this.txtInstNamePg6.StringValue = "";
             this.txtInstNamePg6.TabIndex = 4;
-            this.txtInstNamePg6.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtInstNamePg6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // tabPage7
             // 
@@ -2688,11 +2687,11 @@ namespace TalmeRa
             this.txtDnoEmail.Multiplier = 1D;
             this.txtDnoEmail.Name = "txtDnoEmail";
             this.txtDnoEmail.ReadOnly = true;
-            this.txtDnoEmail.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoEmail.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoEmail.Size = new System.Drawing.Size(339, 20);
             this.txtDnoEmail.StringValue = "";
             this.txtDnoEmail.TabIndex = 29;
-            this.txtDnoEmail.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoEmail.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label43
             // 
@@ -2724,11 +2723,11 @@ namespace TalmeRa
             this.txtDnoDep.Multiplier = 1D;
             this.txtDnoDep.Name = "txtDnoDep";
             this.txtDnoDep.ReadOnly = true;
-            this.txtDnoDep.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoDep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoDep.Size = new System.Drawing.Size(339, 20);
             this.txtDnoDep.StringValue = "";
             this.txtDnoDep.TabIndex = 27;
-            this.txtDnoDep.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoDep.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label44
             // 
@@ -2760,11 +2759,11 @@ namespace TalmeRa
             this.txtDnoFax.Multiplier = 1D;
             this.txtDnoFax.Name = "txtDnoFax";
             this.txtDnoFax.ReadOnly = true;
-            this.txtDnoFax.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoFax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoFax.Size = new System.Drawing.Size(123, 20);
             this.txtDnoFax.StringValue = "";
             this.txtDnoFax.TabIndex = 24;
-            this.txtDnoFax.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoFax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label45
             // 
@@ -2796,11 +2795,11 @@ namespace TalmeRa
             this.txtDnoTel.Multiplier = 1D;
             this.txtDnoTel.Name = "txtDnoTel";
             this.txtDnoTel.ReadOnly = true;
-            this.txtDnoTel.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoTel.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoTel.Size = new System.Drawing.Size(128, 20);
             this.txtDnoTel.StringValue = "";
             this.txtDnoTel.TabIndex = 13;
-            this.txtDnoTel.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoTel.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtDnoTown
             // 
@@ -2822,11 +2821,11 @@ namespace TalmeRa
             this.txtDnoTown.Multiplier = 1D;
             this.txtDnoTown.Name = "txtDnoTown";
             this.txtDnoTown.ReadOnly = true;
-            this.txtDnoTown.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoTown.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoTown.Size = new System.Drawing.Size(241, 20);
             this.txtDnoTown.StringValue = "";
             this.txtDnoTown.TabIndex = 20;
-            this.txtDnoTown.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoTown.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label46
             // 
@@ -2858,11 +2857,11 @@ namespace TalmeRa
             this.txtDnoZip.Multiplier = 1D;
             this.txtDnoZip.Name = "txtDnoZip";
             this.txtDnoZip.ReadOnly = true;
-            this.txtDnoZip.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoZip.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoZip.Size = new System.Drawing.Size(92, 20);
             this.txtDnoZip.StringValue = "";
             this.txtDnoZip.TabIndex = 18;
-            this.txtDnoZip.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoZip.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label47
             // 
@@ -2894,11 +2893,11 @@ namespace TalmeRa
             this.txtDnoPoBox.Multiplier = 1D;
             this.txtDnoPoBox.Name = "txtDnoPoBox";
             this.txtDnoPoBox.ReadOnly = true;
-            this.txtDnoPoBox.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoPoBox.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoPoBox.Size = new System.Drawing.Size(339, 20);
             this.txtDnoPoBox.StringValue = "";
             this.txtDnoPoBox.TabIndex = 16;
-            this.txtDnoPoBox.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoPoBox.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label48
             // 
@@ -2930,11 +2929,11 @@ namespace TalmeRa
             this.txtDnoStreet.Multiplier = 1D;
             this.txtDnoStreet.Name = "txtDnoStreet";
             this.txtDnoStreet.ReadOnly = true;
-            this.txtDnoStreet.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoStreet.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoStreet.Size = new System.Drawing.Size(339, 20);
             this.txtDnoStreet.StringValue = "";
             this.txtDnoStreet.TabIndex = 14;
-            this.txtDnoStreet.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoStreet.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label49
             // 
@@ -2966,11 +2965,11 @@ namespace TalmeRa
             this.txtDnoName.Multiplier = 1D;
             this.txtDnoName.Name = "txtDnoName";
             this.txtDnoName.ReadOnly = true;
-            this.txtDnoName.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtDnoName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDnoName.Size = new System.Drawing.Size(339, 20);
             this.txtDnoName.StringValue = "";
             this.txtDnoName.TabIndex = 13;
-            this.txtDnoName.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtDnoName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // tabPage8
             // 
@@ -3006,12 +3005,12 @@ namespace TalmeRa
             this.txtSpecialCondComments.Multiplier = 1D;
             this.txtSpecialCondComments.Name = "txtSpecialCondComments";
             this.txtSpecialCondComments.ReadOnly = true;
-            this.txtSpecialCondComments.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtSpecialCondComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtSpecialCondComments.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtSpecialCondComments.Size = new System.Drawing.Size(813, 639);
             this.txtSpecialCondComments.StringValue = "";
             this.txtSpecialCondComments.TabIndex = 14;
-            this.txtSpecialCondComments.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtSpecialCondComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label55
             // 
@@ -3057,12 +3056,12 @@ namespace TalmeRa
             this.txtSharedContractComments.Multiplier = 1D;
             this.txtSharedContractComments.Name = "txtSharedContractComments";
             this.txtSharedContractComments.ReadOnly = true;
-            this.txtSharedContractComments.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
+            this.txtSharedContractComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtSharedContractComments.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtSharedContractComments.Size = new System.Drawing.Size(813, 639);
             this.txtSharedContractComments.StringValue = "";
             this.txtSharedContractComments.TabIndex = 16;
-            this.txtSharedContractComments.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtSharedContractComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label56
             // 
@@ -3337,102 +3336,102 @@ namespace TalmeRa
             this.btnDoCPrint.UseVisualStyleBackColor = true;
             this.btnDoCPrint.Click += new System.EventHandler(this.btnDoCPrint_Click);
             // 
-            // btnPriletixFirst
+            // btnFebFirst
             // 
-            this.btnPriletixFirst.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnPriletixFirst.Image = global::TalmeRa.Properties.Resources.PreviousFirst1;
-            this.btnPriletixFirst.Location = new System.Drawing.Point(337, 699);
-            this.btnPriletixFirst.Name = "btnPriletixFirst";
-            this.btnPriletixFirst.Size = new System.Drawing.Size(24, 27);
-            this.btnPriletixFirst.TabIndex = 28;
-            this.btnPriletixFirst.UseVisualStyleBackColor = true;
+            this.btnFebFirst.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnFebFirst.Image = global::TalmeRa.Properties.Resources.PreviousFirst1;
+            this.btnFebFirst.Location = new System.Drawing.Point(337, 699);
+            this.btnFebFirst.Name = "btnFebFirst";
+            this.btnFebFirst.Size = new System.Drawing.Size(24, 27);
+            this.btnFebFirst.TabIndex = 28;
+            this.btnFebFirst.UseVisualStyleBackColor = true;
             // 
-            // btnPriletixLast
+            // btnFebLast
             // 
-            this.btnPriletixLast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnPriletixLast.Image = global::TalmeRa.Properties.Resources.siste1;
-            this.btnPriletixLast.Location = new System.Drawing.Point(433, 699);
-            this.btnPriletixLast.Name = "btnPriletixLast";
-            this.btnPriletixLast.Size = new System.Drawing.Size(24, 27);
-            this.btnPriletixLast.TabIndex = 31;
-            this.btnPriletixLast.UseVisualStyleBackColor = true;
+            this.btnFebLast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnFebLast.Image = global::TalmeRa.Properties.Resources.siste1;
+            this.btnFebLast.Location = new System.Drawing.Point(433, 699);
+            this.btnFebLast.Name = "btnFebLast";
+            this.btnFebLast.Size = new System.Drawing.Size(24, 27);
+            this.btnFebLast.TabIndex = 31;
+            this.btnFebLast.UseVisualStyleBackColor = true;
             // 
-            // btnPriletixNext
+            // btnFebNext
             // 
-            this.btnPriletixNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnPriletixNext.Image = global::TalmeRa.Properties.Resources.neste1;
-            this.btnPriletixNext.Location = new System.Drawing.Point(399, 699);
-            this.btnPriletixNext.Name = "btnPriletixNext";
-            this.btnPriletixNext.Size = new System.Drawing.Size(24, 27);
-            this.btnPriletixNext.TabIndex = 30;
-            this.btnPriletixNext.UseVisualStyleBackColor = true;
+            this.btnFebNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnFebNext.Image = global::TalmeRa.Properties.Resources.neste1;
+            this.btnFebNext.Location = new System.Drawing.Point(399, 699);
+            this.btnFebNext.Name = "btnFebNext";
+            this.btnFebNext.Size = new System.Drawing.Size(24, 27);
+            this.btnFebNext.TabIndex = 30;
+            this.btnFebNext.UseVisualStyleBackColor = true;
             // 
-            // btnPriletixPrevious
+            // btnFebPrevious
             // 
-            this.btnPriletixPrevious.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnPriletixPrevious.Image = global::TalmeRa.Properties.Resources.Previous;
-            this.btnPriletixPrevious.Location = new System.Drawing.Point(369, 699);
-            this.btnPriletixPrevious.Name = "btnPriletixPrevious";
-            this.btnPriletixPrevious.Size = new System.Drawing.Size(24, 27);
-            this.btnPriletixPrevious.TabIndex = 29;
-            this.btnPriletixPrevious.UseVisualStyleBackColor = true;
+            this.btnFebPrevious.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnFebPrevious.Image = global::TalmeRa.Properties.Resources.Previous;
+            this.btnFebPrevious.Location = new System.Drawing.Point(369, 699);
+            this.btnFebPrevious.Name = "btnFebPrevious";
+            this.btnFebPrevious.Size = new System.Drawing.Size(24, 27);
+            this.btnFebPrevious.TabIndex = 29;
+            this.btnFebPrevious.UseVisualStyleBackColor = true;
             // 
-            // txtPriletixNum
+            // txtFebNum
             // 
-            this.txtPriletixNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.txtPriletixNum.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(228)))), ((int)(((byte)(242)))));
-            this.txtPriletixNum.DoubleValue = 0D;
-            this.txtPriletixNum.FloatValue = 0F;
-            this.txtPriletixNum.ForeColor = System.Drawing.Color.Black;
-            this.txtPriletixNum.IntegerValue = 0;
-            this.txtPriletixNum.Location = new System.Drawing.Point(253, 703);
-            this.txtPriletixNum.MaxDoubleValue = 0D;
-            this.txtPriletixNum.MaxFloatValue = 0F;
-            this.txtPriletixNum.MaxIntValue = 0;
-            this.txtPriletixNum.MaxNumberOfDesimals = 0;
-            this.txtPriletixNum.MaxValueSet = false;
-            this.txtPriletixNum.MinDoubleValue = 0D;
-            this.txtPriletixNum.MinFloatValue = 0F;
-            this.txtPriletixNum.MinIntValue = 0;
-            this.txtPriletixNum.MinValueSet = false;
-            this.txtPriletixNum.Multiplier = 1D;
-            this.txtPriletixNum.Name = "txtPriletixNum";
-            this.txtPriletixNum.ReadOnly = true;
-            this.txtPriletixNum.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
-            this.txtPriletixNum.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
-            this.txtPriletixNum.Size = new System.Drawing.Size(58, 20);
-            this.txtPriletixNum.StringValue = "";
-            this.txtPriletixNum.TabIndex = 26;
-            this.txtPriletixNum.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtFebNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtFebNum.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(228)))), ((int)(((byte)(242)))));
+            this.txtFebNum.DoubleValue = 0D;
+            this.txtFebNum.FloatValue = 0F;
+            this.txtFebNum.ForeColor = System.Drawing.Color.Black;
+            this.txtFebNum.IntegerValue = 0;
+            this.txtFebNum.Location = new System.Drawing.Point(253, 703);
+            this.txtFebNum.MaxDoubleValue = 0D;
+            this.txtFebNum.MaxFloatValue = 0F;
+            this.txtFebNum.MaxIntValue = 0;
+            this.txtFebNum.MaxNumberOfDesimals = 0;
+            this.txtFebNum.MaxValueSet = false;
+            this.txtFebNum.MinDoubleValue = 0D;
+            this.txtFebNum.MinFloatValue = 0F;
+            this.txtFebNum.MinIntValue = 0;
+            this.txtFebNum.MinValueSet = false;
+            this.txtFebNum.Multiplier = 1D;
+            this.txtFebNum.Name = "txtFebNum";
+            this.txtFebNum.ReadOnly = true;
+            this.txtFebNum.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
+            this.txtFebNum.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
+            this.txtFebNum.Size = new System.Drawing.Size(58, 20);
+            this.txtFebNum.StringValue = "";
+            this.txtFebNum.TabIndex = 26;
+            this.txtFebNum.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
-            // txtPriletixPos
+            // txtFebPos
             // 
-            this.txtPriletixPos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.txtPriletixPos.BackColor = System.Drawing.Color.White;
-            this.txtPriletixPos.DoubleValue = 0D;
-            this.txtPriletixPos.FloatValue = 0F;
-            this.txtPriletixPos.ForeColor = System.Drawing.Color.Black;
-            this.txtPriletixPos.IntegerValue = 0;
-            this.txtPriletixPos.Location = new System.Drawing.Point(565, 703);
-            this.txtPriletixPos.MaxDoubleValue = 0D;
-            this.txtPriletixPos.MaxFloatValue = 0F;
-            this.txtPriletixPos.MaxIntValue = 0;
-            this.txtPriletixPos.MaxNumberOfDesimals = 0;
-            this.txtPriletixPos.MaxValueSet = false;
-            this.txtPriletixPos.MinDoubleValue = 0D;
-            this.txtPriletixPos.MinFloatValue = 0F;
-            this.txtPriletixPos.MinIntValue = 0;
-            this.txtPriletixPos.MinValueSet = false;
-            this.txtPriletixPos.Multiplier = 1D;
-            this.txtPriletixPos.Name = "txtPriletixPos";
-            this.txtPriletixPos.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.white;
-            this.txtPriletixPos.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
-            this.txtPriletixPos.Size = new System.Drawing.Size(60, 20);
-            this.txtPriletixPos.StringValue = "";
-            this.txtPriletixPos.TabIndex = 25;
-            this.txtPriletixPos.ValueType = PriletixGui.WinForms.PriletixEditValueType.StringType;
+            this.txtFebPos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtFebPos.BackColor = System.Drawing.Color.White;
+            this.txtFebPos.DoubleValue = 0D;
+            this.txtFebPos.FloatValue = 0F;
+            this.txtFebPos.ForeColor = System.Drawing.Color.Black;
+            this.txtFebPos.IntegerValue = 0;
+            this.txtFebPos.Location = new System.Drawing.Point(565, 703);
+            this.txtFebPos.MaxDoubleValue = 0D;
+            this.txtFebPos.MaxFloatValue = 0F;
+            this.txtFebPos.MaxIntValue = 0;
+            this.txtFebPos.MaxNumberOfDesimals = 0;
+            this.txtFebPos.MaxValueSet = false;
+            this.txtFebPos.MinDoubleValue = 0D;
+            this.txtFebPos.MinFloatValue = 0F;
+            this.txtFebPos.MinIntValue = 0;
+            this.txtFebPos.MinValueSet = false;
+            this.txtFebPos.Multiplier = 1D;
+            this.txtFebPos.Name = "txtFebPos";
+            this.txtFebPos.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
+            this.txtFebPos.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
+            this.txtFebPos.Size = new System.Drawing.Size(60, 20);
+            this.txtFebPos.StringValue = "";
+            this.txtFebPos.TabIndex = 25;
+            this.txtFebPos.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
-            // PriletixDoCRegFrm
+            // FebDoCRegFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -3452,26 +3451,26 @@ namespace TalmeRa
             this.Controls.Add(this.btnDoCDelete);
             this.Controls.Add(this.btnDoCNew);
             this.Controls.Add(this.btnDoCPrint);
-            this.Controls.Add(this.btnPriletixFirst);
-            this.Controls.Add(this.btnPriletixLast);
-            this.Controls.Add(this.btnPriletixNext);
-            this.Controls.Add(this.btnPriletixPrevious);
+            this.Controls.Add(this.btnFebFirst);
+            this.Controls.Add(this.btnFebLast);
+            this.Controls.Add(this.btnFebNext);
+            this.Controls.Add(this.btnFebPrevious);
             this.Controls.Add(this.lblStatic46);
             this.Controls.Add(this.lblStatic47);
-            this.Controls.Add(this.txtPriletixNum);
-            this.Controls.Add(this.txtPriletixPos);
+            this.Controls.Add(this.txtFebNum);
+            this.Controls.Add(this.txtFebPos);
             this.Controls.Add(this.tabControl1);
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(1023, 767);
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(1023, 767);
-            this.Name = "PriletixDoCRegFrm";
+            this.Name = "FebDoCRegFrm";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Declaration of conformance";
-            this.Load += new System.EventHandler(this.PriletixDoCRegFrm_Load);
+            this.Load += new System.EventHandler(this.FebDoCRegFrm_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();

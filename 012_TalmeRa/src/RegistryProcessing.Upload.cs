@@ -6,6 +6,7 @@ using FebGui.WinForms;
 using MelmeVik;
 using FebUtil;
 using FebUtil.Entities;
+using Version = System.Version;
 using FebUtil.Operations;
 
 namespace TalmeRa
@@ -367,7 +368,7 @@ namespace TalmeRa
                             if (!isLicenseAddressNoted && !Backup)
                             {
                                 var lAddresses = _ureg.Addresses
-                                    .FindAll(isLicenseDepartment: true);
+                                    .FindAll(LicenseDepartment: true);
                                 if (lAddresses.Count > 0)
                                 {
                                     foreach (var licenseAddress in lAddresses)

@@ -17,7 +17,7 @@ namespace TalmeRa
         private ITorletraReg nreg;
 
         #region Public properties
-        public FebUtil.Entities.DesignBasisEnum DesignBasis { get; set; } = FebUtil.Entities.DesignBasisEnum.Nor;
+        public FebUtil.Entities.DesignBasisEnum DesignBasis { get; set; } = FebUtil.Entities.DesignBasisEnum.NEK400_2018;
         internal ICheckReport SelChkRpt { get; set; }
         #endregion
 
@@ -88,8 +88,8 @@ namespace TalmeRa
         {
             var criterias = new List<CriteriaBase<FE_CheckReport>>();
             // Only current versions for the chosen design basis are listed.
-            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.DesignBasisId, DesignBasis.CountryLanguageOld()));
-            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.IsOldVersion, false));
+            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.DesignBasis, DesignBasis.CountryLanguageOld()));
+            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.OldVersion, false));
 
             return CriteriaBase<FE_CheckReport>.And(criterias.ToArray());
         }
@@ -155,8 +155,8 @@ namespace TalmeRa
             var criterias = new List<CriteriaBase<FE_CheckReport>>();
             criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Guid, chkRptGuid));
             criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Version, chkVersion));
-            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.DesignBasisId, chkDesignBasis));
-            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.LanguageCode, chkLanguage));
+            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.DesignBasis, chkDesignBasis));
+            criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Language, chkLanguage));
 
             ICheckReport chkReport = null;
             bool isNew = false;
@@ -223,7 +223,7 @@ namespace TalmeRa
                 criterias2.Clear();
                 criterias2.Add(CriteriaBase<FE_CheckReportItem>.Equals(FE_CheckReportItem.Guid, chkItem.Guid));
                 criterias2.Add(CriteriaBase<FE_CheckReportItem>.Equals(FE_CheckReportItem.Version, chkItem.Version));
-                criterias2.Add(CriteriaBase<FE_CheckReportItem>.Equals(FE_CheckReportItem.LanguageCode, chkItem.Language));
+                criterias2.Add(CriteriaBase<FE_CheckReportItem>.Equals(FE_CheckReportItem.Language, chkItem.Language));
 
                 var chkItemDB = ChkRptItemManager.FindFirst(CriteriaBase<FE_CheckReportItem>.And(criterias2.ToArray()));
                 if (chkItemDB == null)
@@ -260,7 +260,7 @@ namespace TalmeRa
                 criterias.Clear();
 
                 criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Guid, chkRptGuid));
-                criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.LanguageCode, chkLanguage));
+                criterias.Add(CriteriaBase<FE_CheckReport>.Equals(FE_CheckReport.Language, chkLanguage));
 
                 var chkRptLst = ChkRptManager.FindAll(CriteriaBase<FE_CheckReport>.And(criterias.ToArray()));
 

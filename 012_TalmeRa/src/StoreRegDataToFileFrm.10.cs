@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using FebGui;
 using MelmeVik;
-using FebAddress;
 using SolreRen;
 using FebUtil;
 using FebGui.WinForms;
@@ -14,6 +13,7 @@ using FebUtil.DbInterface;
 using FebUtil.Operations;
 using System.Xml.Linq;
 using FebUtil.Entities;
+using Version = System.Version;
 using FebUtil.Entities.BaseClasses;
 
 namespace TalmeRa
@@ -45,7 +45,7 @@ namespace TalmeRa
 						FE_FebdokInstallation.Guid,
 						FE_FebdokInstallation.ID,
 						FE_FebdokInstallation.LastModified,
-				        FE_FebdokInstallation.LastModifiedBy
+				        FE_FebdokInstallation.OpenedByUser
 				    });
 
                 existing = collection.ToDictionary(a => (string)a.ElementAt(0));
@@ -233,7 +233,7 @@ namespace TalmeRa
             List<IInstallationFile> existingItems2 = new List<IInstallationFile>();
 
             string CounterText = Counter.ToString() + " / ";
-            txt4_3Inst.Invoke(new MethodInvoker(() => txt4_3Inst.ValueType = FebEditValueType.String));
+            txt4_3Inst.Invoke(new MethodInvoker(() => txt4_3Inst.ValueType = FebEditValueType.StringValue));
             Counter = 0;
 
             if (FileVersion < new Version(6, 0, 11))

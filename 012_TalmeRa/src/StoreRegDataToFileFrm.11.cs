@@ -4,22 +4,18 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 
-using PriletixUtil.Entities;
-using PriletixUtil.DbAccess;
-using PriletixUtil.Operations;
-using PriletixUtil.BusinessObjects;
-using PriletixUtil.DbInterface;
-using PriletixUtil.DbInterface.Access;
-using PriletixUtil.UserSearch;
+using FebUtil.Entities;
+using Version = System.Version;
+using FebUtil.Operations;
+using FebUtil.DbInterface;
 
-using PriletixAddress;
 using MelmeVik;
 
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 
 namespace TalmeRa
 {
-    public partial class StoreRegDataToFileFrm : PriletixDokBaseForm
+    public partial class StoreRegDataToFileFrm : FebDokBaseForm
     {
         /// <summary>
         /// Returns the per-category record counts from the file header without importing anything.
@@ -36,7 +32,7 @@ namespace TalmeRa
 
             using (System.IO.FileStream fs1 = new System.IO.FileStream(readFileName, System.IO.FileMode.Open))
             {
-                PriletixBinaryReader frFile = new PriletixBinaryReader(fs1);
+                FebBinaryReader frFile = new FebBinaryReader(fs1);
 
                 frFile.MfcStringRead();
 
@@ -89,7 +85,7 @@ namespace TalmeRa
                 {
 
                     // Read file header
-                    PriletixBinaryReader frFile = new PriletixBinaryReader(fs);
+                    FebBinaryReader frFile = new FebBinaryReader(fs);
 
                     frFile.MfcStringRead();
 
@@ -116,7 +112,7 @@ namespace TalmeRa
                     // Three counter values always follow the count table, so they are read only
                     // when counter record 1 exists; if it is missing, the stream is left before
                     // them and the section readers start at the wrong offset.
-                    var ct = PriletixDa_tabases.PriletixUserReg.Counters.FindById(1);
+                    var ct = FebDa_tabases.FebUserReg.Counters.FindById(1);
 
                     if (ct != null)
                     {
@@ -129,7 +125,7 @@ namespace TalmeRa
                         ct.OrderYear = Math.Max(ct.OrderYear, (short)frFile.MfcIntRead());
                         ct.DepartmentCounter = Math.Max(ct.DepartmentCounter, (short)frFile.MfcIntRead());
 
-                        PriletixDa_tabases.PriletixUserReg.Counters.Update(ct);
+                        FebDa_tabases.FebUserReg.Counters.Update(ct);
                     }
  
                     // Cancellation is checked only between sections, so a section already started
@@ -163,21 +159,21 @@ namespace TalmeRa
                     var addresses = _ureg.Addresses.FindSelectedValues(
                         new List<FE_Address>
                         {
-                            FE_Address.Address,
-                            FE_Address.Plz,
-                            FE_Address.City,
-                            FE_Address.Id,
-                            FE_Address.Shipping,
-                            FE_Address.Customer
+                            FE_Address.Name,
+                            FE_Address.Department,
+                            FE_Address.StreetAddress,
+                            FE_Address.PostBox,
+                            FE_Address.ZipCode,
+                            FE_Address.ID
                         }
                     );
 
                     var contactPersons = _ureg.ContactPersons.FindSelectedValues(
                         new List<FE_ContactPerson>
                         {
+                            FE_ContactPerson.AddressId,
                             FE_ContactPerson.Name,
-                            FE_ContactPerson.FirstName,
-                            FE_ContactPerson.Id,
+                            FE_ContactPerson.ID,
                         }
                     );
 
@@ -209,9 +205,9 @@ namespace TalmeRa
                     var projects = _ureg.Projects.FindSelectedValues(
                         new List<FE_Project>
                         {
+                            FE_Project.Guid,
                             FE_Project.Name,
-                            FE_Project.NetworkDesignation,
-                            FE_Project.Id
+                            FE_Project.ID
                         });
 
 
@@ -389,8 +385,8 @@ namespace TalmeRa
                 // Invoke on the UI thread.
                 txtMessage.Invoke(new MethodInvoker(delegate
                 {
-                    txtMessage.StringValue = PriletixText.GetRCString("IDS_REGDUMP_11");
-                    txtMessage.ReadOnlyColour = PriletixEditColourType.Normal;
+                    txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_11");
+                    txtMessage.ReadOnlyColour = FebEditColourType.Normal;
                 }));
 
 
@@ -403,8 +399,8 @@ namespace TalmeRa
                 // exception text. Sections imported before the error stay in the database.
                 txtMessage.Invoke(new MethodInvoker(delegate
                 {
-                    txtMessage.StringValue = PriletixText.GetRCString("IDS_REGDUMP_12") + System.Environment.NewLine + ex.Message;
-                    txtMessage.ReadOnlyColour = PriletixEditColourType.Red;
+                    txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_12") + System.Environment.NewLine + ex.Message;
+                    txtMessage.ReadOnlyColour = FebEditColourType.Red;
                 }));
 
 

@@ -6,9 +6,8 @@ using FebGui.WinForms;
 using SolreRen;
 using MelmeVik;
 using FebUtil.Entities;
+using Version = System.Version;
 using FebUtil.Operations;
-using FebAddress;
-using FebAddress.Entities;
 using FebUtil.DbInterface;
 
 namespace TalmeRa {
@@ -322,7 +321,7 @@ namespace TalmeRa {
             // Writes the final partial batch. Calling it with empty lists is harmless because each
             // write is guarded by a Count check.
             if (include) {
-                if (dictGuidMultiInstList != null) { dictGuidMultiInstList.Dispose(); }
+                if (dictGuidMultiInstList != null) { dictGuidMultiInstList.Clear(); }
                 dictGuidMultiInstList = null;
                 ReadBinaryFileUpdateInstallationFiles(listInstallationsInsert, listInstallationsUpdate,
                     dictGuidFileCollection, iCacheLimit);
@@ -359,8 +358,8 @@ namespace TalmeRa {
             if (InstListMod.Count > 0) {
                 _ureg.FebdokInstallations.UpdateMultiple(InstListMod, false, false);
             }
-            InstListNew.Dispose();
-            InstListMod.Dispose();
+            InstListNew.Clear();
+            InstListMod.Clear();
             InstListNew = null;
             InstListMod = null;
 
@@ -406,7 +405,7 @@ namespace TalmeRa {
             }
             InstFileListMod.Clear();
             InstFileListNew.Clear();
-            InstGuidFileCache.Dispose();
+            InstGuidFileCache.Clear();
             InstGuidFileCache = null;
         }
 

@@ -8,8 +8,8 @@ using FebUtil;
 using FebUtil.DbInterface;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Entities;
+using Version = System.Version;
 using FebUtil.Operations;
-using Feb.PrintClassLib;
 
 namespace TalmeRa
 {

@@ -3,16 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.Windows.Forms;
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 using MelmeVik;
-using PriletixUtil.DbInterface;
-using PriletixUtil.Entities;
-using PriletixUtil.Operations;
-using PriletixUtil.Operations.RegistryCommunication;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using Version = System.Version;
+using FebUtil.Operations;
 
 namespace TalmeRa
 {
-    public partial class StoreRegDataToFileFrm : PriletixDokBaseForm
+    public partial class StoreRegDataToFileFrm : FebDokBaseForm
     {
         /// <summary>
         /// Reads the transformer section of the file. With include false the section is only
@@ -20,7 +20,7 @@ namespace TalmeRa
         /// inserted; in merge mode unknown guids are inserted and known guids are updated only when
         /// the file copy is strictly newer.
         /// </summary>
-        private void ReadTransformersFromRegistryBinaryFile(PriletixBinaryReader reader,Version fileVersion, bool include)
+        private void ReadTransformersFromRegistryBinaryFile(FebBinaryReader reader,Version fileVersion, bool include)
         {
             IUserTransformer loadedUTransformer = null;
             List<IUserTransformer> newUTransformers = null;
@@ -42,7 +42,7 @@ namespace TalmeRa
 
                 if (!Backup)
                 {
-                    var cols = new List<FE_UserTransformer> { FE_UserTransformer.guid, FE_UserTransformer.id, FE_UserTransformer.last_modified };
+                    var cols = new List<FE_UserTransformer> { FE_UserTransformer.Guid, FE_UserTransformer.ID, FE_UserTransformer.LastModified };
                     // Each row holds guid, id and last_modified in the order listed in cols, which
                     // is why the lookups below use index 1 for the id and index 2 for the date.
                     // The first element becomes the key, so two stored rows with the same guid
@@ -115,7 +115,7 @@ namespace TalmeRa
                     {
                         // A blank guid gets a fresh one, so in merge mode such a record never
                         // matches a stored row and is always added as new.
-                        loadedUTransformer.Guid = PriletixGuid.CreateGuid();
+                        loadedUTransformer.Guid = FebGuid.CreateGuid();
                     }
 
                     if (Backup)
@@ -173,7 +173,7 @@ namespace TalmeRa
         /// Same restore and merge rules as the transformer section, applied to generators; the
         /// field order below is fixed by the file layout.
         /// </summary>
-        private void ReadGeneratorsFromRegistryBinaryFile(PriletixBinaryReader reader,Version fileVersion, bool include)
+        private void ReadGeneratorsFromRegistryBinaryFile(FebBinaryReader reader,Version fileVersion, bool include)
         {
             IUserGenerator loadedUGenerator = null;
             List<IUserGenerator> newUGenerators = null;
@@ -192,7 +192,7 @@ namespace TalmeRa
 
                 if (!Backup)
                 {
-                    var cols = new List<FE_UserGenerator> { FE_UserGenerator.guid, FE_UserGenerator.id, FE_UserGenerator.last_modified };
+                    var cols = new List<FE_UserGenerator> { FE_UserGenerator.Guid, FE_UserGenerator.ID, FE_UserGenerator.LastModified };
                     dbGenerators = _ureg.UserGenerators.FindSelectedValues(cols).ToDictionary(a => (string)a.ElementAt(0));
                 }
             }
@@ -241,7 +241,7 @@ namespace TalmeRa
                 {
                     if (string.IsNullOrWhiteSpace(loadedUGenerator.Guid))
                     {
-                        loadedUGenerator.Guid = PriletixGuid.CreateGuid();
+                        loadedUGenerator.Guid = FebGuid.CreateGuid();
                     }
 
                     if (string.IsNullOrWhiteSpace(loadedUGenerator.GeneratorName))
@@ -297,7 +297,7 @@ namespace TalmeRa
         /// Same restore and merge rules as the transformer section, applied to UPS units; the field
         /// order below is fixed by the file layout.
         /// </summary>
-        private void ReadUpsFromRegistryBinaryFile(PriletixBinaryReader reader,Version fileVersion, bool include)
+        private void ReadUpsFromRegistryBinaryFile(FebBinaryReader reader,Version fileVersion, bool include)
         {
             IUserUps loadedUUps = null;
             List<IUserUps> newUUpss = null;
@@ -316,7 +316,7 @@ namespace TalmeRa
 
                 if (!Backup)
                 {
-                    var cols = new List<FE_UserUps> { FE_UserUps.guid, FE_UserUps.id, FE_UserUps.last_modified };
+                    var cols = new List<FE_UserUps> { FE_UserUps.Guid, FE_UserUps.ID, FE_UserUps.LastModified };
                     dbUpss = _ureg.UserUps.FindSelectedValues(cols).ToDictionary(a => (string)a.ElementAt(0));
                 }
             }
@@ -372,7 +372,7 @@ namespace TalmeRa
                 {
                     if (string.IsNullOrWhiteSpace(loadedUUps.Guid))
                     {
-                        loadedUUps.Guid = PriletixGuid.CreateGuid();
+                        loadedUUps.Guid = FebGuid.CreateGuid();
                     }
 
                     if (string.IsNullOrWhiteSpace(loadedUUps.UpsName))
@@ -429,7 +429,7 @@ namespace TalmeRa
         /// stored, so those caches must already hold the addresses and contacts read earlier from
         /// the file.
         /// </summary>
-        private void ReadIsafsFromRegistryBinaryFile(PriletixBinaryReader reader,Version fileVersion,bool include, List<List<object>> addressCache, List<List<object>> contactPersonCache)
+        private void ReadIsafsFromRegistryBinaryFile(FebBinaryReader reader,Version fileVersion,bool include, List<List<object>> addressCache, List<List<object>> contactPersonCache)
         {
             IInstallationSupplyApplicationForm loadedIsaf = null;
             List<IInstallationSupplyApplicationForm> newIsafs = null;
@@ -448,7 +448,7 @@ namespace TalmeRa
 
                 if (!Backup)
                 {
-                    var cols = new List<FE_InstallationSupplyApplicationForm> { FE_InstallationSupplyApplicationForm.guid, FE_InstallationSupplyApplicationForm.id, FE_InstallationSupplyApplicationForm.last_modified };
+                    var cols = new List<FE_InstallationSupplyApplicationForm> { FE_InstallationSupplyApplicationForm.Guid, FE_InstallationSupplyApplicationForm.ID, FE_InstallationSupplyApplicationForm.LastModified };
                     dbIsafs = _ureg.InstallationSupplyApplicationForms.FindSelectedValues(cols).ToDictionary(a => (string)a.ElementAt(0));
                 }
             }
@@ -470,7 +470,7 @@ namespace TalmeRa
                 loadedIsaf = new InstallationSupplyApplicationForm();
                 // The form body is read by the shared plant file reader, so this section's layout
                 // follows that reader and the file version passed in.
-                PlantFileBinaryReader.ReadIsafInstanceFromBinaryFile(reader,fileVersion,loadedIsaf);
+                PlantFileBinaryReader.ReadIsafInstanceFromBinaryFile(reader,fileVersion,loadedIsaf, null, null);
 
                 if (include)
                 {

@@ -7,8 +7,8 @@ using System.Reflection;
 using MelmeVik;
 using SolreRen;
 using FebGui.WinForms;
-using FebUtil.Logging;
 using FebUtil.Entities;
+using Version = System.Version;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.DbInterface;
 using FebUtil.Operations;
@@ -44,7 +44,7 @@ namespace TalmeRa
                     // element 2 the modification time. ToDictionary throws if two stored rows
                     // share a UUID.
                     recs = _ureg.DeclarationOfConformances.FindSelectedValues(
-                            new List<FE_DeclarationOfConformance> { FE_DeclarationOfConformance.UUID,
+                            new List<FE_DeclarationOfConformance> { FE_DeclarationOfConformance.Guid,
                                                                     FE_DeclarationOfConformance.ID,
                                                                     FE_DeclarationOfConformance.LastModified }, null)
                                                                     .ToDictionary(a => (string)a.ElementAt(0));

@@ -1,6 +1,7 @@
 using FebUtil.DbInterface;
 using FebUtil.Entities.BaseClasses;
 using FebUtil.Entities;
+using Version = System.Version;
 using FebUtil.Operations;
 using FebGui.WinForms;
 using MelmeVik;
@@ -11,13 +12,8 @@ using System.Windows.Forms;
 
 namespace TalmeRa
 {
-  public class StoreRegDataToFileFrm : FebDokBaseForm
+  public partial class StoreRegDataToFileFrm : FebDokBaseForm
   {
-    public bool Backup;
-    private FebEdit txt15_5BsCert;
-    private FebEdit txt15_4BsCert;
-    private FebEdit txt15_3BsCert;
-    private IUserReg _ureg;
 
     /// <summary>
     /// Reads one certificate block from the registry file: a count, then for each certificate its
@@ -44,8 +40,8 @@ namespace TalmeRa
       {
         List<List<object>> selectedValues = _ureg.Certificates.FindSelectedValues(new List<FE_BS7671Certificate>()
         {
-          FE_BS7671Certificate.GuidBS7671Certificate,
-          FE_BS7671Certificate.IdBS7671Certificate,
+          FE_BS7671Certificate.Guid,
+          FE_BS7671Certificate.ID,
           FE_BS7671Certificate.LastModified
         });
         // Keyed by Guid, with each value holding Guid, ID and LastModified at positions 0, 1 and 2

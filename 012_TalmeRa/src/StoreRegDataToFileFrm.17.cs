@@ -67,7 +67,7 @@ namespace TalmeRa {
           for (int i = s1.Length - 1; i >= 0; i--) {
             s2 += s1[i];
           }
-          string s3 = Pa_sswordService.HashP_assword(s2, InputAlphabetEnum.UsASCIIEnum, OutputAlphabetEnum.Base64Enum);
+          string s3 = PasswordService.HashPassword(s2, InputAlphabetEnum.Unicode, OutputAlphabetEnum.Ascii);
 
           // The UTF-16 byte count of the header is written as at least three decimal digits. For
           // example, 90 characters give "180", which is stored as 6 bytes. Counts of 1000 or more
@@ -91,8 +91,8 @@ namespace TalmeRa {
           saveWriter.Write(arrivedBytes, 0, 8);
 
           if (chk4Inst.Checked) {
-            var installationFiles = FebDa_tabases.FebUserReg.InstallationFiles.FindSelectedValues(new List<FE_InstallationFile> { FE_InstallationFile.ColInstallationId, FE_InstallationFile.ColInstallationFileLength },
-              FE_InstallationFile.ColInstallationFileBinary.IsMoreThan(0));
+            var installationFiles = FebDa_tabases.FebUserReg.InstallationFiles.FindSelectedValues(new List<FE_InstallationFile> { FE_InstallationFile.InstallationId, FE_InstallationFile.InstallationFileLength },
+              CriteriaBase<FE_InstallationFile>.IsMoreThan(FE_InstallationFile.InstallationFileBinary, 0));
             installationFiles.Sort( (a,b) => ((int)a[0] >= (int)b[0]) ? 1 : -1);
             foreach (List<object> instFile in installationFiles) {
               arrivedLength = (int)instFile[1];
@@ -102,10 +102,10 @@ namespace TalmeRa {
             int arrivedCount = 0;
             int startIndex = 0;
             int totalLength = 0;
-            SortCriteria<FE_InstallationFile>[] sorting = { new SortCriteria<FE_InstallationFile>() { SortEnum = FE_InstallationFile.ColInstallationId, SortAscending = true } };
+            SortCriteria<FE_InstallationFile>[] sorting = { new SortCriteria<FE_InstallationFile>() { SortEnum = FE_InstallationFile.InstallationId, SortAscending = true } };
             CounterText = "";
             if (installationCache.Count > 0) {
-              txt4_3Inst.Invoke(new MethodInvoker(() => { CounterText = txt4_3Inst.IntegerValue.ToString() + " / "; txt4_3Inst.ValueType = FebEditValueType.Integer; }));
+              txt4_3Inst.Invoke(new MethodInvoker(() => { CounterText = txt4_3Inst.IntegerValue.ToString() + " / "; txt4_3Inst.ValueType = FebEditValueType.IntegerValue; }));
               while (startIndex < installationFiles.Count) {
 
                 for (int i = startIndex; i < installationFiles.Count; i++) {
@@ -117,7 +117,7 @@ namespace TalmeRa {
                   if (totalLength >= installationFileBytes || arrivedCount >= 100)
                     break;
                 }
-                List<IInstallationFile> installations = _ureg.InstallationFiles.SlicedFindAll(FE_InstallationFile.ColInstallationFileBinary.IsMoreThan(0), startIndex, arrivedCount, sorting);
+                List<IInstallationFile> installations = _ureg.InstallationFiles.SlicedFindAll(CriteriaBase<FE_InstallationFile>.IsMoreThan(FE_InstallationFile.InstallationFileBinary, 0), startIndex, arrivedCount, sorting);
                 if (installations.Count > 0) {
                   foreach (IInstallationFile installationFile in installations) {
                     // Invoke runs the progress update on the control's thread.

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using FebUtil;
-using FebUtil.Base;
 using FebUtil.Entities;
 using FebGui.WinForms;
 using MelmeVik;

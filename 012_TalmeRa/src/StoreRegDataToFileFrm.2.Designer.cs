@@ -160,11 +160,11 @@ namespace TalmeRa
             this.txtFileName.Multiplier = 1D;
             this.txtFileName.Name = "txtFileName";
             this.txtFileName.ReadOnly = true;
-            this.txtFileName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txtFileName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtFileName.Size = new System.Drawing.Size(560, 20);
             this.txtFileName.StringValue = "";
             this.txtFileName.TabIndex = 42;
-            this.txtFileName.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtFileName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnSel
             // 
@@ -209,11 +209,11 @@ namespace TalmeRa
             this.txtAutoStart.MinValueSet = false;
             this.txtAutoStart.Multiplier = 1D;
             this.txtAutoStart.Name = "txtAutoStart";
-            this.txtAutoStart.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txtAutoStart.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtAutoStart.Size = new System.Drawing.Size(560, 20);
             this.txtAutoStart.StringValue = "";
             this.txtAutoStart.TabIndex = 45;
-            this.txtAutoStart.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtAutoStart.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtAutoStart.Visible = false;
             // 
             // btnSelAll
@@ -269,11 +269,11 @@ namespace TalmeRa
             this.txt1_1Address.Multiplier = 1D;
             this.txt1_1Address.Name = "txt1_1Address";
             this.txt1_1Address.ReadOnly = true;
-            this.txt1_1Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt1_1Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt1_1Address.Size = new System.Drawing.Size(70, 20);
             this.txt1_1Address.StringValue = "";
             this.txt1_1Address.TabIndex = 49;
-            this.txt1_1Address.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt1_1Address.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label3
             // 
@@ -306,11 +306,11 @@ namespace TalmeRa
             this.txt1_2Address.Multiplier = 1D;
             this.txt1_2Address.Name = "txt1_2Address";
             this.txt1_2Address.ReadOnly = true;
-            this.txt1_2Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt1_2Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt1_2Address.Size = new System.Drawing.Size(70, 20);
             this.txt1_2Address.StringValue = "";
             this.txt1_2Address.TabIndex = 52;
-            this.txt1_2Address.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt1_2Address.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblHead2
             // 
@@ -343,11 +343,11 @@ namespace TalmeRa
             this.txt1_3Address.Multiplier = 1D;
             this.txt1_3Address.Name = "txt1_3Address";
             this.txt1_3Address.ReadOnly = true;
-            this.txt1_3Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt1_3Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt1_3Address.Size = new System.Drawing.Size(70, 20);
             this.txt1_3Address.StringValue = "";
             this.txt1_3Address.TabIndex = 54;
-            this.txt1_3Address.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt1_3Address.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblHead3
             // 
@@ -380,11 +380,11 @@ namespace TalmeRa
             this.txt1_4Address.Multiplier = 1D;
             this.txt1_4Address.Name = "txt1_4Address";
             this.txt1_4Address.ReadOnly = true;
-            this.txt1_4Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt1_4Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt1_4Address.Size = new System.Drawing.Size(70, 20);
             this.txt1_4Address.StringValue = "";
             this.txt1_4Address.TabIndex = 56;
-            this.txt1_4Address.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt1_4Address.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblHead4
             // 
@@ -417,11 +417,11 @@ namespace TalmeRa
             this.txt1_5Address.Multiplier = 1D;
             this.txt1_5Address.Name = "txt1_5Address";
             this.txt1_5Address.ReadOnly = true;
-            this.txt1_5Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt1_5Address.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt1_5Address.Size = new System.Drawing.Size(70, 20);
             this.txt1_5Address.StringValue = "";
             this.txt1_5Address.TabIndex = 58;
-            this.txt1_5Address.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt1_5Address.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblHead5
             // 
@@ -454,11 +454,11 @@ namespace TalmeRa
             this.txt2_5Order.Multiplier = 1D;
             this.txt2_5Order.Name = "txt2_5Order";
             this.txt2_5Order.ReadOnly = true;
-            this.txt2_5Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt2_5Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt2_5Order.Size = new System.Drawing.Size(70, 20);
             this.txt2_5Order.StringValue = "";
             this.txt2_5Order.TabIndex = 65;
-            this.txt2_5Order.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt2_5Order.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt2_4Order
             // 
@@ -481,11 +481,11 @@ namespace TalmeRa
             this.txt2_4Order.Multiplier = 1D;
             this.txt2_4Order.Name = "txt2_4Order";
             this.txt2_4Order.ReadOnly = true;
-            this.txt2_4Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt2_4Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt2_4Order.Size = new System.Drawing.Size(70, 20);
             this.txt2_4Order.StringValue = "";
             this.txt2_4Order.TabIndex = 64;
-            this.txt2_4Order.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt2_4Order.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt2_3Order
             // 
@@ -508,11 +508,11 @@ namespace TalmeRa
             this.txt2_3Order.Multiplier = 1D;
             this.txt2_3Order.Name = "txt2_3Order";
             this.txt2_3Order.ReadOnly = true;
-            this.txt2_3Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt2_3Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt2_3Order.Size = new System.Drawing.Size(70, 20);
             this.txt2_3Order.StringValue = "";
             this.txt2_3Order.TabIndex = 63;
-            this.txt2_3Order.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt2_3Order.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt2_2Order
             // 
@@ -535,11 +535,11 @@ namespace TalmeRa
             this.txt2_2Order.Multiplier = 1D;
             this.txt2_2Order.Name = "txt2_2Order";
             this.txt2_2Order.ReadOnly = true;
-            this.txt2_2Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt2_2Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt2_2Order.Size = new System.Drawing.Size(70, 20);
             this.txt2_2Order.StringValue = "";
             this.txt2_2Order.TabIndex = 62;
-            this.txt2_2Order.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt2_2Order.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label8
             // 
@@ -572,11 +572,11 @@ namespace TalmeRa
             this.txt2_1Order.Multiplier = 1D;
             this.txt2_1Order.Name = "txt2_1Order";
             this.txt2_1Order.ReadOnly = true;
-            this.txt2_1Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt2_1Order.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt2_1Order.Size = new System.Drawing.Size(70, 20);
             this.txt2_1Order.StringValue = "";
             this.txt2_1Order.TabIndex = 60;
-            this.txt2_1Order.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt2_1Order.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk2Order
             // 
@@ -608,11 +608,11 @@ namespace TalmeRa
             this.txt3_5Proj.Multiplier = 1D;
             this.txt3_5Proj.Name = "txt3_5Proj";
             this.txt3_5Proj.ReadOnly = true;
-            this.txt3_5Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt3_5Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3_5Proj.Size = new System.Drawing.Size(70, 20);
             this.txt3_5Proj.StringValue = "";
             this.txt3_5Proj.TabIndex = 72;
-            this.txt3_5Proj.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt3_5Proj.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt3_4Proj
             // 
@@ -635,11 +635,11 @@ namespace TalmeRa
             this.txt3_4Proj.Multiplier = 1D;
             this.txt3_4Proj.Name = "txt3_4Proj";
             this.txt3_4Proj.ReadOnly = true;
-            this.txt3_4Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt3_4Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3_4Proj.Size = new System.Drawing.Size(70, 20);
             this.txt3_4Proj.StringValue = "";
             this.txt3_4Proj.TabIndex = 71;
-            this.txt3_4Proj.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt3_4Proj.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt3_3Proj
             // 
@@ -662,11 +662,11 @@ namespace TalmeRa
             this.txt3_3Proj.Multiplier = 1D;
             this.txt3_3Proj.Name = "txt3_3Proj";
             this.txt3_3Proj.ReadOnly = true;
-            this.txt3_3Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt3_3Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3_3Proj.Size = new System.Drawing.Size(70, 20);
             this.txt3_3Proj.StringValue = "";
             this.txt3_3Proj.TabIndex = 70;
-            this.txt3_3Proj.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt3_3Proj.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt3_2Proj
             // 
@@ -689,11 +689,11 @@ namespace TalmeRa
             this.txt3_2Proj.Multiplier = 1D;
             this.txt3_2Proj.Name = "txt3_2Proj";
             this.txt3_2Proj.ReadOnly = true;
-            this.txt3_2Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt3_2Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3_2Proj.Size = new System.Drawing.Size(70, 20);
             this.txt3_2Proj.StringValue = "";
             this.txt3_2Proj.TabIndex = 69;
-            this.txt3_2Proj.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt3_2Proj.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label9
             // 
@@ -726,11 +726,11 @@ namespace TalmeRa
             this.txt3_1Proj.Multiplier = 1D;
             this.txt3_1Proj.Name = "txt3_1Proj";
             this.txt3_1Proj.ReadOnly = true;
-            this.txt3_1Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt3_1Proj.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3_1Proj.Size = new System.Drawing.Size(70, 20);
             this.txt3_1Proj.StringValue = "";
             this.txt3_1Proj.TabIndex = 67;
-            this.txt3_1Proj.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt3_1Proj.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk3Proj
             // 
@@ -762,11 +762,11 @@ namespace TalmeRa
             this.txt4_5Inst.Multiplier = 1D;
             this.txt4_5Inst.Name = "txt4_5Inst";
             this.txt4_5Inst.ReadOnly = true;
-            this.txt4_5Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt4_5Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4_5Inst.Size = new System.Drawing.Size(70, 20);
             this.txt4_5Inst.StringValue = "";
             this.txt4_5Inst.TabIndex = 79;
-            this.txt4_5Inst.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt4_5Inst.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt4_4Inst
             // 
@@ -789,11 +789,11 @@ namespace TalmeRa
             this.txt4_4Inst.Multiplier = 1D;
             this.txt4_4Inst.Name = "txt4_4Inst";
             this.txt4_4Inst.ReadOnly = true;
-            this.txt4_4Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt4_4Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4_4Inst.Size = new System.Drawing.Size(70, 20);
             this.txt4_4Inst.StringValue = "";
             this.txt4_4Inst.TabIndex = 78;
-            this.txt4_4Inst.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt4_4Inst.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt4_3Inst
             // 
@@ -816,11 +816,11 @@ namespace TalmeRa
             this.txt4_3Inst.Multiplier = 1D;
             this.txt4_3Inst.Name = "txt4_3Inst";
             this.txt4_3Inst.ReadOnly = true;
-            this.txt4_3Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt4_3Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4_3Inst.Size = new System.Drawing.Size(70, 20);
             this.txt4_3Inst.StringValue = "";
             this.txt4_3Inst.TabIndex = 77;
-            this.txt4_3Inst.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt4_3Inst.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt4_2Inst
             // 
@@ -843,11 +843,11 @@ namespace TalmeRa
             this.txt4_2Inst.Multiplier = 1D;
             this.txt4_2Inst.Name = "txt4_2Inst";
             this.txt4_2Inst.ReadOnly = true;
-            this.txt4_2Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt4_2Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4_2Inst.Size = new System.Drawing.Size(70, 20);
             this.txt4_2Inst.StringValue = "";
             this.txt4_2Inst.TabIndex = 76;
-            this.txt4_2Inst.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt4_2Inst.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label10
             // 
@@ -880,11 +880,11 @@ namespace TalmeRa
             this.txt4_1Inst.Multiplier = 1D;
             this.txt4_1Inst.Name = "txt4_1Inst";
             this.txt4_1Inst.ReadOnly = true;
-            this.txt4_1Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt4_1Inst.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4_1Inst.Size = new System.Drawing.Size(70, 20);
             this.txt4_1Inst.StringValue = "";
             this.txt4_1Inst.TabIndex = 74;
-            this.txt4_1Inst.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt4_1Inst.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk4Inst
             // 
@@ -916,11 +916,11 @@ namespace TalmeRa
             this.txt5_5User.Multiplier = 1D;
             this.txt5_5User.Name = "txt5_5User";
             this.txt5_5User.ReadOnly = true;
-            this.txt5_5User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt5_5User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5_5User.Size = new System.Drawing.Size(70, 20);
             this.txt5_5User.StringValue = "";
             this.txt5_5User.TabIndex = 86;
-            this.txt5_5User.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5_5User.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt5_4User
             // 
@@ -943,11 +943,11 @@ namespace TalmeRa
             this.txt5_4User.Multiplier = 1D;
             this.txt5_4User.Name = "txt5_4User";
             this.txt5_4User.ReadOnly = true;
-            this.txt5_4User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt5_4User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5_4User.Size = new System.Drawing.Size(70, 20);
             this.txt5_4User.StringValue = "";
             this.txt5_4User.TabIndex = 85;
-            this.txt5_4User.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5_4User.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt5_3User
             // 
@@ -970,11 +970,11 @@ namespace TalmeRa
             this.txt5_3User.Multiplier = 1D;
             this.txt5_3User.Name = "txt5_3User";
             this.txt5_3User.ReadOnly = true;
-            this.txt5_3User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt5_3User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5_3User.Size = new System.Drawing.Size(70, 20);
             this.txt5_3User.StringValue = "";
             this.txt5_3User.TabIndex = 84;
-            this.txt5_3User.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5_3User.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt5_2User
             // 
@@ -997,11 +997,11 @@ namespace TalmeRa
             this.txt5_2User.Multiplier = 1D;
             this.txt5_2User.Name = "txt5_2User";
             this.txt5_2User.ReadOnly = true;
-            this.txt5_2User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt5_2User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5_2User.Size = new System.Drawing.Size(70, 20);
             this.txt5_2User.StringValue = "";
             this.txt5_2User.TabIndex = 83;
-            this.txt5_2User.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5_2User.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label11
             // 
@@ -1034,11 +1034,11 @@ namespace TalmeRa
             this.txt5_1User.Multiplier = 1D;
             this.txt5_1User.Name = "txt5_1User";
             this.txt5_1User.ReadOnly = true;
-            this.txt5_1User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt5_1User.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5_1User.Size = new System.Drawing.Size(70, 20);
             this.txt5_1User.StringValue = "";
             this.txt5_1User.TabIndex = 81;
-            this.txt5_1User.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5_1User.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk5User
             // 
@@ -1070,11 +1070,11 @@ namespace TalmeRa
             this.txt6_5Cable.Multiplier = 1D;
             this.txt6_5Cable.Name = "txt6_5Cable";
             this.txt6_5Cable.ReadOnly = true;
-            this.txt6_5Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt6_5Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt6_5Cable.Size = new System.Drawing.Size(70, 20);
             this.txt6_5Cable.StringValue = "";
             this.txt6_5Cable.TabIndex = 93;
-            this.txt6_5Cable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt6_5Cable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt6_4Cable
             // 
@@ -1097,11 +1097,11 @@ namespace TalmeRa
             this.txt6_4Cable.Multiplier = 1D;
             this.txt6_4Cable.Name = "txt6_4Cable";
             this.txt6_4Cable.ReadOnly = true;
-            this.txt6_4Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt6_4Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt6_4Cable.Size = new System.Drawing.Size(70, 20);
             this.txt6_4Cable.StringValue = "";
             this.txt6_4Cable.TabIndex = 92;
-            this.txt6_4Cable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt6_4Cable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt6_3Cable
             // 
@@ -1124,11 +1124,11 @@ namespace TalmeRa
             this.txt6_3Cable.Multiplier = 1D;
             this.txt6_3Cable.Name = "txt6_3Cable";
             this.txt6_3Cable.ReadOnly = true;
-            this.txt6_3Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt6_3Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt6_3Cable.Size = new System.Drawing.Size(70, 20);
             this.txt6_3Cable.StringValue = "";
             this.txt6_3Cable.TabIndex = 91;
-            this.txt6_3Cable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt6_3Cable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt6_2Cable
             // 
@@ -1151,11 +1151,11 @@ namespace TalmeRa
             this.txt6_2Cable.Multiplier = 1D;
             this.txt6_2Cable.Name = "txt6_2Cable";
             this.txt6_2Cable.ReadOnly = true;
-            this.txt6_2Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt6_2Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt6_2Cable.Size = new System.Drawing.Size(70, 20);
             this.txt6_2Cable.StringValue = "";
             this.txt6_2Cable.TabIndex = 90;
-            this.txt6_2Cable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt6_2Cable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label12
             // 
@@ -1188,11 +1188,11 @@ namespace TalmeRa
             this.txt6_1Cable.Multiplier = 1D;
             this.txt6_1Cable.Name = "txt6_1Cable";
             this.txt6_1Cable.ReadOnly = true;
-            this.txt6_1Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt6_1Cable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt6_1Cable.Size = new System.Drawing.Size(70, 20);
             this.txt6_1Cable.StringValue = "";
             this.txt6_1Cable.TabIndex = 88;
-            this.txt6_1Cable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt6_1Cable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk6Cable
             // 
@@ -1224,11 +1224,11 @@ namespace TalmeRa
             this.txt7_5Busbar.Multiplier = 1D;
             this.txt7_5Busbar.Name = "txt7_5Busbar";
             this.txt7_5Busbar.ReadOnly = true;
-            this.txt7_5Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt7_5Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt7_5Busbar.Size = new System.Drawing.Size(70, 20);
             this.txt7_5Busbar.StringValue = "";
             this.txt7_5Busbar.TabIndex = 100;
-            this.txt7_5Busbar.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt7_5Busbar.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt7_4Busbar
             // 
@@ -1251,11 +1251,11 @@ namespace TalmeRa
             this.txt7_4Busbar.Multiplier = 1D;
             this.txt7_4Busbar.Name = "txt7_4Busbar";
             this.txt7_4Busbar.ReadOnly = true;
-            this.txt7_4Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt7_4Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt7_4Busbar.Size = new System.Drawing.Size(70, 20);
             this.txt7_4Busbar.StringValue = "";
             this.txt7_4Busbar.TabIndex = 99;
-            this.txt7_4Busbar.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt7_4Busbar.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt7_3Busbar
             // 
@@ -1278,11 +1278,11 @@ namespace TalmeRa
             this.txt7_3Busbar.Multiplier = 1D;
             this.txt7_3Busbar.Name = "txt7_3Busbar";
             this.txt7_3Busbar.ReadOnly = true;
-            this.txt7_3Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt7_3Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt7_3Busbar.Size = new System.Drawing.Size(70, 20);
             this.txt7_3Busbar.StringValue = "";
             this.txt7_3Busbar.TabIndex = 98;
-            this.txt7_3Busbar.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt7_3Busbar.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt7_2Busbar
             // 
@@ -1305,11 +1305,11 @@ namespace TalmeRa
             this.txt7_2Busbar.Multiplier = 1D;
             this.txt7_2Busbar.Name = "txt7_2Busbar";
             this.txt7_2Busbar.ReadOnly = true;
-            this.txt7_2Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt7_2Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt7_2Busbar.Size = new System.Drawing.Size(70, 20);
             this.txt7_2Busbar.StringValue = "";
             this.txt7_2Busbar.TabIndex = 97;
-            this.txt7_2Busbar.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt7_2Busbar.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label13
             // 
@@ -1342,11 +1342,11 @@ namespace TalmeRa
             this.txt7_1Busbar.Multiplier = 1D;
             this.txt7_1Busbar.Name = "txt7_1Busbar";
             this.txt7_1Busbar.ReadOnly = true;
-            this.txt7_1Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt7_1Busbar.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt7_1Busbar.Size = new System.Drawing.Size(70, 20);
             this.txt7_1Busbar.StringValue = "";
             this.txt7_1Busbar.TabIndex = 95;
-            this.txt7_1Busbar.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt7_1Busbar.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk7Busbar
             // 
@@ -1378,11 +1378,11 @@ namespace TalmeRa
             this.txt8_5ProtDev.Multiplier = 1D;
             this.txt8_5ProtDev.Name = "txt8_5ProtDev";
             this.txt8_5ProtDev.ReadOnly = true;
-            this.txt8_5ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt8_5ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8_5ProtDev.Size = new System.Drawing.Size(70, 20);
             this.txt8_5ProtDev.StringValue = "";
             this.txt8_5ProtDev.TabIndex = 107;
-            this.txt8_5ProtDev.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt8_5ProtDev.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt8_4ProtDev
             // 
@@ -1405,11 +1405,11 @@ namespace TalmeRa
             this.txt8_4ProtDev.Multiplier = 1D;
             this.txt8_4ProtDev.Name = "txt8_4ProtDev";
             this.txt8_4ProtDev.ReadOnly = true;
-            this.txt8_4ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt8_4ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8_4ProtDev.Size = new System.Drawing.Size(70, 20);
             this.txt8_4ProtDev.StringValue = "";
             this.txt8_4ProtDev.TabIndex = 106;
-            this.txt8_4ProtDev.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt8_4ProtDev.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt8_3ProtDev
             // 
@@ -1432,11 +1432,11 @@ namespace TalmeRa
             this.txt8_3ProtDev.Multiplier = 1D;
             this.txt8_3ProtDev.Name = "txt8_3ProtDev";
             this.txt8_3ProtDev.ReadOnly = true;
-            this.txt8_3ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt8_3ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8_3ProtDev.Size = new System.Drawing.Size(70, 20);
             this.txt8_3ProtDev.StringValue = "";
             this.txt8_3ProtDev.TabIndex = 105;
-            this.txt8_3ProtDev.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt8_3ProtDev.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt8_2ProtDev
             // 
@@ -1459,11 +1459,11 @@ namespace TalmeRa
             this.txt8_2ProtDev.Multiplier = 1D;
             this.txt8_2ProtDev.Name = "txt8_2ProtDev";
             this.txt8_2ProtDev.ReadOnly = true;
-            this.txt8_2ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt8_2ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8_2ProtDev.Size = new System.Drawing.Size(70, 20);
             this.txt8_2ProtDev.StringValue = "";
             this.txt8_2ProtDev.TabIndex = 104;
-            this.txt8_2ProtDev.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt8_2ProtDev.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label14
             // 
@@ -1496,11 +1496,11 @@ namespace TalmeRa
             this.txt8_1ProtDev.Multiplier = 1D;
             this.txt8_1ProtDev.Name = "txt8_1ProtDev";
             this.txt8_1ProtDev.ReadOnly = true;
-            this.txt8_1ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt8_1ProtDev.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8_1ProtDev.Size = new System.Drawing.Size(70, 20);
             this.txt8_1ProtDev.StringValue = "";
             this.txt8_1ProtDev.TabIndex = 102;
-            this.txt8_1ProtDev.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt8_1ProtDev.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk8ProtDev
             // 
@@ -1532,11 +1532,11 @@ namespace TalmeRa
             this.txt9_5PdTable.Multiplier = 1D;
             this.txt9_5PdTable.Name = "txt9_5PdTable";
             this.txt9_5PdTable.ReadOnly = true;
-            this.txt9_5PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt9_5PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9_5PdTable.Size = new System.Drawing.Size(70, 20);
             this.txt9_5PdTable.StringValue = "";
             this.txt9_5PdTable.TabIndex = 114;
-            this.txt9_5PdTable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt9_5PdTable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt9_4PdTable
             // 
@@ -1559,11 +1559,11 @@ namespace TalmeRa
             this.txt9_4PdTable.Multiplier = 1D;
             this.txt9_4PdTable.Name = "txt9_4PdTable";
             this.txt9_4PdTable.ReadOnly = true;
-            this.txt9_4PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt9_4PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9_4PdTable.Size = new System.Drawing.Size(70, 20);
             this.txt9_4PdTable.StringValue = "";
             this.txt9_4PdTable.TabIndex = 113;
-            this.txt9_4PdTable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt9_4PdTable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt9_3PdTable
             // 
@@ -1586,11 +1586,11 @@ namespace TalmeRa
             this.txt9_3PdTable.Multiplier = 1D;
             this.txt9_3PdTable.Name = "txt9_3PdTable";
             this.txt9_3PdTable.ReadOnly = true;
-            this.txt9_3PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt9_3PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9_3PdTable.Size = new System.Drawing.Size(70, 20);
             this.txt9_3PdTable.StringValue = "";
             this.txt9_3PdTable.TabIndex = 112;
-            this.txt9_3PdTable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt9_3PdTable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt9_2PdTable
             // 
@@ -1613,11 +1613,11 @@ namespace TalmeRa
             this.txt9_2PdTable.Multiplier = 1D;
             this.txt9_2PdTable.Name = "txt9_2PdTable";
             this.txt9_2PdTable.ReadOnly = true;
-            this.txt9_2PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt9_2PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9_2PdTable.Size = new System.Drawing.Size(70, 20);
             this.txt9_2PdTable.StringValue = "";
             this.txt9_2PdTable.TabIndex = 111;
-            this.txt9_2PdTable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt9_2PdTable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label15
             // 
@@ -1650,11 +1650,11 @@ namespace TalmeRa
             this.txt9_1PdTable.Multiplier = 1D;
             this.txt9_1PdTable.Name = "txt9_1PdTable";
             this.txt9_1PdTable.ReadOnly = true;
-            this.txt9_1PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt9_1PdTable.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9_1PdTable.Size = new System.Drawing.Size(70, 20);
             this.txt9_1PdTable.StringValue = "";
             this.txt9_1PdTable.TabIndex = 109;
-            this.txt9_1PdTable.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt9_1PdTable.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk9PdTable
             // 
@@ -1686,11 +1686,11 @@ namespace TalmeRa
             this.txt10_5Trafo.Multiplier = 1D;
             this.txt10_5Trafo.Name = "txt10_5Trafo";
             this.txt10_5Trafo.ReadOnly = true;
-            this.txt10_5Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt10_5Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt10_5Trafo.Size = new System.Drawing.Size(70, 20);
             this.txt10_5Trafo.StringValue = "";
             this.txt10_5Trafo.TabIndex = 121;
-            this.txt10_5Trafo.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt10_5Trafo.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt10_4Trafo
             // 
@@ -1713,11 +1713,11 @@ namespace TalmeRa
             this.txt10_4Trafo.Multiplier = 1D;
             this.txt10_4Trafo.Name = "txt10_4Trafo";
             this.txt10_4Trafo.ReadOnly = true;
-            this.txt10_4Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt10_4Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt10_4Trafo.Size = new System.Drawing.Size(70, 20);
             this.txt10_4Trafo.StringValue = "";
             this.txt10_4Trafo.TabIndex = 120;
-            this.txt10_4Trafo.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt10_4Trafo.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt10_3Trafo
             // 
@@ -1740,11 +1740,11 @@ namespace TalmeRa
             this.txt10_3Trafo.Multiplier = 1D;
             this.txt10_3Trafo.Name = "txt10_3Trafo";
             this.txt10_3Trafo.ReadOnly = true;
-            this.txt10_3Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt10_3Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt10_3Trafo.Size = new System.Drawing.Size(70, 20);
             this.txt10_3Trafo.StringValue = "";
             this.txt10_3Trafo.TabIndex = 119;
-            this.txt10_3Trafo.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt10_3Trafo.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt10_2Trafo
             // 
@@ -1767,11 +1767,11 @@ namespace TalmeRa
             this.txt10_2Trafo.Multiplier = 1D;
             this.txt10_2Trafo.Name = "txt10_2Trafo";
             this.txt10_2Trafo.ReadOnly = true;
-            this.txt10_2Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt10_2Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt10_2Trafo.Size = new System.Drawing.Size(70, 20);
             this.txt10_2Trafo.StringValue = "";
             this.txt10_2Trafo.TabIndex = 118;
-            this.txt10_2Trafo.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt10_2Trafo.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label16
             // 
@@ -1804,11 +1804,11 @@ namespace TalmeRa
             this.txt10_1Trafo.Multiplier = 1D;
             this.txt10_1Trafo.Name = "txt10_1Trafo";
             this.txt10_1Trafo.ReadOnly = true;
-            this.txt10_1Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt10_1Trafo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt10_1Trafo.Size = new System.Drawing.Size(70, 20);
             this.txt10_1Trafo.StringValue = "";
             this.txt10_1Trafo.TabIndex = 116;
-            this.txt10_1Trafo.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt10_1Trafo.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk10Trafo
             // 
@@ -1840,11 +1840,11 @@ namespace TalmeRa
             this.txt11_5Gen.Multiplier = 1D;
             this.txt11_5Gen.Name = "txt11_5Gen";
             this.txt11_5Gen.ReadOnly = true;
-            this.txt11_5Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt11_5Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt11_5Gen.Size = new System.Drawing.Size(70, 20);
             this.txt11_5Gen.StringValue = "";
             this.txt11_5Gen.TabIndex = 128;
-            this.txt11_5Gen.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt11_5Gen.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt11_4Gen
             // 
@@ -1867,11 +1867,11 @@ namespace TalmeRa
             this.txt11_4Gen.Multiplier = 1D;
             this.txt11_4Gen.Name = "txt11_4Gen";
             this.txt11_4Gen.ReadOnly = true;
-            this.txt11_4Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt11_4Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt11_4Gen.Size = new System.Drawing.Size(70, 20);
             this.txt11_4Gen.StringValue = "";
             this.txt11_4Gen.TabIndex = 127;
-            this.txt11_4Gen.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt11_4Gen.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt11_3Gen
             // 
@@ -1894,11 +1894,11 @@ namespace TalmeRa
             this.txt11_3Gen.Multiplier = 1D;
             this.txt11_3Gen.Name = "txt11_3Gen";
             this.txt11_3Gen.ReadOnly = true;
-            this.txt11_3Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt11_3Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt11_3Gen.Size = new System.Drawing.Size(70, 20);
             this.txt11_3Gen.StringValue = "";
             this.txt11_3Gen.TabIndex = 126;
-            this.txt11_3Gen.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt11_3Gen.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt11_2Gen
             // 
@@ -1921,11 +1921,11 @@ namespace TalmeRa
             this.txt11_2Gen.Multiplier = 1D;
             this.txt11_2Gen.Name = "txt11_2Gen";
             this.txt11_2Gen.ReadOnly = true;
-            this.txt11_2Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt11_2Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt11_2Gen.Size = new System.Drawing.Size(70, 20);
             this.txt11_2Gen.StringValue = "";
             this.txt11_2Gen.TabIndex = 125;
-            this.txt11_2Gen.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt11_2Gen.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label17
             // 
@@ -1958,11 +1958,11 @@ namespace TalmeRa
             this.txt11_1Gen.Multiplier = 1D;
             this.txt11_1Gen.Name = "txt11_1Gen";
             this.txt11_1Gen.ReadOnly = true;
-            this.txt11_1Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt11_1Gen.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt11_1Gen.Size = new System.Drawing.Size(70, 20);
             this.txt11_1Gen.StringValue = "";
             this.txt11_1Gen.TabIndex = 123;
-            this.txt11_1Gen.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt11_1Gen.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk11Gen
             // 
@@ -1994,11 +1994,11 @@ namespace TalmeRa
             this.txt12_5Ups.Multiplier = 1D;
             this.txt12_5Ups.Name = "txt12_5Ups";
             this.txt12_5Ups.ReadOnly = true;
-            this.txt12_5Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt12_5Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt12_5Ups.Size = new System.Drawing.Size(70, 20);
             this.txt12_5Ups.StringValue = "";
             this.txt12_5Ups.TabIndex = 135;
-            this.txt12_5Ups.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt12_5Ups.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt12_4Ups
             // 
@@ -2021,11 +2021,11 @@ namespace TalmeRa
             this.txt12_4Ups.Multiplier = 1D;
             this.txt12_4Ups.Name = "txt12_4Ups";
             this.txt12_4Ups.ReadOnly = true;
-            this.txt12_4Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt12_4Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt12_4Ups.Size = new System.Drawing.Size(70, 20);
             this.txt12_4Ups.StringValue = "";
             this.txt12_4Ups.TabIndex = 134;
-            this.txt12_4Ups.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt12_4Ups.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt12_3Ups
             // 
@@ -2048,11 +2048,11 @@ namespace TalmeRa
             this.txt12_3Ups.Multiplier = 1D;
             this.txt12_3Ups.Name = "txt12_3Ups";
             this.txt12_3Ups.ReadOnly = true;
-            this.txt12_3Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt12_3Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt12_3Ups.Size = new System.Drawing.Size(70, 20);
             this.txt12_3Ups.StringValue = "";
             this.txt12_3Ups.TabIndex = 133;
-            this.txt12_3Ups.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt12_3Ups.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt12_2Ups
             // 
@@ -2075,11 +2075,11 @@ namespace TalmeRa
             this.txt12_2Ups.Multiplier = 1D;
             this.txt12_2Ups.Name = "txt12_2Ups";
             this.txt12_2Ups.ReadOnly = true;
-            this.txt12_2Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt12_2Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt12_2Ups.Size = new System.Drawing.Size(70, 20);
             this.txt12_2Ups.StringValue = "";
             this.txt12_2Ups.TabIndex = 132;
-            this.txt12_2Ups.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt12_2Ups.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label18
             // 
@@ -2112,11 +2112,11 @@ namespace TalmeRa
             this.txt12_1Ups.Multiplier = 1D;
             this.txt12_1Ups.Name = "txt12_1Ups";
             this.txt12_1Ups.ReadOnly = true;
-            this.txt12_1Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt12_1Ups.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt12_1Ups.Size = new System.Drawing.Size(70, 20);
             this.txt12_1Ups.StringValue = "";
             this.txt12_1Ups.TabIndex = 130;
-            this.txt12_1Ups.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt12_1Ups.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk12Ups
             // 
@@ -2148,11 +2148,11 @@ namespace TalmeRa
             this.txt13_5Isaf.Multiplier = 1D;
             this.txt13_5Isaf.Name = "txt13_5Isaf";
             this.txt13_5Isaf.ReadOnly = true;
-            this.txt13_5Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt13_5Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt13_5Isaf.Size = new System.Drawing.Size(70, 20);
             this.txt13_5Isaf.StringValue = "";
             this.txt13_5Isaf.TabIndex = 142;
-            this.txt13_5Isaf.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt13_5Isaf.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt13_4Isaf
             // 
@@ -2175,11 +2175,11 @@ namespace TalmeRa
             this.txt13_4Isaf.Multiplier = 1D;
             this.txt13_4Isaf.Name = "txt13_4Isaf";
             this.txt13_4Isaf.ReadOnly = true;
-            this.txt13_4Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt13_4Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt13_4Isaf.Size = new System.Drawing.Size(70, 20);
             this.txt13_4Isaf.StringValue = "";
             this.txt13_4Isaf.TabIndex = 141;
-            this.txt13_4Isaf.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt13_4Isaf.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt13_3Isaf
             // 
@@ -2202,11 +2202,11 @@ namespace TalmeRa
             this.txt13_3Isaf.Multiplier = 1D;
             this.txt13_3Isaf.Name = "txt13_3Isaf";
             this.txt13_3Isaf.ReadOnly = true;
-            this.txt13_3Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt13_3Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt13_3Isaf.Size = new System.Drawing.Size(70, 20);
             this.txt13_3Isaf.StringValue = "";
             this.txt13_3Isaf.TabIndex = 140;
-            this.txt13_3Isaf.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt13_3Isaf.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt13_2Isaf
             // 
@@ -2229,11 +2229,11 @@ namespace TalmeRa
             this.txt13_2Isaf.Multiplier = 1D;
             this.txt13_2Isaf.Name = "txt13_2Isaf";
             this.txt13_2Isaf.ReadOnly = true;
-            this.txt13_2Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt13_2Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt13_2Isaf.Size = new System.Drawing.Size(70, 20);
             this.txt13_2Isaf.StringValue = "";
             this.txt13_2Isaf.TabIndex = 139;
-            this.txt13_2Isaf.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt13_2Isaf.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label19
             // 
@@ -2266,11 +2266,11 @@ namespace TalmeRa
             this.txt13_1Isaf.Multiplier = 1D;
             this.txt13_1Isaf.Name = "txt13_1Isaf";
             this.txt13_1Isaf.ReadOnly = true;
-            this.txt13_1Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt13_1Isaf.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt13_1Isaf.Size = new System.Drawing.Size(70, 20);
             this.txt13_1Isaf.StringValue = "";
             this.txt13_1Isaf.TabIndex = 137;
-            this.txt13_1Isaf.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt13_1Isaf.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk13Isaf
             // 
@@ -2302,11 +2302,11 @@ namespace TalmeRa
             this.txt14_5ConfSt.Multiplier = 1D;
             this.txt14_5ConfSt.Name = "txt14_5ConfSt";
             this.txt14_5ConfSt.ReadOnly = true;
-            this.txt14_5ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt14_5ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt14_5ConfSt.Size = new System.Drawing.Size(70, 20);
             this.txt14_5ConfSt.StringValue = "";
             this.txt14_5ConfSt.TabIndex = 149;
-            this.txt14_5ConfSt.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt14_5ConfSt.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt14_4ConfSt
             // 
@@ -2329,11 +2329,11 @@ namespace TalmeRa
             this.txt14_4ConfSt.Multiplier = 1D;
             this.txt14_4ConfSt.Name = "txt14_4ConfSt";
             this.txt14_4ConfSt.ReadOnly = true;
-            this.txt14_4ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt14_4ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt14_4ConfSt.Size = new System.Drawing.Size(70, 20);
             this.txt14_4ConfSt.StringValue = "";
             this.txt14_4ConfSt.TabIndex = 148;
-            this.txt14_4ConfSt.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt14_4ConfSt.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt14_3ConfSt
             // 
@@ -2356,11 +2356,11 @@ namespace TalmeRa
             this.txt14_3ConfSt.Multiplier = 1D;
             this.txt14_3ConfSt.Name = "txt14_3ConfSt";
             this.txt14_3ConfSt.ReadOnly = true;
-            this.txt14_3ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt14_3ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt14_3ConfSt.Size = new System.Drawing.Size(70, 20);
             this.txt14_3ConfSt.StringValue = "";
             this.txt14_3ConfSt.TabIndex = 147;
-            this.txt14_3ConfSt.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt14_3ConfSt.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt14_2ConfSt
             // 
@@ -2383,11 +2383,11 @@ namespace TalmeRa
             this.txt14_2ConfSt.Multiplier = 1D;
             this.txt14_2ConfSt.Name = "txt14_2ConfSt";
             this.txt14_2ConfSt.ReadOnly = true;
-            this.txt14_2ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt14_2ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt14_2ConfSt.Size = new System.Drawing.Size(70, 20);
             this.txt14_2ConfSt.StringValue = "";
             this.txt14_2ConfSt.TabIndex = 146;
-            this.txt14_2ConfSt.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt14_2ConfSt.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label20
             // 
@@ -2420,11 +2420,11 @@ namespace TalmeRa
             this.txt14_1ConfSt.Multiplier = 1D;
             this.txt14_1ConfSt.Name = "txt14_1ConfSt";
             this.txt14_1ConfSt.ReadOnly = true;
-            this.txt14_1ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt14_1ConfSt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt14_1ConfSt.Size = new System.Drawing.Size(70, 20);
             this.txt14_1ConfSt.StringValue = "";
             this.txt14_1ConfSt.TabIndex = 144;
-            this.txt14_1ConfSt.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt14_1ConfSt.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk14ConfSt
             // 
@@ -2456,11 +2456,11 @@ namespace TalmeRa
             this.txt15_5BsCert.Multiplier = 1D;
             this.txt15_5BsCert.Name = "txt15_5BsCert";
             this.txt15_5BsCert.ReadOnly = true;
-            this.txt15_5BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt15_5BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15_5BsCert.Size = new System.Drawing.Size(70, 20);
             this.txt15_5BsCert.StringValue = "";
             this.txt15_5BsCert.TabIndex = 156;
-            this.txt15_5BsCert.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt15_5BsCert.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt15_4BsCert
             // 
@@ -2483,11 +2483,11 @@ namespace TalmeRa
             this.txt15_4BsCert.Multiplier = 1D;
             this.txt15_4BsCert.Name = "txt15_4BsCert";
             this.txt15_4BsCert.ReadOnly = true;
-            this.txt15_4BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt15_4BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15_4BsCert.Size = new System.Drawing.Size(70, 20);
             this.txt15_4BsCert.StringValue = "";
             this.txt15_4BsCert.TabIndex = 155;
-            this.txt15_4BsCert.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt15_4BsCert.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt15_3BsCert
             // 
@@ -2510,11 +2510,11 @@ namespace TalmeRa
             this.txt15_3BsCert.Multiplier = 1D;
             this.txt15_3BsCert.Name = "txt15_3BsCert";
             this.txt15_3BsCert.ReadOnly = true;
-            this.txt15_3BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt15_3BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15_3BsCert.Size = new System.Drawing.Size(70, 20);
             this.txt15_3BsCert.StringValue = "";
             this.txt15_3BsCert.TabIndex = 154;
-            this.txt15_3BsCert.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt15_3BsCert.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txt15_2BsCert
             // 
@@ -2537,11 +2537,11 @@ namespace TalmeRa
             this.txt15_2BsCert.Multiplier = 1D;
             this.txt15_2BsCert.Name = "txt15_2BsCert";
             this.txt15_2BsCert.ReadOnly = true;
-            this.txt15_2BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt15_2BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15_2BsCert.Size = new System.Drawing.Size(70, 20);
             this.txt15_2BsCert.StringValue = "";
             this.txt15_2BsCert.TabIndex = 153;
-            this.txt15_2BsCert.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt15_2BsCert.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // label21
             // 
@@ -2574,11 +2574,11 @@ namespace TalmeRa
             this.txt15_1BsCert.Multiplier = 1D;
             this.txt15_1BsCert.Name = "txt15_1BsCert";
             this.txt15_1BsCert.ReadOnly = true;
-            this.txt15_1BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txt15_1BsCert.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15_1BsCert.Size = new System.Drawing.Size(70, 20);
             this.txt15_1BsCert.StringValue = "";
             this.txt15_1BsCert.TabIndex = 151;
-            this.txt15_1BsCert.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt15_1BsCert.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // chk15BsCert
             // 
@@ -2612,11 +2612,11 @@ namespace TalmeRa
             this.txtMessage.Multiplier = 1D;
             this.txtMessage.Name = "txtMessage";
             this.txtMessage.ReadOnly = true;
-            this.txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Background;
+            this.txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtMessage.Size = new System.Drawing.Size(320, 79);
             this.txtMessage.StringValue = "";
             this.txtMessage.TabIndex = 157;
-            this.txtMessage.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtMessage.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnClose
             // 

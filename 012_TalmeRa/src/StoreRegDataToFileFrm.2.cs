@@ -4,7 +4,6 @@ using SolreRen;
 using FebUtil;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
-using FebUtil.ParseData;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -102,7 +101,7 @@ namespace TalmeRa
                 {
                     // The worker runs off the UI thread, so the text box must be updated through
                     // Invoke.
-                    txtMessage.Invoke((MethodInvoker)(() => { txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_13"); txtMessage.ReadOnlyColour = FebEditColourType.readwrite; }));
+                    txtMessage.Invoke((MethodInvoker)(() => { txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_13"); txtMessage.ReadOnlyColour = FebEditColourType.Normal; }));
                 }
             }
             else

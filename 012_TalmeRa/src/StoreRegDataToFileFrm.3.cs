@@ -4,12 +4,12 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using FebUtil.Entities;
+using Version = System.Version;
 using MelmeVik;
 using FebUtil.Entities.BaseClasses;
 using SolreRen;
 using System.Xml.Linq;
 using FebUtil.Operations;
-using FebAddress;
 using FebGui.WinForms;
 
 namespace TalmeRa
@@ -21,7 +21,7 @@ namespace TalmeRa
             string strOldFileName = strPath;
             XmlDumpDoc = null;
             txtMessage.StringValue = "";
-            txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compGreen;
+            txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             if (SavingData)
             {
                 //Show file dialog for save data
@@ -31,7 +31,7 @@ namespace TalmeRa
                 SaveFileDlg.DefaultExt = "frg";
                 SaveFileDlg.AddExtension = true;
                 SaveFileDlg.Filter = FebText.GetRCString("IDS_FEBDOK_FILE_FILTER_REGDUMP");
-                txt4_3Inst.ValueType = FebGui.WinForms.FebEditValueType.integer;
+                txt4_3Inst.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
 
                 if (SaveFileDlg.ShowDialog() == DialogResult.OK)
                 {
@@ -82,7 +82,7 @@ namespace TalmeRa
 
                     //Show Statistik for opening file
                     txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_16");
-                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compGreen;
+                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 
                     if (chkDevModeSaveAsXml.Checked)
                     {
@@ -101,7 +101,7 @@ namespace TalmeRa
                             // The returned array is indexed 0 to 14 below in the same order as the
                             // dialog rows, so it must hold at least 15 counts even when an error
                             // message is returned.
-                            int[] contentsOfRegFile = plantFileBinaryReader.ReadRegistryBinaryFileListOfContent(strPath, ref strErrMessage, Backup);
+                            int[] contentsOfRegFile = ReadRegistryBinaryFileListOfContent(strPath);
 
                             // An error message with some counted records is only a warning: the
                             // counts are still shown and the message turns yellow. An error with
@@ -117,11 +117,11 @@ namespace TalmeRa
                                 }
                                 if (NoOfDumpData > 0) // negativ text and yellow background
                                 {
-                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compYellow;
+                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
                                 }
                                 else // negativ text and red background
                                 {
-                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compRed;
+                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
                                     btnClose.Enabled = true;
                                     return;
                                 }
@@ -157,13 +157,13 @@ namespace TalmeRa
                                 // content and only gets a warning.
                                 if (XmlDumpDoc == null) // without any imported data red background
                                 {
-                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compRed;
+                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
                                     btnClose.Enabled = true;
                                     return;
                                 }
                                 else // with imported data yellow background
                                 {
-                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compYellow;
+                                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
                                 }
                             }
 
@@ -465,7 +465,7 @@ namespace TalmeRa
         /// </summary>
         private void btnStart_Click(object sender, EventArgs e)
         {
-            txt4_3Inst.ValueType = FebGui.WinForms.FebEditValueType.integer;
+            txt4_3Inst.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             txt1_3Address.IntegerValue = 0;
             txt2_3Order.IntegerValue = 0;
             txt3_3Proj.IntegerValue = 0;
@@ -838,7 +838,7 @@ namespace TalmeRa
                 txtMessage.Invoke(new MethodInvoker(() =>
                     {
                         txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_15");//"Reg. Dump is prepared";
-                        txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compGreen;
+                        txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
                     })
                 );
 
@@ -852,7 +852,7 @@ namespace TalmeRa
                 txtMessage.Invoke(new MethodInvoker(() =>
                 {
                     txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_14") + Environment.NewLine + ex.Message; //"Error on preparing register data"
-                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.compRed;
+                    txtMessage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Red;
                 })
                 );
                 // On failure the Close button is the only way out, because all the other buttons

@@ -186,13 +186,13 @@ namespace TalmeRa
                     }
                     // Runs on the background worker thread, so the text box is updated through
                     // Invoke on the UI thread.
-                    txtMessage.Invoke(new MethodInvoker(() => { txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_11"); txtMessage.ReadOnlyColour = FebEditColourType.ReadOnly; }));
+                    txtMessage.Invoke(new MethodInvoker(() => { txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_11"); txtMessage.ReadOnlyColour = FebEditColourType.Normal; }));
                 }
                 catch(Exception ex)
                 {
                     // Any exception from a loader ends the whole import here. The remaining
                     // categories are skipped and the message gets the exception text.
-                    txtMessage.Invoke(new MethodInvoker(() => { txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_12") + Environment.NewLine + ex.Message; txtMessage.ReadOnlyColour = FebEditColourType.Warning; }));
+                    txtMessage.Invoke(new MethodInvoker(() => { txtMessage.StringValue = FebText.GetRCString("IDS_REGDUMP_12") + Environment.NewLine + ex.Message; txtMessage.ReadOnlyColour = FebEditColourType.Red; }));
                 }
                 // Cleared after success and after failure alike, so a new import needs the dump
                 // loaded again.

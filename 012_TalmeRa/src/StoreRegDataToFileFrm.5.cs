@@ -9,7 +9,6 @@ using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using SolreRen;
-using FebAddress;
 using FebGui.WinForms;
 
 namespace TalmeRa
@@ -24,7 +23,7 @@ namespace TalmeRa
             importer.Progress += (sender, e) =>
             {
                 var args = e as PortEventArgs;
-                UpdateFebEditIntFromThread(txt8_3ProtDev, args.Counters[CountType.Entities]);
+                UpdateFebEditIntFromThread(txt8_3ProtDev, args.Counters[CountType.Total]);
             };
 
             var protdevs = _ureg.ProtectiveDevices.FullFindAll();
@@ -143,7 +142,7 @@ namespace TalmeRa
         {
             txt4_3Inst.Invoke(new MethodInvoker(() =>
             {
-                txt4_3Inst.ValueType = FebEditValueType.Integer;
+                txt4_3Inst.ValueType = FebEditValueType.IntegerValue;
                 txt4_3Inst.IntegerValue = 0;
             }));
 

@@ -2,8 +2,6 @@ using FebGui.WinForms;
 using MelmeVik;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
-using FebUtil.Entities.HelperClasses;
-using FebUtil.Entities.StaticClasses;
 using FebUtil.Operations;
 using System;
 using System.Collections.Generic;
@@ -175,7 +173,7 @@ namespace TalmeRa
                 addressDictionary = _ureg.Addresses.FindAll().ToDictionary(a => a.Guid);
 
                 //Get all contact persons in DB and create a dictionary with GUID as key 
-                contactPersonDictionary = _ureg.ContactPersons.FindSelectedValues(new List<FE_ContactPerson>() { FE_ContactPerson.C_Guid, FE_ContactPerson.C_ID, FE_ContactPerson.C_LastModified, FE_ContactPerson.C_AddressId, FE_ContactPerson.C_Name }, null).ToDictionary(a => (string)a.ElementAt(0));
+                contactPersonDictionary = _ureg.ContactPersons.FindSelectedValues(new List<FE_ContactPerson>() { FE_ContactPerson.Guid, FE_ContactPerson.ID, FE_ContactPerson.LastModified, FE_ContactPerson.AddressId, FE_ContactPerson.Name }, null).ToDictionary(a => (string)a.ElementAt(0));
             }
 
             var addressList = AddressList.Elements("Address");

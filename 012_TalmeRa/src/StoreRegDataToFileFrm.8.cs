@@ -8,12 +8,8 @@ using FebGui.WinForms;
 using FebUtil;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
-using FebUtil.GuiDataOperations;
-using FebUtil.Language;
 using MelmeVik;
-using FebUtil.Logging;
 using FebUtil.Operations;
-using FebUtil.Resources;
 
 namespace TalmeRa
 {

@@ -4,19 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using FebAddress;
-using FebGui.ModuleInterface;
 using FebGui.WinForms;
 using MelmeVik;
 using FebUtil;
-using FebUtil.Db.Postgre.Daos.Manager;
 using FebUtil.DbInterface;
 using FebUtil.DbInterface.IManager;
-using FebUtil.DbInterface.UserDbInterface;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.ModuleInterface;
-using FebUtil.Services;
 
 namespace TalmeRa
 {
@@ -56,7 +50,7 @@ namespace TalmeRa
                     // Keyed by GUID, with each value list holding [GUID, ID, LastModified] in the
                     // order requested. The indexes [1] and [2] further down depend on this order.
                     // ToDictionary throws if two existing rows share a GUID.
-                    existingIsafData = _ureg.InstallationSupplyApplicationForms.FindSelectedValues(new List<FE_InstallationSupplyApplicationForm>(new FE_InstallationSupplyApplicationForm[] { FE_InstallationSupplyApplicationForm.GUID, FE_InstallationSupplyApplicationForm.ID, FE_InstallationSupplyApplicationForm.LastModified }), null).ToDictionary(a => (string)a.ElementAt(0));
+                    existingIsafData = _ureg.InstallationSupplyApplicationForms.FindSelectedValues(new List<FE_InstallationSupplyApplicationForm>(new FE_InstallationSupplyApplicationForm[] { FE_InstallationSupplyApplicationForm.Guid, FE_InstallationSupplyApplicationForm.ID, FE_InstallationSupplyApplicationForm.LastModified }), null).ToDictionary(a => (string)a.ElementAt(0));
 
                 }
 

@@ -30,9 +30,9 @@ namespace TalmeRa
                 var list = _ureg.Orders.FindSelectedValues(
                     new List<FebUtil.Entities.FE_Order>()
                     {
-                        FebUtil.Entities.FE_Order.Guid_Property,
-                        FebUtil.Entities.FE_Order.Id_Property,
-                        FebUtil.Entities.FE_Order.LastModified_Property
+                        FebUtil.Entities.FE_Order.Guid,
+                        FebUtil.Entities.FE_Order.ID,
+                        FebUtil.Entities.FE_Order.LastModified
                     });
                 datex = list.ToDictionary(a => (string)a.ElementAt(0));
             }
@@ -149,7 +149,7 @@ namespace TalmeRa
             var userListInsert = new List<FebUtil.Entities.IUserPassword>();
             var userListMod = new List<FebUtil.Entities.IUserPassword>();
 
-            rlUserForPassword = _ureg.UserPasswords.FindFirst(login: "Admin");
+            rlUserForPassword = _ureg.UserPasswords.FindFirst(Login: "Admin");
 
             // wenn als sicherungsdatei, dann tabelle leeren, ansonsten NUR nicht Vorhandene elemente hinzufügen
             if (Backup)
@@ -160,8 +160,8 @@ namespace TalmeRa
                 new List<FebUtil.Entities.FE_UserPassword>()
                 {
                     FebUtil.Entities.FE_UserPassword.Login,
-                    FebUtil.Entities.FE_UserPassword.Id_Property,
-                    FebUtil.Entities.FE_UserPassword.LastModified_Property
+                    FebUtil.Entities.FE_UserPassword.ID,
+                    FebUtil.Entities.FE_UserPassword.LastModified
                 });
             datex = list.ToDictionary(a => (string)a.ElementAt(0));
 
@@ -329,49 +329,49 @@ namespace TalmeRa
         private void CableImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt6_3Cable, p.Counters[MelmeVik.CountType.Insert]);
-            UpdateFebEditIntFromThread(this.txt6_4Cable, p.Counters[MelmeVik.CountType.Modify]);
-            UpdateFebEditIntFromThread(this.txt6_5Cable, p.Counters[MelmeVik.CountType.Ignored]);
+            UpdateFebEditIntFromThread(this.txt6_3Cable, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt6_4Cable, p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt6_5Cable, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void PdImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt8_3ProtDev, p.Counters[MelmeVik.CountType.Insert]);
-            UpdateFebEditIntFromThread(this.txt8_4ProtDev, p.Counters[MelmeVik.CountType.Modify]);
-            UpdateFebEditIntFromThread(this.txt8_5ProtDev, p.Counters[MelmeVik.CountType.Ignored]);
+            UpdateFebEditIntFromThread(this.txt8_3ProtDev, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt8_4ProtDev, p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt8_5ProtDev, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void bBbtImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt7_3Busbar, p.Counters[MelmeVik.CountType.Insert]);
-            UpdateFebEditIntFromThread(this.txt7_4Busbar, p.Counters[MelmeVik.CountType.Modify]);
-            UpdateFebEditIntFromThread(this.txt7_5Busbar, p.Counters[MelmeVik.CountType.Ignored]);
+            UpdateFebEditIntFromThread(this.txt7_3Busbar, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt7_4Busbar, p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt7_5Busbar, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void TransformerImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt10_3Trafo, p.Counters[MelmeVik.CountType.Insert]);
-            UpdateFebEditIntFromThread(this.txt10_4Trafo, p.Counters[MelmeVik.CountType.Modify]);
-            UpdateFebEditIntFromThread(this.txt10_5Trafo, p.Counters[MelmeVik.CountType.Ignored]);
+            UpdateFebEditIntFromThread(this.txt10_3Trafo, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt10_4Trafo, p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt10_5Trafo, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void GeneratorImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt11_3Gen, p.Counters[MelmeVik.CountType.Insert]);
-            UpdateFebEditIntFromThread(this.txt11_4Gen, p.Counters[MelmeVik.CountType.Modify]);
-            UpdateFebEditIntFromThread(this.txt11_5Gen, p.Counters[MelmeVik.CountType.Ignored]);
+            UpdateFebEditIntFromThread(this.txt11_3Gen, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt11_4Gen, p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt11_5Gen, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void UpsImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt12_3Ups, p.Counters[MelmeVik.CountType.Insert]);
-            UpdateFebEditIntFromThread(this.txt12_4Ups, p.Counters[MelmeVik.CountType.Modify]);
-            UpdateFebEditIntFromThread(this.txt12_5Ups, p.Counters[MelmeVik.CountType.Ignored]);
+            UpdateFebEditIntFromThread(this.txt12_3Ups, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt12_4Ups, p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt12_5Ups, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void UpdateFebEditIntFromThread(FebGui.WinForms.FebEdit febEdit, int value)

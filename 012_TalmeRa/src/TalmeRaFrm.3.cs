@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml;
 using FebUtil;
 using FebUtil.DbInterface;
-using FebAddress;
 using FebUtil.Entities;
 using MelmeVik;
 using FebGui;
@@ -31,21 +30,21 @@ namespace TalmeRa
             _writer.WriteElementString("DistributionSystem", inst.SystemEarthingArrangement.ToString());
             // The voltage is written with no decimals.
             _writer.WriteElementString("SystemVoltage", inst.SystemVoltage.ToString(0));
-            // Both NetworkNone and the slow upstream breaker are written as 0. Any value not
+            // Both Unspecified and LVnetwork are written as 0. Any value not
             // listed writes no CalculatingStart element at all.
             switch (inst.InstallationStart)
             {
 
-                case NetworkDefinitionEnum.NetworkNone:
+                case NetworkDefinitionEnum.Unspecified:
                     _writer.WriteElementString("CalculatingStart", "0"); //none
                     break;
-                case NetworkDefinitionEnum.NetworkSlowUpstreamBreaker:
+                case NetworkDefinitionEnum.LVnetwork:
                     _writer.WriteElementString("CalculatingStart", "0");
                     break;
-                case NetworkDefinitionEnum.NetworkInstantUpstreamBreaker:
+                case NetworkDefinitionEnum.HVnetwork:
                     _writer.WriteElementString("CalculatingStart", "1");
                     break;
-                case NetworkDefinitionEnum.NetworkIkAndIrUbDependent:
+                case NetworkDefinitionEnum.GeneratorSupply:
                     _writer.WriteElementString("CalculatingStart", "2");
                     break;
             }
@@ -345,7 +344,7 @@ namespace TalmeRa
                 febplant.PlantMetadata.MainUserSignature = MelmeVik.FebDokInstance.FebDokUser;
                 febplant.PlantMetadata.EditingUsersSignatures = MelmeVik.FebDokInstance.UsersWithWritingAccess;
                 febplant.PlantMetadata.ReadingUsersSignatures = MelmeVik.FebDokInstance.UsersWithReadingAccess;
-                febplant.PlantMetadata.AddToHistory(MelmeVik.PlantHistoryEnum.PlantHistoryImport, FileName);
+                febplant.PlantMetadata.AddToHistory(MelmeVik.PlantHistoryEnum.ImportedFrom, FileName);
 
                 // Addresses and contact persons carried in the file are checked against the
                 // register before the plant is saved.
@@ -393,7 +392,7 @@ namespace TalmeRa
                             fileExportName = String.Format("{0}\\{1}_Exported_{2}.fdw", frm.strPath, febplant.PlantMetadata.NameAndEdition.Replace('/','_').Replace('\\', '_'), DateTime.Now.ToString("yyy-MM-dd"));
                             try
                             {
-                                febplant.PlantMetadata.AddToHistory(PlantHistoryEnum.PlantHistoryExport, fileExportName);
+                                febplant.PlantMetadata.AddToHistory(PlantHistoryEnum.ExportedTo, fileExportName);
                                 FebDokFile.SavePlant(febplant, ref plantRecordId, false, false, false);
 
                                 febplant.PlantMetadata.MainUserSignature = MelmeVik.FebDokInstance.FebDokUser;
@@ -481,7 +480,7 @@ namespace TalmeRa
                 // records stored under either sign of the installation ID go with the
                 // installation. plantIds is a deferred query over the current selection and is
                 // evaluated again here.
-                FebDa_tabases.FebUserReg.InstallationFiles.DeleteAll(FE_InstallationFile._InstallationGuid.IsIn(plantIds.Union(plantIds.Select(id => -id))));
+                FebDa_tabases.FebUserReg.InstallationFiles.DeleteAll(CriteriaBase<FE_InstallationFile>.IsIn(FE_InstallationFile.InstallationId, plantIds.Union(plantIds.Select(id => -id))));
 
                 if (!backgroundWorker1.IsBusy)
                 {
@@ -541,7 +540,7 @@ namespace TalmeRa
                 {
                     FebDokSubClass.CheckListOfAddresses(febplant.OrganizationsInPlant);
                     FebDokSubClass.CheckListOfContactPersons(febplant.OrganizationAndPersonsInPlant);
-                    febplant.PlantMetadata.AddToHistory(PlantHistoryEnum.PlantHistoryCheckIn, null);
+                    febplant.PlantMetadata.AddToHistory(PlantHistoryEnum.CheckedInFrom, null);
                     // The plant is written back over the selected installation's record.
                     FebDokFile.UpdatePlant(febplant, SelInstallation, true);
                     if (!backgroundWorker1.IsBusy)

@@ -473,8 +473,8 @@ namespace TalmeRa
         Dictionary<FE_FebdokInstallation, object> set = new Dictionary<FE_FebdokInstallation, object>();
         set.Add(FE_FebdokInstallation.MainUser, frm.UserName);
         // The user lists are stored in their ToString form.
-        set.Add(FE_FebdokInstallation.ModifyingUsers, frm.LstModUsers.ToString());
-        set.Add(FE_FebdokInstallation.ReadingUsers, frm.LstReadUsers.ToString());
+        set.Add(FE_FebdokInstallation.ModifyingUsersList, frm.LstModUsers.ToString());
+        set.Add(FE_FebdokInstallation.ReadingUsersList, frm.LstReadUsers.ToString());
 
         // The selected installation is written first. The bulk update then targets installations
         // whose main user is still the current user, so a selected row just handed to someone else

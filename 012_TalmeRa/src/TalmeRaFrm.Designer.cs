@@ -450,12 +450,12 @@ namespace TalmeRa
             this.txtSearch.MinValueSet = false;
             this.txtSearch.Multiplier = 1D;
             this.txtSearch.Name = "txtSearch";
-            this.txtSearch.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtSearch.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtSearch.ScrollBars = global::System.Windows.Forms.ScrollBars.Horizontal;
             this.txtSearch.Size = new global::System.Drawing.Size(220, 20);
             this.txtSearch.StringValue = "";
             this.txtSearch.TabIndex = 18;
-            this.txtSearch.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtSearch.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             this.txtSearch.Leave += new global::System.EventHandler(this.txtSearch_Leave);
             // 
             // label1
@@ -539,11 +539,11 @@ namespace TalmeRa
             this.txtPg2_ClientEmail.Multiplier = 1D;
             this.txtPg2_ClientEmail.Name = "txtPg2_ClientEmail";
             this.txtPg2_ClientEmail.ReadOnly = true;
-            this.txtPg2_ClientEmail.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientEmail.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientEmail.Size = new global::System.Drawing.Size(254, 20);
             this.txtPg2_ClientEmail.StringValue = "";
             this.txtPg2_ClientEmail.TabIndex = 37;
-            this.txtPg2_ClientEmail.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientEmail.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label12
             // 
@@ -585,11 +585,11 @@ namespace TalmeRa
             this.txtPg2_ClientFax.Multiplier = 1D;
             this.txtPg2_ClientFax.Name = "txtPg2_ClientFax";
             this.txtPg2_ClientFax.ReadOnly = true;
-            this.txtPg2_ClientFax.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientFax.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientFax.Size = new global::System.Drawing.Size(132, 20);
             this.txtPg2_ClientFax.StringValue = "";
             this.txtPg2_ClientFax.TabIndex = 34;
-            this.txtPg2_ClientFax.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientFax.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label10
             // 
@@ -621,11 +621,11 @@ namespace TalmeRa
             this.txtPg2_ClientPhone.Multiplier = 1D;
             this.txtPg2_ClientPhone.Name = "txtPg2_ClientPhone";
             this.txtPg2_ClientPhone.ReadOnly = true;
-            this.txtPg2_ClientPhone.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientPhone.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientPhone.Size = new global::System.Drawing.Size(132, 20);
             this.txtPg2_ClientPhone.StringValue = "";
             this.txtPg2_ClientPhone.TabIndex = 32;
-            this.txtPg2_ClientPhone.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientPhone.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label9
             // 
@@ -657,11 +657,11 @@ namespace TalmeRa
             this.txtPg2_ClientContactPerson.Multiplier = 1D;
             this.txtPg2_ClientContactPerson.Name = "txtPg2_ClientContactPerson";
             this.txtPg2_ClientContactPerson.ReadOnly = true;
-            this.txtPg2_ClientContactPerson.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientContactPerson.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientContactPerson.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg2_ClientContactPerson.StringValue = "";
             this.txtPg2_ClientContactPerson.TabIndex = 30;
-            this.txtPg2_ClientContactPerson.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientContactPerson.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label8
             // 
@@ -693,11 +693,11 @@ namespace TalmeRa
             this.txtPg2_ClientName.Multiplier = 1D;
             this.txtPg2_ClientName.Name = "txtPg2_ClientName";
             this.txtPg2_ClientName.ReadOnly = true;
-            this.txtPg2_ClientName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientName.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg2_ClientName.StringValue = "";
             this.txtPg2_ClientName.TabIndex = 28;
-            this.txtPg2_ClientName.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientName.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtPg2_ClientCity
             // 
@@ -719,11 +719,11 @@ namespace TalmeRa
             this.txtPg2_ClientCity.Multiplier = 1D;
             this.txtPg2_ClientCity.Name = "txtPg2_ClientCity";
             this.txtPg2_ClientCity.ReadOnly = true;
-            this.txtPg2_ClientCity.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientCity.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientCity.Size = new global::System.Drawing.Size(254, 20);
             this.txtPg2_ClientCity.StringValue = "";
             this.txtPg2_ClientCity.TabIndex = 27;
-            this.txtPg2_ClientCity.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientCity.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label5
             // 
@@ -755,11 +755,11 @@ namespace TalmeRa
             this.txtPg2_ClientZip.Multiplier = 1D;
             this.txtPg2_ClientZip.Name = "txtPg2_ClientZip";
             this.txtPg2_ClientZip.ReadOnly = true;
-            this.txtPg2_ClientZip.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientZip.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientZip.Size = new global::System.Drawing.Size(132, 20);
             this.txtPg2_ClientZip.StringValue = "";
             this.txtPg2_ClientZip.TabIndex = 25;
-            this.txtPg2_ClientZip.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientZip.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label6
             // 
@@ -791,11 +791,11 @@ namespace TalmeRa
             this.txtPg2_ClientPoBox.Multiplier = 1D;
             this.txtPg2_ClientPoBox.Name = "txtPg2_ClientPoBox";
             this.txtPg2_ClientPoBox.ReadOnly = true;
-            this.txtPg2_ClientPoBox.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientPoBox.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientPoBox.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg2_ClientPoBox.StringValue = "";
             this.txtPg2_ClientPoBox.TabIndex = 23;
-            this.txtPg2_ClientPoBox.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientPoBox.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label7
             // 
@@ -827,11 +827,11 @@ namespace TalmeRa
             this.txtPg2_ClientStreet.Multiplier = 1D;
             this.txtPg2_ClientStreet.Name = "txtPg2_ClientStreet";
             this.txtPg2_ClientStreet.ReadOnly = true;
-            this.txtPg2_ClientStreet.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_ClientStreet.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_ClientStreet.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg2_ClientStreet.StringValue = "";
             this.txtPg2_ClientStreet.TabIndex = 21;
-            this.txtPg2_ClientStreet.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_ClientStreet.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label4
             // 
@@ -864,11 +864,11 @@ namespace TalmeRa
             this.txtPg2_OrderNumber.Multiplier = 1D;
             this.txtPg2_OrderNumber.Name = "txtPg2_OrderNumber";
             this.txtPg2_OrderNumber.ReadOnly = true;
-            this.txtPg2_OrderNumber.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_OrderNumber.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_OrderNumber.Size = new global::System.Drawing.Size(132, 20);
             this.txtPg2_OrderNumber.StringValue = "";
             this.txtPg2_OrderNumber.TabIndex = 4;
-            this.txtPg2_OrderNumber.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_OrderNumber.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label3
             // 
@@ -901,11 +901,11 @@ namespace TalmeRa
             this.txtPg2_InstallationNumber.Multiplier = 1D;
             this.txtPg2_InstallationNumber.Name = "txtPg2_InstallationNumber";
             this.txtPg2_InstallationNumber.ReadOnly = true;
-            this.txtPg2_InstallationNumber.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_InstallationNumber.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_InstallationNumber.Size = new global::System.Drawing.Size(132, 20);
             this.txtPg2_InstallationNumber.StringValue = "";
             this.txtPg2_InstallationNumber.TabIndex = 2;
-            this.txtPg2_InstallationNumber.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_InstallationNumber.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label2
             // 
@@ -938,11 +938,11 @@ namespace TalmeRa
             this.txtPg2_InstallationName.Multiplier = 1D;
             this.txtPg2_InstallationName.Name = "txtPg2_InstallationName";
             this.txtPg2_InstallationName.ReadOnly = true;
-            this.txtPg2_InstallationName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg2_InstallationName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg2_InstallationName.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg2_InstallationName.StringValue = "";
             this.txtPg2_InstallationName.TabIndex = 0;
-            this.txtPg2_InstallationName.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg2_InstallationName.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // tabPage3
             // 
@@ -1012,11 +1012,11 @@ namespace TalmeRa
             this.txtPg3_StatementConformity.Multiplier = 1D;
             this.txtPg3_StatementConformity.Name = "txtPg3_StatementConformity";
             this.txtPg3_StatementConformity.ReadOnly = true;
-            this.txtPg3_StatementConformity.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_StatementConformity.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_StatementConformity.Size = new global::System.Drawing.Size(122, 20);
             this.txtPg3_StatementConformity.StringValue = "";
             this.txtPg3_StatementConformity.TabIndex = 44;
-            this.txtPg3_StatementConformity.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_StatementConformity.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label22
             // 
@@ -1048,11 +1048,11 @@ namespace TalmeRa
             this.txtPg3_StatementOngoing.Multiplier = 1D;
             this.txtPg3_StatementOngoing.Name = "txtPg3_StatementOngoing";
             this.txtPg3_StatementOngoing.ReadOnly = true;
-            this.txtPg3_StatementOngoing.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_StatementOngoing.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_StatementOngoing.Size = new global::System.Drawing.Size(122, 20);
             this.txtPg3_StatementOngoing.StringValue = "";
             this.txtPg3_StatementOngoing.TabIndex = 42;
-            this.txtPg3_StatementOngoing.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_StatementOngoing.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label21
             // 
@@ -1084,11 +1084,11 @@ namespace TalmeRa
             this.txtPg3_LastModifiedDate.Multiplier = 1D;
             this.txtPg3_LastModifiedDate.Name = "txtPg3_LastModifiedDate";
             this.txtPg3_LastModifiedDate.ReadOnly = true;
-            this.txtPg3_LastModifiedDate.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_LastModifiedDate.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_LastModifiedDate.Size = new global::System.Drawing.Size(122, 20);
             this.txtPg3_LastModifiedDate.StringValue = "";
             this.txtPg3_LastModifiedDate.TabIndex = 40;
-            this.txtPg3_LastModifiedDate.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_LastModifiedDate.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label20
             // 
@@ -1120,11 +1120,11 @@ namespace TalmeRa
             this.txtPg3_EstablishedDate.Multiplier = 1D;
             this.txtPg3_EstablishedDate.Name = "txtPg3_EstablishedDate";
             this.txtPg3_EstablishedDate.ReadOnly = true;
-            this.txtPg3_EstablishedDate.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_EstablishedDate.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_EstablishedDate.Size = new global::System.Drawing.Size(122, 20);
             this.txtPg3_EstablishedDate.StringValue = "";
             this.txtPg3_EstablishedDate.TabIndex = 38;
-            this.txtPg3_EstablishedDate.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_EstablishedDate.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label16
             // 
@@ -1156,12 +1156,12 @@ namespace TalmeRa
             this.txtPg3_DistrVoltage.Multiplier = 1D;
             this.txtPg3_DistrVoltage.Name = "txtPg3_DistrVoltage";
             this.txtPg3_DistrVoltage.ReadOnly = true;
-            this.txtPg3_DistrVoltage.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_DistrVoltage.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_DistrVoltage.Size = new global::System.Drawing.Size(122, 20);
             this.txtPg3_DistrVoltage.StringValue = "";
             this.txtPg3_DistrVoltage.TabIndex = 36;
             this.txtPg3_DistrVoltage.Text = "0";
-            this.txtPg3_DistrVoltage.ValueType = global::FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg3_DistrVoltage.ValueType = global::FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // label15
             // 
@@ -1193,11 +1193,11 @@ namespace TalmeRa
             this.txtPg3_CalculateFrom.Multiplier = 1D;
             this.txtPg3_CalculateFrom.Name = "txtPg3_CalculateFrom";
             this.txtPg3_CalculateFrom.ReadOnly = true;
-            this.txtPg3_CalculateFrom.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_CalculateFrom.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_CalculateFrom.Size = new global::System.Drawing.Size(122, 20);
             this.txtPg3_CalculateFrom.StringValue = "";
             this.txtPg3_CalculateFrom.TabIndex = 34;
-            this.txtPg3_CalculateFrom.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_CalculateFrom.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label14
             // 
@@ -1229,11 +1229,11 @@ namespace TalmeRa
             this.txtPg3_EarthArr.Multiplier = 1D;
             this.txtPg3_EarthArr.Name = "txtPg3_EarthArr";
             this.txtPg3_EarthArr.ReadOnly = true;
-            this.txtPg3_EarthArr.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_EarthArr.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_EarthArr.Size = new global::System.Drawing.Size(122, 20);
             this.txtPg3_EarthArr.StringValue = "";
             this.txtPg3_EarthArr.TabIndex = 32;
-            this.txtPg3_EarthArr.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_EarthArr.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label13
             // 
@@ -1266,11 +1266,11 @@ namespace TalmeRa
             this.txtPg3_InstallationName.Multiplier = 1D;
             this.txtPg3_InstallationName.Name = "txtPg3_InstallationName";
             this.txtPg3_InstallationName.ReadOnly = true;
-            this.txtPg3_InstallationName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_InstallationName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_InstallationName.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg3_InstallationName.StringValue = "";
             this.txtPg3_InstallationName.TabIndex = 30;
-            this.txtPg3_InstallationName.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_InstallationName.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // groupBox3
             // 
@@ -1308,11 +1308,11 @@ namespace TalmeRa
             this.txtPg3_InstTown.Multiplier = 1D;
             this.txtPg3_InstTown.Name = "txtPg3_InstTown";
             this.txtPg3_InstTown.ReadOnly = true;
-            this.txtPg3_InstTown.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_InstTown.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_InstTown.Size = new global::System.Drawing.Size(294, 20);
             this.txtPg3_InstTown.StringValue = "";
             this.txtPg3_InstTown.TabIndex = 20;
-            this.txtPg3_InstTown.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_InstTown.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label17
             // 
@@ -1344,11 +1344,11 @@ namespace TalmeRa
             this.txtPg3_InstPostCode.Multiplier = 1D;
             this.txtPg3_InstPostCode.Name = "txtPg3_InstPostCode";
             this.txtPg3_InstPostCode.ReadOnly = true;
-            this.txtPg3_InstPostCode.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_InstPostCode.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_InstPostCode.Size = new global::System.Drawing.Size(92, 20);
             this.txtPg3_InstPostCode.StringValue = "";
             this.txtPg3_InstPostCode.TabIndex = 18;
-            this.txtPg3_InstPostCode.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_InstPostCode.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label18
             // 
@@ -1380,11 +1380,11 @@ namespace TalmeRa
             this.txtPg3_InstPoBox.Multiplier = 1D;
             this.txtPg3_InstPoBox.Name = "txtPg3_InstPoBox";
             this.txtPg3_InstPoBox.ReadOnly = true;
-            this.txtPg3_InstPoBox.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_InstPoBox.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_InstPoBox.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg3_InstPoBox.StringValue = "";
             this.txtPg3_InstPoBox.TabIndex = 16;
-            this.txtPg3_InstPoBox.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_InstPoBox.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label19
             // 
@@ -1416,11 +1416,11 @@ namespace TalmeRa
             this.txtPg3_InstStreet.Multiplier = 1D;
             this.txtPg3_InstStreet.Name = "txtPg3_InstStreet";
             this.txtPg3_InstStreet.ReadOnly = true;
-            this.txtPg3_InstStreet.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg3_InstStreet.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_InstStreet.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg3_InstStreet.StringValue = "";
             this.txtPg3_InstStreet.TabIndex = 14;
-            this.txtPg3_InstStreet.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg3_InstStreet.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // tabPage4
             // 
@@ -1494,12 +1494,12 @@ namespace TalmeRa
             this.txtPg4_UsrRead.Multiplier = 1D;
             this.txtPg4_UsrRead.Name = "txtPg4_UsrRead";
             this.txtPg4_UsrRead.ReadOnly = true;
-            this.txtPg4_UsrRead.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg4_UsrRead.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_UsrRead.ScrollBars = global::System.Windows.Forms.ScrollBars.Both;
             this.txtPg4_UsrRead.Size = new global::System.Drawing.Size(199, 150);
             this.txtPg4_UsrRead.StringValue = "";
             this.txtPg4_UsrRead.TabIndex = 34;
-            this.txtPg4_UsrRead.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg4_UsrRead.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label26
             // 
@@ -1532,11 +1532,11 @@ namespace TalmeRa
             this.txtPg4_MainUser.Multiplier = 1D;
             this.txtPg4_MainUser.Name = "txtPg4_MainUser";
             this.txtPg4_MainUser.ReadOnly = true;
-            this.txtPg4_MainUser.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg4_MainUser.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_MainUser.Size = new global::System.Drawing.Size(132, 20);
             this.txtPg4_MainUser.StringValue = "";
             this.txtPg4_MainUser.TabIndex = 35;
-            this.txtPg4_MainUser.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg4_MainUser.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtPg4_UsrMod
             // 
@@ -1560,12 +1560,12 @@ namespace TalmeRa
             this.txtPg4_UsrMod.Multiplier = 1D;
             this.txtPg4_UsrMod.Name = "txtPg4_UsrMod";
             this.txtPg4_UsrMod.ReadOnly = true;
-            this.txtPg4_UsrMod.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg4_UsrMod.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_UsrMod.ScrollBars = global::System.Windows.Forms.ScrollBars.Both;
             this.txtPg4_UsrMod.Size = new global::System.Drawing.Size(199, 150);
             this.txtPg4_UsrMod.StringValue = "";
             this.txtPg4_UsrMod.TabIndex = 32;
-            this.txtPg4_UsrMod.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg4_UsrMod.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label24
             // 
@@ -1598,11 +1598,11 @@ namespace TalmeRa
             this.txtPg4_InstallationName.Multiplier = 1D;
             this.txtPg4_InstallationName.Name = "txtPg4_InstallationName";
             this.txtPg4_InstallationName.ReadOnly = true;
-            this.txtPg4_InstallationName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg4_InstallationName.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_InstallationName.Size = new global::System.Drawing.Size(392, 20);
             this.txtPg4_InstallationName.StringValue = "";
             this.txtPg4_InstallationName.TabIndex = 32;
-            this.txtPg4_InstallationName.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg4_InstallationName.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtPg4_Log
             // 
@@ -1626,12 +1626,12 @@ namespace TalmeRa
             this.txtPg4_Log.Multiplier = 1D;
             this.txtPg4_Log.Name = "txtPg4_Log";
             this.txtPg4_Log.ReadOnly = true;
-            this.txtPg4_Log.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtPg4_Log.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg4_Log.ScrollBars = global::System.Windows.Forms.ScrollBars.Both;
             this.txtPg4_Log.Size = new global::System.Drawing.Size(803, 395);
             this.txtPg4_Log.StringValue = "";
             this.txtPg4_Log.TabIndex = 31;
-            this.txtPg4_Log.ValueType = global::FebGui.WinForms.FebEditValueType.String;
+            this.txtPg4_Log.ValueType = global::FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // btnCheckOut
             // 
@@ -1695,13 +1695,13 @@ namespace TalmeRa
             this.txtFebNum.Multiplier = 1D;
             this.txtFebNum.Name = "txtFebNum";
             this.txtFebNum.ReadOnly = true;
-            this.txtFebNum.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtFebNum.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtFebNum.ScrollBars = global::System.Windows.Forms.ScrollBars.Horizontal;
             this.txtFebNum.Size = new global::System.Drawing.Size(58, 20);
             this.txtFebNum.StringValue = "";
             this.txtFebNum.TabIndex = 40;
             this.txtFebNum.Text = "0";
-            this.txtFebNum.ValueType = global::FebGui.WinForms.FebEditValueType.Integer;
+            this.txtFebNum.ValueType = global::FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // contextMenuStrip1
             // 
@@ -2074,13 +2074,13 @@ namespace TalmeRa
             this.txtFebPos.MinValueSet = false;
             this.txtFebPos.Multiplier = 1D;
             this.txtFebPos.Name = "txtFebPos";
-            this.txtFebPos.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.White;
+            this.txtFebPos.ReadOnlyColour = global::FebGui.WinForms.FebEditColourType.Normal;
             this.txtFebPos.ScrollBars = global::System.Windows.Forms.ScrollBars.Horizontal;
             this.txtFebPos.Size = new global::System.Drawing.Size(60, 20);
             this.txtFebPos.StringValue = "";
             this.txtFebPos.TabIndex = 50;
             this.txtFebPos.Text = "0";
-            this.txtFebPos.ValueType = global::FebGui.WinForms.FebEditValueType.Integer;
+            this.txtFebPos.ValueType = global::FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtFebPos.KeyUp += new global::System.Windows.Forms.KeyEventHandler(this.txtFebPos_KeyUp);
             // 
             // TalmeRaFrm

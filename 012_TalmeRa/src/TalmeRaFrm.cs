@@ -216,7 +216,7 @@ namespace TalmeRa
 
 		protected override void FebDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent)
 		{
-			string strHelpTopic = null;
+			long? strHelpTopic = null;
 
 			switch (tabControl1.SelectedTab.Name)
 			{
@@ -244,7 +244,7 @@ namespace TalmeRa
 
 			// Tabs not in the list above get no help topic, but the event is still marked handled.
 			if (strHelpTopic != null)
-				FebHelp.ShowHelp(strHelpTopic, true);
+				FebHelp.ShowHelp(strHelpTopic.Value, true);
 			hlpevent.Handled = true;
 		}
 
@@ -311,9 +311,9 @@ namespace TalmeRa
 				// when something is typed.
 				if (!String.IsNullOrEmpty(txtSearch.Text))
 				{
-					textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.InstallationName, txtSearch.Text));
+					textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.Name, txtSearch.Text));
 					textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.ProjectName, txtSearch.Text));
-					textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.PlantOrderNumber, txtSearch.Text));
+					textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.OrderNumber, txtSearch.Text));
 					// The three text matches are OR'ed together: a record matches if the text
 					// appears in its name, its project name or its order number.
 					filterList.Add(CriteriaBase<FE_FebdokInstallation>.Or(textFilterList.ToArray()));
@@ -330,7 +330,7 @@ namespace TalmeRa
 					List<CriteriaBase<FE_FebdokInstallation>> textFilterList = new List<CriteriaBase<FE_FebdokInstallation>>();
 					// The selected project and all its descendants are OR'ed, so picking a parent
 					// project also shows installations filed under its subprojects.
-					textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.FK_ProjectId, ((IProject)treeProject.SelectedNode.Tag).ID));
+					textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ProjectId, ((IProject)treeProject.SelectedNode.Tag).ID));
 					GetSubProjects(treeProject.SelectedNode, textFilterList);
 					filterList.Add(CriteriaBase<FE_FebdokInstallation>.Or(textFilterList.ToArray()));
 				}
@@ -342,8 +342,8 @@ namespace TalmeRa
 				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedByUser, FebDokInstance.FebDokUser));
 				// The user name is wrapped in semicolons so that a name matches only as a whole
 				// entry in the semicolon-separated access list, not as part of a longer name.
-				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.AllowedToRead, ";" + FebDokInstance.FebDokUser + ";"));
-				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.AllowedToModify, ";" + FebDokInstance.FebDokUser + ";"));
+				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.ReadingUsersList, ";" + FebDokInstance.FebDokUser + ";"));
+				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.ModifyingUsersList, ";" + FebDokInstance.FebDokUser + ";"));
 				filterList.Add(CriteriaBase<FE_FebdokInstallation>.Or(textFilterList.ToArray()));
 			}
 
@@ -362,7 +362,7 @@ namespace TalmeRa
 			{
 				foreach (TreeNode n in node.Nodes)
 				{
-					orList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.FK_ProjectId, ((IProject)n.Tag).ID));
+					orList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ProjectId, ((IProject)n.Tag).ID));
 					GetSubProjects(n, orList);
 				}
 			}
@@ -407,7 +407,7 @@ namespace TalmeRa
 			SortCriteria<FE_FebdokInstallation>[] sortCrit = new SortCriteria<FE_FebdokInstallation>[1];
 			// Newest modified first; this is the order the grid shows until the user sorts a
 			// column.
-			sortCrit[0] = new SortCriteria<FE_FebdokInstallation>() { SortEnum = FE_FebdokInstallation.LastModDate, SortAscending = false };
+			sortCrit[0] = new SortCriteria<FE_FebdokInstallation>() { SortEnum = FE_FebdokInstallation.LastModified, SortAscending = false };
 
 			List<IFebdokInstallation> locallist = InstManager.FindAll(GetFilterDicInst(), 0, null, sortCrit);
 

@@ -1,7 +1,6 @@
 using System;
 using FebUtil;
 using FebUtil.Entities;
-using Feb;
 using MelmeVik;
 using FebGui.WinForms;
 using FebUtil.Entities.BaseClasses;

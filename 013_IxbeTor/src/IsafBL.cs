@@ -202,7 +202,8 @@ namespace IxbeTor
         public cCompany GetLicensee()
         {
             cCompany com = dl.GetCompany(FebUtil.Operations.FebLicenseInfo.RecordId);
-            com.Contact = dl.GetPerson(FebUtil.Operations.FebLicenseInfo.ContactPersonRecordId);
+            if (com != null)
+                com.Contact = dl.GetPerson(FebUtil.Operations.FebLicenseInfo.ContactPersonRecordId);
             return com;
         }
 
@@ -221,7 +222,6 @@ namespace IxbeTor
 
             newIsaf.Installer = GetLicensee();
 
-            newIsaf.m_strMeldingLisens = newIsaf.Installer.LicensNumber;
             if (newIsaf.Installer == null)
             {
                 newIsaf.m_lEntreprenor = 0;
@@ -229,6 +229,7 @@ namespace IxbeTor
             }
             else
             {
+                newIsaf.m_strMeldingLisens = newIsaf.Installer.LicensNumber;
                 newIsaf.m_lEntreprenor = newIsaf.Installer.ID;
                 if (newIsaf.Installer.Contact == null)
                     newIsaf.m_lEntreprenorPerson = 0;
@@ -323,7 +324,8 @@ namespace IxbeTor
             if (isaf == null)
                 return null;
 
-            isaf.parts = dl.GetIsafPart(id);
+            // The data layer gives null for a notice without stored parts.
+            isaf.parts = dl.GetIsafPart(id) ?? new List<cIsafPart>();
             isaf.CurPart = 0;
             while (isaf.m_lMeldingAntallAnlegg > isaf.parts.Count)
             {
@@ -852,7 +854,7 @@ namespace IxbeTor
             cIsafLong oldIsaf = GetIsafFromBase(id);
             // The checks run in this order: the notice must be approved, not already finished, and
             // the file must contain a final part that has not been received yet.
-            if (oldIsaf.m_lNettselskapMeldingInnvilget != eAcceptState.approved)
+            if (oldIsaf.m_lNettselskapMeldingInnvilget != eAcceptState.accepted)
                 return eMiaImportState.ErrMustBeAcceptedBeforeFinal;
             if (oldIsaf.m_bMeldingFerdigMeldt)
                 return eMiaImportState.ErrFinalized;

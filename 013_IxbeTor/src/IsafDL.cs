@@ -209,7 +209,7 @@ namespace IxbeTor
 		{
 			// When several applications share the same Guid, the first one returned by FindAll
 			// wins; 0 means none was found, because real IDs are taken to be non-zero.
-			List<IInstallationSupplyApplicationForm> melding = UserReg.InstallationSupplyApplicationForms.FindAll(plantGuid: plantGuid);
+			List<IInstallationSupplyApplicationForm> melding = UserReg.InstallationSupplyApplicationForms.FindAll(GUID: plantGuid);
 			if (melding.Count == 0) return 0;
 			return melding[0].ID;
 		}
@@ -250,7 +250,7 @@ namespace IxbeTor
 			List<cIsafPart> ret = new List<cIsafPart>();
 			// Parts are ordered by FebDokId, which is a string, so ordering is textual; "10" sorts
 			// before "9".
-			foreach (IInstallationSupplyApplicationFormPartInstallation part in UserReg.InstallationSupplyApplicationFormPartInstallations.FindAll(isafId: ID).OrderBy(pi => pi.FebDokId))
+			foreach (IInstallationSupplyApplicationFormPartInstallation part in UserReg.InstallationSupplyApplicationFormPartInstallations.FindAll(IsafId: ID).OrderBy(pi => pi.FebDokId))
 			{
 				ret.Add(MapDbPart2cIsafPart(part));
 			}
@@ -289,7 +289,7 @@ namespace IxbeTor
 			// Parts are deleted one by one before the application itself; the steps are not run in
 			// one transaction, so a failure partway leaves some parts deleted and the application
 			// still present.
-			foreach (IInstallationSupplyApplicationFormPartInstallation part in UserReg.InstallationSupplyApplicationFormPartInstallations.FindAll(isafId: addr))
+			foreach (IInstallationSupplyApplicationFormPartInstallation part in UserReg.InstallationSupplyApplicationFormPartInstallations.FindAll(IsafId: addr))
 			{
 				UserReg.InstallationSupplyApplicationFormPartInstallations.DeleteById(part.ID);
 			}
@@ -311,7 +311,7 @@ namespace IxbeTor
 			if (dbPers == null) return new cIsafUserData();
 
 			//get userpassordentry with db keu = contactperson kontaktper
-			IUserPassword dbUsrPwd = UserReg.UserPasswords.FindFirst(userId: dbPers.UserLogin);
+			IUserPassword dbUsrPwd = UserReg.UserPasswords.FindFirst(Login: dbPers.UserLogin);
 			if (dbUsrPwd == null) return new cIsafUserData();
 
 			//return found application
@@ -366,7 +366,8 @@ namespace IxbeTor
 			{
 				// An empty result makes indexing [0] throw; the catch turns that, and any other
 				// failure in the lookup, into a null return.
-				return MapDbAddr2cCompany(UserReg.Addresses.FindAll(guid: guid)[0]);
+				// A null GUID would be no filter at all; it finds nothing, as an unknown one does.
+				return MapDbAddr2cCompany(UserReg.Addresses.FindAll(GUID: guid ?? "")[0]);
 			}
 			catch { }
 			return null;
@@ -406,10 +407,10 @@ namespace IxbeTor
 			where.Add(getAddrSqlEqual(FE_Address.ZipCode, addr.m_strPostNummer));
 			where.Add(getAddrSqlEqual(FE_Address.City, addr.m_strPostSted));
 			where.Add(getAddrSqlEqual(FE_Address.Country, addr.Country));
-			where.Add(getAddrSqlEqual(FE_Address.Phone, addr.m_strTelefonNr));
+			where.Add(getAddrSqlEqual(FE_Address.PhoneNumber, addr.m_strTelefonNr));
 			where.Add(getAddrSqlEqual(FE_Address.Mobile, addr.Mobile));
 			where.Add(getAddrSqlEqual(FE_Address.RegistrationNumber, addr.m_strForetaksNummer));
-			where.Add(getAddrSqlEqual(FE_Address.Fax, addr.m_strFaksNr));
+			where.Add(getAddrSqlEqual(FE_Address.FaxNumber, addr.m_strFaksNr));
 			where.Add(getAddrSqlEqual(FE_Address.Email, addr.m_strFirmaEmail));
 			where.Add(getAddrSqlEqual(FE_Address.RegistrationNumberSec, addr.DSBNumber));
 			where.Add(getAddrSqlEqual(FE_Address.LicenseNumber, addr.LicensNumber));
@@ -506,7 +507,7 @@ namespace IxbeTor
 		{
 			List<cPerson> persons = new List<cPerson>();
 			// All contact persons linked to this address ID, in the order FindAll returns them.
-			foreach (IContactPerson pers in UserReg.ContactPersons.FindAll(addressId: addr))
+			foreach (IContactPerson pers in UserReg.ContactPersons.FindAll(AddressId: addr))
 			{
 				persons.Add(MapDbPers2cPerson(pers));
 			}
@@ -526,7 +527,7 @@ namespace IxbeTor
 			{
 				// Several people with the same Guid yield the first; no match, or any other
 				// failure, yields null.
-				return MapDbPers2cPerson(UserReg.ContactPersons.FindAll(guid: guid)[0]);
+				return MapDbPers2cPerson(UserReg.ContactPersons.FindAll(GUID: guid ?? "")[0]);
 			}
 			catch { }
 			return null;
@@ -564,7 +565,7 @@ namespace IxbeTor
 			{
 				// Only the first postal code entry is used; an unknown code makes [0] throw, and
 				// the catch reports it as false.
-				var ret = TorletraReg.PostalCodesNO.FindAll(postalCode: code)[0];
+				var ret = TorletraReg.PostalCodesNO.FindAll(Code: code)[0];
 				postalName = ret.PostalCodeName;
 				municNo = ret.MunicipalityCode;
 			}

@@ -560,7 +560,7 @@ namespace IxbeTor {
 		/// <summary>
 		/// Gets or sets AnleggsID (6 digits ID existing in documentManager).
 		/// </summary>
-		public string m_strAnleggIdPriletixDok { get; set; }
+		public string m_strAnleggIdFebDok { get; set; }
 
 		/// <summary>
 		/// Gets or sets datetime of last change.
@@ -989,7 +989,7 @@ namespace IxbeTor {
 		/// Selects how mail is sent. The server, login, port and SSL values below are plain
 		/// settings and are not checked against each other here.
 		/// </summary>
-		public PriletixUtil.Entities.SmtpConfigurationEnum SmtpConfiguration { get; set; }
+		public FebUtil.Entities.SmtpConfigurationEnum SmtpConfiguration { get; set; }
 		/// <summary>
 		/// The host name used for outgoing mail when the chosen configuration needs a server of its
 		/// own.

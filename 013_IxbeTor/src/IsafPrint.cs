@@ -6,7 +6,6 @@ using FebUtil.Operations;
 using FebGui.WinForms;
 using System.Windows.Forms;
 using System.IO;
-using FebAddress;
 
 namespace IxbeTor
 {
@@ -426,9 +425,9 @@ namespace IxbeTor
         private void WriteFrm21Soknad(XmlWriter wr, cIsafLong isaf)
         {
             wr.WriteStartElement("MOA_SOKNAD");
-            // ARBMPKT_KODE and ENDROVBHS_KODE are both taken from m_bMeldingEndringVern, so they
-            // always print the same J/N value.
-            wr.WriteElementString("ARBMPKT_KODE", isaf.m_bMeldingEndringVern ? "J" : "N");
+            // ARBMPKT_KODE is the work at the metering point (m_bMeldingArbeid, stored as
+            // IsafMeteringWork); ENDROVBHS_KODE is the change of the protective device.
+            wr.WriteElementString("ARBMPKT_KODE", isaf.m_bMeldingArbeid ? "J" : "N");
             wr.WriteElementString("MELD_DLE", isaf.m_bMeldingDle ? "J" : "N");
             wr.WriteElementString("ENDROVBHS_KODE", isaf.m_bMeldingEndringVern ? "J" : "N");
             wr.WriteElementString("BRUKSENDR_KODE", isaf.m_bMeldingEndringBruk ? "J" : "N");

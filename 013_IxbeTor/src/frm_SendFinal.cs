@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 
 namespace IxbeTor
 {
-    public partial class frm_SendFinal : PriletixGui.WinForms.PriletixDokBaseForm
+    public partial class frm_SendFinal : FebGui.WinForms.FebDokBaseForm
     {
         public class FinalGridView
         {
@@ -30,7 +30,7 @@ namespace IxbeTor
             Standard(this, components);
         }
 
-        protected override void PriletixDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent)
+        protected override void FebDokBaseForm_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
             hlpevent.Handled = true;
         }
@@ -49,7 +49,7 @@ namespace IxbeTor
             for (int i = 0; i < isaf.m_lMeldingAntallAnlegg; i++)
             {
                 FinalGridView t = new FinalGridView();
-                t.AnleggsId = isaf.parts[i].m_strAnleggIdPriletixDok;
+                t.AnleggsId = isaf.parts[i].m_strAnleggIdFebDok;
                 t.AnleggsNavn = isaf.parts[i].m_strAnleggNavn;
                 t.Målernr = isaf.parts[i].m_strTilknytningMalerNummer;
                 // Ferdigmeldt stays null for parts with no send date, so their cell is empty.
@@ -129,18 +129,18 @@ namespace IxbeTor
             {
                 if (isaf.m_bMeldingArbeid || isaf.m_bMeldingEndringBruk)
                 {
-                    if (String.IsNullOrEmpty(isaf.parts[idx].m_strTilknytningMalerNummer)) { res += "\n" + PriletixText.TranslateText("- The meter No. of the installation"); }
+                    if (String.IsNullOrEmpty(isaf.parts[idx].m_strTilknytningMalerNummer)) { res += "\n" + FebText.TranslateText("- The meter No. of the installation"); }
                 }
 
                 if (isaf.m_bMeldingNyInstallasjon || isaf.m_bMeldingMidlertidig)
                 {
                     // A negative feeder value counts as no feeder connection.
-                    if (isaf.parts[idx].m_lTilknytningStikk < 0) { res += "\n" + PriletixText.TranslateText("- The connection of the feeder"); }
+                    if (isaf.parts[idx].m_lTilknytningStikk < 0) { res += "\n" + FebText.TranslateText("- The connection of the feeder"); }
                 }
 
                 if (res.Length > 0)
                 {
-                    res = PriletixText.TranslateText("You can not send this MIA as the following information is missing:\n") + res;
+                    res = FebText.TranslateText("You can not send this MIA as the following information is missing:\n") + res;
                     return false;
                 }
                 isaf.parts[idx].finalValid = true;

@@ -13,14 +13,14 @@ namespace LorroMex
             this.txt5Icw_N1.Multiplier = 1D;
             this.txt5Icw_N1.Name = "txt5Icw_N1";
             this.txt5Icw_N1.ReadOnly = true;
-            this.txt5Icw_N1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Icw_N1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_N1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_N1.StringValue = "";
             this.txt5Icw_N1.TabIndex = 8;
             this.txt5Icw_N1.Text = "0,";
             this.txt5Icw_N1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_N1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Icw_N1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_N1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_N1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_C1
             // 
@@ -42,14 +42,14 @@ namespace LorroMex
             this.txt5Icw_C1.Multiplier = 1D;
             this.txt5Icw_C1.Name = "txt5Icw_C1";
             this.txt5Icw_C1.ReadOnly = true;
-            this.txt5Icw_C1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Icw_C1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_C1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_C1.StringValue = "";
             this.txt5Icw_C1.TabIndex = 7;
             this.txt5Icw_C1.Text = "0,";
             this.txt5Icw_C1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_C1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Icw_C1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_C1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_C1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // lbl5IcwB
             // 
@@ -80,14 +80,14 @@ namespace LorroMex
             this.txt5Icw_B1.Multiplier = 1D;
             this.txt5Icw_B1.Name = "txt5Icw_B1";
             this.txt5Icw_B1.ReadOnly = true;
-            this.txt5Icw_B1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Icw_B1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_B1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_B1.StringValue = "";
             this.txt5Icw_B1.TabIndex = 0;
             this.txt5Icw_B1.Text = "0,";
             this.txt5Icw_B1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_B1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Icw_B1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_B1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_B1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // lbl51000V_1
             // 
@@ -221,14 +221,14 @@ namespace LorroMex
             this.txt5Ics_V6.Multiplier = 1D;
             this.txt5Ics_V6.Name = "txt5Ics_V6";
             this.txt5Ics_V6.ReadOnly = true;
-            this.txt5Ics_V6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_V6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_V6.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_V6.StringValue = "";
             this.txt5Ics_V6.TabIndex = 102;
             this.txt5Ics_V6.Text = "0,";
             this.txt5Ics_V6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_V6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_V6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L6
             // 
@@ -250,14 +250,14 @@ namespace LorroMex
             this.txt5Ics_L6.Multiplier = 1D;
             this.txt5Ics_L6.Name = "txt5Ics_L6";
             this.txt5Ics_L6.ReadOnly = true;
-            this.txt5Ics_L6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_L6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_L6.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_L6.StringValue = "";
             this.txt5Ics_L6.TabIndex = 101;
             this.txt5Ics_L6.Text = "0,";
             this.txt5Ics_L6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_L6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_L6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H6
             // 
@@ -279,14 +279,14 @@ namespace LorroMex
             this.txt5Ics_H6.Multiplier = 1D;
             this.txt5Ics_H6.Name = "txt5Ics_H6";
             this.txt5Ics_H6.ReadOnly = true;
-            this.txt5Ics_H6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_H6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_H6.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_H6.StringValue = "";
             this.txt5Ics_H6.TabIndex = 100;
             this.txt5Ics_H6.Text = "0,";
             this.txt5Ics_H6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_H6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_H6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S6
             // 
@@ -308,14 +308,14 @@ namespace LorroMex
             this.txt5Ics_S6.Multiplier = 1D;
             this.txt5Ics_S6.Name = "txt5Ics_S6";
             this.txt5Ics_S6.ReadOnly = true;
-            this.txt5Ics_S6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_S6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_S6.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_S6.StringValue = "";
             this.txt5Ics_S6.TabIndex = 99;
             this.txt5Ics_S6.Text = "0,";
             this.txt5Ics_S6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_S6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_S6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N6
             // 
@@ -337,14 +337,14 @@ namespace LorroMex
             this.txt5Ics_N6.Multiplier = 1D;
             this.txt5Ics_N6.Name = "txt5Ics_N6";
             this.txt5Ics_N6.ReadOnly = true;
-            this.txt5Ics_N6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_N6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_N6.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_N6.StringValue = "";
             this.txt5Ics_N6.TabIndex = 98;
             this.txt5Ics_N6.Text = "0,";
             this.txt5Ics_N6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_N6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_N6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_C6
             // 
@@ -366,14 +366,14 @@ namespace LorroMex
             this.txt5Ics_C6.Multiplier = 1D;
             this.txt5Ics_C6.Name = "txt5Ics_C6";
             this.txt5Ics_C6.ReadOnly = true;
-            this.txt5Ics_C6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_C6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_C6.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_C6.StringValue = "";
             this.txt5Ics_C6.TabIndex = 97;
             this.txt5Ics_C6.Text = "0,";
             this.txt5Ics_C6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_C6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_C6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_C6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_C6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_B6
             // 
@@ -395,14 +395,14 @@ namespace LorroMex
             this.txt5Ics_B6.Multiplier = 1D;
             this.txt5Ics_B6.Name = "txt5Ics_B6";
             this.txt5Ics_B6.ReadOnly = true;
-            this.txt5Ics_B6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_B6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_B6.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_B6.StringValue = "";
             this.txt5Ics_B6.TabIndex = 96;
             this.txt5Ics_B6.Text = "0,";
             this.txt5Ics_B6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_B6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_B6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_B6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_B6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_V5
             // 
@@ -424,14 +424,14 @@ namespace LorroMex
             this.txt5Ics_V5.Multiplier = 1D;
             this.txt5Ics_V5.Name = "txt5Ics_V5";
             this.txt5Ics_V5.ReadOnly = true;
-            this.txt5Ics_V5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_V5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_V5.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_V5.StringValue = "";
             this.txt5Ics_V5.TabIndex = 95;
             this.txt5Ics_V5.Text = "0,";
             this.txt5Ics_V5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_V5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_V5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L5
             // 
@@ -453,14 +453,14 @@ namespace LorroMex
             this.txt5Ics_L5.Multiplier = 1D;
             this.txt5Ics_L5.Name = "txt5Ics_L5";
             this.txt5Ics_L5.ReadOnly = true;
-            this.txt5Ics_L5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_L5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_L5.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_L5.StringValue = "";
             this.txt5Ics_L5.TabIndex = 94;
             this.txt5Ics_L5.Text = "0,";
             this.txt5Ics_L5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_L5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_L5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H5
             // 
@@ -482,14 +482,14 @@ namespace LorroMex
             this.txt5Ics_H5.Multiplier = 1D;
             this.txt5Ics_H5.Name = "txt5Ics_H5";
             this.txt5Ics_H5.ReadOnly = true;
-            this.txt5Ics_H5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_H5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_H5.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_H5.StringValue = "";
             this.txt5Ics_H5.TabIndex = 93;
             this.txt5Ics_H5.Text = "0,";
             this.txt5Ics_H5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_H5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_H5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S5
             // 
@@ -511,14 +511,14 @@ namespace LorroMex
             this.txt5Ics_S5.Multiplier = 1D;
             this.txt5Ics_S5.Name = "txt5Ics_S5";
             this.txt5Ics_S5.ReadOnly = true;
-            this.txt5Ics_S5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_S5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_S5.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_S5.StringValue = "";
             this.txt5Ics_S5.TabIndex = 92;
             this.txt5Ics_S5.Text = "0,";
             this.txt5Ics_S5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_S5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_S5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N5
             // 
@@ -540,14 +540,14 @@ namespace LorroMex
             this.txt5Ics_N5.Multiplier = 1D;
             this.txt5Ics_N5.Name = "txt5Ics_N5";
             this.txt5Ics_N5.ReadOnly = true;
-            this.txt5Ics_N5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_N5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_N5.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_N5.StringValue = "";
             this.txt5Ics_N5.TabIndex = 91;
             this.txt5Ics_N5.Text = "0,";
             this.txt5Ics_N5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_N5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_N5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_C5
             // 
@@ -569,14 +569,14 @@ namespace LorroMex
             this.txt5Ics_C5.Multiplier = 1D;
             this.txt5Ics_C5.Name = "txt5Ics_C5";
             this.txt5Ics_C5.ReadOnly = true;
-            this.txt5Ics_C5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_C5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_C5.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_C5.StringValue = "";
             this.txt5Ics_C5.TabIndex = 90;
             this.txt5Ics_C5.Text = "0,";
             this.txt5Ics_C5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_C5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_C5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_C5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_C5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_B5
             // 
@@ -598,14 +598,14 @@ namespace LorroMex
             this.txt5Ics_B5.Multiplier = 1D;
             this.txt5Ics_B5.Name = "txt5Ics_B5";
             this.txt5Ics_B5.ReadOnly = true;
-            this.txt5Ics_B5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_B5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_B5.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_B5.StringValue = "";
             this.txt5Ics_B5.TabIndex = 89;
             this.txt5Ics_B5.Text = "0,";
             this.txt5Ics_B5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_B5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_B5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_B5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_B5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_V4
             // 
@@ -627,14 +627,14 @@ namespace LorroMex
             this.txt5Ics_V4.Multiplier = 1D;
             this.txt5Ics_V4.Name = "txt5Ics_V4";
             this.txt5Ics_V4.ReadOnly = true;
-            this.txt5Ics_V4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_V4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_V4.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_V4.StringValue = "";
             this.txt5Ics_V4.TabIndex = 88;
             this.txt5Ics_V4.Text = "0,";
             this.txt5Ics_V4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V4.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_V4.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_V4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L4
             // 
@@ -656,14 +656,14 @@ namespace LorroMex
             this.txt5Ics_L4.Multiplier = 1D;
             this.txt5Ics_L4.Name = "txt5Ics_L4";
             this.txt5Ics_L4.ReadOnly = true;
-            this.txt5Ics_L4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_L4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_L4.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_L4.StringValue = "";
             this.txt5Ics_L4.TabIndex = 87;
             this.txt5Ics_L4.Text = "0,";
             this.txt5Ics_L4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L4.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_L4.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_L4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H4
             // 
@@ -685,14 +685,14 @@ namespace LorroMex
             this.txt5Ics_H4.Multiplier = 1D;
             this.txt5Ics_H4.Name = "txt5Ics_H4";
             this.txt5Ics_H4.ReadOnly = true;
-            this.txt5Ics_H4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_H4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_H4.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_H4.StringValue = "";
             this.txt5Ics_H4.TabIndex = 86;
             this.txt5Ics_H4.Text = "0,";
             this.txt5Ics_H4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H4.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_H4.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_H4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S4
             // 
@@ -714,14 +714,14 @@ namespace LorroMex
             this.txt5Ics_S4.Multiplier = 1D;
             this.txt5Ics_S4.Name = "txt5Ics_S4";
             this.txt5Ics_S4.ReadOnly = true;
-            this.txt5Ics_S4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_S4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_S4.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_S4.StringValue = "";
             this.txt5Ics_S4.TabIndex = 85;
             this.txt5Ics_S4.Text = "0,";
             this.txt5Ics_S4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S4.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_S4.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_S4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N4
             // 
@@ -743,14 +743,14 @@ namespace LorroMex
             this.txt5Ics_N4.Multiplier = 1D;
             this.txt5Ics_N4.Name = "txt5Ics_N4";
             this.txt5Ics_N4.ReadOnly = true;
-            this.txt5Ics_N4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_N4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_N4.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_N4.StringValue = "";
             this.txt5Ics_N4.TabIndex = 84;
             this.txt5Ics_N4.Text = "0,";
             this.txt5Ics_N4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N4.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_N4.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_N4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_C4
             // 
@@ -772,14 +772,14 @@ namespace LorroMex
             this.txt5Ics_C4.Multiplier = 1D;
             this.txt5Ics_C4.Name = "txt5Ics_C4";
             this.txt5Ics_C4.ReadOnly = true;
-            this.txt5Ics_C4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_C4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_C4.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_C4.StringValue = "";
             this.txt5Ics_C4.TabIndex = 83;
             this.txt5Ics_C4.Text = "0,";
             this.txt5Ics_C4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_C4.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_C4.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_C4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_C4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_B4
             // 
@@ -801,14 +801,14 @@ namespace LorroMex
             this.txt5Ics_B4.Multiplier = 1D;
             this.txt5Ics_B4.Name = "txt5Ics_B4";
             this.txt5Ics_B4.ReadOnly = true;
-            this.txt5Ics_B4.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_B4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_B4.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_B4.StringValue = "";
             this.txt5Ics_B4.TabIndex = 82;
             this.txt5Ics_B4.Text = "0,";
             this.txt5Ics_B4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_B4.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_B4.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_B4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_B4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_V3
             // 
@@ -830,14 +830,14 @@ namespace LorroMex
             this.txt5Ics_V3.Multiplier = 1D;
             this.txt5Ics_V3.Name = "txt5Ics_V3";
             this.txt5Ics_V3.ReadOnly = true;
-            this.txt5Ics_V3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_V3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_V3.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_V3.StringValue = "";
             this.txt5Ics_V3.TabIndex = 81;
             this.txt5Ics_V3.Text = "0,";
             this.txt5Ics_V3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_V3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_V3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L3
             // 
@@ -859,14 +859,14 @@ namespace LorroMex
             this.txt5Ics_L3.Multiplier = 1D;
             this.txt5Ics_L3.Name = "txt5Ics_L3";
             this.txt5Ics_L3.ReadOnly = true;
-            this.txt5Ics_L3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_L3.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_L3.StringValue = "";
             this.txt5Ics_L3.TabIndex = 80;
             this.txt5Ics_L3.Text = "0,";
             this.txt5Ics_L3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_L3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_L3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H3
             // 
@@ -888,14 +888,14 @@ namespace LorroMex
             this.txt5Ics_H3.Multiplier = 1D;
             this.txt5Ics_H3.Name = "txt5Ics_H3";
             this.txt5Ics_H3.ReadOnly = true;
-            this.txt5Ics_H3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_H3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_H3.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_H3.StringValue = "";
             this.txt5Ics_H3.TabIndex = 79;
             this.txt5Ics_H3.Text = "0,";
             this.txt5Ics_H3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_H3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_H3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S3
             // 
@@ -917,14 +917,14 @@ namespace LorroMex
             this.txt5Ics_S3.Multiplier = 1D;
             this.txt5Ics_S3.Name = "txt5Ics_S3";
             this.txt5Ics_S3.ReadOnly = true;
-            this.txt5Ics_S3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_S3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_S3.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_S3.StringValue = "";
             this.txt5Ics_S3.TabIndex = 78;
             this.txt5Ics_S3.Text = "0,";
             this.txt5Ics_S3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_S3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_S3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N3
             // 
@@ -946,14 +946,14 @@ namespace LorroMex
             this.txt5Ics_N3.Multiplier = 1D;
             this.txt5Ics_N3.Name = "txt5Ics_N3";
             this.txt5Ics_N3.ReadOnly = true;
-            this.txt5Ics_N3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.TextBoxReadOnly;
+            this.txt5Ics_N3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Ics_N3.Size = new System.Drawing.Size(40, 20);
             this.txt5Ics_N3.StringValue = "";
             this.txt5Ics_N3.TabIndex = 77;
             this.txt5Ics_N3.Text = "0,";
             this.txt5Ics_N3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Int;
-            this.txt5Ics_N3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcs_PriletixEditValidating);
+            this.txt5Ics_N3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
         }
 
 

@@ -1,5 +1,4 @@
 using FebGui.WinForms;
-using MelmeVik.Misc;
 using FebUtil.Entities;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -81,7 +80,7 @@ namespace LorroMex
 
 			var isVisable = false;
 			var isFieldVisable = false;
-			var currentColour = FebEditColourType.None;
+			var currentColour = FebEditColourType.Normal;
 
 			for (int idxPf = 0; idxPf < 7; idxPf++)
 			{
@@ -95,9 +94,9 @@ namespace LorroMex
 
 				// With no SelPD, no row is highlighted.
 				if (LabelsPF[0, idxPf].Text == SelPD?.PerformanceClass)
-					currentColour = FebEditColourType.ProtectiveDevice;
+					currentColour = FebEditColourType.Normal;
 				else
-					currentColour = FebEditColourType.None;
+					currentColour = FebEditColourType.Normal;
 
 				for (int idxUop = 0; idxUop < 6; idxUop++)
 				{

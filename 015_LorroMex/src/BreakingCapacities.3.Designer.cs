@@ -24,13 +24,13 @@ namespace LorroMex
 			this.txt5Ics_C3.Multiplier = 1D;
 			this.txt5Ics_C3.Name = "txt5Ics_C3";
 			this.txt5Ics_C3.ReadOnly = true;
-			this.txt5Ics_C3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_C3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_C3.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_C3.StringValue = "";
 			this.txt5Ics_C3.TabIndex = 76;
 			this.txt5Ics_C3.Text = "0,";
 			this.txt5Ics_C3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_C3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_C3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_C3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_B3
@@ -53,13 +53,13 @@ namespace LorroMex
 			this.txt5Ics_B3.Multiplier = 1D;
 			this.txt5Ics_B3.Name = "txt5Ics_B3";
 			this.txt5Ics_B3.ReadOnly = true;
-			this.txt5Ics_B3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_B3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_B3.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_B3.StringValue = "";
 			this.txt5Ics_B3.TabIndex = 75;
 			this.txt5Ics_B3.Text = "0,";
 			this.txt5Ics_B3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_B3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_B3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_B3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_V2
@@ -82,13 +82,13 @@ namespace LorroMex
 			this.txt5Ics_V2.Multiplier = 1D;
 			this.txt5Ics_V2.Name = "txt5Ics_V2";
 			this.txt5Ics_V2.ReadOnly = true;
-			this.txt5Ics_V2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_V2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_V2.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_V2.StringValue = "";
 			this.txt5Ics_V2.TabIndex = 74;
 			this.txt5Ics_V2.Text = "0,";
 			this.txt5Ics_V2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_V2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_V2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_V2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_L2
@@ -111,13 +111,13 @@ namespace LorroMex
 			this.txt5Ics_L2.Multiplier = 1D;
 			this.txt5Ics_L2.Name = "txt5Ics_L2";
 			this.txt5Ics_L2.ReadOnly = true;
-			this.txt5Ics_L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_L2.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_L2.StringValue = "";
 			this.txt5Ics_L2.TabIndex = 73;
 			this.txt5Ics_L2.Text = "0,";
 			this.txt5Ics_L2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_L2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_L2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_L2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_H2
@@ -140,13 +140,13 @@ namespace LorroMex
 			this.txt5Ics_H2.Multiplier = 1D;
 			this.txt5Ics_H2.Name = "txt5Ics_H2";
 			this.txt5Ics_H2.ReadOnly = true;
-			this.txt5Ics_H2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_H2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_H2.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_H2.StringValue = "";
 			this.txt5Ics_H2.TabIndex = 72;
 			this.txt5Ics_H2.Text = "0,";
 			this.txt5Ics_H2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_H2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_H2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_H2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_S2
@@ -169,13 +169,13 @@ namespace LorroMex
 			this.txt5Ics_S2.Multiplier = 1D;
 			this.txt5Ics_S2.Name = "txt5Ics_S2";
 			this.txt5Ics_S2.ReadOnly = true;
-			this.txt5Ics_S2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_S2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_S2.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_S2.StringValue = "";
 			this.txt5Ics_S2.TabIndex = 71;
 			this.txt5Ics_S2.Text = "0,";
 			this.txt5Ics_S2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_S2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_S2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_S2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_N2
@@ -198,13 +198,13 @@ namespace LorroMex
 			this.txt5Ics_N2.Multiplier = 1D;
 			this.txt5Ics_N2.Name = "txt5Ics_N2";
 			this.txt5Ics_N2.ReadOnly = true;
-			this.txt5Ics_N2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_N2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_N2.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_N2.StringValue = "";
 			this.txt5Ics_N2.TabIndex = 70;
 			this.txt5Ics_N2.Text = "0,";
 			this.txt5Ics_N2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_N2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_N2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_N2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_C2
@@ -227,13 +227,13 @@ namespace LorroMex
 			this.txt5Ics_C2.Multiplier = 1D;
 			this.txt5Ics_C2.Name = "txt5Ics_C2";
 			this.txt5Ics_C2.ReadOnly = true;
-			this.txt5Ics_C2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_C2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_C2.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_C2.StringValue = "";
 			this.txt5Ics_C2.TabIndex = 69;
 			this.txt5Ics_C2.Text = "0,";
 			this.txt5Ics_C2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_C2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_C2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_C2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_B2
@@ -256,13 +256,13 @@ namespace LorroMex
 			this.txt5Ics_B2.Multiplier = 1D;
 			this.txt5Ics_B2.Name = "txt5Ics_B2";
 			this.txt5Ics_B2.ReadOnly = true;
-			this.txt5Ics_B2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_B2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_B2.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_B2.StringValue = "";
 			this.txt5Ics_B2.TabIndex = 68;
 			this.txt5Ics_B2.Text = "0,";
 			this.txt5Ics_B2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_B2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_B2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_B2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// lbl5IcsV
@@ -339,13 +339,13 @@ namespace LorroMex
 			this.txt5Ics_V1.Multiplier = 1D;
 			this.txt5Ics_V1.Name = "txt5Ics_V1";
 			this.txt5Ics_V1.ReadOnly = true;
-			this.txt5Ics_V1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_V1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_V1.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_V1.StringValue = "";
 			this.txt5Ics_V1.TabIndex = 61;
 			this.txt5Ics_V1.Text = "0,";
 			this.txt5Ics_V1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_V1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_V1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_V1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_L1
@@ -368,13 +368,13 @@ namespace LorroMex
 			this.txt5Ics_L1.Multiplier = 1D;
 			this.txt5Ics_L1.Name = "txt5Ics_L1";
 			this.txt5Ics_L1.ReadOnly = true;
-			this.txt5Ics_L1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_L1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_L1.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_L1.StringValue = "";
 			this.txt5Ics_L1.TabIndex = 60;
 			this.txt5Ics_L1.Text = "0,";
 			this.txt5Ics_L1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_L1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_L1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_L1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_H1
@@ -397,13 +397,13 @@ namespace LorroMex
 			this.txt5Ics_H1.Multiplier = 1D;
 			this.txt5Ics_H1.Name = "txt5Ics_H1";
 			this.txt5Ics_H1.ReadOnly = true;
-			this.txt5Ics_H1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_H1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_H1.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_H1.StringValue = "";
 			this.txt5Ics_H1.TabIndex = 59;
 			this.txt5Ics_H1.Text = "0,";
 			this.txt5Ics_H1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_H1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_H1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_H1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_S1
@@ -426,13 +426,13 @@ namespace LorroMex
 			this.txt5Ics_S1.Multiplier = 1D;
 			this.txt5Ics_S1.Name = "txt5Ics_S1";
 			this.txt5Ics_S1.ReadOnly = true;
-			this.txt5Ics_S1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_S1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_S1.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_S1.StringValue = "";
 			this.txt5Ics_S1.TabIndex = 58;
 			this.txt5Ics_S1.Text = "0,";
 			this.txt5Ics_S1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_S1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_S1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_S1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_N1
@@ -455,13 +455,13 @@ namespace LorroMex
 			this.txt5Ics_N1.Multiplier = 1D;
 			this.txt5Ics_N1.Name = "txt5Ics_N1";
 			this.txt5Ics_N1.ReadOnly = true;
-			this.txt5Ics_N1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_N1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_N1.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_N1.StringValue = "";
 			this.txt5Ics_N1.TabIndex = 57;
 			this.txt5Ics_N1.Text = "0,";
 			this.txt5Ics_N1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_N1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_N1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_N1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// txt5Ics_C1
@@ -484,13 +484,13 @@ namespace LorroMex
 			this.txt5Ics_C1.Multiplier = 1D;
 			this.txt5Ics_C1.Name = "txt5Ics_C1";
 			this.txt5Ics_C1.ReadOnly = true;
-			this.txt5Ics_C1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_C1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_C1.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_C1.StringValue = "";
 			this.txt5Ics_C1.TabIndex = 56;
 			this.txt5Ics_C1.Text = "0,";
 			this.txt5Ics_C1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_C1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_C1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_C1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// lbl5IcsB
@@ -522,13 +522,13 @@ namespace LorroMex
 			this.txt5Ics_B1.Multiplier = 1D;
 			this.txt5Ics_B1.Name = "txt5Ics_B1";
 			this.txt5Ics_B1.ReadOnly = true;
-			this.txt5Ics_B1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Ics_B1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Ics_B1.Size = new System.Drawing.Size(40, 20);
 			this.txt5Ics_B1.StringValue = "";
 			this.txt5Ics_B1.TabIndex = 54;
 			this.txt5Ics_B1.Text = "0,";
 			this.txt5Ics_B1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Ics_B1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Ics_B1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Ics_B1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
 			// 
 			// groupBox5Icu
@@ -609,13 +609,13 @@ namespace LorroMex
 			this.txt5Icu_V6.Multiplier = 1D;
 			this.txt5Icu_V6.Name = "txt5Icu_V6";
 			this.txt5Icu_V6.ReadOnly = true;
-			this.txt5Icu_V6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_V6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_V6.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_V6.StringValue = "";
 			this.txt5Icu_V6.TabIndex = 53;
 			this.txt5Icu_V6.Text = "0,";
 			this.txt5Icu_V6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_V6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_V6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_V6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_L6
@@ -638,13 +638,13 @@ namespace LorroMex
 			this.txt5Icu_L6.Multiplier = 1D;
 			this.txt5Icu_L6.Name = "txt5Icu_L6";
 			this.txt5Icu_L6.ReadOnly = true;
-			this.txt5Icu_L6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_L6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_L6.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_L6.StringValue = "";
 			this.txt5Icu_L6.TabIndex = 52;
 			this.txt5Icu_L6.Text = "0,";
 			this.txt5Icu_L6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_L6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_L6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_L6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_H6
@@ -667,13 +667,13 @@ namespace LorroMex
 			this.txt5Icu_H6.Multiplier = 1D;
 			this.txt5Icu_H6.Name = "txt5Icu_H6";
 			this.txt5Icu_H6.ReadOnly = true;
-			this.txt5Icu_H6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_H6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_H6.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_H6.StringValue = "";
 			this.txt5Icu_H6.TabIndex = 51;
 			this.txt5Icu_H6.Text = "0,";
 			this.txt5Icu_H6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_H6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_H6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_H6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_S6
@@ -696,13 +696,13 @@ namespace LorroMex
 			this.txt5Icu_S6.Multiplier = 1D;
 			this.txt5Icu_S6.Name = "txt5Icu_S6";
 			this.txt5Icu_S6.ReadOnly = true;
-			this.txt5Icu_S6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_S6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_S6.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_S6.StringValue = "";
 			this.txt5Icu_S6.TabIndex = 50;
 			this.txt5Icu_S6.Text = "0,";
 			this.txt5Icu_S6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_S6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_S6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_S6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_N6
@@ -725,13 +725,13 @@ namespace LorroMex
 			this.txt5Icu_N6.Multiplier = 1D;
 			this.txt5Icu_N6.Name = "txt5Icu_N6";
 			this.txt5Icu_N6.ReadOnly = true;
-			this.txt5Icu_N6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_N6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_N6.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_N6.StringValue = "";
 			this.txt5Icu_N6.TabIndex = 49;
 			this.txt5Icu_N6.Text = "0,";
 			this.txt5Icu_N6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_N6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_N6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_N6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_C6
@@ -754,13 +754,13 @@ namespace LorroMex
 			this.txt5Icu_C6.Multiplier = 1D;
 			this.txt5Icu_C6.Name = "txt5Icu_C6";
 			this.txt5Icu_C6.ReadOnly = true;
-			this.txt5Icu_C6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_C6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_C6.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_C6.StringValue = "";
 			this.txt5Icu_C6.TabIndex = 48;
 			this.txt5Icu_C6.Text = "0,";
 			this.txt5Icu_C6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_C6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_C6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_C6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_B6
@@ -783,13 +783,13 @@ namespace LorroMex
 			this.txt5Icu_B6.Multiplier = 1D;
 			this.txt5Icu_B6.Name = "txt5Icu_B6";
 			this.txt5Icu_B6.ReadOnly = true;
-			this.txt5Icu_B6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_B6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_B6.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_B6.StringValue = "";
 			this.txt5Icu_B6.TabIndex = 47;
 			this.txt5Icu_B6.Text = "0,";
 			this.txt5Icu_B6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_B6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_B6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_B6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_V5
@@ -812,13 +812,13 @@ namespace LorroMex
 			this.txt5Icu_V5.Multiplier = 1D;
 			this.txt5Icu_V5.Name = "txt5Icu_V5";
 			this.txt5Icu_V5.ReadOnly = true;
-			this.txt5Icu_V5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_V5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_V5.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_V5.StringValue = "";
 			this.txt5Icu_V5.TabIndex = 46;
 			this.txt5Icu_V5.Text = "0,";
 			this.txt5Icu_V5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_V5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_V5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_V5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_L5
@@ -841,13 +841,13 @@ namespace LorroMex
 			this.txt5Icu_L5.Multiplier = 1D;
 			this.txt5Icu_L5.Name = "txt5Icu_L5";
 			this.txt5Icu_L5.ReadOnly = true;
-			this.txt5Icu_L5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_L5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_L5.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_L5.StringValue = "";
 			this.txt5Icu_L5.TabIndex = 45;
 			this.txt5Icu_L5.Text = "0,";
 			this.txt5Icu_L5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_L5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_L5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_L5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_H5
@@ -870,13 +870,13 @@ namespace LorroMex
 			this.txt5Icu_H5.Multiplier = 1D;
 			this.txt5Icu_H5.Name = "txt5Icu_H5";
 			this.txt5Icu_H5.ReadOnly = true;
-			this.txt5Icu_H5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_H5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_H5.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_H5.StringValue = "";
 			this.txt5Icu_H5.TabIndex = 44;
 			this.txt5Icu_H5.Text = "0,";
 			this.txt5Icu_H5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_H5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_H5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_H5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_S5
@@ -899,13 +899,13 @@ namespace LorroMex
 			this.txt5Icu_S5.Multiplier = 1D;
 			this.txt5Icu_S5.Name = "txt5Icu_S5";
 			this.txt5Icu_S5.ReadOnly = true;
-			this.txt5Icu_S5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_S5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_S5.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_S5.StringValue = "";
 			this.txt5Icu_S5.TabIndex = 43;
 			this.txt5Icu_S5.Text = "0,";
 			this.txt5Icu_S5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_S5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_S5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_S5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_N5
@@ -928,13 +928,13 @@ namespace LorroMex
 			this.txt5Icu_N5.Multiplier = 1D;
 			this.txt5Icu_N5.Name = "txt5Icu_N5";
 			this.txt5Icu_N5.ReadOnly = true;
-			this.txt5Icu_N5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+			this.txt5Icu_N5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt5Icu_N5.Size = new System.Drawing.Size(40, 20);
 			this.txt5Icu_N5.StringValue = "";
 			this.txt5Icu_N5.TabIndex = 42;
 			this.txt5Icu_N5.Text = "0,";
 			this.txt5Icu_N5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt5Icu_N5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+			this.txt5Icu_N5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt5Icu_N5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
 			// 
 			// txt5Icu_C5

@@ -306,7 +306,7 @@ txt5Icm_V6.StringValue = "";
 txt5Icm_V6.TabIndex = 102;
 txt5Icm_V6.Text = "0,";
 txt5Icm_V6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_V6.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_V6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_V6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_L6
@@ -335,7 +335,7 @@ txt5Icm_L6.StringValue = "";
 txt5Icm_L6.TabIndex = 101;
 txt5Icm_L6.Text = "0,";
 txt5Icm_L6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_L6.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_L6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_L6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_H6
@@ -364,7 +364,7 @@ txt5Icm_H6.StringValue = "";
 txt5Icm_H6.TabIndex = 100;
 txt5Icm_H6.Text = "0,";
 txt5Icm_H6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_H6.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_H6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_H6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_S6
@@ -393,7 +393,7 @@ txt5Icm_S6.StringValue = "";
 txt5Icm_S6.TabIndex = 99;
 txt5Icm_S6.Text = "0,";
 txt5Icm_S6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_S6.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_S6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_S6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_N6
@@ -422,7 +422,7 @@ txt5Icm_N6.StringValue = "";
 txt5Icm_N6.TabIndex = 98;
 txt5Icm_N6.Text = "0,";
 txt5Icm_N6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_N6.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_N6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_N6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_C6
@@ -451,7 +451,7 @@ txt5Icm_C6.StringValue = "";
 txt5Icm_C6.TabIndex = 97;
 txt5Icm_C6.Text = "0,";
 txt5Icm_C6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_C6.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_C6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_C6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_B6
@@ -480,7 +480,7 @@ txt5Icm_B6.StringValue = "";
 txt5Icm_B6.TabIndex = 96;
 txt5Icm_B6.Text = "0,";
 txt5Icm_B6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_B6.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_B6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_B6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_V5
@@ -509,7 +509,7 @@ txt5Icm_V5.StringValue = "";
 txt5Icm_V5.TabIndex = 95;
 txt5Icm_V5.Text = "0,";
 txt5Icm_V5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_V5.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_V5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_V5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_L5
@@ -538,7 +538,7 @@ txt5Icm_L5.StringValue = "";
 txt5Icm_L5.TabIndex = 94;
 txt5Icm_L5.Text = "0,";
 txt5Icm_L5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_L5.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_L5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_L5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_H5
@@ -567,7 +567,7 @@ txt5Icm_H5.StringValue = "";
 txt5Icm_H5.TabIndex = 93;
 txt5Icm_H5.Text = "0,";
 txt5Icm_H5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_H5.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_H5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_H5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_S5
@@ -596,7 +596,7 @@ txt5Icm_S5.StringValue = "";
 txt5Icm_S5.TabIndex = 92;
 txt5Icm_S5.Text = "0,";
 txt5Icm_S5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_S5.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_S5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_S5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_N5
@@ -625,7 +625,7 @@ txt5Icm_N5.StringValue = "";
 txt5Icm_N5.TabIndex = 91;
 txt5Icm_N5.Text = "0,";
 txt5Icm_N5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_N5.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_N5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_N5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_C5
@@ -654,7 +654,7 @@ txt5Icm_C5.StringValue = "";
 txt5Icm_C5.TabIndex = 90;
 txt5Icm_C5.Text = "0,";
 txt5Icm_C5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_C5.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_C5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_C5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_B5
@@ -683,7 +683,7 @@ txt5Icm_B5.StringValue = "";
 txt5Icm_B5.TabIndex = 89;
 txt5Icm_B5.Text = "0,";
 txt5Icm_B5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_B5.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_B5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_B5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_V4
@@ -712,7 +712,7 @@ txt5Icm_V4.StringValue = "";
 txt5Icm_V4.TabIndex = 88;
 txt5Icm_V4.Text = "0,";
 txt5Icm_V4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_V4.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_V4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_V4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_L4
@@ -741,7 +741,7 @@ txt5Icm_L4.StringValue = "";
 txt5Icm_L4.TabIndex = 87;
 txt5Icm_L4.Text = "0,";
 txt5Icm_L4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_L4.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_L4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_L4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_H4
@@ -770,7 +770,7 @@ txt5Icm_H4.StringValue = "";
 txt5Icm_H4.TabIndex = 86;
 txt5Icm_H4.Text = "0,";
 txt5Icm_H4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_H4.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_H4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_H4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_S4
@@ -799,7 +799,7 @@ txt5Icm_S4.StringValue = "";
 txt5Icm_S4.TabIndex = 85;
 txt5Icm_S4.Text = "0,";
 txt5Icm_S4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_S4.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_S4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_S4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_N4
@@ -828,7 +828,7 @@ txt5Icm_N4.StringValue = "";
 txt5Icm_N4.TabIndex = 84;
 txt5Icm_N4.Text = "0,";
 txt5Icm_N4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_N4.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_N4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_N4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_C4
@@ -857,7 +857,7 @@ txt5Icm_C4.StringValue = "";
 txt5Icm_C4.TabIndex = 83;
 txt5Icm_C4.Text = "0,";
 txt5Icm_C4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_C4.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_C4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_C4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_B4
@@ -886,7 +886,7 @@ txt5Icm_B4.StringValue = "";
 txt5Icm_B4.TabIndex = 82;
 txt5Icm_B4.Text = "0,";
 txt5Icm_B4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_B4.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_B4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_B4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_V3
@@ -915,7 +915,7 @@ txt5Icm_V3.StringValue = "";
 txt5Icm_V3.TabIndex = 81;
 txt5Icm_V3.Text = "0,";
 txt5Icm_V3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-txt5Icm_V3.ValueType = FebGui.WinForms.FebEditValueType.UnSignedFloat;
+txt5Icm_V3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 txt5Icm_V3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtIcm_FebEditValidating);
 // 
 // txt5Icm_L3

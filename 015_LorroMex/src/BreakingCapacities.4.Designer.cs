@@ -7,13 +7,13 @@ namespace LorroMex
         private void InitializeComponentPart6()
         {
             this.txt5Icu_C5.ReadOnly = true;
-            this.txt5Icu_C5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_C5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_C5.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_C5.StringValue = "";
             this.txt5Icu_C5.TabIndex = 41;
             this.txt5Icu_C5.Text = "0,";
             this.txt5Icu_C5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C5.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_C5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_C5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B5
@@ -36,13 +36,13 @@ namespace LorroMex
             this.txt5Icu_B5.Multiplier = 1D;
             this.txt5Icu_B5.Name = "txt5Icu_B5";
             this.txt5Icu_B5.ReadOnly = true;
-            this.txt5Icu_B5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_B5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_B5.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_B5.StringValue = "";
             this.txt5Icu_B5.TabIndex = 40;
             this.txt5Icu_B5.Text = "0,";
             this.txt5Icu_B5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B5.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_B5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_B5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_V4
@@ -65,13 +65,13 @@ namespace LorroMex
             this.txt5Icu_V4.Multiplier = 1D;
             this.txt5Icu_V4.Name = "txt5Icu_V4";
             this.txt5Icu_V4.ReadOnly = true;
-            this.txt5Icu_V4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_V4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_V4.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_V4.StringValue = "";
             this.txt5Icu_V4.TabIndex = 39;
             this.txt5Icu_V4.Text = "0,";
             this.txt5Icu_V4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V4.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_V4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_V4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L4
@@ -94,13 +94,13 @@ namespace LorroMex
             this.txt5Icu_L4.Multiplier = 1D;
             this.txt5Icu_L4.Name = "txt5Icu_L4";
             this.txt5Icu_L4.ReadOnly = true;
-            this.txt5Icu_L4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_L4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_L4.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_L4.StringValue = "";
             this.txt5Icu_L4.TabIndex = 38;
             this.txt5Icu_L4.Text = "0,";
             this.txt5Icu_L4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L4.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_L4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_L4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H4
@@ -123,13 +123,13 @@ namespace LorroMex
             this.txt5Icu_H4.Multiplier = 1D;
             this.txt5Icu_H4.Name = "txt5Icu_H4";
             this.txt5Icu_H4.ReadOnly = true;
-            this.txt5Icu_H4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_H4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_H4.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_H4.StringValue = "";
             this.txt5Icu_H4.TabIndex = 37;
             this.txt5Icu_H4.Text = "0,";
             this.txt5Icu_H4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H4.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_H4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_H4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S4
@@ -152,13 +152,13 @@ namespace LorroMex
             this.txt5Icu_S4.Multiplier = 1D;
             this.txt5Icu_S4.Name = "txt5Icu_S4";
             this.txt5Icu_S4.ReadOnly = true;
-            this.txt5Icu_S4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_S4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_S4.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_S4.StringValue = "";
             this.txt5Icu_S4.TabIndex = 36;
             this.txt5Icu_S4.Text = "0,";
             this.txt5Icu_S4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S4.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_S4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_S4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N4
@@ -181,13 +181,13 @@ namespace LorroMex
             this.txt5Icu_N4.Multiplier = 1D;
             this.txt5Icu_N4.Name = "txt5Icu_N4";
             this.txt5Icu_N4.ReadOnly = true;
-            this.txt5Icu_N4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_N4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_N4.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_N4.StringValue = "";
             this.txt5Icu_N4.TabIndex = 35;
             this.txt5Icu_N4.Text = "0,";
             this.txt5Icu_N4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N4.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_N4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_N4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C4
@@ -210,13 +210,13 @@ namespace LorroMex
             this.txt5Icu_C4.Multiplier = 1D;
             this.txt5Icu_C4.Name = "txt5Icu_C4";
             this.txt5Icu_C4.ReadOnly = true;
-            this.txt5Icu_C4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_C4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_C4.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_C4.StringValue = "";
             this.txt5Icu_C4.TabIndex = 34;
             this.txt5Icu_C4.Text = "0,";
             this.txt5Icu_C4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C4.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_C4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_C4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B4
@@ -239,13 +239,13 @@ namespace LorroMex
             this.txt5Icu_B4.Multiplier = 1D;
             this.txt5Icu_B4.Name = "txt5Icu_B4";
             this.txt5Icu_B4.ReadOnly = true;
-            this.txt5Icu_B4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_B4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_B4.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_B4.StringValue = "";
             this.txt5Icu_B4.TabIndex = 33;
             this.txt5Icu_B4.Text = "0,";
             this.txt5Icu_B4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B4.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_B4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_B4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_V3
@@ -268,13 +268,13 @@ namespace LorroMex
             this.txt5Icu_V3.Multiplier = 1D;
             this.txt5Icu_V3.Name = "txt5Icu_V3";
             this.txt5Icu_V3.ReadOnly = true;
-            this.txt5Icu_V3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_V3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_V3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_V3.StringValue = "";
             this.txt5Icu_V3.TabIndex = 32;
             this.txt5Icu_V3.Text = "0,";
             this.txt5Icu_V3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V3.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_V3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_V3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L3
@@ -297,13 +297,13 @@ namespace LorroMex
             this.txt5Icu_L3.Multiplier = 1D;
             this.txt5Icu_L3.Name = "txt5Icu_L3";
             this.txt5Icu_L3.ReadOnly = true;
-            this.txt5Icu_L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_L3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_L3.StringValue = "";
             this.txt5Icu_L3.TabIndex = 31;
             this.txt5Icu_L3.Text = "0,";
             this.txt5Icu_L3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L3.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_L3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_L3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H3
@@ -326,13 +326,13 @@ namespace LorroMex
             this.txt5Icu_H3.Multiplier = 1D;
             this.txt5Icu_H3.Name = "txt5Icu_H3";
             this.txt5Icu_H3.ReadOnly = true;
-            this.txt5Icu_H3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_H3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_H3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_H3.StringValue = "";
             this.txt5Icu_H3.TabIndex = 30;
             this.txt5Icu_H3.Text = "0,";
             this.txt5Icu_H3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H3.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_H3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_H3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S3
@@ -355,13 +355,13 @@ namespace LorroMex
             this.txt5Icu_S3.Multiplier = 1D;
             this.txt5Icu_S3.Name = "txt5Icu_S3";
             this.txt5Icu_S3.ReadOnly = true;
-            this.txt5Icu_S3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_S3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_S3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_S3.StringValue = "";
             this.txt5Icu_S3.TabIndex = 29;
             this.txt5Icu_S3.Text = "0,";
             this.txt5Icu_S3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S3.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_S3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_S3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N3
@@ -384,13 +384,13 @@ namespace LorroMex
             this.txt5Icu_N3.Multiplier = 1D;
             this.txt5Icu_N3.Name = "txt5Icu_N3";
             this.txt5Icu_N3.ReadOnly = true;
-            this.txt5Icu_N3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_N3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_N3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_N3.StringValue = "";
             this.txt5Icu_N3.TabIndex = 28;
             this.txt5Icu_N3.Text = "0,";
             this.txt5Icu_N3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N3.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_N3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_N3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C3
@@ -413,13 +413,13 @@ namespace LorroMex
             this.txt5Icu_C3.Multiplier = 1D;
             this.txt5Icu_C3.Name = "txt5Icu_C3";
             this.txt5Icu_C3.ReadOnly = true;
-            this.txt5Icu_C3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_C3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_C3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_C3.StringValue = "";
             this.txt5Icu_C3.TabIndex = 27;
             this.txt5Icu_C3.Text = "0,";
             this.txt5Icu_C3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C3.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_C3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_C3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B3
@@ -442,13 +442,13 @@ namespace LorroMex
             this.txt5Icu_B3.Multiplier = 1D;
             this.txt5Icu_B3.Name = "txt5Icu_B3";
             this.txt5Icu_B3.ReadOnly = true;
-            this.txt5Icu_B3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_B3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_B3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_B3.StringValue = "";
             this.txt5Icu_B3.TabIndex = 26;
             this.txt5Icu_B3.Text = "0,";
             this.txt5Icu_B3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B3.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_B3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_B3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_V2
@@ -471,13 +471,13 @@ namespace LorroMex
             this.txt5Icu_V2.Multiplier = 1D;
             this.txt5Icu_V2.Name = "txt5Icu_V2";
             this.txt5Icu_V2.ReadOnly = true;
-            this.txt5Icu_V2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_V2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_V2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_V2.StringValue = "";
             this.txt5Icu_V2.TabIndex = 25;
             this.txt5Icu_V2.Text = "0,";
             this.txt5Icu_V2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V2.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_V2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_V2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L2
@@ -500,13 +500,13 @@ namespace LorroMex
             this.txt5Icu_L2.Multiplier = 1D;
             this.txt5Icu_L2.Name = "txt5Icu_L2";
             this.txt5Icu_L2.ReadOnly = true;
-            this.txt5Icu_L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_L2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_L2.StringValue = "";
             this.txt5Icu_L2.TabIndex = 24;
             this.txt5Icu_L2.Text = "0,";
             this.txt5Icu_L2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L2.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_L2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_L2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H2
@@ -529,13 +529,13 @@ namespace LorroMex
             this.txt5Icu_H2.Multiplier = 1D;
             this.txt5Icu_H2.Name = "txt5Icu_H2";
             this.txt5Icu_H2.ReadOnly = true;
-            this.txt5Icu_H2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_H2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_H2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_H2.StringValue = "";
             this.txt5Icu_H2.TabIndex = 23;
             this.txt5Icu_H2.Text = "0,";
             this.txt5Icu_H2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H2.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_H2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_H2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S2
@@ -558,13 +558,13 @@ namespace LorroMex
             this.txt5Icu_S2.Multiplier = 1D;
             this.txt5Icu_S2.Name = "txt5Icu_S2";
             this.txt5Icu_S2.ReadOnly = true;
-            this.txt5Icu_S2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_S2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_S2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_S2.StringValue = "";
             this.txt5Icu_S2.TabIndex = 22;
             this.txt5Icu_S2.Text = "0,";
             this.txt5Icu_S2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S2.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_S2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_S2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N2
@@ -587,13 +587,13 @@ namespace LorroMex
             this.txt5Icu_N2.Multiplier = 1D;
             this.txt5Icu_N2.Name = "txt5Icu_N2";
             this.txt5Icu_N2.ReadOnly = true;
-            this.txt5Icu_N2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_N2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_N2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_N2.StringValue = "";
             this.txt5Icu_N2.TabIndex = 21;
             this.txt5Icu_N2.Text = "0,";
             this.txt5Icu_N2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N2.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_N2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_N2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C2
@@ -616,13 +616,13 @@ namespace LorroMex
             this.txt5Icu_C2.Multiplier = 1D;
             this.txt5Icu_C2.Name = "txt5Icu_C2";
             this.txt5Icu_C2.ReadOnly = true;
-            this.txt5Icu_C2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_C2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_C2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_C2.StringValue = "";
             this.txt5Icu_C2.TabIndex = 20;
             this.txt5Icu_C2.Text = "0,";
             this.txt5Icu_C2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C2.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_C2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_C2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B2
@@ -645,13 +645,13 @@ namespace LorroMex
             this.txt5Icu_B2.Multiplier = 1D;
             this.txt5Icu_B2.Name = "txt5Icu_B2";
             this.txt5Icu_B2.ReadOnly = true;
-            this.txt5Icu_B2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_B2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_B2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_B2.StringValue = "";
             this.txt5Icu_B2.TabIndex = 19;
             this.txt5Icu_B2.Text = "0,";
             this.txt5Icu_B2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B2.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_B2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_B2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // lbl5IcuV
@@ -728,13 +728,13 @@ namespace LorroMex
             this.txt5Icu_V1.Multiplier = 1D;
             this.txt5Icu_V1.Name = "txt5Icu_V1";
             this.txt5Icu_V1.ReadOnly = true;
-            this.txt5Icu_V1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_V1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_V1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_V1.StringValue = "";
             this.txt5Icu_V1.TabIndex = 12;
             this.txt5Icu_V1.Text = "0,";
             this.txt5Icu_V1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V1.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_V1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_V1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L1
@@ -757,13 +757,13 @@ namespace LorroMex
             this.txt5Icu_L1.Multiplier = 1D;
             this.txt5Icu_L1.Name = "txt5Icu_L1";
             this.txt5Icu_L1.ReadOnly = true;
-            this.txt5Icu_L1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_L1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_L1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_L1.StringValue = "";
             this.txt5Icu_L1.TabIndex = 11;
             this.txt5Icu_L1.Text = "0,";
             this.txt5Icu_L1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L1.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_L1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_L1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H1
@@ -786,13 +786,13 @@ namespace LorroMex
             this.txt5Icu_H1.Multiplier = 1D;
             this.txt5Icu_H1.Name = "txt5Icu_H1";
             this.txt5Icu_H1.ReadOnly = true;
-            this.txt5Icu_H1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_H1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_H1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_H1.StringValue = "";
             this.txt5Icu_H1.TabIndex = 10;
             this.txt5Icu_H1.Text = "0,";
             this.txt5Icu_H1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H1.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_H1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_H1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S1
@@ -815,13 +815,13 @@ namespace LorroMex
             this.txt5Icu_S1.Multiplier = 1D;
             this.txt5Icu_S1.Name = "txt5Icu_S1";
             this.txt5Icu_S1.ReadOnly = true;
-            this.txt5Icu_S1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_S1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_S1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_S1.StringValue = "";
             this.txt5Icu_S1.TabIndex = 9;
             this.txt5Icu_S1.Text = "0,";
             this.txt5Icu_S1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S1.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_S1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_S1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N1
@@ -844,13 +844,13 @@ namespace LorroMex
             this.txt5Icu_N1.Multiplier = 1D;
             this.txt5Icu_N1.Name = "txt5Icu_N1";
             this.txt5Icu_N1.ReadOnly = true;
-            this.txt5Icu_N1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_N1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_N1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_N1.StringValue = "";
             this.txt5Icu_N1.TabIndex = 8;
             this.txt5Icu_N1.Text = "0,";
             this.txt5Icu_N1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N1.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_N1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_N1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C1
@@ -873,13 +873,13 @@ namespace LorroMex
             this.txt5Icu_C1.Multiplier = 1D;
             this.txt5Icu_C1.Name = "txt5Icu_C1";
             this.txt5Icu_C1.ReadOnly = true;
-            this.txt5Icu_C1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_C1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_C1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icu_C1.StringValue = "";
             this.txt5Icu_C1.TabIndex = 7;
             this.txt5Icu_C1.Text = "0,";
             this.txt5Icu_C1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C1.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_C1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_C1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // lbl5IcuB
@@ -911,13 +911,13 @@ namespace LorroMex
             this.txt5Icu_B1.Multiplier = 1D;
             this.txt5Icu_B1.Name = "txt5Icu_B1";
             this.txt5Icu_B1.ReadOnly = true;
-            this.txt5Icu_B1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayText;
+            this.txt5Icu_B1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icu_B1.Size = new System.Drawing.Size(41, 20);
             this.txt5Icu_B1.StringValue = "";
             this.txt5Icu_B1.TabIndex = 0;
             this.txt5Icu_B1.Text = "0,";
             this.txt5Icu_B1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B1.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txt5Icu_B1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt5Icu_B1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // BreakingCapacities

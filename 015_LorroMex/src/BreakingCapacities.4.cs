@@ -1,4 +1,4 @@
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,14 +14,14 @@ namespace LorroMex
         private void InitializeComponentPart2()
         {
             this.txt5Icm_L3.ReadOnly = true;
-            this.txt5Icm_L3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_L3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_L3.StringValue = "";
             this.txt5Icm_L3.TabIndex = 80;
             this.txt5Icm_L3.Text = "0,";
             this.txt5Icm_L3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_L3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_L3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_L3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_L3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_H3
             // 
@@ -43,14 +43,14 @@ namespace LorroMex
             this.txt5Icm_H3.Multiplier = 1D;
             this.txt5Icm_H3.Name = "txt5Icm_H3";
             this.txt5Icm_H3.ReadOnly = true;
-            this.txt5Icm_H3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_H3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_H3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_H3.StringValue = "";
             this.txt5Icm_H3.TabIndex = 79;
             this.txt5Icm_H3.Text = "0,";
             this.txt5Icm_H3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_H3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_H3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_H3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_H3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_S3
             // 
@@ -72,14 +72,14 @@ namespace LorroMex
             this.txt5Icm_S3.Multiplier = 1D;
             this.txt5Icm_S3.Name = "txt5Icm_S3";
             this.txt5Icm_S3.ReadOnly = true;
-            this.txt5Icm_S3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_S3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_S3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_S3.StringValue = "";
             this.txt5Icm_S3.TabIndex = 78;
             this.txt5Icm_S3.Text = "0,";
             this.txt5Icm_S3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_S3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_S3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_S3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_S3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_N3
             // 
@@ -101,14 +101,14 @@ namespace LorroMex
             this.txt5Icm_N3.Multiplier = 1D;
             this.txt5Icm_N3.Name = "txt5Icm_N3";
             this.txt5Icm_N3.ReadOnly = true;
-            this.txt5Icm_N3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_N3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_N3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_N3.StringValue = "";
             this.txt5Icm_N3.TabIndex = 77;
             this.txt5Icm_N3.Text = "0,";
             this.txt5Icm_N3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_N3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_N3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_N3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_N3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_C3
             // 
@@ -130,14 +130,14 @@ namespace LorroMex
             this.txt5Icm_C3.Multiplier = 1D;
             this.txt5Icm_C3.Name = "txt5Icm_C3";
             this.txt5Icm_C3.ReadOnly = true;
-            this.txt5Icm_C3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_C3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_C3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_C3.StringValue = "";
             this.txt5Icm_C3.TabIndex = 76;
             this.txt5Icm_C3.Text = "0,";
             this.txt5Icm_C3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_C3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_C3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_C3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_C3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_B3
             // 
@@ -159,14 +159,14 @@ namespace LorroMex
             this.txt5Icm_B3.Multiplier = 1D;
             this.txt5Icm_B3.Name = "txt5Icm_B3";
             this.txt5Icm_B3.ReadOnly = true;
-            this.txt5Icm_B3.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_B3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_B3.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_B3.StringValue = "";
             this.txt5Icm_B3.TabIndex = 75;
             this.txt5Icm_B3.Text = "0,";
             this.txt5Icm_B3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_B3.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_B3.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_B3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_B3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_V2
             // 
@@ -188,14 +188,14 @@ namespace LorroMex
             this.txt5Icm_V2.Multiplier = 1D;
             this.txt5Icm_V2.Name = "txt5Icm_V2";
             this.txt5Icm_V2.ReadOnly = true;
-            this.txt5Icm_V2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_V2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_V2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_V2.StringValue = "";
             this.txt5Icm_V2.TabIndex = 74;
             this.txt5Icm_V2.Text = "0,";
             this.txt5Icm_V2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_V2.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_V2.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_V2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_V2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_L2
             // 
@@ -217,14 +217,14 @@ namespace LorroMex
             this.txt5Icm_L2.Multiplier = 1D;
             this.txt5Icm_L2.Name = "txt5Icm_L2";
             this.txt5Icm_L2.ReadOnly = true;
-            this.txt5Icm_L2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_L2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_L2.StringValue = "";
             this.txt5Icm_L2.TabIndex = 73;
             this.txt5Icm_L2.Text = "0,";
             this.txt5Icm_L2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_L2.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_L2.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_L2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_L2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_H2
             // 
@@ -246,14 +246,14 @@ namespace LorroMex
             this.txt5Icm_H2.Multiplier = 1D;
             this.txt5Icm_H2.Name = "txt5Icm_H2";
             this.txt5Icm_H2.ReadOnly = true;
-            this.txt5Icm_H2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_H2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_H2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_H2.StringValue = "";
             this.txt5Icm_H2.TabIndex = 72;
             this.txt5Icm_H2.Text = "0,";
             this.txt5Icm_H2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_H2.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_H2.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_H2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_H2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_S2
             // 
@@ -275,14 +275,14 @@ namespace LorroMex
             this.txt5Icm_S2.Multiplier = 1D;
             this.txt5Icm_S2.Name = "txt5Icm_S2";
             this.txt5Icm_S2.ReadOnly = true;
-            this.txt5Icm_S2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_S2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_S2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_S2.StringValue = "";
             this.txt5Icm_S2.TabIndex = 71;
             this.txt5Icm_S2.Text = "0,";
             this.txt5Icm_S2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_S2.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_S2.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_S2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_S2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_N2
             // 
@@ -304,14 +304,14 @@ namespace LorroMex
             this.txt5Icm_N2.Multiplier = 1D;
             this.txt5Icm_N2.Name = "txt5Icm_N2";
             this.txt5Icm_N2.ReadOnly = true;
-            this.txt5Icm_N2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_N2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_N2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_N2.StringValue = "";
             this.txt5Icm_N2.TabIndex = 70;
             this.txt5Icm_N2.Text = "0,";
             this.txt5Icm_N2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_N2.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_N2.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_N2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_N2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_C2
             // 
@@ -333,14 +333,14 @@ namespace LorroMex
             this.txt5Icm_C2.Multiplier = 1D;
             this.txt5Icm_C2.Name = "txt5Icm_C2";
             this.txt5Icm_C2.ReadOnly = true;
-            this.txt5Icm_C2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_C2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_C2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_C2.StringValue = "";
             this.txt5Icm_C2.TabIndex = 69;
             this.txt5Icm_C2.Text = "0,";
             this.txt5Icm_C2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_C2.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_C2.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_C2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_C2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_B2
             // 
@@ -362,14 +362,14 @@ namespace LorroMex
             this.txt5Icm_B2.Multiplier = 1D;
             this.txt5Icm_B2.Name = "txt5Icm_B2";
             this.txt5Icm_B2.ReadOnly = true;
-            this.txt5Icm_B2.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_B2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_B2.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_B2.StringValue = "";
             this.txt5Icm_B2.TabIndex = 68;
             this.txt5Icm_B2.Text = "0,";
             this.txt5Icm_B2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_B2.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_B2.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_B2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_B2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // lbl5IcmV
             // 
@@ -445,14 +445,14 @@ namespace LorroMex
             this.txt5Icm_V1.Multiplier = 1D;
             this.txt5Icm_V1.Name = "txt5Icm_V1";
             this.txt5Icm_V1.ReadOnly = true;
-            this.txt5Icm_V1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_V1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_V1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_V1.StringValue = "";
             this.txt5Icm_V1.TabIndex = 61;
             this.txt5Icm_V1.Text = "0,";
             this.txt5Icm_V1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_V1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_V1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_V1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_V1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_L1
             // 
@@ -474,14 +474,14 @@ namespace LorroMex
             this.txt5Icm_L1.Multiplier = 1D;
             this.txt5Icm_L1.Name = "txt5Icm_L1";
             this.txt5Icm_L1.ReadOnly = true;
-            this.txt5Icm_L1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_L1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_L1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_L1.StringValue = "";
             this.txt5Icm_L1.TabIndex = 60;
             this.txt5Icm_L1.Text = "0,";
             this.txt5Icm_L1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_L1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_L1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_L1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_L1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_H1
             // 
@@ -503,14 +503,14 @@ namespace LorroMex
             this.txt5Icm_H1.Multiplier = 1D;
             this.txt5Icm_H1.Name = "txt5Icm_H1";
             this.txt5Icm_H1.ReadOnly = true;
-            this.txt5Icm_H1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_H1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_H1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_H1.StringValue = "";
             this.txt5Icm_H1.TabIndex = 59;
             this.txt5Icm_H1.Text = "0,";
             this.txt5Icm_H1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_H1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_H1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_H1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_H1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_S1
             // 
@@ -532,14 +532,14 @@ namespace LorroMex
             this.txt5Icm_S1.Multiplier = 1D;
             this.txt5Icm_S1.Name = "txt5Icm_S1";
             this.txt5Icm_S1.ReadOnly = true;
-            this.txt5Icm_S1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_S1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_S1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_S1.StringValue = "";
             this.txt5Icm_S1.TabIndex = 58;
             this.txt5Icm_S1.Text = "0,";
             this.txt5Icm_S1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_S1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_S1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_S1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_S1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_N1
             // 
@@ -561,14 +561,14 @@ namespace LorroMex
             this.txt5Icm_N1.Multiplier = 1D;
             this.txt5Icm_N1.Name = "txt5Icm_N1";
             this.txt5Icm_N1.ReadOnly = true;
-            this.txt5Icm_N1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_N1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_N1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_N1.StringValue = "";
             this.txt5Icm_N1.TabIndex = 57;
             this.txt5Icm_N1.Text = "0,";
             this.txt5Icm_N1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_N1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_N1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_N1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_N1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_C1
             // 
@@ -590,14 +590,14 @@ namespace LorroMex
             this.txt5Icm_C1.Multiplier = 1D;
             this.txt5Icm_C1.Name = "txt5Icm_C1";
             this.txt5Icm_C1.ReadOnly = true;
-            this.txt5Icm_C1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_C1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_C1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_C1.StringValue = "";
             this.txt5Icm_C1.TabIndex = 56;
             this.txt5Icm_C1.Text = "0,";
             this.txt5Icm_C1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_C1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_C1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_C1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_C1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // lbl5IcmB
             // 
@@ -628,14 +628,14 @@ namespace LorroMex
             this.txt5Icm_B1.Multiplier = 1D;
             this.txt5Icm_B1.Name = "txt5Icm_B1";
             this.txt5Icm_B1.ReadOnly = true;
-            this.txt5Icm_B1.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icm_B1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icm_B1.Size = new System.Drawing.Size(40, 20);
             this.txt5Icm_B1.StringValue = "";
             this.txt5Icm_B1.TabIndex = 54;
             this.txt5Icm_B1.Text = "0,";
             this.txt5Icm_B1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_B1.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icm_B1.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcm_PriletixEditValidating);
+            this.txt5Icm_B1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_B1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // lbl51000V_2
             // 
@@ -769,14 +769,14 @@ namespace LorroMex
             this.txt5Icw_V6.Multiplier = 1D;
             this.txt5Icw_V6.Name = "txt5Icw_V6";
             this.txt5Icw_V6.ReadOnly = true;
-            this.txt5Icw_V6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_V6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_V6.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_V6.StringValue = "";
             this.txt5Icw_V6.TabIndex = 53;
             this.txt5Icw_V6.Text = "0,";
             this.txt5Icw_V6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_V6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_V6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_V6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_V6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_L6
             // 
@@ -798,14 +798,14 @@ namespace LorroMex
             this.txt5Icw_L6.Multiplier = 1D;
             this.txt5Icw_L6.Name = "txt5Icw_L6";
             this.txt5Icw_L6.ReadOnly = true;
-            this.txt5Icw_L6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_L6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_L6.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_L6.StringValue = "";
             this.txt5Icw_L6.TabIndex = 52;
             this.txt5Icw_L6.Text = "0,";
             this.txt5Icw_L6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_L6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_L6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_L6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_L6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_H6
             // 
@@ -827,14 +827,14 @@ namespace LorroMex
             this.txt5Icw_H6.Multiplier = 1D;
             this.txt5Icw_H6.Name = "txt5Icw_H6";
             this.txt5Icw_H6.ReadOnly = true;
-            this.txt5Icw_H6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_H6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_H6.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_H6.StringValue = "";
             this.txt5Icw_H6.TabIndex = 51;
             this.txt5Icw_H6.Text = "0,";
             this.txt5Icw_H6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_H6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_H6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_H6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_H6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_S6
             // 
@@ -856,14 +856,14 @@ namespace LorroMex
             this.txt5Icw_S6.Multiplier = 1D;
             this.txt5Icw_S6.Name = "txt5Icw_S6";
             this.txt5Icw_S6.ReadOnly = true;
-            this.txt5Icw_S6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_S6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_S6.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_S6.StringValue = "";
             this.txt5Icw_S6.TabIndex = 50;
             this.txt5Icw_S6.Text = "0,";
             this.txt5Icw_S6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_S6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_S6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_S6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_S6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_N6
             // 
@@ -885,14 +885,14 @@ namespace LorroMex
             this.txt5Icw_N6.Multiplier = 1D;
             this.txt5Icw_N6.Name = "txt5Icw_N6";
             this.txt5Icw_N6.ReadOnly = true;
-            this.txt5Icw_N6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_N6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_N6.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_N6.StringValue = "";
             this.txt5Icw_N6.TabIndex = 49;
             this.txt5Icw_N6.Text = "0,";
             this.txt5Icw_N6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_N6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_N6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_N6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_N6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_C6
             // 
@@ -914,14 +914,14 @@ namespace LorroMex
             this.txt5Icw_C6.Multiplier = 1D;
             this.txt5Icw_C6.Name = "txt5Icw_C6";
             this.txt5Icw_C6.ReadOnly = true;
-            this.txt5Icw_C6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_C6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_C6.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_C6.StringValue = "";
             this.txt5Icw_C6.TabIndex = 48;
             this.txt5Icw_C6.Text = "0,";
             this.txt5Icw_C6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_C6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_C6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_C6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_C6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_B6
             // 
@@ -943,14 +943,14 @@ namespace LorroMex
             this.txt5Icw_B6.Multiplier = 1D;
             this.txt5Icw_B6.Name = "txt5Icw_B6";
             this.txt5Icw_B6.ReadOnly = true;
-            this.txt5Icw_B6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_B6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_B6.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_B6.StringValue = "";
             this.txt5Icw_B6.TabIndex = 47;
             this.txt5Icw_B6.Text = "0,";
             this.txt5Icw_B6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_B6.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_B6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_B6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_B6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_V5
             // 
@@ -972,14 +972,14 @@ namespace LorroMex
             this.txt5Icw_V5.Multiplier = 1D;
             this.txt5Icw_V5.Name = "txt5Icw_V5";
             this.txt5Icw_V5.ReadOnly = true;
-            this.txt5Icw_V5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.ReadWrite_W;
+            this.txt5Icw_V5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt5Icw_V5.Size = new System.Drawing.Size(40, 20);
             this.txt5Icw_V5.StringValue = "";
             this.txt5Icw_V5.TabIndex = 46;
             this.txt5Icw_V5.Text = "0,";
             this.txt5Icw_V5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_V5.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
-            this.txt5Icw_V5.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txtIcw_PriletixEditValidating);
+            this.txt5Icw_V5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_V5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_L5
             // 

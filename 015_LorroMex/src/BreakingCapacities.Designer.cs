@@ -23,13 +23,13 @@ namespace LorroMex {
       this.txt5Icw_L5.Multiplier = 1;
       this.txt5Icw_L5.Name = "txt5Icw_L5";
       this.txt5Icw_L5.ReadOnly = true;
-      this.txt5Icw_L5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_L5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_L5.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_L5.StringValue = "";
       this.txt5Icw_L5.TabIndex = 45;
       this.txt5Icw_L5.Text = "0,";
       this.txt5Icw_L5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_L5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_L5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_L5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_H5
@@ -52,13 +52,13 @@ namespace LorroMex {
       this.txt5Icw_H5.Multiplier = 1;
       this.txt5Icw_H5.Name = "txt5Icw_H5";
       this.txt5Icw_H5.ReadOnly = true;
-      this.txt5Icw_H5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_H5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_H5.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_H5.StringValue = "";
       this.txt5Icw_H5.TabIndex = 44;
       this.txt5Icw_H5.Text = "0,";
       this.txt5Icw_H5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_H5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_H5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_H5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_S5
@@ -81,13 +81,13 @@ namespace LorroMex {
       this.txt5Icw_S5.Multiplier = 1;
       this.txt5Icw_S5.Name = "txt5Icw_S5";
       this.txt5Icw_S5.ReadOnly = true;
-      this.txt5Icw_S5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_S5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_S5.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_S5.StringValue = "";
       this.txt5Icw_S5.TabIndex = 43;
       this.txt5Icw_S5.Text = "0,";
       this.txt5Icw_S5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_S5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_S5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_S5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_N5
@@ -110,13 +110,13 @@ namespace LorroMex {
       this.txt5Icw_N5.Multiplier = 1;
       this.txt5Icw_N5.Name = "txt5Icw_N5";
       this.txt5Icw_N5.ReadOnly = true;
-      this.txt5Icw_N5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_N5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_N5.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_N5.StringValue = "";
       this.txt5Icw_N5.TabIndex = 42;
       this.txt5Icw_N5.Text = "0,";
       this.txt5Icw_N5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_N5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_N5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_N5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_C5
@@ -139,13 +139,13 @@ namespace LorroMex {
       this.txt5Icw_C5.Multiplier = 1;
       this.txt5Icw_C5.Name = "txt5Icw_C5";
       this.txt5Icw_C5.ReadOnly = true;
-      this.txt5Icw_C5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_C5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_C5.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_C5.StringValue = "";
       this.txt5Icw_C5.TabIndex = 41;
       this.txt5Icw_C5.Text = "0,";
       this.txt5Icw_C5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_C5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_C5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_C5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_B5
@@ -168,13 +168,13 @@ namespace LorroMex {
       this.txt5Icw_B5.Multiplier = 1;
       this.txt5Icw_B5.Name = "txt5Icw_B5";
       this.txt5Icw_B5.ReadOnly = true;
-      this.txt5Icw_B5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_B5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_B5.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_B5.StringValue = "";
       this.txt5Icw_B5.TabIndex = 40;
       this.txt5Icw_B5.Text = "0,";
       this.txt5Icw_B5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_B5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_B5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_B5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_V4
@@ -197,13 +197,13 @@ namespace LorroMex {
       this.txt5Icw_V4.Multiplier = 1;
       this.txt5Icw_V4.Name = "txt5Icw_V4";
       this.txt5Icw_V4.ReadOnly = true;
-      this.txt5Icw_V4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_V4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_V4.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_V4.StringValue = "";
       this.txt5Icw_V4.TabIndex = 39;
       this.txt5Icw_V4.Text = "0,";
       this.txt5Icw_V4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_V4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_V4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_V4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_L4
@@ -226,13 +226,13 @@ namespace LorroMex {
       this.txt5Icw_L4.Multiplier = 1;
       this.txt5Icw_L4.Name = "txt5Icw_L4";
       this.txt5Icw_L4.ReadOnly = true;
-      this.txt5Icw_L4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_L4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_L4.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_L4.StringValue = "";
       this.txt5Icw_L4.TabIndex = 38;
       this.txt5Icw_L4.Text = "0,";
       this.txt5Icw_L4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_L4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_L4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_L4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_H4
@@ -255,13 +255,13 @@ namespace LorroMex {
       this.txt5Icw_H4.Multiplier = 1;
       this.txt5Icw_H4.Name = "txt5Icw_H4";
       this.txt5Icw_H4.ReadOnly = true;
-      this.txt5Icw_H4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_H4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_H4.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_H4.StringValue = "";
       this.txt5Icw_H4.TabIndex = 37;
       this.txt5Icw_H4.Text = "0,";
       this.txt5Icw_H4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_H4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_H4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_H4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_S4
@@ -284,13 +284,13 @@ namespace LorroMex {
       this.txt5Icw_S4.Multiplier = 1;
       this.txt5Icw_S4.Name = "txt5Icw_S4";
       this.txt5Icw_S4.ReadOnly = true;
-      this.txt5Icw_S4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_S4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_S4.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_S4.StringValue = "";
       this.txt5Icw_S4.TabIndex = 36;
       this.txt5Icw_S4.Text = "0,";
       this.txt5Icw_S4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_S4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_S4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_S4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_N4
@@ -313,13 +313,13 @@ namespace LorroMex {
       this.txt5Icw_N4.Multiplier = 1;
       this.txt5Icw_N4.Name = "txt5Icw_N4";
       this.txt5Icw_N4.ReadOnly = true;
-      this.txt5Icw_N4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_N4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_N4.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_N4.StringValue = "";
       this.txt5Icw_N4.TabIndex = 35;
       this.txt5Icw_N4.Text = "0,";
       this.txt5Icw_N4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_N4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_N4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_N4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_C4
@@ -342,13 +342,13 @@ namespace LorroMex {
       this.txt5Icw_C4.Multiplier = 1;
       this.txt5Icw_C4.Name = "txt5Icw_C4";
       this.txt5Icw_C4.ReadOnly = true;
-      this.txt5Icw_C4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_C4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_C4.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_C4.StringValue = "";
       this.txt5Icw_C4.TabIndex = 34;
       this.txt5Icw_C4.Text = "0,";
       this.txt5Icw_C4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_C4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_C4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_C4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_B4
@@ -371,13 +371,13 @@ namespace LorroMex {
       this.txt5Icw_B4.Multiplier = 1;
       this.txt5Icw_B4.Name = "txt5Icw_B4";
       this.txt5Icw_B4.ReadOnly = true;
-      this.txt5Icw_B4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_B4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_B4.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_B4.StringValue = "";
       this.txt5Icw_B4.TabIndex = 33;
       this.txt5Icw_B4.Text = "0,";
       this.txt5Icw_B4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_B4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_B4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_B4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_V3
@@ -400,13 +400,13 @@ namespace LorroMex {
       this.txt5Icw_V3.Multiplier = 1;
       this.txt5Icw_V3.Name = "txt5Icw_V3";
       this.txt5Icw_V3.ReadOnly = true;
-      this.txt5Icw_V3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_V3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_V3.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_V3.StringValue = "";
       this.txt5Icw_V3.TabIndex = 32;
       this.txt5Icw_V3.Text = "0,";
       this.txt5Icw_V3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_V3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_V3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_V3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_L3
@@ -429,13 +429,13 @@ namespace LorroMex {
       this.txt5Icw_L3.Multiplier = 1;
       this.txt5Icw_L3.Name = "txt5Icw_L3";
       this.txt5Icw_L3.ReadOnly = true;
-      this.txt5Icw_L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_L3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_L3.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_L3.StringValue = "";
       this.txt5Icw_L3.TabIndex = 31;
       this.txt5Icw_L3.Text = "0,";
       this.txt5Icw_L3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_L3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_L3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_L3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_H3
@@ -458,13 +458,13 @@ namespace LorroMex {
       this.txt5Icw_H3.Multiplier = 1;
       this.txt5Icw_H3.Name = "txt5Icw_H3";
       this.txt5Icw_H3.ReadOnly = true;
-      this.txt5Icw_H3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_H3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_H3.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_H3.StringValue = "";
       this.txt5Icw_H3.TabIndex = 30;
       this.txt5Icw_H3.Text = "0,";
       this.txt5Icw_H3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_H3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_H3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_H3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_S3
@@ -487,13 +487,13 @@ namespace LorroMex {
       this.txt5Icw_S3.Multiplier = 1;
       this.txt5Icw_S3.Name = "txt5Icw_S3";
       this.txt5Icw_S3.ReadOnly = true;
-      this.txt5Icw_S3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_S3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_S3.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_S3.StringValue = "";
       this.txt5Icw_S3.TabIndex = 29;
       this.txt5Icw_S3.Text = "0,";
       this.txt5Icw_S3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_S3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_S3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_S3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_N3
@@ -516,13 +516,13 @@ namespace LorroMex {
       this.txt5Icw_N3.Multiplier = 1;
       this.txt5Icw_N3.Name = "txt5Icw_N3";
       this.txt5Icw_N3.ReadOnly = true;
-      this.txt5Icw_N3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_N3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_N3.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_N3.StringValue = "";
       this.txt5Icw_N3.TabIndex = 28;
       this.txt5Icw_N3.Text = "0,";
       this.txt5Icw_N3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_N3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_N3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_N3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_C3
@@ -545,13 +545,13 @@ namespace LorroMex {
       this.txt5Icw_C3.Multiplier = 1;
       this.txt5Icw_C3.Name = "txt5Icw_C3";
       this.txt5Icw_C3.ReadOnly = true;
-      this.txt5Icw_C3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_C3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_C3.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_C3.StringValue = "";
       this.txt5Icw_C3.TabIndex = 27;
       this.txt5Icw_C3.Text = "0,";
       this.txt5Icw_C3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_C3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_C3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_C3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_B3
@@ -574,13 +574,13 @@ namespace LorroMex {
       this.txt5Icw_B3.Multiplier = 1;
       this.txt5Icw_B3.Name = "txt5Icw_B3";
       this.txt5Icw_B3.ReadOnly = true;
-      this.txt5Icw_B3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_B3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_B3.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_B3.StringValue = "";
       this.txt5Icw_B3.TabIndex = 26;
       this.txt5Icw_B3.Text = "0,";
       this.txt5Icw_B3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_B3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_B3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_B3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_V2
@@ -603,13 +603,13 @@ namespace LorroMex {
       this.txt5Icw_V2.Multiplier = 1;
       this.txt5Icw_V2.Name = "txt5Icw_V2";
       this.txt5Icw_V2.ReadOnly = true;
-      this.txt5Icw_V2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_V2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_V2.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_V2.StringValue = "";
       this.txt5Icw_V2.TabIndex = 25;
       this.txt5Icw_V2.Text = "0,";
       this.txt5Icw_V2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_V2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_V2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_V2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_L2
@@ -632,13 +632,13 @@ namespace LorroMex {
       this.txt5Icw_L2.Multiplier = 1;
       this.txt5Icw_L2.Name = "txt5Icw_L2";
       this.txt5Icw_L2.ReadOnly = true;
-      this.txt5Icw_L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_L2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_L2.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_L2.StringValue = "";
       this.txt5Icw_L2.TabIndex = 24;
       this.txt5Icw_L2.Text = "0,";
       this.txt5Icw_L2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_L2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_L2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_L2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_H2
@@ -661,13 +661,13 @@ namespace LorroMex {
       this.txt5Icw_H2.Multiplier = 1;
       this.txt5Icw_H2.Name = "txt5Icw_H2";
       this.txt5Icw_H2.ReadOnly = true;
-      this.txt5Icw_H2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_H2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_H2.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_H2.StringValue = "";
       this.txt5Icw_H2.TabIndex = 23;
       this.txt5Icw_H2.Text = "0,";
       this.txt5Icw_H2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_H2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_H2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_H2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_S2
@@ -690,13 +690,13 @@ namespace LorroMex {
       this.txt5Icw_S2.Multiplier = 1;
       this.txt5Icw_S2.Name = "txt5Icw_S2";
       this.txt5Icw_S2.ReadOnly = true;
-      this.txt5Icw_S2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_S2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_S2.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_S2.StringValue = "";
       this.txt5Icw_S2.TabIndex = 22;
       this.txt5Icw_S2.Text = "0,";
       this.txt5Icw_S2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_S2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_S2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_S2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_N2
@@ -719,13 +719,13 @@ namespace LorroMex {
       this.txt5Icw_N2.Multiplier = 1;
       this.txt5Icw_N2.Name = "txt5Icw_N2";
       this.txt5Icw_N2.ReadOnly = true;
-      this.txt5Icw_N2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_N2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_N2.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_N2.StringValue = "";
       this.txt5Icw_N2.TabIndex = 21;
       this.txt5Icw_N2.Text = "0,";
       this.txt5Icw_N2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_N2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_N2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_N2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_C2
@@ -748,13 +748,13 @@ namespace LorroMex {
       this.txt5Icw_C2.Multiplier = 1;
       this.txt5Icw_C2.Name = "txt5Icw_C2";
       this.txt5Icw_C2.ReadOnly = true;
-      this.txt5Icw_C2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_C2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_C2.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_C2.StringValue = "";
       this.txt5Icw_C2.TabIndex = 20;
       this.txt5Icw_C2.Text = "0,";
       this.txt5Icw_C2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_C2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_C2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_C2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_B2
@@ -777,13 +777,13 @@ namespace LorroMex {
       this.txt5Icw_B2.Multiplier = 1;
       this.txt5Icw_B2.Name = "txt5Icw_B2";
       this.txt5Icw_B2.ReadOnly = true;
-      this.txt5Icw_B2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_B2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_B2.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_B2.StringValue = "";
       this.txt5Icw_B2.TabIndex = 19;
       this.txt5Icw_B2.Text = "0,";
       this.txt5Icw_B2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_B2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_B2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_B2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // lbl5IcwV
@@ -860,13 +860,13 @@ namespace LorroMex {
       this.txt5Icw_V1.Multiplier = 1;
       this.txt5Icw_V1.Name = "txt5Icw_V1";
       this.txt5Icw_V1.ReadOnly = true;
-      this.txt5Icw_V1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_V1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_V1.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_V1.StringValue = "";
       this.txt5Icw_V1.TabIndex = 12;
       this.txt5Icw_V1.Text = "0,";
       this.txt5Icw_V1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_V1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_V1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_V1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_L1
@@ -889,13 +889,13 @@ namespace LorroMex {
       this.txt5Icw_L1.Multiplier = 1;
       this.txt5Icw_L1.Name = "txt5Icw_L1";
       this.txt5Icw_L1.ReadOnly = true;
-      this.txt5Icw_L1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_L1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_L1.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_L1.StringValue = "";
       this.txt5Icw_L1.TabIndex = 11;
       this.txt5Icw_L1.Text = "0,";
       this.txt5Icw_L1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_L1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_L1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_L1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_H1
@@ -918,13 +918,13 @@ namespace LorroMex {
       this.txt5Icw_H1.Multiplier = 1;
       this.txt5Icw_H1.Name = "txt5Icw_H1";
       this.txt5Icw_H1.ReadOnly = true;
-      this.txt5Icw_H1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_H1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_H1.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_H1.StringValue = "";
       this.txt5Icw_H1.TabIndex = 10;
       this.txt5Icw_H1.Text = "0,";
       this.txt5Icw_H1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_H1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_H1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_H1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_S1
@@ -947,13 +947,13 @@ namespace LorroMex {
       this.txt5Icw_S1.Multiplier = 1;
       this.txt5Icw_S1.Name = "txt5Icw_S1";
       this.txt5Icw_S1.ReadOnly = true;
-      this.txt5Icw_S1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.InactiveField;
+      this.txt5Icw_S1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Dimmed;
       this.txt5Icw_S1.Size = new System.Drawing.Size(40, 20);
       this.txt5Icw_S1.StringValue = "";
       this.txt5Icw_S1.TabIndex = 9;
       this.txt5Icw_S1.Text = "0,";
       this.txt5Icw_S1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.txt5Icw_S1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+      this.txt5Icw_S1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
       this.txt5Icw_S1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
       // 
       // txt5Icw_N1

@@ -11,7 +11,6 @@ namespace LorroMex
     {
         private LorroMexRegDlg _PdRegDlg;
         private LorroMexTableDlg _PdTableRegDlg;
-        private LorroMexTableDlgNew _PdTableRegDlgNew;
 
         public event EventHandler<LorroMexRegEventArgs> LorroMexRegCheckPd;
 
@@ -68,7 +67,7 @@ namespace LorroMex
         {
             get
             {
-                return ((this.SelPd != null) && (this.SelPd.DefinitionType == DefinitionEnum.FebUser));
+                return ((this.SelPd != null) && (this.SelPd.DefinitionType == DefinitionEnum.SelfDefined));
             }
         }
 
@@ -140,7 +139,7 @@ namespace LorroMex
             this.PdRegDlg.IkMin = rIkMin;
             this.PdRegDlg.LineConductorI2t = LineConductorI2t;
             this.PdRegDlg.PEConductorI2t = PEConductorI2t;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Selection;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.SelectInstance;
             this.PdRegDlg.ProtectiveDevicesInPlant = ProtectiveDevicesInPlant;
             this.PdRegDlg.ExternalReg = null;
             this.PdRegDlg.LorroMexClassInstance = this;
@@ -159,7 +158,7 @@ namespace LorroMex
             return false;
         }
 
-        public bool SelectProtectiveDeviceCriteriaDefined(CountryEnum country, string manufacturer, string breakerUnitType, float breakerUnitRatedIn, float ratedInProtection, string performanceClasses, string releaseType)
+        public bool SelectProtectiveDeviceCriteriaDefined(CountryEnum? country, string manufacturer, string breakerUnitType, float breakerUnitRatedIn, float ratedInProtection, string performanceClasses, string releaseType)
         {
             this.SelPd = null;
             this.PdRegDlg.Country = country;
@@ -170,7 +169,7 @@ namespace LorroMex
             this.PdRegDlg.ProtectiveDeviceRatedInProtection = ratedInProtection;
             this.PdRegDlg.ProtectiveDevicePerformanceClasses = performanceClasses;
             this.PdRegDlg.ProtectiveDeviceReleaseType = releaseType;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Calculation;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.SelectCriteriaDefined;
             this.PdRegDlg.ProtectiveDeviceRegisterUsage = ProtectiveDeviceRegisterUsageEnum.ProtectiveDevice;
             this.PdRegDlg.ExternalReg = null;
             this.PdRegDlg.LorroMexClassInstance = this;
@@ -189,7 +188,7 @@ namespace LorroMex
         {
             this.SelPd = null;
             this.PdRegDlg.Country = country;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Post;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.ShowInstance;
             this.PdRegDlg.CircuitProtectiveDeviceInstance = circuitProtectiveDeviceInstance;
             // circuitProtectiveDeviceInstance must not be null, since ProtectiveDeviceUsed is read
             // from it at once.
@@ -225,56 +224,17 @@ namespace LorroMex
             }
         }
 
-        public LorroMexTableDlgNew PdTableRegDlgNew
-        {
-            get
-            {
-                if (this._PdTableRegDlgNew == null)
-                {
-                    this._PdTableRegDlgNew = new LorroMexTableDlgNew();
-                }
-                return this._PdTableRegDlgNew;
-            }
-            set
-            {
-                if ((value == null) && (this._PdTableRegDlgNew != null))
-                {
-                    this._PdTableRegDlgNew.Dispose();
-                }
-                this._PdTableRegDlgNew = value;
-            }
-        }
-
         /// <summary>
         /// This value is not read by any method of this class.
         /// </summary>
         public ProtectiveDeviceTablesShowEnum ProtDeviceTableSelect { get; set; }
-
-        public void FebBibProtectiveDeviceTablesNew()
-        {
-            this.PdTableRegDlgNew.RegisterUsage = LorroMexTableDlgNew.ProtectiveDeviceTablesRegisterUsageEnum.FebBib;
-            this.PdTableRegDlgNew.SelTable = ProtectiveDeviceTablesShowEnum.DiscriminationTables;
-            // The new table dialog always opens on the discrimination tables of this table type,
-            // whatever ProtDeviceTableSelect holds.
-            this.PdTableRegDlgNew.SelectedTableType = ProtectiveDeviceSelectivityAndBackupTypeEnum.S400;
-            this.PdTableRegDlgNew.ExternalReg = null;
-            this.PdTableRegDlgNew.Country = CountryEnum.NotDefined;
-            this.PdTableRegDlgNew.LorroMexClassInstance = this;
-            // These lines reset fields on PdRegDlg, not on the table dialog. A device dialog
-            // opened from inside the tables then starts with no conductor limits and no external
-            // register.
-            this.PdRegDlg.LineConductorI2t = 0f;
-            this.PdRegDlg.PEConductorI2t = 0f;
-            this.PdRegDlg.ExternalReg = null;
-            this.PdTableRegDlgNew.ShowDialog();
-        }
 
         public void FebBibProtectiveDeviceTables()
         {
             this.PdTableRegDlg.RegisterUsage = LorroMexTableDlg.ProtectiveDeviceTablesRegisterUsageEnum.FebBib;
             this.PdTableRegDlg.SelTable = ProtectiveDeviceTablesShowEnum.AllTables;
             this.PdTableRegDlg.ExternalReg = null;
-            this.PdTableRegDlg.Country = CountryEnum.NotDefined;
+            this.PdTableRegDlg.Country = null;
             this.PdTableRegDlg.LorroMexClassInstance = this;
             this.PdRegDlg.LineConductorI2t = 0f;
             this.PdRegDlg.PEConductorI2t = 0f;
@@ -287,7 +247,7 @@ namespace LorroMex
             this.PdTableRegDlg.RegisterUsage = LorroMexTableDlg.ProtectiveDeviceTablesRegisterUsageEnum.ShowRegister;
             this.PdTableRegDlg.SelTable = showProtectiveDeviceTables;
             this.PdTableRegDlg.ExternalReg = null;
-            this.PdTableRegDlg.Country = CountryEnum.NotDefined;
+            this.PdTableRegDlg.Country = null;
             this.PdTableRegDlg.LorroMexClassInstance = this;
             this.PdRegDlg.LineConductorI2t = 0f;
             this.PdRegDlg.PEConductorI2t = 0f;
@@ -317,8 +277,8 @@ namespace LorroMex
             {
                 this.PdTableRegDlg.SelTable = ProtectiveDeviceTablesShowEnum.BackupTables;
             }
-            // NotDefined keeps the table dialog from filtering by country.
-            this.PdTableRegDlg.Country = CountryEnum.NotDefined;
+            // No country (null) keeps the table dialog from filtering by country.
+            this.PdTableRegDlg.Country = null;
             this.PdTableRegDlg.LorroMexClassInstance = this;
             this.PdRegDlg.LineConductorI2t = 0f;
             this.PdRegDlg.PEConductorI2t = 0f;
@@ -415,9 +375,9 @@ namespace LorroMex
         {
             // Opening the register for maintenance covers all countries, and it must not be tied
             // to a circuit instance.
-            this.PdRegDlg.Country = CountryEnum.NotDefined;
+            this.PdRegDlg.Country = null;
             this.PdRegDlg.CircuitProtectiveDeviceInstance = null;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.FebCo;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Febdok;
             // The same dialog edits breaker units, tripping units or whole devices, and this field
             // chooses which one.
             this.PdRegDlg.ProtectiveDeviceRegisterUsage = ProtectiveDeviceRegisterUsageEnum.BreakerUnit;
@@ -432,9 +392,9 @@ namespace LorroMex
 
         public void TrippingUnitRegister()
         {
-            this.PdRegDlg.Country = CountryEnum.NotDefined;
+            this.PdRegDlg.Country = null;
             this.PdRegDlg.CircuitProtectiveDeviceInstance = null;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.FebCo;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Febdok;
             this.PdRegDlg.ProtectiveDeviceRegisterUsage = ProtectiveDeviceRegisterUsageEnum.TrippingUnit;
             this.PdRegDlg.LineConductorI2t = 0f;
             this.PdRegDlg.PEConductorI2t = 0f;
@@ -447,9 +407,9 @@ namespace LorroMex
 
         public void ProtectiveDeviceRegister()
         {
-            this.PdRegDlg.Country = CountryEnum.NotDefined;
+            this.PdRegDlg.Country = null;
             this.PdRegDlg.CircuitProtectiveDeviceInstance = null;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.FebCo;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Febdok;
             this.PdRegDlg.ProtectiveDeviceRegisterUsage = ProtectiveDeviceRegisterUsageEnum.ProtectiveDevice;
             this.PdRegDlg.LineConductorI2t = 0f;
             this.PdRegDlg.PEConductorI2t = 0f;
@@ -462,9 +422,9 @@ namespace LorroMex
 
         public void ProtectiveDeviceRegisterExport(ITorletraReg exportDatabase)
         {
-            this.PdRegDlg.Country = CountryEnum.NotDefined;
+            this.PdRegDlg.Country = null;
             this.PdRegDlg.CircuitProtectiveDeviceInstance = null;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.FebCo;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Febdok;
             this.PdRegDlg.ProtectiveDeviceRegisterUsage = ProtectiveDeviceRegisterUsageEnum.ProtectiveDevice;
             // The external database handle is passed through as it is. The caller still owns it,
             // and it must stay open while the modal dialog runs.
@@ -483,9 +443,9 @@ namespace LorroMex
 
         public void ProtectiveDeviceRegisterImport(ITorletraReg importDatabase)
         {
-            this.PdRegDlg.Country = CountryEnum.NotDefined;
+            this.PdRegDlg.Country = null;
             this.PdRegDlg.CircuitProtectiveDeviceInstance = null;
-            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.FebCo;
+            this.PdRegDlg.RegistryUsage = RegistryUsageEnum.Febdok;
             this.PdRegDlg.ProtectiveDeviceRegisterUsage = ProtectiveDeviceRegisterUsageEnum.ProtectiveDevice;
             this.PdRegDlg.ExternalReg = importDatabase;
             // Like the export flag, the import flag is set here and is not reset by this class.

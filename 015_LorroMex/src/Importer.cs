@@ -116,35 +116,35 @@ namespace LorroMex
                                 // Add old if not changed and originator is not that country, others may change or be removed.
                                 if (!overrideAllCountries)
                                 {
-                                    if (databaseOriginator != CountryEnum.Denmark)
+                                    if (databaseOriginator != CountryEnum.dk)
                                     {
                                         pd.BreakerUnit.AvailableInDK = foundBu.AvailableInDK;
                                         pd.BreakerUnit.ObsoleteDK = foundBu.ObsoleteDK;
                                         pd.BreakerUnit.WebPageDK = foundBu.WebPageDK;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Finland)
+                                    if (databaseOriginator != CountryEnum.fi)
                                     {
                                         pd.BreakerUnit.AvailableInFI = foundBu.AvailableInFI;
                                         pd.BreakerUnit.ObsoleteFI = foundBu.ObsoleteFI;
                                         pd.BreakerUnit.WebPageFI = foundBu.WebPageFI;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Norway)
+                                    if (databaseOriginator != CountryEnum.no)
                                     {
                                         pd.BreakerUnit.AvailableInNO = foundBu.AvailableInNO;
                                         pd.BreakerUnit.ObsoleteNO = foundBu.ObsoleteNO;
                                         pd.BreakerUnit.WebPageNO = foundBu.WebPageNO;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Sweden)
+                                    if (databaseOriginator != CountryEnum.se)
                                     {
                                         pd.BreakerUnit.AvailableInSE = foundBu.AvailableInSE;
                                         pd.BreakerUnit.ObsoleteSE = foundBu.ObsoleteSE;
                                         pd.BreakerUnit.WebPageSE = foundBu.WebPageSE;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.UnitedKingdom)
+                                    if (databaseOriginator != CountryEnum.uk)
                                     {
                                         pd.BreakerUnit.AvailableInUK = foundBu.AvailableInUK;
                                         pd.BreakerUnit.ObsoleteUK = foundBu.ObsoleteUK;
@@ -174,35 +174,35 @@ namespace LorroMex
 
                                 // The single | evaluates both sides. overrideAllCountries makes
                                 // every country block copy.
-                                if ((databaseOriginator == CountryEnum.Denmark) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.dk) | overrideAllCountries)
                                 {
                                     foundBu.AvailableInDK = pd.BreakerUnit.AvailableInDK;
                                     foundBu.ObsoleteDK = pd.BreakerUnit.ObsoleteDK;
                                     foundBu.WebPageDK = pd.BreakerUnit.WebPageDK;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Finland) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.fi) | overrideAllCountries)
                                 {
                                     foundBu.AvailableInFI = pd.BreakerUnit.AvailableInFI;
                                     foundBu.ObsoleteFI = pd.BreakerUnit.ObsoleteFI;
                                     foundBu.WebPageFI = pd.BreakerUnit.WebPageFI;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Norway) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.no) | overrideAllCountries)
                                 {
                                     foundBu.AvailableInNO = pd.BreakerUnit.AvailableInNO;
                                     foundBu.ObsoleteNO = pd.BreakerUnit.ObsoleteNO;
                                     foundBu.WebPageNO = pd.BreakerUnit.WebPageNO;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Sweden) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.se) | overrideAllCountries)
                                 {
                                     foundBu.AvailableInSE = pd.BreakerUnit.AvailableInSE;
                                     foundBu.ObsoleteSE = pd.BreakerUnit.ObsoleteSE;
                                     foundBu.WebPageSE = pd.BreakerUnit.WebPageSE;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.UnitedKingdom) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.uk) | overrideAllCountries)
                                 {
                                     foundBu.AvailableInUK = pd.BreakerUnit.AvailableInUK;
                                     foundBu.ObsoleteUK = pd.BreakerUnit.ObsoleteUK;
@@ -293,35 +293,35 @@ namespace LorroMex
                                 // Add old if not changed and originator is not that country, others may change or be removed.
                                 if (!overrideAllCountries)
                                 {
-                                    if (databaseOriginator != CountryEnum.Denmark)
+                                    if (databaseOriginator != CountryEnum.dk)
                                     {
                                         pd.TrippingUnit.AvailableInDK = foundTu.AvailableInDK;
                                         pd.TrippingUnit.ObsoleteDK = foundTu.ObsoleteDK;
                                         pd.TrippingUnit.WebPageDK = foundTu.WebPageDK;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Finland)
+                                    if (databaseOriginator != CountryEnum.fi)
                                     {
                                         pd.TrippingUnit.AvailableInFI = foundTu.AvailableInFI;
                                         pd.TrippingUnit.ObsoleteFI = foundTu.ObsoleteFI;
                                         pd.TrippingUnit.WebPageFI = foundTu.WebPageFI;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Norway)
+                                    if (databaseOriginator != CountryEnum.no)
                                     {
                                         pd.TrippingUnit.AvailableInNO = foundTu.AvailableInNO;
                                         pd.TrippingUnit.ObsoleteNO = foundTu.ObsoleteNO;
                                         pd.TrippingUnit.WebPageNO = foundTu.WebPageNO;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Sweden)
+                                    if (databaseOriginator != CountryEnum.se)
                                     {
                                         pd.TrippingUnit.AvailableInSE = foundTu.AvailableInSE;
                                         pd.TrippingUnit.ObsoleteSE = foundTu.ObsoleteSE;
                                         pd.TrippingUnit.WebPageSE = foundTu.WebPageSE;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.UnitedKingdom)
+                                    if (databaseOriginator != CountryEnum.uk)
                                     {
                                         pd.TrippingUnit.AvailableInUK = foundTu.AvailableInUK;
                                         pd.TrippingUnit.ObsoleteUK = foundTu.ObsoleteUK;
@@ -346,35 +346,35 @@ namespace LorroMex
                                     foundTu.PublishedForUse = true;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Denmark) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.dk) | overrideAllCountries)
                                 {
                                     foundTu.AvailableInDK = pd.TrippingUnit.AvailableInDK;
                                     foundTu.ObsoleteDK = pd.TrippingUnit.ObsoleteDK;
                                     foundTu.WebPageDK = pd.TrippingUnit.WebPageDK;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Finland) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.fi) | overrideAllCountries)
                                 {
                                     foundTu.AvailableInFI = pd.TrippingUnit.AvailableInFI;
                                     foundTu.ObsoleteFI = pd.TrippingUnit.ObsoleteFI;
                                     foundTu.WebPageFI = pd.TrippingUnit.WebPageFI;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Norway) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.no) | overrideAllCountries)
                                 {
                                     foundTu.AvailableInNO = pd.TrippingUnit.AvailableInNO;
                                     foundTu.ObsoleteNO = pd.TrippingUnit.ObsoleteNO;
                                     foundTu.WebPageNO = pd.TrippingUnit.WebPageNO;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Sweden) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.se) | overrideAllCountries)
                                 {
                                     foundTu.AvailableInSE = pd.TrippingUnit.AvailableInSE;
                                     foundTu.ObsoleteSE = pd.TrippingUnit.ObsoleteSE;
                                     foundTu.WebPageSE = pd.TrippingUnit.WebPageSE;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.UnitedKingdom) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.uk) | overrideAllCountries)
                                 {
                                     foundTu.AvailableInUK = pd.TrippingUnit.AvailableInUK;
                                     foundTu.ObsoleteUK = pd.TrippingUnit.ObsoleteUK;
@@ -463,35 +463,35 @@ namespace LorroMex
                                 // Add old if not changed and originator is not that country, others may change or be removed.
                                 if (!overrideAllCountries)
                                 {
-                                    if (databaseOriginator != CountryEnum.Denmark)
+                                    if (databaseOriginator != CountryEnum.dk)
                                     {
                                         pd.AvailableInDK = foundPd.AvailableInDK;
                                         pd.ObsoleteDK = foundPd.ObsoleteDK;
                                         pd.WebPageDK = foundPd.WebPageDK;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Finland)
+                                    if (databaseOriginator != CountryEnum.fi)
                                     {
                                         pd.AvailableInFI = foundPd.AvailableInFI;
                                         pd.ObsoleteFI = foundPd.ObsoleteFI;
                                         pd.WebPageFI = foundPd.WebPageFI;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Norway)
+                                    if (databaseOriginator != CountryEnum.no)
                                     {
                                         pd.AvailableInNO = foundPd.AvailableInNO;
                                         pd.ObsoleteNO = foundPd.ObsoleteNO;
                                         pd.WebPageNO = foundPd.WebPageNO;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.Sweden)
+                                    if (databaseOriginator != CountryEnum.se)
                                     {
                                         pd.AvailableInSE = foundPd.AvailableInSE;
                                         pd.ObsoleteSE = foundPd.ObsoleteSE;
                                         pd.WebPageSE = foundPd.WebPageSE;
                                     }
 
-                                    if (databaseOriginator != CountryEnum.UnitedKingdom)
+                                    if (databaseOriginator != CountryEnum.uk)
                                     {
                                         pd.AvailableInUK = foundPd.AvailableInUK;
                                         pd.ObsoleteUK = foundPd.ObsoleteUK;
@@ -515,35 +515,35 @@ namespace LorroMex
                                     foundPd.PublishedForUse = true;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Denmark) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.dk) | overrideAllCountries)
                                 {
                                     foundPd.AvailableInDK = pd.AvailableInDK;
                                     foundPd.ObsoleteDK = pd.ObsoleteDK;
                                     foundPd.WebPageDK = pd.WebPageDK;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Finland) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.fi) | overrideAllCountries)
                                 {
                                     foundPd.AvailableInFI = pd.AvailableInFI;
                                     foundPd.ObsoleteFI = pd.ObsoleteFI;
                                     foundPd.WebPageFI = pd.WebPageFI;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Norway) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.no) | overrideAllCountries)
                                 {
                                     foundPd.AvailableInNO = pd.AvailableInNO;
                                     foundPd.ObsoleteNO = pd.ObsoleteNO;
                                     foundPd.WebPageNO = pd.WebPageNO;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.Sweden) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.se) | overrideAllCountries)
                                 {
                                     foundPd.AvailableInSE = pd.AvailableInSE;
                                     foundPd.ObsoleteSE = pd.ObsoleteSE;
                                     foundPd.WebPageSE = pd.WebPageSE;
                                 }
 
-                                if ((databaseOriginator == CountryEnum.UnitedKingdom) | overrideAllCountries)
+                                if ((databaseOriginator == CountryEnum.uk) | overrideAllCountries)
                                 {
                                     foundPd.AvailableInUK = pd.AvailableInUK;
                                     foundPd.ObsoleteUK = pd.ObsoleteUK;

@@ -185,7 +185,7 @@ namespace LorroMex
 			// included.
 			bool showI2Tadjustment = TUF.I2Tadjustment || (TUF.I2Tcurve && EditModus);
 
-			if (TUF.ProtectionType == ProtectionTypeEnum.L)
+			if (TUF.ProtectionType == ProtectionTypeEnum.Type_L)
 			{
 				pictLabel.Image = Resources.Lcurve;
 				pnlLfunction.Visible = true;
@@ -219,7 +219,7 @@ namespace LorroMex
 			}
 			else
 			{
-				if (TUF.ProtectionType == ProtectionTypeEnum.S)
+				if (TUF.ProtectionType == ProtectionTypeEnum.Type_S)
 				{
 					pictLabel.Image = Resources.Scurve;
 					TrippingUnitAdjustmentCurrent.DefaultDesignation = ProtectiveDeviceDefaults.DesignationCurrentAdjustmentS;
@@ -235,7 +235,7 @@ namespace LorroMex
 					TrippingUnitAdjustmentTimeI2t.DefinedAtValue = true;
 					TrippingUnitAdjustmentTimeI2t.MaxValueLimit = false;
 				}
-				else if (TUF.ProtectionType == ProtectionTypeEnum.I)
+				else if (TUF.ProtectionType == ProtectionTypeEnum.Type_I)
 				{
 					pictLabel.Image = Resources.Icurve;
 					showTadjustment = false;
@@ -271,10 +271,10 @@ namespace LorroMex
 
 				chkSelectable.Visible = true;
 				chkAdjustedToLcurve.Visible = true;
-				chkNotSIatSameTime.Visible = (TUF.ProtectionType != ProtectionTypeEnum.G);
-				chkAdjustedToTransformer.Visible = (TUF.ProtectionType == ProtectionTypeEnum.G);
-				grp_S_PointB.Visible = (TUF.ProtectionType == ProtectionTypeEnum.S || TUF.ProtectionType == ProtectionTypeEnum.I);
-				grp_SG_I2t.Visible = (TUF.ProtectionType != ProtectionTypeEnum.I) && (TUF.I2Tcurve || EditModus);
+				chkNotSIatSameTime.Visible = (TUF.ProtectionType != ProtectionTypeEnum.Type_G);
+				chkAdjustedToTransformer.Visible = (TUF.ProtectionType == ProtectionTypeEnum.Type_G);
+				grp_S_PointB.Visible = (TUF.ProtectionType == ProtectionTypeEnum.Type_S || TUF.ProtectionType == ProtectionTypeEnum.Type_I);
+				grp_SG_I2t.Visible = (TUF.ProtectionType != ProtectionTypeEnum.Type_I) && (TUF.I2Tcurve || EditModus);
 
 				// Set to defaults
 				if (TUF.Ip2 <= TUF.Ip1)
@@ -386,7 +386,7 @@ namespace LorroMex
 				{
 					TUF.IAdjustment = new LSIGRadjustment();
 				}
-				TUF.IAdjustment.AdjustmentType = AdjustmentTypeEnum.I;
+				TUF.IAdjustment.AdjustmentType = AdjustmentTypeEnum.Protection_I;
 				TrippingUnitAdjustmentCurrent.TUA = TUF.IAdjustment;
 				// Active follows the stored flag, while visibility may come from edit mode alone,
 				// so a shown adjustment can still be inactive.
@@ -404,7 +404,7 @@ namespace LorroMex
 				{
 					TUF.TAdjustment = new LSIGRadjustment();
 				}
-				TUF.TAdjustment.AdjustmentType = AdjustmentTypeEnum.T;
+				TUF.TAdjustment.AdjustmentType = AdjustmentTypeEnum.Protection_T;
 				TrippingUnitAdjustmentTime.TUA = TUF.TAdjustment;
 				TrippingUnitAdjustmentTime.Active = TUF.Tadjustment;
 				TrippingUnitAdjustmentTime.EditModus = EditModus;
@@ -421,7 +421,7 @@ namespace LorroMex
 				{
 					TUF.I2TAdjustment = new LSIGRadjustment();
 				}
-				TUF.I2TAdjustment.AdjustmentType = AdjustmentTypeEnum.I2t;
+				TUF.I2TAdjustment.AdjustmentType = AdjustmentTypeEnum.Protection_I2T;
 				TrippingUnitAdjustmentTimeI2t.TUA = TUF.I2TAdjustment;
 				TrippingUnitAdjustmentTimeI2t.Active = TUF.I2Tadjustment;
 				TrippingUnitAdjustmentTimeI2t.EditModus = EditModus;
@@ -624,7 +624,7 @@ namespace LorroMex
 		/// </summary>
 		private void txt_SIG_CurrentPointA_Enter(object sender, EventArgs e)
 		{
-			if ((TUF.ProtectionType == ProtectionTypeEnum.S) && (txt_S_CurrentPointB.FloatValue > txt_SIG_CurrentPointA.FloatValue))
+			if ((TUF.ProtectionType == ProtectionTypeEnum.Type_S) && (txt_S_CurrentPointB.FloatValue > txt_SIG_CurrentPointA.FloatValue))
 			{
 				txt_SIG_CurrentPointA.MaxFloatValue = txt_S_CurrentPointB.FloatValue;
 			}
@@ -644,7 +644,7 @@ namespace LorroMex
 		/// </summary>
 		private void txt_SIG_TimePointA_Enter(object sender, EventArgs e)
 		{
-			if ((TUF.ProtectionType == ProtectionTypeEnum.S) && (txt_S_TimePointB.FloatValue < txt_SIG_TimePointA.FloatValue))
+			if ((TUF.ProtectionType == ProtectionTypeEnum.Type_S) && (txt_S_TimePointB.FloatValue < txt_SIG_TimePointA.FloatValue))
 			{
 				txt_SIG_TimePointA.MinFloatValue = txt_S_TimePointB.FloatValue;
 			}
@@ -867,7 +867,7 @@ namespace LorroMex
 		private void txt_SG_CurrentPointC_Enter(object sender, EventArgs e)
 		{
 			txt_SG_CurrentPointC.MinFloatValue = txt_SIG_CurrentPointA.FloatValue;
-			if ((TUF.ProtectionType == ProtectionTypeEnum.S) && (TUF.Ip2 > 0))
+			if ((TUF.ProtectionType == ProtectionTypeEnum.Type_S) && (TUF.Ip2 > 0))
 			{
 				txt_SG_CurrentPointC.MaxFloatValue = txt_S_CurrentPointB.FloatValue;
 			}
@@ -889,7 +889,7 @@ namespace LorroMex
 		private void txt_SG_TimePointC_Enter(object sender, EventArgs e)
 		{
 			txt_SG_TimePointC.MaxFloatValue = txt_SIG_TimePointA.FloatValue;
-			if (TUF.ProtectionType == ProtectionTypeEnum.S)
+			if (TUF.ProtectionType == ProtectionTypeEnum.Type_S)
 			{
 				txt_SG_TimePointC.MinFloatValue = txt_S_TimePointB.FloatValue;
 			}
@@ -1244,12 +1244,12 @@ namespace LorroMex
 			this.txt_L_LowerTime2.Multiplier = ((double)(1));
 			this.txt_L_LowerTime2.Name = "txt_L_LowerTime2";
 			this.txt_L_LowerTime2.ReadOnly = true;
-			this.txt_L_LowerTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_LowerTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_LowerTime2.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_LowerTime2.StringValue = "";
 			this.txt_L_LowerTime2.TabIndex = 122;
 			this.txt_L_LowerTime2.Text = "0,";
-			this.txt_L_LowerTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_LowerTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_LowerTime2.Enter += new System.EventHandler(this.txt_L_LowerTime2_Enter);
 			this.txt_L_LowerTime2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_LowerTime2_FebEditValidating);
 			// 
@@ -1273,12 +1273,12 @@ namespace LorroMex
 			this.txt_L_LowerCurrent2.Multiplier = ((double)(1));
 			this.txt_L_LowerCurrent2.Name = "txt_L_LowerCurrent2";
 			this.txt_L_LowerCurrent2.ReadOnly = true;
-			this.txt_L_LowerCurrent2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_LowerCurrent2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_LowerCurrent2.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_LowerCurrent2.StringValue = "";
 			this.txt_L_LowerCurrent2.TabIndex = 121;
 			this.txt_L_LowerCurrent2.Text = "0,";
-			this.txt_L_LowerCurrent2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_LowerCurrent2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_LowerCurrent2.Enter += new System.EventHandler(this.txt_L_LowerCurrent2_Enter);
 			this.txt_L_LowerCurrent2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_LowerCurrent2_FebEditValidating);
 			// 
@@ -1311,12 +1311,12 @@ namespace LorroMex
 			this.txt_L_LowerTime1.Multiplier = ((double)(1));
 			this.txt_L_LowerTime1.Name = "txt_L_LowerTime1";
 			this.txt_L_LowerTime1.ReadOnly = true;
-			this.txt_L_LowerTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_LowerTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_LowerTime1.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_LowerTime1.StringValue = "";
 			this.txt_L_LowerTime1.TabIndex = 119;
 			this.txt_L_LowerTime1.Text = "0,";
-			this.txt_L_LowerTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_LowerTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_LowerTime1.Enter += new System.EventHandler(this.txt_L_LowerTime1_Enter);
 			this.txt_L_LowerTime1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_LowerTime1_FebEditValidating);
 			// 
@@ -1358,12 +1358,12 @@ namespace LorroMex
 			this.txt_L_LowerCurrent1.Multiplier = ((double)(1));
 			this.txt_L_LowerCurrent1.Name = "txt_L_LowerCurrent1";
 			this.txt_L_LowerCurrent1.ReadOnly = true;
-			this.txt_L_LowerCurrent1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_LowerCurrent1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_LowerCurrent1.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_LowerCurrent1.StringValue = "";
 			this.txt_L_LowerCurrent1.TabIndex = 116;
 			this.txt_L_LowerCurrent1.Text = "0,";
-			this.txt_L_LowerCurrent1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_LowerCurrent1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_LowerCurrent1.Enter += new System.EventHandler(this.txt_L_LowerCurrent1_Enter);
 			this.txt_L_LowerCurrent1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_LowerCurrent1_FebEditValidating);
 			// 
@@ -1413,12 +1413,12 @@ namespace LorroMex
 			this.txt_L_UpperTime2.Multiplier = ((double)(1));
 			this.txt_L_UpperTime2.Name = "txt_L_UpperTime2";
 			this.txt_L_UpperTime2.ReadOnly = true;
-			this.txt_L_UpperTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_UpperTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_UpperTime2.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_UpperTime2.StringValue = "";
 			this.txt_L_UpperTime2.TabIndex = 122;
 			this.txt_L_UpperTime2.Text = "0,";
-			this.txt_L_UpperTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_UpperTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_UpperTime2.Enter += new System.EventHandler(this.txt_L_UpperTime2_Enter);
 			this.txt_L_UpperTime2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_UpperTime2_FebEditValidating);
 			// 
@@ -1442,12 +1442,12 @@ namespace LorroMex
 			this.txt_L_UpperCurrent2.Multiplier = ((double)(1));
 			this.txt_L_UpperCurrent2.Name = "txt_L_UpperCurrent2";
 			this.txt_L_UpperCurrent2.ReadOnly = true;
-			this.txt_L_UpperCurrent2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_UpperCurrent2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_UpperCurrent2.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_UpperCurrent2.StringValue = "";
 			this.txt_L_UpperCurrent2.TabIndex = 121;
 			this.txt_L_UpperCurrent2.Text = "0,";
-			this.txt_L_UpperCurrent2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_UpperCurrent2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_UpperCurrent2.Enter += new System.EventHandler(this.txt_L_UpperCurrent2_Enter);
 			this.txt_L_UpperCurrent2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_UpperCurrent2_FebEditValidating);
 			// 
@@ -1480,12 +1480,12 @@ namespace LorroMex
 			this.txt_L_UpperTime1.Multiplier = ((double)(1));
 			this.txt_L_UpperTime1.Name = "txt_L_UpperTime1";
 			this.txt_L_UpperTime1.ReadOnly = true;
-			this.txt_L_UpperTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_UpperTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_UpperTime1.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_UpperTime1.StringValue = "";
 			this.txt_L_UpperTime1.TabIndex = 119;
 			this.txt_L_UpperTime1.Text = "0,";
-			this.txt_L_UpperTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_UpperTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_UpperTime1.Enter += new System.EventHandler(this.txt_L_UpperTime1_Enter);
 			this.txt_L_UpperTime1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_UpperTime1_FebEditValidating);
 			// 
@@ -1527,12 +1527,12 @@ namespace LorroMex
 			this.txt_L_UpperCurrent1.Multiplier = ((double)(1));
 			this.txt_L_UpperCurrent1.Name = "txt_L_UpperCurrent1";
 			this.txt_L_UpperCurrent1.ReadOnly = true;
-			this.txt_L_UpperCurrent1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_L_UpperCurrent1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_L_UpperCurrent1.Size = new System.Drawing.Size(59, 20);
 			this.txt_L_UpperCurrent1.StringValue = "";
 			this.txt_L_UpperCurrent1.TabIndex = 116;
 			this.txt_L_UpperCurrent1.Text = "0,";
-			this.txt_L_UpperCurrent1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_L_UpperCurrent1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_L_UpperCurrent1.Enter += new System.EventHandler(this.txt_L_UpperCurrent1_Enter);
 			this.txt_L_UpperCurrent1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_L_UpperCurrent1_FebEditValidating);
 			// 
@@ -1616,12 +1616,12 @@ namespace LorroMex
 			this.txt_SG_TimePointD.Multiplier = ((double)(1));
 			this.txt_SG_TimePointD.Name = "txt_SG_TimePointD";
 			this.txt_SG_TimePointD.ReadOnly = true;
-			this.txt_SG_TimePointD.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SG_TimePointD.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SG_TimePointD.Size = new System.Drawing.Size(59, 20);
 			this.txt_SG_TimePointD.StringValue = "";
 			this.txt_SG_TimePointD.TabIndex = 121;
 			this.txt_SG_TimePointD.Text = "0,";
-			this.txt_SG_TimePointD.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SG_TimePointD.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SG_TimePointD.Enter += new System.EventHandler(this.txt_SG_TimePointD_Enter);
 			this.txt_SG_TimePointD.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SG_TimePointD_FebEditValidating);
 			// 
@@ -1654,12 +1654,12 @@ namespace LorroMex
 			this.txt_SG_CurrentPointD.Multiplier = ((double)(1));
 			this.txt_SG_CurrentPointD.Name = "txt_SG_CurrentPointD";
 			this.txt_SG_CurrentPointD.ReadOnly = true;
-			this.txt_SG_CurrentPointD.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SG_CurrentPointD.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SG_CurrentPointD.Size = new System.Drawing.Size(59, 20);
 			this.txt_SG_CurrentPointD.StringValue = "";
 			this.txt_SG_CurrentPointD.TabIndex = 116;
 			this.txt_SG_CurrentPointD.Text = "0,";
-			this.txt_SG_CurrentPointD.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SG_CurrentPointD.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SG_CurrentPointD.Enter += new System.EventHandler(this.txt_SG_CurrentPointD_Enter);
 			this.txt_SG_CurrentPointD.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SG_CurrentPointD_FebEditValidating);
 			// 
@@ -1705,12 +1705,12 @@ namespace LorroMex
 			this.txt_SG_TimePointC.Multiplier = ((double)(1));
 			this.txt_SG_TimePointC.Name = "txt_SG_TimePointC";
 			this.txt_SG_TimePointC.ReadOnly = true;
-			this.txt_SG_TimePointC.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SG_TimePointC.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SG_TimePointC.Size = new System.Drawing.Size(59, 20);
 			this.txt_SG_TimePointC.StringValue = "";
 			this.txt_SG_TimePointC.TabIndex = 121;
 			this.txt_SG_TimePointC.Text = "0,";
-			this.txt_SG_TimePointC.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SG_TimePointC.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SG_TimePointC.Enter += new System.EventHandler(this.txt_SG_TimePointC_Enter);
 			this.txt_SG_TimePointC.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SG_TimePointC_FebEditValidating);
 			// 
@@ -1743,12 +1743,12 @@ namespace LorroMex
 			this.txt_SG_CurrentPointC.Multiplier = ((double)(1));
 			this.txt_SG_CurrentPointC.Name = "txt_SG_CurrentPointC";
 			this.txt_SG_CurrentPointC.ReadOnly = true;
-			this.txt_SG_CurrentPointC.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SG_CurrentPointC.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SG_CurrentPointC.Size = new System.Drawing.Size(59, 20);
 			this.txt_SG_CurrentPointC.StringValue = "";
 			this.txt_SG_CurrentPointC.TabIndex = 116;
 			this.txt_SG_CurrentPointC.Text = "0,";
-			this.txt_SG_CurrentPointC.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SG_CurrentPointC.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SG_CurrentPointC.Enter += new System.EventHandler(this.txt_SG_CurrentPointC_Enter);
 			this.txt_SG_CurrentPointC.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SG_CurrentPointC_FebEditValidating);
 			// 
@@ -1822,12 +1822,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceTimeLimit2.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceTimeLimit2.Name = "txt_SIG_ToleranceTimeLimit2";
 			this.txt_SIG_ToleranceTimeLimit2.ReadOnly = true;
-			this.txt_SIG_ToleranceTimeLimit2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceTimeLimit2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceTimeLimit2.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceTimeLimit2.StringValue = "";
 			this.txt_SIG_ToleranceTimeLimit2.TabIndex = 129;
 			this.txt_SIG_ToleranceTimeLimit2.Text = "0,";
-			this.txt_SIG_ToleranceTimeLimit2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceTimeLimit2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			// 
 			// lbl_SIG_ToleranceTime_Above
 			// 
@@ -1859,12 +1859,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceTime2.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceTime2.Name = "txt_SIG_ToleranceTime2";
 			this.txt_SIG_ToleranceTime2.ReadOnly = true;
-			this.txt_SIG_ToleranceTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceTime2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceTime2.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceTime2.StringValue = "";
 			this.txt_SIG_ToleranceTime2.TabIndex = 127;
 			this.txt_SIG_ToleranceTime2.Text = "0,";
-			this.txt_SIG_ToleranceTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceTime2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_ToleranceTime2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_ToleranceTime2_FebEditValidating);
 			// 
 			// txt_SIG_ToleranceTimeLimit1
@@ -1887,12 +1887,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceTimeLimit1.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceTimeLimit1.Name = "txt_SIG_ToleranceTimeLimit1";
 			this.txt_SIG_ToleranceTimeLimit1.ReadOnly = true;
-			this.txt_SIG_ToleranceTimeLimit1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceTimeLimit1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceTimeLimit1.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceTimeLimit1.StringValue = "";
 			this.txt_SIG_ToleranceTimeLimit1.TabIndex = 126;
 			this.txt_SIG_ToleranceTimeLimit1.Text = "0,";
-			this.txt_SIG_ToleranceTimeLimit1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceTimeLimit1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_ToleranceTimeLimit1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_ToleranceTimeLimit1_FebEditValidating);
 			// 
 			// lbl_SIG_ToleranceTime_Range
@@ -1925,12 +1925,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceTime1.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceTime1.Name = "txt_SIG_ToleranceTime1";
 			this.txt_SIG_ToleranceTime1.ReadOnly = true;
-			this.txt_SIG_ToleranceTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceTime1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceTime1.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceTime1.StringValue = "";
 			this.txt_SIG_ToleranceTime1.TabIndex = 124;
 			this.txt_SIG_ToleranceTime1.Text = "0,";
-			this.txt_SIG_ToleranceTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceTime1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_ToleranceTime1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_ToleranceTime1_FebEditValidating);
 			// 
 			// rb_SIG_ToleranceTimePlus
@@ -2017,12 +2017,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceCurrentLimit2.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceCurrentLimit2.Name = "txt_SIG_ToleranceCurrentLimit2";
 			this.txt_SIG_ToleranceCurrentLimit2.ReadOnly = true;
-			this.txt_SIG_ToleranceCurrentLimit2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceCurrentLimit2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceCurrentLimit2.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceCurrentLimit2.StringValue = "";
 			this.txt_SIG_ToleranceCurrentLimit2.TabIndex = 129;
 			this.txt_SIG_ToleranceCurrentLimit2.Text = "0";
-			this.txt_SIG_ToleranceCurrentLimit2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceCurrentLimit2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			// 
 			// lbl_SIG_ToleranceCurrent_Above
 			// 
@@ -2053,12 +2053,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceCurrent2.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceCurrent2.Name = "txt_SIG_ToleranceCurrent2";
 			this.txt_SIG_ToleranceCurrent2.ReadOnly = true;
-			this.txt_SIG_ToleranceCurrent2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceCurrent2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceCurrent2.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceCurrent2.StringValue = "";
 			this.txt_SIG_ToleranceCurrent2.TabIndex = 127;
 			this.txt_SIG_ToleranceCurrent2.Text = "0,";
-			this.txt_SIG_ToleranceCurrent2.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceCurrent2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_ToleranceCurrent2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_ToleranceCurrent2_FebEditValidating);
 			// 
 			// txt_SIG_ToleranceCurrentLimit1
@@ -2081,12 +2081,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceCurrentLimit1.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceCurrentLimit1.Name = "txt_SIG_ToleranceCurrentLimit1";
 			this.txt_SIG_ToleranceCurrentLimit1.ReadOnly = true;
-			this.txt_SIG_ToleranceCurrentLimit1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceCurrentLimit1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceCurrentLimit1.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceCurrentLimit1.StringValue = "";
 			this.txt_SIG_ToleranceCurrentLimit1.TabIndex = 126;
 			this.txt_SIG_ToleranceCurrentLimit1.Text = "0";
-			this.txt_SIG_ToleranceCurrentLimit1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceCurrentLimit1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_ToleranceCurrentLimit1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_ToleranceCurrentLimit1_FebEditValidating);
 			// 
 			// lbl_SIG_ToleranceCurrent_Range
@@ -2119,12 +2119,12 @@ namespace LorroMex
 			this.txt_SIG_ToleranceCurrent1.Multiplier = ((double)(1));
 			this.txt_SIG_ToleranceCurrent1.Name = "txt_SIG_ToleranceCurrent1";
 			this.txt_SIG_ToleranceCurrent1.ReadOnly = true;
-			this.txt_SIG_ToleranceCurrent1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_ToleranceCurrent1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_ToleranceCurrent1.Size = new System.Drawing.Size(29, 20);
 			this.txt_SIG_ToleranceCurrent1.StringValue = "";
 			this.txt_SIG_ToleranceCurrent1.TabIndex = 124;
 			this.txt_SIG_ToleranceCurrent1.Text = "0,";
-			this.txt_SIG_ToleranceCurrent1.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_ToleranceCurrent1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_ToleranceCurrent1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_ToleranceCurrent1_FebEditValidating);
 			// 
 			// rb_SIG_ToleranceCurrentPlus
@@ -2208,12 +2208,12 @@ namespace LorroMex
 			this.txt_S_TimePointB.Multiplier = ((double)(1));
 			this.txt_S_TimePointB.Name = "txt_S_TimePointB";
 			this.txt_S_TimePointB.ReadOnly = true;
-			this.txt_S_TimePointB.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_S_TimePointB.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_S_TimePointB.Size = new System.Drawing.Size(59, 20);
 			this.txt_S_TimePointB.StringValue = "";
 			this.txt_S_TimePointB.TabIndex = 121;
 			this.txt_S_TimePointB.Text = "0,";
-			this.txt_S_TimePointB.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_S_TimePointB.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_S_TimePointB.Enter += new System.EventHandler(this.txt_S_TimePointB_Enter);
 			this.txt_S_TimePointB.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_S_TimePointB_FebEditValidating);
 			// 
@@ -2247,12 +2247,12 @@ namespace LorroMex
 			this.txt_S_CurrentPointB.Multiplier = ((double)(1));
 			this.txt_S_CurrentPointB.Name = "txt_S_CurrentPointB";
 			this.txt_S_CurrentPointB.ReadOnly = true;
-			this.txt_S_CurrentPointB.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_S_CurrentPointB.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_S_CurrentPointB.Size = new System.Drawing.Size(59, 20);
 			this.txt_S_CurrentPointB.StringValue = "";
 			this.txt_S_CurrentPointB.TabIndex = 116;
 			this.txt_S_CurrentPointB.Text = "0,";
-			this.txt_S_CurrentPointB.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_S_CurrentPointB.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_S_CurrentPointB.Enter += new System.EventHandler(this.txt_S_CurrentPointB_Enter);
 			this.txt_S_CurrentPointB.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_S_CurrentPointB_FebEditValidating);
 			// 
@@ -2298,12 +2298,12 @@ namespace LorroMex
 			this.txt_SIG_TimePointA.Multiplier = ((double)(1));
 			this.txt_SIG_TimePointA.Name = "txt_SIG_TimePointA";
 			this.txt_SIG_TimePointA.ReadOnly = true;
-			this.txt_SIG_TimePointA.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_TimePointA.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_TimePointA.Size = new System.Drawing.Size(59, 20);
 			this.txt_SIG_TimePointA.StringValue = "";
 			this.txt_SIG_TimePointA.TabIndex = 121;
 			this.txt_SIG_TimePointA.Text = "0,";
-			this.txt_SIG_TimePointA.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_TimePointA.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_TimePointA.Enter += new System.EventHandler(this.txt_SIG_TimePointA_Enter);
 			this.txt_SIG_TimePointA.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_TimePointA_FebEditValidating);
 			// 
@@ -2336,12 +2336,12 @@ namespace LorroMex
 			this.txt_SIG_CurrentPointA.Multiplier = ((double)(1));
 			this.txt_SIG_CurrentPointA.Name = "txt_SIG_CurrentPointA";
 			this.txt_SIG_CurrentPointA.ReadOnly = true;
-			this.txt_SIG_CurrentPointA.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WritingAllowed;
+			this.txt_SIG_CurrentPointA.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txt_SIG_CurrentPointA.Size = new System.Drawing.Size(59, 20);
 			this.txt_SIG_CurrentPointA.StringValue = "";
 			this.txt_SIG_CurrentPointA.TabIndex = 116;
 			this.txt_SIG_CurrentPointA.Text = "0,";
-			this.txt_SIG_CurrentPointA.ValueType = FebGui.WinForms.FebEditValueType.FloatType;
+			this.txt_SIG_CurrentPointA.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SIG_CurrentPointA.Enter += new System.EventHandler(this.txt_SIG_CurrentPointA_Enter);
 			this.txt_SIG_CurrentPointA.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt_SIG_CurrentPointA_FebEditValidating);
 			// 

@@ -1,4 +1,4 @@
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 
 namespace LorroMex
 {
@@ -34,11 +34,11 @@ namespace LorroMex
             this.groupBox3NominalCurrent = new System.Windows.Forms.GroupBox();
             this.lstNominalCurrentSource = new System.Windows.Forms.ListBox();
             this.lbl3NominalCurrentSelect = new System.Windows.Forms.Label();
-            this.btnRemoveIn = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnAddIn = new PriletixGui.WinForms.PriletixButton(this.components);
+            this.btnRemoveIn = new FebGui.WinForms.FebButton(this.components);
+            this.btnAddIn = new FebGui.WinForms.FebButton(this.components);
             this.lstNominalCurrentSelected = new System.Windows.Forms.ListBox();
-            this.btnCancel = new PriletixGui.WinForms.PriletixButton(this.components);
-            this.btnOK = new PriletixGui.WinForms.PriletixButton(this.components);
+            this.btnCancel = new FebGui.WinForms.FebButton(this.components);
+            this.btnOK = new FebGui.WinForms.FebButton(this.components);
             this.groupBox3NominalCurrent.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -155,10 +155,10 @@ namespace LorroMex
         private System.Windows.Forms.GroupBox groupBox3NominalCurrent;
         private System.Windows.Forms.ListBox lstNominalCurrentSource;
         private System.Windows.Forms.Label lbl3NominalCurrentSelect;
-        private PriletixButton btnRemoveIn;
-        private PriletixButton btnAddIn;
+        private FebButton btnRemoveIn;
+        private FebButton btnAddIn;
         private System.Windows.Forms.ListBox lstNominalCurrentSelected;
-        private PriletixButton btnCancel;
-        private PriletixButton btnOK;
+        private FebButton btnCancel;
+        private FebButton btnOK;
     }
 }

@@ -232,28 +232,28 @@ namespace LorroMex
                 _writer.WriteElementString("Manufacturer", pdevice.Manufacturer);
                 // Breaker Unit Type
                 _writer.WriteElementString("TypeDesignationBreakingUnit", pdevice.BreakerUnitType);
-                // Breaker Unit Class is one of the following: Class0, ClassOB, ClassOA, ClassA or ClassB
+                // Breaker Unit Class is one of the BreakerClassEnum members; the report numbers them in declaration order
                 switch (pdevice.BreakerClass)
                 {
                     // The class is written as its enum's integer value, not its name, so the
                     // report layout depends on the enum's numbering staying fixed.
-                    case BreakerClassEnum.NoClassification :
-                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.NoClassification).ToString());
+                    case BreakerClassEnum.MCB :
+                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.MCB).ToString());
                         break;
-                    case BreakerClassEnum.Class0:
-                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.Class0).ToString());
+                    case BreakerClassEnum.MCCB:
+                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.MCCB).ToString());
                         break;
-                    case BreakerClassEnum.ClassOB:
-                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.ClassOB).ToString());
+                    case BreakerClassEnum.MotorProtection:
+                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.MotorProtection).ToString());
                         break;
-                    case BreakerClassEnum.ClassOA:
-                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.ClassOA).ToString());
+                    case BreakerClassEnum.Fuse:
+                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.Fuse).ToString());
                         break;
-                    case BreakerClassEnum.ClassA:
-                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.ClassA).ToString());
+                    case BreakerClassEnum.EarthFaultModule:
+                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.EarthFaultModule).ToString());
                         break;
-                    case BreakerClassEnum.ClassB:
-                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.ClassB).ToString());
+                    case BreakerClassEnum.Contactor:
+                        _writer.WriteElementString("BreakerUnitClass", ((int)BreakerClassEnum.Contactor).ToString());
                         break;
                     // Any class value outside the listed cases is written as -1, so the report
                     // always receives a number.
@@ -268,67 +268,64 @@ namespace LorroMex
                 // Protection Unit Class
                 switch (pdevice.TrippingClass)
                 {
-                    // Printing for temperature compensated protections
-                    case TrippingClassEnum.A1:
-                        // Tripping classes are also written as integers. A1 to A5B are the
-                        // temperature-compensated classes, M1 to M10 the multi-characteristic
-                        // ones.
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A1).ToString());
+                    case TrippingClassEnum.MCB:
+                        // Tripping classes are also written as integers, numbered as the
+                        // report's tripping unit classes (the TrippingClassEnum declaration order).
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.MCB).ToString());
                         break;
-                    case TrippingClassEnum.A2:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A2).ToString());
+                    case TrippingClassEnum.RCBO:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.RCBO).ToString());
                         break;
-                    case TrippingClassEnum.A3:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A3).ToString());
+                    case TrippingClassEnum.MCBOverload:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.MCBOverload).ToString());
                         break;
-                    case TrippingClassEnum.A3B:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A3B).ToString());
+                    case TrippingClassEnum.ThermalMagneticStandard:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.ThermalMagneticStandard).ToString());
                         break;
-                    case TrippingClassEnum.A4:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A4).ToString());
+                    case TrippingClassEnum.ThermalMagneticShortCircuit:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.ThermalMagneticShortCircuit).ToString());
                         break;
-                    case TrippingClassEnum.A4B:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A4B).ToString());
+                    case TrippingClassEnum.ElectronicStandard:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.ElectronicStandard).ToString());
                         break;
-                    case TrippingClassEnum.A5:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A5).ToString());
+                    case TrippingClassEnum.ElectronicShortCircuit:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.ElectronicShortCircuit).ToString());
                         break;
-                    case TrippingClassEnum.A5B:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.A5B).ToString());
+                    case TrippingClassEnum.ElectronicTimeDelayed:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.ElectronicTimeDelayed).ToString());
                         break;
-                    // Printing for protections with multiple Characteristics
-                    case TrippingClassEnum.M1:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M1).ToString());
+                    case TrippingClassEnum.ElectronicMotorProtection:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.ElectronicMotorProtection).ToString());
                         break;
-                    case TrippingClassEnum.M2:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M2).ToString());
+                    case TrippingClassEnum.ElectronicBimetal:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.ElectronicBimetal).ToString());
                         break;
-                    case TrippingClassEnum.M3:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M3).ToString());
+                    case TrippingClassEnum.Bimetal:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.Bimetal).ToString());
                         break;
-                    case TrippingClassEnum.M4:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M4).ToString());
+                    case TrippingClassEnum.MotorProtection:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.MotorProtection).ToString());
                         break;
-                    case TrippingClassEnum.M5:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M5).ToString());
+                    case TrippingClassEnum.HRC:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.HRC).ToString());
                         break;
-                    case TrippingClassEnum.M6:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M6).ToString());
+                    case TrippingClassEnum.Diazed:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.Diazed).ToString());
                         break;
-                    case TrippingClassEnum.M7:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M7).ToString());
+                    case TrippingClassEnum.Neozed:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.Neozed).ToString());
                         break;
-                    case TrippingClassEnum.M8:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M8).ToString());
+                    case TrippingClassEnum.Minized:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.Minized).ToString());
                         break;
-                    case TrippingClassEnum.M9:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M9).ToString());
+                    case TrippingClassEnum.Silized:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.Silized).ToString());
                         break;
-                    case TrippingClassEnum.M10:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.M10).ToString());
+                    case TrippingClassEnum.EarthFaultRelease:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.EarthFaultRelease).ToString());
                         break;
-                    case TrippingClassEnum.n1:
-                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.n1).ToString());
+                    case TrippingClassEnum.SoftStarter:
+                        _writer.WriteElementString("TrippingUnitClass", ((int)TrippingClassEnum.SoftStarter).ToString());
                         break;
                     // Tripping classes not listed, including none set, are written as -1.
                     default:
@@ -347,31 +344,31 @@ namespace LorroMex
                 {
                     // Obsolete status is kept per country. Only the flag for the selected print
                     // language is exported, as 1 or 0.
-                    case PrintRegDlg.ePrintLanguage.DK:
+                    case PrintRegDlg.ePrintLanguage.Danish:
                         if (pdevice.ObsoleteDK == true)
                             _writer.WriteElementString("ObsoleteDevice", "1");
                         else
                             _writer.WriteElementString("ObsoleteDevice", "0");
                         break;
-                    case PrintRegDlg.ePrintLanguage.UK:
+                    case PrintRegDlg.ePrintLanguage.English:
                         if (pdevice.ObsoleteUK == true)
                             _writer.WriteElementString("ObsoleteDevice", "1");
                         else
                             _writer.WriteElementString("ObsoleteDevice", "0");
                         break;
-                    case PrintRegDlg.ePrintLanguage.FI:
+                    case PrintRegDlg.ePrintLanguage.Finnish:
                         if (pdevice.ObsoleteFI == true)
                             _writer.WriteElementString("ObsoleteDevice", "1");
                         else
                             _writer.WriteElementString("ObsoleteDevice", "0");
                         break;
-                    case PrintRegDlg.ePrintLanguage.NO:
+                    case PrintRegDlg.ePrintLanguage.Norwegian:
                         if (pdevice.ObsoleteNO == true)
                             _writer.WriteElementString("ObsoleteDevice", "1");
                         else
                             _writer.WriteElementString("ObsoleteDevice", "0");
                         break;
-                    case PrintRegDlg.ePrintLanguage.SE:
+                    case PrintRegDlg.ePrintLanguage.Swedish:
                         if (pdevice.ObsoleteSE == true)
                             _writer.WriteElementString("ObsoleteDevice", "1");
                         else

@@ -1,6 +1,6 @@
 namespace LorroMex
 {
-	public partial class LorroMexRegDlg : PriletixGui.WinForms.PriletixDokBaseForm
+	public partial class LorroMexRegDlg : FebGui.WinForms.FebDokBaseForm
 	{
         private void InitializeComponentPart10()
         {
@@ -11,13 +11,13 @@ namespace LorroMex
             this.txt15Upper_I13.Multiplier = 1D;
             this.txt15Upper_I13.Name = "txt15Upper_I13";
             this.txt15Upper_I13.ReadOnly = true;
-            this.txt15Upper_I13.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I13.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I13.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I13.StringValue = "";
             this.txt15Upper_I13.TabIndex = 60;
             this.txt15Upper_I13.Text = "0,";
-            this.txt15Upper_I13.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I13.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I13.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I13.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I13.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I13.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -41,13 +41,13 @@ namespace LorroMex
             this.txt15Lower_T13.Multiplier = 1D;
             this.txt15Lower_T13.Name = "txt15Lower_T13";
             this.txt15Lower_T13.ReadOnly = true;
-            this.txt15Lower_T13.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T13.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T13.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T13.StringValue = "";
             this.txt15Lower_T13.TabIndex = 27;
             this.txt15Lower_T13.Text = "0";
-            this.txt15Lower_T13.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T13.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T13.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T13.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T13.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T13.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -71,13 +71,13 @@ namespace LorroMex
             this.txt15Lower_I13.Multiplier = 1D;
             this.txt15Lower_I13.Name = "txt15Lower_I13";
             this.txt15Lower_I13.ReadOnly = true;
-            this.txt15Lower_I13.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I13.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I13.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I13.StringValue = "";
             this.txt15Lower_I13.TabIndex = 26;
             this.txt15Lower_I13.Text = "0,";
-            this.txt15Lower_I13.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I13.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I13.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I13.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I13.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I13.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -101,13 +101,13 @@ namespace LorroMex
             this.txt15Upper_T12.Multiplier = 1D;
             this.txt15Upper_T12.Name = "txt15Upper_T12";
             this.txt15Upper_T12.ReadOnly = true;
-            this.txt15Upper_T12.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T12.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T12.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T12.StringValue = "";
             this.txt15Upper_T12.TabIndex = 59;
             this.txt15Upper_T12.Text = "0";
-            this.txt15Upper_T12.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_T12.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T12.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_T12.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T12.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T12.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -131,13 +131,13 @@ namespace LorroMex
             this.txt15Upper_I12.Multiplier = 1D;
             this.txt15Upper_I12.Name = "txt15Upper_I12";
             this.txt15Upper_I12.ReadOnly = true;
-            this.txt15Upper_I12.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I12.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I12.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I12.StringValue = "";
             this.txt15Upper_I12.TabIndex = 58;
             this.txt15Upper_I12.Text = "0,";
-            this.txt15Upper_I12.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I12.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I12.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I12.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I12.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I12.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -161,13 +161,13 @@ namespace LorroMex
             this.txt15Lower_T12.Multiplier = 1D;
             this.txt15Lower_T12.Name = "txt15Lower_T12";
             this.txt15Lower_T12.ReadOnly = true;
-            this.txt15Lower_T12.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T12.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T12.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T12.StringValue = "";
             this.txt15Lower_T12.TabIndex = 25;
             this.txt15Lower_T12.Text = "0";
-            this.txt15Lower_T12.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T12.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T12.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T12.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T12.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T12.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -191,13 +191,13 @@ namespace LorroMex
             this.txt15Lower_I12.Multiplier = 1D;
             this.txt15Lower_I12.Name = "txt15Lower_I12";
             this.txt15Lower_I12.ReadOnly = true;
-            this.txt15Lower_I12.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I12.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I12.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I12.StringValue = "";
             this.txt15Lower_I12.TabIndex = 24;
             this.txt15Lower_I12.Text = "0,";
-            this.txt15Lower_I12.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I12.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I12.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I12.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I12.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I12.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -221,13 +221,13 @@ namespace LorroMex
             this.txt15Upper_T11.Multiplier = 1D;
             this.txt15Upper_T11.Name = "txt15Upper_T11";
             this.txt15Upper_T11.ReadOnly = true;
-            this.txt15Upper_T11.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T11.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T11.StringValue = "";
             this.txt15Upper_T11.TabIndex = 57;
             this.txt15Upper_T11.Text = "0";
-            this.txt15Upper_T11.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_T11.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T11.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_T11.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T11.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T11.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -251,13 +251,13 @@ namespace LorroMex
             this.txt15Upper_I11.Multiplier = 1D;
             this.txt15Upper_I11.Name = "txt15Upper_I11";
             this.txt15Upper_I11.ReadOnly = true;
-            this.txt15Upper_I11.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I11.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I11.StringValue = "";
             this.txt15Upper_I11.TabIndex = 56;
             this.txt15Upper_I11.Text = "0,";
-            this.txt15Upper_I11.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I11.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I11.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I11.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I11.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I11.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -281,13 +281,13 @@ namespace LorroMex
             this.txt15Lower_T11.Multiplier = 1D;
             this.txt15Lower_T11.Name = "txt15Lower_T11";
             this.txt15Lower_T11.ReadOnly = true;
-            this.txt15Lower_T11.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T11.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T11.StringValue = "";
             this.txt15Lower_T11.TabIndex = 23;
             this.txt15Lower_T11.Text = "0";
-            this.txt15Lower_T11.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T11.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T11.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T11.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T11.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T11.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -311,13 +311,13 @@ namespace LorroMex
             this.txt15Lower_I11.Multiplier = 1D;
             this.txt15Lower_I11.Name = "txt15Lower_I11";
             this.txt15Lower_I11.ReadOnly = true;
-            this.txt15Lower_I11.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I11.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I11.StringValue = "";
             this.txt15Lower_I11.TabIndex = 22;
             this.txt15Lower_I11.Text = "0,";
-            this.txt15Lower_I11.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I11.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I11.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I11.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I11.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I11.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -341,13 +341,13 @@ namespace LorroMex
             this.txt15Upper_T10.Multiplier = 1D;
             this.txt15Upper_T10.Name = "txt15Upper_T10";
             this.txt15Upper_T10.ReadOnly = true;
-            this.txt15Upper_T10.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T10.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T10.StringValue = "";
             this.txt15Upper_T10.TabIndex = 55;
             this.txt15Upper_T10.Text = "0";
-            this.txt15Upper_T10.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_T10.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T10.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_T10.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T10.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T10.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -371,13 +371,13 @@ namespace LorroMex
             this.txt15Upper_I10.Multiplier = 1D;
             this.txt15Upper_I10.Name = "txt15Upper_I10";
             this.txt15Upper_I10.ReadOnly = true;
-            this.txt15Upper_I10.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I10.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I10.StringValue = "";
             this.txt15Upper_I10.TabIndex = 54;
             this.txt15Upper_I10.Text = "0,";
-            this.txt15Upper_I10.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I10.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I10.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I10.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I10.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I10.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -401,13 +401,13 @@ namespace LorroMex
             this.txt15Lower_T10.Multiplier = 1D;
             this.txt15Lower_T10.Name = "txt15Lower_T10";
             this.txt15Lower_T10.ReadOnly = true;
-            this.txt15Lower_T10.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T10.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T10.StringValue = "";
             this.txt15Lower_T10.TabIndex = 21;
             this.txt15Lower_T10.Text = "0";
-            this.txt15Lower_T10.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T10.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T10.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T10.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T10.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T10.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -431,13 +431,13 @@ namespace LorroMex
             this.txt15Lower_I10.Multiplier = 1D;
             this.txt15Lower_I10.Name = "txt15Lower_I10";
             this.txt15Lower_I10.ReadOnly = true;
-            this.txt15Lower_I10.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I10.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I10.StringValue = "";
             this.txt15Lower_I10.TabIndex = 20;
             this.txt15Lower_I10.Text = "0,";
-            this.txt15Lower_I10.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I10.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I10.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I10.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I10.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I10.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -461,13 +461,13 @@ namespace LorroMex
             this.txt15Upper_T9.Multiplier = 1D;
             this.txt15Upper_T9.Name = "txt15Upper_T9";
             this.txt15Upper_T9.ReadOnly = true;
-            this.txt15Upper_T9.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T9.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T9.StringValue = "";
             this.txt15Upper_T9.TabIndex = 53;
             this.txt15Upper_T9.Text = "0";
-            this.txt15Upper_T9.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_T9.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T9.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_T9.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T9.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T9.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -491,13 +491,13 @@ namespace LorroMex
             this.txt15Upper_I9.Multiplier = 1D;
             this.txt15Upper_I9.Name = "txt15Upper_I9";
             this.txt15Upper_I9.ReadOnly = true;
-            this.txt15Upper_I9.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I9.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I9.StringValue = "";
             this.txt15Upper_I9.TabIndex = 52;
             this.txt15Upper_I9.Text = "0,";
-            this.txt15Upper_I9.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I9.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I9.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I9.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I9.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I9.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -521,13 +521,13 @@ namespace LorroMex
             this.txt15Lower_T9.Multiplier = 1D;
             this.txt15Lower_T9.Name = "txt15Lower_T9";
             this.txt15Lower_T9.ReadOnly = true;
-            this.txt15Lower_T9.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T9.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T9.StringValue = "";
             this.txt15Lower_T9.TabIndex = 19;
             this.txt15Lower_T9.Text = "0";
-            this.txt15Lower_T9.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T9.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T9.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T9.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T9.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T9.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -551,13 +551,13 @@ namespace LorroMex
             this.txt15Lower_I9.Multiplier = 1D;
             this.txt15Lower_I9.Name = "txt15Lower_I9";
             this.txt15Lower_I9.ReadOnly = true;
-            this.txt15Lower_I9.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I9.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I9.StringValue = "";
             this.txt15Lower_I9.TabIndex = 18;
             this.txt15Lower_I9.Text = "0,";
-            this.txt15Lower_I9.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I9.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I9.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I9.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I9.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I9.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -581,13 +581,13 @@ namespace LorroMex
             this.txt15Upper_T8.Multiplier = 1D;
             this.txt15Upper_T8.Name = "txt15Upper_T8";
             this.txt15Upper_T8.ReadOnly = true;
-            this.txt15Upper_T8.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T8.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T8.StringValue = "";
             this.txt15Upper_T8.TabIndex = 51;
             this.txt15Upper_T8.Text = "0";
-            this.txt15Upper_T8.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_T8.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T8.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_T8.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T8.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T8.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -611,13 +611,13 @@ namespace LorroMex
             this.txt15Upper_I8.Multiplier = 1D;
             this.txt15Upper_I8.Name = "txt15Upper_I8";
             this.txt15Upper_I8.ReadOnly = true;
-            this.txt15Upper_I8.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I8.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I8.StringValue = "";
             this.txt15Upper_I8.TabIndex = 50;
             this.txt15Upper_I8.Text = "0,";
-            this.txt15Upper_I8.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I8.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I8.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I8.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I8.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I8.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -641,13 +641,13 @@ namespace LorroMex
             this.txt15Lower_T8.Multiplier = 1D;
             this.txt15Lower_T8.Name = "txt15Lower_T8";
             this.txt15Lower_T8.ReadOnly = true;
-            this.txt15Lower_T8.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T8.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T8.StringValue = "";
             this.txt15Lower_T8.TabIndex = 17;
             this.txt15Lower_T8.Text = "0";
-            this.txt15Lower_T8.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T8.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T8.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T8.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T8.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T8.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -671,13 +671,13 @@ namespace LorroMex
             this.txt15Lower_I8.Multiplier = 1D;
             this.txt15Lower_I8.Name = "txt15Lower_I8";
             this.txt15Lower_I8.ReadOnly = true;
-            this.txt15Lower_I8.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I8.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I8.StringValue = "";
             this.txt15Lower_I8.TabIndex = 16;
             this.txt15Lower_I8.Text = "0,";
-            this.txt15Lower_I8.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I8.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I8.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I8.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I8.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I8.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -701,13 +701,13 @@ namespace LorroMex
             this.txt15Upper_T7.Multiplier = 1D;
             this.txt15Upper_T7.Name = "txt15Upper_T7";
             this.txt15Upper_T7.ReadOnly = true;
-            this.txt15Upper_T7.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T7.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T7.StringValue = "";
             this.txt15Upper_T7.TabIndex = 49;
             this.txt15Upper_T7.Text = "0";
-            this.txt15Upper_T7.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_T7.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_T7.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T7.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T7.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -731,13 +731,13 @@ namespace LorroMex
             this.txt15Upper_I7.Multiplier = 1D;
             this.txt15Upper_I7.Name = "txt15Upper_I7";
             this.txt15Upper_I7.ReadOnly = true;
-            this.txt15Upper_I7.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I7.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I7.StringValue = "";
             this.txt15Upper_I7.TabIndex = 48;
             this.txt15Upper_I7.Text = "0,";
-            this.txt15Upper_I7.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I7.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I7.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I7.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I7.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -761,13 +761,13 @@ namespace LorroMex
             this.txt15Lower_T7.Multiplier = 1D;
             this.txt15Lower_T7.Name = "txt15Lower_T7";
             this.txt15Lower_T7.ReadOnly = true;
-            this.txt15Lower_T7.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T7.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T7.StringValue = "";
             this.txt15Lower_T7.TabIndex = 15;
             this.txt15Lower_T7.Text = "0";
-            this.txt15Lower_T7.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T7.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T7.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T7.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T7.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -791,13 +791,13 @@ namespace LorroMex
             this.txt15Lower_I7.Multiplier = 1D;
             this.txt15Lower_I7.Name = "txt15Lower_I7";
             this.txt15Lower_I7.ReadOnly = true;
-            this.txt15Lower_I7.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I7.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I7.StringValue = "";
             this.txt15Lower_I7.TabIndex = 14;
             this.txt15Lower_I7.Text = "0,";
-            this.txt15Lower_I7.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I7.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I7.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I7.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I7.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -821,13 +821,13 @@ namespace LorroMex
             this.txt15Upper_T6.Multiplier = 1D;
             this.txt15Upper_T6.Name = "txt15Upper_T6";
             this.txt15Upper_T6.ReadOnly = true;
-            this.txt15Upper_T6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T6.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T6.StringValue = "";
             this.txt15Upper_T6.TabIndex = 47;
             this.txt15Upper_T6.Text = "0";
-            this.txt15Upper_T6.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_T6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_T6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T6.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T6.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -851,13 +851,13 @@ namespace LorroMex
             this.txt15Upper_I6.Multiplier = 1D;
             this.txt15Upper_I6.Name = "txt15Upper_I6";
             this.txt15Upper_I6.ReadOnly = true;
-            this.txt15Upper_I6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_I6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I6.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I6.StringValue = "";
             this.txt15Upper_I6.TabIndex = 46;
             this.txt15Upper_I6.Text = "0,";
-            this.txt15Upper_I6.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Upper_I6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Upper_I6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I6.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I6.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -881,13 +881,13 @@ namespace LorroMex
             this.txt15Lower_T6.Multiplier = 1D;
             this.txt15Lower_T6.Name = "txt15Lower_T6";
             this.txt15Lower_T6.ReadOnly = true;
-            this.txt15Lower_T6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_T6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T6.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T6.StringValue = "";
             this.txt15Lower_T6.TabIndex = 13;
             this.txt15Lower_T6.Text = "0";
-            this.txt15Lower_T6.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_T6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_T6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T6.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T6.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -911,13 +911,13 @@ namespace LorroMex
             this.txt15Lower_I6.Multiplier = 1D;
             this.txt15Lower_I6.Name = "txt15Lower_I6";
             this.txt15Lower_I6.ReadOnly = true;
-            this.txt15Lower_I6.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Lower_I6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I6.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I6.StringValue = "";
             this.txt15Lower_I6.TabIndex = 12;
             this.txt15Lower_I6.Text = "0,";
-            this.txt15Lower_I6.ValueType = PriletixGui.WinForms.PriletixEditValueType.String;
-            this.txt15Lower_I6.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I6.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
+            this.txt15Lower_I6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I6.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I6.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -941,7 +941,7 @@ namespace LorroMex
             this.txt15Upper_T5.Multiplier = 1D;
             this.txt15Upper_T5.Name = "txt15Upper_T5";
             this.txt15Upper_T5.ReadOnly = true;
-            this.txt15Upper_T5.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Dok;
+            this.txt15Upper_T5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T5.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T5.StringValue = "";
             this.txt15Upper_T5.TabIndex = 45;

@@ -6,8 +6,6 @@ using SolreRen;
 using FebUtil;
 using FebGui.Graphs;
 using FebGui.WinForms;
-using FebUtil.Ifc;
-using SolreRen.Types;
 
 namespace LorroMex
 {

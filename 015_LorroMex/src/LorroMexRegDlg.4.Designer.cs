@@ -44,7 +44,7 @@ namespace LorroMex
             this.txt15Upper_I5.Multiplier = 1D;
             this.txt15Upper_I5.Name = "txt15Upper_I5";
             this.txt15Upper_I5.ReadOnly = true;
-            this.txt15Upper_I5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_I5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I5.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I5.StringValue = "";
             this.txt15Upper_I5.TabIndex = 44;
@@ -72,7 +72,7 @@ namespace LorroMex
             this.txt15Lower_T5.Multiplier = 1D;
             this.txt15Lower_T5.Name = "txt15Lower_T5";
             this.txt15Lower_T5.ReadOnly = true;
-            this.txt15Lower_T5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_T5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T5.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T5.StringValue = "";
             this.txt15Lower_T5.TabIndex = 11;
@@ -100,7 +100,7 @@ namespace LorroMex
             this.txt15Lower_I5.Multiplier = 1D;
             this.txt15Lower_I5.Name = "txt15Lower_I5";
             this.txt15Lower_I5.ReadOnly = true;
-            this.txt15Lower_I5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_I5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I5.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I5.StringValue = "";
             this.txt15Lower_I5.TabIndex = 10;
@@ -129,7 +129,7 @@ namespace LorroMex
             this.txt15Upper_T4.Multiplier = 1D;
             this.txt15Upper_T4.Name = "txt15Upper_T4";
             this.txt15Upper_T4.ReadOnly = true;
-            this.txt15Upper_T4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_T4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T4.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T4.StringValue = "";
             this.txt15Upper_T4.TabIndex = 43;
@@ -159,7 +159,7 @@ namespace LorroMex
             this.txt15Upper_I4.Multiplier = 1D;
             this.txt15Upper_I4.Name = "txt15Upper_I4";
             this.txt15Upper_I4.ReadOnly = true;
-            this.txt15Upper_I4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_I4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I4.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I4.StringValue = "";
             this.txt15Upper_I4.TabIndex = 42;
@@ -188,7 +188,7 @@ namespace LorroMex
             this.txt15Lower_T4.Multiplier = 1D;
             this.txt15Lower_T4.Name = "txt15Lower_T4";
             this.txt15Lower_T4.ReadOnly = true;
-            this.txt15Lower_T4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_T4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T4.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T4.StringValue = "";
             this.txt15Lower_T4.TabIndex = 9;
@@ -218,7 +218,7 @@ namespace LorroMex
             this.txt15Lower_I4.Multiplier = 1D;
             this.txt15Lower_I4.Name = "txt15Lower_I4";
             this.txt15Lower_I4.ReadOnly = true;
-            this.txt15Lower_I4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_I4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I4.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I4.StringValue = "";
             this.txt15Lower_I4.TabIndex = 8;
@@ -247,7 +247,7 @@ namespace LorroMex
             this.txt15Upper_T3.Multiplier = 1D;
             this.txt15Upper_T3.Name = "txt15Upper_T3";
             this.txt15Upper_T3.ReadOnly = true;
-            this.txt15Upper_T3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_T3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T3.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T3.StringValue = "";
             this.txt15Upper_T3.TabIndex = 41;
@@ -277,7 +277,7 @@ namespace LorroMex
             this.txt15Upper_I3.Multiplier = 1D;
             this.txt15Upper_I3.Name = "txt15Upper_I3";
             this.txt15Upper_I3.ReadOnly = true;
-            this.txt15Upper_I3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_I3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I3.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I3.StringValue = "";
             this.txt15Upper_I3.TabIndex = 40;
@@ -306,7 +306,7 @@ namespace LorroMex
             this.txt15Lower_T3.Multiplier = 1D;
             this.txt15Lower_T3.Name = "txt15Lower_T3";
             this.txt15Lower_T3.ReadOnly = true;
-            this.txt15Lower_T3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_T3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T3.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T3.StringValue = "";
             this.txt15Lower_T3.TabIndex = 7;
@@ -336,7 +336,7 @@ namespace LorroMex
             this.txt15Lower_I3.Multiplier = 1D;
             this.txt15Lower_I3.Name = "txt15Lower_I3";
             this.txt15Lower_I3.ReadOnly = true;
-            this.txt15Lower_I3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_I3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I3.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I3.StringValue = "";
             this.txt15Lower_I3.TabIndex = 6;
@@ -365,7 +365,7 @@ namespace LorroMex
             this.txt15Upper_T2.Multiplier = 1D;
             this.txt15Upper_T2.Name = "txt15Upper_T2";
             this.txt15Upper_T2.ReadOnly = true;
-            this.txt15Upper_T2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_T2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T2.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T2.StringValue = "";
             this.txt15Upper_T2.TabIndex = 39;
@@ -395,7 +395,7 @@ namespace LorroMex
             this.txt15Upper_I2.Multiplier = 1D;
             this.txt15Upper_I2.Name = "txt15Upper_I2";
             this.txt15Upper_I2.ReadOnly = true;
-            this.txt15Upper_I2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_I2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I2.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I2.StringValue = "";
             this.txt15Upper_I2.TabIndex = 38;
@@ -425,7 +425,7 @@ namespace LorroMex
             this.txt15Lower_T2.Multiplier = 1D;
             this.txt15Lower_T2.Name = "txt15Lower_T2";
             this.txt15Lower_T2.ReadOnly = true;
-            this.txt15Lower_T2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_T2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T2.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T2.StringValue = "";
             this.txt15Lower_T2.TabIndex = 5;
@@ -455,7 +455,7 @@ namespace LorroMex
             this.txt15Lower_I2.Multiplier = 1D;
             this.txt15Lower_I2.Name = "txt15Lower_I2";
             this.txt15Lower_I2.ReadOnly = true;
-            this.txt15Lower_I2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_I2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I2.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I2.StringValue = "";
             this.txt15Lower_I2.TabIndex = 4;
@@ -526,7 +526,7 @@ namespace LorroMex
             this.txt15Upper_T1.Multiplier = 1D;
             this.txt15Upper_T1.Name = "txt15Upper_T1";
             this.txt15Upper_T1.ReadOnly = true;
-            this.txt15Upper_T1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_T1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_T1.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T1.StringValue = "";
             this.txt15Upper_T1.TabIndex = 37;
@@ -554,7 +554,7 @@ namespace LorroMex
             this.txt15Upper_I1.Multiplier = 1D;
             this.txt15Upper_I1.Name = "txt15Upper_I1";
             this.txt15Upper_I1.ReadOnly = true;
-            this.txt15Upper_I1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Upper_I1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Upper_I1.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I1.StringValue = "";
             this.txt15Upper_I1.TabIndex = 36;
@@ -582,7 +582,7 @@ namespace LorroMex
             this.txt15Lower_T1.Multiplier = 1D;
             this.txt15Lower_T1.Name = "txt15Lower_T1";
             this.txt15Lower_T1.ReadOnly = true;
-            this.txt15Lower_T1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_T1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_T1.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T1.StringValue = "";
             this.txt15Lower_T1.TabIndex = 3;
@@ -610,7 +610,7 @@ namespace LorroMex
             this.txt15Lower_I1.Multiplier = 1D;
             this.txt15Lower_I1.Name = "txt15Lower_I1";
             this.txt15Lower_I1.ReadOnly = true;
-            this.txt15Lower_I1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.SystemColors_Control;
+            this.txt15Lower_I1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt15Lower_I1.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I1.StringValue = "";
             this.txt15Lower_I1.TabIndex = 2;

@@ -22,7 +22,7 @@ namespace LorroMex
             this.txt2ArtNr3p.Size = new System.Drawing.Size(108, 20);
             this.txt2ArtNr3p.StringValue = "";
             this.txt2ArtNr3p.TabIndex = 37;
-            this.txt2ArtNr3p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2ArtNr3p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2ArtNr3p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2ArtNr3p_FebEditValidating);
             // 
             // txt2EanNr3pN
@@ -49,7 +49,7 @@ namespace LorroMex
             this.txt2EanNr3pN.Size = new System.Drawing.Size(108, 20);
             this.txt2EanNr3pN.StringValue = "";
             this.txt2EanNr3pN.TabIndex = 48;
-            this.txt2EanNr3pN.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2EanNr3pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2EanNr3pN.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2EanNr3pN_FebEditValidating);
             // 
             // txt2ArtNr4p
@@ -76,7 +76,7 @@ namespace LorroMex
             this.txt2ArtNr4p.Size = new System.Drawing.Size(108, 20);
             this.txt2ArtNr4p.StringValue = "";
             this.txt2ArtNr4p.TabIndex = 40;
-            this.txt2ArtNr4p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2ArtNr4p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2ArtNr4p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2ArtNr4p_FebEditValidating);
             // 
             // txt2EanNr1pN
@@ -103,7 +103,7 @@ namespace LorroMex
             this.txt2EanNr1pN.Size = new System.Drawing.Size(108, 20);
             this.txt2EanNr1pN.StringValue = "";
             this.txt2EanNr1pN.TabIndex = 45;
-            this.txt2EanNr1pN.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2EanNr1pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2EanNr1pN.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2EanNr1pN_FebEditValidating);
             // 
             // txt2ArtNr1pN
@@ -130,7 +130,7 @@ namespace LorroMex
             this.txt2ArtNr1pN.Size = new System.Drawing.Size(108, 20);
             this.txt2ArtNr1pN.StringValue = "";
             this.txt2ArtNr1pN.TabIndex = 43;
-            this.txt2ArtNr1pN.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2ArtNr1pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2ArtNr1pN.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2ArtNr1pN_FebEditValidating);
             // 
             // txt2EanNr4p
@@ -157,7 +157,7 @@ namespace LorroMex
             this.txt2EanNr4p.Size = new System.Drawing.Size(108, 20);
             this.txt2EanNr4p.StringValue = "";
             this.txt2EanNr4p.TabIndex = 42;
-            this.txt2EanNr4p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2EanNr4p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2EanNr4p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2EanNr4p_FebEditValidating);
             // 
             // txt2ArtNr3pN
@@ -184,7 +184,7 @@ namespace LorroMex
             this.txt2ArtNr3pN.Size = new System.Drawing.Size(108, 20);
             this.txt2ArtNr3pN.StringValue = "";
             this.txt2ArtNr3pN.TabIndex = 46;
-            this.txt2ArtNr3pN.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2ArtNr3pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2ArtNr3pN.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2ArtNr3pN_FebEditValidating);
             // 
             // txt2EanNr3p
@@ -211,7 +211,7 @@ namespace LorroMex
             this.txt2EanNr3p.Size = new System.Drawing.Size(108, 20);
             this.txt2EanNr3p.StringValue = "";
             this.txt2EanNr3p.TabIndex = 39;
-            this.txt2EanNr3p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2EanNr3p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2EanNr3p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2EanNr3p_FebEditValidating);
             // 
             // label35
@@ -247,7 +247,7 @@ namespace LorroMex
             this.txt2EanNr2p.Size = new System.Drawing.Size(108, 20);
             this.txt2EanNr2p.StringValue = "";
             this.txt2EanNr2p.TabIndex = 36;
-            this.txt2EanNr2p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2EanNr2p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2EanNr2p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2EanNr2p_FebEditValidating);
             // 
             // txt2EanNr1p
@@ -274,7 +274,7 @@ namespace LorroMex
             this.txt2EanNr1p.Size = new System.Drawing.Size(108, 20);
             this.txt2EanNr1p.StringValue = "";
             this.txt2EanNr1p.TabIndex = 32;
-            this.txt2EanNr1p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2EanNr1p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2EanNr1p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt2EanNr1p_FebEditValidating);
             // 
             // label41
@@ -310,7 +310,7 @@ namespace LorroMex
             this.txt2BreakerClass.Size = new System.Drawing.Size(176, 20);
             this.txt2BreakerClass.StringValue = "";
             this.txt2BreakerClass.TabIndex = 50;
-            this.txt2BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt2TrippingClass
             // 
@@ -336,7 +336,7 @@ namespace LorroMex
             this.txt2TrippingClass.Size = new System.Drawing.Size(176, 20);
             this.txt2TrippingClass.StringValue = "";
             this.txt2TrippingClass.TabIndex = 49;
-            this.txt2TrippingClass.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2TrippingClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label32
             // 
@@ -481,7 +481,7 @@ namespace LorroMex
             this.txt2WebLink_UK.Size = new System.Drawing.Size(413, 20);
             this.txt2WebLink_UK.StringValue = "";
             this.txt2WebLink_UK.TabIndex = 31;
-            this.txt2WebLink_UK.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2WebLink_UK.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2WebLink_UK.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt2WebLink_UK_FebTextChanged);
             // 
             // txt2WebLink_FI
@@ -508,7 +508,7 @@ namespace LorroMex
             this.txt2WebLink_FI.Size = new System.Drawing.Size(413, 20);
             this.txt2WebLink_FI.StringValue = "";
             this.txt2WebLink_FI.TabIndex = 30;
-            this.txt2WebLink_FI.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2WebLink_FI.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2WebLink_FI.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt2WebLink_FI_FebTextChanged);
             // 
             // txt2WebLink_DK
@@ -535,7 +535,7 @@ namespace LorroMex
             this.txt2WebLink_DK.Size = new System.Drawing.Size(413, 20);
             this.txt2WebLink_DK.StringValue = "";
             this.txt2WebLink_DK.TabIndex = 29;
-            this.txt2WebLink_DK.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2WebLink_DK.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2WebLink_DK.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt2WebLink_DK_FebTextChanged);
             // 
             // txt2WebLink_SE
@@ -562,7 +562,7 @@ namespace LorroMex
             this.txt2WebLink_SE.Size = new System.Drawing.Size(413, 20);
             this.txt2WebLink_SE.StringValue = "";
             this.txt2WebLink_SE.TabIndex = 28;
-            this.txt2WebLink_SE.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2WebLink_SE.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2WebLink_SE.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt2WebLink_SE_FebTextChanged);
             // 
             // txt2WebLink_NO
@@ -589,7 +589,7 @@ namespace LorroMex
             this.txt2WebLink_NO.Size = new System.Drawing.Size(413, 20);
             this.txt2WebLink_NO.StringValue = "";
             this.txt2WebLink_NO.TabIndex = 27;
-            this.txt2WebLink_NO.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2WebLink_NO.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2WebLink_NO.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt2WebLink_NO_FebTextChanged);
             // 
             // label27
@@ -782,7 +782,7 @@ namespace LorroMex
             this.txt2DataOriginator.Size = new System.Drawing.Size(63, 20);
             this.txt2DataOriginator.StringValue = "";
             this.txt2DataOriginator.TabIndex = 22;
-            this.txt2DataOriginator.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2DataOriginator.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label25
             // 
@@ -817,7 +817,7 @@ namespace LorroMex
             this.txt2DateLastModified.Size = new System.Drawing.Size(108, 20);
             this.txt2DateLastModified.StringValue = "";
             this.txt2DateLastModified.TabIndex = 20;
-            this.txt2DateLastModified.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2DateLastModified.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // chk2VerifiedBySupplier
             // 
@@ -874,7 +874,7 @@ namespace LorroMex
             this.txt2RCDTrippingCurrent.StringValue = "";
             this.txt2RCDTrippingCurrent.TabIndex = 15;
             this.txt2RCDTrippingCurrent.Text = "0,";
-            this.txt2RCDTrippingCurrent.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txt2RCDTrippingCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // label22
             // 
@@ -910,7 +910,7 @@ namespace LorroMex
             this.txt2TrippingUnit.Size = new System.Drawing.Size(210, 20);
             this.txt2TrippingUnit.StringValue = "";
             this.txt2TrippingUnit.TabIndex = 13;
-            this.txt2TrippingUnit.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2TrippingUnit.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lbl2NominalCurrentAmp
             // 
@@ -955,7 +955,7 @@ namespace LorroMex
             this.txt2NominalCurrent.StringValue = "";
             this.txt2NominalCurrent.TabIndex = 9;
             this.txt2NominalCurrent.Text = "0,";
-            this.txt2NominalCurrent.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txt2NominalCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // lbl2PerformanceClass
             // 
@@ -990,7 +990,7 @@ namespace LorroMex
             this.txt2PerformanceClass.Size = new System.Drawing.Size(63, 20);
             this.txt2PerformanceClass.StringValue = "";
             this.txt2PerformanceClass.TabIndex = 7;
-            this.txt2PerformanceClass.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2PerformanceClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label18
             // 
@@ -1026,7 +1026,7 @@ namespace LorroMex
             this.txt2UltimateRatedCurrent.StringValue = "";
             this.txt2UltimateRatedCurrent.TabIndex = 5;
             this.txt2UltimateRatedCurrent.Text = "0,";
-            this.txt2UltimateRatedCurrent.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txt2UltimateRatedCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // label17
             // 
@@ -1062,7 +1062,7 @@ namespace LorroMex
             this.txt2BreakerUnit.Size = new System.Drawing.Size(210, 20);
             this.txt2BreakerUnit.StringValue = "";
             this.txt2BreakerUnit.TabIndex = 3;
-            this.txt2BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label16
             // 
@@ -1098,7 +1098,7 @@ namespace LorroMex
             this.txt2Manufacturer.Size = new System.Drawing.Size(210, 20);
             this.txt2Manufacturer.StringValue = "";
             this.txt2Manufacturer.TabIndex = 1;
-            this.txt2Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // tabPage3
             // 

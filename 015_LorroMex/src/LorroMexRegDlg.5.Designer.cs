@@ -13,13 +13,13 @@ namespace LorroMex
             this.txtExportImportModified.Multiplier = 1;
             this.txtExportImportModified.Name = "txtExportImportModified";
             this.txtExportImportModified.ReadOnly = true;
-            this.txtExportImportModified.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WriteEnabledColour;
+            this.txtExportImportModified.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtExportImportModified.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtExportImportModified.Size = new System.Drawing.Size(50, 20);
             this.txtExportImportModified.StringValue = "";
             this.txtExportImportModified.TabIndex = 66;
             this.txtExportImportModified.Text = "0";
-            this.txtExportImportModified.ValueType = FebGui.WinForms.FebEditValueType.IntType;
+            this.txtExportImportModified.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtExportImportNew
             // 
@@ -42,13 +42,13 @@ namespace LorroMex
             this.txtExportImportNew.Multiplier = 1;
             this.txtExportImportNew.Name = "txtExportImportNew";
             this.txtExportImportNew.ReadOnly = true;
-            this.txtExportImportNew.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WriteEnabledColour;
+            this.txtExportImportNew.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtExportImportNew.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtExportImportNew.Size = new System.Drawing.Size(50, 20);
             this.txtExportImportNew.StringValue = "";
             this.txtExportImportNew.TabIndex = 65;
             this.txtExportImportNew.Text = "0";
-            this.txtExportImportNew.ValueType = FebGui.WinForms.FebEditValueType.IntType;
+            this.txtExportImportNew.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtExportImportCount
             // 
@@ -71,13 +71,13 @@ namespace LorroMex
             this.txtExportImportCount.Multiplier = 1;
             this.txtExportImportCount.Name = "txtExportImportCount";
             this.txtExportImportCount.ReadOnly = true;
-            this.txtExportImportCount.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WriteEnabledColour;
+            this.txtExportImportCount.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtExportImportCount.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtExportImportCount.Size = new System.Drawing.Size(50, 20);
             this.txtExportImportCount.StringValue = "";
             this.txtExportImportCount.TabIndex = 64;
             this.txtExportImportCount.Text = "0";
-            this.txtExportImportCount.ValueType = FebGui.WinForms.FebEditValueType.IntType;
+            this.txtExportImportCount.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // btnExport
             // 
@@ -527,7 +527,7 @@ namespace LorroMex
             // 
             // ProtectiveDeviceGenerateBindingSopurce
             // 
-            this.ProtectiveDeviceGenerateBindingSopurce.DataSource = typeof(MelmeVik.ProtectiveDevice_VM);
+            this.ProtectiveDeviceGenerateBindingSopurce.DataSource = typeof(LorroMex.ProtectiveDevice_VM);
             // 
             // btnImportExportOverride
             // 

@@ -7,7 +7,6 @@ using FebGui.WinForms;
 using FebUtil.Entities;
 using System.Drawing.Printing;
 using FebUtil;
-using FebUtil.Bep;
 
 
 namespace LorroMex
@@ -135,11 +134,11 @@ namespace LorroMex
             this.txt3WebLink_UK.Multiplier = 1;
             this.txt3WebLink_UK.Name = "txt3WebLink_UK";
             this.txt3WebLink_UK.ReadOnly = true;
-            this.txt3WebLink_UK.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3WebLink_UK.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3WebLink_UK.Size = new System.Drawing.Size(413, 20);
             this.txt3WebLink_UK.StringValue = "";
             this.txt3WebLink_UK.TabIndex = 4;
-            this.txt3WebLink_UK.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3WebLink_UK.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt3WebLink_UK.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3WebLink_UK_FebEditValidating);
             // 
             // txt3WebLink_FI
@@ -162,11 +161,11 @@ namespace LorroMex
             this.txt3WebLink_FI.Multiplier = 1;
             this.txt3WebLink_FI.Name = "txt3WebLink_FI";
             this.txt3WebLink_FI.ReadOnly = true;
-            this.txt3WebLink_FI.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3WebLink_FI.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3WebLink_FI.Size = new System.Drawing.Size(413, 20);
             this.txt3WebLink_FI.StringValue = "";
             this.txt3WebLink_FI.TabIndex = 3;
-            this.txt3WebLink_FI.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3WebLink_FI.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt3WebLink_FI.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3WebLink_FI_FebEditValidating);
             // 
             // txt3WebLink_DK
@@ -189,11 +188,11 @@ namespace LorroMex
             this.txt3WebLink_DK.Multiplier = 1;
             this.txt3WebLink_DK.Name = "txt3WebLink_DK";
             this.txt3WebLink_DK.ReadOnly = true;
-            this.txt3WebLink_DK.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3WebLink_DK.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3WebLink_DK.Size = new System.Drawing.Size(413, 20);
             this.txt3WebLink_DK.StringValue = "";
             this.txt3WebLink_DK.TabIndex = 2;
-            this.txt3WebLink_DK.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3WebLink_DK.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt3WebLink_DK.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3WebLink_DK_FebEditValidating);
             // 
             // txt3WebLink_SE
@@ -216,11 +215,11 @@ namespace LorroMex
             this.txt3WebLink_SE.Multiplier = 1;
             this.txt3WebLink_SE.Name = "txt3WebLink_SE";
             this.txt3WebLink_SE.ReadOnly = true;
-            this.txt3WebLink_SE.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3WebLink_SE.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3WebLink_SE.Size = new System.Drawing.Size(413, 20);
             this.txt3WebLink_SE.StringValue = "";
             this.txt3WebLink_SE.TabIndex = 1;
-            this.txt3WebLink_SE.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3WebLink_SE.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt3WebLink_SE.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3WebLink_SE_FebEditValidating);
             // 
             // txt3WebLink_NO
@@ -243,11 +242,11 @@ namespace LorroMex
             this.txt3WebLink_NO.Multiplier = 1;
             this.txt3WebLink_NO.Name = "txt3WebLink_NO";
             this.txt3WebLink_NO.ReadOnly = true;
-            this.txt3WebLink_NO.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3WebLink_NO.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3WebLink_NO.Size = new System.Drawing.Size(413, 20);
             this.txt3WebLink_NO.StringValue = "";
             this.txt3WebLink_NO.TabIndex = 0;
-            this.txt3WebLink_NO.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3WebLink_NO.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt3WebLink_NO.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3WebLink_NO_FebEditValidating);
             // 
             // label52
@@ -288,11 +287,11 @@ namespace LorroMex
             this.txt3DataOriginator.Multiplier = 1;
             this.txt3DataOriginator.Name = "txt3DataOriginator";
             this.txt3DataOriginator.ReadOnly = true;
-            this.txt3DataOriginator.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3DataOriginator.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3DataOriginator.Size = new System.Drawing.Size(63, 20);
             this.txt3DataOriginator.StringValue = "";
             this.txt3DataOriginator.TabIndex = 31;
-            this.txt3DataOriginator.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3DataOriginator.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label47
             // 
@@ -323,11 +322,11 @@ namespace LorroMex
             this.txt3DateLastModified.Multiplier = 1;
             this.txt3DateLastModified.Name = "txt3DateLastModified";
             this.txt3DateLastModified.ReadOnly = true;
-            this.txt3DateLastModified.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3DateLastModified.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3DateLastModified.Size = new System.Drawing.Size(108, 20);
             this.txt3DateLastModified.StringValue = "";
             this.txt3DateLastModified.TabIndex = 29;
-            this.txt3DateLastModified.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3DateLastModified.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // chk3VerifiedBySupplier
             // 
@@ -415,12 +414,12 @@ namespace LorroMex
             this.txt3MaxAllowedVoltage.Multiplier = 1;
             this.txt3MaxAllowedVoltage.Name = "txt3MaxAllowedVoltage";
             this.txt3MaxAllowedVoltage.ReadOnly = true;
-            this.txt3MaxAllowedVoltage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3MaxAllowedVoltage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3MaxAllowedVoltage.Size = new System.Drawing.Size(63, 20);
             this.txt3MaxAllowedVoltage.StringValue = "";
             this.txt3MaxAllowedVoltage.TabIndex = 8;
             this.txt3MaxAllowedVoltage.Text = "0,";
-            this.txt3MaxAllowedVoltage.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txt3MaxAllowedVoltage.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt3MaxAllowedVoltage.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3MaxAllowedVoltage_FebEditValidating);
             // 
             // label43
@@ -461,12 +460,12 @@ namespace LorroMex
             this.txt3RatedVoltage.Multiplier = 1;
             this.txt3RatedVoltage.Name = "txt3RatedVoltage";
             this.txt3RatedVoltage.ReadOnly = true;
-            this.txt3RatedVoltage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3RatedVoltage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3RatedVoltage.Size = new System.Drawing.Size(63, 20);
             this.txt3RatedVoltage.StringValue = "";
             this.txt3RatedVoltage.TabIndex = 7;
             this.txt3RatedVoltage.Text = "0,";
-            this.txt3RatedVoltage.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txt3RatedVoltage.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt3RatedVoltage.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3RatedVoltage_FebEditValidating);
             // 
             // label40
@@ -498,11 +497,11 @@ namespace LorroMex
             this.txt3Standard.Multiplier = 1;
             this.txt3Standard.Name = "txt3Standard";
             this.txt3Standard.ReadOnly = true;
-            this.txt3Standard.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3Standard.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3Standard.Size = new System.Drawing.Size(176, 20);
             this.txt3Standard.StringValue = "";
             this.txt3Standard.TabIndex = 6;
-            this.txt3Standard.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3Standard.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label39
             // 
@@ -533,11 +532,11 @@ namespace LorroMex
             this.txt3BreakerClass.Multiplier = 1;
             this.txt3BreakerClass.Name = "txt3BreakerClass";
             this.txt3BreakerClass.ReadOnly = true;
-            this.txt3BreakerClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3BreakerClass.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3BreakerClass.Size = new System.Drawing.Size(176, 20);
             this.txt3BreakerClass.StringValue = "";
             this.txt3BreakerClass.TabIndex = 5;
-            this.txt3BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3BreakerClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label37
             // 
@@ -577,12 +576,12 @@ namespace LorroMex
             this.txt3UltimateRatedCurrent.Multiplier = 1;
             this.txt3UltimateRatedCurrent.Name = "txt3UltimateRatedCurrent";
             this.txt3UltimateRatedCurrent.ReadOnly = true;
-            this.txt3UltimateRatedCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3UltimateRatedCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3UltimateRatedCurrent.Size = new System.Drawing.Size(63, 20);
             this.txt3UltimateRatedCurrent.StringValue = "";
             this.txt3UltimateRatedCurrent.TabIndex = 2;
             this.txt3UltimateRatedCurrent.Text = "0,";
-            this.txt3UltimateRatedCurrent.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txt3UltimateRatedCurrent.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt3UltimateRatedCurrent.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3UltimateRatedCurrent_FebEditValidating);
             // 
             // label36
@@ -616,11 +615,11 @@ namespace LorroMex
             this.txt3TypeId.Multiplier = 1;
             this.txt3TypeId.Name = "txt3TypeId";
             this.txt3TypeId.ReadOnly = true;
-            this.txt3TypeId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3TypeId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3TypeId.Size = new System.Drawing.Size(176, 20);
             this.txt3TypeId.StringValue = "";
             this.txt3TypeId.TabIndex = 1;
-            this.txt3TypeId.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3TypeId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt3TypeId.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3TypeId_FebEditValidating);
             // 
             // label34
@@ -654,11 +653,11 @@ namespace LorroMex
             this.txt3Manufacturer.Multiplier = 1;
             this.txt3Manufacturer.Name = "txt3Manufacturer";
             this.txt3Manufacturer.ReadOnly = true;
-            this.txt3Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt3Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt3Manufacturer.Size = new System.Drawing.Size(176, 20);
             this.txt3Manufacturer.StringValue = "";
             this.txt3Manufacturer.TabIndex = 0;
-            this.txt3Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt3Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt3Manufacturer.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt3Manufacturer_FebEditValidating);
             // 
             // tabPage4
@@ -985,12 +984,12 @@ namespace LorroMex
             this.txt4PowerLossPole.Multiplier = 1;
             this.txt4PowerLossPole.Name = "txt4PowerLossPole";
             this.txt4PowerLossPole.ReadOnly = true;
-            this.txt4PowerLossPole.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt4PowerLossPole.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4PowerLossPole.Size = new System.Drawing.Size(58, 20);
             this.txt4PowerLossPole.StringValue = "";
             this.txt4PowerLossPole.TabIndex = 13;
             this.txt4PowerLossPole.Text = "0,";
-            this.txt4PowerLossPole.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txt4PowerLossPole.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt4PowerLossPole.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt4PowerLossPole_FebEditValidating);
             // 
             // lbl4_ArtEan_3pN
@@ -1076,11 +1075,11 @@ namespace LorroMex
             this.txt4Articlenumber_1p.Multiplier = 1;
             this.txt4Articlenumber_1p.Name = "txt4Articlenumber_1p";
             this.txt4Articlenumber_1p.ReadOnly = true;
-            this.txt4Articlenumber_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt4Articlenumber_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4Articlenumber_1p.Size = new System.Drawing.Size(108, 20);
             this.txt4Articlenumber_1p.StringValue = "";
             this.txt4Articlenumber_1p.TabIndex = 1;
-            this.txt4Articlenumber_1p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt4Articlenumber_1p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt4Articlenumber_1p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt4Articlenumber_1p_FebEditValidating);
             // 
             // txt4Articlenumber_2p
@@ -1103,11 +1102,11 @@ namespace LorroMex
             this.txt4Articlenumber_2p.Multiplier = 1;
             this.txt4Articlenumber_2p.Name = "txt4Articlenumber_2p";
             this.txt4Articlenumber_2p.ReadOnly = true;
-            this.txt4Articlenumber_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt4Articlenumber_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4Articlenumber_2p.Size = new System.Drawing.Size(108, 20);
             this.txt4Articlenumber_2p.StringValue = "";
             this.txt4Articlenumber_2p.TabIndex = 2;
-            this.txt4Articlenumber_2p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt4Articlenumber_2p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt4Articlenumber_2p.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt4Articlenumber_2p_FebEditValidating);
             // 
             // txt4Articlenumber_3p
@@ -1130,11 +1129,11 @@ namespace LorroMex
             this.txt4Articlenumber_3p.Multiplier = 1;
             this.txt4Articlenumber_3p.Name = "txt4Articlenumber_3p";
             this.txt4Articlenumber_3p.ReadOnly = true;
-            this.txt4Articlenumber_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Default;
+            this.txt4Articlenumber_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt4Articlenumber_3p.Size = new System.Drawing.Size(108, 20);
             this.txt4Articlenumber_3p.StringValue = "";
             this.txt4Articlenumber_3p.TabIndex = 3;
-            this.txt4Articlenumber_3p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt4Articlenumber_3p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
         }
 
 

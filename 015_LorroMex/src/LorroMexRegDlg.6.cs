@@ -5,41 +5,10 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using FebUtil.Misc;
-using FebUtil.Xml;
-using MelmeVik.CircuitDesign;
-using MelmeVik.Collections;
-using MelmeVik.Database;
-using MelmeVik.Ucat;
-using MelmeVik.MisTri;
-using MelmeVik.NyTri;
-using MelmeVik.Compensation;
-using MelmeVik.Switchgear;
-using MelmeVik.OpDb;
-using MelmeVik.Coordination;
-using MelmeVik.Lvkk;
-using MelmeVik.Variation;
-using MelmeVik.SvPd_SerTmax;
-using MelmeVik.NyCir;
-using MelmeVik.Discrimination;
-using MelmeVik.Common;
-using MelmeVik.El4000;
 using MelmeVik;
 
 using FebGui.WinForms;
-using FebGui.WinForms.FebCoordPg63;
-using FebGui.WinForms.ImageList;
-using FebGui.WinForms.FebUpstreamData;
-using FebGui.WinForms.FebGroupBox;
-using FebGui.WinForms.FebClassIEC;
-using FebGui.WinForms.FebIconToolbar;
-using FebGui.WinForms.FebNumericUpdown;
-using FebGui.WinForms.FebDokBaseForm;
 
-using SolreRen.FebCrvPlot;
-using SolreRen.FebCurve2D;
-using SolreRen.ColBarPlot;
-using SolreRen.FebMessBox;
 
 namespace LorroMex {
   public partial class LorroMexRegDlg : FebDokBaseForm {
@@ -54,7 +23,7 @@ namespace LorroMex {
       // 
       this.txt9TrippEANnr_3p.Name = "txt9TrippEANnr_3p";
       this.txt9TrippEANnr_3p.ReadOnly = true;
-      this.txt9TrippEANnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippEANnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippEANnr_3p.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippEANnr_3p.StringValue = "";
       this.txt9TrippEANnr_3p.TabIndex = 8;
@@ -89,7 +58,7 @@ namespace LorroMex {
       this.txt9TrippArtnr_3pN.Multiplier = 1D;
       this.txt9TrippArtnr_3pN.Name = "txt9TrippArtnr_3pN";
       this.txt9TrippArtnr_3pN.ReadOnly = true;
-      this.txt9TrippArtnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippArtnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippArtnr_3pN.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippArtnr_3pN.StringValue = "";
       this.txt9TrippArtnr_3pN.TabIndex = 5;
@@ -124,7 +93,7 @@ namespace LorroMex {
       this.txt9TrippEANnr_4p.Multiplier = 1D;
       this.txt9TrippEANnr_4p.Name = "txt9TrippEANnr_4p";
       this.txt9TrippEANnr_4p.ReadOnly = true;
-      this.txt9TrippEANnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippEANnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippEANnr_4p.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippEANnr_4p.StringValue = "";
       this.txt9TrippEANnr_4p.TabIndex = 9;
@@ -159,7 +128,7 @@ namespace LorroMex {
       this.txt9TrippArtnr_1pN.Multiplier = 1D;
       this.txt9TrippArtnr_1pN.Name = "txt9TrippArtnr_1pN";
       this.txt9TrippArtnr_1pN.ReadOnly = true;
-      this.txt9TrippArtnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippArtnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippArtnr_1pN.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippArtnr_1pN.StringValue = "";
       this.txt9TrippArtnr_1pN.TabIndex = 4;
@@ -194,7 +163,7 @@ namespace LorroMex {
       this.txt9TrippEANnr_1pN.Multiplier = 1D;
       this.txt9TrippEANnr_1pN.Name = "txt9TrippEANnr_1pN";
       this.txt9TrippEANnr_1pN.ReadOnly = true;
-      this.txt9TrippEANnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippEANnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippEANnr_1pN.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippEANnr_1pN.StringValue = "";
       this.txt9TrippEANnr_1pN.TabIndex = 10;
@@ -220,7 +189,7 @@ namespace LorroMex {
       this.txt9TrippArtnr_4p.Multiplier = 1D;
       this.txt9TrippArtnr_4p.Name = "txt9TrippArtnr_4p";
       this.txt9TrippArtnr_4p.ReadOnly = true;
-      this.txt9TrippArtnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippArtnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippArtnr_4p.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippArtnr_4p.StringValue = "";
       this.txt9TrippArtnr_4p.TabIndex = 3;
@@ -246,7 +215,7 @@ namespace LorroMex {
       this.txt9TrippArtnr_1p.Multiplier = 1D;
       this.txt9TrippArtnr_1p.Name = "txt9TrippArtnr_1p";
       this.txt9TrippArtnr_1p.ReadOnly = true;
-      this.txt9TrippArtnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippArtnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippArtnr_1p.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippArtnr_1p.StringValue = "";
       this.txt9TrippArtnr_1p.TabIndex = 0;
@@ -272,7 +241,7 @@ namespace LorroMex {
       this.txt9TrippEANnr_3pN.Multiplier = 1D;
       this.txt9TrippEANnr_3pN.Name = "txt9TrippEANnr_3pN";
       this.txt9TrippEANnr_3pN.ReadOnly = true;
-      this.txt9TrippEANnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippEANnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippEANnr_3pN.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippEANnr_3pN.StringValue = "";
       this.txt9TrippEANnr_3pN.TabIndex = 11;
@@ -298,7 +267,7 @@ namespace LorroMex {
       this.txt9TrippArtnr_2p.Multiplier = 1D;
       this.txt9TrippArtnr_2p.Name = "txt9TrippArtnr_2p";
       this.txt9TrippArtnr_2p.ReadOnly = true;
-      this.txt9TrippArtnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippArtnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippArtnr_2p.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippArtnr_2p.StringValue = "";
       this.txt9TrippArtnr_2p.TabIndex = 1;
@@ -324,7 +293,7 @@ namespace LorroMex {
       this.txt9TrippArtnr_3p.Multiplier = 1D;
       this.txt9TrippArtnr_3p.Name = "txt9TrippArtnr_3p";
       this.txt9TrippArtnr_3p.ReadOnly = true;
-      this.txt9TrippArtnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txt9TrippArtnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txt9TrippArtnr_3p.Size = new System.Drawing.Size(108, 20);
       this.txt9TrippArtnr_3p.StringValue = "";
       this.txt9TrippArtnr_3p.TabIndex = 2;
@@ -427,7 +396,7 @@ namespace LorroMex {
       this.txtPg10_Instantaneous_I5.Multiplier = 1D;
       this.txtPg10_Instantaneous_I5.Name = "txtPg10_Instantaneous_I5";
       this.txtPg10_Instantaneous_I5.ReadOnly = true;
-      this.txtPg10_Instantaneous_I5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_Instantaneous_I5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_Instantaneous_I5.Size = new System.Drawing.Size(81, 20);
       this.txtPg10_Instantaneous_I5.StringValue = "";
       this.txtPg10_Instantaneous_I5.TabIndex = 4;
@@ -465,7 +434,7 @@ namespace LorroMex {
       this.txtPg10_Instantaneous_I4.Multiplier = 1D;
       this.txtPg10_Instantaneous_I4.Name = "txtPg10_Instantaneous_I4";
       this.txtPg10_Instantaneous_I4.ReadOnly = true;
-      this.txtPg10_Instantaneous_I4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_Instantaneous_I4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_Instantaneous_I4.Size = new System.Drawing.Size(81, 20);
       this.txtPg10_Instantaneous_I4.StringValue = "";
       this.txtPg10_Instantaneous_I4.TabIndex = 5;
@@ -503,7 +472,7 @@ namespace LorroMex {
       this.txtPg10_Instantaneous_T5.Multiplier = 1D;
       this.txtPg10_Instantaneous_T5.Name = "txtPg10_Instantaneous_T5";
       this.txtPg10_Instantaneous_T5.ReadOnly = true;
-      this.txtPg10_Instantaneous_T5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_Instantaneous_T5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_Instantaneous_T5.Size = new System.Drawing.Size(81, 20);
       this.txtPg10_Instantaneous_T5.StringValue = "";
       this.txtPg10_Instantaneous_T5.TabIndex = 6;
@@ -578,7 +547,7 @@ namespace LorroMex {
       this.txtPg10_Thermal_I2.Multiplier = 1D;
       this.txtPg10_Thermal_I2.Name = "txtPg10_Thermal_I2";
       this.txtPg10_Thermal_I2.ReadOnly = true;
-      this.txtPg10_Thermal_I2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_Thermal_I2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_Thermal_I2.Size = new System.Drawing.Size(81, 20);
       this.txtPg10_Thermal_I2.StringValue = "";
       this.txtPg10_Thermal_I2.TabIndex = 0;
@@ -623,7 +592,7 @@ namespace LorroMex {
       this.txtPg10_Thermal_I1.Multiplier = 1D;
       this.txtPg10_Thermal_I1.Name = "txtPg10_Thermal_I1";
       this.txtPg10_Thermal_I1.ReadOnly = true;
-      this.txtPg10_Thermal_I1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_Thermal_I1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_Thermal_I1.Size = new System.Drawing.Size(81, 20);
       this.txtPg10_Thermal_I1.StringValue = "";
       this.txtPg10_Thermal_I1.TabIndex = 1;
@@ -661,7 +630,7 @@ namespace LorroMex {
       this.txtPg10_Thermal_T2.Multiplier = 1D;
       this.txtPg10_Thermal_T2.Name = "txtPg10_Thermal_T2";
       this.txtPg10_Thermal_T2.ReadOnly = true;
-      this.txtPg10_Thermal_T2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_Thermal_T2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_Thermal_T2.Size = new System.Drawing.Size(81, 20);
       this.txtPg10_Thermal_T2.StringValue = "";
       this.txtPg10_Thermal_T2.TabIndex = 2;
@@ -795,7 +764,7 @@ namespace LorroMex {
       this.txtPg10_CorrectionFactor.Multiplier = 1D;
       this.txtPg10_CorrectionFactor.Name = "txtPg10_CorrectionFactor";
       this.txtPg10_CorrectionFactor.ReadOnly = true;
-      this.txtPg10_CorrectionFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_CorrectionFactor.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_CorrectionFactor.Size = new System.Drawing.Size(59, 20);
       this.txtPg10_CorrectionFactor.StringValue = "";
       this.txtPg10_CorrectionFactor.TabIndex = 9;
@@ -841,7 +810,7 @@ namespace LorroMex {
       this.txtPg10_Temp.Multiplier = 1D;
       this.txtPg10_Temp.Name = "txtPg10_Temp";
       this.txtPg10_Temp.ReadOnly = true;
-      this.txtPg10_Temp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.GrayedBackground;
+      this.txtPg10_Temp.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
       this.txtPg10_Temp.Size = new System.Drawing.Size(59, 20);
       this.txtPg10_Temp.StringValue = "";
       this.txtPg10_Temp.TabIndex = 8;

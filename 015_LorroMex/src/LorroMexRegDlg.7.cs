@@ -2,18 +2,16 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PriletixUtil;
-using PriletixGui;
-using PriletixGui.WinForms;
-using PriletixGui.Graphs;
+using FebUtil;
+using FebGui;
+using FebGui.WinForms;
+using FebGui.Graphs;
 using MelmeVik;
-using MelmeVik.Settings;
-using SolreRen.P15;
 using SolreRen;
 
 namespace LorroMex
 {
-    public partial class LorroMexRegDlg : PriletixDokBaseForm
+    public partial class LorroMexRegDlg : FebDokBaseForm
     {
         #region private void InitializeComponentPart9()
         /// <summary>
@@ -48,12 +46,12 @@ namespace LorroMex
             this.txtPg15_CurrentToleranceMinus.MinValueSet = true;
             this.txtPg15_CurrentToleranceMinus.Multiplier = 1D;
             this.txtPg15_CurrentToleranceMinus.Name = "txtPg15_CurrentToleranceMinus";
-            this.txtPg15_CurrentToleranceMinus.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txtPg15_CurrentToleranceMinus.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txtPg15_CurrentToleranceMinus.Size = new System.Drawing.Size(36, 20);
             this.txtPg15_CurrentToleranceMinus.StringValue = "";
             this.txtPg15_CurrentToleranceMinus.TabIndex = 1;
             this.txtPg15_CurrentToleranceMinus.Text = "0";
-            this.txtPg15_CurrentToleranceMinus.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtPg15_CurrentToleranceMinus.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg15_CurrentTolerancePlus
             // 
@@ -74,12 +72,12 @@ namespace LorroMex
             this.txtPg15_CurrentTolerancePlus.MinValueSet = true;
             this.txtPg15_CurrentTolerancePlus.Multiplier = 1D;
             this.txtPg15_CurrentTolerancePlus.Name = "txtPg15_CurrentTolerancePlus";
-            this.txtPg15_CurrentTolerancePlus.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txtPg15_CurrentTolerancePlus.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txtPg15_CurrentTolerancePlus.Size = new System.Drawing.Size(36, 20);
             this.txtPg15_CurrentTolerancePlus.StringValue = "";
             this.txtPg15_CurrentTolerancePlus.TabIndex = 0;
             this.txtPg15_CurrentTolerancePlus.Text = "0";
-            this.txtPg15_CurrentTolerancePlus.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtPg15_CurrentTolerancePlus.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // grpPg15_TimeTolerances
             // 
@@ -156,12 +154,12 @@ namespace LorroMex
             this.txtPg15_TimeToleranceMinus.MinValueSet = true;
             this.txtPg15_TimeToleranceMinus.Multiplier = 1D;
             this.txtPg15_TimeToleranceMinus.Name = "txtPg15_TimeToleranceMinus";
-            this.txtPg15_TimeToleranceMinus.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txtPg15_TimeToleranceMinus.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txtPg15_TimeToleranceMinus.Size = new System.Drawing.Size(36, 20);
             this.txtPg15_TimeToleranceMinus.StringValue = "";
             this.txtPg15_TimeToleranceMinus.TabIndex = 1;
             this.txtPg15_TimeToleranceMinus.Text = "0";
-            this.txtPg15_TimeToleranceMinus.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtPg15_TimeToleranceMinus.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // txtPg15_TimeTolerancePlus
             // 
@@ -182,12 +180,12 @@ namespace LorroMex
             this.txtPg15_TimeTolerancePlus.MinValueSet = true;
             this.txtPg15_TimeTolerancePlus.Multiplier = 1D;
             this.txtPg15_TimeTolerancePlus.Name = "txtPg15_TimeTolerancePlus";
-            this.txtPg15_TimeTolerancePlus.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txtPg15_TimeTolerancePlus.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txtPg15_TimeTolerancePlus.Size = new System.Drawing.Size(36, 20);
             this.txtPg15_TimeTolerancePlus.StringValue = "";
             this.txtPg15_TimeTolerancePlus.TabIndex = 0;
             this.txtPg15_TimeTolerancePlus.Text = "0";
-            this.txtPg15_TimeTolerancePlus.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txtPg15_TimeTolerancePlus.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             //
             // btnPg15_DefineMiddleCurve
             //
@@ -328,14 +326,14 @@ namespace LorroMex
             this.txt15IsetI.MinValueSet = false;
             this.txt15IsetI.Multiplier = 1D;
             this.txt15IsetI.Name = "txt15IsetI";
-            this.txt15IsetI.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15IsetI.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15IsetI.Size = new System.Drawing.Size(62, 20);
             this.txt15IsetI.StringValue = "";
             this.txt15IsetI.TabIndex = 1;
             this.txt15IsetI.Text = "0";
-            this.txt15IsetI.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txt15IsetI.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txt15IsetI.Visible = false;
-            this.txt15IsetI.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txt15IsetI_PriletixTextChanged);
+            this.txt15IsetI.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt15IsetI_FebTextChanged);
             // 
             // lbl15IunitI
             // 
@@ -412,14 +410,14 @@ namespace LorroMex
             this.txt15SsetT.MinValueSet = false;
             this.txt15SsetT.Multiplier = 1D;
             this.txt15SsetT.Name = "txt15SsetT";
-            this.txt15SsetT.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15SsetT.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15SsetT.Size = new System.Drawing.Size(62, 20);
             this.txt15SsetT.StringValue = "";
             this.txt15SsetT.TabIndex = 4;
             this.txt15SsetT.Text = "0,";
-            this.txt15SsetT.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txt15SsetT.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txt15SsetT.Visible = false;
-            this.txt15SsetT.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txt15SsetT_PriletixTextChanged);
+            this.txt15SsetT.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt15SsetT_FebTextChanged);
             // 
             // txt15SsetI
             // 
@@ -440,14 +438,14 @@ namespace LorroMex
             this.txt15SsetI.MinValueSet = false;
             this.txt15SsetI.Multiplier = 1D;
             this.txt15SsetI.Name = "txt15SsetI";
-            this.txt15SsetI.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15SsetI.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15SsetI.Size = new System.Drawing.Size(62, 20);
             this.txt15SsetI.StringValue = "";
             this.txt15SsetI.TabIndex = 3;
             this.txt15SsetI.Text = "0";
-            this.txt15SsetI.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txt15SsetI.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txt15SsetI.Visible = false;
-            this.txt15SsetI.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txt15SsetI_PriletixTextChanged);
+            this.txt15SsetI.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt15SsetI_FebTextChanged);
             // 
             // lbl15SunitT
             // 
@@ -570,14 +568,14 @@ namespace LorroMex
             this.txt15LsetT.MinValueSet = false;
             this.txt15LsetT.Multiplier = 1D;
             this.txt15LsetT.Name = "txt15LsetT";
-            this.txt15LsetT.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15LsetT.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15LsetT.Size = new System.Drawing.Size(62, 20);
             this.txt15LsetT.StringValue = "";
             this.txt15LsetT.TabIndex = 5;
             this.txt15LsetT.Text = "0,";
-            this.txt15LsetT.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txt15LsetT.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txt15LsetT.Visible = false;
-            this.txt15LsetT.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txt15LsetT_PriletixTextChanged);
+            this.txt15LsetT.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt15LsetT_FebTextChanged);
             // 
             // txt15LsetI
             // 
@@ -598,14 +596,14 @@ namespace LorroMex
             this.txt15LsetI.MinValueSet = false;
             this.txt15LsetI.Multiplier = 1D;
             this.txt15LsetI.Name = "txt15LsetI";
-            this.txt15LsetI.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15LsetI.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15LsetI.Size = new System.Drawing.Size(62, 20);
             this.txt15LsetI.StringValue = "";
             this.txt15LsetI.TabIndex = 4;
             this.txt15LsetI.Text = "0";
-            this.txt15LsetI.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
+            this.txt15LsetI.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txt15LsetI.Visible = false;
-            this.txt15LsetI.PriletixTextChanged += new PriletixGui.WinForms.PriletixTextChangedEventHandler(this.txt15LsetI_PriletixTextChanged);
+            this.txt15LsetI.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt15LsetI_FebTextChanged);
             // 
             // lbl15LunitT
             // 
@@ -710,13 +708,13 @@ namespace LorroMex
             this.txt15Upper_T16.Multiplier = 1D;
             this.txt15Upper_T16.Name = "txt15Upper_T16";
             this.txt15Upper_T16.ReadOnly = true;
-            this.txt15Upper_T16.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Upper_T16.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Upper_T16.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T16.StringValue = "";
             this.txt15Upper_T16.TabIndex = 67;
             this.txt15Upper_T16.Text = "0";
-            this.txt15Upper_T16.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Upper_T16.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T16.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Upper_T16.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T16.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T16.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -740,13 +738,13 @@ namespace LorroMex
             this.txt15Upper_I16.Multiplier = 1D;
             this.txt15Upper_I16.Name = "txt15Upper_I16";
             this.txt15Upper_I16.ReadOnly = true;
-            this.txt15Upper_I16.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Upper_I16.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Upper_I16.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I16.StringValue = "";
             this.txt15Upper_I16.TabIndex = 66;
             this.txt15Upper_I16.Text = "0,";
-            this.txt15Upper_I16.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Upper_I16.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I16.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Upper_I16.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I16.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I16.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -770,13 +768,13 @@ namespace LorroMex
             this.txt15Lower_T16.Multiplier = 1D;
             this.txt15Lower_T16.Name = "txt15Lower_T16";
             this.txt15Lower_T16.ReadOnly = true;
-            this.txt15Lower_T16.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Lower_T16.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Lower_T16.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T16.StringValue = "";
             this.txt15Lower_T16.TabIndex = 33;
             this.txt15Lower_T16.Text = "0";
-            this.txt15Lower_T16.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Lower_T16.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T16.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Lower_T16.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T16.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T16.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -800,13 +798,13 @@ namespace LorroMex
             this.txt15Lower_I16.Multiplier = 1D;
             this.txt15Lower_I16.Name = "txt15Lower_I16";
             this.txt15Lower_I16.ReadOnly = true;
-            this.txt15Lower_I16.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Lower_I16.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Lower_I16.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I16.StringValue = "";
             this.txt15Lower_I16.TabIndex = 32;
             this.txt15Lower_I16.Text = "0,";
-            this.txt15Lower_I16.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Lower_I16.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I16.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Lower_I16.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I16.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I16.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -830,13 +828,13 @@ namespace LorroMex
             this.txt15Upper_T15.Multiplier = 1D;
             this.txt15Upper_T15.Name = "txt15Upper_T15";
             this.txt15Upper_T15.ReadOnly = true;
-            this.txt15Upper_T15.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Upper_T15.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Upper_T15.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T15.StringValue = "";
             this.txt15Upper_T15.TabIndex = 65;
             this.txt15Upper_T15.Text = "0";
-            this.txt15Upper_T15.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Upper_T15.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T15.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Upper_T15.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T15.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T15.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -860,13 +858,13 @@ namespace LorroMex
             this.txt15Upper_I15.Multiplier = 1D;
             this.txt15Upper_I15.Name = "txt15Upper_I15";
             this.txt15Upper_I15.ReadOnly = true;
-            this.txt15Upper_I15.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Upper_I15.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Upper_I15.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I15.StringValue = "";
             this.txt15Upper_I15.TabIndex = 64;
             this.txt15Upper_I15.Text = "0,";
-            this.txt15Upper_I15.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Upper_I15.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I15.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Upper_I15.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I15.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I15.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -890,13 +888,13 @@ namespace LorroMex
             this.txt15Lower_T15.Multiplier = 1D;
             this.txt15Lower_T15.Name = "txt15Lower_T15";
             this.txt15Lower_T15.ReadOnly = true;
-            this.txt15Lower_T15.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Lower_T15.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Lower_T15.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T15.StringValue = "";
             this.txt15Lower_T15.TabIndex = 31;
             this.txt15Lower_T15.Text = "0";
-            this.txt15Lower_T15.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Lower_T15.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T15.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Lower_T15.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T15.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T15.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -920,13 +918,13 @@ namespace LorroMex
             this.txt15Lower_I15.Multiplier = 1D;
             this.txt15Lower_I15.Name = "txt15Lower_I15";
             this.txt15Lower_I15.ReadOnly = true;
-            this.txt15Lower_I15.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Lower_I15.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Lower_I15.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I15.StringValue = "";
             this.txt15Lower_I15.TabIndex = 30;
             this.txt15Lower_I15.Text = "0,";
-            this.txt15Lower_I15.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Lower_I15.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I15.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Lower_I15.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I15.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I15.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -950,13 +948,13 @@ namespace LorroMex
             this.txt15Upper_T14.Multiplier = 1D;
             this.txt15Upper_T14.Name = "txt15Upper_T14";
             this.txt15Upper_T14.ReadOnly = true;
-            this.txt15Upper_T14.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Upper_T14.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Upper_T14.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T14.StringValue = "";
             this.txt15Upper_T14.TabIndex = 63;
             this.txt15Upper_T14.Text = "0";
-            this.txt15Upper_T14.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Upper_T14.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T14.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Upper_T14.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T14.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T14.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 
@@ -980,13 +978,13 @@ namespace LorroMex
             this.txt15Upper_I14.Multiplier = 1D;
             this.txt15Upper_I14.Name = "txt15Upper_I14";
             this.txt15Upper_I14.ReadOnly = true;
-            this.txt15Upper_I14.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Upper_I14.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Upper_I14.Size = new System.Drawing.Size(51, 20);
             this.txt15Upper_I14.StringValue = "";
             this.txt15Upper_I14.TabIndex = 62;
             this.txt15Upper_I14.Text = "0,";
-            this.txt15Upper_I14.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Upper_I14.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Iupper_PriletixEditValidating);
+            this.txt15Upper_I14.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Upper_I14.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Iupper_FebEditValidating);
             this.txt15Upper_I14.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_I14.Enter += new System.EventHandler(this.txt15Iupper_Enter);
             // 
@@ -1010,13 +1008,13 @@ namespace LorroMex
             this.txt15Lower_T14.Multiplier = 1D;
             this.txt15Lower_T14.Name = "txt15Lower_T14";
             this.txt15Lower_T14.ReadOnly = true;
-            this.txt15Lower_T14.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Lower_T14.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Lower_T14.Size = new System.Drawing.Size(76, 20);
             this.txt15Lower_T14.StringValue = "";
             this.txt15Lower_T14.TabIndex = 29;
             this.txt15Lower_T14.Text = "0";
-            this.txt15Lower_T14.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Lower_T14.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tlower_PriletixEditValidating);
+            this.txt15Lower_T14.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Lower_T14.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tlower_FebEditValidating);
             this.txt15Lower_T14.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_T14.Enter += new System.EventHandler(this.txt15Tlower_Enter);
             // 
@@ -1040,13 +1038,13 @@ namespace LorroMex
             this.txt15Lower_I14.Multiplier = 1D;
             this.txt15Lower_I14.Name = "txt15Lower_I14";
             this.txt15Lower_I14.ReadOnly = true;
-            this.txt15Lower_I14.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Lower_I14.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Lower_I14.Size = new System.Drawing.Size(51, 20);
             this.txt15Lower_I14.StringValue = "";
             this.txt15Lower_I14.TabIndex = 28;
             this.txt15Lower_I14.Text = "0,";
-            this.txt15Lower_I14.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Lower_I14.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Ilower_PriletixEditValidating);
+            this.txt15Lower_I14.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Lower_I14.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Ilower_FebEditValidating);
             this.txt15Lower_I14.Click += new System.EventHandler(this.txt15Lower_Click);
             this.txt15Lower_I14.Enter += new System.EventHandler(this.txt15Ilower_Enter);
             // 
@@ -1070,13 +1068,13 @@ namespace LorroMex
             this.txt15Upper_T13.Multiplier = 1D;
             this.txt15Upper_T13.Name = "txt15Upper_T13";
             this.txt15Upper_T13.ReadOnly = true;
-            this.txt15Upper_T13.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Yellow;
+            this.txt15Upper_T13.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txt15Upper_T13.Size = new System.Drawing.Size(76, 20);
             this.txt15Upper_T13.StringValue = "";
             this.txt15Upper_T13.TabIndex = 61;
             this.txt15Upper_T13.Text = "0";
-            this.txt15Upper_T13.ValueType = PriletixGui.WinForms.PriletixEditValueType.Double;
-            this.txt15Upper_T13.PriletixEditValidating += new PriletixGui.WinForms.PriletixValidatingEventHandler(this.txt15Tupper_PriletixEditValidating);
+            this.txt15Upper_T13.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15Upper_T13.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt15Tupper_FebEditValidating);
             this.txt15Upper_T13.Click += new System.EventHandler(this.txt15Upper_Click);
             this.txt15Upper_T13.Enter += new System.EventHandler(this.txt15Tupper_Enter);
             // 

@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PriletixGui;
-using PriletixGui.WinForms;
+using FebGui;
+using FebGui.WinForms;
 
 namespace LorroMex {
-    public partial class LorroMexRegDlg : PriletixDokBaseForm {
+    public partial class LorroMexRegDlg : FebDokBaseForm {
         /// <summary>
         /// Pg18 and Pg19 grids share protectiveDeviceBindingSource; both generate panels start
         /// hidden.
@@ -170,12 +170,12 @@ namespace LorroMex {
             this.txtPg18_HandledPDs.Multiplier = 1D;
             this.txtPg18_HandledPDs.Name = "txtPg18_HandledPDs";
             this.txtPg18_HandledPDs.ReadOnly = true;
-            this.txtPg18_HandledPDs.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Gray;
+            this.txtPg18_HandledPDs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg18_HandledPDs.Size = new System.Drawing.Size(48, 20);
             this.txtPg18_HandledPDs.StringValue = "";
             this.txtPg18_HandledPDs.TabIndex = 63;
             this.txtPg18_HandledPDs.Text = "0";
-            this.txtPg18_HandledPDs.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtPg18_HandledPDs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg18_HandledPDs
             // 
@@ -206,12 +206,12 @@ namespace LorroMex {
             this.txtPg18_ExistingPDs.Multiplier = 1D;
             this.txtPg18_ExistingPDs.Name = "txtPg18_ExistingPDs";
             this.txtPg18_ExistingPDs.ReadOnly = true;
-            this.txtPg18_ExistingPDs.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Gray;
+            this.txtPg18_ExistingPDs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg18_ExistingPDs.Size = new System.Drawing.Size(48, 20);
             this.txtPg18_ExistingPDs.StringValue = "";
             this.txtPg18_ExistingPDs.TabIndex = 61;
             this.txtPg18_ExistingPDs.Text = "0";
-            this.txtPg18_ExistingPDs.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtPg18_ExistingPDs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg18_NewPDs
             // 
@@ -233,12 +233,12 @@ namespace LorroMex {
             this.txtPg18_NewPDs.Multiplier = 1D;
             this.txtPg18_NewPDs.Name = "txtPg18_NewPDs";
             this.txtPg18_NewPDs.ReadOnly = true;
-            this.txtPg18_NewPDs.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Gray;
+            this.txtPg18_NewPDs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg18_NewPDs.Size = new System.Drawing.Size(48, 20);
             this.txtPg18_NewPDs.StringValue = "";
             this.txtPg18_NewPDs.TabIndex = 60;
             this.txtPg18_NewPDs.Text = "0";
-            this.txtPg18_NewPDs.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtPg18_NewPDs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg18_ExistingPDs
             // 
@@ -649,12 +649,12 @@ namespace LorroMex {
             this.txtPg19_HandledPDs.Multiplier = 1D;
             this.txtPg19_HandledPDs.Name = "txtPg19_HandledPDs";
             this.txtPg19_HandledPDs.ReadOnly = true;
-            this.txtPg19_HandledPDs.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Gray;
+            this.txtPg19_HandledPDs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg19_HandledPDs.Size = new System.Drawing.Size(48, 20);
             this.txtPg19_HandledPDs.StringValue = "";
             this.txtPg19_HandledPDs.TabIndex = 63;
             this.txtPg19_HandledPDs.Text = "0";
-            this.txtPg19_HandledPDs.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtPg19_HandledPDs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg19_HandledPDs
             // 
@@ -685,12 +685,12 @@ namespace LorroMex {
             this.txtPg19_ExistingPDs.Multiplier = 1D;
             this.txtPg19_ExistingPDs.Name = "txtPg19_ExistingPDs";
             this.txtPg19_ExistingPDs.ReadOnly = true;
-            this.txtPg19_ExistingPDs.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Gray;
+            this.txtPg19_ExistingPDs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg19_ExistingPDs.Size = new System.Drawing.Size(48, 20);
             this.txtPg19_ExistingPDs.StringValue = "";
             this.txtPg19_ExistingPDs.TabIndex = 61;
             this.txtPg19_ExistingPDs.Text = "0";
-            this.txtPg19_ExistingPDs.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtPg19_ExistingPDs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // txtPg19_NewPDs
             // 
@@ -712,12 +712,12 @@ namespace LorroMex {
             this.txtPg19_NewPDs.Multiplier = 1D;
             this.txtPg19_NewPDs.Name = "txtPg19_NewPDs";
             this.txtPg19_NewPDs.ReadOnly = true;
-            this.txtPg19_NewPDs.ReadOnlyColour = PriletixGui.WinForms.PriletixEditColourType.Gray;
+            this.txtPg19_NewPDs.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg19_NewPDs.Size = new System.Drawing.Size(48, 20);
             this.txtPg19_NewPDs.StringValue = "";
             this.txtPg19_NewPDs.TabIndex = 60;
             this.txtPg19_NewPDs.Text = "0";
-            this.txtPg19_NewPDs.ValueType = PriletixGui.WinForms.PriletixEditValueType.Integer;
+            this.txtPg19_NewPDs.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // lblPg19_ExistingPDs
             // 

@@ -14,13 +14,13 @@ namespace LorroMex
             this.txtFebNum.Multiplier = 1D;
             this.txtFebNum.Name = "txtFebNum";
             this.txtFebNum.ReadOnly = true;
-            this.txtFebNum.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txtFebNum.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtFebNum.ScrollBars = ScrollBars.Horizontal;
             this.txtFebNum.Size = new System.Drawing.Size(58, 20);
             this.txtFebNum.StringValue = "";
             this.txtFebNum.TabIndex = 27;
             this.txtFebNum.Text = "0";
-            this.txtFebNum.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtFebNum.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             //
             // txtFebPos
             //
@@ -44,13 +44,13 @@ namespace LorroMex
             this.txtFebPos.MinValueSet = false;
             this.txtFebPos.Multiplier = 1D;
             this.txtFebPos.Name = "txtFebPos";
-            this.txtFebPos.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txtFebPos.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtFebPos.ScrollBars = ScrollBars.Horizontal;
             this.txtFebPos.Size = new System.Drawing.Size(60, 20);
             this.txtFebPos.StringValue = "";
             this.txtFebPos.TabIndex = 26;
             this.txtFebPos.Text = "0";
-            this.txtFebPos.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtFebPos.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txtFebPos.KeyUp += new KeyEventHandler(this.txtFebPos_KeyUp);
             // 
             // dataGridView_PD
@@ -662,12 +662,12 @@ namespace LorroMex
             this.txtMinFaultCurrent.Multiplier = 1D;
             this.txtMinFaultCurrent.Name = "txtMinFaultCurrent";
             this.txtMinFaultCurrent.ReadOnly = true;
-            this.txtMinFaultCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txtMinFaultCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtMinFaultCurrent.Size = new System.Drawing.Size(62, 20);
             this.txtMinFaultCurrent.StringValue = "";
             this.txtMinFaultCurrent.TabIndex = 9;
             this.txtMinFaultCurrent.Text = "0,";
-            this.txtMinFaultCurrent.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtMinFaultCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             //
             // label13
             //
@@ -707,12 +707,12 @@ namespace LorroMex
             this.txtMaxFaultCurrent.Multiplier = 1D;
             this.txtMaxFaultCurrent.Name = "txtMaxFaultCurrent";
             this.txtMaxFaultCurrent.ReadOnly = true;
-            this.txtMaxFaultCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txtMaxFaultCurrent.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtMaxFaultCurrent.Size = new System.Drawing.Size(62, 20);
             this.txtMaxFaultCurrent.StringValue = "";
             this.txtMaxFaultCurrent.TabIndex = 6;
             this.txtMaxFaultCurrent.Text = "0,";
-            this.txtMaxFaultCurrent.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtMaxFaultCurrent.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // label11
             // 
@@ -761,12 +761,12 @@ namespace LorroMex
             this.txtCurrentCapacityIz.Multiplier = 1D;
             this.txtCurrentCapacityIz.Name = "txtCurrentCapacityIz";
             this.txtCurrentCapacityIz.ReadOnly = true;
-            this.txtCurrentCapacityIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txtCurrentCapacityIz.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtCurrentCapacityIz.Size = new System.Drawing.Size(62, 20);
             this.txtCurrentCapacityIz.StringValue = "";
             this.txtCurrentCapacityIz.TabIndex = 2;
             this.txtCurrentCapacityIz.Text = "0";
-            this.txtCurrentCapacityIz.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtCurrentCapacityIz.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             //
             // txtLoadCurrentIb
             //
@@ -788,12 +788,12 @@ namespace LorroMex
             this.txtLoadCurrentIb.Multiplier = 1D;
             this.txtLoadCurrentIb.Name = "txtLoadCurrentIb";
             this.txtLoadCurrentIb.ReadOnly = true;
-            this.txtLoadCurrentIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txtLoadCurrentIb.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtLoadCurrentIb.Size = new System.Drawing.Size(62, 20);
             this.txtLoadCurrentIb.StringValue = "";
             this.txtLoadCurrentIb.TabIndex = 1;
             this.txtLoadCurrentIb.Text = "0";
-            this.txtLoadCurrentIb.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtLoadCurrentIb.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             // 
             // label8
             // 
@@ -1072,11 +1072,11 @@ namespace LorroMex
             this.txt2ArtNr1p.Multiplier = 1D;
             this.txt2ArtNr1p.Name = "txt2ArtNr1p";
             this.txt2ArtNr1p.ReadOnly = true;
-            this.txt2ArtNr1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txt2ArtNr1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt2ArtNr1p.Size = new System.Drawing.Size(108, 20);
             this.txt2ArtNr1p.StringValue = "";
             this.txt2ArtNr1p.TabIndex = 29;
-            this.txt2ArtNr1p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2ArtNr1p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2ArtNr1p.FebEditValidating += new FebValidatingEventHandler(this.txt2ArtNr1p_FebEditValidating);
             //
             // txt2ArtNr2p
@@ -1099,11 +1099,11 @@ namespace LorroMex
             this.txt2ArtNr2p.Multiplier = 1D;
             this.txt2ArtNr2p.Name = "txt2ArtNr2p";
             this.txt2ArtNr2p.ReadOnly = true;
-            this.txt2ArtNr2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.White;
+            this.txt2ArtNr2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt2ArtNr2p.Size = new System.Drawing.Size(108, 20);
             this.txt2ArtNr2p.StringValue = "";
             this.txt2ArtNr2p.TabIndex = 34;
-            this.txt2ArtNr2p.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txt2ArtNr2p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt2ArtNr2p.FebEditValidating += new FebValidatingEventHandler(this.txt2ArtNr2p_FebEditValidating);
             //
             // txt2ArtNr3p

@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FebGui.WinForms;
-using FebGui.WinForms.RdTrippDev;
-using FebUtil.Collections;
 using FebUtil.Entities;
 using FebUtil.Entities.BaseClasses;
-using FebUtil.Resources;
 
 namespace LorroMex
 {
@@ -153,8 +150,8 @@ namespace LorroMex
 
                     // The publication check boxes appear only when the registry is used for
                     // publication.
-                    chk8PublicationReleased.Visible = (RegistryUsage == RegistryUsageEnum.Publication);
-                    chk8FebdokPublished.Visible = (RegistryUsage == RegistryUsageEnum.Publication);
+                    chk8PublicationReleased.Visible = (RegistryUsage == RegistryUsageEnum.Febbib);
+                    chk8FebdokPublished.Visible = (RegistryUsage == RegistryUsageEnum.Febbib);
                     chk8Lfunction.Visible = TrippingClass.IsElectronic(SelTrippingUnit.TrippingClass);
                     chk8Sfunction.Visible = TrippingClass.IsElectronic(SelTrippingUnit.TrippingClass);
                     chk8Ifunction.Visible = TrippingClass.IsElectronic(SelTrippingUnit.TrippingClass);
@@ -324,24 +321,24 @@ namespace LorroMex
                     // be edited in edit mode by the owning country, or by the database country for
                     // its own column. For example, a Swedish database may edit the SE fields of a
                     // Norwegian unit.
-                    chk8Avail_NO.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Norway));
-                    chk8Avail_SE.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Sweden));
-                    chk8Avail_DK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Denmark));
-                    chk8Avail_FI.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Finland));
-                    chk8Avail_UK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.UK));
-                    chk8Obsolete_NO.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Norway));
-                    chk8Obsolete_SE.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Sweden));
-                    chk8Obsolete_DK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Denmark));
-                    chk8Obsolete_FI.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.Finland));
-                    chk8Obsolete_UK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.UK));
+                    chk8Avail_NO.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.no));
+                    chk8Avail_SE.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.se));
+                    chk8Avail_DK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.dk));
+                    chk8Avail_FI.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.fi));
+                    chk8Avail_UK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.uk));
+                    chk8Obsolete_NO.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.no));
+                    chk8Obsolete_SE.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.se));
+                    chk8Obsolete_DK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.dk));
+                    chk8Obsolete_FI.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.fi));
+                    chk8Obsolete_UK.Enabled = (EditModus_TU && ((SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) || DatabaseOriginator == CountryEnum.uk));
                     // This is the inverse of the availability rule: read-only unless edit mode is
                     // on and either the user owns the unit or the column is the database
                     // country's.
-                    txt8WebLink_NO.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.Norway)));
-                    txt8WebLink_SE.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.Sweden)));
-                    txt8WebLink_DK.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.Denmark)));
-                    txt8WebLink_FI.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.Finland)));
-                    txt8WebLink_UK.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.UK)));
+                    txt8WebLink_NO.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.no)));
+                    txt8WebLink_SE.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.se)));
+                    txt8WebLink_DK.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.dk)));
+                    txt8WebLink_FI.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.fi)));
+                    txt8WebLink_UK.ReadOnly = (!EditModus_TU || (!(SelTrippingUnit.Originator == DatabaseOriginator.ToString().ToUpper()) && !(DatabaseOriginator == CountryEnum.uk)));
                 }
             }
 

@@ -160,12 +160,12 @@ namespace LorroMex
             this.txt8InModuleAmpereValue.MinValueSet = true;
             this.txt8InModuleAmpereValue.Multiplier = 1D;
             this.txt8InModuleAmpereValue.Name = "txt8InModuleAmpereValue";
-            this.txt8InModuleAmpereValue.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt8InModuleAmpereValue.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8InModuleAmpereValue.Size = new System.Drawing.Size(43, 20);
             this.txt8InModuleAmpereValue.StringValue = "";
             this.txt8InModuleAmpereValue.TabIndex = 144;
             this.txt8InModuleAmpereValue.Text = "0,";
-            this.txt8InModuleAmpereValue.ValueType = FebGui.WinForms.FebEditValueType.IntegerType;
+            this.txt8InModuleAmpereValue.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             this.txt8InModuleAmpereValue.Visible = false;
             this.txt8InModuleAmpereValue.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt8InModuleAmpereValue_FebTextChanged);
             // 
@@ -269,11 +269,11 @@ namespace LorroMex
             this.txt8TypeId.Multiplier = 1D;
             this.txt8TypeId.Name = "txt8TypeId";
             this.txt8TypeId.ReadOnly = true;
-            this.txt8TypeId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt8TypeId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8TypeId.Size = new System.Drawing.Size(215, 20);
             this.txt8TypeId.StringValue = "";
             this.txt8TypeId.TabIndex = 1;
-            this.txt8TypeId.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt8TypeId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt8TypeId.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt8TypeId_FebEditValidating);
             // 
             // label148
@@ -306,11 +306,11 @@ namespace LorroMex
             this.txt8Manufacturer.Multiplier = 1D;
             this.txt8Manufacturer.Name = "txt8Manufacturer";
             this.txt8Manufacturer.ReadOnly = true;
-            this.txt8Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt8Manufacturer.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt8Manufacturer.Size = new System.Drawing.Size(215, 20);
             this.txt8Manufacturer.StringValue = "";
             this.txt8Manufacturer.TabIndex = 0;
-            this.txt8Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt8Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txt8Manufacturer.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txt8Manufacturer_FebEditValidating);
             // 
             // tabPage9
@@ -600,11 +600,11 @@ namespace LorroMex
             this.txt9ModuleEANnr_1p.Multiplier = 1D;
             this.txt9ModuleEANnr_1p.Name = "txt9ModuleEANnr_1p";
             this.txt9ModuleEANnr_1p.ReadOnly = true;
-            this.txt9ModuleEANnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleEANnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleEANnr_1p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleEANnr_1p.StringValue = "";
             this.txt9ModuleEANnr_1p.TabIndex = 7;
-            this.txt9ModuleEANnr_1p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleEANnr_1p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt9ModuleEANnr_2p
             // 
@@ -626,11 +626,11 @@ namespace LorroMex
             this.txt9ModuleEANnr_2p.Multiplier = 1D;
             this.txt9ModuleEANnr_2p.Name = "txt9ModuleEANnr_2p";
             this.txt9ModuleEANnr_2p.ReadOnly = true;
-            this.txt9ModuleEANnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleEANnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleEANnr_2p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleEANnr_2p.StringValue = "";
             this.txt9ModuleEANnr_2p.TabIndex = 8;
-            this.txt9ModuleEANnr_2p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleEANnr_2p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label170
             // 
@@ -679,11 +679,11 @@ namespace LorroMex
             this.txt9ModuleEANnr_3p.Multiplier = 1D;
             this.txt9ModuleEANnr_3p.Name = "txt9ModuleEANnr_3p";
             this.txt9ModuleEANnr_3p.ReadOnly = true;
-            this.txt9ModuleEANnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleEANnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleEANnr_3p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleEANnr_3p.StringValue = "";
             this.txt9ModuleEANnr_3p.TabIndex = 9;
-            this.txt9ModuleEANnr_3p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleEANnr_3p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label173
             // 
@@ -714,11 +714,11 @@ namespace LorroMex
             this.txt9ModuleArtnr_3pN.Multiplier = 1D;
             this.txt9ModuleArtnr_3pN.Name = "txt9ModuleArtnr_3pN";
             this.txt9ModuleArtnr_3pN.ReadOnly = true;
-            this.txt9ModuleArtnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleArtnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleArtnr_3pN.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleArtnr_3pN.StringValue = "";
             this.txt9ModuleArtnr_3pN.TabIndex = 6;
-            this.txt9ModuleArtnr_3pN.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleArtnr_3pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label174
             // 
@@ -749,11 +749,11 @@ namespace LorroMex
             this.txt9ModuleEANnr_4p.Multiplier = 1D;
             this.txt9ModuleEANnr_4p.Name = "txt9ModuleEANnr_4p";
             this.txt9ModuleEANnr_4p.ReadOnly = true;
-            this.txt9ModuleEANnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleEANnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleEANnr_4p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleEANnr_4p.StringValue = "";
             this.txt9ModuleEANnr_4p.TabIndex = 10;
-            this.txt9ModuleEANnr_4p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleEANnr_4p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label175
             // 
@@ -784,11 +784,11 @@ namespace LorroMex
             this.txt9ModuleArtnr_1pN.Multiplier = 1D;
             this.txt9ModuleArtnr_1pN.Name = "txt9ModuleArtnr_1pN";
             this.txt9ModuleArtnr_1pN.ReadOnly = true;
-            this.txt9ModuleArtnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleArtnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleArtnr_1pN.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleArtnr_1pN.StringValue = "";
             this.txt9ModuleArtnr_1pN.TabIndex = 5;
-            this.txt9ModuleArtnr_1pN.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleArtnr_1pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label176
             // 
@@ -819,11 +819,11 @@ namespace LorroMex
             this.txt9ModuleEANnr_1pN.Multiplier = 1D;
             this.txt9ModuleEANnr_1pN.Name = "txt9ModuleEANnr_1pN";
             this.txt9ModuleEANnr_1pN.ReadOnly = true;
-            this.txt9ModuleEANnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleEANnr_1pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleEANnr_1pN.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleEANnr_1pN.StringValue = "";
             this.txt9ModuleEANnr_1pN.TabIndex = 11;
-            this.txt9ModuleEANnr_1pN.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleEANnr_1pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt9ModuleArtnr_4p
             // 
@@ -845,11 +845,11 @@ namespace LorroMex
             this.txt9ModuleArtnr_4p.Multiplier = 1D;
             this.txt9ModuleArtnr_4p.Name = "txt9ModuleArtnr_4p";
             this.txt9ModuleArtnr_4p.ReadOnly = true;
-            this.txt9ModuleArtnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleArtnr_4p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleArtnr_4p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleArtnr_4p.StringValue = "";
             this.txt9ModuleArtnr_4p.TabIndex = 4;
-            this.txt9ModuleArtnr_4p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleArtnr_4p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt9ModuleArtnr_1p
             // 
@@ -871,11 +871,11 @@ namespace LorroMex
             this.txt9ModuleArtnr_1p.Multiplier = 1D;
             this.txt9ModuleArtnr_1p.Name = "txt9ModuleArtnr_1p";
             this.txt9ModuleArtnr_1p.ReadOnly = true;
-            this.txt9ModuleArtnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleArtnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleArtnr_1p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleArtnr_1p.StringValue = "";
             this.txt9ModuleArtnr_1p.TabIndex = 1;
-            this.txt9ModuleArtnr_1p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleArtnr_1p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt9ModuleEANnr_3pN
             // 
@@ -897,11 +897,11 @@ namespace LorroMex
             this.txt9ModuleEANnr_3pN.Multiplier = 1D;
             this.txt9ModuleEANnr_3pN.Name = "txt9ModuleEANnr_3pN";
             this.txt9ModuleEANnr_3pN.ReadOnly = true;
-            this.txt9ModuleEANnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleEANnr_3pN.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleEANnr_3pN.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleEANnr_3pN.StringValue = "";
             this.txt9ModuleEANnr_3pN.TabIndex = 12;
-            this.txt9ModuleEANnr_3pN.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleEANnr_3pN.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt9ModuleArtnr_2p
             // 
@@ -923,11 +923,11 @@ namespace LorroMex
             this.txt9ModuleArtnr_2p.Multiplier = 1D;
             this.txt9ModuleArtnr_2p.Name = "txt9ModuleArtnr_2p";
             this.txt9ModuleArtnr_2p.ReadOnly = true;
-            this.txt9ModuleArtnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleArtnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleArtnr_2p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleArtnr_2p.StringValue = "";
             this.txt9ModuleArtnr_2p.TabIndex = 2;
-            this.txt9ModuleArtnr_2p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleArtnr_2p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt9ModuleArtnr_3p
             // 
@@ -949,11 +949,11 @@ namespace LorroMex
             this.txt9ModuleArtnr_3p.Multiplier = 1D;
             this.txt9ModuleArtnr_3p.Name = "txt9ModuleArtnr_3p";
             this.txt9ModuleArtnr_3p.ReadOnly = true;
-            this.txt9ModuleArtnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9ModuleArtnr_3p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9ModuleArtnr_3p.Size = new System.Drawing.Size(108, 20);
             this.txt9ModuleArtnr_3p.StringValue = "";
             this.txt9ModuleArtnr_3p.TabIndex = 3;
-            this.txt9ModuleArtnr_3p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9ModuleArtnr_3p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // groupBox23
             // 
@@ -1013,11 +1013,11 @@ namespace LorroMex
             this.txt9TrippEANnr_1p.Multiplier = 1D;
             this.txt9TrippEANnr_1p.Name = "txt9TrippEANnr_1p";
             this.txt9TrippEANnr_1p.ReadOnly = true;
-            this.txt9TrippEANnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9TrippEANnr_1p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9TrippEANnr_1p.Size = new System.Drawing.Size(108, 20);
             this.txt9TrippEANnr_1p.StringValue = "";
             this.txt9TrippEANnr_1p.TabIndex = 6;
-            this.txt9TrippEANnr_1p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9TrippEANnr_1p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txt9TrippEANnr_2p
             // 
@@ -1039,11 +1039,11 @@ namespace LorroMex
             this.txt9TrippEANnr_2p.Multiplier = 1D;
             this.txt9TrippEANnr_2p.Name = "txt9TrippEANnr_2p";
             this.txt9TrippEANnr_2p.ReadOnly = true;
-            this.txt9TrippEANnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyIsLightGray;
+            this.txt9TrippEANnr_2p.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txt9TrippEANnr_2p.Size = new System.Drawing.Size(108, 20);
             this.txt9TrippEANnr_2p.StringValue = "";
             this.txt9TrippEANnr_2p.TabIndex = 7;
-            this.txt9TrippEANnr_2p.ValueType = FebGui.WinForms.FebEditValueType.NotSet;
+            this.txt9TrippEANnr_2p.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lbl9_ArtEan_3pN
             // 

@@ -100,44 +100,13 @@ namespace LorroMex
 
 					// Finds every table with the same upstream and downstream features but any
 					// nominal upstream current; Distinct by TableGUID leaves one entry per table.
-					IEnumerable<IProtectiveDeviceTable> foundCommonNominalInTables = PDTManager.LazyFindAll(TableID: null, TableGUID: null
-																										, ManufacturerUpstream: SelPdTable.ManufacturerUpstream, BreakerTypeUpstream: SelPdTable.BreakerTypeUpstream
-																										, UltimateRatedInUpstream: SelPdTable.UltimateRatedInUpstream
-																										, TipRatingUpstream: null, ReleaseTypeUpstream: SelPdTable.ReleaseTypeUpstream
-																										, ManufacturerDownstream: SelPdTable.ManufacturerDownstream, BreakerTypeDownstream: SelPdTable.BreakerTypeDownstream
-																										, UltimateRatedInDownstream: SelPdTable.UltimateRatedInDownstream
-																										, TipRatingDownstream: null, ReleaseTypeDownstream: SelPdTable.ReleaseTypeDownstream
-																										, VoltageLevel: SelPdTable.VoltageLevel
-																										, DiscriminationTable: SelPdTable.DiscriminationTable
-																										, LastModified: null
-																										, CurveColorRed: null, CurveColorGreen: null
-																										, PerformanceClass1Upstream: SelPdTable.PerformanceClass1Upstream
-																										, PerformanceClass2Upstream: null, PerformanceClass3Upstream: null
-																										, MiniCircuitBreakerTypeUpstream: null, MainFuseTypeUpstream: null, AuxiliaryFuseTypeUpstream: null
-																										, PerformanceClass1Downstream: SelPdTable.PerformanceClass1Downstream
-																										, PerformanceClass2Downstream: null, PerformanceClass3Downstream: null
-																										, MiniCircuitBreakerTypeDownstream: null, MainFuseTypeDownstream: null, AuxiliaryFuseTypeDownstream: null
-																										, MainLowVoltageFuse: null, LowpowerRatio: null
-																										, Remarks: null
-																										, TableGUIDUpstreamSideSafeGuard: null, TableGUIDDownstreamSideSafeGuard: null
-																										, ReleaseTypeLPFUpstreamAddOn: null, ReleaseTypeLPFDownstreamAddOn: null
-																									).Distinct(new ProtectiveDeviceTableDistinctTableGUID());
+					IEnumerable<IProtectiveDeviceTable> foundCommonNominalInTables = PDTManager.LazyFindAll(ManufacturerUpstream: SelPdTable.ManufacturerUpstream, BreakerTypeUpstream: SelPdTable.BreakerTypeUpstream, UltimateRatedInUpstream: SelPdTable.UltimateRatedInUpstream, ReleaseTypeUpstream: SelPdTable.ReleaseTypeUpstream, ManufacturerDownstream: SelPdTable.ManufacturerDownstream, BreakerTypeDownstream: SelPdTable.BreakerTypeDownstream, UltimateRatedInDownstream: SelPdTable.UltimateRatedInDownstream, ReleaseTypeDownstream: SelPdTable.ReleaseTypeDownstream, VoltageLevel: SelPdTable.VoltageLevel, DiscriminationTable: SelPdTable.DiscriminationTable, PerformanceClass1Upstream: SelPdTable.PerformanceClass1Upstream, PerformanceClass1Downstream: SelPdTable.PerformanceClass1Downstream).Distinct(new ProtectiveDeviceTableDistinctTableGUID());
 
 					foreach (IProtectiveDeviceTable pdt in foundCommonNominalInTables)
 					{
 						// Keyed by NominalInUpstream, so Dictionary.Add throws if two distinct
 						// TableGUIDs share one nominal upstream current.
-						DictOfCommonTables.Add(pdt.NominalInUpstream, PDTManager.LazyFindAll(TableID: null, TableGUID: pdt.TableGUID
-																							, ManufacturerUpstream: null, BreakerTypeUpstream: null, UltimateRatedInUpstream: null, TipRatingUpstream: null, ReleaseTypeUpstream: null
-																							, ManufacturerDownstream: null, BreakerTypeDownstream: null, UltimateRatedInDownstream: null, TipRatingDownstream: null, ReleaseTypeDownstream: null
-																							, VoltageLevel: null, DiscriminationTable: null, LastModified: null, CurveColorRed: null, CurveColorGreen: null
-																							, PerformanceClass1Upstream: null, PerformanceClass2Upstream: null, PerformanceClass3Upstream: null
-																							, MiniCircuitBreakerTypeUpstream: null, MainFuseTypeUpstream: null, AuxiliaryFuseTypeUpstream: null
-																							, PerformanceClass1Downstream: null, PerformanceClass2Downstream: null, PerformanceClass3Downstream: null
-																							, MiniCircuitBreakerTypeDownstream: null, MainFuseTypeDownstream: null, AuxiliaryFuseTypeDownstream: null
-																							, MainLowVoltageFuse: null, LowpowerRatio: null, Remarks: null
-																							, TableGUIDUpstreamSideSafeGuard: null, TableGUIDDownstreamSideSafeGuard: null
-																							, ReleaseTypeLPFUpstreamAddOn: null, ReleaseTypeLPFDownstreamAddOn: null));
+						DictOfCommonTables.Add(pdt.NominalInUpstream, PDTManager.LazyFindAll(TableGUID: pdt.TableGUID));
 
 						TableNominalInData IpfAll = new TableNominalInData(pdt.NominalInUpstream);
 
@@ -188,17 +157,7 @@ namespace LorroMex
 
 					// Without the rated-current option all tables sharing the TableGUID go under
 					// the single key 0.0f.
-					DictOfCommonTables.Add(0.0f, PDTManager.LazyFindAll(TableID: null, TableGUID: SelPdTable.TableGUID
-																		, ManufacturerUpstream: null, BreakerTypeUpstream: null, UltimateRatedInUpstream: null, TipRatingUpstream: null, ReleaseTypeUpstream: null
-																		, ManufacturerDownstream: null, BreakerTypeDownstream: null, UltimateRatedInDownstream: null, TipRatingDownstream: null, ReleaseTypeDownstream: null
-																		, VoltageLevel: null, DiscriminationTable: null, LastModified: null, CurveColorRed: null, CurveColorGreen: null
-																		, PerformanceClass1Upstream: null, PerformanceClass2Upstream: null, PerformanceClass3Upstream: null
-																		, MiniCircuitBreakerTypeUpstream: null, MainFuseTypeUpstream: null, AuxiliaryFuseTypeUpstream: null
-																		, PerformanceClass1Downstream: null, PerformanceClass2Downstream: null, PerformanceClass3Downstream: null
-																		, MiniCircuitBreakerTypeDownstream: null, MainFuseTypeDownstream: null, AuxiliaryFuseTypeDownstream: null
-																		, MainLowVoltageFuse: null, LowpowerRatio: null, Remarks: null
-																		, TableGUIDUpstreamSideSafeGuard: null, TableGUIDDownstreamSideSafeGuard: null
-																		, ReleaseTypeLPFUpstreamAddOn: null, ReleaseTypeLPFDownstreamAddOn: null));
+					DictOfCommonTables.Add(0.0f, PDTManager.LazyFindAll(TableGUID: SelPdTable.TableGUID));
 				}
 			}
 
@@ -312,41 +271,12 @@ namespace LorroMex
 					{
 						// Alle Datensätze zu holen, die die selben Upstream- und Downstream-Merkmale haben
 						// aber unterschgiedliche Nominal-In upstream
-						IEnumerable<IProtectiveDeviceTable> foundCommonNominalInTables = PDTManager.LazyFindAll(TableID: null, TableGUID: null
-																					, ManufacturerUpstream: pdtBuU.Manufacturer, BreakerTypeUpstream: pdtBuU.BreakerType
-																					, UltimateRatedInUpstream: pdtBuU.UltimateRatedIn
-																					, TipRatingUpstream: null, ReleaseTypeUpstream: pdtBuU.ReleaseTypeCode
-																					, ManufacturerDownstream: SelPdTable.ManufacturerDownstream
-																					, BreakerTypeDownstream: SelPdTable.BreakerTypeDownstream
-																					, UltimateRatedInDownstream: SelPdTable.UltimateRatedInDownstream
-																					, TipRatingDownstream: null, ReleaseTypeDownstream: SelPdTable.ReleaseTypeDownstream
-																					, VoltageLevel: SelPdTable.VoltageLevel
-																					, DiscriminationTable: SelPdTable.DiscriminationTable
-																					, LastModified: null, CurveColorRed: null, CurveColorGreen: null
-																					, PerformanceClass1Upstream: performanceClass
-																					, PerformanceClass2Upstream: null, PerformanceClass3Upstream: null
-																					, MiniCircuitBreakerTypeUpstream: null, MainFuseTypeUpstream: null, AuxiliaryFuseTypeUpstream: null
-																					, PerformanceClass1Downstream: SelPdTable.PerformanceClass1Downstream
-																					, PerformanceClass2Downstream: null, PerformanceClass3Downstream: null
-																					, MiniCircuitBreakerTypeDownstream: null, MainFuseTypeDownstream: null, AuxiliaryFuseTypeDownstream: null
-																					, MainLowVoltageFuse: null, LowpowerRatio: null, Remarks: null
-																					, TableGUIDUpstreamSideSafeGuard: null, TableGUIDDownstreamSideSafeGuard: null
-																					, ReleaseTypeLPFUpstreamAddOn: null, ReleaseTypeLPFDownstreamAddOn: null).Distinct(new ProtectiveDeviceTableDistinctTableGUID());
+						IEnumerable<IProtectiveDeviceTable> foundCommonNominalInTables = PDTManager.LazyFindAll(ManufacturerUpstream: pdtBuU.Manufacturer, BreakerTypeUpstream: pdtBuU.BreakerType, UltimateRatedInUpstream: pdtBuU.UltimateRatedIn, ReleaseTypeUpstream: pdtBuU.ReleaseTypeCode, ManufacturerDownstream: SelPdTable.ManufacturerDownstream, BreakerTypeDownstream: SelPdTable.BreakerTypeDownstream, UltimateRatedInDownstream: SelPdTable.UltimateRatedInDownstream, ReleaseTypeDownstream: SelPdTable.ReleaseTypeDownstream, VoltageLevel: SelPdTable.VoltageLevel, DiscriminationTable: SelPdTable.DiscriminationTable, PerformanceClass1Upstream: performanceClass, PerformanceClass1Downstream: SelPdTable.PerformanceClass1Downstream).Distinct(new ProtectiveDeviceTableDistinctTableGUID());
 						foreach (IProtectiveDeviceTable pdt in foundCommonNominalInTables)
 						{
 							if (!DictOfCommonTables.ContainsKey(pdt.NominalInUpstream))
 							{
-								DictOfCommonTables.Add(pdt.NominalInUpstream, PDTManager.LazyFindAll(TableID: null, TableGUID: pdt.TableGUID
-																									, ManufacturerUpstream: null, BreakerTypeUpstream: null, UltimateRatedInUpstream: null, TipRatingUpstream: null, ReleaseTypeUpstream: null
-																									, ManufacturerDownstream: null, BreakerTypeDownstream: null, UltimateRatedInDownstream: null, TipRatingDownstream: null, ReleaseTypeDownstream: null
-																									, VoltageLevel: null, DiscriminationTable: null, LastModified: null, CurveColorRed: null, CurveColorGreen: null
-																									, PerformanceClass1Upstream: null, PerformanceClass2Upstream: null, PerformanceClass3Upstream: null
-																									, MiniCircuitBreakerTypeUpstream: null, MainFuseTypeUpstream: null, AuxiliaryFuseTypeUpstream: null
-																									, PerformanceClass1Downstream: null, PerformanceClass2Downstream: null, PerformanceClass3Downstream: null
-																									, MiniCircuitBreakerTypeDownstream: null, MainFuseTypeDownstream: null, AuxiliaryFuseTypeDownstream: null
-																									, MainLowVoltageFuse: null, LowpowerRatio: null, Remarks: null
-																									, TableGUIDUpstreamSideSafeGuard: null, TableGUIDDownstreamSideSafeGuard: null
-																									, ReleaseTypeLPFUpstreamAddOn: null, ReleaseTypeLPFDownstreamAddOn: null));
+								DictOfCommonTables.Add(pdt.NominalInUpstream, PDTManager.LazyFindAll(TableGUID: pdt.TableGUID));
 								TableNominalInData IpfAll = new TableNominalInData(pdt.NominalInUpstream);
 
 								if (pdt.InUpstream != null)
@@ -502,7 +432,7 @@ namespace LorroMex
 					{
 						if (ListOfTableRows[row].Values[col] < 0.0f)
 						{
-							if (row < SelPdTable.InDownstream?.Count - 1 ?? 0)
+							if (row < (SelPdTable.InDownstream?.Count ?? 0) - 1)
 								ListOfTableRows[row].Values[col] = ListOfTableRows[row + 1].Values[col];
 
 							// Whatever is still negative takes the value of the column to its

@@ -2,30 +2,30 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using PriletixGui.WinForms;
+using FebGui.WinForms;
 using LorroMex.Properties;
-using PriletixUtil.Operations;
-using PriletixUtil.Entities;
-using PriletixUtil;
 using SolreRen;
-using PriletixUtil.Parameters;
+using FebUtil.Operations;
+using FebUtil.Entities;
+using FebUtil;
 
 namespace LorroMex {
-    public partial class LorroMexTableDlg : PriletixDokBaseForm {
+    public partial class LorroMexTableDlg : FebDokBaseForm {
 
         /// <summary>
         /// Looks up both chosen devices by GUID and selects the coordination table that fits the
-        /// pair at the minimum voltage level. It does nothing if either device is missing. Only the
-        /// first match of each lookup is used.
+        /// pair at the minimum voltage level. It does nothing if either device is missing, and
+        /// leaves SelPdTable null when the register holds no such table. Only the first match of
+        /// each lookup is used.
         /// </summary>
         private void FindTable()
         {
-            List<IProtectiveDevice> duplist = PDManager.FullFindAll(ProtectiveDeviceGud: ProtectiveDeviceGuidUpstream);
+            List<IProtectiveDevice> duplist = PDManager.FullFindAll(GUID: ProtectiveDeviceGuidUpstream);
             if (duplist.Count <= 0)
             {
                 return;
             }
-            List<IProtectiveDevice> dowlist = PDManager.FullFindAll(ProtectiveDeviceGud: ProtectiveDeviceGuidDownstream);
+            List<IProtectiveDevice> dowlist = PDManager.FullFindAll(GUID: ProtectiveDeviceGuidDownstream);
             if (dowlist.Count <= 0)
             {
                 return;
@@ -37,7 +37,8 @@ namespace LorroMex {
             // The last argument asks for a discrimination table when that view is chosen, and
             // otherwise for the other kind.
             this.SelPdTable = upstreamPdd.FindProtectiveDeviceTable(upstreamPdu, this.MinVoltageLevel, this.SelTable == ProtectiveDeviceTablesShowEnum.DiscriminationTables);
-            this.FillDataPage();
+            if (this.SelPdTable != null)
+                this.FillDataPage();
         }
         
         /// <summary>
@@ -178,7 +179,7 @@ namespace LorroMex {
             this.SelPdTable.ShortTimeTimeSetting = -1;
             this.SelPdTable.InstantaneousSetting = -1;
 
-            this.lblTableType.Text = PriletixText.GetRCString("txt_Selectivity");
+            this.lblTableType.Text = FebText.GetRCString("txt_Selectivity");
             this.lblVoltageLevel.Text = String.Format("{0} V",this.SelPdTable.VoltageLevel);
 
             this.cboPg2_TableType.SelectedIndex = 0;
@@ -225,7 +226,7 @@ namespace LorroMex {
 
             this.OriginalPdTable = this.SelPdTable;
             if (this.SelPdTable.TableData == null) {
-                PriletixMessageBox.ShowTxtId("FEIL", MessageBoxButtons.OK);
+                FebMessageBox.ShowTxtId("FEIL", MessageBoxButtons.OK);
             }
 
             this.SelPdTable = new ProtectiveDeviceTable();
@@ -295,7 +296,7 @@ namespace LorroMex {
                 // this In.
                 if (!this.NewModus && this.DictOfCommonTables[nid.NominalInUpstream].Count > 0) {
                     basisTableId = this.DictOfCommonTables[nid.NominalInUpstream][0].TableNumber;
-                    this.PDTDManager.DeleteAll(PriletixUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.TableNumber, basisTableId));
+                    this.PDTDManager.DeleteAll(FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.TableNumber, basisTableId));
                     // Iterates backwards so RemoveAt does not shift entries that have not been
                     // checked yet.
                     for (int j = this.ListOfExistingTables.Count - 1; j >= 0; j--) {
@@ -305,10 +306,10 @@ namespace LorroMex {
                     }
                     // FindAll returns a separate list, so removing from ListOfTables while
                     // enumerating it is allowed.
-                    foreach (IProtectiveDeviceTable ipdt in PriletixDa_tabases.ListOfTables.FindAll(item => item.TableNumber == basisTableId)) {
-                        PriletixDa_tabases.ListOfTables.Remove(ipdt);
+                    foreach (IProtectiveDeviceTable ipdt in FebDa_tabases.ListOfTables.FindAll(item => item.TableNumber == basisTableId)) {
+                        FebDa_tabases.ListOfTables.Remove(ipdt);
                     }
-                    this.PDTManager.DeleteAll(PriletixUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableNumber, basisTableId));
+                    this.PDTManager.DeleteAll(FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableNumber, basisTableId));
                 }
                 // A zero value marks that the next generated combination must become the new basis
                 // table of this group.
@@ -327,7 +328,7 @@ namespace LorroMex {
                     foreach (string tccU in upstream.PerformanceClasses) {
                         foreach (ProtectiveDeviceTableBreakerUnitSelected downstream in DownstreamPdtBuS) {
                             foreach (string tccD in downstream.PerformanceClasses) {
-                                IProtectiveDeviceTable pdtc = new PriletixUtil.Entities.ProtectiveDeviceTable();
+                                IProtectiveDeviceTable pdtc = new FebUtil.Entities.ProtectiveDeviceTable();
 
                                 pdtc.DiscriminationTable = childPdt.DiscriminationTable;
                                 pdtc.VoltageLevel = childPdt.VoltageLevel;
@@ -411,13 +412,13 @@ namespace LorroMex {
                                     pdtc.TableData = dynTableData;
 
                                     this.PDTManager.Insert(pdtc, true, true);
-                                    tableGuid = ((PriletixUtil.Entities.BaseClasses.IEntityWithGuid)pdtc).Guid;
-                                    basisTableId = ((PriletixUtil.Entities.BaseClasses.IEntityWithId)pdtc).ID;
+                                    tableGuid = ((FebUtil.Entities.BaseClasses.IEntityWithGuid)pdtc).Guid;
+                                    basisTableId = ((FebUtil.Entities.BaseClasses.IEntityWithId)pdtc).ID;
                                     pdtc.TableGUID = tableGuid;
                                     pdtc.TableNumber = basisTableId;
                                     this.PDTManager.Update(pdtc, false, true);
                                     this.ListOfExistingTables.Add(new ProtectiveDeviceTable_VM(pdtc));
-                                    PriletixDa_tabases.ListOfTables.Add(pdtc);
+                                    FebDa_tabases.ListOfTables.Add(pdtc);
                                 }
                                 else {
                                     pdtc.TableGUID = tableGuid;
@@ -437,7 +438,7 @@ namespace LorroMex {
                     this.PDTManager.InsertMultiple(ownChildTables, true, true);
                     foreach (IProtectiveDeviceTable ipdt in ownChildTables) {
                         this.ListOfExistingTables.Add(new ProtectiveDeviceTable_VM(ipdt));
-                        PriletixDa_tabases.ListOfTables.Add(ipdt);
+                        FebDa_tabases.ListOfTables.Add(ipdt);
                     }
                     ownChildTables.Clear();
                 }
@@ -538,8 +539,8 @@ namespace LorroMex {
 
             this.iProtectiveDeviceTableBindingSource.DataSource = this.ListOfExistingTables;
             this.iProtectiveDeviceTableBindingSource.MoveLast();
-            this.txtPriletixPos.IntegerValue = this.iProtectiveDeviceTableBindingSource.Count;
-            this.txtPriletixNum.IntegerValue = this.iProtectiveDeviceTableBindingSource.Count;
+            this.txtFebPos.IntegerValue = this.iProtectiveDeviceTableBindingSource.Count;
+            this.txtFebNum.IntegerValue = this.iProtectiveDeviceTableBindingSource.Count;
             this.dataGridView1.DataSource = this.iProtectiveDeviceTableBindingSource;
             this.SelPdTable = ((ProtectiveDeviceTable_VM)this.iProtectiveDeviceTableBindingSource.Current).InternalPdt;
             this.EnableDialogAfterGridUpdating();

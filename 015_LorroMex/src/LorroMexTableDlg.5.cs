@@ -26,16 +26,16 @@ namespace LorroMex {
                     // against the Guid, so the selected table is excluded only when its ID and
                     // Guid agree.
                     pdt = PDTManager.FindFirst(FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.And(
-                        FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableGUID, SelPdTable.Guid),
+                        FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableGuid, SelPdTable.Guid),
                         FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.NotEqual(FE_ProtectiveDeviceTable.ID, SelPdTable.Guid)));
                     if (pdt != null) {
                         Dictionary<FE_ProtectiveDeviceTable, object> dict0 = new Dictionary<FE_ProtectiveDeviceTable, object>() {
-                            { FE_ProtectiveDeviceTable.TableGUID, pdt.Guid },
+                            { FE_ProtectiveDeviceTable.TableGuid, pdt.Guid },
                             { FE_ProtectiveDeviceTable.TableNumber, pdt.ID }
                         };
                         // The new head is matched by the TableGUID criteria too, so it ends up
                         // pointing at itself and becomes the owner of the group.
-                        int I = PDTManager.UpdateAll(dict0, FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableGUID, SelPdTable.Guid));
+                        PDTManager.UpdateAll(dict0, FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableGuid, SelPdTable.Guid));
                         // The cached list is changed the same way as the database so the open
                         // dialog stays in step with the stored rows.
                         foreach (IProtectiveDeviceTable bpdt in FebDa_tabases.ListOfTables.FindAll(item => item.TableGUID == SelPdTable.Guid)) {
@@ -48,14 +48,14 @@ namespace LorroMex {
                         };
                         // The data rows move to the new head's ID before the old table is deleted,
                         // so they are never left pointing at a missing table.
-                        int J = PDTDManager.UpdateAll(dict2, FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.TableNumber, SelPdTable.ID));
+                        PDTDManager.UpdateAll(dict2, FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.TableNumber, SelPdTable.ID));
                     } else {
-                        int K = PDTDManager.DeleteAll(FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.TableNumber, SelPdTable.ID));
+                        PDTDManager.DeleteAll(FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTableData>.Equals(FE_ProtectiveDeviceTableData.TableNumber, SelPdTable.ID));
                     }
                 }
                 // Runs in every case, whether the table was an owner or only shared another
                 // table's rows.
-                int H = PDTManager.DeleteById(SelPdTable.ID);
+                PDTManager.DeleteById(SelPdTable.ID);
                 int index = FebDa_tabases.ListOfTables.FindIndex(item => item.Guid == SelPdTable.Guid);
                 if (index >= 0) {
                     FebDa_tabases.ListOfTables.RemoveAt(index);

@@ -9,13 +9,8 @@ namespace LorroMex
 	using System.Drawing;
 	using System.Linq;
 	using System.Windows.Forms;
-	using FebDoc_Tables;
 	using FebUtil;
 	using FebUtil.DbInterface;
-	using MelmeVik.FebObj;
-	using FebUtil.Variables;
-	using FebUtil.Config;
-	using FebUtil.DocList;
 
 	public partial class LorroMexTableDlg : FebDokBaseForm
 	{
@@ -340,10 +335,10 @@ namespace LorroMex
 				// Format column with Id number
 				e.CellStyle.BackColor = System.Drawing.SystemColors.Control;
 			}
-			if (RegisterUsage != ProtectiveDeviceTablesRegisterUsageEnum.Galravio &&
+			if (RegisterUsage != ProtectiveDeviceTablesRegisterUsageEnum.FebBib &&
 				RegisterUsage != ProtectiveDeviceTablesRegisterUsageEnum.FebBib)
 			{
-				// The yellow highlight is skipped for the Galravio and FebBib registers.
+				// The yellow highlight is skipped for the FebBib register.
 				// ColumnNumberActual is a data index, so 1 is added to reach the grid column.
 				if (e.RowIndex == RowNumberActual && e.ColumnIndex == ColumnNumberActual + 1)
 				{

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using FebUtil;
 using FebUtil.Entities;
 using FebUtil.DbInterface;
-using FebUtil.Print.PdfInterface;
-using SolreRen.Print.PdfInterface.TorletraReport;
-using SolreRen.Print.PdfInterface;
 using System.IO.Compression;
 
 namespace LorroMex {
@@ -16,8 +13,8 @@ namespace LorroMex {
         private void CopyDataBetweenDatabases3(ITorletraReg fromDb, ITorletraReg toDb) {
             List<IProtectiveDeviceTable> fromTable, toTable, ToInsertTables;
             List<int> Ids;
-            fromTable = fromDb.ProtectiveDeviceTables.FullFindAll(Manufacturer_Pd: cboManufacturer_PdU.Text);
-            toTable = toDb.ProtectiveDeviceTables.FindAll(Manufacturer_Pd: cboManufacturer_PdU.Text);
+            fromTable = fromDb.ProtectiveDeviceTables.FullFindAll(ManufacturerUpstream: cboManufacturer_PdU.Text);
+            toTable = toDb.ProtectiveDeviceTables.FindAll(ManufacturerUpstream: cboManufacturer_PdU.Text);
             ToInsertTables = new List<IProtectiveDeviceTable>();
             // Selects target tables of this manufacturer whose ID no source table shares. Their
             // count goes to txtExportImportNew, and their IDs are collected below.
@@ -33,9 +30,9 @@ namespace LorroMex {
             // before the manufacturer's tables themselves are deleted.
             toDb.ProtectiveDeviceTableDatas.DeleteAllTableDataByTableId(Ids);
             // Löscht die Tabellen dieses Herstellers
-            toDb.ProtectiveDeviceTables.DeleteAll(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.Manufacturer_Pd, cboManufacturer_PdU.Text));
+            toDb.ProtectiveDeviceTables.DeleteAll(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ManufacturerUpstream, cboManufacturer_PdU.Text));
             ////////////////// Diese Hersteller in toTable löschen
-            toTable.RemoveAll(delegate (IProtectiveDeviceTable ipdt) { return ipdt.Manufacturer_Pd == cboManufacturer_PdU.Text; });
+            toTable.RemoveAll(delegate (IProtectiveDeviceTable ipdt) { return ipdt.ManufacturerUpstream == cboManufacturer_PdU.Text; });
 
             // Alle in der Fromtabelle Vorhanden
             var toInsert = fromTable.FindAll(delegate (IProtectiveDeviceTable ipdt) { return !toTable.Exists(delegate (IProtectiveDeviceTable ipdt1) { return ipdt1.ID == ipdt.ID; }); });

@@ -532,7 +532,7 @@ namespace LorroMex
         /// <summary>
         /// Selected country
         /// </summary>
-        internal CountryEnum Country { get; set; }
+        internal CountryEnum? Country { get; set; }
 
         /// <summary>
         /// Record ID in protective device register

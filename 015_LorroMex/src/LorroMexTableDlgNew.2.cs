@@ -7,16 +7,16 @@ using MelmeVik;
 using LorroMexClassLib;
 
 // Import extra classes:
-using PriletixUtil;
-using PriletixUtil.Entities;
-using PriletixUtil.Operations;
-using PriletixUtil.DbInterface;
+using FebUtil;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using FebUtil.DbInterface;
 
-using PriletixGui;
-using PriletixGui.WinForms;
+using FebGui;
+using FebGui.WinForms;
 
 namespace LorroMex {
-  public partial class LorroMexTableDlgNew : PriletixDokBaseForm {
+  public partial class LorroMexTableDlgNew : FebDokBaseForm {
 
         private void FillDataPage() {
             // In new mode the selection buttons and device grids replace the read-only device

@@ -6,16 +6,16 @@ namespace LorroMex
     using System;
     using System.Drawing;
 
-    using PriletixGui.WinForms;
+    using FebGui.WinForms;
 
     using MelmeVik;
 
-    using PriletixUtil.DbInterface;
-    using PriletixUtil.DbInterface.IManager;
-    using PriletixUtil.Entities;
-    using PriletixUtil.Operations;
+    using FebUtil.DbInterface;
+    using FebUtil.DbInterface.IManager;
+    using FebUtil.Entities;
+    using FebUtil.Operations;
 
-    public partial class LorroMexTableDlgNew : PriletixDokBaseForm
+    public partial class LorroMexTableDlgNew : FebDokBaseForm
     {
         /// <summary>
         /// Runs on the BackgroundWorker thread, so every control access is marshalled with Invoke.
@@ -44,7 +44,7 @@ namespace LorroMex
             // to show that.
             this.btnClose.Invoke((MethodInvoker)(() =>
             {
-                this.btnClose.Text = PriletixText.GetRCString("txt_Cancel");
+                this.btnClose.Text = FebText.GetRCString("txt_Cancel");
                 this.btnClose.Image = Properties.Resources.cancel1;
             }));
 
@@ -275,11 +275,11 @@ namespace LorroMex
                     {
                         // Contains rather than equality, so any key that includes "_FDW_0" is kept
                         // as it is.
-                        var x = (string)((PriletixGui.WinForms.ComboItemWrapper)this.cboTrippingType_PdD.SelectedItem).Key;
+                        var x = (string)((FebGui.WinForms.ComboItemWrapper)this.cboTrippingType_PdD.SelectedItem).Key;
                         if (!x.Contains("_FDW_0"))
                         {
                             x = "_FDW_0";
-                            var newItem = new PriletixGui.WinForms.ComboItemWrapper(x, this.GetReleaseTypeString(x));
+                            var newItem = new FebGui.WinForms.ComboItemWrapper(x, this.GetReleaseTypeString(x));
                             this.cboTrippingType_PdD.Items.Clear();
                             this.cboTrippingType_PdD.Items.Add(newItem);
 
@@ -510,7 +510,7 @@ namespace LorroMex
             // decides which entries count as duplicates.
             this.ListOfExistingTables = null;
             
-            this.ListOfExistingTables = new SortableBindingList<IProtectiveDeviceSelectivityAndBackup>(PriletixDa_tabases.ListOfNewTables.FindAll(this.FilterProtectiveDeviceSelectivityAndBackup).Distinct(new SelectivityAndBackupComparer()));
+            this.ListOfExistingTables = new SortableBindingList<IProtectiveDeviceSelectivityAndBackup>(FebDa_tabases.ListOfNewTables.FindAll(this.FilterProtectiveDeviceSelectivityAndBackup).Distinct(new SelectivityAndBackupComparer()));
 
             // Lists that still hold a choice keep their items. Only lists cleared above get the
             // distinct values of the filtered tables.
@@ -714,7 +714,7 @@ namespace LorroMex
 
             // Shows the number of matching tables; this runs after the rebind above, so the count
             // reflects the new list.
-            this.txtPriletixNum.Invoke((MethodInvoker)(() => { this.txtPriletixNum.IntegerValue = this.iProtectiveDeviceTableBindingSource.Count; }));
+            this.txtFebNum.Invoke((MethodInvoker)(() => { this.txtFebNum.IntegerValue = this.iProtectiveDeviceTableBindingSource.Count; }));
         }
     }
 }

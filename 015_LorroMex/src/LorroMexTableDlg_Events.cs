@@ -86,7 +86,7 @@ namespace LorroMex
 			cboBreakerUnit_PdU.Invoke((MethodInvoker)(() =>
 				{
 					if (!String.IsNullOrEmpty(cboBreakerUnit_PdU.Text))
-						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.EquipmentUpstream, cboBreakerUnit_PdU.Text));
+						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.BreakerTypeUpstream, cboBreakerUnit_PdU.Text));
 				}
 			));
 			cboUltimateRatedCurrent_PdU.Invoke((MethodInvoker)(() =>
@@ -94,7 +94,7 @@ namespace LorroMex
 					if (!String.IsNullOrEmpty(cboUltimateRatedCurrent_PdU.Text))
 					{
 						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(
-							FE_ProtectiveDeviceTable.RatedCurrentUpstream, cboUltimateRatedCurrent_PdU.Text));
+							FE_ProtectiveDeviceTable.UltimateRatedInUpstream, cboUltimateRatedCurrent_PdU.Text));
 					}
 					else
 					{
@@ -107,10 +107,10 @@ namespace LorroMex
 						{
 							andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Or(
 								CriteriaBase<FE_ProtectiveDeviceTable>.EqualsOrMore(
-								  FE_ProtectiveDeviceTable.RatedCurrentUpstream,
+								  FE_ProtectiveDeviceTable.UltimateRatedInUpstream,
 								  MinRatedInProtectionUpstream),
 								CriteriaBase<FE_ProtectiveDeviceTable>.Equals(
-									FE_ProtectiveDeviceTable.RatedCurrentUpstream, 0.0f)));
+									FE_ProtectiveDeviceTable.UltimateRatedInUpstream, 0.0f)));
 						}
 					}
 				}
@@ -118,7 +118,7 @@ namespace LorroMex
 			cboPerformanceClass_PdU.Invoke((MethodInvoker)(() =>
 				{
 					if (!String.IsNullOrEmpty(cboPerformanceClass_PdU.Text))
-						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.PerformanceClassUpstream, cboPerformanceClass_PdU.Text));
+						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.PerformanceClass1Upstream, cboPerformanceClass_PdU.Text));
 				}
 			));
 			// The tripping type filters on the selected item's Key rather than its displayed text.
@@ -126,7 +126,7 @@ namespace LorroMex
 				{
 					var ligne = (ComboItemWrapper)cboTrippingType_PdU.SelectedItem;
 					if (!String.IsNullOrEmpty(cboTrippingType_PdU.Text))
-						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TrippingequipmentUpsream, ligne.Key));
+						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ReleaseTypeUpstream, ligne.Key));
 				}
 			));
 
@@ -139,26 +139,26 @@ namespace LorroMex
 			cboBreakerUnit_PdD.Invoke((MethodInvoker)(() =>
 				{
 					if (!String.IsNullOrEmpty(cboBreakerUnit_PdD.Text))
-						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.EquipmentDownstream, cboBreakerUnit_PdD.Text));
+						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.BreakerTypeDownstream, cboBreakerUnit_PdD.Text));
 				}
 			));
 			cboUltimateRatedCurrent_PdD.Invoke((MethodInvoker)(() =>
 				{
 					if (!String.IsNullOrEmpty(cboUltimateRatedCurrent_PdD.Text))
-						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.RatedCurrentDownstream, cboUltimateRatedCurrent_PdD.Text));
+						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.UltimateRatedInDownstream, cboUltimateRatedCurrent_PdD.Text));
 				}
 			));
 			cboPerformanceClass_PdD.Invoke((MethodInvoker)(() =>
 				{
 					if (!String.IsNullOrEmpty(cboPerformanceClass_PdD.Text))
-						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.PerformanceClassDownstream, cboPerformanceClass_PdD.Text));
+						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.PerformanceClass1Downstream, cboPerformanceClass_PdD.Text));
 				}
 			));
 			cboTrippingType_PdD.Invoke((MethodInvoker)(() =>
 				{
 					var ligne = (ComboItemWrapper)cboTrippingType_PdD.SelectedItem;
 					if (!String.IsNullOrEmpty(cboTrippingType_PdD.Text))
-						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TrippingequipmentDownstream, ligne.Key));
+						andList.Add(CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.ReleaseTypeDownstream, ligne.Key));
 				}
 			));
 

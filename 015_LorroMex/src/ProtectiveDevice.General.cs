@@ -1,5 +1,3 @@
-using MelmeVik.ComponentTypesNS;
-using MelmeVik.ProtectiveDeviceInfo;
 
 namespace LorroMex
 {

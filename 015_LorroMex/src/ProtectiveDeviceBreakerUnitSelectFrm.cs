@@ -95,7 +95,7 @@ namespace LorroMex
             // Types of the previously chosen manufacturer must be removed before refilling.
             cboBreakerUnit.Items.Clear();
             // Several rows share a type, one per rated current, so duplicates are removed.
-            var bulist = FebDa_tabases.FebTorletraReg.BreakerUnits.FindAll(manufacturer:cboManufacturer.SelectedItem.ToString()).Select(buList => buList.Type).Distinct().ToList();
+            var bulist = FebDa_tabases.FebTorletraReg.BreakerUnits.FindAll(Manufacturer:cboManufacturer.SelectedItem.ToString()).Select(buList => buList.Type).Distinct().ToList();
 
             foreach (var item in bulist)
             {
@@ -210,7 +210,7 @@ namespace LorroMex
             cboPerformanceClass.SelectedIndex = 0;
 
             // Nominal currents come from the EAN rows of this unit under PerformanceClass1.
-            var breakerUnitEanList = FebDa_tabases.FebTorletraReg.BreakerUnitEans.FindAll(breakerUnitId: breakerUnit.ID, performanceClass: breakerUnit.PerformanceClass1);
+            var breakerUnitEanList = FebDa_tabases.FebTorletraReg.BreakerUnitEans.FindAll(BreakerUnitID: breakerUnit.ID, PerformanceClass: breakerUnit.PerformanceClass1);
 
             var nominalInList = new List<RatedInItem>();
 

@@ -1,6 +1,4 @@
 using MelmeVik;
-using MelmeVik.ComponentTypesNS;
-using MelmeVik.ProtectiveDeviceInfo;
 
 namespace LorroMex
 {

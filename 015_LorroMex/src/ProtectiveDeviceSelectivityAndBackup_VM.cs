@@ -1,8 +1,6 @@
 using System;
 using FebUtil.Entities;
-using MelmeVik.Validator;
 using FebUtil;
-using FebGui.MetroObjects;
 using FebUtil.Operations;
 
 namespace LorroMex

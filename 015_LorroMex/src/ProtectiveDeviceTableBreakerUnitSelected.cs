@@ -149,13 +149,13 @@ namespace LorroMex
                 switch (ReleaseTypeCode)
                 {
                     case "_FDW_2": // Ith fixed:
-                        return TrippingClassEnum.ThermalMagneticFixTripping;
+                        return TrippingClassEnum.ThermalMagneticStandard;
                     case "_FDW_5": // electronic tripping powerbreaker:
-                        return TrippingClassEnum.ElectronicPowerbreakerTripping;
+                        return TrippingClassEnum.ElectronicTimeDelayed;
                     case "_FDW_6": // electronic tripping MCCB:
-                        return TrippingClassEnum.ElectronicMoulderdCaseTripping;
+                        return TrippingClassEnum.ElectronicStandard;
                     case "_FDW_7": // magnetic tripping:
-                        return TrippingClassEnum.MagneticTripping;
+                        return TrippingClassEnum.ThermalMagneticShortCircuit;
                     default:
                         return null;
                 }
@@ -312,7 +312,7 @@ namespace LorroMex
                             string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && 
                             string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && 
                             item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && 
-                            (TrippingClass.IsElectronic(item.TrippingClass) && item.TrippingClass != TrippingClassEnum.ThermalMagneticFixTripping && item.TrippingClass != TrippingClassEnum.MagneticTripping)
+                            (TrippingClass.IsElectronic(item.TrippingClass) && item.TrippingClass != TrippingClassEnum.ThermalMagneticStandard && item.TrippingClass != TrippingClassEnum.ThermalMagneticShortCircuit)
                             );
                             // This is a fallback chain: electronic first, then fixed
                             // thermal-magnetic, then magnetic. A later kind is tried only when the
@@ -320,17 +320,17 @@ namespace LorroMex
                             if (listOfPossiblePDs.Count <= 0)
                             {
                                 // if we find no electronic tripping, we might find thermic fix tripping:
-                                listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.ThermalMagneticFixTripping));
+                                listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.ThermalMagneticStandard));
                                 if (listOfPossiblePDs.Count <= 0)
                                 {
                                     // if we find no fixthermal tripping, we might find magnetic tripping:
-                                    listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.MagneticTripping));
+                                    listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.ThermalMagneticShortCircuit));
                                 }
                             }
                             break;
                         // class 102. Fixed Thermal tripping
                         case "_FDW_2":
-                            listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.ThermalMagneticFixTripping));
+                            listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.ThermalMagneticStandard));
                             break;
                         // class 103. Adjustable Thermal tripping
                         case "_FDW_3":
@@ -344,7 +344,7 @@ namespace LorroMex
                             break;
                         //class 105_01 Generic electronic tripping - powerbreaker
                         case "_FDW_5":
-                            listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && item.TrippingClass == TrippingClassEnum.ElectronicPowerbreakerTripping);
+                            listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && item.TrippingClass == TrippingClassEnum.ElectronicTimeDelayed);
                             break;
                         // class 105_02 Generic electronic tripping - moulded case and other breaker types acc. IEC 60947-2
                         case "_FDW_6":
@@ -354,12 +354,12 @@ namespace LorroMex
                                 string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && 
                                 string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && 
                                 item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && 
-                                item.TrippingClass == TrippingClassEnum.ElectronicMoulderdCaseTripping
+                                item.TrippingClass == TrippingClassEnum.ElectronicStandard
                                 );
                             break;
                         // class 107 Magnetic tripping
                         case "_FDW_7":
-                            listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.MagneticTripping));
+                            listOfPossiblePDs = FebDa_tabases.ListOfProtectiveDevices.FindAll(item => string.Equals(item.Manufacturer, pdtbus.Manufacturer, StringComparison.OrdinalIgnoreCase) && string.Equals(item.BreakerUnitType, pdtbus.BreakerType, StringComparison.OrdinalIgnoreCase) && string.Equals(item.PerformanceClass, pf, StringComparison.OrdinalIgnoreCase) && item.BreakerUnitRatedIn == pdtbus.UltimateRatedIn && (item.TrippingClass == TrippingClassEnum.ThermalMagneticShortCircuit));
                             break;
                         default:
                             // Any other code, including "*" or a tripping-curve text, applies no

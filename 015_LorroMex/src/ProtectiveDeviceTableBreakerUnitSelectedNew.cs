@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using FebGui.MetroObjects;
-using MelmeVik.Entities;
-using FebGui.Misc;
 using FebGui.WinForms;
-using MelmeVik.Simulators;
-using MelmeVik.Validator;
 using FebUtil.Entities;
 using MelmeVik;
 using FebUtil.Operations;

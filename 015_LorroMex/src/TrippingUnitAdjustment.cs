@@ -150,26 +150,26 @@ namespace LorroMex
             }
             switch (this.TUA.AdjustmentType)
             {
-                case AdjustmentTypeEnum.Current:
+                case AdjustmentTypeEnum.Protection_I:
                     this.grpAdjustment.Text = FebText.GetRCString("IDS_TRIPPING_UNIT_ADJUSTMENT_CURRENT");
                     this.chkIncluded.Text = FebText.GetRCString("Adjustable");
                     break;
-                case AdjustmentTypeEnum.Time:
+                case AdjustmentTypeEnum.Protection_T:
                     this.grpAdjustment.Text = FebText.GetRCString("IDS_TRIPPING_UNIT_ADJUSTMENT_TIME");
                     this.chkIncluded.Text = FebText.GetRCString("Included");
                     break;
-                case AdjustmentTypeEnum.TimeI2T:
+                case AdjustmentTypeEnum.Protection_I2T:
                     this.grpAdjustment.Text = FebText.GetRCString("IDS_TRIPPING_UNIT_ADJUSTMENT_TIME_I2T");
                     this.chkIncluded.Text = FebText.GetRCString("Included");
                     break;
-                case AdjustmentTypeEnum.Thermal:
+                case AdjustmentTypeEnum.ThermalAdjustment:
                     this.grpAdjustment.Text = FebText.GetRCString("IDS_TRIPPING_UNIT_ADJUSTMENT_THERMAL");
                     this.chkIncluded.Text = FebText.GetRCString("Adjustable");
                     // Only the thermal and electromagnetic types set a default designation here;
                     // other types keep whatever the caller assigned.
                     this.DefaultDesignation = ProtectiveDeviceDefaults.DesignationCurrentAdjustmentThermal;
                     break;
-                case AdjustmentTypeEnum.Electromagnetic:
+                case AdjustmentTypeEnum.MagneticAdjustment:
                     this.grpAdjustment.Text = FebText.GetRCString("IDS_TRIPPING_UNIT_ADJUSTMENT_ELECTROMAGNETIC");
                     this.chkIncluded.Text = FebText.GetRCString("Adjustable");
                     this.DefaultDesignation = ProtectiveDeviceDefaults.DesignationCurrentAdjustmentElectromagnetic;
@@ -218,9 +218,9 @@ namespace LorroMex
                 this.txtFrom.ReadOnly = !this.EditModus;
                 this.txtTo.ReadOnly = !this.EditModus;
                 this.txtStep.ReadOnly = !this.EditModus;
-                this.txtFrom.ReadOnlyColour = FebEditColourType.ReadOnlyBackColour;
-                this.txtTo.ReadOnlyColour = FebEditColourType.ReadOnlyBackColour;
-                this.txtStep.ReadOnlyColour = FebEditColourType.ReadOnlyBackColour;
+                this.txtFrom.ReadOnlyColour = FebEditColourType.Normal;
+                this.txtTo.ReadOnlyColour = FebEditColourType.Normal;
+                this.txtStep.ReadOnlyColour = FebEditColourType.Normal;
             }
             else
             {
@@ -234,18 +234,18 @@ namespace LorroMex
                 this.txtFrom.ReadOnly = true;
                 this.txtTo.ReadOnly = true;
                 this.txtStep.ReadOnly = true;
-                this.txtFrom.ReadOnlyColour = FebEditColourType.InactiveBackColour;
-                this.txtTo.ReadOnlyColour = FebEditColourType.InactiveBackColour;
-                this.txtStep.ReadOnlyColour = FebEditColourType.InactiveBackColour;
+                this.txtFrom.ReadOnlyColour = FebEditColourType.Dimmed;
+                this.txtTo.ReadOnlyColour = FebEditColourType.Dimmed;
+                this.txtStep.ReadOnlyColour = FebEditColourType.Dimmed;
             }
             if (this.Active && this.TUA.SpecificValues)
             {
-                this.txtSpecificValues.ReadOnlyColour = FebEditColourType.ReadOnlyBackColour;
+                this.txtSpecificValues.ReadOnlyColour = FebEditColourType.Normal;
                 this.btnEditValues.Visible = this.EditModus;
             }
             else
             {
-                this.txtSpecificValues.ReadOnlyColour = FebEditColourType.InactiveBackColour;
+                this.txtSpecificValues.ReadOnlyColour = FebEditColourType.Dimmed;
                 // Only the display is cleared here; TUA.Adjustments keeps its list and shows again
                 // when specific values are chosen.
                 this.txtSpecificValues.StringValue = "";
@@ -255,14 +255,14 @@ namespace LorroMex
             {
                 this.txtDesignation.ReadOnly = !this.EditModus;
                 this.txtDefinedAt.ReadOnly = !this.EditModus;
-                this.txtDesignation.ReadOnlyColour = FebEditColourType.ReadOnlyBackColour;
-                this.txtDefinedAt.ReadOnlyColour = FebEditColourType.ReadOnlyBackColour;
+                this.txtDesignation.ReadOnlyColour = FebEditColourType.Normal;
+                this.txtDefinedAt.ReadOnlyColour = FebEditColourType.Normal;
                 return;
             }
             this.txtDesignation.ReadOnly = true;
             this.txtDefinedAt.ReadOnly = true;
-            this.txtDesignation.ReadOnlyColour = FebEditColourType.InactiveBackColour;
-            this.txtDefinedAt.ReadOnlyColour = FebEditColourType.InactiveBackColour;
+            this.txtDesignation.ReadOnlyColour = FebEditColourType.Dimmed;
+            this.txtDefinedAt.ReadOnlyColour = FebEditColourType.Dimmed;
             // Designation and the defined-at value are cleared on screen only. TUA keeps them
             // unless a validating event writes the empty fields back.
             this.txtDesignation.StringValue = "";
@@ -530,12 +530,12 @@ namespace LorroMex
             this.txtFrom.Multiplier = 1D;
             this.txtFrom.Name = "txtFrom";
             this.txtFrom.ReadOnly = true;
-            this.txtFrom.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyBackColour;
+            this.txtFrom.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtFrom.Size = new System.Drawing.Size(59, 20);
             this.txtFrom.StringValue = "";
             this.txtFrom.TabIndex = 132;
             this.txtFrom.Text = "0";
-            this.txtFrom.ValueType = FebGui.WinForms.FebEditValueType.kFeb_flt;
+            this.txtFrom.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtFrom.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtFrom_FebEditValidating);
             this.txtFrom.Enter += new System.EventHandler(this.txtFrom_Enter);
             // 
@@ -577,12 +577,12 @@ namespace LorroMex
             this.txtTo.Multiplier = 1D;
             this.txtTo.Name = "txtTo";
             this.txtTo.ReadOnly = true;
-            this.txtTo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyBackColour;
+            this.txtTo.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtTo.Size = new System.Drawing.Size(59, 20);
             this.txtTo.StringValue = "";
             this.txtTo.TabIndex = 134;
             this.txtTo.Text = "0";
-            this.txtTo.ValueType = FebGui.WinForms.FebEditValueType.kFeb_flt;
+            this.txtTo.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTo.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTo_FebEditValidating);
             this.txtTo.Enter += new System.EventHandler(this.txtTo_Enter);
             // 
@@ -615,12 +615,12 @@ namespace LorroMex
             this.txtStep.Multiplier = 1D;
             this.txtStep.Name = "txtStep";
             this.txtStep.ReadOnly = true;
-            this.txtStep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyBackColour;
+            this.txtStep.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtStep.Size = new System.Drawing.Size(59, 20);
             this.txtStep.StringValue = "";
             this.txtStep.TabIndex = 136;
             this.txtStep.Text = "0";
-            this.txtStep.ValueType = FebGui.WinForms.FebEditValueType.kFeb_flt;
+            this.txtStep.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtStep.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtStep_FebEditValidating);
             this.txtStep.Enter += new System.EventHandler(this.txtStep_Enter);
             // 
@@ -671,12 +671,12 @@ namespace LorroMex
             this.txtDefinedAt.Multiplier = 1D;
             this.txtDefinedAt.Name = "txtDefinedAt";
             this.txtDefinedAt.ReadOnly = true;
-            this.txtDefinedAt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyBackColour;
+            this.txtDefinedAt.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDefinedAt.Size = new System.Drawing.Size(59, 20);
             this.txtDefinedAt.StringValue = "";
             this.txtDefinedAt.TabIndex = 137;
             this.txtDefinedAt.Text = "0";
-            this.txtDefinedAt.ValueType = FebGui.WinForms.FebEditValueType.kFeb_flt;
+            this.txtDefinedAt.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtDefinedAt.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtDefinedAt_FebEditValidating);
             // 
             // txtSpecificValues
@@ -700,11 +700,11 @@ namespace LorroMex
             this.txtSpecificValues.Multiplier = 1D;
             this.txtSpecificValues.Name = "txtSpecificValues";
             this.txtSpecificValues.ReadOnly = true;
-            this.txtSpecificValues.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyBackColour;
+            this.txtSpecificValues.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtSpecificValues.Size = new System.Drawing.Size(321, 46);
             this.txtSpecificValues.StringValue = "";
             this.txtSpecificValues.TabIndex = 126;
-            this.txtSpecificValues.ValueType = FebGui.WinForms.FebEditValueType.kFeb_strg;
+            this.txtSpecificValues.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // txtDesignation
             // 
@@ -726,11 +726,11 @@ namespace LorroMex
             this.txtDesignation.Multiplier = 1D;
             this.txtDesignation.Name = "txtDesignation";
             this.txtDesignation.ReadOnly = true;
-            this.txtDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ReadOnlyBackColour;
+            this.txtDesignation.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtDesignation.Size = new System.Drawing.Size(59, 20);
             this.txtDesignation.StringValue = "";
             this.txtDesignation.TabIndex = 127;
-            this.txtDesignation.ValueType = FebGui.WinForms.FebEditValueType.kFeb_strg;
+            this.txtDesignation.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtDesignation_FebEditValidating);
             // 
             // lblDesignation

@@ -328,12 +328,12 @@ namespace LorroMex
             this.txtValue1.MinValueSet = false;
             this.txtValue1.Multiplier = 1;
             this.txtValue1.Name = "txtValue1";
-            this.txtValue1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue1.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue1.Size = new System.Drawing.Size(59, 20);
             this.txtValue1.StringValue = "";
             this.txtValue1.TabIndex = 1;
             this.txtValue1.Text = "0";
-            this.txtValue1.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue1.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -356,12 +356,12 @@ namespace LorroMex
             this.txtValue2.MinValueSet = false;
             this.txtValue2.Multiplier = 1;
             this.txtValue2.Name = "txtValue2";
-            this.txtValue2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue2.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue2.Size = new System.Drawing.Size(59, 20);
             this.txtValue2.StringValue = "";
             this.txtValue2.TabIndex = 3;
             this.txtValue2.Text = "0";
-            this.txtValue2.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue2.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -393,12 +393,12 @@ namespace LorroMex
             this.txtValue3.MinValueSet = false;
             this.txtValue3.Multiplier = 1;
             this.txtValue3.Name = "txtValue3";
-            this.txtValue3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue3.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue3.Size = new System.Drawing.Size(59, 20);
             this.txtValue3.StringValue = "";
             this.txtValue3.TabIndex = 5;
             this.txtValue3.Text = "0";
-            this.txtValue3.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue3.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -430,12 +430,12 @@ namespace LorroMex
             this.txtValue4.MinValueSet = false;
             this.txtValue4.Multiplier = 1;
             this.txtValue4.Name = "txtValue4";
-            this.txtValue4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue4.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue4.Size = new System.Drawing.Size(59, 20);
             this.txtValue4.StringValue = "";
             this.txtValue4.TabIndex = 7;
             this.txtValue4.Text = "0";
-            this.txtValue4.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue4.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -467,12 +467,12 @@ namespace LorroMex
             this.txtValue5.MinValueSet = false;
             this.txtValue5.Multiplier = 1;
             this.txtValue5.Name = "txtValue5";
-            this.txtValue5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue5.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue5.Size = new System.Drawing.Size(59, 20);
             this.txtValue5.StringValue = "";
             this.txtValue5.TabIndex = 9;
             this.txtValue5.Text = "0";
-            this.txtValue5.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue5.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -504,12 +504,12 @@ namespace LorroMex
             this.txtValue6.MinValueSet = false;
             this.txtValue6.Multiplier = 1;
             this.txtValue6.Name = "txtValue6";
-            this.txtValue6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue6.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue6.Size = new System.Drawing.Size(59, 20);
             this.txtValue6.StringValue = "";
             this.txtValue6.TabIndex = 11;
             this.txtValue6.Text = "0";
-            this.txtValue6.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue6.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -541,12 +541,12 @@ namespace LorroMex
             this.txtValue7.MinValueSet = false;
             this.txtValue7.Multiplier = 1;
             this.txtValue7.Name = "txtValue7";
-            this.txtValue7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue7.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue7.Size = new System.Drawing.Size(59, 20);
             this.txtValue7.StringValue = "";
             this.txtValue7.TabIndex = 13;
             this.txtValue7.Text = "0";
-            this.txtValue7.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue7.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue7.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue7.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -578,12 +578,12 @@ namespace LorroMex
             this.txtValue8.MinValueSet = false;
             this.txtValue8.Multiplier = 1;
             this.txtValue8.Name = "txtValue8";
-            this.txtValue8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue8.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue8.Size = new System.Drawing.Size(59, 20);
             this.txtValue8.StringValue = "";
             this.txtValue8.TabIndex = 15;
             this.txtValue8.Text = "0";
-            this.txtValue8.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue8.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue8.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue8.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -615,12 +615,12 @@ namespace LorroMex
             this.txtValue9.MinValueSet = false;
             this.txtValue9.Multiplier = 1;
             this.txtValue9.Name = "txtValue9";
-            this.txtValue9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue9.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue9.Size = new System.Drawing.Size(59, 20);
             this.txtValue9.StringValue = "";
             this.txtValue9.TabIndex = 17;
             this.txtValue9.Text = "0";
-            this.txtValue9.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue9.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue9.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue9.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -652,12 +652,12 @@ namespace LorroMex
             this.txtValue10.MinValueSet = false;
             this.txtValue10.Multiplier = 1;
             this.txtValue10.Name = "txtValue10";
-            this.txtValue10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue10.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue10.Size = new System.Drawing.Size(59, 20);
             this.txtValue10.StringValue = "";
             this.txtValue10.TabIndex = 19;
             this.txtValue10.Text = "0";
-            this.txtValue10.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue10.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue10.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue10.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -689,12 +689,12 @@ namespace LorroMex
             this.txtValue11.MinValueSet = false;
             this.txtValue11.Multiplier = 1;
             this.txtValue11.Name = "txtValue11";
-            this.txtValue11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue11.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue11.Size = new System.Drawing.Size(59, 20);
             this.txtValue11.StringValue = "";
             this.txtValue11.TabIndex = 21;
             this.txtValue11.Text = "0";
-            this.txtValue11.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue11.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue11.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue11.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -726,12 +726,12 @@ namespace LorroMex
             this.txtValue12.MinValueSet = false;
             this.txtValue12.Multiplier = 1;
             this.txtValue12.Name = "txtValue12";
-            this.txtValue12.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue12.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue12.Size = new System.Drawing.Size(59, 20);
             this.txtValue12.StringValue = "";
             this.txtValue12.TabIndex = 23;
             this.txtValue12.Text = "0";
-            this.txtValue12.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue12.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue12.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue12.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -763,12 +763,12 @@ namespace LorroMex
             this.txtValue13.MinValueSet = false;
             this.txtValue13.Multiplier = 1;
             this.txtValue13.Name = "txtValue13";
-            this.txtValue13.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue13.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue13.Size = new System.Drawing.Size(59, 20);
             this.txtValue13.StringValue = "";
             this.txtValue13.TabIndex = 25;
             this.txtValue13.Text = "0";
-            this.txtValue13.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue13.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue13.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue13.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -800,12 +800,12 @@ namespace LorroMex
             this.txtValue14.MinValueSet = false;
             this.txtValue14.Multiplier = 1;
             this.txtValue14.Name = "txtValue14";
-            this.txtValue14.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue14.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue14.Size = new System.Drawing.Size(59, 20);
             this.txtValue14.StringValue = "";
             this.txtValue14.TabIndex = 27;
             this.txtValue14.Text = "0";
-            this.txtValue14.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue14.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue14.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue14.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -837,12 +837,12 @@ namespace LorroMex
             this.txtValue15.MinValueSet = false;
             this.txtValue15.Multiplier = 1;
             this.txtValue15.Name = "txtValue15";
-            this.txtValue15.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue15.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue15.Size = new System.Drawing.Size(59, 20);
             this.txtValue15.StringValue = "";
             this.txtValue15.TabIndex = 29;
             this.txtValue15.Text = "0";
-            this.txtValue15.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue15.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue15.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue15.Enter += new System.EventHandler(this.txtValue_Enter);
             // 
@@ -874,12 +874,12 @@ namespace LorroMex
             this.txtValue16.MinValueSet = false;
             this.txtValue16.Multiplier = 1;
             this.txtValue16.Name = "txtValue16";
-            this.txtValue16.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Standard;
+            this.txtValue16.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtValue16.Size = new System.Drawing.Size(59, 20);
             this.txtValue16.StringValue = "";
             this.txtValue16.TabIndex = 31;
             this.txtValue16.Text = "0";
-            this.txtValue16.ValueType = FebGui.WinForms.FebEditValueType.Float;
+            this.txtValue16.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtValue16.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtValue_FebEditValidating);
             this.txtValue16.Enter += new System.EventHandler(this.txtValue_Enter);
             // 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using FebGui.WinForms;
-using FebGui.Logic;
 using FebUtil;
 
 namespace LorroMex
@@ -116,7 +115,7 @@ namespace LorroMex
             this.txtRedMessages.Multiplier = 1D;
             this.txtRedMessages.Name = "txtRedMessages";
             this.txtRedMessages.ReadOnly = true;
-            this.txtRedMessages.ReadOnlyColour = FebGui.WinForms.FebEditColourType.TransparentYellow;
+            this.txtRedMessages.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Yellow;
             this.txtRedMessages.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtRedMessages.Size = new System.Drawing.Size(667, 122);
             this.txtRedMessages.StringValue = "This is an error text";
@@ -147,7 +146,7 @@ namespace LorroMex
             this.txtBlueMessages.Multiplier = 1D;
             this.txtBlueMessages.Name = "txtBlueMessages";
             this.txtBlueMessages.ReadOnly = true;
-            this.txtBlueMessages.ReadOnlyColour = FebGui.WinForms.FebEditColourType.TransparentGreen;
+            this.txtBlueMessages.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtBlueMessages.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtBlueMessages.Size = new System.Drawing.Size(667, 122);
             this.txtBlueMessages.StringValue = "This is a warning text";

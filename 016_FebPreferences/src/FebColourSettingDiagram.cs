@@ -13,17 +13,17 @@ namespace FebPreferences
         /// The four sample symbols take this representation again on every paint. A change shows on
         /// the next repaint.
         /// </summary>
-        public FebGraphicRepresentation RepresentationView = FebGraphicRepresentation.GroundRepresentation;
+        public FebGraphicRepresentation RepresentationView = FebGraphicRepresentation.OverviewDiagram;
         public Color BackgroundColour { get; set; }
         public Color NormalSymbolColour { get; set; }
         public Color ErrorSymbolColour { get; set; }
         public Color WarningSymbolColour { get; set; }
         public Color MarkingSymbolColour { get; set; }
 
-        FebGraphicObject FebGrfObjext1 = new FebGraphicDistributedLoad(null, FebGraphicRepresentation.GroundRepresentation);
-        FebGraphicObject FebGrfObjext2 = new FebGraphicLoadSwitchDisconnector(null, FebGraphicRepresentation.GroundRepresentation);
-        FebGraphicObject FebGrfObjext3 = new FebGraphicSpd(null, FebGraphicRepresentation.GroundRepresentation);
-        FebGraphicObject FebGrfObjext4 = new FebGraphicMeter(null, FebGraphicRepresentation.GroundRepresentation);
+        FebGraphicObject FebGrfObjext1 = new FebGraphicDistributedLoad(null, FebGraphicRepresentation.OverviewDiagram);
+        FebGraphicObject FebGrfObjext2 = new FebGraphicLoadSwitchDisconnector(null, FebGraphicRepresentation.OverviewDiagram);
+        FebGraphicObject FebGrfObjext3 = new FebGraphicSpd(null, FebGraphicRepresentation.OverviewDiagram);
+        FebGraphicObject FebGrfObjext4 = new FebGraphicMeter(null, FebGraphicRepresentation.OverviewDiagram);
         #endregion
 
         #region Constructors

@@ -30,7 +30,7 @@ namespace FebPreferences
             pnlDlgWindowBackColour.BackColor = FebColors.DlgWindowBackgroundColour;
 
 
-            pnlCircuitDlgDiagram.RepresentationView = FebGraphicRepresentation.FebLight;
+            pnlCircuitDlgDiagram.RepresentationView = FebGraphicRepresentation.CircuitDlgDiagram;
             pnlCircuitDlgDiagram.BackgroundColour = FebColors.CircuitDlgDiagramBackgroundColour;
             pnlCircuitDlgDiagram.NormalSymbolColour = FebColors.CircuitDlgDiagramNormalSymbolColour;
             pnlCircuitDlgDiagram.ErrorSymbolColour = FebColors.CircuitDlgDiagramErrorSymbolColour;
@@ -45,7 +45,7 @@ namespace FebPreferences
 
 
 
-            pnlOverviewDiagram.RepresentationView = FebGraphicRepresentation.ExtraLight;
+            pnlOverviewDiagram.RepresentationView = FebGraphicRepresentation.OverviewDiagram;
             pnlOverviewDiagram.BackgroundColour = FebColors.OverviewDiagramBackgroundColour;
             pnlOverviewDiagram.NormalSymbolColour = FebColors.OverviewDiagramNormalSymbolColour;
             pnlOverviewDiagram.ErrorSymbolColour = FebColors.OverviewDiagramErrorSymbolColour;
@@ -58,7 +58,7 @@ namespace FebPreferences
             pnlOverviewDiagramWarning.BackColor = FebColors.OverviewDiagramWarningSymbolColour;
             pnlOverviewDiagramMarking.BackColor = FebColors.OverviewDiagramMarkingSymbolColour;
 
-            pnlDistributionBoardDiagram.RepresentationView = FebGraphicRepresentation.Light;
+            pnlDistributionBoardDiagram.RepresentationView = FebGraphicRepresentation.DistributionBoardDiagram;
             pnlDistributionBoardDiagram.BackgroundColour = FebColors.DistributionBoardDiagramBackgroundColour;
             pnlDistributionBoardDiagram.NormalSymbolColour = FebColors.DistributionBoardDiagramNormalSymbolColour;
             pnlDistributionBoardDiagram.ErrorSymbolColour = FebColors.DistributionBoardDiagramErrorSymbolColour;
@@ -81,12 +81,12 @@ namespace FebPreferences
             var filterCriteria = new List<CriteriaBase<FE_Cable>>();
             // The availability filter follows the obsolete checkbox: unchecked shows only
             // available cables for CableLanguage, checked shows all of them.
-            filterCriteria.Add(nrm.Cables.AvailableByCountry(CableLanguage, chk_ShowObsoletePg3.Checked ? AvailableVsObsolete.ShowAll : AvailableVsObsolete.ShowAvailable));
+            filterCriteria.Add(nrm.Cables.AvailableByCountry(CableLanguage, chk_ShowObsoletePg3.Checked ? AvailableVsObsolete.All : AvailableVsObsolete.AvailableOnly));
 
             list_CableTypesPg3.Rows.Clear();
             // FindDistinctValues is cast to List<object> and each item to string; a result of
             // another type would throw here.
-            foreach (var row in (List<object>)nrm.Cables.FindDistinctValues(FE_Cable.Title, CriteriaBase<FE_Cable>.And(filterCriteria.ToArray())))
+            foreach (var row in (List<object>)nrm.Cables.FindDistinctValues(FE_Cable.TypeDesignation, CriteriaBase<FE_Cable>.And(filterCriteria.ToArray())))
             {
                 // Cable types already in the selected list are left out, so a title appears in
                 // only one of the two grids. FillSelCabletypes must run before this for SelCables
@@ -127,19 +127,19 @@ namespace FebPreferences
                 // no preselected cables.
                 switch (CableLanguage)
                 {
-                    case CountryEnum.Norway:
+                    case CountryEnum.no:
                         strcableList = usrpw.CableListNO;
                         break;
-                    case CountryEnum.Denmark:
+                    case CountryEnum.dk:
                         strcableList = usrpw.CableListDK;
                         break;
-                    case CountryEnum.Finland:
+                    case CountryEnum.fi:
                         strcableList = usrpw.CableListFI;
                         break;
-                    case CountryEnum.Sweden:
+                    case CountryEnum.se:
                         strcableList = usrpw.CableListSE;
                         break;
-                    case CountryEnum.UnitedKingdom:
+                    case CountryEnum.uk:
                         strcableList = usrpw.CableListUK;
                         break;
                     default:
@@ -317,24 +317,24 @@ namespace FebPreferences
         {
             // The device type excluded from the list depends on the license country. Norway's
             // value is also the default for countries not listed.
-            FE_ProtectiveDevice LevUtstoyrDevices = FE_ProtectiveDevice.LevelUtstyrsvern;
+            FE_ProtectiveDevice LevUtstoyrDevices = FE_ProtectiveDevice.ObsoleteNO;
             CountryEnum cls = FebLicenseInfo.LicenseCountry;
             switch (cls)
             {
-                case CountryEnum.Denmark:
-                    LevUtstoyrDevices = FE_ProtectiveDevice.IzUdstyrsvaern;
+                case CountryEnum.dk:
+                    LevUtstoyrDevices = FE_ProtectiveDevice.ObsoleteDK;
                     break;
-                case CountryEnum.Finland:
-                    LevUtstoyrDevices = FE_ProtectiveDevice.Laitesuoja;
+                case CountryEnum.fi:
+                    LevUtstoyrDevices = FE_ProtectiveDevice.ObsoleteFI;
                     break;
-                case CountryEnum.Norway:
-                    LevUtstoyrDevices = FE_ProtectiveDevice.LevelUtstyrsvern;
+                case CountryEnum.no:
+                    LevUtstoyrDevices = FE_ProtectiveDevice.ObsoleteNO;
                     break;
-                case CountryEnum.Sweden:
-                    LevUtstoyrDevices = FE_ProtectiveDevice.Utrustningsskydd;
+                case CountryEnum.se:
+                    LevUtstoyrDevices = FE_ProtectiveDevice.ObsoleteSE;
                     break;
-                case CountryEnum.UnitedKingdom:
-                    LevUtstoyrDevices = FE_ProtectiveDevice.Appliance;
+                case CountryEnum.uk:
+                    LevUtstoyrDevices = FE_ProtectiveDevice.ObsoleteUK;
                     break;
             }
             list_PdPg4.Rows.Clear();
@@ -345,7 +345,7 @@ namespace FebPreferences
             // device type.
             if (!chk_ShowObsoletePg4.Checked)
             {
-                foreach (string row in (List<object>)nrm.ProtectiveDevices.FindDistinctValues(FE_ProtectiveDevice.TypeDesignation, CriteriaBase<FE_ProtectiveDevice>.NotEqual(LevUtstoyrDevices, true)))
+                foreach (string row in (List<object>)nrm.ProtectiveDevices.FindDistinctValues(FE_ProtectiveDevice.Manufacturer, CriteriaBase<FE_ProtectiveDevice>.NotEqual(LevUtstoyrDevices, true)))
                 {
                     // Types already chosen are kept out of the available list so each designation
                     // sits in only one grid.
@@ -364,7 +364,7 @@ namespace FebPreferences
             }
             else
             {
-                foreach (string row in (List<object>)nrm.ProtectiveDevices.FindDistinctValues(FE_ProtectiveDevice.TypeDesignation, null))
+                foreach (string row in (List<object>)nrm.ProtectiveDevices.FindDistinctValues(FE_ProtectiveDevice.Manufacturer, null))
                 {
                     if (SelPD.Count > 0)
                     {

@@ -3,7 +3,6 @@ using MelmeVik;
 using FebUtil;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
-using FebUtil.EntityExtensions;
 using FebUtil.Operations;
 using Microsoft.Win32;
 using System;
@@ -103,8 +102,8 @@ namespace FebPreferences
 			this.txtPg9_NumberOfAccessRights.IntegerValue = FebLicenseInfo.NumberOfAccessRights;
 			this.txtPg9_NumberOfLicenseDepartments.IntegerValue = FebLicenseInfo.NumberOfDepartments;
 			// The department count is shown only for a system licence.
-			this.txtPg9_NumberOfLicenseDepartments.Visible = (FebLicenseInfo.LicenseKind == LicenseVersionEnum.SystemLicense);
-			this.lblPg9_NumberOfLicenseDepartments.Visible = (FebLicenseInfo.LicenseKind == LicenseVersionEnum.SystemLicense);
+			this.txtPg9_NumberOfLicenseDepartments.Visible = (FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments);
+			this.lblPg9_NumberOfLicenseDepartments.Visible = (FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments);
 			this.picPg9_Lan_Nor.Image = this.SetCheckBox(FebLicenseInfo.LanguageNO);
 			this.picPg9_Lan_Swe.Image = this.SetCheckBox(FebLicenseInfo.LanguageNO);
 			this.picPg9_Lan_Dan.Image = this.SetCheckBox(FebLicenseInfo.LanguageDK);
@@ -129,7 +128,7 @@ namespace FebPreferences
 			this.picPg9_ManufacturerTest.Visible = FebLicenseInfo.OptionManufacturerTest;
 			this.lblPg9_ManufacturerTest.Visible = FebLicenseInfo.OptionManufacturerTest;
 			// The logo is shown only for a Norwegian licence that is also a member.
-			this.imgPg9_Torletra_logo.Visible = (FebLicenseInfo.LicenseCountry == CountryEnum.Norway && FebLicenseInfo.Member);
+			this.imgPg9_Torletra_logo.Visible = (FebLicenseInfo.LicenseCountry == CountryEnum.no && FebLicenseInfo.Member);
 		}
 
 		private void btnOk_Click(object sender, EventArgs e)
@@ -160,19 +159,19 @@ namespace FebPreferences
 				// countries keep their lists. A country not listed here saves no cable list.
 				switch (this.CableLanguage)
 				{
-				case CountryEnum.Norway:
+				case CountryEnum.no:
 					this.usrpw.CableListNO = cableList;
 					break;
-				case CountryEnum.Denmark:
+				case CountryEnum.dk:
 					this.usrpw.CableListDK = cableList;
 					break;
-				case CountryEnum.Finland:
+				case CountryEnum.fi:
 					this.usrpw.CableListFI = cableList;
 					break;
-				case CountryEnum.Sweden:
+				case CountryEnum.se:
 					this.usrpw.CableListSE = cableList;
 					break;
-				case CountryEnum.UnitedKingdom:
+				case CountryEnum.uk:
 					this.usrpw.CableListUK = cableList;
 					break;
 				}
@@ -338,15 +337,15 @@ namespace FebPreferences
 					}
 					foreach (IAddress address in FebDa_tabases.FebUserReg.Addresses.FindAll(CriteriaBase<FE_Address>.And(new CriteriaBase<FE_Address>[]
 					{
-						CriteriaBase<FE_Address>.Equals(FE_Address.IsWorkGroup, true),
-						CriteriaBase<FE_Address>.Equals(FE_Address.IsHostAddress, false)
+						CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartment, true),
+						CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, false)
 					}), 0, null, new SortCriteria<FE_Address>[0]))
 					{
 						// Each client has its own try block, so a failing client shows its message
 						// and the loop moves on to the next one.
 						try
 						{
-							IUserReg userReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, address.LicenseNumber, Operator.Equals);
+							IUserReg userReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, address.LicenseNumber, Operator.FebDok);
 							// Only the version with id 1 is updated. A client without it is
 							// skipped silently.
 							IVersion version = userReg.Versions.FindById(1);
@@ -400,7 +399,7 @@ namespace FebPreferences
 				this.VersionManagerUreg.Update(this.SelVersionUreg);
 				// The admin's logo is copied to addresses that have no logo. Existing logos are
 				// left untouched.
-				if (FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind == LicenseVersionEnum.SystemLicense && !string.IsNullOrWhiteSpace(this.SelUserAdress.CompanyLogo))
+				if (FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments && !string.IsNullOrWhiteSpace(this.SelUserAdress.CompanyLogo))
 				{
 					foreach (IAddress address in FebDa_tabases.FebUserReg.Addresses.FindAll(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, true, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null))
 					{
@@ -496,7 +495,7 @@ namespace FebPreferences
 			// newly checked country reload the lists.
 			if (this.rb_NorPg3.Checked)
 			{
-				this.CableLanguage = CountryEnum.Norway;
+				this.CableLanguage = CountryEnum.no;
 				// The selected list is rebuilt before the available list for the new country.
 				this.FillSelCabletypes();
 				this.FillCableTypes();
@@ -507,7 +506,7 @@ namespace FebPreferences
 		{
 			if (this.rb_SwePg3.Checked)
 			{
-				this.CableLanguage = CountryEnum.Sweden;
+				this.CableLanguage = CountryEnum.se;
 				this.FillSelCabletypes();
 				this.FillCableTypes();
 			}
@@ -517,7 +516,7 @@ namespace FebPreferences
 		{
 			if (this.rb_DanPg3.Checked)
 			{
-				this.CableLanguage = CountryEnum.Denmark;
+				this.CableLanguage = CountryEnum.dk;
 				this.FillSelCabletypes();
 				this.FillCableTypes();
 			}
@@ -527,7 +526,7 @@ namespace FebPreferences
 		{
 			if (this.rb_FinPg3.Checked)
 			{
-				this.CableLanguage = CountryEnum.Finland;
+				this.CableLanguage = CountryEnum.fi;
 				this.FillSelCabletypes();
 				this.FillCableTypes();
 			}
@@ -537,7 +536,7 @@ namespace FebPreferences
 		{
 			if (this.rb_Bs7671Pg3.Checked)
 			{
-				this.CableLanguage = CountryEnum.UnitedKingdom;
+				this.CableLanguage = CountryEnum.uk;
 				this.FillSelCabletypes();
 				this.FillCableTypes();
 			}

@@ -15,7 +15,7 @@ namespace FebPreferences
       txt_RegNoPg5.Size = new System.Drawing.Size(98, 20);
       txt_RegNoPg5.StringValue = "";
       txt_RegNoPg5.TabIndex = 36;
-      txt_RegNoPg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_RegNoPg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       txt_FaxPg5.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
       txt_FaxPg5.DoubleValue = 0D;
       txt_FaxPg5.FloatValue = 0F;
@@ -38,7 +38,7 @@ namespace FebPreferences
       txt_FaxPg5.Size = new System.Drawing.Size(98, 20);
       txt_FaxPg5.StringValue = "";
       txt_FaxPg5.TabIndex = 35;
-      txt_FaxPg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_FaxPg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label25.Location = new System.Drawing.Point(338, 175);
       label25.Name = "label25";
       label25.Size = new System.Drawing.Size(54, 20);
@@ -75,7 +75,7 @@ namespace FebPreferences
       txt_PhonePg5.Size = new System.Drawing.Size(98, 20);
       txt_PhonePg5.StringValue = "";
       txt_PhonePg5.TabIndex = 32;
-      txt_PhonePg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_PhonePg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label23.Location = new System.Drawing.Point(6, 148);
       label23.Name = "label23";
       label23.Size = new System.Drawing.Size(164, 20);
@@ -105,7 +105,7 @@ namespace FebPreferences
       txt_EmailPg5.Size = new System.Drawing.Size(320, 20);
       txt_EmailPg5.StringValue = "";
       txt_EmailPg5.TabIndex = 30;
-      txt_EmailPg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_EmailPg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label22.Location = new System.Drawing.Point(6, 122);
       label22.Name = "label22";
       label22.Size = new System.Drawing.Size(164, 20);
@@ -135,7 +135,7 @@ namespace FebPreferences
       txt_TownPg5.Size = new System.Drawing.Size(216, 20);
       txt_TownPg5.StringValue = "";
       txt_TownPg5.TabIndex = 28;
-      txt_TownPg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_TownPg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       txt_ZipCodePg5.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
       txt_ZipCodePg5.DoubleValue = 0D;
       txt_ZipCodePg5.FloatValue = 0F;
@@ -158,7 +158,7 @@ namespace FebPreferences
       txt_ZipCodePg5.Size = new System.Drawing.Size(98, 20);
       txt_ZipCodePg5.StringValue = "";
       txt_ZipCodePg5.TabIndex = 27;
-      txt_ZipCodePg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_ZipCodePg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label21.Location = new System.Drawing.Point(6, 96);
       label21.Name = "label21";
       label21.Size = new System.Drawing.Size(164, 20);
@@ -188,7 +188,7 @@ namespace FebPreferences
       txt_PoBoxPg5.Size = new System.Drawing.Size(320, 20);
       txt_PoBoxPg5.StringValue = "";
       txt_PoBoxPg5.TabIndex = 25;
-      txt_PoBoxPg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_PoBoxPg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label20.Location = new System.Drawing.Point(6, 70);
       label20.Name = "label20";
       label20.Size = new System.Drawing.Size(164, 20);
@@ -218,7 +218,7 @@ namespace FebPreferences
       txt_StreetPg5.Size = new System.Drawing.Size(320, 20);
       txt_StreetPg5.StringValue = "";
       txt_StreetPg5.TabIndex = 23;
-      txt_StreetPg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_StreetPg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label19.Location = new System.Drawing.Point(6, 44);
       label19.Name = "label19";
       label19.Size = new System.Drawing.Size(164, 20);
@@ -248,7 +248,7 @@ namespace FebPreferences
       txt_DepartmentPg5.Size = new System.Drawing.Size(320, 20);
       txt_DepartmentPg5.StringValue = "";
       txt_DepartmentPg5.TabIndex = 21;
-      txt_DepartmentPg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_DepartmentPg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label18.Location = new System.Drawing.Point(6, 18);
       label18.Name = "label18";
       label18.Size = new System.Drawing.Size(164, 20);
@@ -278,7 +278,7 @@ namespace FebPreferences
       txt_NamePg5.Size = new System.Drawing.Size(320, 20);
       txt_NamePg5.StringValue = "";
       txt_NamePg5.TabIndex = 0;
-      txt_NamePg5.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_NamePg5.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       tabPage6.Controls.Add(groupBox9);
       tabPage6.Location = new System.Drawing.Point(4, 4);
       tabPage6.Name = "tabPage6";
@@ -493,7 +493,7 @@ namespace FebPreferences
       txt_WebPg7.Size = new System.Drawing.Size(320, 20);
       txt_WebPg7.StringValue = "";
       txt_WebPg7.TabIndex = 49;
-      txt_WebPg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_WebPg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label33.Location = new System.Drawing.Point(6, 174);
       label33.Name = "label33";
       label33.Size = new System.Drawing.Size(164, 20);
@@ -523,7 +523,7 @@ namespace FebPreferences
       txt_CountryPg7.Size = new System.Drawing.Size(320, 20);
       txt_CountryPg7.StringValue = "";
       txt_CountryPg7.TabIndex = 47;
-      txt_CountryPg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_CountryPg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       btn_SendMailPg7.Image = global::FebPreferences.Properties.Resources.mail2_16;
       btn_SendMailPg7.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
       btn_SendMailPg7.Location = new System.Drawing.Point(502, 198);
@@ -564,7 +564,7 @@ namespace FebPreferences
       txt_PhonePg7.Size = new System.Drawing.Size(98, 20);
       txt_PhonePg7.StringValue = "";
       txt_PhonePg7.TabIndex = 32;
-      txt_PhonePg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_PhonePg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label38.Location = new System.Drawing.Point(6, 200);
       label38.Name = "label38";
       label38.Size = new System.Drawing.Size(133, 20);
@@ -594,7 +594,7 @@ namespace FebPreferences
       txt_EmailPg7.Size = new System.Drawing.Size(320, 20);
       txt_EmailPg7.StringValue = "";
       txt_EmailPg7.TabIndex = 30;
-      txt_EmailPg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_EmailPg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label39.Location = new System.Drawing.Point(6, 148);
       label39.Name = "label39";
       label39.Size = new System.Drawing.Size(164, 20);
@@ -624,7 +624,7 @@ namespace FebPreferences
       txt_TownPg7.Size = new System.Drawing.Size(216, 20);
       txt_TownPg7.StringValue = "";
       txt_TownPg7.TabIndex = 28;
-      txt_TownPg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_TownPg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       txt_ZipCodePg7.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
       txt_ZipCodePg7.DoubleValue = 0D;
       txt_ZipCodePg7.FloatValue = 0F;
@@ -647,7 +647,7 @@ namespace FebPreferences
       txt_ZipCodePg7.Size = new System.Drawing.Size(98, 20);
       txt_ZipCodePg7.StringValue = "";
       txt_ZipCodePg7.TabIndex = 27;
-      txt_ZipCodePg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_ZipCodePg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label40.Location = new System.Drawing.Point(6, 122);
       label40.Name = "label40";
       label40.Size = new System.Drawing.Size(164, 20);
@@ -677,7 +677,7 @@ namespace FebPreferences
       txt_PoBoxPg7.Size = new System.Drawing.Size(320, 20);
       txt_PoBoxPg7.StringValue = "";
       txt_PoBoxPg7.TabIndex = 25;
-      txt_PoBoxPg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_PoBoxPg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label41.Location = new System.Drawing.Point(6, 96);
       label41.Name = "label41";
       label41.Size = new System.Drawing.Size(164, 20);
@@ -707,7 +707,7 @@ namespace FebPreferences
       txt_StreetPg7.Size = new System.Drawing.Size(320, 20);
       txt_StreetPg7.StringValue = "";
       txt_StreetPg7.TabIndex = 23;
-      txt_StreetPg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_StreetPg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label42.Location = new System.Drawing.Point(6, 44);
       label42.Name = "label42";
       label42.Size = new System.Drawing.Size(164, 20);
@@ -737,7 +737,7 @@ namespace FebPreferences
       txt_DepPg7.Size = new System.Drawing.Size(320, 20);
       txt_DepPg7.StringValue = "";
       txt_DepPg7.TabIndex = 21;
-      txt_DepPg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_DepPg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       label43.Location = new System.Drawing.Point(6, 18);
       label43.Name = "label43";
       label43.Size = new System.Drawing.Size(164, 20);
@@ -767,7 +767,7 @@ namespace FebPreferences
       txt_NamePg7.Size = new System.Drawing.Size(320, 20);
       txt_NamePg7.StringValue = "";
       txt_NamePg7.TabIndex = 0;
-      txt_NamePg7.ValueType = FebGui.WinForms.FebEditValueType.Text;
+      txt_NamePg7.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
       tabPage8.Controls.Add(btnColourOriginalReset);
       tabPage8.Controls.Add(groupBox1);
       tabPage8.Controls.Add(groupBox3);

@@ -530,7 +530,7 @@ namespace FebPreferences
 			this.txtPrefix.Size = new System.Drawing.Size(73, 20);
 			this.txtPrefix.StringValue = "";
 			this.txtPrefix.TabIndex = 15;
-			this.txtPrefix.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtPrefix.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// label36
 			// 
@@ -687,7 +687,7 @@ namespace FebPreferences
 			this.txt_Frequency.StringValue = "";
 			this.txt_Frequency.TabIndex = 14;
 			this.txt_Frequency.Text = "0,";
-			this.txt_Frequency.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			this.txt_Frequency.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			// 
 			// txt_SystemVoltage
 			// 
@@ -713,7 +713,7 @@ namespace FebPreferences
 			this.txt_SystemVoltage.StringValue = "";
 			this.txt_SystemVoltage.TabIndex = 13;
 			this.txt_SystemVoltage.Text = "0,";
-			this.txt_SystemVoltage.ValueType = FebGui.WinForms.FebEditValueType.Double;
+			this.txt_SystemVoltage.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
 			this.txt_SystemVoltage.Leave += new System.EventHandler(this.txt_SystemVoltage_Leave);
 			// 
 			// lblFreq
@@ -1071,7 +1071,7 @@ namespace FebPreferences
 			this.txtMailtoTest.Size = new System.Drawing.Size(150, 20);
 			this.txtMailtoTest.StringValue = "";
 			this.txtMailtoTest.TabIndex = 25;
-			this.txtMailtoTest.ValueType = FebGui.WinForms.FebEditValueType.String;
+			this.txtMailtoTest.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			this.txtMailtoTest.TextChanged += new System.EventHandler(this.txtMailtoTest_TextChanged);
 			// 
 			// btnTestMail

@@ -5,21 +5,14 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MelmeVik;
-using FebAddress;
 
 using FebGui.WinForms;
-using FebGui.ListViewColumnSorter;
-using FebGui.Controls;
-using FebGui.Entities.ThProEntities;
 
 using FebUtil.Entities;
 using FebUtil.DbInterface;
 using FebUtil.DbInterface.IManager;
-using FebUtil.DbInterface.Criterias;
-using FebUtil.DbInterface.CriteriaInfo;
 using FebUtil.Operations;
 using Microsoft.Win32;
-using Torletra;
 
 
 namespace FebPreferences {
@@ -41,20 +34,20 @@ namespace FebPreferences {
             // The design basis follows the licence country; for any other country it is left
             // unchanged.
             switch (FebLicenseInfo.LicenseCountry) {
-                case CountryEnum.DAN:
-                    LVnet.DesignBasis = DesignBasisEnum.DK400;
+                case CountryEnum.dk:
+                    LVnet.DesignBasis = DesignBasisEnum.DK_REG_2017;
                     break;
-                case CountryEnum.FIN:
-                    LVnet.DesignBasis = DesignBasisEnum.FI400;
+                case CountryEnum.fi:
+                    LVnet.DesignBasis = DesignBasisEnum.SFS6000_2017;
                     break;
-                case CountryEnum.NO:
-                    LVnet.DesignBasis = DesignBasisEnum.NO230;
+                case CountryEnum.no:
+                    LVnet.DesignBasis = DesignBasisEnum.NEK400_2018;
                     break;
-                case CountryEnum.SWE:
-                    LVnet.DesignBasis = DesignBasisEnum.SE230;
+                case CountryEnum.se:
+                    LVnet.DesignBasis = DesignBasisEnum.SS4364000_2017;
                     break;
-                case CountryEnum.GBR:
-                    LVnet.DesignBasis = DesignBasisEnum.UK400;
+                case CountryEnum.uk:
+                    LVnet.DesignBasis = DesignBasisEnum.BS7671_AMD3_2015;
                     break;
             }
 
@@ -72,9 +65,9 @@ namespace FebPreferences {
             this.lowVoltageIkZ_PE.LxyzControl = this.lowVoltageIkZ_L;
             this.lowVoltageIkZ_PE.LxNControl = this.lowVoltageIkZ_N;
             this.lowVoltageIkZ_PE.LxPEControl = this.lowVoltageIkZ_PE;
-            this.lowVoltageIkZ_L.FaultType = FaultTypeEnum.PhasePhase;
-            this.lowVoltageIkZ_N.FaultType = FaultTypeEnum.PhaseNeutral;
-            this.lowVoltageIkZ_PE.FaultType = FaultTypeEnum.PhasePE;
+            this.lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxyz;
+            this.lowVoltageIkZ_N.FaultType = FaultTypeEnum.LxN;
+            this.lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxPE;
             this.lowVoltageIkZ_L.ShowImpedances = _ShowImpedances;
             this.lowVoltageIkZ_N.ShowImpedances = _ShowImpedances;
             this.lowVoltageIkZ_PE.ShowImpedances = _ShowImpedances;
@@ -92,7 +85,7 @@ namespace FebPreferences {
             cboEarthingSystem.Items.Add(EarthingArrangement.ToText(EarthingArrangementEnum.TN_C));
             cboEarthingSystem.Items.Add(EarthingArrangement.ToText(EarthingArrangementEnum.TT));
             cboEarthingSystem.Items.Add(EarthingArrangement.ToText(EarthingArrangementEnum.TN_C_S));
-            cboEarthingSystem.Items.Add(EarthingArrangement.ToText(EarthingArrangementEnum.TN_CS));
+            cboEarthingSystem.Items.Add(EarthingArrangement.ToText(EarthingArrangementEnum.TN_C_S));
             //------------------ Calculate from -------------
             cboCalculateFrom.Items.Add(FebText.GetRCString("txt_Point_of_delivery"));
             cboCalculateFrom.Items.Add(FebText.GetRCString("IDS_TRANSFORMATOR"));
@@ -103,18 +96,18 @@ namespace FebPreferences {
             MailMethodItems = new System.Collections.ArrayList();
             MailAuthItems = new System.Collections.ArrayList();
 
-            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.None));
-            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.MsOutlookUsePresetMail));
-            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.SmtpServer));
+            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.Auto));
+            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.Windows));
+            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.Smtp));
 
             cboMailConfig.DisplayMember = "SmtpConfigurationText";
             cboMailConfig.ValueMember = "SmtpConfiguration";
             cboMailConfig.DataSource = MailMethodItems;
 
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.None));
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Basic));
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.NtlmAccount));
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.NtlmApplication));
+            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Auto));
+            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Login));
+            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Ntlm));
+            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Ntlm));
 
             cboMailAuthMethod.DisplayMember = "SmtpAuthenticationText";
             cboMailAuthMethod.ValueMember = "SmtpAuthentication";
@@ -125,19 +118,19 @@ namespace FebPreferences {
             SetData();
             //-------------------------
             switch (FebLicenseInfo.LicenseCountry) {
-                case CountryEnum.DAN:
+                case CountryEnum.dk:
                     rb_DanPg3.Checked = true;
                     break;
-                case CountryEnum.FIN:
+                case CountryEnum.fi:
                     rb_FinPg3.Checked = true;
                     break;
-                case CountryEnum.NO:
+                case CountryEnum.no:
                     rb_NorPg3.Checked = true;
                     break;
-                case CountryEnum.SWE:
+                case CountryEnum.se:
                     rb_SwePg3.Checked = true;
                     break;
-                case CountryEnum.GBR:
+                case CountryEnum.uk:
                     rb_Bs7671Pg3.Checked = true;
                     break;
             }
@@ -214,13 +207,13 @@ namespace FebPreferences {
                 btn_SendMailPg7.Enabled = false;
             }
             //------------ tab 2 -------------
-            btn_BackupBrowsePg2.Enabled = FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind != LicenseVersionEnum.Professional;
-            txt_BackupPath.ReadOnly = (!FebDokInstance.FebDokAdmin) || FebLicenseInfo.LicenseKind == LicenseVersionEnum.Professional;
-            chk_AutoBackup.Enabled = FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind != LicenseVersionEnum.Professional;
-            cbo_DaysBackupPg2.Enabled = FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind != LicenseVersionEnum.Professional;
+            btn_BackupBrowsePg2.Enabled = FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind != LicenseVersionEnum.Single;
+            txt_BackupPath.ReadOnly = (!FebDokInstance.FebDokAdmin) || FebLicenseInfo.LicenseKind == LicenseVersionEnum.Single;
+            chk_AutoBackup.Enabled = FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind != LicenseVersionEnum.Single;
+            cbo_DaysBackupPg2.Enabled = FebDokInstance.FebDokAdmin && FebLicenseInfo.LicenseKind != LicenseVersionEnum.Single;
             // The automatic backup group stays visible for Professional licences only when
             // automatic backup is already enabled.
-            groupBox5.Visible = (chk_AutoBackup.Checked) || (FebLicenseInfo.LicenseKind != LicenseVersionEnum.Professional);
+            groupBox5.Visible = (chk_AutoBackup.Checked) || (FebLicenseInfo.LicenseKind != LicenseVersionEnum.Single);
 
             if (string.IsNullOrWhiteSpace(txt_WebPg7.StringValue)) {
                 //Button for open web page is disabled
@@ -339,18 +332,18 @@ namespace FebPreferences {
                     //-------------
                     chk_AutoSavePg2.Checked = (usrpw.NumberOfModificationsAutomaticSaving > 0);
 
-                    if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.Standard) {
+                    if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.Single) {
                         txtNumberOfMod.MinIntValue = 1;
                         // The automatic-save count is clamped to 1..50 for a Standard licence, so
                         // a stored 0 or negative value shows as 1 and 80 shows as 50.
-                        txtNumberOfMod.IntegerValue = Math.Max(1, Math.Min(50, usrpw.NumberOfModificationsAutomaticSaving));
+                        txtNumberOfMod.IntegerValue = Math.Max(1, Math.Min(50, (int)usrpw.NumberOfModificationsAutomaticSaving));
                     }
                     else {
                         txtNumberOfMod.MinIntValue = 5;
                         // Other licence kinds use a lower bound of 5, so a stored 2 shows as 5.
                         // The minimum is set before the value so the control accepts the clamped
                         // number.
-                        txtNumberOfMod.IntegerValue = Math.Max(5, Math.Min(50, usrpw.NumberOfModificationsAutomaticSaving));
+                        txtNumberOfMod.IntegerValue = Math.Max(5, Math.Min(50, (int)usrpw.NumberOfModificationsAutomaticSaving));
                     }
                     txtNumberOfMod.Visible = true;
                     lblNumberOfMod.Visible = true;

@@ -56,7 +56,7 @@ namespace FebPreferences
         public void UpdateSmtpInfoOnUsers()
         {
             var db = FebDa_tabases.FebUserReg;
-            IUserPassword admin = db.UserPasswords.FindFirst(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.UserName, "Admin"));
+            IUserPassword admin = db.UserPasswords.FindFirst(CriteriaBase<FE_UserPassword>.Equals(FE_UserPassword.Login, "Admin"));
             if (admin == null)
             {
                 // With no "Admin" row there is nothing to copy from, so no user is changed.

@@ -1,6 +1,5 @@
 using System.Threading;
 using System.Globalization;
-using FebUtil.Environment;
 using System.Windows.Forms;
 using GrapeCity.ActiveReports.Export.Pdf.Section;
 using System;
@@ -10,7 +9,7 @@ using FebUtil.Entities;
 
 namespace SolreRen
 {
-    public class FebPrint
+    public partial class FebPrint
     {
         private PrintFebdok2 apps2;
 
@@ -54,27 +53,27 @@ namespace SolreRen
         {
             switch (country)
             {
-                case FebUtil.Entities.CountryEnum.Norway:
+                case FebUtil.Entities.CountryEnum.no:
                        SolreRen.Properties.Resources.Culture = new CultureInfo("nb-NO");
                     Thread.CurrentThread.CurrentUICulture = SolreRen.Properties.Resources.Culture;
                     Thread.CurrentThread.CurrentCulture = SolreRen.Properties.Resources.Culture;
                     break;
-                case CountryEnum.Sweden:
+                case CountryEnum.se:
                        SolreRen.Properties.Resources.Culture = new CultureInfo("sv-SE");
                     Thread.CurrentThread.CurrentUICulture = SolreRen.Properties.Resources.Culture;
                     Thread.CurrentThread.CurrentCulture = SolreRen.Properties.Resources.Culture;
                     break;
-                case CountryEnum.Denmark:
+                case CountryEnum.dk:
                        SolreRen.Properties.Resources.Culture = new CultureInfo("da-DK");
                     Thread.CurrentThread.CurrentUICulture = SolreRen.Properties.Resources.Culture;
                     Thread.CurrentThread.CurrentCulture = SolreRen.Properties.Resources.Culture;
                     break; 	
-                case CountryEnum.United_Kingdom:
+                case CountryEnum.uk:
                        SolreRen.Properties.Resources.Culture = new CultureInfo("en-GB");
                     Thread.CurrentThread.CurrentUICulture = SolreRen.Properties.Resources.Culture;
                     Thread.CurrentThread.CurrentCulture = SolreRen.Properties.Resources.Culture;
                     break; 	
-                case CountryEnum.Finland:
+                case CountryEnum.fi:
                        SolreRen.Properties.Resources.Culture = new CultureInfo("fi-FI");
                     Thread.CurrentThread.CurrentUICulture = SolreRen.Properties.Resources.Culture;
                     Thread.CurrentThread.CurrentCulture = SolreRen.Properties.Resources.Culture;
@@ -518,17 +517,18 @@ namespace SolreRen
             command.ReadXml(System.IO.Path.GetTempPath() + "FEBDOK_DocumentXML_Master.xml");
             System.Data.DataTable table = command.Tables[0];
 
-            // Column 2 holds the orientation as the enum value (0 Portrait, 1 Landscape). The
+            // Column 2 holds the orientation as FebUtil's PrintOrientationEnum value, as the writer
+            // declares it (Landscape 0, Portrait 1). The
             // first row decides the page settings for the whole document before Run; any other
             // value leaves ReportFunctions.PrintOrientation unchanged.
             int PrintOrientation = System.Convert.ToInt32(table.Rows[0].ItemArray.GetValue(2));
             switch (PrintOrientation)
             {
-                case (int)FebPrint.PrintOrientation.Portrait:
+                case (int)FebUtil.Entities.PrintOrientationEnum.Portrait:
                     ReportFunctions.PrintOrientation = SolreRen.FebPrint.PrintOrientation.Portrait;
                     break;
 
-                case (int)FebPrint.PrintOrientation.Landscape:
+                case (int)FebUtil.Entities.PrintOrientationEnum.Landscape:
                     ReportFunctions.PrintOrientation = SolreRen.FebPrint.PrintOrientation.Landscape;
                     break;
             }
@@ -582,11 +582,11 @@ namespace SolreRen
                 PrintOrientation = System.Convert.ToInt32(rData.ItemArray.GetValue(2));
                 switch (PrintOrientation)
                 {
-                    case (int)FebPrint.PrintOrientation.Portrait:
+                    case (int)FebUtil.Entities.PrintOrientationEnum.Portrait:
                         ReportFunctions.PrintOrientation = SolreRen.FebPrint.PrintOrientation.Portrait;
                         break;
 
-                    case (int)FebPrint.PrintOrientation.Landscape:
+                    case (int)FebUtil.Entities.PrintOrientationEnum.Landscape:
                         ReportFunctions.PrintOrientation = SolreRen.FebPrint.PrintOrientation.Landscape;
                         break;
                 }

@@ -13,7 +13,7 @@ using GrapeCity.ActiveReports.Export.Pdf.Section;
 using GrapeCity.ActiveReports.Viewer.Win;
 using System.Diagnostics;
 
-using FebPrint;
+using static SolreRen.FebPrint;
 using SolreRen.RptInit;
 using System.IO;
 using System.Xml;
@@ -353,13 +353,14 @@ namespace SolreRen
                 //first page, 
                 //check orientation for first record, reset pagesetting
                 Int32 iOrientation = System.Convert.ToInt32(mainTable.Rows[0].ItemArray.GetValue(2));
-                // Only 0 and 1 are mapped; any other value keeps the orientation already set.
+                // The column holds FebUtil's PrintOrientationEnum value, as the master file's writer
+                // declares it (Landscape 0, Portrait 1); any other value keeps the orientation already set.
                 switch (iOrientation)                    
                 {
-                    case 0:
+                    case (int)FebUtil.Entities.PrintOrientationEnum.Portrait:
                         ReportFunctions.PrintOrientation = FebPrint.PrintOrientation.Portrait;
                         break;
-                    case 1:
+                    case (int)FebUtil.Entities.PrintOrientationEnum.Landscape:
                         ReportFunctions.PrintOrientation = FebPrint.PrintOrientation.Landscape;
                         break;
                 }
@@ -417,10 +418,10 @@ namespace SolreRen
                     Int32 iTmpVal = System.Convert.ToInt32(dr.ItemArray.GetValue(2));
                     switch (iTmpVal)                    
                     {
-                        case 0:
+                        case (int)FebUtil.Entities.PrintOrientationEnum.Portrait:
                             ReportFunctions.PrintOrientation = FebPrint.PrintOrientation.Portrait;
                             break;
-                        case 1:
+                        case (int)FebUtil.Entities.PrintOrientationEnum.Landscape:
                             ReportFunctions.PrintOrientation = FebPrint.PrintOrientation.Landscape;
                             break;
                     }

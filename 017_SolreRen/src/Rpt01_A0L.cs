@@ -12,7 +12,6 @@ using GrapeCity.ActiveReports.Export;
 using GrapeCity.ActiveReports.Export.Pdf;
 using GrapeCity.ActiveReports.Export.Pdf.Section;
 using FebUtil.Operations;
-using FebGui.GuiHandling;
 using SolreRen.Properties;
 
 namespace SolreRen

@@ -10,9 +10,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.Data;
 using System.IO;
-using FebUtil.ErrorHandling;
-using FebUtil.Enums.DbColumn;
-using FebUtil.Enums.CommonErrorHandling;
 
 namespace SolreRen
 {

@@ -72,7 +72,7 @@ namespace FebToSql
 						FebSqlConfig.FileWriteConnectionString(ConnectionStringBuilder.ConnectionString);
 						ConnectionStringBuilder.InitialCatalog = "FebDok_UserReg";
 						var conn = new UserReg(ConnectionStringBuilder.ConnectionString, true);
-						conn.Versions.UpdateAll(new Dictionary<FebUtil.Entities.FE_Version, object> { { FebUtil.Entities.FE_Version.Int, 0 } }, null);
+						conn.Versions.UpdateAll(new Dictionary<FebUtil.Entities.FE_Version, object> { { FebUtil.Entities.FE_Version.BackupTimePeriod, 0 } }, null);
 					},
 					CleanFirst = true
 				});
@@ -87,7 +87,7 @@ namespace FebToSql
 						{
 							ConnectionStringBuilder.InitialCatalog = "FebDok_UserRegTempl";
 							var conn = new UserReg(ConnectionStringBuilder.ConnectionString, true);
-							conn.Versions.UpdateAll(new Dictionary<FebUtil.Entities.FE_Version, object> { { FebUtil.Entities.FE_Version.Int, 0 } }, null);
+							conn.Versions.UpdateAll(new Dictionary<FebUtil.Entities.FE_Version, object> { { FebUtil.Entities.FE_Version.BackupTimePeriod, 0 } }, null);
 						},
 						CleanFirst = false
 					});
@@ -104,7 +104,7 @@ namespace FebToSql
 							{
 								ConnectionStringBuilder.InitialCatalog = dbName;
 								var conn = new UserReg(ConnectionStringBuilder.ConnectionString, true);
-								conn.Versions.UpdateAll(new Dictionary<FebUtil.Entities.FE_Version, object> { { FebUtil.Entities.FE_Version.Int, 0 } }, null);
+								conn.Versions.UpdateAll(new Dictionary<FebUtil.Entities.FE_Version, object> { { FebUtil.Entities.FE_Version.BackupTimePeriod, 0 } }, null);
 							},
 							CleanFirst = true
 						});
@@ -146,7 +146,7 @@ namespace FebToSql
 				// its checkbox read-only.
 				if (!File.Exists(db.Source))
 				{
-					db.Status = PortStatus.Failed;
+					db.Status = PortStatus.Warning_SourceNotFound;
 					db.StatusToolTip = "Source file not found";
 					db.Selected = false;
 					var path = db.Source;
@@ -165,7 +165,7 @@ namespace FebToSql
 		/// <summary>
 		/// Turns a porter event into a 0–100 percent for the progress column. The first database
 		/// has its own scale, which gives 88 points to the table loop. The others jump from 10 to
-		/// 51 between CopyTable and StartAddingConstraints. Event types not listed return 0.
+		/// 52 when the table loop starts. Event types not listed return 0.
 		/// </summary>
 		private int CalcProgress(MtplDbPortStatusArgs mtplArgs)
 		{
@@ -173,29 +173,19 @@ namespace FebToSql
 			{
 				switch (mtplArgs.Type)
 				{
-					case MultiDbPortStateEvent.CloneAfter:
+					case MultiDbPortStateEvent.CloneDatabase:
 						return 0;
-					case MultiDbPortStateEvent.RenamePrimaryKeys:
-						return 1;
-					case MultiDbPortStateEvent.RenameIndexes:
-						return 1;
-					case MultiDbPortStateEvent.CreateTables:
+					case MultiDbPortStateEvent.CreatingTargetTables:
 						return 2;
-					case MultiDbPortStateEvent.CreateRelations:
-						return 3;
-					case MultiDbPortStateEvent.CopyTable:
+					case MultiDbPortStateEvent.FillingTargetTable:
 						return 8;
-					case MultiDbPortStateEvent.StartAddingConstraints:
-						return 10;
-					case MultiDbPortStateEvent.FinishedAddingConstraints:
-						return 11;
-					case MultiDbPortStateEvent.LoopingTables:
+					case MultiDbPortStateEvent.CopyingTable:
 						// Maps the table loop onto 11–99 percent. Example: 5 of 20 tables gives
 						// 5*88/20 + 11 = 22 + 11 = 33. The multiply comes before the integer
 						// divide so small counts don't round to zero. A TotalNumberOfTables of
 						// zero would throw DivideByZeroException.
 						return (mtplArgs.PortedNumberOfTables * 88) / mtplArgs.TotalNumberOfTables + 11;
-					case MultiDbPortStateEvent.Done:
+					case MultiDbPortStateEvent.DatabaseDone:
 						return 100;
 				}
 			}
@@ -203,29 +193,17 @@ namespace FebToSql
 			{
 				switch (mtplArgs.Type)
 				{
-					case MultiDbPortStateEvent.CloneBefore:
+					case MultiDbPortStateEvent.CloneDatabase:
 						return 0;
-					case MultiDbPortStateEvent.CloneAfter:
-						return 3;
-					case MultiDbPortStateEvent.RenamePrimaryKeys:
-						return 4;
-					case MultiDbPortStateEvent.RenameIndexes:
-						return 4;
-					case MultiDbPortStateEvent.CreateTables:
+					case MultiDbPortStateEvent.CreatingTargetTables:
 						return 6;
-					case MultiDbPortStateEvent.CreateRelations:
-						return 8;
-					case MultiDbPortStateEvent.CopyTable:
+					case MultiDbPortStateEvent.FillingTargetTable:
 						return 10;
-					case MultiDbPortStateEvent.StartAddingConstraints:
-						return 51;
-					case MultiDbPortStateEvent.FinishedAddingConstraints:
-						return 52;
-					case MultiDbPortStateEvent.LoopingTables:
+					case MultiDbPortStateEvent.CopyingTable:
 						// Maps the table loop onto 52–99 percent. Example: 5 of 20 tables gives
 						// 5*47/20 + 52 = 11 + 52 = 63.
 						return (mtplArgs.PortedNumberOfTables * 47) / mtplArgs.TotalNumberOfTables + 52;
-					case MultiDbPortStateEvent.Done:
+					case MultiDbPortStateEvent.DatabaseDone:
 						return 100;
 				}
 			}
@@ -245,17 +223,17 @@ namespace FebToSql
 				foreach (var db in tablesPerDatabaseExist.Keys)
 				{
 					var dbvm = _dbGridContentVM.FirstOrDefault(d => d.Name == db);
-					if (dbvm != null && dbvm.Status != PortStatus.Failed)
+					if (dbvm != null && dbvm.Status != PortStatus.Warning_SourceNotFound)
 					{
 						if (tablesPerDatabaseExist[db])
 						{
 							dbvm.Selected = false;
-							dbvm.Status = PortStatus.Ready;
+							dbvm.Status = PortStatus.Warning_ExistsAlready;
 							dbvm.StatusToolTip = "Database exists already on selected sql-server";
 						}
 						else
 						{
-							dbvm.Status = PortStatus.NotReady;
+							dbvm.Status = PortStatus.Nothing;
 						}
 					}
 				}
@@ -321,7 +299,7 @@ namespace FebToSql
 			ShowHideColumn(_editColumn, Status != PorterStatus.Porting && Status != PorterStatus.DonePorting && Status != PorterStatus.DoneRegistering);
 			ShowHideColumn(_progressColumn, Status == PorterStatus.Porting || Status == PorterStatus.DonePorting);
 			// The status column appears only once some row has a status other than NotReady.
-			ShowHideColumn(_statusColumn, _dbGridContentVM.Count(db => db.Status != PortStatus.NotReady) > 0);
+			ShowHideColumn(_statusColumn, _dbGridContentVM.Count(db => db.Status != PortStatus.Nothing) > 0);
 		}
 
 		private bool btnStart_CalcEnabled()
@@ -344,12 +322,12 @@ namespace FebToSql
 			// The switch button shows only when every row is Ready (already on the server),
 			// nothing is selected and no port is running.
 			btnSwitchDataSource.Visible = 
-				_dbGridContentVM.Count(db => db.Status != PortStatus.Ready) == 0 &&
+				_dbGridContentVM.Count(db => db.Status != PortStatus.Warning_ExistsAlready) == 0 &&
 				Status != PorterStatus.Porting &&
 				_dbGridContentVM.Count(db => db.Selected) == 0;
 			btnSwitchDataSource.Enabled =
 				!FebSqlConfig.InformationTxtExists && 
-				_dbGridContentVM.Count(db => db.Status != PortStatus.Ready) == 0;
+				_dbGridContentVM.Count(db => db.Status != PortStatus.Warning_ExistsAlready) == 0;
 		}
 
 		private void ShowHideColumn(DataGridViewColumn column, bool show)
@@ -428,7 +406,7 @@ namespace FebToSql
 			foreach (var db in _dbGridContentVM)
 			{
 				// Every row is reset before queuing, and only selected rows end up InQueue.
-				db.Status = PortStatus.NotReady;
+				db.Status = PortStatus.Nothing;
 				if (db.Selected)
 				{
 					dbPorter.AddDb(new AccessToSql
@@ -436,12 +414,12 @@ namespace FebToSql
 						Name = db.Name,
 						SourceFilePath = db.Source,
 						SqlDbName = db.Name,
-						Status = PortStatus.NotReady,
+						Status = PortStatus.Nothing,
 						UpdateSourceFirst = db.UpdateFirst,
 						CleanFirst = db.CleanFirst,
 						AfterSuccess = db.AfterSuccess
 					});
-					db.Status = PortStatus.InQueue;
+					db.Status = PortStatus.Waiting;
 				}
 			}
 			dgvQueue.SafeInvoke(() => { dgvQueue.Refresh(); }, true);
@@ -458,17 +436,17 @@ namespace FebToSql
 				throw new ArgumentException("Unexpected status arguments", nameof(args));
 			var mtplArgs = args as MtplDbPortStatusArgs;
 			// Moves the grid's current row to the database that is starting.
-			if (mtplArgs.Type == MultiDbPortStateEvent.CloneBefore ||
-					(mtplArgs.Type == MultiDbPortStateEvent.CloneAfter && mtplArgs.DatabaseName == NELFOREG_NAME))
+			if (mtplArgs.Type == MultiDbPortStateEvent.CloneDatabase ||
+					(mtplArgs.Type == MultiDbPortStateEvent.CloneDatabase && mtplArgs.DatabaseName == NELFOREG_NAME))
 			{
 				var currentIndex = _dbGridContentVM.FindIndex(v => v.Name == mtplArgs.DatabaseName);
 				if (0 < currentIndex && currentIndex < dgvQueue.Rows.Count)
 					dgvQueue.SafeInvoke(() => { dgvQueue.CurrentCell = dgvQueue.Rows[currentIndex].Cells[0]; }, true);
-				ShowHideColumn(_statusColumn, _dbGridContentVM.Count(db => db.Status != PortStatus.NotReady) > 0);
+				ShowHideColumn(_statusColumn, _dbGridContentVM.Count(db => db.Status != PortStatus.Nothing) > 0);
 			}
 			// An exception with no database name belongs to no row, so it is shown as a message
 			// and then the handler returns.
-			if (mtplArgs.Type == MultiDbPortStateEvent.Exception && string.IsNullOrEmpty(mtplArgs.DatabaseName))
+			if (mtplArgs.Type == MultiDbPortStateEvent.ExceptionThrown && string.IsNullOrEmpty(mtplArgs.DatabaseName))
 			{
 				// Static exception
 				MessageBox.Show(mtplArgs.Message, "Exception");
@@ -478,7 +456,7 @@ namespace FebToSql
 			var dbVM = _dbGridContentVM.FirstOrDefault(g => g.Name == mtplArgs.DatabaseName);
 			if (dbVM == null)
 				return;
-			if (mtplArgs.Type == MultiDbPortStateEvent.Exception)
+			if (mtplArgs.Type == MultiDbPortStateEvent.ExceptionThrown)
 			{
 				dbVM.Status = PortStatus.Error;
 				dbVM.StatusToolTip = mtplArgs.Message;
@@ -486,7 +464,7 @@ namespace FebToSql
 			else
 			{
 				dbVM.Progress = CalcProgress(mtplArgs);
-				dbVM.Status = mtplArgs.Type == MultiDbPortStateEvent.Done ? PortStatus.Done : PortStatus.Porting;
+				dbVM.Status = mtplArgs.Type == MultiDbPortStateEvent.DatabaseDone ? PortStatus.Done : PortStatus.Working;
 			}
 			dgvQueue.SafeInvoke(() => { dgvQueue.Refresh(); }, true);
 			// Cancel is only acted on here, at the next status event after the button sets the
@@ -536,7 +514,7 @@ namespace FebToSql
 			var tablesPerDatabaseExist = MultipleMdbToSql.PingDatabases(new List<String> { dbvm.Name }, ConnectionStringBuilder.ConnectionString);
 			if (tablesPerDatabaseExist.ContainsKey(dbvm.Name) && tablesPerDatabaseExist[dbvm.Name])
 			{
-				dbvm.Status = PortStatus.Ready;
+				dbvm.Status = PortStatus.Warning_ExistsAlready;
 				dbvm.StatusToolTip = "Database exists already on selected sql-server";
 				dbvm.Selected = false;
 				btnSwitchDataSource_CalcVisibleAndEditable();
@@ -544,7 +522,7 @@ namespace FebToSql
 			}
 			else
 			{
-				dbvm.Status = PortStatus.NotReady;
+				dbvm.Status = PortStatus.Nothing;
 				dbvm.StatusToolTip = "";
 			}
 			btnSwitchDataSource_CalcVisibleAndEditable();
@@ -601,7 +579,7 @@ namespace FebToSql
 
 		private void dgvQueue_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
 		{
-			dgvQueue.Rows[e.RowIndex].Cells[0].ReadOnly = (dgvQueue.Rows[e.RowIndex].DataBoundItem as DbToBePorted_VM).Status == PortStatus.Failed;
+			dgvQueue.Rows[e.RowIndex].Cells[0].ReadOnly = (dgvQueue.Rows[e.RowIndex].DataBoundItem as DbToBePorted_VM).Status == PortStatus.Warning_SourceNotFound;
 		}
 
 		/// <summary>

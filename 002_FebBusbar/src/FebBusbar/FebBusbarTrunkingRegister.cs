@@ -41,7 +41,7 @@ namespace FebBusbar
         public long SelectBts(bool bShowObsoleteBts, float frequency, CircuitTerminationTypeEnum circuitTerminationType, CableBtsSelectEnum CableBtsSelect, LoadLayingConfiguration loadLaying,CircuitLayingConfiguration circuitLaying, bool circuitIsTN, bool circuitIsTNC, bool protectiveEarthIsNeeded)
         {
             BtsRegDlg.bShowObsoleteBts = bShowObsoleteBts;
-            BtsRegDlg.registryUsage = RegistryUsageEnum.Both;
+            BtsRegDlg.registryUsage = RegistryUsageEnum.SelectInstance;
             BtsRegDlg.circuitLaying = circuitLaying;
             BtsRegDlg.frequency = frequency;
             BtsRegDlg.circuitTerminationType = circuitTerminationType;
@@ -62,7 +62,10 @@ namespace FebBusbar
                 return 0;
         }
 
-        public void BtsRegister(RegistryUsageEnum registryUsage, bool bShowObsoleteBts, float frequency)
+        /// <summary>
+        /// The main window opens the register without a plant, so the frequency defaults to 50 Hz.
+        /// </summary>
+        public void BtsRegister(RegistryUsageEnum registryUsage, bool bShowObsoleteBts, float frequency = 50f)
         {
             BtsRegDlg.registryUsage = registryUsage;
             BtsRegDlg.frequency = frequency;
@@ -77,7 +80,7 @@ namespace FebBusbar
         /// </summary>
         public void ShowBtsInstance(IBusbarTrunking btsInstance, float frequency)
         {
-            BtsRegDlg.registryUsage = RegistryUsageEnum.ShowBusbarTrunkingInstande;
+            BtsRegDlg.registryUsage = RegistryUsageEnum.ShowInstance;
             BtsRegDlg.SelBusbar = btsInstance;
             BtsRegDlg.frequency = frequency;
             BtsRegDlg.BackColor = FebGui.WinForms.FebColors.DlgWindowBackgroundColour;

@@ -39,17 +39,17 @@ namespace FebBusbar
       // three leaves all three material elements out.
       switch (busbar.ConductorMaterial)
       {
-        case ConductorMaterialEnum.Aluminium:
+        case ConductorMaterialEnum.AL:
           _writer.WriteElementString("ConductorMaterialLineConductors", "AL");
           _writer.WriteElementString("ConductorMaterialNConductor", "AL");
           _writer.WriteElementString("ConductorMaterialPEConductor", "AL");
           break;
-        case ConductorMaterialEnum.Copper:
+        case ConductorMaterialEnum.CU:
           _writer.WriteElementString("ConductorMaterialLineConductors", "CU");
           _writer.WriteElementString("ConductorMaterialNConductor", "CU");
           _writer.WriteElementString("ConductorMaterialPEConductor", "CU");
           break;
-        case ConductorMaterialEnum.Steel:
+        case ConductorMaterialEnum.ST:
           _writer.WriteElementString("ConductorMaterialLineConductors", "ST");
           _writer.WriteElementString("ConductorMaterialNConductor", "ST");
           _writer.WriteElementString("ConductorMaterialPEConductor", "ST");
@@ -135,7 +135,11 @@ namespace FebBusbar
       SelBusbar = null;
 
       // Save grid settings
-      if (FebGridSettings.WriteGridSettings("BusbarReg", dataGridViewBusbar) == false)
+      try
+      {
+        FebGridSettings.WriteGridSettings("BusbarReg", dataGridViewBusbar);
+      }
+      catch (Exception)
       {
         // A failure to save the grid layout is reported but does not stop the dialog from closing.
         MessageBox.Show("Some error writing grid settings!");
@@ -153,7 +157,7 @@ namespace FebBusbar
     private void dataGridViewBusbar_KeyDown(object sender, KeyEventArgs e)
     {
       // Select when return in search mode
-      if (e.KeyCode == Keys.Return && registryUsage == RegistryUsageEnum.SearchInRegistry)
+      if (e.KeyCode == Keys.Return && registryUsage == RegistryUsageEnum.SelectInstance)
       {
         // Return in search mode acts like the Select button.
         btnSelect_Click(sender, e);
@@ -277,6 +281,10 @@ namespace FebBusbar
         {
           // A type entered as KX400 is stored as !KX400.
           SelBusbar.BusbarTrunkingId = "!" + txtSkiTyp.StringValue;
+        }
+        else
+        {
+          SelBusbar.BusbarTrunkingId = txtSkiTyp.StringValue;
         }
 
         lblImpFlik.StringValue = string.Format("{0} {1}", SelBusbar.Manufacturer, SelBusbar.BusbarTrunkingId);

@@ -46,7 +46,7 @@ namespace FebBusbar
       // The corrected-capacity path applies only when selecting for a tabular calculation on the
       // non-user-defined register. Every other mode shows the rated current unchanged as Iz and
       // applies no load filter.
-      if (this.bSelect && this.CableBtsSelect == CableBtsSelectEnum.TabellCalc && !this.bUserDefined)
+      if (this.bSelect && this.CableBtsSelect == CableBtsSelectEnum.NormalFeeder && !this.bUserDefined)
       {
 
         // This is a crazy query
@@ -54,7 +54,7 @@ namespace FebBusbar
         {
           var bts2 = new Busbar_VM(bts);
           double fIz = bts.CurrentCarryingCapacity;
-          if (this.bSelect && this.CableBtsSelect == CableBtsSelectEnum.TabellCalc)
+          if (this.bSelect && this.CableBtsSelect == CableBtsSelectEnum.NormalFeeder)
           {
             // Iz shown in the grid uses the same product of factors as the filter in
             // CrazyBtsQuery. For example, 400 A × 1.0 × 0.72 gives 288 A. The two formulas must
@@ -196,10 +196,10 @@ namespace FebBusbar
         // The temperature factor is multiplied by the factor for the laying orientation. Any
         // laying value not listed here leaves only the temperature factor. For example, 0.9 for
         // temperature times 0.8 for vertical gives 0.72.
-        case BusbarTrunkingLayingEnum.LandscapeEdgewise:
+        case BusbarTrunkingLayingEnum.FlatProfile:
           fSkinneLang2 *= bts.CorrectionFactorLandscape;
           break;
-        case BusbarTrunkingLayingEnum.PortraitEdgewise:
+        case BusbarTrunkingLayingEnum.UprightProfile:
           fSkinneLang2 *= bts.CorrectionFactorPortrait;
           break;
         case BusbarTrunkingLayingEnum.Vertical:
@@ -682,7 +682,7 @@ namespace FebBusbar
     {
       bool bReadOnly = true;
 
-      if (this.registryUsage == RegistryUsageEnum.ErsattningKursrelaterad)
+      if (this.registryUsage == RegistryUsageEnum.ShowInstance)
       {
         bReadOnly = true;          // From Costfile
       }
@@ -730,7 +730,7 @@ namespace FebBusbar
       this.txtSkiIp.StringValue = this.SelBusbar.IPClass;
       this.txtSkiDato.StringValue = this.SelBusbar.LastModified.ToShortDateString();
       this.chkBusbarObsolete.Checked = this.SelBusbar.Obsolete;
-      if (this.SelBusbar.ConductorMaterial == ConductorMaterialEnum.Aluminium)
+      if (this.SelBusbar.ConductorMaterial == ConductorMaterialEnum.AL)
       {
         this.rdoSkiAl.Checked = true;
         this.txtAl_Cu.StringValue = FebText.GetRCString("IDS_AL");

@@ -79,7 +79,7 @@ namespace IxdeDex.PlantOverview
         }
 
         // Diagram type
-        private FebGraphicRepresentation DiagramType { get; set; } = FebGraphicRepresentation.ForDocument;
+        private FebGraphicRepresentation DiagramType { get; set; } = FebGraphicRepresentation.CircuitDlgDiagram;
         private float _DistributionBoardXpos = 14.2f;
         private readonly List<FebGraphicObject> _DiagramObjects = new List<FebGraphicObject>();
         private readonly System.Windows.Forms.ToolTip FebToolTip = new System.Windows.Forms.ToolTip();
@@ -172,32 +172,32 @@ namespace IxdeDex.PlantOverview
             // The upstream overload device is placed either before or after the short-circuit
             // device, depending on the flag. The same block at 181 covers the other order, and
             // only one of the two ever runs.
-            if (Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverloadProtectionDevice].IsExisting 
+            if (Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsExisting 
                 && Brg.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
             {
                 upstreamOverloadProtectionObject = FebGraphicObject.CreateGraphicObject(
-                    Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverloadProtectionDevice].ProtectiveDeviceInCircuit, DiagramType);
+                    Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, DiagramType);
                 upstreamOverloadProtectionObject.Xpos = _DistributionBoardXpos;
                 upstreamOverloadProtectionObject.Ypos = midy;
                 upstreamOverloadProtectionObject.Rotation = 270;
                 _DistributionBoardXpos += upstreamOverloadProtectionObject.VerticalHeight;
             }
 
-            if (Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuitProtectionDevice].IsExisting)
+            if (Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].IsExisting)
             {
                 shortCircuitProtectionObject = FebGraphicObject.CreateGraphicObject(
-                    Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuitProtectionDevice].ProtectiveDeviceInCircuit, DiagramType);
+                    Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit, DiagramType);
                 shortCircuitProtectionObject.Xpos = _DistributionBoardXpos;
                 shortCircuitProtectionObject.Ypos = midy;
                 shortCircuitProtectionObject.Rotation = 270;
                 _DistributionBoardXpos += shortCircuitProtectionObject.VerticalHeight;
             }
 
-            if (Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverloadProtectionDevice].IsExisting 
+            if (Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsExisting 
                 && !Brg.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
             {
                 upstreamOverloadProtectionObject = FebGraphicObject.CreateGraphicObject(
-                    Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverloadProtectionDevice].ProtectiveDeviceInCircuit, DiagramType);
+                    Brg.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, DiagramType);
                 upstreamOverloadProtectionObject.Xpos = _DistributionBoardXpos;
                 upstreamOverloadProtectionObject.Ypos = midy;
                 upstreamOverloadProtectionObject.Rotation = 270;
@@ -267,7 +267,7 @@ namespace IxdeDex.PlantOverview
 
                 // Check if earth electrode is available
                 var circuitTermination = currObj as CircuitTermination;
-                if (circuitTermination != null && circuitTermination.EarthElectrode != EarthElectrodeEnum.NotDefined)
+                if (circuitTermination != null && circuitTermination.EarthElectrode != EarthElectrodeEnum.Unspecified)
                 {
                     var gO2 = new FebGraphicEarthElectrode(currObj, DiagramType);
                     _DiagramObjects.Add(gO2);
@@ -364,21 +364,21 @@ namespace IxdeDex.PlantOverview
         private CircuitCableEnum GetCableFunction(CircuitCable cable)
         {
             if (cable == Circuit.PrimaryCable)
-                return CircuitCableEnum.PrimaryCable;
+                return CircuitCableEnum.Primary;
 
             if (cable == Circuit.SecondaryCable)
-                return CircuitCableEnum.SecondaryCable;
+                return CircuitCableEnum.Secondary;
 
             if (cable == Circuit.UpsOutputPrimaryCable)
-                return CircuitCableEnum.UpsOutputPrimaryCable;
+                return CircuitCableEnum.UpsOutputPrimary;
 
             if (cable == Circuit.UpsOutputSecondaryCable)
-                return CircuitCableEnum.UpsOutputSecondaryCable;
+                return CircuitCableEnum.UpsOutputSecondary;
 
             if (cable == Circuit.UpsSwitchPrimaryCable)
-                return CircuitCableEnum.UpsBypassPrimaryCable;
+                return CircuitCableEnum.UpsSwitchPrimary;
 
-            return CircuitCableEnum.UpsBypassSecondaryCable;
+            return CircuitCableEnum.UpsSwitchSecondary;
         }
 
         /// <summary>
@@ -492,7 +492,7 @@ namespace IxdeDex.PlantOverview
                 // Check if earth electrode is available
                 if (o is CircuitTermination)
                 {
-                    if (((CircuitTermination)o).EarthElectrode != EarthElectrodeEnum.NotDefined)
+                    if (((CircuitTermination)o).EarthElectrode != EarthElectrodeEnum.Unspecified)
                     {
                         var gO2 = new FebGraphicEarthElectrode(o, DiagramType);
                         _DiagramObjects.Add(gO2);

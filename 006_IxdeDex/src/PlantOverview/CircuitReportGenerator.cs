@@ -124,7 +124,7 @@ namespace IxdeDex.PlantOverview
                     PlantCalcParser.DetermineProtectiveDeviceAndCableFunction(circuit, brg, b.ProtectiveDeviceInCircuit, out CircuitProtectiveDeviceEnum pdFunction, out CircuitCableEnum cableFunction);
                     // Protective devices with these two functions get neither error nor warning
                     // lines.
-                    var pdsWithoutCheck = new List<CircuitProtectiveDeviceEnum> { CircuitProtectiveDeviceEnum.InputVMCB_X0, CircuitProtectiveDeviceEnum.IncomerVMCB };
+                    var pdsWithoutCheck = new List<CircuitProtectiveDeviceEnum> { CircuitProtectiveDeviceEnum.UpstreamOverload, CircuitProtectiveDeviceEnum.UpstreamShortCircuit };
                     if (!pdsWithoutCheck.Contains(pdFunction))
                     {
                         // The indexer assumes pdFunction has an entry; a missing key throws
@@ -252,7 +252,7 @@ namespace IxdeDex.PlantOverview
         private object LayingConfigurationToString(CircuitLayingConfiguration layingConfiguration)
         {
             var ret = string.Empty;
-            if (layingConfiguration.WiringCode1 != RefInstMethodsEnum.Undefinded)
+            if (layingConfiguration.WiringCode1 != RefInstMethodsEnum.NotRelevant)
             {
                 ret += WiringCodes.ToShortText(layingConfiguration.WiringCode1);
             }

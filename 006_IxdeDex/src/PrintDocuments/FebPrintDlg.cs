@@ -346,35 +346,35 @@ namespace IxdeDex.PrintDocuments
             // Checking the radio button already sets eCountry through its handler; the assignment
             // here repeats it. If the UI language matches none of these, no language is
             // preselected and eCountry keeps its default.
-            if (FebDokInstance.UserInterfaceLanguage == CountryEnum.DK)
+            if (FebDokInstance.UserInterfaceLanguage == CountryEnum.dk)
             {
                 rbPrint_Lang_Dan.Checked = true;
                 iPrintLanguage = 4;
-                eCountry = CountryEnum.DK;
+                eCountry = CountryEnum.dk;
             }
-            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.USA)
+            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.uk)
             {
                 rbPrint_Lang_Eng.Checked = true;
                 iPrintLanguage = 8;
-                eCountry = CountryEnum.USA;
+                eCountry = CountryEnum.uk;
             }
-            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.FIN)
+            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.fi)
             {
                 rbPrint_Lang_Fin.Checked = true;
                 iPrintLanguage = 16;
-                eCountry = CountryEnum.FIN;
+                eCountry = CountryEnum.fi;
             }
-            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.NO)
+            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.no)
             {
                 rbPrint_Lang_Nor.Checked = true;
                 iPrintLanguage = 1;
-                eCountry = CountryEnum.NO;
+                eCountry = CountryEnum.no;
             }
-            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.SE)
+            else if (FebDokInstance.UserInterfaceLanguage == CountryEnum.se)
             {
                 rbPrint_Lang_Swe.Checked = true;
                 iPrintLanguage = 2;
-                eCountry = CountryEnum.SE;
+                eCountry = CountryEnum.se;
             }
 
             // Grouping by board is hidden until two or more per-board documents are checked.
@@ -704,7 +704,7 @@ namespace IxdeDex.PrintDocuments
             // button writes the value.
             if (rbPrint_A4.Checked)
             {
-                ePaperSize = PrintSizeEnum.bA4;
+                ePaperSize = PrintSizeEnum.A4;
             }
         }
 
@@ -712,7 +712,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_A3.Checked)
             {
-                ePaperSize = PrintSizeEnum.bA3;
+                ePaperSize = PrintSizeEnum.A3;
             }
         }
 
@@ -720,7 +720,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_A2.Checked)
             {
-                ePaperSize = PrintSizeEnum.bA2;
+                ePaperSize = PrintSizeEnum.A2;
             }
         }
 
@@ -728,7 +728,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_A1.Checked)
             {
-                ePaperSize = PrintSizeEnum.bA1;
+                ePaperSize = PrintSizeEnum.A1;
             }
         }
 
@@ -736,7 +736,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_A0.Checked)
             {
-                ePaperSize = PrintSizeEnum.bA0;
+                ePaperSize = PrintSizeEnum.A0;
             }
         }
 
@@ -744,7 +744,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_Lang_Dan.Checked)
             {
-                eCountry = CountryEnum.DK;
+                eCountry = CountryEnum.dk;
             }
         }
 
@@ -752,7 +752,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_Lang_Eng.Checked)
             {
-                eCountry = CountryEnum.USA;
+                eCountry = CountryEnum.uk;
             }
         }
 
@@ -760,7 +760,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_Lang_Fin.Checked)
             {
-                eCountry = CountryEnum.FIN;
+                eCountry = CountryEnum.fi;
             }
         }
 
@@ -768,7 +768,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_Lang_Nor.Checked)
             {
-                eCountry = CountryEnum.NO;
+                eCountry = CountryEnum.no;
             }
         }
 
@@ -776,7 +776,7 @@ namespace IxdeDex.PrintDocuments
         {
             if (rbPrint_Lang_Swe.Checked)
             {
-                eCountry = CountryEnum.SE;
+                eCountry = CountryEnum.se;
             }
         }
 
@@ -919,19 +919,19 @@ namespace IxdeDex.PrintDocuments
                 // prints in code 8. These differ from iPrintLanguage, where Norwegian is 1.
                 switch (eCountry)
                 {
-                    case CountryEnum.NO:
+                    case CountryEnum.no:
                         Language = 0;
                         break;
-                    case CountryEnum.SE:
+                    case CountryEnum.se:
                         Language = 2;
                         break;
-                    case CountryEnum.DK:
+                    case CountryEnum.dk:
                         Language = 4;
                         break;
-                    case CountryEnum.FIN:
+                    case CountryEnum.fi:
                         Language = 16;
                         break;
-                    case CountryEnum.USA:
+                    case CountryEnum.uk:
                         Language = 8;
                         break;
                     default:
@@ -944,19 +944,19 @@ namespace IxdeDex.PrintDocuments
                 // A4.
                 switch (ePaperSize)
                 {
-                    case PrintSizeEnum.bA0:
+                    case PrintSizeEnum.A0:
                         PaperSize = 4;
                         break;
-                    case PrintSizeEnum.bA1:
+                    case PrintSizeEnum.A1:
                         PaperSize = 3;
                         break;
-                    case PrintSizeEnum.bA2:
+                    case PrintSizeEnum.A2:
                         PaperSize = 2;
                         break;
-                    case PrintSizeEnum.bA3:
+                    case PrintSizeEnum.A3:
                         PaperSize = 1;
                         break;
-                    case PrintSizeEnum.bA4:
+                    case PrintSizeEnum.A4:
                         PaperSize = 0;
                         break;
 
@@ -1053,33 +1053,33 @@ namespace IxdeDex.PrintDocuments
                     printXml = febPrint.XmlDocument01(FebMasterItem, eCountry);
                     break;
                 case 2:
-                    if (ePaperSize == PrintSizeEnum.bA4)
+                    if (ePaperSize == PrintSizeEnum.A4)
                         FebMasterItem.Orientation = PrintOrientationEnum.Landscape;
                      printXml = febPrint.XmlDocument02(FebMasterItem, rbPrint_Db2_All.Checked && !chkPrintOrderDb.Checked);
                     break;
                 case 4:
                     // Documents 4, 6, 7, 14, 16, 17, 18, 21, 27, 28 and 37 always go out on A4,
                     // whatever size was selected.
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument04(FebMasterItem, eCountry);
                     break;
                 case 5:
                     // On A4, wide documents turn to landscape. On larger sheets they stay
                     // portrait.
-                    if (ePaperSize == PrintSizeEnum.bA4)
+                    if (ePaperSize == PrintSizeEnum.A4)
                         FebMasterItem.Orientation = PrintOrientationEnum.Landscape;
                      printXml = febPrint.XmlDocument05(FebMasterItem, rbPrint_Db5_All.Checked && !chkPrintOrderDb.Checked, DocumentKindEnum.Doc05);
                     break;
                  case 6:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument06(FebMasterItem, rbPrint_Db6_All.Checked && !chkPrintOrderDb.Checked, rbPrint_Circuit6_All.Checked);
                    break;
                 case 7: //Distribution board circuit list 5S
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument07(FebMasterItem, rbPrint_Db7_All.Checked && !chkPrintOrderDb.Checked);
                     break;
                 case 8:
-                    if (ePaperSize == PrintSizeEnum.bA4)
+                    if (ePaperSize == PrintSizeEnum.A4)
                         FebMasterItem.Orientation = PrintOrientationEnum.Landscape;
                     printXml = febPrint.XmlDocument05(FebMasterItem, rbPrint_Db8_All.Checked && !chkPrintOrderDb.Checked, DocumentKindEnum.Doc08);
                     break;
@@ -1101,7 +1101,7 @@ namespace IxdeDex.PrintDocuments
                     printXml = febPrint.XmlDocument11(FebMasterItem);
                     break;
                 case 14:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument14(FebMasterItem, rbPrint_Db14_All.Checked && !chkPrintOrderDb.Checked, rbPrint_Circuit14_All.Checked);
                     break;
                 case 15:
@@ -1116,46 +1116,46 @@ namespace IxdeDex.PrintDocuments
                     printXml = febPrint.XmlDocument15(FebMasterItem);
                     break;
                 case 16:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument16(FebMasterItem, rbPrint_Db16_All.Checked && !chkPrintOrderDb.Checked);
                     break;
                 case 17:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument17(FebMasterItem);
                     break;
                 case 18:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument18(FebMasterItem);
                     break;
                 case 19:
-                    if (ePaperSize == PrintSizeEnum.bA4)
+                    if (ePaperSize == PrintSizeEnum.A4)
                         FebMasterItem.Orientation = PrintOrientationEnum.Landscape;
                     printXml = febPrint.XmlDocument19(FebMasterItem);
                     break;
                 case 21:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument21(FebMasterItem);
                     break;
                 case 23:
                     // Document 23 is portrait only on A3. Any other choice, including A2 to A0,
                     // becomes A4 landscape.
-                    if (ePaperSize == PrintSizeEnum.bA3)
+                    if (ePaperSize == PrintSizeEnum.A3)
                     {
                         FebMasterItem.Orientation = PrintOrientationEnum.Portrait;
                     }
                     else
                     {
-                        FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                        FebMasterItem.PaperSize = PrintSizeEnum.A4;
                         FebMasterItem.Orientation = PrintOrientationEnum.Landscape;
                     }
                     printXml = febPrint.XmlDocument07(FebMasterItem, rbPrint_Db23_All.Checked && !chkPrintOrderDb.Checked);
                     break;
                 case 27:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument27(FebMasterItem, rbPrint_Db27_All.Checked && !chkPrintOrderDb.Checked, eCountry);
                     break;
                 case 28:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     FebMasterItem.Orientation = PrintOrientationEnum.Landscape;
                     printXml = febPrint.XmlDocument28(FebMasterItem, rbPrint_Db28_All.Checked && !chkPrintOrderDb.Checked);
                     break;
@@ -1177,7 +1177,7 @@ namespace IxdeDex.PrintDocuments
                     printXml = febPrint.XmlDocument29(FebMasterItem, documentNumber, false, false);
                     break;
                 case 37:
-                    FebMasterItem.PaperSize = PrintSizeEnum.bA4;
+                    FebMasterItem.PaperSize = PrintSizeEnum.A4;
                     printXml = febPrint.XmlDocument07(FebMasterItem, rbPrint_Db37_All.Checked && !chkPrintOrderDb.Checked);
                     break;
                 case 38:
@@ -1246,19 +1246,19 @@ namespace IxdeDex.PrintDocuments
             // Unlike printing, an unmatched language falls back to code 0 here, not 8.
             switch (eCountry)
             {
-                case CountryEnum.NO:
+                case CountryEnum.no:
                     iLanguage = 0;
                     break;
-                case CountryEnum.SE:
+                case CountryEnum.se:
                     iLanguage = 2;
                     break;
-                case CountryEnum.DK:
+                case CountryEnum.dk:
                     iLanguage = 4;
                     break;
-                case CountryEnum.FIN:
+                case CountryEnum.fi:
                     iLanguage = 16;
                     break;
-                case CountryEnum.USA:
+                case CountryEnum.uk:
                     iLanguage = 8;
                     break;
                 default:

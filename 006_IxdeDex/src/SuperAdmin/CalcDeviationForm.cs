@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using RenroLin.PlantCalc;
 using FebGui.WinForms;
 using MelmeVik;
-using FebUtil.General;
 using FebUtil.Operations;
 
 namespace IxdeDex.SuperAdmin
@@ -105,7 +104,7 @@ namespace IxdeDex.SuperAdmin
             var random = new Random();
             plantVm.Result = new DataGridView_CustomContent()
             {
-                Mode = DataGridView_CustomContent_Mode.Progress
+                Mode = DataGridView_CustomContent_Mode.Percent
             };
             plantVm.Result.Percent = random.Next(1, 5);
             refreshDgv();

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using RenroLin.PlantCalc;
 using FebGui.WinForms;
 using MelmeVik;
-using FebUpdate;
 
 namespace IxdeDex.SuperAdmin
 {

@@ -2,6 +2,8 @@ namespace ElleRio.BoligMappa {
     using System.ServiceModel;
     
     
+    // Only the requests of the operations the program calls are built (see BoligmappaApi).
+#if BOLIGMAPPA_FULL_API
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -52,6 +54,7 @@ namespace ElleRio.BoligMappa {
         }
     }
 
+#endif
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -85,6 +88,7 @@ namespace ElleRio.BoligMappa {
         }
     }
 
+#if BOLIGMAPPA_FULL_API
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -172,6 +176,7 @@ namespace ElleRio.BoligMappa {
         }
     }
 
+#endif
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -230,6 +235,7 @@ namespace ElleRio.BoligMappa {
         }
     }
 
+#if BOLIGMAPPA_FULL_API
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -377,4 +383,5 @@ namespace ElleRio.BoligMappa {
             this.applicationName = applicationName;
         }
     }
+#endif
 }

@@ -6,6 +6,9 @@ namespace ElleRio.BoligMappa {
     public interface BoligmappaApi
     {
         
+        // Only the operations the program calls are built: the message and data types of the others are
+        // not in the tree (no service description). See the README.
+#if BOLIGMAPPA_FULL_API
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/ReportMissingEfoDocument", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         ReportMissingEfoDocument1 ReportMissingEfoDocuments(ReportMissingEfoDocument request);
@@ -118,11 +121,11 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/CreateDevices", ReplyAction="*")]
         System.Threading.Tasks.Task<CreateDevicesResponse> CreateDevicesAsync(CreateDevicesRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/Add Job", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/AddJob", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         AddJob1 CreateJob(AddJob request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/Add Job", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/AddJob", ReplyAction="*")]
         System.Threading.Tasks.Task<AddJob1> CreateJobAsync(AddJob request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/CreateMaintenanceTasks", ReplyAction="*")]
@@ -454,13 +457,15 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/GetDocumentsByProject3", ReplyAction="*")]
         System.Threading.Tasks.Task<GetDocumentsByProject3Response> GetDocumentsByProject3Async(GetDocumentsByProject3Request request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/Is Available", ReplyAction="*")]
+#endif
+        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/IsAvailable", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         IsAvailable1 IsAvailable(IsAvailable request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/Is Available", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/IsAvailable", ReplyAction="*")]
         System.Threading.Tasks.Task<IsAvailable1> IsAvailableAsync(IsAvailable request);
         
+#if BOLIGMAPPA_FULL_API
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/SetTaskToComplete", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SetTaskToComplete1 SetTaskToDone(SetTaskToComplete request);
@@ -517,6 +522,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/SendFreeTime", ReplyAction="*")]
         System.Threading.Tasks.Task<SendFreeTimeResponse> SendFreeTimeAsync(SendFreeTimeRequest request);
         
+#endif
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/LookupPropertyByAddress", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         LookupPropertyByAddressResponse LookupPropertyByAddress(LookupPropertyByAddressRequest request);
@@ -524,6 +530,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/LookupPropertyByAddress", ReplyAction="*")]
         System.Threading.Tasks.Task<LookupPropertyByAddressResponse> LookupPropertyByAddressAsync(LookupPropertyByAddressRequest request);
         
+#if BOLIGMAPPA_FULL_API
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/LookupPropertyByAddress2", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         LookupPropertyByAddress2Response LookupPropertyByAddress2(LookupPropertyByAddress2Request request);
@@ -573,6 +580,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/ConnectTenantToBuildingPlant", ReplyAction="*")]
         System.Threading.Tasks.Task<ConnectTenantToBuildingPlant1> ConnectTenantToBuildingAsync(ConnectTenantToBuildingPlant request);
         
+#endif
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/GetDocumentsByPlantId", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetDocumentsByPlantIdResponse GetDocumentsByPlantId(GetDocumentsByPlantIdRequest request);
@@ -580,6 +588,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/GetDocumentsByPlantId", ReplyAction="*")]
         System.Threading.Tasks.Task<GetDocumentsByPlantIdResponse> GetDocumentsByPlantIdAsync(GetDocumentsByPlantIdRequest request);
         
+#if BOLIGMAPPA_FULL_API
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/GetMyDocumentsByPlantId", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetMyDocumentsByPlantIdResponse GetMyDocumentsByPlantId(GetMyDocumentsByPlantIdRequest request);
@@ -608,6 +617,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/EditDocument", ReplyAction="*")]
         System.Threading.Tasks.Task<EditDocumentResponse> EditDocumentAsync(EditDocumentRequest request);
         
+#endif
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/SendDocument", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         SendDocumentResponse SendDocument(SendDocumentRequest request);
@@ -615,6 +625,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/SendDocument", ReplyAction="*")]
         System.Threading.Tasks.Task<SendDocumentResponse> SendDocumentAsync(SendDocumentRequest request);
         
+#if BOLIGMAPPA_FULL_API
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/CreatePropertyPlantForHousingCooperative", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         CreatePropertyPlantForHousingCooperativeResponse CreatePropertyPlantForHousingCooperative(CreatePropertyPlantForHousingCooperativeRequest request);
@@ -636,6 +647,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/CreatePropertyPlantByBoligmappaNumber", ReplyAction="*")]
         System.Threading.Tasks.Task<CreatePropertyPlantByBoligmappaNumberResponse> CreatePropertyPlantByBoligmappaNumberAsync(CreatePropertyPlantByBoligmappaNumberRequest request);
         
+#endif
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/GetPlantByBoligmappaNumber", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetPlantByBoligmappaNumberResponse GetPlantByBoligmappaNumber(GetPlantByBoligmappaNumberRequest request);
@@ -650,6 +662,7 @@ namespace ElleRio.BoligMappa {
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/LookupPropertyByMatrikkel", ReplyAction="*")]
         System.Threading.Tasks.Task<LookupPropertyByMatrikkelResponse> LookupPropertyByMatrikkelAsync(LookupPropertyByMatrikkelRequest request);
         
+#if BOLIGMAPPA_FULL_API
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/GetAllPlants", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetAllPlantsResponse GetAllPlants(GetAllPlantsRequest request);
@@ -698,6 +711,7 @@ namespace ElleRio.BoligMappa {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://webservice.boligmappa.no/BoligmappaApi.asmx/EditJobDocumentChapterThree", ReplyAction="*")]
         System.Threading.Tasks.Task<EditJobDocumentChapterThreeResponse> EditJobDocumentChapterThreeAsync(EditJobDocumentChapterThreeRequest request);
+#endif
     }
 }
 #pragma warning restore 1591

@@ -26,6 +26,8 @@ namespace ElleRio.BoligMappa {
                 base(binding, remoteAddress) {
         }
         
+        // Only the operations the program calls are built (see BoligmappaApi).
+#if BOLIGMAPPA_FULL_API
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ReportMissingEfoDocument1 BoligmappaApi.ReportMissingEfoDocuments(ReportMissingEfoDocument request) {
             return base.Channel.ReportMissingEfoDocuments(request);
@@ -1824,6 +1826,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).GetDocumentsByProject3Async(inValue);
         }
         
+#endif
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         IsAvailable1 BoligmappaApi.IsAvailable(IsAvailable request) {
             return base.Channel.IsAvailable(request);
@@ -1849,6 +1852,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).IsAvailableAsync(inValue);
         }
         
+#if BOLIGMAPPA_FULL_API
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         SetTaskToComplete1 BoligmappaApi.SetTaskToDone(SetTaskToComplete request) {
             return base.Channel.SetTaskToDone(request);
@@ -2061,6 +2065,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).SendFreeTimeAsync(inValue);
         }
         
+#endif
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         LookupPropertyByAddressResponse BoligmappaApi.LookupPropertyByAddress(LookupPropertyByAddressRequest request) {
             return base.Channel.LookupPropertyByAddress(request);
@@ -2090,6 +2095,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).LookupPropertyByAddressAsync(inValue);
         }
         
+#if BOLIGMAPPA_FULL_API
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         LookupPropertyByAddress2Response BoligmappaApi.LookupPropertyByAddress2(LookupPropertyByAddress2Request request) {
             return base.Channel.LookupPropertyByAddress2(request);
@@ -2283,6 +2289,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).ConnectTenantToBuildingAsync(inValue);
         }
         
+#endif
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetDocumentsByPlantIdResponse BoligmappaApi.GetDocumentsByPlantId(GetDocumentsByPlantIdRequest request) {
             return base.Channel.GetDocumentsByPlantId(request);
@@ -2312,6 +2319,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).GetDocumentsByPlantIdAsync(inValue);
         }
         
+#if BOLIGMAPPA_FULL_API
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetMyDocumentsByPlantIdResponse BoligmappaApi.GetMyDocumentsByPlantId(GetMyDocumentsByPlantIdRequest request) {
             return base.Channel.GetMyDocumentsByPlantId(request);
@@ -2424,6 +2432,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).EditDocumentAsync(inValue);
         }
         
+#endif
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         SendDocumentResponse BoligmappaApi.SendDocument(SendDocumentRequest request) {
             return base.Channel.SendDocument(request);
@@ -2455,6 +2464,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).SendDocumentAsync(inValue);
         }
         
+#if BOLIGMAPPA_FULL_API
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         CreatePropertyPlantForHousingCooperativeResponse BoligmappaApi.CreatePropertyPlantForHousingCooperative(CreatePropertyPlantForHousingCooperativeRequest request) {
             return base.Channel.CreatePropertyPlantForHousingCooperative(request);
@@ -2542,6 +2552,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).CreatePropertyPlantByBoligmappaNumberAsync(inValue);
         }
         
+#endif
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetPlantByBoligmappaNumberResponse BoligmappaApi.GetPlantByBoligmappaNumber(GetPlantByBoligmappaNumberRequest request) {
             return base.Channel.GetPlantByBoligmappaNumber(request);
@@ -2600,6 +2611,7 @@ namespace ElleRio.BoligMappa {
             return ((BoligmappaApi)(this)).LookupPropertyByMatrikkelAsync(inValue);
         }
         
+#if BOLIGMAPPA_FULL_API
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetAllPlantsResponse BoligmappaApi.GetAllPlants(GetAllPlantsRequest request) {
             return base.Channel.GetAllPlants(request);
@@ -2844,5 +2856,6 @@ namespace ElleRio.BoligMappa {
             inValue.applicationName = applicationName;
             return ((BoligmappaApi)(this)).EditJobDocumentChapterThreeAsync(inValue);
         }
+#endif
     }
 }

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 
 using System.Globalization;
 using SolreRen;
-using SolreRen.Shapes;
 using DDCssLib;
 using FebUtil;
 

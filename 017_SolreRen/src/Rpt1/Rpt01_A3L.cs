@@ -1,7 +1,6 @@
 namespace SolreRen.Rpt1
 {
     using DDCssLib;
-    using SolreRen.GraphicsCS;
     using SolreRen.Properties;
     using FebUtil.Operations;
     using GrapeCity.ActiveReports;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Windows.Forms;
-using udl;
 using FebUtil.Operations;
 using SolreRen;
 

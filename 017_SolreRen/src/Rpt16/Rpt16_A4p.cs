@@ -2,8 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Data;
-using FebUtil.Forms;
 using FebUtil.Operations;
 
 namespace SolreRen.Rpt16

@@ -1,6 +1,6 @@
 using DDCssLib;
 using MelmeVik;
-using FebPrint;
+using static SolreRen.FebPrint;
 using SolreRen.Properties;
 using FebUtil.Operations;
 using GrapeCity.ActiveReports;

@@ -8,7 +8,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using System.Data.Common;
 
-using MelmeVik.Geraetedaten;
 using SolreRen.Rpt24;
 
 #endregion
@@ -105,7 +104,7 @@ namespace SolreRen.Rpt24
 				{
 					if (!string.IsNullOrEmpty(sPath))
 					{
-						imgLogoFile = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(sPath);
+						imgLogoFile = FebUtil.Operations.BitmapService.GetImageForBitmapString(sPath);
 						bmpFirma.Image = imgLogoFile;
 					}
 					else

@@ -8,11 +8,8 @@ using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Document.Section;
-using FebPrintProperties;
-using Febdok.Common;
 using SolreRen.Properties;
 using FebUtil.Operations;
-using FebUtil.Tracing;
 
 
 namespace SolreRen.Rpt25

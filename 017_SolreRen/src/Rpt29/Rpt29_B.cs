@@ -8,7 +8,6 @@ using SolreRen.Properties;
 using GrapeCity.ActiveReports.Viewer.Win;
 using System.IO;
 using FebUtil;
-using ElleRio;
 using System.Xml.XPath;
 using System.Windows.Forms;
 using MelmeVik;

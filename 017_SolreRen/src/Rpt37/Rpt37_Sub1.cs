@@ -1,7 +1,3 @@
-using Bytextensions;
-using PriletixDebug;
-using PriletixIoLib;
-using MelmeVikExtensions;
 using SolreRen.Properties;
 using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.SectionReportModel;

@@ -1,6 +1,4 @@
 using DDCssLib;
-using Febdok.Common;
-using Febdok.Common.XMLProcessing;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.Document.Section;

@@ -9,7 +9,6 @@ namespace SolreRen.Rpt4
     using System.Windows.Forms;
     using System.IO;
     using FebUtil;
-    using ElleRio;
     using FebGui;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;

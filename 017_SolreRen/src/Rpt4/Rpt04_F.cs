@@ -7,7 +7,6 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Data;
 using System.Globalization;
-using Febelhelper;
 using GrapeCity.ActiveReports.Export.Pdf;
 
 namespace SolreRen.Rpt4

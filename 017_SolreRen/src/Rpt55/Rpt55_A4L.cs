@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GrapeCity.ActiveReports;
 using FebUtil.Operations;
-using CommonItems = SolreRen.Library.CommonItems;
 
 namespace SolreRen.Rpt55
 {

@@ -10,7 +10,6 @@ using FebUtil;
 using GrapeCity.ActiveReports.Export.Pdf.Section;
 using System.Globalization;
 using System.Threading;
-using Febdok.Common;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using SolreRen;

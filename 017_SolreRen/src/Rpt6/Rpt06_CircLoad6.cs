@@ -5,9 +5,7 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Data;
 using System.Globalization;
-using FebUtil.IniFile;
 using FebUtil;
-using FebUtil.PipeClient;
 using GrapeCity.ActiveReports.SectionReportModel;
 
 namespace SolreRen.Rpt6

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using SolreRen.Rpt3.XMLData;
 namespace SolreRen.Rpt6
 {/// <summary>
 	/// Rpt06_CableLarge.
@@ -609,6 +608,7 @@ namespace SolreRen.Rpt6
                         "talic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
             this.PageStart += new System.EventHandler(this.Rpt06_Kabel_PageStart);
+            this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.Rpt06_Kabel_FetchData);
             ((System.ComponentModel.ISupportInitialize)(this.txtCableNameType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSkinnetxt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCol1)).EndInit();

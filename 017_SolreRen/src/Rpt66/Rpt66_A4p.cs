@@ -7,7 +7,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.Data;
-using PriletixUtil;
+using FebUtil;
 using System.Windows.Forms;
 using System.Globalization;
 using GrapeCity.ActiveReports.Viewer.Win.Internal;
@@ -98,7 +98,7 @@ namespace SolreRen.Rpt66
                 {
                     if (String.IsNullOrEmpty(strPicPath) == false)
                     {
-                        this.imgLogoFile = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(strPicPath);
+                        this.imgLogoFile = FebUtil.Operations.BitmapService.GetImageForBitmapString(strPicPath);
                         this.bmpFirma.Image = imgLogoFile;
                     }
                     else

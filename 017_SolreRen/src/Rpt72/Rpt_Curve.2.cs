@@ -8,7 +8,6 @@ using GrapeCity.ActiveReports.Data;
 using System.Data;
 using System.Xml.Serialization;
 
-using ElleRio.App_Code;
 
 using GrapeCity.ActiveReports.Document;
 using GrapeCity.ActiveReports.Export.Pdf.Page;

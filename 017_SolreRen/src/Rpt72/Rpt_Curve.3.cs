@@ -3,7 +3,7 @@ using System;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
-using PriletixGui;
+using FebGui;
 using System.Windows.Forms;
 using System.Globalization;
 
@@ -235,7 +235,7 @@ namespace SolreRen.Rpt72
                 }
                 // Draws directly onto the parent report's current page, so the element appears on
                 // whatever page is active when this detail is formatted.
-                CommonItems.DrawPriletixGraphics(ParentReport.CurrentPage, ElementKind, LDB_X1pos, LDB_Y1pos, LDB_X2Pos, LDB_Y2Pos, RotationAngle,
+                CommonItems.DrawFebGraphics(ParentReport.CurrentPage, ElementKind, LDB_X1pos, LDB_Y1pos, LDB_X2Pos, LDB_Y2Pos, RotationAngle,
                                           LineThickness, LineColour, LineStyle, FillColour, FillType, TextHeight, TextColour,
                                           Text1, Text2, Text3, Text4, TextAlign, TextVAlign);
                 

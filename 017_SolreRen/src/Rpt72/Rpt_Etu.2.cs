@@ -3,7 +3,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.Globalization;
-using PriletixUtil;
+using FebUtil;
 
 namespace SolreRen.Rpt72 {
     public partial class Rpt_Etu : SectionReport 

@@ -4,7 +4,6 @@ using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.Windows.Forms;
 using System.Globalization;
-using FEB;
 
 namespace SolreRen.Rpt72
 {

@@ -6,8 +6,6 @@ namespace SolreRen.Rpt73
     using MessageBox = System.Windows.Forms.MessageBox;
     using System.Collections.Generic;
     using System.Drawing.Printing;
-    using FebUtil.Common;
-    using ElleRio;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;
     using FebUtil.Operations;

@@ -4,10 +4,9 @@ using System.Drawing;
 using GrapeCity.ActiveReports.Document.Section;
 
 using SolreRen;
-using SolreRen.FormObjects;
 using SolreRen.Properties;
 using MelmeVik;
-using PriletixUtil;
+using FebUtil;
 
 using System.IO;
 

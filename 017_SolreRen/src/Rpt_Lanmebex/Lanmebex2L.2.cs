@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using MelmeVik;
-using PriletixUtil;
+using FebUtil;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Data;
 using GrapeCity.ActiveReports.SectionReportModel;

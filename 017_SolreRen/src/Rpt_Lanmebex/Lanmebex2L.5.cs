@@ -6,13 +6,9 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.ActiveReports.Document;
-using PriletixGui;
-using WDSPortable;
-using WDSPortable.Helper;
-using WDSPortable.BInsida;
+using FebGui;
 using MelmeVik;
 
-using PriletixDataContext = WDSPortable.PriletixDataContext;
 
 
 namespace SolreRen.Rpt_Lanmebex

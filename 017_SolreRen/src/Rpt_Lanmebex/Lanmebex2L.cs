@@ -9,8 +9,6 @@ using GrapeCity.ActiveReports.Extensibility;
 using GrapeCity.ActiveReports.Extensibility.Printing;
 using System.Xml.Linq;
 using System.IO;
-using PRILETIXAdvanceLib;
-using PRILETIXAdvanceLib.Report;
 
 namespace SolreRen.Rpt_Lanmebex
 {

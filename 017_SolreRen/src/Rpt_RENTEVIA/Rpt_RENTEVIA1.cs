@@ -6,12 +6,9 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Xml.XPath;
 
-using ElleRio;
-using ElleRio.Rtf;
-using PriletixUtil;
+using FebUtil;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using Priletix;
 using SolreRen.Properties;
 
 namespace SolreRen.Rpt_RENTEVIA

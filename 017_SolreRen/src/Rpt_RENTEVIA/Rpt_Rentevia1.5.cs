@@ -6,29 +6,6 @@ namespace SolreRen.Rpt_RENTEVIA
         /// These boxes sit at fixed offsets and cannot grow, so a long value is clipped instead of
         /// pushing neighbouring fields.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtProspectiveFaultCurrent;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtExternalLoopImpedance;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtSupplyProtectiveDeviceType;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtSupplyProtectiveDeviceNominalCurrent;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMaximumLoadDemand;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEarthElectrodeType;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEarthElectrodeLocation;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEarthElectrodeResistance;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEarthingConductorMaterial;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEarthingConductorCSA;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEquipotentialBondingConductorMaterial;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEquipotentialBondingConductorCSA;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEquipotentialBondingToOtherDetails;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchType;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchNumberOfPoles;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchRatedCurrent;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchRatedVoltage;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchFuseRatingSetting;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchRatedTrippingCurrentRCD;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchTrippingTimeRCD;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtInstallationComments;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtMainSwitchLocation;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtCertificateId;
 
         /// <summary>
         /// Finishes the layout and ends the ISupportInitialize block for every control, including

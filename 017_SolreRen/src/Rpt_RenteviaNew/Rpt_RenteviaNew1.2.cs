@@ -31,7 +31,7 @@ namespace SolreRen.Rpt_RenteviaNew
                 if (String.IsNullOrEmpty(logo) == false)
                 {
                      // The decoded image is kept in imgLogoFile as well as shown in bmpFirma.
-                     imgLogoFile = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(logo);
+                     imgLogoFile = FebUtil.Operations.BitmapService.GetImageForBitmapString(logo);
                      bmpFirma.Image = imgLogoFile;
                 }
                 else
@@ -54,7 +54,7 @@ namespace SolreRen.Rpt_RenteviaNew
                 string cbLogo = ((XMLDataSource)this.DataSource).Field("CertificateBrandLogo", false).ToString();
                 if (String.IsNullOrEmpty(cbLogo) == false)
                 {
-                 picLogo.Image = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(cbLogo);
+                 picLogo.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(cbLogo);
                 }
             }
             catch (Exception ex)
@@ -304,7 +304,7 @@ namespace SolreRen.Rpt_RenteviaNew
                 {
                     // The constructor's signature is decoded from the string stored with the
                     // record.
-                    this.picConstructor.Image = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
+                    this.picConstructor.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
                 }
             }
             catch (Exception ex)
@@ -318,7 +318,7 @@ namespace SolreRen.Rpt_RenteviaNew
                 string bilderUS = ((XMLDataSource)this.DataSource).Field("Designer1/ContactPersonSignature", false).ToString();
                 if (String.IsNullOrEmpty(bilderUS) == false)
                 {
-                    this.picDesigner1.Image = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
+                    this.picDesigner1.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
                 }
             }
             catch (Exception ex)
@@ -331,7 +331,7 @@ namespace SolreRen.Rpt_RenteviaNew
                 string bilderUS = ((XMLDataSource)this.DataSource).Field("Designer2/ContactPersonSignature", false).ToString();
                 if (String.IsNullOrEmpty(bilderUS) == false)
                 {
-                    this.picDesigner2.Image = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
+                    this.picDesigner2.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
                 }
             }
             catch (Exception ex)
@@ -345,7 +345,7 @@ namespace SolreRen.Rpt_RenteviaNew
                 string bilderUS = ((XMLDataSource)this.DataSource).Field("Inspector/ContactPersonSignature", false).ToString();
                 if (String.IsNullOrEmpty(bilderUS) == false)
                 {
-                    this.picInspector.Image = PriletixUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
+                    this.picInspector.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
                 }
             }
             catch (Exception ex)

@@ -5,13 +5,10 @@ using System.IO;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
-using ElleRio;
 using MelmeVik;
 using FebGui;
-using ElleRio.FebDataSetTableAdapters;
 using FebUtil;
 using System.Windows.Forms;
-using SolreRen.FebDataSetTableAdapters;
 
 namespace SolreRen.Rpt_RenteviaNew
 {

@@ -1,0 +1,11 @@
+using System;
+
+namespace LorroMex
+{
+    /// <summary>
+    /// The arguments of AndOrNotRadioSelectionChangedEventHandler.
+    /// </summary>
+    public class AndOrNotRadioEventArgs : EventArgs
+    {
+    }
+}

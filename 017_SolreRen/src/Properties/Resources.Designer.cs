@@ -1,0 +1,410 @@
+namespace SolreRen.Properties {
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    // The strings and images the reports and the viewer form read (Properties/Resources.resx).
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        internal Resources() {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SolreRen.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        internal static System.Drawing.Bitmap DesignGenie { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("DesignGenie", resourceCulture))); } }
+        internal static System.Drawing.Bitmap ElectroMagneticCurve { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ElectroMagneticCurve", resourceCulture))); } }
+        internal static System.Drawing.Bitmap Gcurve { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Gcurve", resourceCulture))); } }
+        internal static System.Drawing.Bitmap IconExit { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("IconExit", resourceCulture))); } }
+        internal static System.Drawing.Bitmap IconPdf { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("IconPdf", resourceCulture))); } }
+        internal static System.Drawing.Bitmap Icurve { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Icurve", resourceCulture))); } }
+        internal static System.Drawing.Bitmap Lanmebex_logo { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Lanmebex_logo", resourceCulture))); } }
+        internal static System.Drawing.Bitmap Lcurve { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Lcurve", resourceCulture))); } }
+        internal static System.Drawing.Bitmap RENTEVIA_strap { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("RENTEVIA_strap", resourceCulture))); } }
+        internal static System.Drawing.Bitmap Scurve { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Scurve", resourceCulture))); } }
+        internal static System.Drawing.Bitmap ThermalCurve { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ThermalCurve", resourceCulture))); } }
+        internal static System.Drawing.Bitmap febdok_logo { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("febdok_logo", resourceCulture))); } }
+        internal static System.Drawing.Bitmap torletra1 { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("torletra1", resourceCulture))); } }
+        internal static string IDS_5SVER_TXT { get { return ResourceManager.GetString("IDS_5SVER_TXT", resourceCulture); } }
+        internal static string IDS_5s1 { get { return ResourceManager.GetString("IDS_5s1", resourceCulture); } }
+        internal static string IDS_5s2 { get { return ResourceManager.GetString("IDS_5s2", resourceCulture); } }
+        internal static string IDS_5s3 { get { return ResourceManager.GetString("IDS_5s3", resourceCulture); } }
+        internal static string IDS_AUTOMAT_TXT { get { return ResourceManager.GetString("IDS_AUTOMAT_TXT", resourceCulture); } }
+        internal static string IDS_Artikkelnummer { get { return ResourceManager.GetString("IDS_Artikkelnummer", resourceCulture); } }
+        internal static string IDS_BACKWARD_TXT { get { return ResourceManager.GetString("IDS_BACKWARD_TXT", resourceCulture); } }
+        internal static string IDS_BBT_TEXT { get { return ResourceManager.GetString("IDS_BBT_TEXT", resourceCulture); } }
+        internal static string IDS_BIMET_TXT { get { return ResourceManager.GetString("IDS_BIMET_TXT", resourceCulture); } }
+        internal static string IDS_Bolig { get { return ResourceManager.GetString("IDS_Bolig", resourceCulture); } }
+        internal static string IDS_BreakerUnitClass_0 { get { return ResourceManager.GetString("IDS_BreakerUnitClass_0", resourceCulture); } }
+        internal static string IDS_BreakerUnitClass_1 { get { return ResourceManager.GetString("IDS_BreakerUnitClass_1", resourceCulture); } }
+        internal static string IDS_BreakerUnitClass_2 { get { return ResourceManager.GetString("IDS_BreakerUnitClass_2", resourceCulture); } }
+        internal static string IDS_BreakerUnitClass_3 { get { return ResourceManager.GetString("IDS_BreakerUnitClass_3", resourceCulture); } }
+        internal static string IDS_BreakerUnitClass_4 { get { return ResourceManager.GetString("IDS_BreakerUnitClass_4", resourceCulture); } }
+        internal static string IDS_BreakerUnitClass_5 { get { return ResourceManager.GetString("IDS_BreakerUnitClass_5", resourceCulture); } }
+        internal static string IDS_CALCSTART_1 { get { return ResourceManager.GetString("IDS_CALCSTART_1", resourceCulture); } }
+        internal static string IDS_CALCSTART_2 { get { return ResourceManager.GetString("IDS_CALCSTART_2", resourceCulture); } }
+        internal static string IDS_CHECKVERN_TXT { get { return ResourceManager.GetString("IDS_CHECKVERN_TXT", resourceCulture); } }
+        internal static string IDS_CHECK_TXT { get { return ResourceManager.GetString("IDS_CHECK_TXT", resourceCulture); } }
+        internal static string IDS_CIRCTXT_1 { get { return ResourceManager.GetString("IDS_CIRCTXT_1", resourceCulture); } }
+        internal static string IDS_CIRCTXT_2 { get { return ResourceManager.GetString("IDS_CIRCTXT_2", resourceCulture); } }
+        internal static string IDS_CIRCTXT_3 { get { return ResourceManager.GetString("IDS_CIRCTXT_3", resourceCulture); } }
+        internal static string IDS_CIRCTXT_4 { get { return ResourceManager.GetString("IDS_CIRCTXT_4", resourceCulture); } }
+        internal static string IDS_CIRCTXT_5 { get { return ResourceManager.GetString("IDS_CIRCTXT_5", resourceCulture); } }
+        internal static string IDS_CIRCTXT_6 { get { return ResourceManager.GetString("IDS_CIRCTXT_6", resourceCulture); } }
+        internal static string IDS_CIRCTXT_7 { get { return ResourceManager.GetString("IDS_CIRCTXT_7", resourceCulture); } }
+        internal static string IDS_CONDUCTOR_CIRC { get { return ResourceManager.GetString("IDS_CONDUCTOR_CIRC", resourceCulture); } }
+        internal static string IDS_CONDUCTOR_SECTOR { get { return ResourceManager.GetString("IDS_CONDUCTOR_SECTOR", resourceCulture); } }
+        internal static string IDS_COPY_TXT { get { return ResourceManager.GetString("IDS_COPY_TXT", resourceCulture); } }
+        internal static string IDS_CircuitEquipotentialBonding_1 { get { return ResourceManager.GetString("IDS_CircuitEquipotentialBonding_1", resourceCulture); } }
+        internal static string IDS_CircuitEquipotentialBonding_2 { get { return ResourceManager.GetString("IDS_CircuitEquipotentialBonding_2", resourceCulture); } }
+        internal static string IDS_CircuitEquipotentialBonding_3 { get { return ResourceManager.GetString("IDS_CircuitEquipotentialBonding_3", resourceCulture); } }
+        internal static string IDS_CircuitOtherComponentType_1 { get { return ResourceManager.GetString("IDS_CircuitOtherComponentType_1", resourceCulture); } }
+        internal static string IDS_CircuitOtherComponentType_2 { get { return ResourceManager.GetString("IDS_CircuitOtherComponentType_2", resourceCulture); } }
+        internal static string IDS_CircuitOtherComponentType_3 { get { return ResourceManager.GetString("IDS_CircuitOtherComponentType_3", resourceCulture); } }
+        internal static string IDS_CircuitOtherComponentType_4 { get { return ResourceManager.GetString("IDS_CircuitOtherComponentType_4", resourceCulture); } }
+        internal static string IDS_CircuitOtherComponentType_5 { get { return ResourceManager.GetString("IDS_CircuitOtherComponentType_5", resourceCulture); } }
+        internal static string IDS_CircuitOtherComponentType_6 { get { return ResourceManager.GetString("IDS_CircuitOtherComponentType_6", resourceCulture); } }
+        internal static string IDS_CircuitOtherComponentType_7 { get { return ResourceManager.GetString("IDS_CircuitOtherComponentType_7", resourceCulture); } }
+        internal static string IDS_CircuitResidualDeviceType_1 { get { return ResourceManager.GetString("IDS_CircuitResidualDeviceType_1", resourceCulture); } }
+        internal static string IDS_CircuitResidualDeviceType_2 { get { return ResourceManager.GetString("IDS_CircuitResidualDeviceType_2", resourceCulture); } }
+        internal static string IDS_CircuitResidualDeviceType_3 { get { return ResourceManager.GetString("IDS_CircuitResidualDeviceType_3", resourceCulture); } }
+        internal static string IDS_Current { get { return ResourceManager.GetString("IDS_Current", resourceCulture); } }
+        internal static string IDS_CurrentSetting { get { return ResourceManager.GetString("IDS_CurrentSetting", resourceCulture); } }
+        internal static string IDS_CurrentSettingMax { get { return ResourceManager.GetString("IDS_CurrentSettingMax", resourceCulture); } }
+        internal static string IDS_CurrentSettingMin { get { return ResourceManager.GetString("IDS_CurrentSettingMin", resourceCulture); } }
+        internal static string IDS_CurrentZoom { get { return ResourceManager.GetString("IDS_CurrentZoom", resourceCulture); } }
+        internal static string IDS_CurveType_0 { get { return ResourceManager.GetString("IDS_CurveType_0", resourceCulture); } }
+        internal static string IDS_CurveType_1 { get { return ResourceManager.GetString("IDS_CurveType_1", resourceCulture); } }
+        internal static string IDS_CurveType_2 { get { return ResourceManager.GetString("IDS_CurveType_2", resourceCulture); } }
+        internal static string IDS_CurveType_3 { get { return ResourceManager.GetString("IDS_CurveType_3", resourceCulture); } }
+        internal static string IDS_DISTRIBUTIONBOARDKIND_TXT { get { return ResourceManager.GetString("IDS_DISTRIBUTIONBOARDKIND_TXT", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_0 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_0", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_1 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_1", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_10 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_10", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_11 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_11", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_12 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_12", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_13 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_13", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_14 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_14", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_15 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_15", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_2 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_2", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_3 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_3", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_4 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_4", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_5 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_5", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_6 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_6", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_7 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_7", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_8 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_8", resourceCulture); } }
+        internal static string IDS_DiscriminationCriteria_9 { get { return ResourceManager.GetString("IDS_DiscriminationCriteria_9", resourceCulture); } }
+        internal static string IDS_DubbelJordfel { get { return ResourceManager.GetString("IDS_DubbelJordfel", resourceCulture); } }
+        internal static string IDS_EFFBR_TXT { get { return ResourceManager.GetString("IDS_EFFBR_TXT", resourceCulture); } }
+        internal static string IDS_EXIT { get { return ResourceManager.GetString("IDS_EXIT", resourceCulture); } }
+        internal static string IDS_Elnummer { get { return ResourceManager.GetString("IDS_Elnummer", resourceCulture); } }
+        internal static string IDS_EquipotentialBonding { get { return ResourceManager.GetString("IDS_EquipotentialBonding", resourceCulture); } }
+        internal static string IDS_EquipotentialBonding_0 { get { return ResourceManager.GetString("IDS_EquipotentialBonding_0", resourceCulture); } }
+        internal static string IDS_EquipotentialBonding_1 { get { return ResourceManager.GetString("IDS_EquipotentialBonding_1", resourceCulture); } }
+        internal static string IDS_FASERTXT_1 { get { return ResourceManager.GetString("IDS_FASERTXT_1", resourceCulture); } }
+        internal static string IDS_FASERTXT_2 { get { return ResourceManager.GetString("IDS_FASERTXT_2", resourceCulture); } }
+        internal static string IDS_FEBDOKDATE_TXT { get { return ResourceManager.GetString("IDS_FEBDOKDATE_TXT", resourceCulture); } }
+        internal static string IDS_FEBDOKVERSION_TXT { get { return ResourceManager.GetString("IDS_FEBDOKVERSION_TXT", resourceCulture); } }
+        internal static string IDS_FEEDERCABLE { get { return ResourceManager.GetString("IDS_FEEDERCABLE", resourceCulture); } }
+        internal static string IDS_FORANKVERN { get { return ResourceManager.GetString("IDS_FORANKVERN", resourceCulture); } }
+        internal static string IDS_FORDSYSTEM { get { return ResourceManager.GetString("IDS_FORDSYSTEM", resourceCulture); } }
+        internal static string IDS_FORD_TXT { get { return ResourceManager.GetString("IDS_FORD_TXT", resourceCulture); } }
+        internal static string IDS_FORWARD_TXT { get { return ResourceManager.GetString("IDS_FORWARD_TXT", resourceCulture); } }
+        internal static string IDS_FREQ_VAL { get { return ResourceManager.GetString("IDS_FREQ_VAL", resourceCulture); } }
+        internal static string IDS_FULL { get { return ResourceManager.GetString("IDS_FULL", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_0 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_0", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_1 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_1", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_10 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_10", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_11 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_11", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_12 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_12", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_2 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_2", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_3 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_3", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_4 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_4", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_5 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_5", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_6 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_6", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_7 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_7", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_8 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_8", resourceCulture); } }
+        internal static string IDS_FaultCurrentCode_9 { get { return ResourceManager.GetString("IDS_FaultCurrentCode_9", resourceCulture); } }
+        internal static string IDS_FirstPage { get { return ResourceManager.GetString("IDS_FirstPage", resourceCulture); } }
+        internal static string IDS_FitPage { get { return ResourceManager.GetString("IDS_FitPage", resourceCulture); } }
+        internal static string IDS_FitWidth { get { return ResourceManager.GetString("IDS_FitWidth", resourceCulture); } }
+        internal static string IDS_HALF { get { return ResourceManager.GetString("IDS_HALF", resourceCulture); } }
+        internal static string IDS_IKMAX_TXT { get { return ResourceManager.GetString("IDS_IKMAX_TXT", resourceCulture); } }
+        internal static string IDS_IKMIN_TXT { get { return ResourceManager.GetString("IDS_IKMIN_TXT", resourceCulture); } }
+        internal static string IDS_InstallationType_0 { get { return ResourceManager.GetString("IDS_InstallationType_0", resourceCulture); } }
+        internal static string IDS_InstallationType_1 { get { return ResourceManager.GetString("IDS_InstallationType_1", resourceCulture); } }
+        internal static string IDS_InstallationType_10 { get { return ResourceManager.GetString("IDS_InstallationType_10", resourceCulture); } }
+        internal static string IDS_InstallationType_11 { get { return ResourceManager.GetString("IDS_InstallationType_11", resourceCulture); } }
+        internal static string IDS_InstallationType_12 { get { return ResourceManager.GetString("IDS_InstallationType_12", resourceCulture); } }
+        internal static string IDS_InstallationType_13 { get { return ResourceManager.GetString("IDS_InstallationType_13", resourceCulture); } }
+        internal static string IDS_InstallationType_14 { get { return ResourceManager.GetString("IDS_InstallationType_14", resourceCulture); } }
+        internal static string IDS_InstallationType_15 { get { return ResourceManager.GetString("IDS_InstallationType_15", resourceCulture); } }
+        internal static string IDS_InstallationType_16 { get { return ResourceManager.GetString("IDS_InstallationType_16", resourceCulture); } }
+        internal static string IDS_InstallationType_17 { get { return ResourceManager.GetString("IDS_InstallationType_17", resourceCulture); } }
+        internal static string IDS_InstallationType_18 { get { return ResourceManager.GetString("IDS_InstallationType_18", resourceCulture); } }
+        internal static string IDS_InstallationType_19 { get { return ResourceManager.GetString("IDS_InstallationType_19", resourceCulture); } }
+        internal static string IDS_InstallationType_2 { get { return ResourceManager.GetString("IDS_InstallationType_2", resourceCulture); } }
+        internal static string IDS_InstallationType_20 { get { return ResourceManager.GetString("IDS_InstallationType_20", resourceCulture); } }
+        internal static string IDS_InstallationType_21 { get { return ResourceManager.GetString("IDS_InstallationType_21", resourceCulture); } }
+        internal static string IDS_InstallationType_22 { get { return ResourceManager.GetString("IDS_InstallationType_22", resourceCulture); } }
+        internal static string IDS_InstallationType_3 { get { return ResourceManager.GetString("IDS_InstallationType_3", resourceCulture); } }
+        internal static string IDS_InstallationType_4 { get { return ResourceManager.GetString("IDS_InstallationType_4", resourceCulture); } }
+        internal static string IDS_InstallationType_5 { get { return ResourceManager.GetString("IDS_InstallationType_5", resourceCulture); } }
+        internal static string IDS_InstallationType_6 { get { return ResourceManager.GetString("IDS_InstallationType_6", resourceCulture); } }
+        internal static string IDS_InstallationType_7 { get { return ResourceManager.GetString("IDS_InstallationType_7", resourceCulture); } }
+        internal static string IDS_InstallationType_8 { get { return ResourceManager.GetString("IDS_InstallationType_8", resourceCulture); } }
+        internal static string IDS_InstallationType_9 { get { return ResourceManager.GetString("IDS_InstallationType_9", resourceCulture); } }
+        internal static string IDS_InvoiceWork { get { return ResourceManager.GetString("IDS_InvoiceWork", resourceCulture); } }
+        internal static string IDS_JFB_TXT { get { return ResourceManager.GetString("IDS_JFB_TXT", resourceCulture); } }
+        internal static string IDS_Jordelektrode { get { return ResourceManager.GetString("IDS_Jordelektrode", resourceCulture); } }
+        internal static string IDS_KINDOFEARTH { get { return ResourceManager.GetString("IDS_KINDOFEARTH", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_1 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_1", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_10 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_10", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_11 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_11", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_12 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_12", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_13 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_13", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_2 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_2", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_3 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_3", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_4 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_4", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_5 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_5", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_6 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_6", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_7 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_7", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_8 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_8", resourceCulture); } }
+        internal static string IDS_KINDOF_EARTHELEKTRODE_9 { get { return ResourceManager.GetString("IDS_KINDOF_EARTHELEKTRODE_9", resourceCulture); } }
+        internal static string IDS_KURS_TXT { get { return ResourceManager.GetString("IDS_KURS_TXT", resourceCulture); } }
+        internal static string IDS_LEDERLOSNINGTXT_1 { get { return ResourceManager.GetString("IDS_LEDERLOSNINGTXT_1", resourceCulture); } }
+        internal static string IDS_LEDERLOSNINGTXT_2 { get { return ResourceManager.GetString("IDS_LEDERLOSNINGTXT_2", resourceCulture); } }
+        internal static string IDS_LJMAX_TXT { get { return ResourceManager.GetString("IDS_LJMAX_TXT", resourceCulture); } }
+        internal static string IDS_LJMIN_TXT { get { return ResourceManager.GetString("IDS_LJMIN_TXT", resourceCulture); } }
+        internal static string IDS_LOADTYPE_1 { get { return ResourceManager.GetString("IDS_LOADTYPE_1", resourceCulture); } }
+        internal static string IDS_LOADTYPE_2 { get { return ResourceManager.GetString("IDS_LOADTYPE_2", resourceCulture); } }
+        internal static string IDS_LOADTYPE_3 { get { return ResourceManager.GetString("IDS_LOADTYPE_3", resourceCulture); } }
+        internal static string IDS_LOADTYPE_4 { get { return ResourceManager.GetString("IDS_LOADTYPE_4", resourceCulture); } }
+        internal static string IDS_LastPage { get { return ResourceManager.GetString("IDS_LastPage", resourceCulture); } }
+        internal static string IDS_MERKINGTXT { get { return ResourceManager.GetString("IDS_MERKINGTXT", resourceCulture); } }
+        internal static string IDS_MsgCodeMaxLengthCable_0 { get { return ResourceManager.GetString("IDS_MsgCodeMaxLengthCable_0", resourceCulture); } }
+        internal static string IDS_MsgCodeMaxLengthCable_1 { get { return ResourceManager.GetString("IDS_MsgCodeMaxLengthCable_1", resourceCulture); } }
+        internal static string IDS_MsgCodeMaxLengthCable_2 { get { return ResourceManager.GetString("IDS_MsgCodeMaxLengthCable_2", resourceCulture); } }
+        internal static string IDS_NAMECODE_0 { get { return ResourceManager.GetString("IDS_NAMECODE_0", resourceCulture); } }
+        internal static string IDS_NAMECODE_1 { get { return ResourceManager.GetString("IDS_NAMECODE_1", resourceCulture); } }
+        internal static string IDS_NAMECODE_10 { get { return ResourceManager.GetString("IDS_NAMECODE_10", resourceCulture); } }
+        internal static string IDS_NAMECODE_11 { get { return ResourceManager.GetString("IDS_NAMECODE_11", resourceCulture); } }
+        internal static string IDS_NAMECODE_12 { get { return ResourceManager.GetString("IDS_NAMECODE_12", resourceCulture); } }
+        internal static string IDS_NAMECODE_13 { get { return ResourceManager.GetString("IDS_NAMECODE_13", resourceCulture); } }
+        internal static string IDS_NAMECODE_14 { get { return ResourceManager.GetString("IDS_NAMECODE_14", resourceCulture); } }
+        internal static string IDS_NAMECODE_15 { get { return ResourceManager.GetString("IDS_NAMECODE_15", resourceCulture); } }
+        internal static string IDS_NAMECODE_16 { get { return ResourceManager.GetString("IDS_NAMECODE_16", resourceCulture); } }
+        internal static string IDS_NAMECODE_17 { get { return ResourceManager.GetString("IDS_NAMECODE_17", resourceCulture); } }
+        internal static string IDS_NAMECODE_18 { get { return ResourceManager.GetString("IDS_NAMECODE_18", resourceCulture); } }
+        internal static string IDS_NAMECODE_19 { get { return ResourceManager.GetString("IDS_NAMECODE_19", resourceCulture); } }
+        internal static string IDS_NAMECODE_2 { get { return ResourceManager.GetString("IDS_NAMECODE_2", resourceCulture); } }
+        internal static string IDS_NAMECODE_20 { get { return ResourceManager.GetString("IDS_NAMECODE_20", resourceCulture); } }
+        internal static string IDS_NAMECODE_21 { get { return ResourceManager.GetString("IDS_NAMECODE_21", resourceCulture); } }
+        internal static string IDS_NAMECODE_22 { get { return ResourceManager.GetString("IDS_NAMECODE_22", resourceCulture); } }
+        internal static string IDS_NAMECODE_23 { get { return ResourceManager.GetString("IDS_NAMECODE_23", resourceCulture); } }
+        internal static string IDS_NAMECODE_24 { get { return ResourceManager.GetString("IDS_NAMECODE_24", resourceCulture); } }
+        internal static string IDS_NAMECODE_25 { get { return ResourceManager.GetString("IDS_NAMECODE_25", resourceCulture); } }
+        internal static string IDS_NAMECODE_26 { get { return ResourceManager.GetString("IDS_NAMECODE_26", resourceCulture); } }
+        internal static string IDS_NAMECODE_27 { get { return ResourceManager.GetString("IDS_NAMECODE_27", resourceCulture); } }
+        internal static string IDS_NAMECODE_28 { get { return ResourceManager.GetString("IDS_NAMECODE_28", resourceCulture); } }
+        internal static string IDS_NAMECODE_29 { get { return ResourceManager.GetString("IDS_NAMECODE_29", resourceCulture); } }
+        internal static string IDS_NAMECODE_3 { get { return ResourceManager.GetString("IDS_NAMECODE_3", resourceCulture); } }
+        internal static string IDS_NAMECODE_30 { get { return ResourceManager.GetString("IDS_NAMECODE_30", resourceCulture); } }
+        internal static string IDS_NAMECODE_31 { get { return ResourceManager.GetString("IDS_NAMECODE_31", resourceCulture); } }
+        internal static string IDS_NAMECODE_32 { get { return ResourceManager.GetString("IDS_NAMECODE_32", resourceCulture); } }
+        internal static string IDS_NAMECODE_33 { get { return ResourceManager.GetString("IDS_NAMECODE_33", resourceCulture); } }
+        internal static string IDS_NAMECODE_34 { get { return ResourceManager.GetString("IDS_NAMECODE_34", resourceCulture); } }
+        internal static string IDS_NAMECODE_35 { get { return ResourceManager.GetString("IDS_NAMECODE_35", resourceCulture); } }
+        internal static string IDS_NAMECODE_36 { get { return ResourceManager.GetString("IDS_NAMECODE_36", resourceCulture); } }
+        internal static string IDS_NAMECODE_37 { get { return ResourceManager.GetString("IDS_NAMECODE_37", resourceCulture); } }
+        internal static string IDS_NAMECODE_38 { get { return ResourceManager.GetString("IDS_NAMECODE_38", resourceCulture); } }
+        internal static string IDS_NAMECODE_39 { get { return ResourceManager.GetString("IDS_NAMECODE_39", resourceCulture); } }
+        internal static string IDS_NAMECODE_4 { get { return ResourceManager.GetString("IDS_NAMECODE_4", resourceCulture); } }
+        internal static string IDS_NAMECODE_40 { get { return ResourceManager.GetString("IDS_NAMECODE_40", resourceCulture); } }
+        internal static string IDS_NAMECODE_41 { get { return ResourceManager.GetString("IDS_NAMECODE_41", resourceCulture); } }
+        internal static string IDS_NAMECODE_42 { get { return ResourceManager.GetString("IDS_NAMECODE_42", resourceCulture); } }
+        internal static string IDS_NAMECODE_43 { get { return ResourceManager.GetString("IDS_NAMECODE_43", resourceCulture); } }
+        internal static string IDS_NAMECODE_44 { get { return ResourceManager.GetString("IDS_NAMECODE_44", resourceCulture); } }
+        internal static string IDS_NAMECODE_5 { get { return ResourceManager.GetString("IDS_NAMECODE_5", resourceCulture); } }
+        internal static string IDS_NAMECODE_6 { get { return ResourceManager.GetString("IDS_NAMECODE_6", resourceCulture); } }
+        internal static string IDS_NAMECODE_7 { get { return ResourceManager.GetString("IDS_NAMECODE_7", resourceCulture); } }
+        internal static string IDS_NAMECODE_8 { get { return ResourceManager.GetString("IDS_NAMECODE_8", resourceCulture); } }
+        internal static string IDS_NAMECODE_9 { get { return ResourceManager.GetString("IDS_NAMECODE_9", resourceCulture); } }
+        internal static string IDS_NEXTPAGE_TXT { get { return ResourceManager.GetString("IDS_NEXTPAGE_TXT", resourceCulture); } }
+        internal static string IDS_NOPARALELLTXT { get { return ResourceManager.GetString("IDS_NOPARALELLTXT", resourceCulture); } }
+        internal static string IDS_NOTPOSSIBLE_TXT { get { return ResourceManager.GetString("IDS_NOTPOSSIBLE_TXT", resourceCulture); } }
+        internal static string IDS_No { get { return ResourceManager.GetString("IDS_No", resourceCulture); } }
+        internal static string IDS_OVERSISTE_TXT { get { return ResourceManager.GetString("IDS_OVERSISTE_TXT", resourceCulture); } }
+        internal static string IDS_OfferWork { get { return ResourceManager.GetString("IDS_OfferWork", resourceCulture); } }
+        internal static string IDS_PAGEINFO { get { return ResourceManager.GetString("IDS_PAGEINFO", resourceCulture); } }
+        internal static string IDS_PARALELLTXT { get { return ResourceManager.GetString("IDS_PARALELLTXT", resourceCulture); } }
+        internal static string IDS_PHONE_TXT { get { return ResourceManager.GetString("IDS_PHONE_TXT", resourceCulture); } }
+        internal static string IDS_PREVPAGE_TXT { get { return ResourceManager.GetString("IDS_PREVPAGE_TXT", resourceCulture); } }
+        internal static string IDS_PRINTTXT_1 { get { return ResourceManager.GetString("IDS_PRINTTXT_1", resourceCulture); } }
+        internal static string IDS_PRINTTXT_2 { get { return ResourceManager.GetString("IDS_PRINTTXT_2", resourceCulture); } }
+        internal static string IDS_PRINTTXT_5 { get { return ResourceManager.GetString("IDS_PRINTTXT_5", resourceCulture); } }
+        internal static string IDS_PRINTTXT_6 { get { return ResourceManager.GetString("IDS_PRINTTXT_6", resourceCulture); } }
+        internal static string IDS_PRINT_TXT { get { return ResourceManager.GetString("IDS_PRINT_TXT", resourceCulture); } }
+        internal static string IDS_PanMode { get { return ResourceManager.GetString("IDS_PanMode", resourceCulture); } }
+        internal static string IDS_ProtectiveDeviceFunction_1 { get { return ResourceManager.GetString("IDS_ProtectiveDeviceFunction_1", resourceCulture); } }
+        internal static string IDS_ProtectiveDeviceFunction_2 { get { return ResourceManager.GetString("IDS_ProtectiveDeviceFunction_2", resourceCulture); } }
+        internal static string IDS_REKKEKLEMME_TXT { get { return ResourceManager.GetString("IDS_REKKEKLEMME_TXT", resourceCulture); } }
+        internal static string IDS_RPT7_IMPORTANT_BS { get { return ResourceManager.GetString("IDS_RPT7_IMPORTANT_BS", resourceCulture); } }
+        internal static string IDS_RPT7_IMPORTANT_NO { get { return ResourceManager.GetString("IDS_RPT7_IMPORTANT_NO", resourceCulture); } }
+        internal static string IDS_RappName_1 { get { return ResourceManager.GetString("IDS_RappName_1", resourceCulture); } }
+        internal static string IDS_RappName_11 { get { return ResourceManager.GetString("IDS_RappName_11", resourceCulture); } }
+        internal static string IDS_RappName_12 { get { return ResourceManager.GetString("IDS_RappName_12", resourceCulture); } }
+        internal static string IDS_RappName_13 { get { return ResourceManager.GetString("IDS_RappName_13", resourceCulture); } }
+        internal static string IDS_RappName_14 { get { return ResourceManager.GetString("IDS_RappName_14", resourceCulture); } }
+        internal static string IDS_RappName_15 { get { return ResourceManager.GetString("IDS_RappName_15", resourceCulture); } }
+        internal static string IDS_RappName_16 { get { return ResourceManager.GetString("IDS_RappName_16", resourceCulture); } }
+        internal static string IDS_RappName_17 { get { return ResourceManager.GetString("IDS_RappName_17", resourceCulture); } }
+        internal static string IDS_RappName_18 { get { return ResourceManager.GetString("IDS_RappName_18", resourceCulture); } }
+        internal static string IDS_RappName_19 { get { return ResourceManager.GetString("IDS_RappName_19", resourceCulture); } }
+        internal static string IDS_RappName_2 { get { return ResourceManager.GetString("IDS_RappName_2", resourceCulture); } }
+        internal static string IDS_RappName_20 { get { return ResourceManager.GetString("IDS_RappName_20", resourceCulture); } }
+        internal static string IDS_RappName_21 { get { return ResourceManager.GetString("IDS_RappName_21", resourceCulture); } }
+        internal static string IDS_RappName_23 { get { return ResourceManager.GetString("IDS_RappName_23", resourceCulture); } }
+        internal static string IDS_RappName_24 { get { return ResourceManager.GetString("IDS_RappName_24", resourceCulture); } }
+        internal static string IDS_RappName_25 { get { return ResourceManager.GetString("IDS_RappName_25", resourceCulture); } }
+        internal static string IDS_RappName_26 { get { return ResourceManager.GetString("IDS_RappName_26", resourceCulture); } }
+        internal static string IDS_RappName_27 { get { return ResourceManager.GetString("IDS_RappName_27", resourceCulture); } }
+        internal static string IDS_RappName_28 { get { return ResourceManager.GetString("IDS_RappName_28", resourceCulture); } }
+        internal static string IDS_RappName_29 { get { return ResourceManager.GetString("IDS_RappName_29", resourceCulture); } }
+        internal static string IDS_RappName_30 { get { return ResourceManager.GetString("IDS_RappName_30", resourceCulture); } }
+        internal static string IDS_RappName_31 { get { return ResourceManager.GetString("IDS_RappName_31", resourceCulture); } }
+        internal static string IDS_RappName_32 { get { return ResourceManager.GetString("IDS_RappName_32", resourceCulture); } }
+        internal static string IDS_RappName_33 { get { return ResourceManager.GetString("IDS_RappName_33", resourceCulture); } }
+        internal static string IDS_RappName_34 { get { return ResourceManager.GetString("IDS_RappName_34", resourceCulture); } }
+        internal static string IDS_RappName_35 { get { return ResourceManager.GetString("IDS_RappName_35", resourceCulture); } }
+        internal static string IDS_RappName_36 { get { return ResourceManager.GetString("IDS_RappName_36", resourceCulture); } }
+        internal static string IDS_RappName_37 { get { return ResourceManager.GetString("IDS_RappName_37", resourceCulture); } }
+        internal static string IDS_RappName_38 { get { return ResourceManager.GetString("IDS_RappName_38", resourceCulture); } }
+        internal static string IDS_RappName_4 { get { return ResourceManager.GetString("IDS_RappName_4", resourceCulture); } }
+        internal static string IDS_RappName_5 { get { return ResourceManager.GetString("IDS_RappName_5", resourceCulture); } }
+        internal static string IDS_RappName_51 { get { return ResourceManager.GetString("IDS_RappName_51", resourceCulture); } }
+        internal static string IDS_RappName_52 { get { return ResourceManager.GetString("IDS_RappName_52", resourceCulture); } }
+        internal static string IDS_RappName_53 { get { return ResourceManager.GetString("IDS_RappName_53", resourceCulture); } }
+        internal static string IDS_RappName_54 { get { return ResourceManager.GetString("IDS_RappName_54", resourceCulture); } }
+        internal static string IDS_RappName_55 { get { return ResourceManager.GetString("IDS_RappName_55", resourceCulture); } }
+        internal static string IDS_RappName_57 { get { return ResourceManager.GetString("IDS_RappName_57", resourceCulture); } }
+        internal static string IDS_RappName_59 { get { return ResourceManager.GetString("IDS_RappName_59", resourceCulture); } }
+        internal static string IDS_RappName_6 { get { return ResourceManager.GetString("IDS_RappName_6", resourceCulture); } }
+        internal static string IDS_RappName_60 { get { return ResourceManager.GetString("IDS_RappName_60", resourceCulture); } }
+        internal static string IDS_RappName_61 { get { return ResourceManager.GetString("IDS_RappName_61", resourceCulture); } }
+        internal static string IDS_RappName_63 { get { return ResourceManager.GetString("IDS_RappName_63", resourceCulture); } }
+        internal static string IDS_RappName_64 { get { return ResourceManager.GetString("IDS_RappName_64", resourceCulture); } }
+        internal static string IDS_RappName_65 { get { return ResourceManager.GetString("IDS_RappName_65", resourceCulture); } }
+        internal static string IDS_RappName_66 { get { return ResourceManager.GetString("IDS_RappName_66", resourceCulture); } }
+        internal static string IDS_RappName_67 { get { return ResourceManager.GetString("IDS_RappName_67", resourceCulture); } }
+        internal static string IDS_RappName_68 { get { return ResourceManager.GetString("IDS_RappName_68", resourceCulture); } }
+        internal static string IDS_RappName_69 { get { return ResourceManager.GetString("IDS_RappName_69", resourceCulture); } }
+        internal static string IDS_RappName_7 { get { return ResourceManager.GetString("IDS_RappName_7", resourceCulture); } }
+        internal static string IDS_RappName_70 { get { return ResourceManager.GetString("IDS_RappName_70", resourceCulture); } }
+        internal static string IDS_RappName_72 { get { return ResourceManager.GetString("IDS_RappName_72", resourceCulture); } }
+        internal static string IDS_RappName_73 { get { return ResourceManager.GetString("IDS_RappName_73", resourceCulture); } }
+        internal static string IDS_RappName_74 { get { return ResourceManager.GetString("IDS_RappName_74", resourceCulture); } }
+        internal static string IDS_RappName_75 { get { return ResourceManager.GetString("IDS_RappName_75", resourceCulture); } }
+        internal static string IDS_RappName_76 { get { return ResourceManager.GetString("IDS_RappName_76", resourceCulture); } }
+        internal static string IDS_RappName_8 { get { return ResourceManager.GetString("IDS_RappName_8", resourceCulture); } }
+        internal static string IDS_RappName_Index { get { return ResourceManager.GetString("IDS_RappName_Index", resourceCulture); } }
+        internal static string IDS_Refresh { get { return ResourceManager.GetString("IDS_Refresh", resourceCulture); } }
+        internal static string IDS_SAVE_PDF { get { return ResourceManager.GetString("IDS_SAVE_PDF", resourceCulture); } }
+        internal static string IDS_SEARCH_TXT { get { return ResourceManager.GetString("IDS_SEARCH_TXT", resourceCulture); } }
+        internal static string IDS_SIKR_TXT { get { return ResourceManager.GetString("IDS_SIKR_TXT", resourceCulture); } }
+        internal static string IDS_STARTTIDTXT_1 { get { return ResourceManager.GetString("IDS_STARTTIDTXT_1", resourceCulture); } }
+        internal static string IDS_STARTTIDTXT_2 { get { return ResourceManager.GetString("IDS_STARTTIDTXT_2", resourceCulture); } }
+        internal static string IDS_SUMOLPD_TXT { get { return ResourceManager.GetString("IDS_SUMOLPD_TXT", resourceCulture); } }
+        internal static string IDS_SYSVOLTAGE_TXT { get { return ResourceManager.GetString("IDS_SYSVOLTAGE_TXT", resourceCulture); } }
+        internal static string IDS_SelectionMode { get { return ResourceManager.GetString("IDS_SelectionMode", resourceCulture); } }
+        internal static string IDS_ServiceWork { get { return ResourceManager.GetString("IDS_ServiceWork", resourceCulture); } }
+        internal static string IDS_Skilled { get { return ResourceManager.GetString("IDS_Skilled", resourceCulture); } }
+        internal static string IDS_Spd1 { get { return ResourceManager.GetString("IDS_Spd1", resourceCulture); } }
+        internal static string IDS_Spd2 { get { return ResourceManager.GetString("IDS_Spd2", resourceCulture); } }
+        internal static string IDS_Spd3 { get { return ResourceManager.GetString("IDS_Spd3", resourceCulture); } }
+        internal static string IDS_Spd4 { get { return ResourceManager.GetString("IDS_Spd4", resourceCulture); } }
+        internal static string IDS_Spd5 { get { return ResourceManager.GetString("IDS_Spd5", resourceCulture); } }
+        internal static string IDS_TermHead1 { get { return ResourceManager.GetString("IDS_TermHead1", resourceCulture); } }
+        internal static string IDS_TermHead2 { get { return ResourceManager.GetString("IDS_TermHead2", resourceCulture); } }
+        internal static string IDS_TermHead3 { get { return ResourceManager.GetString("IDS_TermHead3", resourceCulture); } }
+        internal static string IDS_TimeSetting { get { return ResourceManager.GetString("IDS_TimeSetting", resourceCulture); } }
+        internal static string IDS_ToggleSideBar { get { return ResourceManager.GetString("IDS_ToggleSideBar", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_0 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_0", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_1 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_1", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_10 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_10", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_11 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_11", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_12 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_12", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_13 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_13", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_14 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_14", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_15 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_15", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_16 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_16", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_17 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_17", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_18 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_18", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_2 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_2", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_3 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_3", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_4 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_4", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_5 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_5", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_6 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_6", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_7 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_7", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_8 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_8", resourceCulture); } }
+        internal static string IDS_TrippingUnitClass_9 { get { return ResourceManager.GetString("IDS_TrippingUnitClass_9", resourceCulture); } }
+        internal static string IDS_UPSTREAM_TXT { get { return ResourceManager.GetString("IDS_UPSTREAM_TXT", resourceCulture); } }
+        internal static string IDS_UTKOBLING_TXT { get { return ResourceManager.GetString("IDS_UTKOBLING_TXT", resourceCulture); } }
+        internal static string IDS_UnskilledOperation { get { return ResourceManager.GetString("IDS_UnskilledOperation", resourceCulture); } }
+        internal static string IDS_VERNCHECKERR2_TXT { get { return ResourceManager.GetString("IDS_VERNCHECKERR2_TXT", resourceCulture); } }
+        internal static string IDS_VERNCHECKERR_TXT { get { return ResourceManager.GetString("IDS_VERNCHECKERR_TXT", resourceCulture); } }
+        internal static string IDS_VOLTDROPCALC_1 { get { return ResourceManager.GetString("IDS_VOLTDROPCALC_1", resourceCulture); } }
+        internal static string IDS_VOLTDROPCALC_2 { get { return ResourceManager.GetString("IDS_VOLTDROPCALC_2", resourceCulture); } }
+        internal static string IDS_Vern_H0_F1 { get { return ResourceManager.GetString("IDS_Vern_H0_F1", resourceCulture); } }
+        internal static string IDS_Vern_H0_F2 { get { return ResourceManager.GetString("IDS_Vern_H0_F2", resourceCulture); } }
+        internal static string IDS_Vern_H1_1 { get { return ResourceManager.GetString("IDS_Vern_H1_1", resourceCulture); } }
+        internal static string IDS_Vern_H1_2 { get { return ResourceManager.GetString("IDS_Vern_H1_2", resourceCulture); } }
+        internal static string IDS_Vern_H1_F1 { get { return ResourceManager.GetString("IDS_Vern_H1_F1", resourceCulture); } }
+        internal static string IDS_Vern_H1_F2 { get { return ResourceManager.GetString("IDS_Vern_H1_F2", resourceCulture); } }
+        internal static string IDS_Vern_H2_F1 { get { return ResourceManager.GetString("IDS_Vern_H2_F1", resourceCulture); } }
+        internal static string IDS_Vern_H2_F2 { get { return ResourceManager.GetString("IDS_Vern_H2_F2", resourceCulture); } }
+        internal static string IDS_Vern_H3_1 { get { return ResourceManager.GetString("IDS_Vern_H3_1", resourceCulture); } }
+        internal static string IDS_Vern_H3_2 { get { return ResourceManager.GetString("IDS_Vern_H3_2", resourceCulture); } }
+        internal static string IDS_Vern_H3_F1 { get { return ResourceManager.GetString("IDS_Vern_H3_F1", resourceCulture); } }
+        internal static string IDS_Vern_H3_F2 { get { return ResourceManager.GetString("IDS_Vern_H3_F2", resourceCulture); } }
+        internal static string IDS_Yes { get { return ResourceManager.GetString("IDS_Yes", resourceCulture); } }
+        internal static string IDS_ZFOR { get { return ResourceManager.GetString("IDS_ZFOR", resourceCulture); } }
+        internal static string IDS_ZOOMIN_TXT { get { return ResourceManager.GetString("IDS_ZOOMIN_TXT", resourceCulture); } }
+        internal static string IDS_ZOOMOUT_TXT { get { return ResourceManager.GetString("IDS_ZOOMOUT_TXT", resourceCulture); } }
+        internal static string txt_CfactorsUsed0 { get { return ResourceManager.GetString("txt_CfactorsUsed0", resourceCulture); } }
+        internal static string txt_CfactorsUsed1 { get { return ResourceManager.GetString("txt_CfactorsUsed1", resourceCulture); } }
+        internal static string txt_CfactorsUsed2 { get { return ResourceManager.GetString("txt_CfactorsUsed2", resourceCulture); } }
+        internal static string txt_CfactorsUsed3 { get { return ResourceManager.GetString("txt_CfactorsUsed3", resourceCulture); } }
+        internal static string txt_CfactorsUsed4 { get { return ResourceManager.GetString("txt_CfactorsUsed4", resourceCulture); } }
+        internal static string txt_CircuitShortCircuitAndEarthFaultProof { get { return ResourceManager.GetString("txt_CircuitShortCircuitAndEarthFaultProof", resourceCulture); } }
+        internal static string txt_MotorLys { get { return ResourceManager.GetString("txt_MotorLys", resourceCulture); } }
+        internal static string txt_StatUtstyr { get { return ResourceManager.GetString("txt_StatUtstyr", resourceCulture); } }
+        internal static string txt_TecSpec { get { return ResourceManager.GetString("txt_TecSpec", resourceCulture); } }
+        internal static string txt_UpsCalculationMethod { get { return ResourceManager.GetString("txt_UpsCalculationMethod", resourceCulture); } }
+        internal static string txt_Vedlegg { get { return ResourceManager.GetString("txt_Vedlegg", resourceCulture); } }
+    }
+}

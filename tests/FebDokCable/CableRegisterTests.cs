@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FebDokCable;
+using FebGui.WinForms;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using SelteVel;
+using SolmeRa;
+using SolmeRa.DbUtils.Helpers;
+using Tests.FebGui;
+using Xunit;
+
+namespace Tests.FebDokCable
+{
+    /// <summary>
+    /// The cable register as the circuit dialog and the main window open it (FebCableRegister), on
+    /// copies of the registers the setup step made, opened with their public constructors behind
+    /// the start's checks.
+    /// </summary>
+    [Collection("WinForms")]
+    public class CableRegisterTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "febdok-cable-" + Guid.NewGuid().ToString("N"));
+
+        public CableRegisterTests()
+        {
+            string userRegFile = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName");
+            string torletraRegFile = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb");
+            Directory.CreateDirectory(_dir);
+            string user = Path.Combine(_dir, Path.GetFileName(userRegFile));
+            string library = Path.Combine(_dir, Path.GetFileName(torletraRegFile));
+            File.Copy(userRegFile, user);
+            File.Copy(torletraRegFile, library);
+            FebDa_tabases.FebUserReg = new UserReg(ConnectionStrings.GetAccdbConnectionString(user), true);
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(library), true);
+        }
+
+        public void Dispose()
+        {
+            FebDa_tabases.FebUserReg = null;
+            FebDa_tabases.FebTorletraReg = null;
+            Directory.Delete(_dir, true);
+        }
+
+        /// <summary>
+        /// The list has been loaded in the background when the grid is shown again.
+        /// </summary>
+        private static bool Loaded(Form dlg)
+        {
+            return Ui.Find<DataGridView>(dlg, "dataGridViewCables").Visible;
+        }
+
+        private static string[] ListedCables(Form dlg)
+        {
+            return Ui.Find<DataGridView>(dlg, "dataGridViewCables").Rows.Cast<DataGridViewRow>()
+                .Select(row => (string)row.Cells["CableId"].Value).ToArray();
+        }
+
+        /// <summary>
+        /// A 17 A circuit laid by method A1 (NEK 400): PVC copper 1.5 mm² carries 14.5 A, 2.5 mm²
+        /// 19.5 A. The register lists only cables that carry the load, the type combo narrows the
+        /// list, and Select hands back the chosen cable's id.
+        /// </summary>
+        [Fact]
+        public void SelectCable_ListsCablesOfTheTypeThatCarryTheLoad_AndReturnsTheChosenId()
+        {
+            var circuit = new CircuitLayingConfiguration { DesignBasis = DesignBasisEnum.NEK400_2018, WiringCode1 = RefInstMethodsEnum.A1 };
+            var load = new LoadLayingConfiguration { NumberOfLiveConductors = 2, MaxCableLoading = 1.0, LoadCurrent = 17 };
+            string[] all = null, pfsp = null;
+            var register = new FebCableRegister();
+            using (Ui.Drive<FrmKabelRegDlg>(dlg =>
+            {
+                if (!Loaded(dlg))
+                    return false;
+                if (all == null)
+                {
+                    all = ListedCables(dlg);
+                    Ui.Find<ComboBox>(dlg, "cboCableType").SelectedItem = "PFSP";
+                    return false;
+                }
+                pfsp = ListedCables(dlg);
+                Ui.Find<Button>(dlg, "btnSelectCable").PerformClick();
+                return true;
+            }))
+            {
+                long id = register.SelectCable("", false, 50f, "", CircuitTerminationTypeEnum.FixedLoad, CableBtsSelectEnum.NormalFeeder,
+                    load, circuit, new ProtectiveDeviceLayingConfiguration(), false, true, false, false, false, false, false, 1);
+
+                Assert.Equal(new[] { "PFSP 3G2,5", "TFXP 4x50" }, all.OrderBy(c => c));
+                Assert.Equal(new[] { "PFSP 3G2,5" }, pfsp);
+                Assert.Equal(FebDa_tabases.FebTorletraReg.Cables.FindByCableId("PFSP 3G2,5").ID, id);
+            }
+        }
+
+        /// <summary>
+        /// A cable of a circuit is shown on the data and impedance pages; the reactance is the
+        /// stored inductance times ω = 2π·50.
+        /// </summary>
+        [Fact]
+        public void ShowCableInstance_ShowsTheCablesDataAndReactance()
+        {
+            ICable cable = FebDa_tabases.FebTorletraReg.Cables.FindByCableId("TFXP 4x50");
+            string id = null;
+            float area = 0, xpos = 0;
+            using (Ui.Drive<FrmKabelRegDlg>(dlg =>
+            {
+                id = Ui.Find<FebEdit>(dlg, "txtKabelId").StringValue;
+                area = Ui.Find<FebEdit>(dlg, "txtKabelFaseArea").FloatValue;
+                xpos = Ui.Find<FebEdit>(dlg, "txtKabelXpos").FloatValue;
+                Ui.Find<Button>(dlg, "btnClose").PerformClick();
+                return true;
+            }))
+            {
+                new FebCableRegister().ShowCableInstance(cable, 50f, DesignBasisEnum.NEK400_2018);
+            }
+            Assert.Equal("TFXP 4x50", id);
+            Assert.Equal(50f, area);
+            Assert.Equal(cable.Lpos * 2 * Math.PI * 50, xpos, 3);
+        }
+    }
+}
