@@ -89,6 +89,8 @@ namespace Tests.LorroMex
                 try
                 {
                     Console.WriteLine("STEP " + next);
+                    var spd = form.GetType().GetField("SelProtectiveDevice", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as IProtectiveDevice;
+                    if (spd != null) Console.WriteLine("PD bu=" + (spd.BreakerUnit?.Type) + " tu=" + (spd.TrippingUnit?.Type) + " m=" + spd.Manufacturer + " In=" + spd.RatedInProtection);
                     steps[next++](form);
                 }
                 catch (Exception ex) { Console.WriteLine("STEPFAIL " + ex); }
