@@ -50,6 +50,9 @@ static class FebDokSetup
             user.SetValue("DbPath", dbDir);
             user.SetValue("TorletraDb", dbDir + TorletraRegFile);
             user.SetValue("DbUserFileName", UserRegFile);
+            // The document-archive service, pointed at the stand-in on this machine (stubs/ArchiveServer).
+            user.SetValue("EdokUrl", "http://127.0.0.1:8732/BoligmappaApi.asmx");
+            user.SetValue("EdokDemoUrl", "http://127.0.0.1:8732/BoligmappaApi.asmx");
         }
         // The new-plant defaults (TN-S, 400 V, 50 Hz) that MelmeVik reads; its code casts them as DWORDs.
         using (var setting = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\Setting"))

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using ElleRio.BoligMappa;
 using FebUtil.Operations;
 
@@ -59,7 +60,7 @@ namespace ElleRio
             var client = new BoligmappaApiClient(binding, new EndpointAddress(ServiceUrl));
             try
             {
-                if (!client.IsAvailable(_auth, ApplicationName))
+                if (!Call(() => client.IsAvailable(_auth, ApplicationName)))
                     return false;
             }
             catch (Exception)
@@ -90,7 +91,7 @@ namespace ElleRio
                 street = street.Substring(0, split).Trim();
             }
             var address = new Address { StreetName = street, HouseNumber = houseNumber, ZipCode = postalCode, City = city };
-            return _client.LookupPropertyByAddress(_auth, address, ToNumber(municipalityNumber), ApplicationName) ?? new Plant[0];
+            return Call(() => _client.LookupPropertyByAddress(_auth, address, ToNumber(municipalityNumber), ApplicationName)) ?? new Plant[0];
         }
 
         /// <summary>
@@ -99,18 +100,18 @@ namespace ElleRio
         public Plant[] LookupPropertyByMatrikkel(string knr, string gnr, string bnr, string fnr, string snr, string unitNumber)
         {
             var matrikkel = new Matrikkel { Knr = ToNumber(knr), Gnr = ToNumber(gnr), Bnr = ToNumber(bnr), Fnr = ToNumber(fnr), Snr = ToNumber(snr) };
-            return _client.LookupPropertyByMatrikkel(_auth, matrikkel, 0, unitNumber ?? "", ApplicationName) ?? new Plant[0];
+            return Call(() => _client.LookupPropertyByMatrikkel(_auth, matrikkel, 0, unitNumber ?? "", ApplicationName)) ?? new Plant[0];
         }
 
         /// <summary>The plant with this archive number, or null.</summary>
         public Plant GetPlant(string edokNr)
         {
-            return _client.GetPlantByBoligmappaNumber(_auth, edokNr, ApplicationName);
+            return Call(() => _client.GetPlantByBoligmappaNumber(_auth, edokNr, ApplicationName));
         }
 
         public Document[] GetDocuments(long plantId)
         {
-            return _client.GetDocumentsByPlantId(_auth, plantId, true, ApplicationName) ?? new Document[0];
+            return Call(() => _client.GetDocumentsByPlantId(_auth, plantId, true, ApplicationName)) ?? new Document[0];
         }
 
         /// <summary>
@@ -125,7 +126,17 @@ namespace ElleRio
                 FileContent = File.ReadAllBytes(fileName),
                 OrderNumber = orderNr,
             };
-            return _client.SendDocument(_auth, plantId, ApplicationName, document, null);
+            return Call(() => _client.SendDocument(_auth, plantId, ApplicationName, document, null));
+        }
+
+        /// <summary>
+        /// Mono's WCF client may hand the reply to the calling thread's synchronization context,
+        /// which a dialog's thread, waiting in the call, never runs; so a call is made on a pool
+        /// thread and waited for. Its exception comes back as thrown.
+        /// </summary>
+        private static T Call<T>(Func<T> call)
+        {
+            return Task.Run(call).GetAwaiter().GetResult();
         }
 
         internal static int ToNumber(string text)

@@ -8,8 +8,8 @@ namespace SolreRen
 {
     /// <summary>
     /// Dialog of FebPrint.PrintToEdok: shows the plant the combined document goes to and, on Send,
-    /// exports the document as PDF into the temp folder as the package for the e-documentation
-    /// service (bDemo: its demo site). The service itself lies outside this program.
+    /// exports the document as PDF into the temp folder and sends it to the e-documentation
+    /// service through ElleRio.FebEdok (bDemo: its demo site).
     /// </summary>
     public class SendToEdok : Form
     {
@@ -73,6 +73,19 @@ namespace SolreRen
                 PdfExport pdf = new PdfExport();
                 pdf.Options.Title = PlantName;
                 pdf.Export(rptDoc.Document, strPdfFile);
+                var edok = new ElleRio.FebEdok { bEdokDemo = bDemo };
+                if (!edok.Init(UserName, Password))
+                {
+                    MessageBox.Show(FebGui.WinForms.FebText.TranslateText("Can not connect to the document archive"));
+                    DialogResult = DialogResult.None;
+                    return;
+                }
+                var st = edok.SendDocument(PlantId, strPdfFile, PlantName, OrderNr);
+                if (!st.Success)
+                {
+                    MessageBox.Show(st.Message);
+                    DialogResult = DialogResult.None;
+                }
             }
             catch (Exception ex)
             {

@@ -7,6 +7,7 @@ the store folder (the file and an index.json) and listed back. Every call must c
 UserAuthentication header with a user name.
 
 Usage: python3 archive_server.py [--port N] [--store DIR] [--data FILE]
+  defaults: port 8732, store ~/FebDok/ArchiveStore, data properties.json beside this file;
   --port 0 picks a free port. The port is printed on the first line of stdout.
 The program finds the service through the user setting EdokUrl (Mono registry, HKCU
 Software/FebDok), e.g. http://127.0.0.1:8732/BoligmappaApi.asmx."""
@@ -29,7 +30,7 @@ HERE = os.path.dirname(os.path.abspath(__file__))
 class Store:
     def __init__(self, data_file, folder):
         with open(data_file, encoding="utf-8") as f:
-            self.properties = json.load(f)
+            self.properties = json.load(f)["properties"]
         self.folder = folder
         os.makedirs(folder, exist_ok=True)
         self.index_file = os.path.join(folder, "index.json")
@@ -159,6 +160,8 @@ def answer(store, operation, request):
 
 
 class Handler(BaseHTTPRequestHandler):
+    # HTTP/1.1 keeps the client's connection open between calls (and answers its 100-continue).
+    protocol_version = "HTTP/1.1"
     store = None
 
     def do_POST(self):
@@ -192,7 +195,7 @@ class Handler(BaseHTTPRequestHandler):
 def main():
     parser = argparse.ArgumentParser(description=__doc__.splitlines()[0])
     parser.add_argument("--port", type=int, default=8732)
-    parser.add_argument("--store", default=os.path.join(HERE, "store"))
+    parser.add_argument("--store", default=os.path.join(os.path.expanduser("~"), "FebDok", "ArchiveStore"))
     parser.add_argument("--data", default=os.path.join(HERE, "properties.json"))
     args = parser.parse_args()
     Handler.store = Store(args.data, args.store)

@@ -76,11 +76,12 @@ namespace Tests.ElleRio
             return dlg;
         }
 
+        /// <summary>Takes the first property found; with none, the dialog is cancelled.</summary>
         private static bool ChooseFirst(EdokDlg dlg)
         {
-            if (!Ui.Find<Button>(dlg, "btnOK").Enabled)
+            if (Ui.Find<Label>(dlg, "lblStatus").Text == "")
                 return false;
-            Ui.Find<Button>(dlg, "btnOK").PerformClick();
+            Ui.Find<Button>(dlg, Ui.Find<Button>(dlg, "btnOK").Enabled ? "btnOK" : "btnCancel").PerformClick();
             return true;
         }
 

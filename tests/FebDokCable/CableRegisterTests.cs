@@ -46,7 +46,7 @@ namespace Tests.FebDokCable
         }
 
         /// <summary>
-        /// The list has been loaded in the background when the grid is shown again.
+        /// The list is loaded in the background; the grid is hidden meanwhile.
         /// </summary>
         private static bool Loaded(Form dlg)
         {
@@ -70,19 +70,26 @@ namespace Tests.FebDokCable
             var circuit = new CircuitLayingConfiguration { DesignBasis = DesignBasisEnum.NEK400_2018, WiringCode1 = RefInstMethodsEnum.A1 };
             var load = new LoadLayingConfiguration { NumberOfLiveConductors = 2, MaxCableLoading = 1.0, LoadCurrent = 17 };
             string[] all = null, pfsp = null;
+            DateTime deadline = DateTime.Now.AddSeconds(30);
             var register = new FebCableRegister();
             using (Ui.Drive<FrmKabelRegDlg>(dlg =>
             {
-                if (!Loaded(dlg))
+                // Each step waits for the background load, at most until the deadline.
+                string[] listed = ListedCables(dlg);
+                bool waiting = DateTime.Now < deadline;
+                if (waiting && (!Loaded(dlg) || listed.Length == 0))
                     return false;
                 if (all == null)
                 {
-                    all = ListedCables(dlg);
+                    all = listed;
                     Ui.Find<ComboBox>(dlg, "cboCableType").SelectedItem = "PFSP";
                     return false;
                 }
-                pfsp = ListedCables(dlg);
-                Ui.Find<Button>(dlg, "btnSelectCable").PerformClick();
+                if (waiting && listed.Any(cable => !cable.StartsWith("PFSP")))
+                    return false;
+                pfsp = listed;
+                Button select = Ui.Find<Button>(dlg, "btnSelectCable");
+                (select.Enabled ? select : Ui.Find<Button>(dlg, "btnClose")).PerformClick();
                 return true;
             }))
             {

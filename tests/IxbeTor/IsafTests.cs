@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using FebGui.WinForms;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using IxbeTor;
@@ -189,6 +190,43 @@ namespace Tests.IxbeTor
             new cMoa().WriteMiaFile(file, reply, cMoa.eState.fromDNO);
             using (FileStream fs = File.OpenRead(file))
                 Assert.Equal(IsafBL.eMiaImportState.ErrUnecpectedVersion, new IsafBL().GetAndSaveMiaIsaf(fs));
+        }
+        [Fact]
+        public void RegisterPrintsTheSelectedFormThroughTheReportPart()
+        {
+            var bl = new IsafBL();
+            bl.CreateNewCurrentIsaf();
+            bl.CurIsaf.m_strAnleggNummer = "INST-4711";
+            bl.SaveCurrentIsaf();
+
+            string reportData = null;
+            Ui.Drive<frm_Isaf>(frm =>
+            {
+                frm.BeginInvoke(new Action(() => Tool(frm, "btnPrint").PerformClick()));
+                return true;
+            });
+            Ui.Drive<PrintRegDlg>(dlg =>
+            {
+                Ui.Find<Button>(dlg, "btnOK").PerformClick();
+                return true;
+            });
+            Ui.Drive<global::SolreRen.PrintFebdok2>(preview =>
+            {
+                // The report reads the form from this file while its preview is open.
+                reportData = File.ReadAllText(Path.Combine(Path.GetTempPath(), "FEBDOK_DocumentXML_Type21.xml"));
+                preview.Close();
+                return true;
+            });
+            Ui.Drive<frm_Isaf>(frm =>
+            {
+                if (reportData == null || Application.OpenForms.Count > 1)
+                    return false;
+                frm.Close();
+                return true;
+            });
+            new IxbeTorInterf(false).ShowIsafRegister();
+
+            Assert.Contains("<INSTALLASJONSID>INST-4711</INSTALLASJONSID>", reportData);
         }
     }
 }

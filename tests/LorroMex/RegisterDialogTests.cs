@@ -4,134 +4,30 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using LorroMex;
-using SolmeRa;
-using SolmeRa.DbUtils.Helpers;
 using Tests.FebGui;
 using Xunit;
+using FebEdit = FebGui.WinForms.FebEdit;
+using FebCurvePanel = FebGui.Graphs.FebCurvePanel;
+using FilledCurve = FebGui.Graphs.FilledCurve;
 
 namespace Tests.LorroMex
 {
     /// <summary>
-    /// The protective device register as the main window's register menu opens it
-    /// (FebProtectiveDeviceRegister), on copies of the registers the setup step made, opened with
-    /// their public constructors behind the start's checks.
+    /// The protective device register as the main window's register menu opens it, through
+    /// FebProtectiveDeviceRegister, on the shipped catalogue.
     /// </summary>
     [Collection("WinForms")]
     public class RegisterDialogTests : IDisposable
     {
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), "febdok-lorromex-" + Guid.NewGuid().ToString("N"));
-
-        public RegisterDialogTests()
-        {
-            string userRegFile = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName");
-            string torletraRegFile = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb");
-            Directory.CreateDirectory(_dir);
-            string user = Path.Combine(_dir, Path.GetFileName(userRegFile));
-            string library = Path.Combine(_dir, Path.GetFileName(torletraRegFile));
-            File.Copy(userRegFile, user);
-            File.Copy(torletraRegFile, library);
-            FebDa_tabases.FebUserReg = new UserReg(ConnectionStrings.GetAccdbConnectionString(user), true);
-            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(library), true);
-            FebDa_tabases.ListOfProtectiveDevices = null;
-            FebDa_tabases.ListOfTables = null;
-            FebLicenseInfo.LicenseCountry = CountryEnum.no;
-        }
+        private readonly Registers _registers = new Registers();
 
         public void Dispose()
         {
-            FebDa_tabases.FebUserReg = null;
-            FebDa_tabases.FebTorletraReg = null;
-            FebDa_tabases.ListOfProtectiveDevices = null;
-            FebDa_tabases.ListOfTables = null;
-            Directory.Delete(_dir, true);
-        }
-
-        [Fact]
-        public void DevicesAreSearchedByManufacturerAndType()
-        {
-            List<float> ratings = null;
-            var register = new FebProtectiveDeviceRegister();
-            using (Ui.Drive<LorroMexRegDlg>(dlg =>
-            {
-                Shot(dlg, "LorroMexRegDlg.png");
-                Ui.Find<ComboBox>(dlg, "cboManufacturer").SelectedItem = "ABB";
-                Ui.Find<ComboBox>(dlg, "cboTrippingUnit").SelectedItem = "S200 C";
-                ratings = Ui.Find<DataGridView>(dlg, "dataGridView_PD").Rows.Cast<DataGridViewRow>()
-                    .Select(r => ((ProtectiveDevice_VM)r.DataBoundItem).RatedInProtection).ToList();
-                Ui.Find<Button>(dlg, "btnClose").PerformClick();
-                return true;
-            }))
-            {
-                register.ProtectiveDeviceRegister();
-            }
-            Assert.Equal(new[] { 16f }, ratings);
-        }
-
-        /// <summary>
-        /// Runs the steps one at a time, one per tick of the dialog's message loop; a step that opens
-        /// a modal dialog is not run again while that dialog's loop ticks.
-        /// </summary>
-        private static Timer Steps<T>(params Action<T>[] steps) where T : Form
-        {
-            int next = 0;
-            bool busy = false;
-            return Ui.Drive<T>(form =>
-            {
-                if (busy)
-                    return false;
-                busy = true;
-                try
-                {
-                    Console.WriteLine("STEP " + next);
-                    var spd = form.GetType().GetField("SelProtectiveDevice", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as IProtectiveDevice;
-                    if (spd != null) Console.WriteLine("PD bu=" + (spd.BreakerUnit?.Type) + " tu=" + (spd.TrippingUnit?.Type) + " m=" + spd.Manufacturer + " In=" + spd.RatedInProtection);
-                    steps[next++](form);
-                }
-                catch (Exception ex) { Console.WriteLine("STEPFAIL " + ex); }
-                finally
-                {
-                    busy = false;
-                }
-                return next >= steps.Length;
-            });
-        }
-
-        /// <summary>
-        /// Answers the message boxes the dialogs show (Yes, else OK) and collects their texts.
-        /// </summary>
-        private static Timer AnswerMessageBoxes(List<string> texts)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    texts.Add((string)text?.GetValue(box) ?? box.Text);
-                    Console.WriteLine("BOX " + texts.Last());
-                    Button[] buttons = box.Controls.OfType<Button>().ToArray();
-                    Button answer = buttons.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? buttons.FirstOrDefault(b => b.DialogResult == DialogResult.OK);
-                    if (answer != null)
-                        answer.PerformClick();
-                    else
-                        box.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static void Click(Control parent, string button)
-        {
-            Button b = Ui.Find<Button>(parent, button);
-            Assert.True(b.Visible && b.Enabled, button + " is not offered");
-            b.PerformClick();
+            _registers.Dispose();
         }
 
         private static List<ProtectiveDevice_VM> Listed(Form dlg)
@@ -139,74 +35,80 @@ namespace Tests.LorroMex
             return Ui.Find<DataGridView>(dlg, "dataGridView_PD").Rows.Cast<DataGridViewRow>().Select(r => (ProtectiveDevice_VM)r.DataBoundItem).ToList();
         }
 
-        /// <summary>
-        /// Double-clicks a row of a grid through the grid's own handler.
-        /// </summary>
-        private static void DoubleClickRow(Form dlg, string gridName, int row, string handler)
+        [Fact]
+        public void DevicesAreSearchedByManufacturerAndType()
         {
-            DataGridView grid = Ui.Find<DataGridView>(dlg, gridName);
-            grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, row, false);
-            MethodInfo method = dlg.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
-            method.Invoke(dlg, new object[] { grid, new MouseEventArgs(MouseButtons.Left, 2, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0) });
+            List<float> ratings = null;
+            var script = new UiScript<LorroMexRegDlg>((Action<LorroMexRegDlg>)(dlg =>
+            {
+                Shot(dlg, "LorroMexRegDlg.png");
+                Ui.Find<ComboBox>(dlg, "cboManufacturer").SelectedItem = "ABB";
+                Ui.Find<ComboBox>(dlg, "cboTrippingUnit").SelectedItem = "S200 C";
+                ratings = Listed(dlg).Select(vm => vm.RatedInProtection).ToList();
+                Dialogs.Click(dlg, "btnClose");
+            }));
+            using (script)
+                new FebProtectiveDeviceRegister().ProtectiveDeviceRegister();
+            script.Check();
+            Assert.Equal(new[] { 16f }, ratings);
         }
 
         /// <summary>
-        /// In the main window's register a new device is made of a library breaker unit and
-        /// tripping unit (with its curve), saved as the user's own device, found again by manufacturer
-        /// and type, its rated current changed and then deleted.
+        /// A new device is made of a library breaker unit and tripping unit (with its curve), saved
+        /// as the user's own device, found again by manufacturer and type, its rated current changed
+        /// and then deleted.
         /// </summary>
         [Fact]
         public void DeviceIsAddedFoundEditedAndDeleted()
         {
-            var register = new FebProtectiveDeviceRegister();
             var boxes = new List<string>();
             List<float> found = null;
             float? savedRating = null, editedRating = null;
             int curvePoints = 0;
-            using (AnswerMessageBoxes(boxes))
-            using (Ui.Drive<ProtectiveDeviceBreakerUnitSelectFrm>(select => { Click(select, "btnOk"); return true; }))
-            using (Steps<LorroMexRegDlg>(
-                dlg => Click(dlg, "btnNewItem"),
-                dlg => Click(dlg, "btnPg2_SelectBreakerUnit"),
-                dlg => Click(dlg, "btnPg2_SelectTrippingUnit"),
-                dlg =>
+            Func<float?> rating = () => FebDa_tabases.FebUserReg.ProtectiveDevices.FindAll(TrippingUnitType: "S200 B").Select(pd => (float?)pd.RatedInProtection).SingleOrDefault();
+            var script = new UiScript<LorroMexRegDlg>(
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnNewItem")),
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnPg2_SelectBreakerUnit")),
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnPg2_SelectTrippingUnit")),
+                (Action<LorroMexRegDlg>)(dlg =>
                 {
                     DataGridView tus = Ui.Find<DataGridView>(dlg, "dataGridView_TU");
                     int row = tus.Rows.Cast<DataGridViewRow>().First(r => ((TrippingUnit_VM)r.DataBoundItem).TrippingUnitType == "S200 B").Index;
-                    DoubleClickRow(dlg, "dataGridView_TU", row, "dataGridView_TU_MouseDoubleClick");
-                },
-                dlg =>
+                    Dialogs.DoubleClickRow(dlg, "dataGridView_TU", row, "dataGridView_TU_MouseDoubleClick");
+                }),
+                (Action<LorroMexRegDlg>)(dlg =>
                 {
-                    Click(dlg, "btnPD_IT");
-                    curvePoints = Ui.Find<global::FebGui.Graphs.FebCurvePanel>(dlg, "panel15Graph").CurveList.OfType<global::FebGui.Graphs.FilledCurve>().Sum(c => c.UpperCurve.Count);
-                    Click(dlg, "btnViewData");
-                    Ui.Find<global::FebGui.WinForms.FebEdit>(dlg, "txt2NominalCurrent").FloatValue = 13;
-                    Click(dlg, "btnSaveItem");
-                    savedRating = FebDa_tabases.FebUserReg.ProtectiveDevices.FindAll(TrippingUnitType: "S200 B").Select(pd => (float?)pd.RatedInProtection).SingleOrDefault();
-                },
-                dlg =>
+                    Dialogs.Click(dlg, "btnPD_IT");
+                    curvePoints = Ui.Find<FebCurvePanel>(dlg, "panel15Graph").CurveList.OfType<FilledCurve>().Sum(c => c.UpperCurve.Count);
+                    Dialogs.Click(dlg, "btnViewData");
+                    Ui.Find<FebEdit>(dlg, "txt2NominalCurrent").DoubleValue = 13;
+                    Dialogs.Click(dlg, "btnSaveItem");
+                    savedRating = rating();
+                }),
+                (Action<LorroMexRegDlg>)(dlg =>
                 {
-                    Click(dlg, "btnPDListe");
+                    Dialogs.Click(dlg, "btnPDListe");
                     Ui.Find<ComboBox>(dlg, "cboManufacturer").SelectedItem = "ABB";
                     Ui.Find<ComboBox>(dlg, "cboTrippingUnit").SelectedItem = "S200 B";
                     found = Listed(dlg).Select(vm => vm.RatedInProtection).ToList();
-                    Click(dlg, "btnEditItem");
-                    Ui.Find<global::FebGui.WinForms.FebEdit>(dlg, "txt2NominalCurrent").FloatValue = 20;
-                    Click(dlg, "btnSaveItem");
-                    editedRating = FebDa_tabases.FebUserReg.ProtectiveDevices.FindAll(TrippingUnitType: "S200 B").Select(pd => (float?)pd.RatedInProtection).SingleOrDefault();
-                },
-                dlg => Click(dlg, "btnDeleteItem"),
-                dlg => Click(dlg, "btnClose")))
-            {
-                register.ProtectiveDeviceRegister();
-            }
+                    Dialogs.Click(dlg, "btnEditItem");
+                    Ui.Find<FebEdit>(dlg, "txt2NominalCurrent").DoubleValue = 20;
+                    Dialogs.Click(dlg, "btnSaveItem");
+                    editedRating = rating();
+                }),
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnDeleteItem")),
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnClose")));
+            using (Dialogs.AnswerMessageBoxes(boxes))
+            using (Ui.Drive<ProtectiveDeviceBreakerUnitSelectFrm>(select => { Dialogs.Click(select, "btnOk"); return true; }))
+            using (script)
+                new FebProtectiveDeviceRegister().ProtectiveDeviceRegister();
+            script.Check();
             Assert.Equal(13f, savedRating);
             Assert.Equal(new[] { 13f }, found);
             Assert.Equal(20f, editedRating);
             Assert.True(curvePoints > 2, "curve points: " + curvePoints);
-            Assert.Single(boxes);
-            Assert.Empty(FebDa_tabases.FebUserReg.ProtectiveDevices.FindAll(TrippingUnitType: "S200 B"));
+            Assert.Equal(new[] { "Delete item" }, boxes);
+            Assert.Null(rating());
             // The device's units came along into the user register.
             Assert.NotNull(FebDa_tabases.FebUserReg.TrippingUnits.FindFirst(Type: "S200 B"));
             Assert.NotNull(FebDa_tabases.FebUserReg.BreakerUnits.FindFirst(Type: "S200"));
@@ -219,36 +121,38 @@ namespace Tests.LorroMex
         [Fact]
         public void TrippingUnitWithoutManufacturerIsRefused()
         {
-            var register = new FebProtectiveDeviceRegister();
             var boxes = new List<string>();
             bool stillEditing = false;
-            using (AnswerMessageBoxes(boxes))
-            using (Steps<LorroMexRegDlg>(
-                dlg => Click(dlg, "btnNewItem"),
-                dlg =>
+            var script = new UiScript<LorroMexRegDlg>(
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnNewItem")),
+                (Action<LorroMexRegDlg>)(dlg =>
                 {
-                    Ui.Find<global::FebGui.WinForms.FebEdit>(dlg, "txt8TypeId").StringValue = "Z 10";
-                    Ui.Find<global::FebGui.WinForms.FebEdit>(dlg, "txt8CurveDesignation").StringValue = "Z";
-                    Click(dlg, "btnSaveItem");
-                },
-                dlg =>
+                    Ui.Find<FebEdit>(dlg, "txt8TypeId").StringValue = "Z 10";
+                    Ui.Find<FebEdit>(dlg, "txt8CurveDesignation").StringValue = "Z";
+                    Dialogs.Click(dlg, "btnSaveItem");
+                }),
+                (Action<LorroMexRegDlg>)(dlg =>
                 {
                     stillEditing = Ui.Find<Button>(dlg, "btnSaveItem").Enabled;
-                    Click(dlg, "btnCancelItemEditModus");
-                    Click(dlg, "btnClose");
-                }))
-            {
-                register.TrippingUnitRegister();
-            }
+                    Dialogs.Click(dlg, "btnCancelItemEditModus");
+                    Dialogs.Click(dlg, "btnClose");
+                }));
+            using (Dialogs.AnswerMessageBoxes(boxes))
+            using (script)
+                new FebProtectiveDeviceRegister().TrippingUnitRegister();
+            script.Check();
             Assert.Equal(new[] { "Missing registry information" }, boxes);
             Assert.True(stillEditing);
             Assert.Null(FebDa_tabases.FebUserReg.TrippingUnits.FindFirst(Type: "Z 10"));
         }
 
-        private static void Shot(Form form, string file)
+        /// <summary>
+        /// Saves a picture of the dialog (in the temp folder) for a look.
+        /// </summary>
+        internal static void Shot(Form form, string file)
         {
             Application.DoEvents();
-            Rectangle area = form.RectangleToScreen(form.ClientRectangle);
+            Rectangle area = Rectangle.Intersect(form.RectangleToScreen(form.ClientRectangle), Screen.PrimaryScreen.Bounds);
             using (Bitmap shot = new Bitmap(area.Width, area.Height))
             {
                 using (Graphics g = Graphics.FromImage(shot))

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using LorroMex;
+using Tests.FebGui;
+using Xunit;
+
+namespace Tests.LorroMex
+{
+    /// <summary>
+    /// The selectivity and backup tables between the catalogue's ABB S200 C16 (upstream) and B10
+    /// (downstream), as the circuit dialog asks for them through FebProtectiveDeviceRegister.
+    /// </summary>
+    [Collection("WinForms")]
+    public class TableDialogTests : IDisposable
+    {
+        private readonly Registers _registers = new Registers();
+        private readonly IProtectiveDevice _c16;
+        private readonly IProtectiveDevice _b10;
+
+        public TableDialogTests()
+        {
+            _c16 = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FindFirst(TrippingUnitType: "S200 C");
+            _b10 = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FindFirst(TrippingUnitType: "S200 B");
+            // A manufacturer's tables for the pair: the selective limit and the backup
+            // (combined breaking) current in kA, for In 16 A upstream and 10 A downstream.
+            AddTable(true, 0.8f);
+            AddTable(false, 6f);
+        }
+
+        public void Dispose()
+        {
+            _registers.Dispose();
+        }
+
+        private static void AddTable(bool selectivity, float value)
+        {
+            FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables.FullInsertSingle(new ProtectiveDeviceTable
+            {
+                ManufacturerUpstream = "ABB", BreakerTypeUpstream = "S200", UltimateRatedInUpstream = 63, ReleaseTypeUpstream = "C", PerformanceClass1Upstream = "10kA",
+                ManufacturerDownstream = "ABB", BreakerTypeDownstream = "S200", UltimateRatedInDownstream = 63, ReleaseTypeDownstream = "B", PerformanceClass1Downstream = "10kA",
+                VoltageLevel = 400, DiscriminationTable = selectivity, ThermalFactor = 1, ShortTimeFactor = 1, InstantaneousFactor = 1,
+                ShortTimeSetting = -1, ShortTimeTimeSetting = -1, InstantaneousSetting = -1, Originator = "NO",
+                InUpstream = new List<float> { 16 }, InDownstream = new List<float> { 10 },
+                TableData = new Dictionary<int, List<float>> { { 0, new List<float> { value } } },
+            });
+        }
+
+        [Fact]
+        public void SelectivityTableOfTheDevicePairIsShown()
+        {
+            string tableType = null, upstream = null, downstream = null;
+            bool dataPage = false;
+            var script = new UiScript<LorroMexTableDlg>((Action<LorroMexTableDlg>)(dlg =>
+            {
+                RegisterDialogTests.Shot(dlg, "LorroMexTableDlg.png");
+                dataPage = Ui.Find<TabControl>(dlg, "tabControl1").SelectedTab.Name == "tabPage2";
+                tableType = Ui.Find<Label>(dlg, "lblTableType").Text;
+                upstream = string.Join(";", Ui.Find<DataGridView>(dlg, "dataGridViewUpstream").Rows.Cast<DataGridViewRow>().Select(r => ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).BreakerType + " " + ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).ReleaseTypeCode));
+                downstream = string.Join(";", Ui.Find<DataGridView>(dlg, "dataGridViewDownstream").Rows.Cast<DataGridViewRow>().Select(r => ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).BreakerType + " " + ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).ReleaseTypeCode));
+                Dialogs.Click(dlg, "btnClose");
+            }));
+            using (script)
+                new FebProtectiveDeviceRegister().ShowActualProtectiveDeviceTable(_c16.Guid, _b10.Guid, 400, true);
+            script.Check();
+            Assert.True(dataPage);
+            Assert.Equal("Selectivity", tableType);
+            Assert.Equal("S200 C", upstream);
+            Assert.Equal("S200 B", downstream);
+        }
+
+        /// <summary>
+        /// For the circuit's downstream B10 the backup tables are listed and checked against the
+        /// fault current; the table that holds is taken, and the upstream device is chosen among
+        /// the devices that table allows.
+        /// </summary>
+        [Fact]
+        public void UpstreamDeviceIsChosenByTheBackupTable()
+        {
+            string verdict = null;
+            List<float> offered = null;
+            var register = new FebProtectiveDeviceRegister();
+            var tables = new UiScript<LorroMexTableDlg>(
+                (Func<LorroMexTableDlg, bool>)(dlg => Ui.Find<DataGridView>(dlg, "dataGridView1").Rows.Count > 0 && Ui.Find<Button>(dlg, "btnShowAll").Enabled),
+                (Action<LorroMexTableDlg>)(dlg => Dialogs.Click(dlg, "btnCheckTables")),
+                (Func<LorroMexTableDlg, bool>)(dlg => Ui.Find<Button>(dlg, "btnSelectTable").Visible),
+                (Action<LorroMexTableDlg>)(dlg =>
+                {
+                    verdict = (string)Ui.Find<DataGridView>(dlg, "dataGridView1").Rows[0].Cells["OkCol"].Value;
+                    Dialogs.Click(dlg, "btnSelectTable");
+                }));
+            var devices = new UiScript<LorroMexRegDlg>((Action<LorroMexRegDlg>)(dlg =>
+            {
+                offered = Ui.Find<DataGridView>(dlg, "dataGridView_PD").Rows.Cast<DataGridViewRow>().Select(r => ((ProtectiveDevice_VM)r.DataBoundItem).RatedInProtection).ToList();
+                Dialogs.Click(dlg, "btnSelect");
+            }));
+            bool chosen;
+            using (tables)
+            using (devices)
+                chosen = register.SelectUpstreamProtectiveDeviceByBackupTable(false, CountryEnum.no, _b10.Guid, 400, 10, 3);
+            tables.Check();
+            devices.Check();
+            Assert.Equal("OK", verdict);
+            Assert.Equal(new[] { 16f }, offered);
+            Assert.True(chosen);
+            Assert.Equal(_c16.ID, register.UpstreamProtectiveDeviceSelectedRecordId);
+        }
+    }
+}
