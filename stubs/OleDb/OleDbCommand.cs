@@ -1,6 +1,6 @@
 // Stand-in for System.Data.OleDb.OleDbCommand (commands of the Microsoft Access database engine).
 // The Access SQL text is translated for SQLite (AccessSql) and run on the connection's SQLite
-// connection, the named parameters bound by name.
+// connection, the named parameters bound by name; rows are read through OleDbDataReader.
 using System.Collections.Generic;
 using System.Data.Common;
 using Mono.Data.Sqlite;
@@ -84,7 +84,7 @@ namespace System.Data.OleDb
                 using (commands[i])
                     Run(commands[i].ExecuteNonQuery);
             }
-            return Run(() => commands[commands.Count - 1].ExecuteReader(behavior));
+            return new OleDbDataReader(Run(() => commands[commands.Count - 1].ExecuteReader(behavior)));
         }
 
         private List<SqliteCommand> CreateSqliteCommands()

@@ -118,6 +118,27 @@ namespace Tests.SqlClient
             Assert.Equal(2, sqlTorletra.Cables.FindAll(CriteriaBase<FE_Cable>.BeginsWith(FE_Cable.CableId, "PFSP")).Count);
         }
 
+        /// <summary>
+        /// As the ASP host's administration makes a client's register: a new catalog, filled from
+        /// the template register that is already on the server.
+        /// </summary>
+        [Fact]
+        public void ClientRegisterClonedFromTheSqlTemplate_HoldsTheTemplatesRows()
+        {
+            var template = UserReg();
+            template.Name = template.SqlDbName = "FebDok_UserRegTempl";
+            template.AfterSuccess = null;
+            Port(template);
+
+            var porter = new HarryPorter(null, null);
+            porter.CreateDatabase("FebDok_UserReg_123", Catalog("FebDok_UserRegTempl"), null, null);
+            porter.CloneDatabases(Catalog("FebDok_UserRegTempl"), Catalog("FebDok_UserReg_123"), false, false);
+
+            var client = new UserReg(Catalog("FebDok_UserReg_123"), true);
+            Assert.Equal("Admin", client.UserPasswords.FindAll(null).Single().Login);
+            Assert.Equal("V6_0_92", client.Versions.FindById(1).VersionString);
+        }
+
         [Fact]
         public void MissingSourceFile_IsReportedAndTheNextRegisterPorted()
         {

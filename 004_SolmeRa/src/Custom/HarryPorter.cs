@@ -72,13 +72,17 @@ namespace SolmeRa.Custom
 
         /// <summary>
         /// Copies every table of the source into the target. A table the target lacks is created
-        /// from the source's columns; with cleanTargetFirst the target table is emptied before.
-        /// An SQL Server target is written with its names encrypted, as the registers read it.
+        /// from the source's columns; with cleanTargetFirst an Access target table is emptied
+        /// before, an SQL Server one made anew.
+        /// An SQL Server target is written with its names encrypted, as the registers read it, when
+        /// the source is an Access register, as it is stored when the source is on SQL Server.
         /// </summary>
         public void CloneDatabases(string sourceConnectionString, string targetConnectionString, bool cleanTargetFirst, bool targetIsAccess)
         {
-            var source = DbAdapterDispenser.GetAdapter(sourceConnectionString, true);
-            var target = DbAdapterDispenser.GetAdapter(targetConnectionString, !targetIsAccess);
+            // A register on SQL Server is copied as it is stored; the plain names and values of an
+            // Access register are encrypted on SQL Server.
+            var source = DbAdapterDispenser.GetAdapter(sourceConnectionString, false);
+            var target = DbAdapterDispenser.GetAdapter(targetConnectionString, !targetIsAccess && source is OleDbAdapter);
 
             OnStatusChanged(new DatabasePortStatusArgs(TablePortStateEvent.ReadingSourceTableStructure));
             List<string> tables;
@@ -103,7 +107,20 @@ namespace SolmeRa.Custom
                         select.Connection = sourceConnection;
                         using (var reader = select.ExecuteReader())
                         {
-                            if (!targetTables.Contains(tables[i]))
+                            // The target lists its tables under its own (on SQL Server encrypted) names.
+                            bool exists = targetTables.Contains(target.GetTableName(tables[i]));
+                            if (exists && cleanTargetFirst && !targetIsAccess)
+                            {
+                                // The SQL adapter lays out the encrypted columns while it writes a new
+                                // table, so an existing table is made anew.
+                                using (var drop = target.GetDropTableCommand(tables[i]))
+                                {
+                                    drop.Connection = targetConnection;
+                                    drop.ExecuteNonQuery();
+                                }
+                                exists = false;
+                            }
+                            if (!exists)
                             {
                                 OnStatusChanged(new DatabasePortStatusArgs(TablePortStateEvent.CreatingTargetTables));
                                 var schema = reader.GetSchemaTable();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
 using SolmeRa.DbUtils.Helpers;
 
 namespace SolmeRa.Custom
@@ -25,7 +26,8 @@ namespace SolmeRa.Custom
     /// <summary>
     /// Copies the queued Access registers one after another into the SQL Server the connection
     /// string names, reporting each step through StatusChanged (MtplDbPortStatusArgs). A failing
-    /// register is reported (ExceptionThrown) and the next one is taken.
+    /// register (a missing source file: the message is its path) is reported (ExceptionThrown) and
+    /// the next one is taken.
     /// </summary>
     public class MultipleMdbToSql
     {
@@ -62,6 +64,8 @@ namespace SolmeRa.Custom
                 try
                 {
                     db.Status = PortStatus.Working;
+                    if (!File.Exists(db.SourceFilePath))
+                        throw new HarryPorterException(HarryPorterExceptionType.UnknownDbPath, db.SourceFilePath);
                     string source = db.SourceFilePath.EndsWith(".mdb", StringComparison.OrdinalIgnoreCase)
                         ? ConnectionStrings.GetMdbConnectionString(db.SourceFilePath, _mdwPath)
                         : ConnectionStrings.GetAccdbConnectionString(db.SourceFilePath);

@@ -1,0 +1,146 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FebGui.WinForms;
+using FebPreferences;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using Tests.FebGui;
+using Tests.VelnoTia;
+using Xunit;
+
+namespace Tests.FebPreferences
+{
+    /// <summary>
+    /// The preferences dialog as Setup → Preferences opens it (FebPreferencesClass.FebPreferencesDlg,
+    /// page 0) for the administrator, behind the start's checks (Tests.TalmeRa.Registers).
+    /// </summary>
+    [Collection("WinForms")]
+    public class PreferencesTests : IDisposable
+    {
+        private readonly Tests.TalmeRa.Registers _registers = new Tests.TalmeRa.Registers();
+
+        public PreferencesTests()
+        {
+            FebLicenseInfo.LicenseCountry = CountryEnum.no;
+            FebLicenseInfo.DesignBasisNO = true;
+        }
+
+        public void Dispose()
+        {
+            FebColors.SetOriginalColours();
+            _registers.Dispose();
+        }
+
+        /// <summary>Runs the dialog; each step is played on it until it returns true</summary>
+        private static DialogResult RunPreferences(Func<FebPrefDlg, bool> step, Action<Form> onOtherWindow = null)
+        {
+            using (var answerer = new DialogAnswerer(onOtherWindow ?? (f => { })) { BoxAnswer = DialogResult.OK })
+            {
+                Ui.Drive(step);
+                return new FebPreferencesClass().FebPreferencesDlg("Admin", 0, null);
+            }
+        }
+
+        [Fact]
+        public void ACableTypeAndAColourChosenAreSavedByOkAndShownOnReopening()
+        {
+            string chosenCable = null;
+            bool busy = false;
+            var result = RunPreferences(dialog =>
+            {
+                // The colour list opened below runs its own loop, in which this is not played again
+                if (busy)
+                    return false;
+                busy = true;
+                Ui.Find<Button>(dialog, "btnCableTypes").PerformClick();
+                var cables = Ui.Find<DataGridView>(dialog, "list_CableTypesPg3");
+                cables.ClearSelection();
+                cables.Rows[0].Selected = true;
+                chosenCable = (string)cables.Rows[0].Cells[0].Value;
+                Ui.Find<Button>(dialog, "btn_AddPg3").PerformClick();
+                Ui.Find<Button>(dialog, "btnColorSelect").PerformClick();
+                // The Modify button opens the colour list, answered below
+                Ui.Find<Button>(dialog, "btnOverviewDiagramBack").PerformClick();
+                Ui.Find<Button>(dialog, "btnOk").PerformClick();
+                return true;
+            }, window =>
+            {
+                var select = window as FebColourSelect;
+                if (select != null)
+                {
+                    select.SelectedColour = Color.Yellow;
+                    select.DialogResult = DialogResult.OK;
+                }
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            IUserPassword admin = FebDa_tabases.FebUserReg.UserPasswords.FindByLogin("Admin");
+            Assert.Equal(chosenCable, admin.CableListNO);
+            Assert.Equal(Color.Yellow.ToArgb(), admin.DialogColors[DialogColor.OverviewDiagramBackground].ToArgb());
+
+            FebColors.SetOriginalColours();
+            string[] shownCables = null;
+            Color shownColour = Color.Empty;
+            RunPreferences(dialog =>
+            {
+                shownCables = Ui.Find<DataGridView>(dialog, "list_SelCableTypesPg3").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray();
+                shownColour = Ui.Find<Panel>(dialog, "pnlOverviewDiagramBack").BackColor;
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+            Assert.Equal(new[] { chosenCable }, shownCables);
+            Assert.Equal(Color.Yellow.ToArgb(), shownColour.ToArgb());
+        }
+
+        [Fact]
+        public void TheTestMailButtonSendsThroughTheServerTypedIn()
+        {
+            string dir = Path.Combine(_registers.Dir, "mail");
+            Directory.CreateDirectory(dir);
+            string script = Path.Combine(LicenceServerStandIn.RepositoryRoot, "tests", "FebGui", "smtp_sink.py");
+            using (Process sink = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + dir + "\" 60") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                int port = int.Parse(sink.StandardOutput.ReadLine());
+                bool clicked = false;
+                string[] boxes = null;
+                using (var answerer = new DialogAnswerer { BoxAnswer = DialogResult.OK })
+                {
+                    Ui.Drive<FebPrefDlg>(dialog =>
+                    {
+                        if (!clicked)
+                        {
+                            Ui.Find<Button>(dialog, "btnFilePathFeat").PerformClick();
+                            Ui.Find<ComboBox>(dialog, "cboMailConfig").SelectedValue = SmtpConfigurationEnum.Smtp;
+                            Ui.Find<FebEdit>(dialog, "txtMailServer").StringValue = "127.0.0.1";
+                            Ui.Find<FebEdit>(dialog, "txtMailPort").IntegerValue = port;
+                            Ui.Find<FebEdit>(dialog, "txtMailFrom").StringValue = "installer@example.org";
+                            Ui.Find<FebEdit>(dialog, "txtMailtoTest").StringValue = "receiver@example.org";
+                            Ui.Find<Button>(dialog, "btnTestMail").PerformClick();
+                            clicked = true;
+                            return false;
+                        }
+                        if (answerer.Boxes.Count == 0 || Application.OpenForms.Cast<Form>().Any(f => f != dialog && f.Visible))
+                            return false;
+                        Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                        return true;
+                    });
+                    new FebPreferencesClass().FebPreferencesDlg("Admin", 0, null);
+                    boxes = answerer.Boxes.ToArray();
+                }
+                if (!sink.HasExited)
+                    sink.Kill();
+
+                Assert.Equal(new[] { "The test mail was sent to receiver@example.org." }, boxes);
+                string message = File.ReadAllText(Directory.GetFiles(dir, "message-*.eml").Single());
+                Assert.Contains("To: receiver@example.org", message);
+                Assert.Contains("From: installer@example.org", message);
+                Assert.Contains("Subject: FEBDOK test mail", message);
+            }
+        }
+    }
+}
