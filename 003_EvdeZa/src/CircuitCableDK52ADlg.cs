@@ -56,14 +56,14 @@ namespace EvdeZa
       // A null sender forces the visibility refresh without recalculating Iz.
       if (CircuitCableBts.LayingConfiguration.WiringCode2 != oldWiringCode2 || sender == null)
       {
-        if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.NoParallelCircuit)
+        if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.NoParallelCircuits)
         {
           cboInstRefMet4.Visible = true;
         }
         else
         {
           // Set one and only WiringCode4 value that is allowed.
-          CircuitCableBts.LayingConfiguration.WiringCode4 = WiringCode4Enum.Suspended52;
+          CircuitCableBts.LayingConfiguration.WiringCode4 = WiringCode4Enum.OnWall;
           cboInstRefMet4.Visible = false;
           txtMaxAllowedIb.Visible = false;
           lblMaxAllowedIb.Visible = false;
@@ -111,7 +111,7 @@ namespace EvdeZa
     /// </summary>
     protected override void CheckCableTypeSelection()
     {
-      if (CircuitCableBts.LayingConfiguration.WiringCode4 == WiringCode4Enum.Trolley51)
+      if (CircuitCableBts.LayingConfiguration.WiringCode4 == WiringCode4Enum.Ladder)
       {
         // The load current is divided by 0.75, so the shown limit is a third higher than it, e.g.
         // 30 A gives 40 A.
@@ -175,20 +175,20 @@ namespace EvdeZa
       // not change.
       switch (CircuitCableBts.LayingConfiguration.WiringCode1)
       {
-        case RefInstMethodsEnum.UpToThreeCables36:
-        case RefInstMethodsEnum.OnTopOfTransformer37:
+        case RefInstMethodsEnum.DK_801A:
+        case RefInstMethodsEnum.DK_801B:
           showAmbTemperatureInput = false;
           break;
-        case RefInstMethodsEnum.InCanalOrCableDuct10:
-          CircuitCableBts.LayingConfiguration.WiringCode2 = ParallelCircuitsEnum.None;
-          CircuitCableBts.LayingConfiguration.WiringCode3 = WiringCode3Enum.NoWiringCode3;
-          CircuitCableBts.LayingConfiguration.WiringCode4 = WiringCode4Enum.None;
+        case RefInstMethodsEnum.DK_52A5:
+          CircuitCableBts.LayingConfiguration.WiringCode2 = ParallelCircuitsEnum.NotRelevant;
+          CircuitCableBts.LayingConfiguration.WiringCode3 = WiringCode3Enum.NotRelevant;
+          CircuitCableBts.LayingConfiguration.WiringCode4 = WiringCode4Enum.NotRelevant;
           break;
       }
 
       // The None sentinel hides a combo instead of offering an empty list; the data sources were
       // nulled above so a hidden combo keeps no stale items.
-      if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.None)
+      if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.NotRelevant)
       {
         cboInstRefMet2.DataSource = IzObjectStatic.GetArrayOfWiringCode2Items(CircuitCableBts.LayingConfiguration.WiringCode1);
         cboInstRefMet2.DisplayMember = "Description";
@@ -200,7 +200,7 @@ namespace EvdeZa
       {
         cboInstRefMet2.Visible = false;
       }
-      if (CircuitCableBts.LayingConfiguration.WiringCode3 != WiringCode3Enum.NoWiringCode3)
+      if (CircuitCableBts.LayingConfiguration.WiringCode3 != WiringCode3Enum.NotRelevant)
       {
         cboInstRefMet3.DataSource = IzObjectStatic.GetArrayOfWiringCode3Items(CircuitCableBts.LayingConfiguration.WiringCode1, 3, null, null);
         cboInstRefMet3.DisplayMember = "Description";
@@ -215,7 +215,7 @@ namespace EvdeZa
       {
         cboInstRefMet3.Visible = false;
       }
-      if (CircuitCableBts.LayingConfiguration.WiringCode4 != WiringCode4Enum.None)
+      if (CircuitCableBts.LayingConfiguration.WiringCode4 != WiringCode4Enum.NotRelevant)
       {
         cboInstRefMet4.DataSource = IzObjectStatic.GetArrayOfWiringCode4Items(CircuitCableBts.LayingConfiguration.WiringCode1, CircuitCableBts.LayingConfiguration.WiringCode2, CircuitCableBts.LayingConfiguration.WiringCode5, null);
         cboInstRefMet4.DisplayMember = "Description";
@@ -223,7 +223,7 @@ namespace EvdeZa
         cboInstRefMet4.SelectedValue = CircuitCableBts.LayingConfiguration.WiringCode4;
         // Combo 4 stays hidden when there is no parallel circuit, matching the handler for combo
         // 2.
-        cboInstRefMet4.Visible = CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.NoParallelCircuit;
+        cboInstRefMet4.Visible = CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.NoParallelCircuits;
       }
       else
       {

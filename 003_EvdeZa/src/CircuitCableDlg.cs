@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using FebUtil;
 using FebUtil.DbInterface;
+using FebUtil.DbInterface.IManager;
+using FebUtil.Operations;
 using MelmeVik;
 using RenroLin;
 using SelteVel;
@@ -18,7 +20,7 @@ namespace EvdeZa
 		//--------------------------------------------------------------------------------
 		//	Work member variables
 		//--------------------------------------------------------------------------------
-		private EarthingArrangementEnum _EarthingArrangementDistributor = EarthingArrangementEnum.TNE;
+		private EarthingArrangementEnum _EarthingArrangementDistributor = EarthingArrangementEnum.TN_C;
 		/// <summary>
 		/// Upper limit for the automatic parallel cable search.
 		/// </summary>
@@ -659,7 +661,7 @@ namespace EvdeZa
 			List<object> manufacturers;
 			
 			cableDb = FebUtil.Operations.FebDa_tabases.FebTorletraReg;
-			manufacturers = cableDb.Cables.FindDistinctValues(this._CircuitCableBts.DesignBasis, FE_Cable.fManufacturer, null, null, null, true);
+			manufacturers = cableDb.Cables.FindDistinctValues(this._CircuitCableBts.DesignBasis, FE_Cable.Manufacturer, null, null, null, true);
 
 			foreach (string val in manufacturers)
 			{
@@ -969,7 +971,7 @@ namespace EvdeZa
 				str = cableConf;
 				cableSize = "";
 				strParams = cableConf;
-				this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Cu;
+				this._CableLaying.ConductorMaterial = ConductorMaterialEnum.CU;
 				iPos = cableConf.Length;
 			}
 			else
@@ -986,8 +988,8 @@ namespace EvdeZa
 				iPos1 = cableSize.IndexOf("C");
 				if (iPos1 >= 0)
 				{
-					this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Cu;
-					preferedConductorMaterial = ConductorMaterialEnum.Cu;
+					this._CableLaying.ConductorMaterial = ConductorMaterialEnum.CU;
+					preferedConductorMaterial = ConductorMaterialEnum.CU;
 					materialGiven = true;
 				}
 				else
@@ -995,13 +997,13 @@ namespace EvdeZa
 					iPos1 = cableSize.IndexOf("A");
 					if (iPos1 >= 0)
 					{
-						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Al;
-						preferedConductorMaterial = ConductorMaterialEnum.Al;
+						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.AL;
+						preferedConductorMaterial = ConductorMaterialEnum.AL;
 						materialGiven = true;
 					}
 					else
 					{
-						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Cu;
+						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.CU;
 					}
 				}
 			}
@@ -1023,8 +1025,8 @@ namespace EvdeZa
 				// in the cable.
 				if (FebUtil.Entities.DesignBasis.IsUK(this._ActiveCircuit.DesignBasis))
 				{
-					if (this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV1
-					    || this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV2)
+					if (this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D1
+					    || this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2)
 					{
 						withPe = false;
 					}
@@ -1034,7 +1036,7 @@ namespace EvdeZa
 				if ((int)_ActiveCircuit.DesignBasis == 202 
                     && _ActiveCircuit.RcdInForCircuit > 0 
                     && _ActiveCircuit.RcdInForCircuit <= 30 
-                    && _ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.RegistrationPower)
+                    && _ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
 				{
 					withPe = false;
 				}
@@ -1054,7 +1056,7 @@ namespace EvdeZa
 					, withPe
 					, this._InsulatedProtectiveEarthNeutralRequired && withPe
 					, this._SingleCoreCablesRequired
-					, notOnlyUserFile ? AvailableVsObsolete.Available:AvailableVsObsolete.Both
+					, notOnlyUserFile ? AvailableVsObsolete.AvailableOnly:AvailableVsObsolete.All
 					);
                 // No cable matches the usage parameter with the current filters.
                 if (recordSetF.Count <= 0 && recordSetF.Count <= 0)
@@ -1097,8 +1099,8 @@ namespace EvdeZa
 						{
 							if (FebUtil.Entities.DesignBasis.IsUK(_CircuitCableBts.DesignBasis) )
 							{
-								if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV1
-									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV2)
+								if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D1
+									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2)
 								{
 									testForPe = true;
 									break;
@@ -1261,7 +1263,7 @@ namespace EvdeZa
 					, withPe
 					, this._InsulatedProtectiveEarthNeutralRequired && withPe
 					, this._SingleCoreCablesRequired
-					, notOnlyUserFile ? AvailableVsObsolete.Available : AvailableVsObsolete.Both
+					, notOnlyUserFile ? AvailableVsObsolete.AvailableOnly : AvailableVsObsolete.All
 					).Count < 0)
 				{
 					if (multiCore)
@@ -1272,7 +1274,7 @@ namespace EvdeZa
 				}
 				// Verify that minimal number of conductor matches
 				List<DistinctCable_3> recordSetFwi = cableTypes.FindDistinct_3(this._CircuitCableBts.DesignBasis, (short)iTmp, this._CableManufacturer, strParams, preferedConductorMaterial, withPe,
-					 this._InsulatedProtectiveEarthNeutralRequired && withPe, this._SingleCoreCablesRequired, notOnlyUserFile ? AvailableVsObsolete.Available : AvailableVsObsolete.Both);
+					 this._InsulatedProtectiveEarthNeutralRequired && withPe, this._SingleCoreCablesRequired, notOnlyUserFile ? AvailableVsObsolete.AvailableOnly : AvailableVsObsolete.All);
                 if (recordSetFwi.Count <= 0)
 				{
 					FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM15");
@@ -1284,12 +1286,12 @@ namespace EvdeZa
                 this._CableLaying.NumberOfCoresInCable = (int)recordSetFwi[0].NoOfLiveConductors;
                 // A screen counts as protective only on single-core cables.
                 this._CableLaying.ProtectiveScreen = recordSetFwi[0].NoOfLiveConductors == 1 && recordSetFwi[0].ScreenAvailable;
-				this._CableLaying.CableKind = recordSetFwi[0].CableKind;
+				this._CableLaying.CableKind = (CableKindEnum)recordSetFwi[0].CableKind;
 				// UK rules. WIRS needs an armoured cable. Other codes except DIV1 and DIV2 reject
 				// SWA. DIV1 and DIV2 reject armoured, mineral and buried kinds.
 				if (FebUtil.Entities.DesignBasis.IsUK(CircuitCableBts.DesignBasis))
 				{
-					if (CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.WIRS)
+					if (CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.S)
 					{
 						if (!this._CableLaying.CableKind.IsArmouredCable())
 						{
@@ -1298,10 +1300,10 @@ namespace EvdeZa
 							return;
 						}
 					}
-					else if (this._CircuitCableBts.LayingConfiguration.WiringCode1 != RefInstMethodsEnum.DIV1 
-						&& this._CircuitCableBts.LayingConfiguration.WiringCode1 != RefInstMethodsEnum.DIV2)
+					else if (this._CircuitCableBts.LayingConfiguration.WiringCode1 != RefInstMethodsEnum.D1 
+						&& this._CircuitCableBts.LayingConfiguration.WiringCode1 != RefInstMethodsEnum.D2)
 					{
-						if (this._CableLaying.CableKind == CableKindEnum.SteelWireArmouredCableSWA)
+						if (this._CableLaying.CableKind == CableKindEnum.MultiCoreArmour)
 						{
 							FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM28");
 							e.Cancel = true;
@@ -1310,8 +1312,8 @@ namespace EvdeZa
 					}
 					else if (this._CableLaying.CableKind.IsArmouredCable() 
 						|| this._CableLaying.CableKind.IsMineralCable()
-						|| this._CableLaying.CableKind == CableKindEnum.BuriedCable
-						|| this._CableLaying.CableKind == CableKindEnum.BuriedCableUnarmoured)
+						|| this._CableLaying.CableKind == CableKindEnum.SingleCoreArmour
+						|| this._CableLaying.CableKind == CableKindEnum.MultiCore)
 					{
 						FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM28");
 						e.Cancel = true;
@@ -1324,14 +1326,14 @@ namespace EvdeZa
 				{
 					if (recordSetFwi.FindAll(delegate (DistinctCable_3 item)
 							{
-								return item.LineConductorMateriel == ConductorMaterialEnum.Cu;
+								return item.LineConductorMateriel == ConductorMaterialEnum.CU;
 							}).Count > 0)
 					{
-						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Cu;
+						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.CU;
 					}
 					else
 					{
-						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Al;
+						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.AL;
 					}
 				}
 				// testForPe now means "apply the PEN minimum size". It applies in TN-C circuits,
@@ -1353,14 +1355,14 @@ namespace EvdeZa
 					// When the PEN minimum applies, the size is raised to at least 10 for Cu or 16
 					// for Al. A message appears only when the user gave a smaller size explicitly.
 					// For example, "4X6" in Cu becomes 10.
-					if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Cu && csaGiven < 10
-						|| this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Al && csaGiven < 16)
+					if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.CU && csaGiven < 10
+						|| this._CableLaying.ConductorMaterial == ConductorMaterialEnum.AL && csaGiven < 16)
 					{
 						if(csaGiven > 0) 
 						{
 							FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM22");
 						}
-						if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Cu)
+						if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
 						{
 							csaGiven = 10;
 						}
@@ -1395,7 +1397,7 @@ namespace EvdeZa
 						double iz;
 						iz = this._LoadLaying.LoadCurrent;
 						if ((int)this._CircuitCableBts.DesignBasis == 201
-							&& this._CircuitCableBts.LayingConfiguration.WiringCode4 == WiringCode4Enum.m4WiringAccordingToDob61)
+							&& this._CircuitCableBts.LayingConfiguration.WiringCode4 == WiringCode4Enum.DK_75Rule)
 						{
 							// For this design basis with this wiring code, the required current is
 							// raised so that the load uses only 75 % of Iz. For example, a 60 A
@@ -1411,7 +1413,7 @@ namespace EvdeZa
 						{
 							if (_CircuitIsTNC && !_CircuitCableBts.DesignBasis.IsIEC())
 							{
-								if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Cu)
+								if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.CU)
 								{
 									csa = (float) Math.Max(csa, 10);
 								}
@@ -1430,13 +1432,13 @@ namespace EvdeZa
 										|| false
 										|| false)
 										&& !FebUtil.Entities.DistributionBoardOperation.IsInDwelling(_ActiveDistributor.DistributionBoardOperation)))
-								&& this._CableLaying.InsulationMaterial == InsulationMaterialEnum.Pvc
+								&& this._CableLaying.InsulationMaterial == InsulationMaterialEnum.PVC
 								&& !(this._ActiveTerminator is CircuitFixedLoad))
 							{
-								if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.C1
-									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.C2
-									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.CP1
-									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.CP2) 
+								if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.C
+									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.C
+									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.C
+									|| _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.C) 
 								{
 									// The limits are per parallel cable. For example, with 2
 									// cables, 1.5 is raised to 2.5 once iz exceeds 20.
@@ -1503,7 +1505,7 @@ namespace EvdeZa
 					// insulation.
 					if (this._ActiveTerminator is CircuitRingLoad)
 					{
-						if (this._CableLaying.InsulationMaterial == InsulationMaterialEnum.Papir || this._CableLaying.InsulationMaterial == InsulationMaterialEnum.AsbestSilicon)
+						if (this._CableLaying.InsulationMaterial == InsulationMaterialEnum.LINE || this._CableLaying.InsulationMaterial == InsulationMaterialEnum.SiliconeRubber)
 						{
 							csa = (float) Math.Max(csa, 1.5);
 						}
@@ -1516,29 +1518,29 @@ namespace EvdeZa
 					recordSelectCriteria = new List<CriteriaBase<FE_Cable>>();
 					if (!string.IsNullOrEmpty(this._CableManufacturer))
 					{
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.fManufacturer, this._CableManufacturer));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.Manufacturer, this._CableManufacturer));
 					}
-					recordSelectCriteria.Add(cableTypes.AvailableByDesign(this.CircuitCableBts.DesignBasis, AvailableVsObsolete.Available));
+					recordSelectCriteria.Add(cableTypes.AvailableByDesign(this.CircuitCableBts.DesignBasis, AvailableVsObsolete.AvailableOnly));
 					if (!string.IsNullOrEmpty(strParams))
 					{
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.fCableUsage, strParams));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.TypeDesignation, strParams));
 					}
-					recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.fLineConductorMaterial, this._CableLaying.ConductorMaterial.ToString()));
+					recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.LineConductorMaterial, this._CableLaying.ConductorMaterial.ToString()));
 					if (this._CableLaying.CableArmour)
 					{
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.fCableArmourArea, 0f));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.CableArmourArea, 0f));
 					}
 					if (this._SingleCoreCablesRequired)
 					{
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.fNoOfConductors, 1));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.NoOfLiveCoresInCable, 1));
 					}
 
 					// PE is satisfied by either a PE conductor or sheath area, or a J conductor.
 					if (withPe) 
 					{
 						var criteriaList = new List<CriteriaBase<FE_Cable>>();
-						criteriaList.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.fPEConductorAreaOrPEOSheath, 0f));
-						criteriaList.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.fJConductorArea, 0f));
+						criteriaList.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.PEConductorCsa, 0f));
+						criteriaList.Add(CriteriaBase<FE_Cable>.IsMoreThan(FE_Cable.NConductorCsa, 0f));
 						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Or(criteriaList.ToArray()));
 					}
 					SortCriteria<FE_Cable>[] sortOrder = null;
@@ -1547,8 +1549,8 @@ namespace EvdeZa
 					// is used with at least the required cores.
 					if (multiCore && csaGiven >= csa)
 					{
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.fLineConductorCsa, csaGiven));
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.fNoOfLiveConductors, iTmp));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.LineConductorCsa, csaGiven));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.Equals(FE_Cable.NoOfLiveConductors, iTmp));
 						if (withPe)
 						{
 							// The sort is ascending, with PE area first when PE is needed, then
@@ -1557,7 +1559,7 @@ namespace EvdeZa
 							sortOrder = new SortCriteria<FE_Cable>[2];
 							sortOrder[0] = new SortCriteria<FE_Cable>
 							{
-								SortEnum = FE_Cable.fPEConductorAreaOrPEOSheath,
+								SortEnum = FE_Cable.PEConductorCsa,
 								SortAscending = true
 							};
 							iPos = 1;
@@ -1576,20 +1578,20 @@ namespace EvdeZa
 							// Once the computed size goes above 25 in Cu, aluminium is tried
 							// instead. This happens only for single-core style input with no
 							// material in the text.
-							if ((csa > 25 && this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Cu) && testMatAgain && !materialGiven)
+							if ((csa > 25 && this._CableLaying.ConductorMaterial == ConductorMaterialEnum.CU) && testMatAgain && !materialGiven)
 							{
-								this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Al;
+								this._CableLaying.ConductorMaterial = ConductorMaterialEnum.AL;
 								continue;
 							}
 						}
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.fLineConductorCsa, csa));
-						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.fNoOfLiveConductors, iTmp));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.LineConductorCsa, csa));
+						recordSelectCriteria.Add(CriteriaBase<FE_Cable>.EqualsOrMore(FE_Cable.NoOfLiveConductors, iTmp));
 						if (withPe)
 						{
 							sortOrder = new SortCriteria<FE_Cable>[3];
 							sortOrder[0] = new SortCriteria<FE_Cable>
 							{
-								SortEnum = FE_Cable.fPEConductorAreaOrPEOSheath,
+								SortEnum = FE_Cable.PEConductorCsa,
 								SortAscending = true
 							};
 							iPos = 2;
@@ -1604,7 +1606,7 @@ namespace EvdeZa
 
 						sortOrder[iPos1] = new SortCriteria<FE_Cable>
 						{
-							SortEnum = FE_Cable.fNoOfLiveConductors,
+							SortEnum = FE_Cable.NoOfLiveConductors,
 							SortAscending = true
 						};
 					}
@@ -1612,7 +1614,7 @@ namespace EvdeZa
 					// The csa sort key always fills the slot that iPos chose in the branch above.
 					sortOrder[iPos] = new SortCriteria<FE_Cable>
 					{
-						SortEnum = FE_Cable.fLineConductorCsa,
+						SortEnum = FE_Cable.LineConductorCsa,
 						SortAscending = true
 					};
 
@@ -1645,22 +1647,22 @@ namespace EvdeZa
 									this._CableLaying.NumberOfParallelCables = 1;
 									if (materialGiven)
 									{
-										if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Al)
+										if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.AL)
 										{
-											this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Cu;
+											this._CableLaying.ConductorMaterial = ConductorMaterialEnum.CU;
 										}
 										else
 										{
-											this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Al;
+											this._CableLaying.ConductorMaterial = ConductorMaterialEnum.AL;
 										}
 										if (testMatAgain)
 										{
 											testMatAgain = false;
 											continue;
 										}
-									} else if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.Al)
+									} else if (this._CableLaying.ConductorMaterial == ConductorMaterialEnum.AL)
 									{
-										this._CableLaying.ConductorMaterial = ConductorMaterialEnum.Cu;
+										this._CableLaying.ConductorMaterial = ConductorMaterialEnum.CU;
 										testMatAgain = false;
 										continue;
 									}
@@ -1677,8 +1679,8 @@ namespace EvdeZa
 					break;
 				}
 				// WID1 and WID2 accept line conductors of 1.5 or less only.
-				if (this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.WID1
-					|| this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.WID2)
+				if (this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D1
+					|| this._CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2)
 				{
 					if (recordSet[0].LineConductorCsa > 1.5)
 					{
@@ -1944,15 +1946,15 @@ namespace EvdeZa
 
             if (FebUtil.Entities.DesignBasis.IsUK(_ActiveCircuit.DesignBasis))
             {
-                if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV1
-                    || _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV2)
+                if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D1
+                    || _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2)
                 {
                     withPe = false;
                 }
             }
 			// The same PE exemption as in typed input, taken here from the circuit's RCD flag.
 			if ((int)_ActiveCircuit.DesignBasis == 202 && _ActiveCircuit.IsProtectedByRcd30mA
-				&& _ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.RegistrationPower)
+				&& _ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
 			{
 				withPe = false;
 			}
@@ -1962,7 +1964,7 @@ namespace EvdeZa
 				, (float)_ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency
 				, _CableManufacturer
 				, _ActiveTerminator.CircuitTerminationType
-				, CableBtsSelectEnum.Cable
+				, CableBtsSelectEnum.NormalFeeder
 				, _LoadLaying
 				, this._CircuitCableBts.LayingConfiguration
 				, this._ProteciveDeviceLaying
@@ -2040,8 +2042,8 @@ namespace EvdeZa
 
             if (FebUtil.Entities.DesignBasis.IsUK(_ActiveCircuit.DesignBasis))
             {
-                if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV1
-                    || _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.DIV2)
+                if (_CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D1
+                    || _CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2)
                 {
                     withPe = false;
                 }
@@ -2050,7 +2052,7 @@ namespace EvdeZa
 			if (FebStaticDlgs.FebBusbarTrunkingRegisterDlg.SelectBts(false,
 				(float)_ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency
 				, this._ActiveTerminator.CircuitTerminationType
-				, CableBtsSelectEnum.Cable,
+				, CableBtsSelectEnum.NormalFeeder,
 				this._LoadLaying
 				, this._CircuitCableBts.LayingConfiguration
 				, this._CircuitIsTN, this._CircuitIsTNC, withPe) > 0L)

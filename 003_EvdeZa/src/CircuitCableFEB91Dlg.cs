@@ -94,10 +94,10 @@ namespace EvdeZa
                 }
                 switch (CircuitCableBts.LayingConfiguration.WiringCode1)
                 {
-                    case RefInstMethodsEnum.Ref48InTrenchesOnly:
-                    case RefInstMethodsEnum.Ref49TrenchesAndDoor:
-                    case RefInstMethodsEnum.Ref50ToDesignersChoice:
-                    case RefInstMethodsEnum.Ref51EnclosedTrench:
+                    case RefInstMethodsEnum.FEB91_J:
+                    case RefInstMethodsEnum.FEB91_K:
+                    case RefInstMethodsEnum.FEB91_L:
+                    case RefInstMethodsEnum.FEB91_N:
                         // Trench methods 48 to 51 start with a user correction factor of 0.7 and
                         // every other method with 1; a factor typed by the user is overwritten
                         // when the method changes.
@@ -110,7 +110,7 @@ namespace EvdeZa
             }
             // When the chosen method has no arrangement, d_notSet hides the arrangement combo
             // instead of binding an empty list.
-            if (CircuitCableBts.LayingConfiguration.WiringCode3 != WiringCode3Enum.d_notSet)
+            if (CircuitCableBts.LayingConfiguration.WiringCode3 != WiringCode3Enum.NotRelevant)
             {
                 cboInstRefMet3.DataSource = IzObjectStatic.GetArrayOfWiringCode3Items(CircuitCableBts.LayingConfiguration.WiringCode1, 3);
                 cboInstRefMet3.DisplayMember = "Description";

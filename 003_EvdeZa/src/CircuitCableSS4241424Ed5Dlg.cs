@@ -136,12 +136,12 @@ namespace EvdeZa
                 CircuitCableBts.CableBts.SingleCoreUnit && ((CableApplied)CircuitCableBts.CableBts).CableUsed.ScreenAvailable)
             {
                 var wiringCode1 = CircuitCableBts.LayingConfiguration.WiringCode1;
-                if (wiringCode1 == RefInstMethodsEnum.RefInstMethodF ||
-                    wiringCode1 == RefInstMethodsEnum.RefInstMethodG ||
-                    wiringCode1 == RefInstMethodsEnum.RefInstMethodH ||
-                    wiringCode1 == RefInstMethodsEnum.RefInstMethodI ||
-                    wiringCode1 == RefInstMethodsEnum.RefInstMethodU ||
-                    wiringCode1 == RefInstMethodsEnum.RefInstMethodV)
+                if (wiringCode1 == RefInstMethodsEnum.SE_E ||
+                    wiringCode1 == RefInstMethodsEnum.SE_BG ||
+                    wiringCode1 == RefInstMethodsEnum.SE_BH ||
+                    wiringCode1 == RefInstMethodsEnum.SE_BS ||
+                    wiringCode1 == RefInstMethodsEnum.SE_D1 ||
+                    wiringCode1 == RefInstMethodsEnum.SE_BV)
                 {
                     newBtsConfiguration = true;
                 }
@@ -259,7 +259,7 @@ namespace EvdeZa
 
             if (CircuitCableBts.LayingConfiguration.WiringCode5 != 0)
             {
-                cboInstRefMet5.DataSource = SelteVel.IzObjectStatic.GetArrayOfWiringCode5Items(CircuitCableBts.LayingConfiguration.WiringCode1, ParallelCircuitsEnum.ParallelCircuits_Pipe, 0, 0, 3, null);
+                cboInstRefMet5.DataSource = SelteVel.IzObjectStatic.GetArrayOfWiringCode5Items(CircuitCableBts.LayingConfiguration.WiringCode1, ParallelCircuitsEnum.ParallelCircuits_1, 0, 0, 3, null);
                 cboInstRefMet5.DisplayMember = "Description";
                 cboInstRefMet5.ValueMember = "WiringCode";
 
@@ -274,7 +274,7 @@ namespace EvdeZa
 
             if (CircuitCableBts.LayingConfiguration.WiringCode9 != 0)
             {
-                cboInstRefMet9.DataSource = SelteVel.IzObjectStatic.GetArrayOfWiringCode9Items(CircuitCableBts.LayingConfiguration.WiringCode1, ParallelCircuitsEnum.ParallelCircuits_Pipe, 0, null);
+                cboInstRefMet9.DataSource = SelteVel.IzObjectStatic.GetArrayOfWiringCode9Items(CircuitCableBts.LayingConfiguration.WiringCode1, ParallelCircuitsEnum.ParallelCircuits_1, 0, null);
                 cboInstRefMet9.DisplayMember = "Description";
                 cboInstRefMet9.ValueMember = "WiringCode";
 
@@ -370,20 +370,20 @@ namespace EvdeZa
         /// </summary>
         protected void SetInstRefMet6()
         {
-            if (CircuitCableBts.LayingConfiguration.WiringCode1 != RefInstMethodsEnum.RefInstMethodU) return;
+            if (CircuitCableBts.LayingConfiguration.WiringCode1 != RefInstMethodsEnum.SE_D1) return;
 
             switch (CircuitCableBts.LayingConfiguration.WiringCode6)
             {
-                case WiringCode6Enum.WiringCode6_F1_EarthFree_LoadTable_2_L2_L3:
+                case WiringCode6Enum.NotRelevant:
                     // two cables in horizontal contact without conductive ground plain in near distance, normally only a single-phase cable is allowed
-                    CircuitCableBts.LayingConfiguration.WiringCode7 = WiringCode7Enum.WiringCode7_NotApplicable;
+                    CircuitCableBts.LayingConfiguration.WiringCode7 = WiringCode7Enum.NotRelevant;
                     cboInstRefMet7.Visible = false;
                     // Shows code 2 again, because the F1 load table depends on it.
                     cboInstRefMet2.SelectedValue = CircuitCableBts.LayingConfiguration.WiringCode2;
                     cboInstRefMet2.Visible = true;
 
                     // check wiring code 9 (backup from wiring code 2 if takeover from standard network)
-                    if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.ParallelCircuits_Pipe || CircuitCableBts.NoOfParallelFeeders > 1)
+                    if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.ParallelCircuits_1 || CircuitCableBts.NoOfParallelFeeders > 1)
                     {
                         cboInstRefMet9.SelectedValue = CircuitCableBts.LayingConfiguration.WiringCode9;
                         cboInstRefMet9.Visible = true;
@@ -396,20 +396,20 @@ namespace EvdeZa
                     break;
                 // A code 7 cleared here is not restored when F3 is chosen later. F3 then shows
                 // whatever value code 7 holds.
-                case WiringCode6Enum.WiringCode6_F2_EarthFree_NoPrefLayingConditions:
+                case WiringCode6Enum.SE_SingleLayer:
                     // no special (preferred) laying configuration => no loading tables defined
-                    CircuitCableBts.LayingConfiguration.WiringCode7 = WiringCode7Enum.WiringCode7_NotApplicable;
+                    CircuitCableBts.LayingConfiguration.WiringCode7 = WiringCode7Enum.NotRelevant;
                     cboInstRefMet7.Visible = false;
                     cboInstRefMet8.Visible = false;
                     cboInstRefMet9.Visible = false;
                     break;
-                case WiringCode6Enum.WiringCode6_F3_EarthFree_NoK2S2Armour:
-                case WiringCode6Enum.WiringCode6_F3_EarthFree_K2S2Armour:
-                case WiringCode6Enum.WiringCode6_F3_GroundWetBack_NoK2S2Armour:
-                case WiringCode6Enum.WiringCode6_F3_GroundWetBack_K2S2Armour:
-                case WiringCode6Enum.WiringCode6_F3_GroundWetFront_NoK2S2Armour_ToBoudary:
-                case WiringCode6Enum.WiringCode6_F3_GroundWetFront_K2S2Armour_ToBoudary:
-                case WiringCode6Enum.WiringCode6_F3_GroundWetFront_K2S2Armour_ToRestoration:
+                case WiringCode6Enum.SE_DoubleLayers:
+                case WiringCode6Enum.SE_InConduits:
+                case WiringCode6Enum.SE_NoConduits:
+                case WiringCode6Enum.SE_ParallelConduit_1:
+                case WiringCode6Enum.SE_ParallelConduit_2:
+                case WiringCode6Enum.SE_ParallelConduit_3:
+                case WiringCode6Enum.SE_ParallelConduit_4:
                     // two cables in horizontal contact on a conductive ground plain (no/k2s2 armour) in near distance
                     cboInstRefMet7.SelectedValue = CircuitCableBts.LayingConfiguration.WiringCode7;
                     cboInstRefMet7.Visible = true;
@@ -427,17 +427,17 @@ namespace EvdeZa
         /// </summary>
         protected void SetInstRefMet8()
         {
-            if (CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.RefInstMethodU)
+            if (CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.SE_D1)
             {
                 // check wiring code 9 (backup from wiring code 2 if takeover from standard network)
-                if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.ParallelCircuits_Pipe || CircuitCableBts.NoOfParallelFeeders > 1)
+                if (CircuitCableBts.LayingConfiguration.WiringCode2 != ParallelCircuitsEnum.ParallelCircuits_1 || CircuitCableBts.NoOfParallelFeeders > 1)
                 {
                     cboInstRefMet9.SelectedValue = CircuitCableBts.LayingConfiguration.WiringCode9;
                     cboInstRefMet9.Visible = true;
                 }
                 else
                 {
-                    CircuitCableBts.LayingConfiguration.WiringCode9 = WiringCode9Enum.WiringCode9_NotApplicableOnLadder;
+                    CircuitCableBts.LayingConfiguration.WiringCode9 = WiringCode9Enum.NotRelevant;
                     cboInstRefMet9.Visible = false;
                 }
             }
@@ -466,7 +466,7 @@ namespace EvdeZa
                     // of 25 mm² laid by RefInstMethodados warn with 35. The same feeders under any
                     // other method pass.
                     double minCsaLineConductor;
-                    if (((CableApplied)CircuitCableBts.CableBts).CableUsed.LineConductorMaterial == ConductorMaterialEnum.Copper)
+                    if (((CableApplied)CircuitCableBts.CableBts).CableUsed.LineConductorMaterial == ConductorMaterialEnum.CU)
                     {
                         if (CircuitCableBts.NoOfParallelFeeders > 2) // min 120 mm² Copper
                         {
@@ -485,7 +485,7 @@ namespace EvdeZa
                         }
                         else // multipole pipes and in soil up to 35 Aluminium
                         {
-                            if (CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.RefInstMethodados) // soil
+                            if (CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.SE_D2) // soil
                             {
                                 minCsaLineConductor = 35;
                             }

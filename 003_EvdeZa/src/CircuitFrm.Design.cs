@@ -123,7 +123,6 @@ namespace EvdeZa
                     // plus the UPS output cables on buttons 3 and 4, subject to the static-switch
                     // condition.
                     case CircuitProtectiveDeviceEnum.ShortCircuit:            // Кабельний вхідний захистний апарат / прилад
-                    case CircuitProtectiveDeviceEnum.ShortCircuit:
                         btnCable1.Visible = (ActivePrimaryCable != null);
                         btnCable2.Visible = (ActiveSecondaryCable != null);
 
@@ -167,7 +166,6 @@ namespace EvdeZa
                     // 1 and 2 are hidden, so the local cable names for them are not used in that
                     // case.
                     case CircuitProtectiveDeviceEnum.Overload:            // Кабельний вихідний захистний апарат / прилад
-                    case CircuitProtectiveDeviceEnum.Overload:
                         btnCable3.Visible = (ActiveCircuit.UpsOutputPrimaryCable != null);
                         btnCable4.Visible = (ActiveCircuit.UpsOutputSecondaryCable != null);
                         btnCable1.Visible = false;
@@ -308,7 +306,6 @@ namespace EvdeZa
             {
                 case CircuitCableEnum.Secondary:
                 case CircuitCableEnum.UpsSwitchSecondary:
-                case CircuitCableEnum.Secondary:
                     btnCable2.BackColor = FebColors.CircuitDlgDiagramMarkingSymbolColour;
                     break;
                 case CircuitCableEnum.UpsOutputPrimary:

@@ -69,7 +69,7 @@ namespace EvdeZa
                 l = true;
             }
 			// New check of max_i5!
-			if ((ActiveProtectiveDevice.ProtectiveDeviceUsed.TrippingClass != TrippingClassEnum.RCCB) &&
+			if ((ActiveProtectiveDevice.ProtectiveDeviceUsed.TrippingClass != TrippingClassEnum.EarthFaultRelease) &&
 				(ActiveProtectiveDevice.ProtectiveDeviceUsed.TrippingClass != TrippingClassEnum.Bimetal) &&
 				(!ActiveCircuit.ProtectiveDeviceInEachConductor))
 			{
@@ -254,7 +254,7 @@ namespace EvdeZa
 				PdIk[i].ReadOnlyColour = FebEditColourType.Normal;
                 PdDisconnectingTime[i].ReadOnlyColour = FebEditColourType.Normal;
                 PdCableMaxTime[i].ReadOnlyColour = FebEditColourType.Normal;
-				if (FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].FaultCurrentStatus[i] != FaultCurrentStatusEnum.NoValue) 
+				if (FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].FaultCurrentStatus[i] != FaultCurrentStatusEnum.NoExistance) 
 				{
 					double dblIk = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].TrippingIk(i);
 					CircuitCableEnum locationEnum = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].FaultLocation[ActiveCableFunction][i];
@@ -296,10 +296,6 @@ namespace EvdeZa
 							PdSign[i].Text = "UPS lt";
 							PdSign[i].Visible = true;
 							break;
-						case ProtectiveDeviceFaultIkTypeEnum.UpsNormal:
-							PdSign[i].Text = FebText.GetRCString("IDS_UPSTREAM_FAULT_INDICATOR_UPS");
-							PdSign[i].Visible = true;;
-							break;
 						case ProtectiveDeviceFaultIkTypeEnum.Generator:
 							PdSign[i].Text = FebText.GetRCString("IDS_DOWNSTREAM_FAULT_INDICATOR");
 							PdSign[i].Visible = true;
@@ -336,7 +332,7 @@ namespace EvdeZa
 					}
                     PdIk[i].Visible = true;
                     PdLabel[i].Visible = true;
-                    if (faultCurrentStatusEnum == FaultCurrentStatusEnum.NormalCase || faultCurrentStatusEnum == FaultCurrentStatusEnum.ErrorReduced)
+                    if (faultCurrentStatusEnum == FaultCurrentStatusEnum.Exist || faultCurrentStatusEnum == FaultCurrentStatusEnum.RcdTripped)
                     {
 						double dblTrippingTime = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].TrippingTime[i];
 						double dblIkUse = 0.0;
@@ -370,7 +366,7 @@ namespace EvdeZa
 							dblTimeForMaxI5 = dblTrippingTime + 1;
 						}
 						//Display interval for max I5 and Max I2t
-						if (FebCalcObject.m_BrgCables[ActiveCableFunction].IsExisting && faultCurrentStatusEnum == FaultCurrentStatusEnum.NormalCase)
+						if (FebCalcObject.m_BrgCables[ActiveCableFunction].IsExisting && faultCurrentStatusEnum == FaultCurrentStatusEnum.Exist)
                         {
                             if (ActiveCircuit.ProtectiveDeviceInEachConductor)
                             {
@@ -493,7 +489,7 @@ namespace EvdeZa
                             }
                         }
                         // Mark not allowed intervals for disconnecting times
-                        if (faultCurrentStatusEnum != FaultCurrentStatusEnum.ErrorReduced)
+                        if (faultCurrentStatusEnum != FaultCurrentStatusEnum.RcdTripped)
                         {
 							if (i < 9 || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].InRcdCheckValue <= 0 || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].PdCableCheck[ActiveCableFunction].InRcdCheckValue >= dblIk)
 							{

@@ -40,7 +40,7 @@ namespace EvdeZa
         public int ShowFaultMarkForFaultCode { get; set; }
         public ProtectiveDeviceFaultIkTypeEnum ShowFaultMarkForFaultType { get; set; }
         public CircuitCableEnum ShowFaultMarkForFaultedCable { get; set; }
-        public FebGraphicRepresentation DiagramType { get; set; } = FebGraphicRepresentation.Diagram;
+        public FebGraphicRepresentation DiagramType { get; set; } = FebGraphicRepresentation.CircuitDlgDiagram;
         /// <summary>
         /// Used as PageScale for drawing and for hit testing. Pen widths and font size are also
         /// multiplied by it.
@@ -1179,7 +1179,7 @@ namespace EvdeZa
             // sense, so only one of the two blocks runs.
             if (CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsExisting && CircuitDlg.FebCalcObject.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
             {
-                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, FebGraphicRepresentation.Diagram);
+                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, FebGraphicRepresentation.CircuitDlgDiagram);
                 febGraphicObjCPDandSPD.Xpos = _DistributionBoardXpos;
                 febGraphicObjCPDandSPD.Ypos = yMid;
                 febGraphicObjCPDandSPD.Rotation = 270;
@@ -1188,7 +1188,7 @@ namespace EvdeZa
 
             if (CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].IsExisting)
             {
-                febGraphicObjSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit, FebGraphicRepresentation.Diagram);
+                febGraphicObjSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].ProtectiveDeviceInCircuit, FebGraphicRepresentation.CircuitDlgDiagram);
                 febGraphicObjSPD.Xpos = _DistributionBoardXpos;
                 febGraphicObjSPD.Ypos = yMid;
                 febGraphicObjSPD.Rotation = 270;
@@ -1197,7 +1197,7 @@ namespace EvdeZa
 
             if (CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsExisting && !CircuitDlg.FebCalcObject.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice)
             {
-                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, FebGraphicRepresentation.Diagram);
+                febGraphicObjCPDandSPD = FebGraphicObject.CreateGraphicObject(CircuitDlg.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit, FebGraphicRepresentation.CircuitDlgDiagram);
                 febGraphicObjCPDandSPD.Xpos = _DistributionBoardXpos;
                 febGraphicObjCPDandSPD.Ypos = yMid;
                 febGraphicObjCPDandSPD.Rotation = 270;
@@ -1211,7 +1211,7 @@ namespace EvdeZa
             // gives (170 − 30) / 2 = 70 mm per cable.
             float horDist = xMaxRight - xPos;
 
-            febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveCircuit, FebGraphicRepresentation.Diagram);
+            febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveCircuit, FebGraphicRepresentation.CircuitDlgDiagram);
             if (febGraphicObjCPDandSPD != null || febGraphicObjSPD != null)
             { // Make the selected symbol smaller, when the ShortCircuit and/or CircuitProtection are shown.
                 GraphicsPath SymbolPath = new GraphicsPath();
@@ -1223,7 +1223,7 @@ namespace EvdeZa
             febObj = CircuitDlg.ActiveCircuit.FirstConnectedElement;
             while (febObj != null)
             {
-                febGraphicObj = FebGraphicObject.CreateGraphicObject(febObj, FebGraphicRepresentation.Diagram);
+                febGraphicObj = FebGraphicObject.CreateGraphicObject(febObj, FebGraphicRepresentation.CircuitDlgDiagram);
                 _DiagramObjects.Add(febGraphicObj);
 
                 if (febObj is CircuitSPD)
@@ -1263,9 +1263,9 @@ namespace EvdeZa
                 if (febObj is CircuitTermination)
                 {
                     if (((CircuitTermination)febObj).EarthElectrode != EarthElectrodeEnum.NoElectrode)
-                        _DiagramObjects.Add(new FebGraphicEarthElectrode(febObj, FebGraphicRepresentation.Diagram));
+                        _DiagramObjects.Add(new FebGraphicEarthElectrode(febObj, FebGraphicRepresentation.CircuitDlgDiagram));
                     if (((CircuitTermination)febObj).EquipotentialBonding)
-                        _DiagramObjects.Add(new FebGraphicEquipotentialBonding(febObj, FebGraphicRepresentation.Diagram));
+                        _DiagramObjects.Add(new FebGraphicEquipotentialBonding(febObj, FebGraphicRepresentation.CircuitDlgDiagram));
                 }
                 febObj = febObj.ConnectedDownstreamInCircuit;
             }
@@ -1318,7 +1318,7 @@ namespace EvdeZa
                 {
                     FebGraphicObject febGraphicObj2 = _DiagramObjects.First(e => (e.FebObj != null) && (e.FebObj.Guid == CircuitDlg.ActiveCircuit.CircuitTerminator.Guid));
                     febGraphicObj2.Xpos += horDist;
-                    _DiagramObjects.Add(new FebGraphicLine(FebGraphicRepresentation.Diagram, febGraphicObj2.Xpos - horDist, yMid, febGraphicObj2.Xpos, yMid));
+                    _DiagramObjects.Add(new FebGraphicLine(FebGraphicRepresentation.CircuitDlgDiagram, febGraphicObj2.Xpos - horDist, yMid, febGraphicObj2.Xpos, yMid));
                 }
                 catch (InvalidOperationException)
                 {
@@ -1372,13 +1372,13 @@ namespace EvdeZa
             _DiagramObjects.Clear();
             _DistributionBoardXpos = 14.2F;
 
-            FebGraphicObject febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveCircuit, FebGraphicRepresentation.Diagram);
+            FebGraphicObject febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveCircuit, FebGraphicRepresentation.CircuitDlgDiagram);
             FebObject febObj = CircuitDlg.ActiveCircuit.FirstConnectedElement;
 
             _DiagramObjects.Add(febGraphicObj);
             while (febObj != null)
             {
-                febGraphicObj = FebGraphicObject.CreateGraphicObject(febObj, FebGraphicRepresentation.Diagram);
+                febGraphicObj = FebGraphicObject.CreateGraphicObject(febObj, FebGraphicRepresentation.CircuitDlgDiagram);
                 _DiagramObjects.Add(febGraphicObj);
                 if (!(febObj is CircuitCable))
                 {
@@ -1404,9 +1404,9 @@ namespace EvdeZa
                 if (febObj is CircuitTermination)
                 {
                     if (((CircuitTermination)febObj).EarthElectrode != EarthElectrodeEnum.NoElectrode)
-                        _DiagramObjects.Add(new FebGraphicEarthElectrode(febObj, FebGraphicRepresentation.Diagram));
+                        _DiagramObjects.Add(new FebGraphicEarthElectrode(febObj, FebGraphicRepresentation.CircuitDlgDiagram));
                     if (((CircuitTermination)febObj).EquipotentialBonding)
-                        _DiagramObjects.Add(new FebGraphicEquipotentialBonding(febObj, FebGraphicRepresentation.Diagram));
+                        _DiagramObjects.Add(new FebGraphicEquipotentialBonding(febObj, FebGraphicRepresentation.CircuitDlgDiagram));
                 }
 
                 febObj = febObj.ConnectedDownstreamInCircuit;
@@ -1414,13 +1414,13 @@ namespace EvdeZa
 
             if (ups.SeparateFeederStaticSwitch)
             {
-                febGraphicObj = FebGraphicObject.CreateGraphicObject(ups.SwitchCircuit, FebGraphicRepresentation.Diagram);
+                febGraphicObj = FebGraphicObject.CreateGraphicObject(ups.SwitchCircuit, FebGraphicRepresentation.CircuitDlgDiagram);
                 febObj = ups.SwitchCircuit.FirstConnectedElement;
 
                 _DiagramObjects.Add(febGraphicObj);
                 while (febObj != null)
                 {
-                    febGraphicObj = FebGraphicObject.CreateGraphicObject(febObj, FebGraphicRepresentation.Diagram);
+                    febGraphicObj = FebGraphicObject.CreateGraphicObject(febObj, FebGraphicRepresentation.CircuitDlgDiagram);
                     _DiagramObjects.Add(febGraphicObj);
 
                     if (febObj is CircuitTransformer)
@@ -1597,7 +1597,7 @@ namespace EvdeZa
             {
                 string designation = Convert.ToChar(65 + i).ToString();
                 xPos += 2;
-                febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.DiscriminationDevices[designation].CPD, FebGraphicRepresentation.Diagram);
+                febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.DiscriminationDevices[designation].CPD, FebGraphicRepresentation.CircuitDlgDiagram);
                 febGraphicObj.Xpos = xPos;
                 febGraphicObj.Ypos = yMid;
                 febGraphicObj.Rotation = 270;
@@ -1610,14 +1610,14 @@ namespace EvdeZa
             // devices by that reference and draws it in the normal colour.
             if ((CircuitDlg.ActiveUps != null) && (!CircuitDlg.ActiveUps.StaticSwitch))
             {
-                febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveUps, FebGraphicRepresentation.Diagram);
+                febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveUps, FebGraphicRepresentation.CircuitDlgDiagram);
                 febGraphicObj.Xpos = xPos;
                 febGraphicObj.Ypos = yMid;
                 febGraphicObj.Rotation = 0;
             }
             else
             {
-                febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveTerminator, FebGraphicRepresentation.Diagram);
+                febGraphicObj = FebGraphicObject.CreateGraphicObject(CircuitDlg.ActiveTerminator, FebGraphicRepresentation.CircuitDlgDiagram);
                 febGraphicObj.Xpos = xPos;
                 febGraphicObj.Ypos = yMid;
                 febGraphicObj.Rotation = 270;

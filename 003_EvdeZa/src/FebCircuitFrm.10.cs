@@ -16,14 +16,14 @@ namespace EvdeZa
         private void FillDistributionBoardOperationControl()
         {
             ArrayList arrList = new ArrayList();
-            if (ActiveDistributor.DistributionBoardOperation == FebUtil.Entities.DistributionBoardOperationEnum.Undefined)
+            if (ActiveDistributor.DistributionBoardOperation == FebUtil.Entities.DistributionBoardOperationEnum.Skilled)
             {
-                arrList.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(FebUtil.Entities.DistributionBoardOperationEnum.Undefined));
+                arrList.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(FebUtil.Entities.DistributionBoardOperationEnum.Skilled));
             }
             if (((MelmeVik.CircuitDistributor) ActiveTerminator).IsAvailableForUnskilledOperation(false))
             {
-                arrList.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(FebUtil.Entities.DistributionBoardOperationEnum.Restricted));
-                arrList.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(FebUtil.Entities.DistributionBoardOperationEnum.Unrestricted));
+                arrList.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(FebUtil.Entities.DistributionBoardOperationEnum.Unskilled));
+                arrList.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(FebUtil.Entities.DistributionBoardOperationEnum.Dwelling));
             }
             this.cboPg1_Db_Operation.DataSource = arrList;
             this.cboPg1_Db_Operation.DisplayMember = "DistributionBoardOperationEnumText";

@@ -332,7 +332,7 @@ namespace EvdeZa
             else if (EarthingArrangement.IsIT(FebCalcObject.m_BrgCables[ActiveCableFunction].EarthingArrangement) ||
                      EarthingArrangement.IsTT(FebCalcObject.m_BrgCables[ActiveCableFunction].EarthingArrangement))
             {
-                if (ActiveTerminator.EarthElectrode != EarthElectrodeEnum.None ||
+                if (ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode ||
                     ActiveTerminator is JunctionBox ||
                     ActiveTerminator is BranchNode)
                 {
@@ -350,7 +350,7 @@ namespace EvdeZa
                     if (EarthingArrangement.IsTN((ActiveTerminator as CircuitDistributor).EarthingArrangement) || EarthingArrangement.IsImpNet((ActiveTerminator as CircuitDistributor).EarthingArrangement))
                     {
                         if (!ActiveInputTransformer.NeutralEarthed &&
-                            ActiveTerminator.EarthElectrode != EarthElectrodeEnum.None)
+                            ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode)
                         {
                             cableSubDlg.ProtectiveEarthRequired = true;
                             cableSubDlg.InsulatedProtectiveEarthNeutralRequired = true;

@@ -32,7 +32,7 @@ namespace EvdeZa
         private void btnPg12_SelectGenerator_Click(object sender, EventArgs e)
         {
             TalmeRa.FebPowSupplyRegFrm frm = new TalmeRa.FebPowSupplyRegFrm();
-            frm.ActiveTab = FebPowerSupplyRegEnum.GEN_REG;
+            frm.ActiveTab = FebPowerSupplyRegEnum.Generator;
             frm.SelectMode = true;
             frm.GenToShow = ActiveGenerator.Generator;
             // A transformer in the circuit supplies the required voltage from its secondary side;
@@ -176,7 +176,7 @@ namespace EvdeZa
             {
                 //send ups data to dialog controls
                 txtPg2_UpsReferenceDesignation.StringValue = ActiveUps.ReferenceDesignation;
-                chkPg2_UpsEarthElectrode.Checked = ActiveTerminator.EarthElectrode != FebEarthElectrodeEnum.NONE;
+                chkPg2_UpsEarthElectrode.Checked = ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode;
                 cboPg2_UpsEarthElectrodeType.Visible = chkPg2_UpsEarthElectrode.Checked;
                 lblPg2_UpsEarthElectrodeType.Visible = chkPg2_UpsEarthElectrode.Checked;
                 chkPg2_UpsEquipotentialBonding.Checked = ActiveTerminator.EquipotentialBonding;
@@ -572,7 +572,7 @@ namespace EvdeZa
             double Un = nLiveFactor * FebMath.GetAdjustedValue(ActiveUps.UnSecondary);
 
             double Sn_max = 100000;
-            if (ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.NONE)
+            if (ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
             {
 
                 // The limit grows with the adjusted secondary voltage times the live-conductor
@@ -582,7 +582,7 @@ namespace EvdeZa
             }
             else if (ActiveTerminator is DistributionBoard || ActiveTerminator is BranchNode || ActiveTerminator is GroupNode)
             {
-                if (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation != DistributionBoardOperationEnum.NONE)
+                if (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
                 {
                     Sn_max = 0.25 * Un;
                 }
@@ -613,13 +613,13 @@ namespace EvdeZa
         public void SetUpsInpMinMax()
         {
             double InmaxVal = 100000;
-            if (ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.NONE)
+            if (ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
             {
                 InmaxVal = 125;
             }
             else if (ActiveTerminator is DistributionBoard || ActiveTerminator is BranchNode || ActiveTerminator is GroupNode)
             {
-                if (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation != DistributionBoardOperationEnum.NONE)
+                if (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
                 {
                     InmaxVal = 250;
                 }
@@ -646,13 +646,13 @@ namespace EvdeZa
             double Un = nLiveFactor * FebMath.GetAdjustedValue(ActiveUps.UnSecondary);
 
             double Imax = 100000;
-            if (ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.NONE)
+            if (ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
             {
                 Imax = 125;
             }
             else if (ActiveTerminator is DistributionBoard || ActiveTerminator is BranchNode || ActiveTerminator is GroupNode)
             {
-                if (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation != DistributionBoardOperationEnum.NONE)
+                if (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
                 {
                     Imax = 250;
                 }

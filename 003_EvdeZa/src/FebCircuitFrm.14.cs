@@ -142,14 +142,14 @@ namespace EvdeZa
                     // Dyn11. Other loads are always set to GyN0.
                     if (LiveConductorArrangement.Is3Line(this.ActiveTerminator.LiveConductorArrangement))
                     {
-                        if (this.ActiveCircuit.UpsOutputTransformer.VectorGroup == VectorGroupEnum.GyN0)
+                        if (this.ActiveCircuit.UpsOutputTransformer.VectorGroup == VectorGroupEnum.Yy0)
                         {
-                            this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Dyn11;
+                            this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                         }
                     }
                     else
                     {
-                        this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.GyN0;
+                        this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Yy0;
                     }
                 }
             }
@@ -213,14 +213,14 @@ namespace EvdeZa
                 this.ActiveInputTransformer.UnSecondary = this.ActiveUps.UnPrimary;
                 if (LiveConductorArrangement.Is3Line(this.ActiveTerminator.LiveConductorArrangement))
                 {
-                    if (this.ActiveInputTransformer.VectorGroup == VectorGroupEnum.GyN0)
+                    if (this.ActiveInputTransformer.VectorGroup == VectorGroupEnum.Yy0)
                     {
-                        this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dyn11;
+                        this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                     }
                 }
                 else
                 {
-                    this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.GyN0;
+                    this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.Yy0;
                 }
 
                 // The transformer must be inserted before the cable, because the cable is
@@ -283,14 +283,14 @@ namespace EvdeZa
                 circuitTransformer.UnSecondary = this.ActiveUps.UnPrimary;
                 if (LiveConductorArrangement.Is3Line(this.ActiveTerminator.LiveConductorArrangement))
                 {
-                    if (circuitTransformer.VectorGroup == VectorGroupEnum.GyN0)
+                    if (circuitTransformer.VectorGroup == VectorGroupEnum.Yy0)
                     {
-                        circuitTransformer.VectorGroup = VectorGroupEnum.Dyn11;
+                        circuitTransformer.VectorGroup = VectorGroupEnum.Dy11;
                     }
                 }
                 else
                 {
-                    circuitTransformer.VectorGroup = VectorGroupEnum.GyN0;
+                    circuitTransformer.VectorGroup = VectorGroupEnum.Yy0;
                 }
 
                 // The transformer goes just before the end of the switch circuit, so its cable can
@@ -364,14 +364,14 @@ namespace EvdeZa
                     this.ActiveCircuit.UpsOutputTransformer.UnSecondary = this.ActiveTerminator.Un;
                     if (LiveConductorArrangement.Is3Line(this.ActiveTerminator.LiveConductorArrangement))
                     {
-                        if (this.ActiveCircuit.UpsOutputTransformer.VectorGroup == VectorGroupEnum.GyN0)
+                        if (this.ActiveCircuit.UpsOutputTransformer.VectorGroup == VectorGroupEnum.Yy0)
                         {
-                            this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Dyn11;
+                            this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                         }
                     }
                     else
                     {
-                        this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.GyN0;
+                        this.ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Yy0;
                     }
                 }
             }
@@ -430,14 +430,14 @@ namespace EvdeZa
                 this.ActiveInputTransformer.UnSecondary = this.ActiveUps.UnPrimary;
                 if (LiveConductorArrangement.Is3Line(this.ActiveTerminator.LiveConductorArrangement))
                 {
-                    if (this.ActiveInputTransformer.VectorGroup == VectorGroupEnum.GyN0)
+                    if (this.ActiveInputTransformer.VectorGroup == VectorGroupEnum.Yy0)
                     {
-                        this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dyn11;
+                        this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                     }
                 }
                 else
                 {
-                    this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.GyN0;
+                    this.ActiveInputTransformer.VectorGroup = VectorGroupEnum.Yy0;
                 }
 
                 this.ActiveCircuit.InsertDeviceUpstreamOfDevice(this.ActiveInputTransformer, this.ActiveUps);
@@ -461,14 +461,14 @@ namespace EvdeZa
                 circuitTransformer.UnSecondary = this.ActiveUps.UnPrimary;
                 if (LiveConductorArrangement.Is3Line(this.ActiveTerminator.LiveConductorArrangement))
                 {
-                    if (circuitTransformer.VectorGroup == VectorGroupEnum.GyN0)
+                    if (circuitTransformer.VectorGroup == VectorGroupEnum.Yy0)
                     {
-                        circuitTransformer.VectorGroup = VectorGroupEnum.Dyn11;
+                        circuitTransformer.VectorGroup = VectorGroupEnum.Dy11;
                     }
                 }
                 else
                 {
-                    circuitTransformer.VectorGroup = VectorGroupEnum.GyN0;
+                    circuitTransformer.VectorGroup = VectorGroupEnum.Yy0;
                 }
 
                 this.ActiveUps.SwitchCircuit.InsertBeforeEndOfCircuit(circuitTransformer);
@@ -777,11 +777,11 @@ namespace EvdeZa
                 {
                    // This new transformer always gets Dyn11 for three-phase loads, while the
                    // input-side code keeps any non-GyN0 group.
-                   circuitTransformer.VectorGroup = VectorGroupEnum.Dyn11;
+                   circuitTransformer.VectorGroup = VectorGroupEnum.Dy11;
                 }
                 else
                 {
-                   circuitTransformer.VectorGroup =VectorGroupEnum.GyN0;
+                   circuitTransformer.VectorGroup =VectorGroupEnum.Yy0;
                 }
 
                 // The transformer is placed just before the terminator, so the output cable can be

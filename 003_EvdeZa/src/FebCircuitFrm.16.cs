@@ -22,7 +22,7 @@ namespace EvdeZa
     {
       FebCalcObject.CalculateFaultCurrents();
 
-      DistributionBoardOperationEnum dbOperation = ActiveTerminator is DistributionBoard || ActiveTerminator is BranchNode || ActiveTerminator is GroupNode ? ((CircuitDistributor)ActiveTerminator).DistributionBoardOperation : DistributionBoardOperationEnum.None;
+      DistributionBoardOperationEnum dbOperation = ActiveTerminator is DistributionBoard || ActiveTerminator is BranchNode || ActiveTerminator is GroupNode ? ((CircuitDistributor)ActiveTerminator).DistributionBoardOperation : DistributionBoardOperationEnum.Skilled;
 
       bool IsClassII = false;
       double dblCableFaultCurrent;
@@ -68,8 +68,8 @@ namespace EvdeZa
 
       switch (ActiveProtectiveDeviceFunction)
       {
-        case CircuitProtectiveDeviceEnum.ShortCircuit:
-        case CircuitProtectiveDeviceEnum.UpsSwitch:
+        case CircuitProtectiveDeviceEnum.UpstreamShortCircuit:
+        case CircuitProtectiveDeviceEnum.UpstreamOverload:
           // The load current comes from the primary cable when the device sits on the primary or
           // main cable, and from the secondary cable otherwise.
           dblCableFaultCurrent = FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.Primary || FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].LocationId == CircuitCableEnum.Primary ? FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying.LoadCurrent : FebCalcObject.m_BrgCables[CircuitCableEnum.Secondary].LoadLaying.LoadCurrent;
@@ -144,7 +144,7 @@ namespace EvdeZa
           // Busbar trunking fed through this device adds its own Iz. That Iz is found with a fixed
           // laying configuration: method G for UK design bases and C otherwise, one circuit only,
           // a correction factor of 1, and the trunking's ambient temperature.
-          if (this.ActiveTerminator is CircuitBusbarTrunking && FebCalcObject.m_BrgBts[BrgBtsEnum.MainSupply].BtsInCircuit.BtsUsed != null)
+          if (this.ActiveTerminator is CircuitBusbarTrunking && FebCalcObject.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit.BtsUsed != null)
           {
             SelteVel.CircuitLayingConfiguration c = new SelteVel.CircuitLayingConfiguration();
             c.DesignBasis = ActiveCircuit.DesignBasis;
@@ -152,11 +152,11 @@ namespace EvdeZa
               c.WiringCode1 = SelteVel.RefInstMethodsEnum.G;
             else
               c.WiringCode1 = SelteVel.RefInstMethodsEnum.C;
-            c.WiringCode2 = SelteVel.ParallelCircuitsEnum.EmptyOneCableOnly;
-            c.WiringCode3 = SelteVel.WiringCode3Enum.EmptyRest;
+            c.WiringCode2 = SelteVel.ParallelCircuitsEnum.NoParallelCircuits;
+            c.WiringCode3 = SelteVel.WiringCode3Enum.NotRelevant;
             c.AmbientTemperature = ((CircuitBusbarTrunking)ActiveTerminator).AmbientTemperature;
             c.UserCorrectionFactor = 1;
-            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, ((CableBtsApplied)FebCalcObject.m_BrgBts[BrgBtsEnum.MainSupply].BtsInCircuit.BtsUsed).FindIz(c, null, null, null));
+            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, ((CableBtsApplied)FebCalcObject.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit.BtsUsed).FindIz(c, null, null, null));
           }
           break;
 
@@ -381,7 +381,7 @@ namespace EvdeZa
       // The register checks candidates with the UPS I2t method forced to this value. The plant
       // setting is saved first and restored on both the success and cancel paths; an exception
       // inside the dialog would leave it changed.
-      FebPlant.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.UPStoClientSwitchOrReplacement;
+      FebPlant.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.NewMethod;
 
       if (FebStaticDlgs.FebProtectiveDeviceRegisterDlg.SelectProtectiveDevice(this.ActiveCircuit.DesignBasis, this.ActiveTerminator.CircuitTerminationType,
         this.ActiveProtectiveDevice.ProtectiveDeviceFunction, this.ActiveDistributor.DistributionBoardOperation, dbOperation, IsClassII,
@@ -482,7 +482,7 @@ namespace EvdeZa
       // CheckProtectiveDevice fills CheckedStatus, PdCableCheck and the error and warning lists
       // that are read below. It must run before any of those reads, and before the original device
       // is restored.
-      FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].CheckProtectiveDevice(FebCalcObject, activePdFunction: ActiveProtectiveDeviceFunction);
+      FebCalcObject.m_BrgProtectiveDevices[ActiveProtectiveDeviceFunction].CheckProtectiveDevice(FebCalcObject, ActiveProtectiveDeviceFunction, false, false);
       
       e.CheckPdResultCode = tempPd.CheckedStatus;
       // Adjustment ranges are reported as "min-max" in amperes with two decimals, for example

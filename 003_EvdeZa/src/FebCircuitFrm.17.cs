@@ -183,7 +183,7 @@ namespace EvdeZa
                 if (FebProtectiveDeviceRegisterDlg.UserDefinedPd)
                     ProtectiveDeviceManager = FebDa_tabases.FebUserReg.ProtectiveDevices;
 
-                List<ProtectiveDeviceApplied> res = ProtectiveDeviceManager.FullFindAll(FebProtectiveDeviceRegisterDlg.UpstreamProtectiveDeviceSelectedRecordId);
+                List<FebUtil.Entities.IProtectiveDevice> res = ProtectiveDeviceManager.FullFindAll((int)FebProtectiveDeviceRegisterDlg.UpstreamProtectiveDeviceSelectedRecordId);
                 // Only the first record found is applied; an empty result would throw here.
                 ProtectiveDeviceApplied NewProtectiveDevice = new ProtectiveDeviceApplied(res[0]);
 
@@ -214,7 +214,7 @@ namespace EvdeZa
                     BrgObject.ConstructImpedanceMatrices();
                     BrgObject.EstablishImpedanceMatrices();
                     BrgObject.SetActiveDistributor(UpstreamCircuit.FedFrom);
-                    BrgObject.SetActiveCircuit(UpstreamCircuit);
+                    BrgObject.SetActiveCircuit(UpstreamCircuit, false);
                     BrgObject.CheckCircuit(UpstreamCircuit, ProtectiveDevice);
 
                     // If the updated device is the one held as UPS bypass device, a deep copy
@@ -234,7 +234,7 @@ namespace EvdeZa
         {
             FebProtectiveDeviceRegisterDlg.ShowActualProtectiveDeviceTable(this.FebCalcObject.m_BrgProtectiveDevices[this.ActiveProtectiveDeviceFunction].PdCableCheck[this.ActiveCableFunction].UpstreamBackupPdGuid,
                                 this.ActiveProtectiveDevice.ProtectiveDeviceUsed.Guid,
-                                (float)this.ActiveProtectiveDevice.OperationalVoltage);
+                                (float)this.ActiveProtectiveDevice.OperationalVoltage, false);
         }
 
         /// <summary>

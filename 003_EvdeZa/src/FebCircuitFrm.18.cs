@@ -251,7 +251,7 @@ namespace EvdeZa {
           this.pnlPg15_CurrentTime.Dim = new GraphDimensions { xLower = this.ActiveAdjustmentDevice.ProtectiveDeviceUsed.RatedInProtection / 10f, yLower = 0.001f, xDecades = 4, yDecades = 7 };
 
           this.pnlPg15_CurrentTime.CurveList.Add(new FilledCurve {
-            Type = CurveType.Horizontal_I,
+            Type = CurveType.TrippingCurveInAmps,
             UpperCurve = upper_curve,
             LowerCurve = lower_curve,
             ShowDots = false,
@@ -263,7 +263,7 @@ namespace EvdeZa {
 
           if (addload != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type = CurveType.Horizontal_I,
+              Type = CurveType.TrippingCurveInAmps,
               Curve = addload,
               CurveColor = Color.Red,
               ShowDots = false,
@@ -272,7 +272,7 @@ namespace EvdeZa {
           }
           if (izcurve != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type = CurveType.Horizontal_I,
+              Type = CurveType.TrippingCurveInAmps,
               Curve = izcurve,
               CurveColor = Color.Orange,
               ShowDots = false,
@@ -281,7 +281,7 @@ namespace EvdeZa {
           }
           if (motor_te != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type = CurveType.Horizontal_I,
+              Type = CurveType.TrippingCurveInAmps,
               Curve = motor_te,
               CurveColor = Color.Pink,
               ShowDots = false,
@@ -290,7 +290,7 @@ namespace EvdeZa {
           }
 
           this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-            Type      = CurveType.Horizontal_I,
+            Type      = CurveType.TrippingCurveInAmps,
             Curve     = ikmax_f,
             CurveColor = Color.Yellow,
             ShowDots  = false,
@@ -298,7 +298,7 @@ namespace EvdeZa {
           });
 
           this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-            Type      = CurveType.Horizontal_I,
+            Type      = CurveType.TrippingCurveInAmps,
             Curve     = ikmin_f,
             CurveColor = Color.Blue,
             ShowDots  = false,
@@ -369,7 +369,7 @@ namespace EvdeZa {
           // device.
           this.pnlPg15_CurrentTime.Dim     = new GraphDimensions { xLower = 0.1f, yLower = 0.001f, xDecades = 4, yDecades = 7 };
           this.pnlPg15_CurrentTime.CurveList.Add(new FilledCurve {
-            Type        = CurveType.Vertical_T,
+            Type        = CurveType.TrippingCurveInAmps,
             UpperCurve  = upper_curve,
             LowerCurve  = lower_curve,
             ShowDots    = false,  
@@ -381,7 +381,7 @@ namespace EvdeZa {
 
           if (addload != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type        = CurveType.Vertical_T,
+              Type        = CurveType.TrippingCurveInAmps,
               Curve       = addload,
               CurveColor  = Color.Red,
               ShowDots    = false,
@@ -390,7 +390,7 @@ namespace EvdeZa {
           }
           if (izcurve != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type        = CurveType.Horizontal_I,
+              Type        = CurveType.TrippingCurveInAmps,
               Curve       = izcurve,
               CurveColor  = Color.Orange,
               ShowDots    = false,
@@ -399,7 +399,7 @@ namespace EvdeZa {
           }
           if (motor_te != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type        = CurveType.Vertical_T,
+              Type        = CurveType.TrippingCurveInAmps,
               Curve       = motor_te,
               CurveColor  = Color.Pink,
               ShowDots    = false,
@@ -408,14 +408,14 @@ namespace EvdeZa {
           }
 
           this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-            Type        = CurveType.Vertical_T,
+            Type        = CurveType.TrippingCurveInAmps,
             Curve       = ikmax_f,
             CurveColor  = Color.Yellow,
             ShowDots    = false,  
             Name        = FebText.GetRCString("IDS_CURVES_IkMax")
           });
           this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-            Type        = CurveType.Vertical_T,
+            Type        = CurveType.TrippingCurveInAmps,
             Curve       = ikmin_f,
             CurveColor  = Color.Blue,
             ShowDots    = false,

@@ -209,7 +209,7 @@ namespace EvdeZa
       {
         // NONE_SELECTED is left out so the user cannot pick "no electrode"; the UPS page and the
         // protection page share one list object.
-        if (i != EarthElectrodeEnum.NONE_SELECTED) earthElectrode.Add(new EarthElectrodeEnumItem(i));
+        if (i != EarthElectrodeEnum.Unspecified) earthElectrode.Add(new EarthElectrodeEnumItem(i));
       }
       cboPg2_UpsEarthElectrodeType.DataSource = earthElectrode;
       cboPg2_UpsEarthElectrodeType.DisplayMember = "EarthElectrodeText";
@@ -229,7 +229,7 @@ namespace EvdeZa
 
 			var versor = new ArrayList();
 			foreach (VectorGroupEnum i in Enum.GetValues(typeof(VectorGroupEnum)))
-        if (i != VectorGroupEnum.NONE_SELECTED) versor.Add(new VectorGroupEnumItem(i));
+        if (i != VectorGroupEnum.none) versor.Add(new VectorGroupEnumItem(i));
 			cboPg3_TrafoVectorGroup.DataSource = versor;
 			cboPg3_TrafoVectorGroup.DisplayMember = "VectorGroupEnumText";
 			cboPg3_TrafoVectorGroup.ValueMember = "VectorGroup";

@@ -375,9 +375,9 @@ namespace EvdeZa
             else
             {
                 if ((ActiveTerminator is CircuitFixedLoad) &&
-                    ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.NoLoad &&
-                    ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.OtherLoad &&
-                    ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.AsynchronousMotor)
+                    ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Luminaire &&
+                    ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.FixedLoad &&
+                    ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater)
                 {
                     shortCircuitProofPossible = true;
                 }
@@ -520,8 +520,8 @@ namespace EvdeZa
                 }
                 else if (ActiveTerminator is DistributionBoard || ActiveTerminator is BranchNode || ActiveTerminator is GroupNode)
                 {
-                    electricalSeparationLocationPossible = ((CircuitDistributor)ActiveTerminator).EarthingArrangement == EarthingArrangementEnum.RIT_IT &&
-                                                           ((CircuitDistributor)ActiveTerminator).DistributionBoardOperation == DistributionBoardOperationEnum.Pool;
+                    electricalSeparationLocationPossible = ((CircuitDistributor)ActiveTerminator).EarthingArrangement == EarthingArrangementEnum.IT &&
+                                                           ((CircuitDistributor)ActiveTerminator).DistributionBoardOperation == DistributionBoardOperationEnum.Dwelling;
                 }
                 else
                 {
@@ -561,7 +561,7 @@ namespace EvdeZa
             }
             chkPg9_DoubleReinfIns.Checked = ActiveCircuit.ProtectedByClassII;
 
-            if (ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.NO_EARTH || ActiveGenerator != null)
+            if (ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.IT || ActiveGenerator != null)
             {
                 chkPg9_EarthElectrode.Visible = false;
                 cboPg9_EarthElectrodeType.Visible = false;
@@ -571,8 +571,8 @@ namespace EvdeZa
             else
             {
                 chkPg9_EarthElectrode.Visible = true;
-                cboPg9_EarthElectrodeType.Visible = ActiveTerminator.EarthElectrode != EarthElectrodeEnum.None;
-                lblPg9_EarthElectrodeType.Visible = ActiveTerminator.EarthElectrode != EarthElectrodeEnum.None;
+                cboPg9_EarthElectrodeType.Visible = ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode;
+                lblPg9_EarthElectrodeType.Visible = ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode;
                 chkPg9_EquipotentialBonding.Visible = true;
 
                 // When the feed is high voltage this dereferences ActiveInputTransformer, so such
@@ -589,15 +589,15 @@ namespace EvdeZa
                     {
                         chkPg9_EarthElectrode.Enabled = false;
 
-                        if (ActiveTerminator.EarthElectrode == EarthElectrodeEnum.None)
-                            ActiveTerminator.EarthElectrode = EarthElectrodeEnum.ExternalOrCombinedEarthingArrangement;
+                        if (ActiveTerminator.EarthElectrode == EarthElectrodeEnum.NoElectrode)
+                            ActiveTerminator.EarthElectrode = EarthElectrodeEnum.Unspecified;
                     }
 
                 }
                 else
                     chkPg9_EarthElectrode.Enabled = true;
             }
-            chkPg9_EarthElectrode.Checked = ActiveTerminator.EarthElectrode != EarthElectrodeEnum.None;
+            chkPg9_EarthElectrode.Checked = ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode;
             chkPg9_EquipotentialBonding.Checked = ActiveTerminator.EquipotentialBonding;
             // This overrides every Enabled decision above. Only separation and class II decide the
             // final enabled state of the electrode and bonding checkboxes.

@@ -516,7 +516,7 @@ namespace EvdeZa
             if (chkPg9_SpdMounted.Checked)
             {
                 ActiveSpd = new CircuitSPD();
-                ActiveSpd.SpdType = SpdTypeEnum.T2;
+                ActiveSpd.SpdType = SpdTypeEnum.Type2;
                 ActiveSpd.ReferenceDesignation = GetNew81346Designation("F");
                 txtPg9_RefDesSpd.StringValue = ActiveSpd.ReferenceDesignation;
                 cboPg9_SpdType.SelectedValue = ActiveSpd.SpdType;
@@ -719,7 +719,7 @@ namespace EvdeZa
             // with it. The electrode type starts as Specific and is shown for selection.
             if (chkPg9_EarthElectrode.Checked)
             {
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.Specific;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.Rod;
                 ActiveTerminator.EquipotentialBonding = true;
                 chkPg9_EquipotentialBonding.Checked = true;
                 cboPg9_EarthElectrodeType.SelectedValue = ActiveTerminator.EarthElectrode;
@@ -728,7 +728,7 @@ namespace EvdeZa
             }
             else
             {
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoEarthElectrode;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 cboPg9_EarthElectrodeType.Visible = false;
                 lblPg9_EarthElectrodeType.Visible = false;
             }
@@ -745,7 +745,7 @@ namespace EvdeZa
             ActiveTerminator.EquipotentialBonding = chkPg9_EquipotentialBonding.Checked;
             if (!ActiveTerminator.EquipotentialBonding)
             {
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoEarthElectrode;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 cboPg9_EarthElectrodeType.SelectedValue = ActiveTerminator.EarthElectrode;
                 cboPg9_EarthElectrodeType.Visible = false;
                 lblPg9_EarthElectrodeType.Visible = false;
@@ -799,7 +799,7 @@ namespace EvdeZa
             {
                 ActiveCircuit.CircuitRequiresRCD = false;
                 ActiveTerminator.EquipotentialBonding = false;
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoEarthElectrode;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 chkPg9_EquipotentialBonding.Checked = false;
                 chkPg9_EarthElectrode.Checked = false;
                 chkPg9_RequireRCD.Checked = false;
@@ -812,7 +812,7 @@ namespace EvdeZa
                 // When class II is turned off in a distribution group under a dwelling design
                 // basis, any termination that is not a distributor, or is a junction box, requires
                 // an RCD. The RCD is forced on and its checkbox is hidden so it can't be cleared.
-                if ((ActiveDistributor.DistributionBoardOperation == DistributionBoardOperationEnum.DistributionGroup) && DesignBasis.IsRequiringI2LessOrEqualIzInDwellings(ActiveCircuit.DesignBasis))
+                if ((ActiveDistributor.DistributionBoardOperation == DistributionBoardOperationEnum.Dwelling) && DesignBasis.IsRequiringI2LessOrEqualIzInDwellings(ActiveCircuit.DesignBasis))
                 {
                     if ((!(ActiveTerminator is CircuitDistributor)) || (ActiveTerminator is JunctionBox))
                     {
@@ -848,7 +848,7 @@ namespace EvdeZa
             if (ActiveCircuit.ProtectedByElectricalSeparation)
             {
                 ActiveTerminator.EquipotentialBonding = false;
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoEarthElectrode;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 chkPg9_EquipotentialBonding.Checked = false;
                 chkPg9_EarthElectrode.Checked = false;
             }
@@ -934,7 +934,7 @@ namespace EvdeZa
                 {
                     // A fixed load that is not a delivery point needs no further protective
                     // measure; a delivery point gets a gI short-circuit device.
-                    if (((CircuitFixedLoad)ActiveTerminator).CircuitTerminationType != CircuitTerminationTypeEnum.DeliveryPoint && ((CircuitFixedLoad)ActiveTerminator).CircuitTerminationType != CircuitTerminationTypeEnum.OutdoorDeliveryPoint)
+                    if (((CircuitFixedLoad)ActiveTerminator).CircuitTerminationType != CircuitTerminationTypeEnum.JunctionBox && ((CircuitFixedLoad)ActiveTerminator).CircuitTerminationType != CircuitTerminationTypeEnum.BranchNode)
                     {
                         ActiveCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.NoDevice;
                         rbPg9_Pd_None.Checked = true;

@@ -406,7 +406,7 @@ namespace EvdeZa
                 vPEConductorNotAvailable = !(FebCalcObject.m_BrgCables[cableFunction].NConductorAvailable);
               }
               else if (false && ActiveCircuit.IsProtectedByRcd30mA == true &&
-                       ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.DistributionBoardPublicNetwork)
+                       ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Unskilled)
               {
                 // No IP or DP or N conductor is required, PS017419
                 vPEConductorNotAvailable = false;
@@ -425,12 +425,12 @@ namespace EvdeZa
                 var vCableApplied = (CableApplied)cable.CableBts;
                 // Under TN-C outside Sweden, a line conductor needs a csa of at least 10 for Cu
                 // and 16 for Al. For example, Cu at 6 is rejected and Al at 16 is accepted.
-                if (vCableApplied.CableUsed.LineConductorMaterial == ConductorMaterialEnum.ConductorMaterialCu &&
+                if (vCableApplied.CableUsed.LineConductorMaterial == ConductorMaterialEnum.CU &&
                     vCableApplied.CableUsed.LineConductorCsa < 10)
                 {
                   vPEConductorNotAvailable = true;
                 }
-                else if (vCableApplied.CableUsed.LineConductorMaterial == ConductorMaterialEnum.ConductorMaterialAl &&
+                else if (vCableApplied.CableUsed.LineConductorMaterial == ConductorMaterialEnum.AL &&
                          vCableApplied.CableUsed.LineConductorCsa < 16)
                 {
                   vPEConductorNotAvailable = true;

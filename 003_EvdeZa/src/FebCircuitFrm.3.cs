@@ -326,7 +326,7 @@ namespace EvdeZa
 
             // The electrode combos are only set when an electrode is defined. Otherwise they keep
             // their current selection.
-            if (ActiveTerminator.EarthElectrode != EarthElectrodeEnum.EarthElectrodeNone)
+            if (ActiveTerminator.EarthElectrode != EarthElectrodeEnum.NoElectrode)
             {
               cboPg2_UpsEarthElectrodeType.SelectedValue = ActiveTerminator.EarthElectrode;
               cboPg9_EarthElectrodeType.SelectedValue = ActiveTerminator.EarthElectrode;
@@ -338,7 +338,7 @@ namespace EvdeZa
             {
               // Under a Norwegian design basis, RcdTypeNone is left out of the list, so an RCD
               // type must always be chosen there. Every other basis offers all enum values.
-              if (rt != RcdTypeEnum.RcdTypeNone || !DesignBasis.IsNorway(ActiveCircuit.DesignBasis))
+              if (rt != RcdTypeEnum.TypeAC || !DesignBasis.IsNorway(ActiveCircuit.DesignBasis))
                 rcdTypeList.Add(new RcdTypeEnumItem(rt));
             }
             cboPg9_RcdType.DataSource = rcdTypeList;
@@ -346,13 +346,13 @@ namespace EvdeZa
             cboPg9_RcdType.ValueMember = "RcdType";
             // A circuit without an RCD gets 30 mA preselected, so the combo is never left blank.
             if (ActiveRcd == null)
-              cboPg9_RcdType.SelectedValue = RcdTypeEnum.Rcd30Ma;
+              cboPg9_RcdType.SelectedValue = RcdTypeEnum.TypeA;
             else
               cboPg9_RcdType.SelectedValue = ActiveRcd.RcdType;
 
             // With no SPD in the circuit, SpdTypeNone is selected.
             if (ActiveSpd == null)
-              cboPg9_SpdType.SelectedValue = SpdTypeEnum.SpdTypeNone;
+              cboPg9_SpdType.SelectedValue = SpdTypeEnum.Unspecified;
             else
               cboPg9_SpdType.SelectedValue = ActiveSpd.SpdType;
 
@@ -387,7 +387,7 @@ namespace EvdeZa
 
             // Check if there are a reference designation defined and will there be a new description when user select a new reference designation
             Initial81346ReferenceDesignation = "";
-            if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.DoNotUse)
+            if (FebPlant.PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage)
             {
               // Scans the reference designation from its end for a digit that has a non-digit
               // after it, and keeps everything up to and including that digit. For "+A1-Q12" it
@@ -417,7 +417,7 @@ namespace EvdeZa
 
             // Positions are drawn only when a generator is involved, either as this terminator or
             // somewhere in a distributor's network.
-            CircuitDiagram.ShowPositions = ActiveGenerator != null || (ActiveTerminator is CircuitDistributor && ((CircuitDistributor)ActiveTerminator).IsGeneratorInNet());
+            CircuitDiagram.ShowPositions = ActiveGenerator != null || (ActiveTerminator is CircuitDistributor && ((CircuitDistributor)ActiveTerminator).IsGeneratorInNet(true));
 
             // The form is made visible before drawing and calculating, so the diagram and pages
             // are drawn on a shown form.
@@ -501,7 +501,7 @@ namespace EvdeZa
               // A wrong node voltage rotation is reported unless this circuit is the generator
               // supply circuit of a generator supply network with a generator terminator. In that
               // one case the result is accepted.
-              case FaultCurrentsCalculationEnum.FaultCurrentsCalculationWrongNodeVoltageRotation:
+              case FaultCurrentsCalculationEnum.DefinitionDataMissing:
                 // If this is a 2nd calculation iteration (i.e. network has no generator) it shall be accepted as there is no generator
                 //  or it shall be the generator supply circuit.
                 if (ActiveGenerator == null ||
@@ -512,15 +512,15 @@ namespace EvdeZa
                 }
                 break;
 
-              case FaultCurrentsCalculationEnum.FaultCurrentsCalculationExtFaultNotDefinedNW:
+              case FaultCurrentsCalculationEnum.NetworkDataMissing:
                 faultCurrentMessage = FebText.GetRCString("IDS_MSG_BRG2");
                 break;
 
-              case FaultCurrentsCalculationEnum.FaultCurrentsCalculationMissingGeneratorDefinition:
+              case FaultCurrentsCalculationEnum.TransformerDataMissing:
                 faultCurrentMessage = FebText.GetRCString("IDS_MSG_BRG3");
                 break;
 
-              case FaultCurrentsCalculationEnum.FaultCurrentsCalculationOk:
+              case FaultCurrentsCalculationEnum.OK:
                 break;
             }
             // The earthing and touch voltage messages never replace a fault current message that

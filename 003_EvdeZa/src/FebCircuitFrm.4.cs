@@ -106,7 +106,7 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 	public int NumberOfDiscriminationDevices(FebCircuit circuit) {
 		// Fills DiscriminationDevices and DiscriminationList as a side effect, and the count is
 		// read from those.
-		FebCalcObject.FindDiscriminationDevices(circuit, DiscriminationDevices, DiscriminationList);
+		FebCalcObject.FindDiscriminationDevices(circuit, DiscriminationDevices, DiscriminationList, false);
    		return DiscriminationDevices.Count;
 	}
 
@@ -269,15 +269,15 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 								|| false)
 							&& !FebUtil.Entities.DistributionBoardOperation.IsInDwelling(ActiveDistributor.DistributionBoardOperation)
 						) {
-							if(((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.NotSpecified
+							if(((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.LINE
 								&& !(ActiveTerminator is CircuitFixedLoad)
 							) {
 								var wiringCode = circuitCableBts.LayingConfiguration.WiringCode1;
-								if(wiringCode != RefInstMethodsEnum.None) {
+								if(wiringCode != RefInstMethodsEnum.NotRelevant) {
 									if(wiringCode == RefInstMethodsEnum.A1
 										|| wiringCode == RefInstMethodsEnum.A2
-										|| wiringCode == RefInstMethodsEnum.Method100
-										|| wiringCode == RefInstMethodsEnum.Method101
+										|| wiringCode == RefInstMethodsEnum.BS_RM100
+										|| wiringCode == RefInstMethodsEnum.BS_RM101
 									) {
 										// Minimum cross-sections for laying codes A1, A2,
 										// Method100 and Method101. Example: with 2 feeders and 25
@@ -314,8 +314,8 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 					// A ring load gets at least 2.5, or 1.5 with mineral insulation. This minimum
 					// is applied after the per-feeder steps above.
 					if(ActiveTerminator is CircuitRingLoad && csa < 2.5) {
-						if(((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.MineralPvcSheathed
-							|| ((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.MineralBare
+						if(((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.MI_PVC
+							|| ((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.MI
 						) {
 							csa = Math.Max(csa, 1.5);
 						}
@@ -459,7 +459,7 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 	#region EstablishNewCableList
 
 	public List<FebUtil.Entities.ICable> EstablishNewCableList(CircuitCable circuitCableBts, int noOfLiveConductors, float minCsa) {
-		IManager.ICable_Manager manager;
+		FebUtil.DbInterface.IManager.ICable_Manager manager;
 		// A cable id starting with '!' is looked up in the user register, others in the
 		// FebTorletraReg register. An empty CableId throws here.
 		if(circuitCableBts.CableId[0] == '!') {
@@ -486,8 +486,8 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 
 		if (((CableApplied) circuitCableBts.CableBts).CableUsed.PEConductorCsa > 0  || ((CableApplied) circuitCableBts.CableBts).CableUsed.ExternalPEConductorCsa > 0) {
 			List<CriteriaBase<FebUtil.Entities.FE_Cable>> argumentList2 = new List<CriteriaBase<FebUtil.Entities.FE_Cable>>();
-			argumentList2.Add(CriteriaBase<FebUtil.Entities.FE_Cable>.IsMoreThan(FE_Cable.InternalShield, 0F));
-			argumentList2.Add(CriteriaBase<FebUtil.Entities.FE_Cable>.IsMoreThan(FE_Cable.ExternalShield, 0F));
+			argumentList2.Add(CriteriaBase<FebUtil.Entities.FE_Cable>.IsMoreThan(FE_Cable.ScreenDiameter, 0F));
+			argumentList2.Add(CriteriaBase<FebUtil.Entities.FE_Cable>.IsMoreThan(FE_Cable.CableArmourArea, 0F));
 
 			argumentList.Add(CriteriaBase<FebUtil.Entities.FE_Cable>.Or(argumentList2.ToArray()));
 		} //if
@@ -504,7 +504,7 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 
 	#region 81346 designations
 	public string GetNew81346Designation(string firstLetterCode) {
-		if(FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NotUsed) {
+		if(FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NoUsage) {
 			return "";
 		} //if
 

@@ -1,5 +1,6 @@
 #region Using directives
 
+using Entities = FebUtil.Entities;
 using System;
 using System.Collections;
 
@@ -162,11 +163,11 @@ namespace EvdeZa {
 
                     if (ActiveTerminator is JunctionBox) {
                         ArrayList la = new ArrayList();
-                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Free));
-                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Structural));
-                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Lighting));
-                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Installation));
-                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Power));
+                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.JunctionBox));
+                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Switch));
+                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Luminaire));
+                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.SocketOutlet));
+                        la.Add(new JunctionBoxLoadTypeEnumItem(Entities.JunctionBoxLoadTypeEnum.Heater));
                         cboPg1_Db_TerminationPoint.DataSource = la;
                         cboPg1_Db_TerminationPoint.DisplayMember = "JunctionBoxLoadTypeEnumText";
                         cboPg1_Db_TerminationPoint.ValueMember = "JunctionBoxLoadType";
@@ -184,8 +185,8 @@ namespace EvdeZa {
 
                         // Utilization and diversity factors are shown only for junction boxes that
                         // carry real loads, not for Free or Structural use.
-                        Boolean showUtilDiv = ((JunctionBox)ActiveTerminator).JunctionBoxUsage != Entities.JunctionBoxLoadTypeEnum.Free &&
-                            ((JunctionBox)ActiveTerminator).JunctionBoxUsage != Entities.JunctionBoxLoadTypeEnum.Structural;
+                        Boolean showUtilDiv = ((JunctionBox)ActiveTerminator).JunctionBoxUsage != Entities.JunctionBoxLoadTypeEnum.JunctionBox &&
+                            ((JunctionBox)ActiveTerminator).JunctionBoxUsage != Entities.JunctionBoxLoadTypeEnum.Switch;
                         txtPg1_Db_DiversityFactor.Visible = showUtilDiv;
                         lblPg1_Db_DiversityFactor.Visible = showUtilDiv;
                         txtPg1_Db_UtilFactor.Visible = showUtilDiv;
@@ -386,14 +387,14 @@ namespace EvdeZa {
 
                 if (ActiveTerminator is CircuitFixedLoad) {
                     ArrayList la = new ArrayList();
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.Free));
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.HeatingUnit));
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.DHWBoiler));
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.DHWInstant));
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.Cooker));
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.DRY));
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.WASH));
-                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.DRY_WASH));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.FixedLoad));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.Luminaire));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.Heater));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.ExciterCircuit));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.LiftingMagnet));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.FireFighting));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.SafetyService));
+                    la.Add(new FixedLoadTypeEnumItem(Entities.FixedLoadTypeEnum.CurrentTransformer));
                     cboPg1_Others_TerminationPoint.DataSource = la;
                     cboPg1_Others_TerminationPoint.DisplayMember = "FixedLoadTypeEnumText";
                     cboPg1_Others_TerminationPoint.ValueMember = "FixedLoadType";
@@ -468,7 +469,7 @@ namespace EvdeZa {
                 // LengthToLeft 30 give a range of -30..70.
                 txtPg1_BtsTapOffDistance.MinDoubleValue = -((CircuitBusbarTrunking)ActiveDistributor).LengthToLeft;
                 txtPg1_BtsTapOffDistance.MaxDoubleValue = ((CircuitBusbarTrunking)ActiveDistributor).Length - ((CircuitBusbarTrunking)ActiveDistributor).LengthToLeft;
-                txtPg1_BtsTapOffDistance.DoubleValue = FebCalcObject.m_BrgBts[BrgBtsEnum.Bts].Length;
+                txtPg1_BtsTapOffDistance.DoubleValue = FebCalcObject.m_BrgBts[BrgBtsEnum.BtsInTerminator].Length;
             }
             txtPg1_BtsTapOffDistance.Visible = showBtsTapOffPosition;
             lblPg1_BtsTapOffDistance.Visible = showBtsTapOffPosition;

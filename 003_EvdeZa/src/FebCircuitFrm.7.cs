@@ -128,8 +128,8 @@ namespace EvdeZa
             // termination-point kinds. The labels and fields share one visibility flag so that
             // they toggle together.
             txtPg1_Db_DiversityFactor.Visible =
-                (((JunctionBox)ActiveTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.TerminationPoint &&
-                 ((JunctionBox)ActiveTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.TerminationPointOrDiversityFactor);
+                (((JunctionBox)ActiveTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.JunctionBox &&
+                 ((JunctionBox)ActiveTerminator).JunctionBoxUsage != JunctionBoxLoadTypeEnum.Switch);
             lblPg1_Db_DiversityFactor.Visible = txtPg1_Db_DiversityFactor.Visible;
             txtPg1_Db_UtilFactor.Visible = txtPg1_Db_DiversityFactor.Visible;
             lblPg1_Db_UtilFactor.Visible = txtPg1_Db_DiversityFactor.Visible;
@@ -149,7 +149,7 @@ namespace EvdeZa
             ((CircuitDistributor)ActiveTerminator).EarthingArrangement = (EarthingArrangementEnum)cboPg1_Db_EarthingArrangement.SelectedValue;
             switch (((CircuitDistributor)ActiveTerminator).EarthingArrangement)
             {
-                case EarthingArrangementEnum.TN:
+                case EarthingArrangementEnum.TN_C_S:
                     if (ActiveUps != null)
                     {
                         // Under TN with a UPS, the terminator voltage is forced to 400.0. The Un
@@ -190,12 +190,12 @@ namespace EvdeZa
                             // their conductor arrangement.
                             if (LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
                             {
-                                ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dyn;
+                                ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                                 ((CircuitDistributor)ActiveTerminator).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
                             }
                             else
                             {
-                                ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dzn;
+                                ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dz0;
                             }
                             // The transformer must go upstream of the UPS, so that the UPS is fed
                             // from its secondary.
@@ -223,11 +223,11 @@ namespace EvdeZa
                                 cabinetInputTransformer.UnSecondary = ActiveTerminator.Un;
                                 if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                                 {
-                                    cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dyn;
+                                    cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                                 }
                                 else
                                 {
-                                    cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dzn;
+                                    cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dz0;
                                 }
                                 ActiveUps.SwitchCircuit.InsertBeforeEndOfCircuit(cabinetInputTransformer);
                             }
@@ -349,11 +349,11 @@ namespace EvdeZa
                             cabinetInputTransformer.UnSecondary = ActiveTerminator.Un;
                             if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                             {
-                                cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dyn;
+                                cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                             }
                             else
                             {
-                                cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dzn;
+                                cabinetInputTransformer.VectorGroup = VectorGroupEnum.Dz0;
                             }
                             ActiveCircuit.InsertBeforeEndOfCircuit(cabinetInputTransformer);
                             DrawCircuitDiagram();
@@ -451,15 +451,15 @@ namespace EvdeZa
             ((CircuitDistributor)ActiveTerminator).DistributionBoardOperation = (DistributionBoardOperationEnum)cboPg1_Db_Operation.SelectedValue;
             switch (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation)
             {
-                case DistributionBoardOperationEnum.SupervisedOperation:
+                case DistributionBoardOperationEnum.Skilled:
                     lblPg1_Db_EN61439.Visible = true;
                     break;
-                case DistributionBoardOperationEnum.UnskilledSupervisedOperation:
+                case DistributionBoardOperationEnum.Unskilled:
                     // Both unskilled operation modes turn off protection by electrical separation.
                     ActiveCircuit.ProtectedByElectricalSeparation = false;
                     lblPg1_Db_EN61439.Visible = true;
                     break;
-                case DistributionBoardOperationEnum.UnskilledNonSupervisedOperation:
+                case DistributionBoardOperationEnum.Dwelling:
                     ActiveCircuit.ProtectedByElectricalSeparation = false;
                     lblPg1_Db_EN61439.Visible = true;
                     // Surge protective device. SPD type 2
@@ -469,7 +469,7 @@ namespace EvdeZa
                         if (ActiveSpd == null)
                         {
                             ActiveSpd = new CircuitSPD();
-                            ActiveSpd.SpdType = SpdTypeEnum.SPDType2;
+                            ActiveSpd.SpdType = SpdTypeEnum.Type2;
                             ActiveSpd.ReferenceDesignation = GetNew81346Designation("F");
                             ActiveCircuit.InsertBeforeEndOfCircuit(ActiveSpd);
                         }
@@ -486,7 +486,7 @@ namespace EvdeZa
             // For any mode other than supervised operation, focus moves to Ib so the user enters
             // the load current next.
             if (((CircuitDistributor)ActiveTerminator).DistributionBoardOperation !=
-                DistributionBoardOperationEnum.SupervisedOperation)
+                DistributionBoardOperationEnum.Skilled)
             {
                 // Select Ib
                 txtPg1_Db_Ib.Select();

@@ -186,11 +186,11 @@ namespace EvdeZa
                                     NewTransformer.UnSecondary = ActiveTerminator.Un;
                                     if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                                     {
-                                        NewTransformer.VectorGroup = VectorGroupEnum.Dd;
+                                        NewTransformer.VectorGroup = VectorGroupEnum.Dd0;
                                     }
                                     else
                                     {
-                                        NewTransformer.VectorGroup = VectorGroupEnum.II;
+                                        NewTransformer.VectorGroup = VectorGroupEnum.none;
                                     }
                                     ActiveCircuit.InsertDeviceUpstreamOfDevice(NewTransformer, ActiveTerminator);
                                 }
@@ -214,11 +214,11 @@ namespace EvdeZa
                                     NewTransformer.UnSecondary = ActiveUps.UnPrimary;
                                     if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                                     {
-                                        NewTransformer.VectorGroup = VectorGroupEnum.Yy;
+                                        NewTransformer.VectorGroup = VectorGroupEnum.Yy0;
                                     }
                                     else
                                     {
-                                        NewTransformer.VectorGroup = VectorGroupEnum.II;
+                                        NewTransformer.VectorGroup = VectorGroupEnum.none;
                                     }
                                     // Inserted upstream of the UPS so the UPS primary side sees
                                     // the transformed voltage.
@@ -344,11 +344,11 @@ namespace EvdeZa
             }
             else
             {
-                CircuitInfo.WiringCode1 = RefInstMethodsEnum.A;
+                CircuitInfo.WiringCode1 = RefInstMethodsEnum.A1;
             }
 
-            CircuitInfo.WiringCode2 = ParallelCircuitsEnum.A;
-            CircuitInfo.WiringCode3 = WiringCode3Enum.B;
+            CircuitInfo.WiringCode2 = ParallelCircuitsEnum.NoParallelCircuits;
+            CircuitInfo.WiringCode3 = WiringCode3Enum.Spaced;
             // The terminator is cast to busbar trunking here; this handler is expected to run only
             // when the terminator is one.
             CircuitInfo.AmbientTemperature = ((CircuitBusbarTrunking)ActiveTerminator).AmbientTemperature;
@@ -356,7 +356,7 @@ namespace EvdeZa
 
             // The last flags pass whether the supply is TN and whether it is other than TN-S, so
             // that the register can offer matching conductor layouts.
-            if (FebBusbarTrunkingRegisterDlg.SelectBts(false, (float)ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency, ActiveTerminator.CircuitTerminationType, CableBtsSelectEnum.ReallyAll, LoadInfo, CircuitInfo, EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement), !EarthingArrangement.IsTN_S(ActiveDistributor.EarthingArrangement), true) > 0)
+            if (FebBusbarTrunkingRegisterDlg.SelectBts(false, (float)ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency, ActiveTerminator.CircuitTerminationType, CableBtsSelectEnum.SupplyFeeder, LoadInfo, CircuitInfo, EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement), !EarthingArrangement.IsTN_S(ActiveDistributor.EarthingArrangement), true) > 0)
             {
                 BtsApplied NewBtsApplied = new BtsApplied();
                 NewBtsApplied.BtsUsed = FebBusbarTrunkingRegisterDlg.SelBusbar;

@@ -29,9 +29,9 @@ namespace EvdeZa
                 ActiveInputTransformer.UnSecondary = ActiveTerminator.Un;
                 // A three-line circuit gets vector group VG1. Every other arrangement gets Sibr.
                 if (FebUtil.Entities.LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
-                    ActiveInputTransformer.VectorGroup = FebUtil.Entities.VectorGroupEnum.VG1;
+                    ActiveInputTransformer.VectorGroup = FebUtil.Entities.VectorGroupEnum.Dy11;
                 else
-                    ActiveInputTransformer.VectorGroup = FebUtil.Entities.VectorGroupEnum.Sibr;
+                    ActiveInputTransformer.VectorGroup = FebUtil.Entities.VectorGroupEnum.Yy0;
 
                 // The transformer neutral is earthed for any distributor that is not IT.
                 if (ActiveTerminator is CircuitDistributor && !FebUtil.Entities.EarthingArrangement.IsIT(((CircuitDistributor)ActiveTerminator).EarthingArrangement))
@@ -112,7 +112,7 @@ namespace EvdeZa
                     else if (FebUtil.Entities.EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement))
                     {
                         ((CircuitDistributor) ActiveTerminator).EarthingArrangement =
-                            EarthingArrangementEnum.TN;
+                            EarthingArrangementEnum.TN_S;
                     }
                 }
 
@@ -200,7 +200,7 @@ namespace EvdeZa
                 btnDesign.Visible = false;
                 ShowIbPnSn(false);
 
-                CircuitDiagram.DiagramType = FebGraphicRepresentation.LoadWithUps;
+                CircuitDiagram.DiagramType = FebGraphicRepresentation.CircuitDlgUpsDiagram;
                 if (ActiveMeter != null)
                 {
                     ActiveCircuit.RemoveDeviceFromCircuit(ActiveMeter);
@@ -258,8 +258,8 @@ namespace EvdeZa
                 if ((ActiveTerminator is DistributionBoard) || (ActiveTerminator is CircuitBusbarTrunking))
                 {
                     // TN and TN-S boards behind a UPS are set to TN.
-                    if ((ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN) || (ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN_S))
-                        ((CircuitDistributor)ActiveTerminator).EarthingArrangement = EarthingArrangementEnum.TN;
+                    if ((ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN_S) || (ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN_S))
+                        ((CircuitDistributor)ActiveTerminator).EarthingArrangement = EarthingArrangementEnum.TN_S;
                     SetDistributionBoardEarthingArrangement(true);
                     SetLiveConductorArrangementLoad(true);
                 }
@@ -302,7 +302,7 @@ namespace EvdeZa
                 btnDesign.Visible = true;
                 ShowIbPnSn(false);
 
-                CircuitDiagram.DiagramType = FebGraphicRepresentation.Circuit;
+                CircuitDiagram.DiagramType = FebGraphicRepresentation.CircuitDlgDiagram;
                 // Removal deletes the UPS output cables and output transformer through the circuit
                 // before the UPS itself.
                 ActiveCircuit.RemoveDeviceFromCircuit(ActiveOlPd);
@@ -320,8 +320,8 @@ namespace EvdeZa
 
                 if (ActiveTerminator is DistributionBoard)
                 {
-                    if ((ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN) || (ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN_S))
-                        ((DistributionBoard)ActiveTerminator).EarthingArrangement = EarthingArrangementEnum.TN;
+                    if ((ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN_S) || (ActiveDistributor.EarthingArrangement == EarthingArrangementEnum.TN_S))
+                        ((DistributionBoard)ActiveTerminator).EarthingArrangement = EarthingArrangementEnum.TN_S;
                     ActiveTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
                     SetDistributionBoardEarthingArrangement(true);
                 }
@@ -379,7 +379,7 @@ namespace EvdeZa
                     if (ActiveUps == null)
                     {
                         if (ActiveTerminator is CircuitDistributor)
-                            ((CircuitDistributor)ActiveTerminator).EarthingArrangement = EarthingArrangementEnum.TN;
+                            ((CircuitDistributor)ActiveTerminator).EarthingArrangement = EarthingArrangementEnum.TN_S;
                         if (ActiveInputTransformer == null)
                         {
                             ActiveTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
@@ -410,8 +410,6 @@ namespace EvdeZa
                     break;
 
                 case LiveConductorArrangementEnum.Lp_Lm:
-                case LiveConductorArrangementEnum.Lp_Lm:
-                case LiveConductorArrangementEnum.Lp_Lm:
                     if (ActiveInputTransformer == null)
                     {
                         ActiveTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
@@ -429,7 +427,7 @@ namespace EvdeZa
                                 if (EarthingArrangement.IsTN_C_S(ActiveDistributor.EarthingArrangement))
                                 {
                                     ((CircuitDistributor) ActiveTerminator).EarthingArrangement =
-                                        EarthingArrangementEnum.TN;
+                                        EarthingArrangementEnum.TN_S;
                                 }
                         }
                     }
@@ -454,7 +452,7 @@ namespace EvdeZa
                                 if (EarthingArrangement.IsTN_C_S(ActiveDistributor.EarthingArrangement))
                                 {
                                     ((CircuitDistributor) ActiveTerminator).EarthingArrangement =
-                                        EarthingArrangementEnum.TN;
+                                        EarthingArrangementEnum.TN_S;
                                 }
                         }
                     }

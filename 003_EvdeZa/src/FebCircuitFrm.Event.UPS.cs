@@ -50,11 +50,11 @@ namespace EvdeZa
                 // Three line loads get Dyn11, all others Ynzn11.
                 if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                 {
-                    at.VectorGroup = VectorGroupEnum.Dyn11;
+                    at.VectorGroup = VectorGroupEnum.Dy11;
                 }
                 else
                 {
-                    at.VectorGroup = VectorGroupEnum.Ynzn11;
+                    at.VectorGroup = VectorGroupEnum.Yz11;
                 }
                 ActiveCircuit.InsertDeviceUpstreamOfDevice(at, ActiveTerminator);
             }
@@ -122,11 +122,11 @@ namespace EvdeZa
                 };
                 if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                 {
-                    at.VectorGroup = VectorGroupEnum.Dyn11;
+                    at.VectorGroup = VectorGroupEnum.Dy11;
                 }
                 else
                 {
-                    at.VectorGroup = VectorGroupEnum.Ynzn11;
+                    at.VectorGroup = VectorGroupEnum.Yz11;
                 }
                 ActiveCircuit.InsertDeviceUpstreamOfDevice(at, ActiveOlPd);
             }
@@ -316,7 +316,7 @@ namespace EvdeZa
         {
             if (chkPg2_UpsEarthElectrode.Checked == true)
             {
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.EarthElectrode;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.Rod;
                 ActiveTerminator.EquipotentialBonding = true;
                 chkPg2_UpsEquipotentialBonding.Checked = true;
                 cboPg2_UpsEarthElectrodeType.SelectedValue = ActiveTerminator.EarthElectrode;
@@ -325,7 +325,7 @@ namespace EvdeZa
             }
             else
             {
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoEarthElectrode;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 cboPg2_UpsEarthElectrodeType.Visible = false;
                 lblPg2_UpsEarthElectrodeType.Visible = false;
             }
@@ -340,7 +340,7 @@ namespace EvdeZa
         private void cboPg2_UpsEarthElectrodeType_SelectionChangeCommitted(object sender, EventArgs e)
         {
             ActiveTerminator.EarthElectrode = (EarthElectrodeEnum)cboPg2_UpsEarthElectrodeType.SelectedValue;
-            if (ActiveTerminator.EarthElectrode == EarthElectrodeEnum.NoEarthElectrode)
+            if (ActiveTerminator.EarthElectrode == EarthElectrodeEnum.NoElectrode)
             {
                 chkPg2_UpsEarthElectrode.Checked = false;
                 cboPg2_UpsEarthElectrodeType.Visible = false;
@@ -359,7 +359,7 @@ namespace EvdeZa
             ActiveTerminator.EquipotentialBonding = chkPg2_UpsEquipotentialBonding.Checked;
             if (ActiveTerminator.EquipotentialBonding == false)
             {
-                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoEarthElectrode;
+                ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NoElectrode;
                 cboPg2_UpsEarthElectrodeType.SelectedValue = ActiveTerminator.EarthElectrode;
                 cboPg2_UpsEarthElectrodeType.Visible = false;
                 lblPg2_UpsEarthElectrodeType.Visible = false;
@@ -508,7 +508,7 @@ namespace EvdeZa
         private void btnPg2_SelectUps_Click(object sender, EventArgs e)
         {
             var dlg = new FebPowSupplyRegFrm();
-            dlg.ActiveTab = FebPowerSupplyRegEnum.UpsData;
+            dlg.ActiveTab = FebPowerSupplyRegEnum.Ups;
             dlg.SelectMode = true;
             dlg.UpsToShow = ActiveUps.Ups;
             if (ActiveUps.PrimaryFeederTransformer)

@@ -149,7 +149,7 @@ namespace EvdeZa
                 case CircuitSwitchMeterTypeEnum.LoadSwitch:
                     needsLoadSwitch = true;
                     break;
-                case CircuitSwitchMeterTypeEnum.LoadSwitch_Meter:
+                case CircuitSwitchMeterTypeEnum.LoadSwitchAndMeter:
                     needsLoadSwitch = true;
                     needsMeter = true;
                     break;
@@ -158,7 +158,7 @@ namespace EvdeZa
                     needsLoadSwitchDisconnector = true;
                     break;
 
-                case CircuitSwitchMeterTypeEnum.LoadSwitchDisconnector_Meter:
+                case CircuitSwitchMeterTypeEnum.LoadSwitchDisconnectorAndMeter:
                     needsLoadSwitchDisconnector = true;
                     needsMeter = true;
                     break;
@@ -166,18 +166,18 @@ namespace EvdeZa
                 case CircuitSwitchMeterTypeEnum.Meter:
                     needsMeter = true;
                     break;
-                case CircuitSwitchMeterTypeEnum.Contactor_Meter:
+                case CircuitSwitchMeterTypeEnum.MeterAndLoadSwitch:
                     needsLoadSwitch = true;
                     needsMeter = true;
                     break;
-                case CircuitSwitchMeterTypeEnum.Disconnector_Meter:
+                case CircuitSwitchMeterTypeEnum.MeterAndLoadSwitchDisconnector:
                     needsLoadSwitchDisconnector = true;
                     needsMeter = true;
                     break;
 
                 // With no switch or meter, the group node still gets checked for a required
                 // component before both devices are cleared below.
-                case CircuitSwitchMeterTypeEnum.None:
+                case CircuitSwitchMeterTypeEnum.NoComponent:
                     CheckForComponentForGroupNode();
                     break;
             }
@@ -437,7 +437,7 @@ namespace EvdeZa
 
                 switch (type)
                 {
-                    case (int)CurveTypeEnum.I_limit:
+                    case (int)CurveTypeEnum.BreakerUnit_IpI:
                         iCurveDownstream = downstreamDevice.PD.GetIpICurve(downstreamDevice.OperationalVoltage);
                         if (iCurveDownstream != null && iCurveDownstream.Curve != null)
                         {
@@ -492,7 +492,7 @@ namespace EvdeZa
                                 };
                                 pnlPg16_Discrimination.CurveList.Add(new FebGui.Graphs.SingleCurve()
                                 {
-                                    Type = FebGui.Graphs.CurveType.Single,
+                                    Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime,
                                     Curve = iCurveDownstream.Curve,
                                     CurveColor = downstreamDevice.CurveColor,
                                     ShowDots = false,
@@ -500,7 +500,7 @@ namespace EvdeZa
                                 });
                                 pnlPg16_Discrimination.CurveList.Add(new FebGui.Graphs.SingleCurve()
                                 {
-                                    Type = FebGui.Graphs.CurveType.Single,
+                                    Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime,
                                     Curve = curveUpstream,
                                     CurveColor = upstreamDevice.CurveColor,
                                     ShowDots = false,
@@ -508,7 +508,7 @@ namespace EvdeZa
                                 });
                                 pnlPg16_Discrimination.CurveList.Add(new FebGui.Graphs.SingleCurve()
                                 {
-                                    Type = FebGui.Graphs.CurveType.Single,
+                                    Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime,
                                     Curve = curveDiscrimination,
                                     CurveColor = System.Drawing.Color.Blue,
                                     ShowDots = false,
@@ -523,7 +523,7 @@ namespace EvdeZa
                         }
                         break;
 
-                    case (int)CurveTypeEnum.Cable_I2t:
+                    case (int)CurveTypeEnum.MeltingCurveBreakingCurve:
                         iCurveUpstream = upstreamDevice.PD.GetI2tCurve(upstreamDevice.OperationalVoltage);
                         iCurveDownstream = downstreamDevice.PD.GetI2tCurve(downstreamDevice.OperationalVoltage);
                         // Plot when at least one of the two devices has an I²t curve. A missing
@@ -553,7 +553,7 @@ namespace EvdeZa
                                     {
                                         List<FebGui.Graphs.Curve> upstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.FilledCurve upstreamCurve = new FebGui.Graphs.FilledCurve();
-                                        upstreamCurve.Type = FebGui.Graphs.CurveType.Filled;
+                                        upstreamCurve.Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime;
                                         upstreamCurve.UpperCurve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
                                         upstreamCurve.LowerCurve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.MeltingCurve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
                                         upstreamCurve.CurveColor = upstreamDevice.CurveColor;
@@ -571,7 +571,7 @@ namespace EvdeZa
                                     {
                                         List<FebGui.Graphs.Curve> upstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.SingleCurve upstreamCurve = new FebGui.Graphs.SingleCurve();
-                                        upstreamCurve.Type = FebGui.Graphs.CurveType.I2t;
+                                        upstreamCurve.Type = FebGui.Graphs.CurveType.LetThroughEnergy;
                                         upstreamCurve.Curve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
                                         upstreamCurve.CurveColor = upstreamDevice.CurveColor;
                                         upstreamCurve.ShowDots = false;
@@ -591,7 +591,7 @@ namespace EvdeZa
                                     {
                                         List<FebGui.Graphs.Curve> downstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.FilledCurve downstreamCurve = new FebGui.Graphs.FilledCurve();
-                                        downstreamCurve.Type = FebGui.Graphs.CurveType.Filled;
+                                        downstreamCurve.Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime;
                                         downstreamCurve.UpperCurve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
                                         downstreamCurve.LowerCurve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.MeltingCurve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
                                         downstreamCurve.CurveColor = downstreamDevice.CurveColor;
@@ -609,7 +609,7 @@ namespace EvdeZa
                                     {
                                         List<FebGui.Graphs.Curve> downstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.SingleCurve downstreamCurve = new FebGui.Graphs.SingleCurve();
-                                        downstreamCurve.Type = FebGui.Graphs.CurveType.I2t;
+                                        downstreamCurve.Type = FebGui.Graphs.CurveType.LetThroughEnergy;
                                         downstreamCurve.Curve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
                                         downstreamCurve.CurveColor = downstreamDevice.CurveColor;
                                         downstreamCurve.ShowDots = false;
@@ -625,7 +625,7 @@ namespace EvdeZa
                             curveDiscrimination.Add(new CurvePoint((float)(DiscriminationList[e.RowIndex].DiscriminationValue / 1000d), 1000000000));
                             pnlPg16_Discrimination.CurveList.Add(new FebGui.Graphs.SingleCurve()
                             {
-                                Type = FebGui.Graphs.CurveType.Single,
+                                Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime,
                                 Curve = curveDiscrimination,
                                 CurveColor = System.Drawing.Color.Blue,
                                 ShowDots = false,
@@ -636,7 +636,7 @@ namespace EvdeZa
                         }
                         break;
 
-                    case (int)CurveTypeEnum.Catalogue_I2t:
+                    case (int)CurveTypeEnum.BreakerUnit_I2t:
                         // The catalogue I²t case shows the register's device table for this pair
                         // and leaves the graph unchanged.
                         FebStaticDlgs.FebProtectiveDeviceRegisterDlg.ShowActualProtectiveDeviceTable(upstreamDevice.PD.Guid, downstreamDevice.PD.Guid, 
@@ -696,7 +696,7 @@ namespace EvdeZa
             {
                 pnlPg16_Discrimination.CurveList.Add(new FebGui.Graphs.FilledCurve()
                 {
-                    Type = FebGui.Graphs.CurveType.TripCurve,
+                    Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime,
                     UpperCurve = device.Value.CPD.CurrentTimeCurveUpper(true),
                     LowerCurve = device.Value.CPD.CurrentTimeCurveLower(true),
                     CurveColor = device.Value.CurveColor,

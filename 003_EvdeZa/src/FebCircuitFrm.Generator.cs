@@ -74,7 +74,7 @@ namespace EvdeZa
 					//- Busbar trunking start or unit, incomer bottom, for the sideway fed BTS.
 					//- Busbar trunking end or riser unit, incomer top, for the upward fed BTS.
 					//- Busbar trunking middle specified length point, for the busbar trunking incomer.
-					txtPg12_BtsTapOffDistance.DoubleValue = FebCalcObject.m_BrgBts[BrgBtsEnum.TapOff].Length;
+					txtPg12_BtsTapOffDistance.DoubleValue = FebCalcObject.m_BrgBts[BrgBtsEnum.BtsInTerminator].Length;
 				}
 				txtPg12_BtsTapOffDistance.Visible = (ActiveDistributor is CircuitBusbarTrunking);
 				lblPg12_BtsTapOffDistance.Visible = (ActiveDistributor is CircuitBusbarTrunking);
@@ -87,7 +87,7 @@ namespace EvdeZa
 				// The approve button is only shown for the generator supply circuit while its data is not yet defined
 				if (FebPlant.NetworkDefinition is GeneratorSupplyNetwork && ActiveCircuit == (FebPlant.NetworkDefinition as GeneratorSupplyNetwork).GeneratorSupplyCircuit)
 				{
-					btnPg12_ApproveData.Visible = (! FebPlant.NetworkDefinition.TorbeNixd);
+					btnPg12_ApproveData.Visible = (! FebPlant.NetworkDefinition.DataDefined);
 				}
 			}
 
@@ -101,7 +101,7 @@ namespace EvdeZa
 			// The flag is set first. The impedance matrices are then rebuilt before the active
 			// distributor and circuit are reselected, and the fault calculations run only after
 			// that.
-			FebPlant.NetworkDefinition.TorbeNixd = true;
+			FebPlant.NetworkDefinition.DataDefined = true;
 
 			FebCalcObject.ConstructImpedanceMatrices();
 			FebCalcObject.EstablishImpedanceMatrices();
@@ -212,7 +212,7 @@ namespace EvdeZa
 					}
 					else
 					{
-						ActiveInputTransformer.VectorGroup = VectorGroupEnum.Yn0;
+						ActiveInputTransformer.VectorGroup = VectorGroupEnum.Yy0;
 					}
 
 					// The transformer goes upstream of the overload device when that device sits
@@ -661,8 +661,8 @@ namespace EvdeZa
 
 			// A register entry with the same manufacturer and type blocks saving, so no duplicates
 			// are stored.
-			if (FebUserReg.UserGenerators.FindAll(generatorManufacturer : ActiveGenerator.Generator.GeneratorManufacturer,
-												  generatorTypeDesignation : ActiveGenerator.Generator.GeneratorTypeDesignation)
+			if (FebUserReg.UserGenerators.FindAll(GeneratorManufacturer : ActiveGenerator.Generator.GeneratorManufacturer,
+												  GeneratorTypeDesignation : ActiveGenerator.Generator.GeneratorTypeDesignation)
 												  .Count > 0)
 			{
 				SelectLoadPage();

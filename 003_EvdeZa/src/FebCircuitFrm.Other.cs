@@ -352,7 +352,7 @@ namespace EvdeZa
             this.CircuitDiagram.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(42)))), ((int)(((byte)(40)))), ((int)(((byte)(75)))));
             this.CircuitDiagram.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.CircuitDiagram.CircuitDlg = null;
-            this.CircuitDiagram.DiagramType = MelmeVik.FebGraphicRepresentation.Design;
+            this.CircuitDiagram.DiagramType = MelmeVik.FebGraphicRepresentation.CircuitDlgDiagram;
             this.CircuitDiagram.Location = new System.Drawing.Point(12, 13);
             this.CircuitDiagram.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.CircuitDiagram.Name = "CircuitDiagram";

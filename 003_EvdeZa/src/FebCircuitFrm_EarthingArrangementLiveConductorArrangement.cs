@@ -40,7 +40,7 @@ namespace EvdeZa
                     EarthingArrangementDict[EarthingArrangementEnum.IT] = true;
                     EarthingArrangementDict[EarthingArrangementEnum.TT] = true;
                     EarthingArrangementDict[EarthingArrangementEnum.TN_S] = true;
-                    EarthingArrangementDict[EarthingArrangementEnum.ImpedanceEarthedNet] = true;
+                    EarthingArrangementDict[EarthingArrangementEnum.IMP_NET] = true;
                 }
                 else
                 {
@@ -241,9 +241,9 @@ namespace EvdeZa
                         }
 
                         // ImpedanceEarthedNetArrangement-Distributor
-                        case EarthingArrangementEnum.ImpedanceEarthedNet:
+                        case EarthingArrangementEnum.IMP_NET:
                         {
-                            EarthingArrangementDict[EarthingArrangementEnum.ImpedanceEarthedNet] = true;
+                            EarthingArrangementDict[EarthingArrangementEnum.IMP_NET] = true;
                             break;
                         }
                     }
@@ -254,7 +254,7 @@ namespace EvdeZa
             // above can re-enable it without the licence, unless the plant is view-only.
             if (!FebLicenseInfo.OptionImpedanceEarthedNet && !FebPlant.ViewPlantOnly)
             {
-                EarthingArrangementDict[EarthingArrangementEnum.ImpedanceEarthedNet] = false;
+                EarthingArrangementDict[EarthingArrangementEnum.IMP_NET] = false;
             }
 
             // Both combos share the same list object. Both are always given identical choices.
@@ -574,12 +574,12 @@ namespace EvdeZa
                 {
                     if (LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
                     {
-                        if (ActiveInputTransformer.VectorGroup == VectorGroupEnum.Yy)
-                            ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dyn;
+                        if (ActiveInputTransformer.VectorGroup == VectorGroupEnum.Yy0)
+                            ActiveInputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                     }
                     else
                     {
-                        ActiveInputTransformer.VectorGroup = VectorGroupEnum.Yy;
+                        ActiveInputTransformer.VectorGroup = VectorGroupEnum.Yy0;
                     }
                 }
 
@@ -592,22 +592,22 @@ namespace EvdeZa
                         // must run after the terminator value has been set above.
                         if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                         {
-                            if (ActiveCircuit.UpsOutputTransformer.VectorGroup == VectorGroupEnum.Yy)
-                                ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Dyn;
+                            if (ActiveCircuit.UpsOutputTransformer.VectorGroup == VectorGroupEnum.Yy0)
+                                ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Dy11;
                         }
                         else
-                            ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Yy;
+                            ActiveCircuit.UpsOutputTransformer.VectorGroup = VectorGroupEnum.Yy0;
                     }
 
                     if (ActiveCircuit.UpsSwitchTransformer != null)
                     {
                         if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
                         {
-                            if (ActiveCircuit.UpsSwitchTransformer.VectorGroup == VectorGroupEnum.Yy)
-                                ActiveCircuit.UpsSwitchTransformer.VectorGroup = VectorGroupEnum.Dyn;
+                            if (ActiveCircuit.UpsSwitchTransformer.VectorGroup == VectorGroupEnum.Yy0)
+                                ActiveCircuit.UpsSwitchTransformer.VectorGroup = VectorGroupEnum.Dy11;
                         }
                         else
-                            ActiveCircuit.UpsSwitchTransformer.VectorGroup = VectorGroupEnum.Yy;
+                            ActiveCircuit.UpsSwitchTransformer.VectorGroup = VectorGroupEnum.Yy0;
                     }
 
                     // The UPS input is recalculated only while the UPS Guid is not yet defined.

@@ -158,7 +158,7 @@ namespace EvdeZa
 			// This is a static event. Both branches unsubscribe straight after the dialog returns,
 			// so repeated clicks on Select never attach the handler twice.
 			FebProtectiveDeviceRegisterDlg.LorroMexRegCheckPd += btnSelect_LorroMexRegCheckPd;
-			if (FebProtectiveDeviceRegisterDlg.SelectProtectiveDevice(ActiveCircuit.DesignBasis, CircuitTerminationTypeEnum.InEnergyOrDistributionCable, CircuitProtectiveDeviceFunctionEnum.Combined, ActiveDistributor.DistributionBoardOperation, ActiveDistributor.DistributionBoardOperation, false, 0, 0, (float) FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IkMax(CircuitCableEnum.Primary), (float) FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IkMin(CircuitCableEnum.Primary), 0, 0, FebPlant.OverviewLists.ListOfProtectiveDevices)) {
+			if (FebProtectiveDeviceRegisterDlg.SelectProtectiveDevice(ActiveCircuit.DesignBasis, CircuitTerminationTypeEnum.DistributionBoard, CircuitProtectiveDeviceFunctionEnum.Combined, ActiveDistributor.DistributionBoardOperation, ActiveDistributor.DistributionBoardOperation, false, 0, 0, (float) FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IkMax(CircuitCableEnum.Primary), (float) FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].IkMin(CircuitCableEnum.Primary), 0, 0, FebPlant.OverviewLists.ListOfProtectiveDevices)) {
 				FebProtectiveDeviceRegisterDlg.LorroMexRegCheckPd -= btnSelect_LorroMexRegCheckPd;
 				// The real component goes back into the slot before ProtectiveDeviceUsed is set on
 				// it and before SetProtectiveDevice checks it again.

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using RenroLin;
 using FebGui.WinForms;
 using MelmeVik;
+using SelteVel;
 using LorroMex;
 using static EvdeZa.FebStaticDlgs;
 using FebUtil.Entities;
@@ -584,7 +585,7 @@ namespace EvdeZa
 
 			var actPd = new ProtectiveDeviceLayingConfiguration();
 			long ActCableId;
-			ActCableId = FebCableRegisterDlg.SelectCable(FebDokInstance.GetDefaultCableTypes(ActiveCircuit.DesignBasis), FebDokInstance.ShowObseleteCables, (float) ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency, "", ActiveDistributedLoad.CircuitTerminationType, CableBtsSelectEnum.DistributionFeederSelect, FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying, ActivePrimaryCable.LayingConfiguration, actPd, false, (EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)), (EarthingArrangement.IsTN_C(ActiveDistributor.EarthingArrangement)), false, !ActiveCircuit.ProtectedByClassII, ActiveCircuit.ProtectedByClassII, false, 1);//REQ DIN VDE 0100-410
+			ActCableId = FebCableRegisterDlg.SelectCable(FebDokInstance.GetDefaultCableTypes(ActiveCircuit.DesignBasis), FebDokInstance.ShowObseleteCables, (float) ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency, "", ActiveDistributedLoad.CircuitTerminationType, CableBtsSelectEnum.NormalFeeder, FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying, ActivePrimaryCable.LayingConfiguration, actPd, false, (EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)), (EarthingArrangement.IsTN_C(ActiveDistributor.EarthingArrangement)), false, !ActiveCircuit.ProtectedByClassII, ActiveCircuit.ProtectedByClassII, false, 1);//REQ DIN VDE 0100-410
 			if (ActCableId > 0)
 			{
 				//REQ ##M3060

@@ -33,7 +33,7 @@ namespace EvdeZa
 			}
 
 			//---search trafo manufacturer and type designation in plant
-			FebUtil.Entities.IUserTransformer trafoInPlant = OverviewLists.GetTransformerAppliedObject(manufacturer, typeDesignation);
+			FebUtil.Entities.IUserTransformer trafoInPlant = FebPlant.OverviewLists.GetTransformerAppliedObject(manufacturer, typeDesignation);
 			if (trafoInPlant == null)
 			{
 				return true;
@@ -219,9 +219,9 @@ namespace EvdeZa
                     if (FebUtil.Entities.EarthingArrangement.IsTN(circuitDistributor.EarthingArrangement) || 
                         FebUtil.Entities.EarthingArrangement.IsImpNet(circuitDistributor.EarthingArrangement))
 					{
-						if (ActiveTerminator.EarthElectrode == EarthElectrodeEnum.None)
+						if (ActiveTerminator.EarthElectrode == EarthElectrodeEnum.NoElectrode)
 						{
-							ActiveTerminator.EarthElectrode = EarthElectrodeEnum.NeutralConductor;
+							ActiveTerminator.EarthElectrode = EarthElectrodeEnum.Unspecified;
 						}
 					}
 				}
@@ -428,7 +428,7 @@ namespace EvdeZa
 		private void btnPg3_SelectTransformer_Click(object sender, EventArgs e)
 		{
 			FebPowSupplyRegFrm fopRegFrm = new FebPowSupplyRegFrm();
-			fopRegFrm.ActiveTab = FebPowerSupplyRegEnum.Transformer;
+			fopRegFrm.ActiveTab = FebPowerSupplyRegEnum.Trafo;
 			fopRegFrm.SelectMode = true;
 			fopRegFrm.TrafoToShow = ActiveTransformer.Transformer;
 			fopRegFrm.RequiredTransformerVectorGroup = ActiveTransformer.VectorGroup;
@@ -496,7 +496,7 @@ namespace EvdeZa
 		{
 			bool transformerImpedancesZeroVisible;
 			// An unknown vector group hides the vector-group selector and the zero-sequence group.
-			if (ActiveTransformer.VectorGroup != VectorGroupEnum.Unknown)
+			if (ActiveTransformer.VectorGroup != VectorGroupEnum.none)
 			{
 				cboPg3_TrafoVectorGroup.Visible = true;
 				lblPg3_TrafoVectorGroup.Visible = true;
@@ -571,7 +571,7 @@ namespace EvdeZa
 			FebEdit.CheckMaxMin = false;
 			txtPg3_TransformerManufacturer.StringValue = ActiveTransformer.Transformer.TransformerManufacturer;
 			txtPg3_TransformerType.StringValue = ActiveTransformer.Transformer.TransformerTypeDesignation;
-			if (ActiveTransformer.VectorGroup != VectorGroupEnum.Unknown)
+			if (ActiveTransformer.VectorGroup != VectorGroupEnum.none)
 			{
 				cboPg3_TrafoVectorGroup.SelectedValue = ActiveTransformer.VectorGroup;
 			}
@@ -663,7 +663,7 @@ namespace EvdeZa
 			// with the total warning level.
 			if (ActiveTerminator is CircuitDistributor)
 			{
-				if (FebCalcObject.m_VoltageDropRelativeTotal > PlantDesignCriteriaData.VoltageDropWarningLevelDistributor)
+				if (FebCalcObject.m_VoltageDropRelativeTotal > FebPlant.PlantDesignCriteriaData.VoltageDropWarningLevelDistributor)
 				{
 					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebEditColourType.Yellow;
 				}
@@ -674,7 +674,7 @@ namespace EvdeZa
 			}
 			else
 			{
-				if (FebCalcObject.m_VoltageDropRelativeTotal > PlantDesignCriteriaData.VoltageDropWarningLevelTotal)
+				if (FebCalcObject.m_VoltageDropRelativeTotal > FebPlant.PlantDesignCriteriaData.VoltageDropWarningLevelTotal)
 				{
 					txtPg3_TrafoVoltDrop_ToLoad.ReadOnlyColour = FebEditColourType.Yellow;
 				}

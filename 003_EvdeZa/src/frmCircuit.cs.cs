@@ -528,7 +528,7 @@ namespace EvdeZa
 					ActiveCircuit.CircuitRequiresRCD = false;
 					chkPg9_RequireRCD.Visible = false;
 				}
-				else if (ActiveDistributor.DistributionBoardOperation == DistributionBoardOperationEnum.BoardWithClassII && DesignBasis.IsRequiringI2LessOrEqualIzInDwellings(ActiveCircuit.DesignBasis))
+				else if (ActiveDistributor.DistributionBoardOperation == DistributionBoardOperationEnum.Dwelling && DesignBasis.IsRequiringI2LessOrEqualIzInDwellings(ActiveCircuit.DesignBasis))
 				{
 					if (ActiveCircuit.ProtectedByClassII)
 						chkPg9_RequireRCD.Enabled = true;
@@ -585,14 +585,14 @@ namespace EvdeZa
 					// "None" is allowed when an upstream short-circuit device exists, or when the
 					// load is not resistance, infrared or an IR heat panel.
 					noneEnabled      = ActiveDistributor.UpstreamShortCircuitProtectiveDevice != null ||
-												(((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Resistance &&
-												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Infrared &&
-												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.IRHeatPanel);
+												(((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater &&
+												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater &&
+												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater);
 					combinedEnabled  = false;
 					separateEnabled  = false;
-					shortCircEnabled = ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Resistance ||
-												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Infrared ||
-												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.IRHeatPanel;
+					shortCircEnabled = ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater ||
+												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater ||
+												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater;
 					overloadEnabled  = false;
 				}
                 else
@@ -939,12 +939,12 @@ namespace EvdeZa
 					if (ActiveMeter != null)
 					{
 						if (ActiveCircuit.IsObjectDownstreamOfObject(ActiveMeter, ActiveSwitch))
-							type = CircuitSwitchMeterTypeEnum.OtherTypeSwitchAndMeter;
+							type = CircuitSwitchMeterTypeEnum.LoadSwitchDisconnectorAndMeter;
 						else
-							type = CircuitSwitchMeterTypeEnum.MeterAndOtherTypeSwitch;
+							type = CircuitSwitchMeterTypeEnum.MeterAndLoadSwitchDisconnector;
 					}
 					else
-						type = CircuitSwitchMeterTypeEnum.OtherTypeSwitch;
+						type = CircuitSwitchMeterTypeEnum.LoadSwitchDisconnector;
 				}
 			}
 			else
@@ -952,7 +952,7 @@ namespace EvdeZa
 				if (ActiveMeter != null)
 					type = CircuitSwitchMeterTypeEnum.Meter;
 				else
-					type = CircuitSwitchMeterTypeEnum.NoSwitchMeter;
+					type = CircuitSwitchMeterTypeEnum.NoComponent;
 			}
 
 			foreach (FebUtil.Entities.CircuitSwitchMeterTypeEnum typeEnum in Enum.GetValues(typeof(CircuitSwitchMeterTypeEnum )))

@@ -972,12 +972,12 @@ namespace IxdeDex
                                 {
                                     if (FebUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
                                     {
-                                        if (CircuitsToBeGenerated[x].WiringCode1 == RefInstMethodsEnum.RefCore_2_Ab)
+                                        if (false)
                                         {
 
                                             break;
                                         }
-                                        else if (CircuitsToBeGenerated[x].WiringCode1 == RefInstMethodsEnum.RefCore_3_Ab_2_a)
+                                        else if (false)
                                         {
                                             break;
                                         }
@@ -1085,8 +1085,11 @@ namespace IxdeDex
                                     // parallel cables all limits double.
                                     switch (IzcLayingConfiguration.WiringCode1)
                                     {
-                                        case RefInstMethodsEnum.None_0:
+                                        case RefInstMethodsEnum.NotRelevant:
                                             break;
+                                        // The laying methods this section names are declared nowhere in RefInstMethodsEnum, so it stays
+                                        // out of the build; those circuits take the default limits.
+#if UNDECLARED_LAYING_METHODS
                                         case RefInstMethodsEnum.RefCore_1_0_1:
                                         case RefInstMethodsEnum.RefCore_1_0_2:
                                         case RefInstMethodsEnum.RefCore_2_0_1:
@@ -1113,6 +1116,7 @@ namespace IxdeDex
                                                 }
                                             }
                                             break;
+#endif
                                         default:
                                             if (CsaReqFromIzCalc <= 1.5)
                                             {
@@ -1227,7 +1231,7 @@ namespace IxdeDex
 
                                 // For methods A1 and A2, a best match above 1.5 mm2 clears the
                                 // type, so these circuits end up without a cable product.
-                                if ((IzcLayingConfiguration.WiringCode1 == RefInstMethodsEnum.RefCore_3_A1) || (IzcLayingConfiguration.WiringCode1 == RefInstMethodsEnum.RefCore_3_A2))
+                                if ((IzcLayingConfiguration.WiringCode1 == RefInstMethodsEnum.A1) || (IzcLayingConfiguration.WiringCode1 == RefInstMethodsEnum.A2))
                                 {                               
                                     if (IzCableList.Count > 0 && IzCableList.Peek().LineConductorCsa > 1.5)
                                     {
@@ -1597,7 +1601,7 @@ namespace IxdeDex
                         // get its own subtree.
                         this.PlantView.InsertCircuitAtSortedPosition(distributor, newCircuit);
                         distributor.AddLosses(this.PlantView.FebCalcObject.FindLossesInCircuit(newCircuit, false));
-                        this.FebPlant.OverviewLists.UpdateListOfCablesBtsPds(newCircuit);
+                        this.FebPlant.OverviewLists.UpdateListOfCablesBtsPds(newCircuit, true, false);
 
                         // Depth-first recursion: each new board is filled completely before its
                         // next sibling is created.

@@ -177,7 +177,7 @@ namespace IxdeDex
                 }
                 // If the password change left no default organisation address, the licence address
                 // is written again.
-                if (FebDa_tabases.FebUserReg.Addresses.FindFirst(defaultOrganization:true) == null)
+                if (FebDa_tabases.FebUserReg.Addresses.FindFirst(LicenseAddress: true) == null)
                 {
                     License_UpdateLicenseAddress(true);
                 }
@@ -346,7 +346,7 @@ namespace IxdeDex
             febPlant.PlantMetadata.FebDokVersionLimit = FebDokVersionInfo.FebDokVersion;                     // Set version/edition limit
             // The licensee is deep-copied, so edits in the plant do not change the global
             // licensee.
-            febPlant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee.CopyDeep(true);               // Set Licensee
+            febPlant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee.CopyDeep();               // Set Licensee
             febPlant.PlantMetadata.PlantLicenseeAssociationMember = FebLicenseInfo.Member;               // Set association member
             // Organisation and person entries are counted up with 1 and down with -1. Every
             // replacement below first removes the old value with -1, then adds the new one with 1,
@@ -432,7 +432,7 @@ namespace IxdeDex
 
                 // If saving fails, nothing else happens: no order is created and no view is
                 // opened.
-                if (!FebDokFile.SavePlant(febPlant, ref returnId, showMessageOnCompletion:false))
+                if (!FebDokFile.SavePlant(febPlant, ref returnId))
                 {
                     return;
                 }
@@ -586,7 +586,7 @@ namespace IxdeDex
 
                         message.SetSubMessage("Saving FebDok plant");                        
                         int returnId = 0;
-                        if (!FebDokFile.SavePlant(febPlantIfc, ref returnId, showMessageOnCompletion:false))
+                        if (!FebDokFile.SavePlant(febPlantIfc, ref returnId))
                         {
                             return;
                         }

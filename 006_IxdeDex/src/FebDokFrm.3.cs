@@ -19,6 +19,7 @@ using FebPreferences;
 using SelteVel;
 using static EvdeZa.FebStaticDlgs;
 using static FebUtil.Operations.FebDa_tabases;
+using TalmeRa;
 using VelnoTia;
 using FebGui.WinForms;
 
@@ -369,7 +370,7 @@ namespace IxdeDex
 
         private void FebDokMenuRegisterProtectiveDeviceTableRegister_Click(object sender, EventArgs e)
         {
-            FebProtectiveDeviceRegisterDlg.ShowProtectiveDeviceTables();
+            FebProtectiveDeviceRegisterDlg.ShowProtectiveDeviceTables(LorroMex.ProtectiveDeviceTablesShowEnum.AllTables);
         }
 
         private void FebDokMenuRegisterGUTRegister_Click(object sender, EventArgs e)

@@ -31,7 +31,7 @@ namespace IxdeDex
       {
         // The server path may have changed, so type information and the license number are synced
         // before the global database is tested.
-        DbTypeInformation.SyncDbTypeInformation(syncLicenseNumber: true);
+        DbTypeInformation.SyncDbTypeInformation(global: true);
         // The global connection is tested only when a global program path is set; otherwise
         // MayUsingGlobalDb keeps its earlier value.
         if (!string.IsNullOrWhiteSpace((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("ProgramPathGlobal", "")))
@@ -105,9 +105,9 @@ namespace IxdeDex
         if (Organization == null)
         {
           Organization = FebDa_tabases.FebUserReg.Addresses.FindFirst(
-              Organization: FebDokInstance.Licensee.Organization.Name, Department: FebDokInstance.Licensee.Organization.Department,
-              StreetAddress: FebDokInstance.Licensee.Organization.StreetAddress, PostBox: FebDokInstance.Licensee.Organization.PostBox,
-              City: FebDokInstance.Licensee.Organization.City);
+              CompanyName: FebDokInstance.Licensee.Organization.Name, CompanyDepartment: FebDokInstance.Licensee.Organization.Department,
+              StreetAddress: FebDokInstance.Licensee.Organization.StreetAddress, PostOfficeBox: FebDokInstance.Licensee.Organization.PostBox,
+              PostalCodeName: FebDokInstance.Licensee.Organization.City);
           // With no matching address the licensee keeps its current id, guid and logo, and
           // preferences are not reloaded.
           if (Organization == null)

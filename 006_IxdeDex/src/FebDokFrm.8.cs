@@ -189,13 +189,13 @@ namespace IxdeDex
             // the checks are tried in this order.
             if (_OpenArgument.Contains(".fdw"))
             {
-                FebDokPlant plant;
-                string strInstId;
-                int PlantId;
-                TalmeRaClassReturn returnVal;
-                if (TalmeRaFrm.SingleFileImport(_OpenArgument, out strInstId, out plant, out PlantId, out returnVal))
+                FebDokPlant plant = null;
+                string strInstId = null;
+                int PlantId = 0;
+                TalmeRaClassReturn returnVal = default(TalmeRaClassReturn);
+                if (TalmeRaFrm.SingleFileImport(_OpenArgument, ref strInstId, ref plant, ref PlantId, ref returnVal))
                 {
-                    IFebdokInstallation inst = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(guid: strInstId);
+                    IFebdokInstallation inst = FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(GUID: strInstId);
                     // Nothing is opened while another user has the installation open. A
                     // checked-out installation opens read-only. On a licence option mismatch it
                     // opens read-only only for the same licence number; otherwise the registration
@@ -325,7 +325,7 @@ namespace IxdeDex
             orCriteriaList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.CheckedOutBy, FebDokInstance.FebDokUser));
             orCriteriaList.Add(CriteriaBase<FE_FebdokInstallation>.And(CriteriaBase<FE_FebdokInstallation>.Or(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedByUser, ""), CriteriaBase<FE_FebdokInstallation>.IsNull(FE_FebdokInstallation.OpenedByUser))));
             orCriteriaList.Add(CriteriaBase<FE_FebdokInstallation>.And(CriteriaBase<FE_FebdokInstallation>.Or(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedByUser, ""), CriteriaBase<FE_FebdokInstallation>.IsNull(FE_FebdokInstallation.OpenedByUser))));
-            installations = objUserReg.FebdokInstallations.FindAll(allCriteria: CriteriaBase<FE_FebdokInstallation>.And(orCriteriaList.ToArray()));
+            installations = objUserReg.FebdokInstallations.FindAll(CriteriaBase<FE_FebdokInstallation>.And(orCriteriaList.ToArray()));
 
             // Update the installs which are not marked as opened
             // Get the one in use from our local database
@@ -358,13 +358,13 @@ namespace IxdeDex
             Dictionary<string, int> addressGuidToNewIdDict = null;
             // Addresses and projects must be synchronized first, because the remapping below uses
             // the Guid-to-new-ID dictionaries these calls fill.
-            this.SynchonizeAddressesToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, out addressGuidToNewIdDict);
+            this.SynchonizeAddressesToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, ref addressGuidToNewIdDict);
             #endregion Addresses ========================================
 
             #region Projects
-            Dictionary<string, IProject> GuidToProjectDict;
-            Dictionary<int, string> IdToProjectGuidDict;
-            this.SynchonizeProjectsToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, out GuidToProjectDict, out IdToProjectGuidDict);
+            Dictionary<string, IProject> GuidToProjectDict = null;
+            Dictionary<int, string> IdToProjectGuidDict = null;
+            this.SynchonizeProjectsToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, ref GuidToProjectDict, ref IdToProjectGuidDict);
             #endregion Projects
 
             #region Installations
@@ -406,7 +406,7 @@ namespace IxdeDex
 
 
                 #region Files
-                InstFile = objUserReg.InstallationFiles.FindFirst(installationId: inst.ID);
+                InstFile = objUserReg.InstallationFiles.FindFirst(InstallationId: inst.ID);
                 // Add throws if two selected installations share a Guid.
                 fileDict.Add(inst.Guid, InstFile);
                 #endregion
@@ -468,7 +468,7 @@ namespace IxdeDex
             Dictionary<string, int> guidToInstIdListFromOtherDb = objUserRegServer.FebdokInstallations.FindAll().ToDictionary(gui => gui.Guid, inGuidDef => inGuidDef.ID);
             // Keyed by installation ID, which allows one file row per installation. A second file
             // for the same installation makes ToDictionary throw.
-            Dictionary<int, int> InstIfFilesInOtherDb = objUserRegServer.InstallationFiles.FindAll(allCriteria: CriteriaBase<FE_InstallationFile>.IsMoreThan(FE_InstallationFile.InstallationId, 0)).ToDictionary(InstId => InstId.InstallationId, AutoId => AutoId.ID);
+            Dictionary<int, int> InstIfFilesInOtherDb = objUserRegServer.InstallationFiles.FindAll(CriteriaBase<FE_InstallationFile>.IsMoreThan(FE_InstallationFile.InstallationId, 0)).ToDictionary(InstId => InstId.InstallationId, AutoId => AutoId.ID);
 
             List<IInstallationFile> filesToInsert = new List<IInstallationFile>();
             List<IInstallationFile> filesToUpdate = new List<IInstallationFile>();

@@ -40,18 +40,18 @@ namespace IxdeDex {
                     // From server to remote db
                     fst = fromDb.Addresses.FindAll(
                             CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
-                            , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
                     snd = toDb.Addresses.FindAll(
                             CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
-                            , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
                 } else {
                     // From remote db to server
                     fst = toDb.Addresses.FindAll(
                             CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
-                            , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
                     snd = fromDb.Addresses.FindAll(
                             CriteriaBase<FE_Address>.Or(CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseAddress, true), CriteriaBase<FE_Address>.Equals(FE_Address.IsLicenseDepartmentDummy, true))
-                            , sortCriteria: new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Address>() { SortEnum = FE_Address.ID, SortAscending = true });
 
                 }
                 // Pairs the system-user and bin rows of both databases by position in ascending id
@@ -142,7 +142,7 @@ namespace IxdeDex {
                 updateCps = new List<IContactPerson>();
                 // Contact persons are checked for every address in fromAdrs, including addresses
                 // that are neither inserted nor updated.
-                List<ContactPerson> cps = fromDb.ContactPersons.FindAll(AddressID: id).Cast<ContactPerson>().ToList();
+                List<ContactPerson> cps = fromDb.ContactPersons.FindAll(AddressId: id).Cast<ContactPerson>().ToList();
                 foreach (ContactPerson cp in cps) {
                     if (toCache.ContainsKey(cp.Guid)) {
                         if (cp.LastModified > (DateTime)toCache[cp.Guid][2]) {
@@ -248,17 +248,17 @@ namespace IxdeDex {
                 if (fromServer) {
                     fst = fromDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
                             , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
-                            , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
                     snd = toDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
                             , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
-                            , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
                 } else {
                     fst = toDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
                             , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
-                            , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
                     snd = fromDb.Projects.FindAll(CriteriaBase<FE_Project>.And(CriteriaBase<FE_Project>.IsNotNull(FE_Project.Root)
                             , CriteriaBase<FE_Project>.Equals(FE_Project.PrevLevel, 0))
-                            , sortCriteria: new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
+                            , 0, null, new SortCriteria<FE_Project>() { SortEnum = FE_Project.ID, SortAscending = true });
 
                 }
                 // Pairs the obligatory folder projects (Kind 0 with ProjectDef_Obligatory set) by

@@ -636,7 +636,7 @@ namespace IxdeDex
             // upsAppliedBindingSource
             // 
             this.upsAppliedBindingSource.AllowNew = false;
-            this.upsAppliedBindingSource.DataSource = typeof(IxdeDex.UpsAppliedCount_VM);
+            this.upsAppliedBindingSource.DataSource = typeof(UpsAppliedCount_VM);
             // 
             // dataGridView_GeneratorStructure
             // 
@@ -715,7 +715,7 @@ namespace IxdeDex
             // generatorAppliedBindingSource
             // 
             this.generatorAppliedBindingSource.AllowNew = false;
-            this.generatorAppliedBindingSource.DataSource = typeof(IxdeDex.GeneratorAppliedCount_VM);
+            this.generatorAppliedBindingSource.DataSource = typeof(GeneratorAppliedCount_VM);
             // 
             // dataGridView_CableStructure
             // 
@@ -787,7 +787,7 @@ namespace IxdeDex
             // 
             // cableAppliedVMBindingSource
             // 
-            this.cableAppliedVMBindingSource.DataSource = typeof(IxdeDex.CableAppliedCount_VM);
+            this.cableAppliedVMBindingSource.DataSource = typeof(CableAppliedCount_VM);
             // 
             // dataGridView_TransformerStructure
             // 
@@ -874,7 +874,7 @@ namespace IxdeDex
             // transformerAppliedBindingSource
             // 
             this.transformerAppliedBindingSource.AllowNew = false;
-            this.transformerAppliedBindingSource.DataSource = typeof(IxdeDex.TransformerAppliedCount_VM);
+            this.transformerAppliedBindingSource.DataSource = typeof(TransformerAppliedCount_VM);
             // 
             // dataGridView_BtsStructure
             // 
@@ -943,7 +943,7 @@ namespace IxdeDex
             // 
             // btsAppliedVMBindingSource
             // 
-            this.btsAppliedVMBindingSource.DataSource = typeof(IxdeDex.BtsAppliedCount_VM);
+            this.btsAppliedVMBindingSource.DataSource = typeof(BtsAppliedCount_VM);
             // 
             // dataGridView_PdStructure
             // 
@@ -1077,7 +1077,7 @@ namespace IxdeDex
             // 
             // pdAppliedVMBindingSource
             // 
-            this.pdAppliedVMBindingSource.DataSource = typeof(IxdeDex.PdAppliedCount_VM);
+            this.pdAppliedVMBindingSource.DataSource = typeof(PdAppliedCount_VM);
             // 
             // dataGrid_Cable
             // 

@@ -480,7 +480,7 @@ namespace IxdeDex
 
             // Save the plant in the database
 
-            if (FebDokFile.SavePlant(_FebPlant, ref _FebPlantRecordId, tempSaving, updateMappings: true))
+            if (FebDokFile.SavePlant(_FebPlant, ref _FebPlantRecordId, tempSaving))
             {
                 PlantModified = false;
                 if (!tempSaving)

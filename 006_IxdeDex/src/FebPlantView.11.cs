@@ -271,7 +271,7 @@ namespace IxdeDex {
                     // distribution board fed from that branch node.
                     //
                     FebCalcObject.TransferRatedInOverloadPds(circuitCopy, true);
-                    FebCalcObject.TransferRatedInOverloadPds(circuit);
+                    FebCalcObject.TransferRatedInOverloadPds(circuit, false);
                     // Establish the switch type with the highest setting for the distribution board, allowing for
                     // diversity between switches with different function. This will be used in the
                     // AggregateExportReturnFlows, where where the minimum slaveSwitchSetting will be applied
@@ -292,7 +292,7 @@ namespace IxdeDex {
                 // feeding it.
                 if (circuit.UpsInCircuit != null || circuit.TransformerInCircuit != null) {
                     if (DefaultModificationChoice.LiveConductorArrangement.IsLineAndN()) {
-                        DefaultModificationChoice.SystemReferenceVoltage = DefaultModificationChoice.Un.LineNeutralToLineLineRatedVoltage();
+                        DefaultModificationChoice.SystemReferenceVoltage = FebMath.LineNeutralToLineLineRatedVoltage(DefaultModificationChoice.Un);
                     } else {
                         DefaultModificationChoice.SystemReferenceVoltage = DefaultModificationChoice.Un;
                     }
@@ -384,7 +384,7 @@ namespace IxdeDex {
                         // multipliers
                         FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, modifiedTermination);
                         FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
-                            (CircuitDistributor)ActiveDistributor);
+                            (CircuitDistributor)ActiveDistributor, null);
                     }
                     //
                     if (DefaultModificationChoice is CircuitBusbarTrunking) {
@@ -451,7 +451,7 @@ namespace IxdeDex {
                     OverviewDiagram.SetPlantDrawingObjects();
                 }
                 // Update distribution cables list
-                _FebPlant.OverviewLists.UpdateListOfCablesBtsPds(circuit);
+                _FebPlant.OverviewLists.UpdateListOfCablesBtsPds(circuit, true, false);
                 // If cable is present, the cable parameters of the selected circuit in the CircuitList are default for the circuit list
                 if (circuit.PrimaryCable != null) {
                     // The first cable present, in this order, sets the default laying

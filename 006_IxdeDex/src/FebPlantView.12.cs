@@ -44,7 +44,7 @@ namespace IxdeDex
 
             // Make the circuit active in the calculation object without raising an event, so the
             // dialog works on it before any listeners react.
-            FebCalcObject.SetActiveCircuit(circuit, updateDrawingObjects: true, sendEvent: false);
+            FebCalcObject.SetActiveCircuit(circuit, true);
             if (FebEditSpareCircuitFrm.ShowDialog() == DialogResult.OK)
             {
                 // The terminator and first element take the plant and reference voltage from the
@@ -616,7 +616,7 @@ namespace IxdeDex
             {
                 // Designations are generated for the whole circuit once its devices exist.
                 FebDokIdentifiers.Generate81346ForCircuit(FebPlant.StartDistributionBoard, circuitInSupply,
-                    FebPlant.PlantDesignCriteriaData.EN81346Usage, updateDevices: true);
+                    FebPlant.PlantDesignCriteriaData.EN81346Usage, true);
             }
         }
 

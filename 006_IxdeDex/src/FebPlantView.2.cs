@@ -349,7 +349,7 @@ namespace IxdeDex
                         // If the GUID is not found, fall back to the manufacturer and cable type,
                         // so a cable whose supplier record was recreated under a new GUID can
                         // still be matched.
-                        cableFromReg = FebDa_tabases.FebTorletraReg.Cables.FindFirst(manufacturer: cableApplied.Manufacturer, cableType: cableApplied.CableId);
+                        cableFromReg = FebDa_tabases.FebTorletraReg.Cables.FindFirst(Manufacturer: cableApplied.Manufacturer, CableId: cableApplied.CableId);
                     }
                     if (cableFromReg != null)
                     {
@@ -394,7 +394,7 @@ namespace IxdeDex
                 {
                     // Supplier busbars are looked up only by manufacturer and type name, never by
                     // GUID.
-                    IBusbarTrunking btsUsed = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(manufacturer: btsApplied.Manufacturer, typeName: btsApplied.BusbarTrunkingId);
+                    IBusbarTrunking btsUsed = FebDa_tabases.FebTorletraReg.BusbarTrunkings.FindFirst(Manufacturer: btsApplied.Manufacturer, BusbarTrunkingId: btsApplied.BusbarTrunkingId);
                     if (btsUsed != null)
                     {
                         // This uses a strict >, so a busbar with an equal timestamp is kept as
@@ -408,7 +408,7 @@ namespace IxdeDex
                 }
                 else
                 {
-                    IBusbarTrunking btsUsed = FebDa_tabases.FebUserReg.BusbarTrunkings.FindFirst(guid: btsApplied.Guid);
+                    IBusbarTrunking btsUsed = FebDa_tabases.FebUserReg.BusbarTrunkings.FindFirst(GUID: btsApplied.Guid);
                     if ((btsUsed != null) && ((btsUsed.LastModified > btsApplied.LastModified) || forceUpdate))
                     {
                         btsCnt.BtsAppliedInstance.BtsUsed = btsUsed;

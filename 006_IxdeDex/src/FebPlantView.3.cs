@@ -45,7 +45,7 @@ namespace IxdeDex
 
                     //Look for registered protective device with same guid
                     var pdListInReg = ((FebUtil.DbInterface.IReg)FebUtil.Operations.FebDa_tabases.FebTorletraReg).ProtectiveDevices.FullFindAll(
-                        nr: null, Guid: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).Guid);
+                        ID: null, GUID: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).Guid);
 
                     if(pdListInReg != null && pdListInReg.Count > 0)
                     {
@@ -77,14 +77,14 @@ namespace IxdeDex
                         // device's Guid. Every listed field has to match; when several entries
                         // match, the first one returned is taken.
                         pdListInReg = ((FebUtil.DbInterface.IReg)FebUtil.Operations.FebDa_tabases.FebTorletraReg).ProtectiveDevices.FullFindAll(
-                            nr: null, 
-                            manufacturer: manufacturer,
-                            breakerUnitType: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).BreakerUnitType,
-                            breakerUnitRatedIn: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).BreakerUnitRatedIn,
-                            performanceClass: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).PerformanceClass, 
-                            ratedInProtection: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).RatedInProtection,
-                            ratedInRcd: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).InRCD,
-                            trippingUnitType: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).TrippingUnitType);
+                            ID: null, 
+                            Manufacturer: manufacturer,
+                            BreakerUnitType: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).BreakerUnitType,
+                            BreakerUnitRatedIn: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).BreakerUnitRatedIn,
+                            PerformanceClass: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).PerformanceClass, 
+                            RatedInProtection: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).RatedInProtection,
+                            InRCD: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).InRCD,
+                            TrippingUnitType: ((FebUtil.Entities.ProtectiveDevice)pdCount.ProtectiveDeviceAppliedInstance).TrippingUnitType);
 
                         if (pdListInReg != null && pdListInReg.Count > 0)
                         {
@@ -125,7 +125,7 @@ namespace IxdeDex
                 if (tableCount.CountInUse > 0)
                 {
                     System.Collections.Generic.List<FebUtil.Entities.IProtectiveDeviceTable> tableListInReg = ((FebUtil.DbInterface.IReg)FebUtil.Operations.FebDa_tabases.FebTorletraReg).ProtectiveDeviceTables.FullFindAll(
-                        nr: null, Guid: ((FebUtil.Entities.ProtectiveDeviceTable)tableCount).Guid);
+                        ID: null, GUID: ((FebUtil.Entities.ProtectiveDeviceTable)tableCount).Guid);
 
                     // Table refresh looks up by Guid only, with no fallback search by data. A
                     // table counts as stale when the register time is equal or newer, so equal

@@ -488,7 +488,7 @@ namespace IxdeDex
                 #region Update cables, bts & protective devices in overviewlists for the new circuit & protectives devices
 
                 //Find out if protective devices have changed and update the lists
-                _FebPlant.OverviewLists.UpdateListOfCablesBtsPds(circuit, true);
+                _FebPlant.OverviewLists.UpdateListOfCablesBtsPds(circuit, true, false);
                 #endregion
 
                 #region Preserve Laying config for the new circuits

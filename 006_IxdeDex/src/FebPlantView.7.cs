@@ -891,7 +891,7 @@ namespace IxdeDex
                             if (distributor != distributorFrom)
                             {
                                 initialFor81346 = FebDokIdentifiers.Generate81346ForCircuit(distributor, newCircuit,
-                                    FebPlant.PlantDesignCriteriaData.EN81346Usage);
+                                    FebPlant.PlantDesignCriteriaData.EN81346Usage, true);
                             }
                             else
                             {
@@ -904,18 +904,18 @@ namespace IxdeDex
                             if (string.IsNullOrWhiteSpace(circuitTermination.ReferenceDesignation))
                             {
                                 FebDokIdentifiers.Generate81346ForCircuit(distributor, newCircuit,
-                                    FebPlant.PlantDesignCriteriaData.EN81346Usage);
+                                    FebPlant.PlantDesignCriteriaData.EN81346Usage, true);
                             }
                             else if (circuitTermination.ReferenceDesignation[0] != '=')
                             {
                                 FebDokIdentifiers.Generate81346ForCircuit(distributor, newCircuit,
-                                    FebPlant.PlantDesignCriteriaData.EN81346Usage);
+                                    FebPlant.PlantDesignCriteriaData.EN81346Usage, true);
                             }
                         }
                         else
                         {
                             initialFor81346 = FebDokIdentifiers.Generate81346ForCircuit(distributor, newCircuit,
-                                FebPlant.PlantDesignCriteriaData.EN81346Usage);
+                                FebPlant.PlantDesignCriteriaData.EN81346Usage, true);
                         }
 
                         FebDokIdentifiers.Add81346InitialPart(newCircuit, initialFor81346,

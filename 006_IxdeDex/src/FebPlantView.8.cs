@@ -49,12 +49,12 @@ namespace IxdeDex
 				{
 					// The Guid lookup result is dereferenced directly, so a stored default Guid
 					// with no matching address throws here.
-					IsafForPlant.UtilityAddress = FebUtil.Operations.FebDa_tabases.FebUserReg.Addresses.FindFirst(id: null, guid: FebDokInstance.DefaultDnoAddressGuid);
+					IsafForPlant.UtilityAddress = FebUtil.Operations.FebDa_tabases.FebUserReg.Addresses.FindFirst(ID: null, GUID: FebDokInstance.DefaultDnoAddressGuid);
 					IsafForPlant.UtilityAddressId = IsafForPlant.UtilityAddress.ID;
 				}
 				if (!string.IsNullOrWhiteSpace(FebDokInstance.DefaultDnoContactPersonGuid))
 				{
-					IsafForPlant.UtilityContact = FebUtil.Operations.FebDa_tabases.FebUserReg.ContactPersons.FindFirst(id: null, addressId: null, guid: FebDokInstance.DefaultDnoContactPersonGuid);
+					IsafForPlant.UtilityContact = FebUtil.Operations.FebDa_tabases.FebUserReg.ContactPersons.FindFirst(ID: null, AddressId: null, GUID: FebDokInstance.DefaultDnoContactPersonGuid);
 					IsafForPlant.UtilityContactId = IsafForPlant.UtilityContact.ID;
 				}
 
@@ -78,7 +78,7 @@ namespace IxdeDex
 			}
 			else
 			{
-				IsafFromDatabase = FebUtil.Operations.FebDa_tabases.FebUserReg.InstallationSupplyApplicationForms.FullFindFirst(guid: _FebPlant.IsafForPlant.Guid);
+				IsafFromDatabase = FebUtil.Operations.FebDa_tabases.FebUserReg.InstallationSupplyApplicationForms.FullFindFirst(GUID: _FebPlant.IsafForPlant.Guid);
 				// The plant holds a form whose Guid the database does not know, so the in-memory
 				// copy is used and later inserted rather than updated.
 				if (IsafFromDatabase == null)
@@ -138,7 +138,7 @@ namespace IxdeDex
 			var tillDb = IsafFormEnd.ShowIsafForPlant(IsafForPlant.Guid, FebDokInstance.FebDokAdmin);
 			// The form is reloaded after the dialog because the dialog works on the stored record,
 			// not on this object.
-			_FebPlant.IsafForPlant = FebUtil.Operations.FebDa_tabases.FebUserReg.InstallationSupplyApplicationForms.FullFindFirst(guid: IsafForPlant.Guid);
+			_FebPlant.IsafForPlant = FebUtil.Operations.FebDa_tabases.FebUserReg.InstallationSupplyApplicationForms.FullFindFirst(GUID: IsafForPlant.Guid);
 
 			if (_FebPlant.IsafForPlant.ApplicationSentDate != isafSendDate)
 			{

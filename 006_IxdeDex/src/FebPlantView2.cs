@@ -308,7 +308,7 @@ namespace IxdeDex
                 null, null, null, null, null, null, 
                 null, null, null, 
                 null, null, null, 
-                null, null, null, null, null, null);
+                null, null, null, null, null);
 
             // When the plant has no certificate yet, one is created with a new IFC Guid and stored
             // through DefineNewCertificate before the dialog opens.

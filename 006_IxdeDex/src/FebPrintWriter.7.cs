@@ -397,7 +397,7 @@ namespace IxdeDex
                                 // Only fault cases with a status other than None are counted. If
                                 // none has a status, the IkMax, IkMin and IjMin values from the
                                 // cable rows above are kept.
-                                if (PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunctionForRow[indexLine]].PdCableCheck[cableFunctionLocationId].FaultCurrentStatus[indexFaultEnumeration] != CalcObject.CalcFaultCurrentResultEnum.None)
+                                if (PlantView.FebCalcObject.m_BrgProtectiveDevices[protectiveDeviceFunctionForRow[indexLine]].PdCableCheck[cableFunctionLocationId].FaultCurrentStatus[indexFaultEnumeration] != FaultCurrentStatusEnum.NoExistance)
                                 {
                                     if (firstFaultCurrent == false)
                                     {

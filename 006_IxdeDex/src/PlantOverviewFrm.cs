@@ -242,7 +242,7 @@ namespace IxdeDex
                 Type = CircuitObjectType.JunctionBox,
                 Source = null,
                 Circuit = null,
-                Termination = (FebObject)distributionBoard,
+                Termination = distributionBoard,
                 Parent = null
             };
 

@@ -374,8 +374,8 @@ namespace FebDokCable
             // 
             // rbCircularConductors
             // 
-            this.rbCircularConductors.AutoSize = true;
             this.rbCircularConductors.Location = new System.Drawing.Point(10, 18);
+            this.rbCircularConductors.Size = new System.Drawing.Size(110, 20);
             this.rbCircularConductors.Name = "rbCircularConductors";
             this.rbCircularConductors.TabIndex = 0;
             this.rbCircularConductors.TabStop = true;
@@ -385,8 +385,8 @@ namespace FebDokCable
             // 
             // rbShapedConductors
             // 
-            this.rbShapedConductors.AutoSize = true;
             this.rbShapedConductors.Location = new System.Drawing.Point(140, 18);
+            this.rbShapedConductors.Size = new System.Drawing.Size(110, 20);
             this.rbShapedConductors.Name = "rbShapedConductors";
             this.rbShapedConductors.TabIndex = 1;
             this.rbShapedConductors.TabStop = true;
@@ -453,8 +453,8 @@ namespace FebDokCable
             // 
             // rdoKabelFaseCu
             // 
-            this.rdoKabelFaseCu.AutoSize = true;
             this.rdoKabelFaseCu.Location = new System.Drawing.Point(10, 47);
+            this.rdoKabelFaseCu.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelFaseCu.Name = "rdoKabelFaseCu";
             this.rdoKabelFaseCu.TabIndex = 3;
             this.rdoKabelFaseCu.TabStop = true;
@@ -464,8 +464,8 @@ namespace FebDokCable
             // 
             // rdoKabelFaseAl
             // 
-            this.rdoKabelFaseAl.AutoSize = true;
             this.rdoKabelFaseAl.Location = new System.Drawing.Point(70, 47);
+            this.rdoKabelFaseAl.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelFaseAl.Name = "rdoKabelFaseAl";
             this.rdoKabelFaseAl.TabIndex = 4;
             this.rdoKabelFaseAl.TabStop = true;
@@ -533,8 +533,8 @@ namespace FebDokCable
             // 
             // rdoKabelNCu
             // 
-            this.rdoKabelNCu.AutoSize = true;
             this.rdoKabelNCu.Location = new System.Drawing.Point(10, 47);
+            this.rdoKabelNCu.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelNCu.Name = "rdoKabelNCu";
             this.rdoKabelNCu.TabIndex = 3;
             this.rdoKabelNCu.TabStop = true;
@@ -544,8 +544,8 @@ namespace FebDokCable
             // 
             // rdoKabelNAl
             // 
-            this.rdoKabelNAl.AutoSize = true;
             this.rdoKabelNAl.Location = new System.Drawing.Point(70, 47);
+            this.rdoKabelNAl.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelNAl.Name = "rdoKabelNAl";
             this.rdoKabelNAl.TabIndex = 4;
             this.rdoKabelNAl.TabStop = true;
@@ -555,8 +555,8 @@ namespace FebDokCable
             // 
             // chkKabelN
             // 
-            this.chkKabelN.AutoSize = true;
             this.chkKabelN.Location = new System.Drawing.Point(140, 46);
+            this.chkKabelN.Size = new System.Drawing.Size(200, 20);
             this.chkKabelN.Name = "chkKabelN";
             this.chkKabelN.TabIndex = 5;
             this.chkKabelN.Text = "N conductor in the cable";
@@ -623,8 +623,8 @@ namespace FebDokCable
             // 
             // rdoKabelPeCu
             // 
-            this.rdoKabelPeCu.AutoSize = true;
             this.rdoKabelPeCu.Location = new System.Drawing.Point(10, 47);
+            this.rdoKabelPeCu.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelPeCu.Name = "rdoKabelPeCu";
             this.rdoKabelPeCu.TabIndex = 3;
             this.rdoKabelPeCu.TabStop = true;
@@ -634,8 +634,8 @@ namespace FebDokCable
             // 
             // rdoKabelPeAl
             // 
-            this.rdoKabelPeAl.AutoSize = true;
             this.rdoKabelPeAl.Location = new System.Drawing.Point(70, 47);
+            this.rdoKabelPeAl.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelPeAl.Name = "rdoKabelPeAl";
             this.rdoKabelPeAl.TabIndex = 4;
             this.rdoKabelPeAl.TabStop = true;
@@ -645,8 +645,8 @@ namespace FebDokCable
             // 
             // chkKabelPe
             // 
-            this.chkKabelPe.AutoSize = true;
             this.chkKabelPe.Location = new System.Drawing.Point(140, 46);
+            this.chkKabelPe.Size = new System.Drawing.Size(200, 20);
             this.chkKabelPe.Name = "chkKabelPe";
             this.chkKabelPe.TabIndex = 5;
             this.chkKabelPe.Text = "cpc in the cable";
@@ -713,8 +713,8 @@ namespace FebDokCable
             // 
             // rdoKabelExternalCu
             // 
-            this.rdoKabelExternalCu.AutoSize = true;
             this.rdoKabelExternalCu.Location = new System.Drawing.Point(10, 47);
+            this.rdoKabelExternalCu.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelExternalCu.Name = "rdoKabelExternalCu";
             this.rdoKabelExternalCu.TabIndex = 3;
             this.rdoKabelExternalCu.TabStop = true;
@@ -724,8 +724,8 @@ namespace FebDokCable
             // 
             // rdoKabelExternalAl
             // 
-            this.rdoKabelExternalAl.AutoSize = true;
             this.rdoKabelExternalAl.Location = new System.Drawing.Point(70, 47);
+            this.rdoKabelExternalAl.Size = new System.Drawing.Size(50, 20);
             this.rdoKabelExternalAl.Name = "rdoKabelExternalAl";
             this.rdoKabelExternalAl.TabIndex = 4;
             this.rdoKabelExternalAl.TabStop = true;
@@ -735,8 +735,8 @@ namespace FebDokCable
             // 
             // chkKabelExternal
             // 
-            this.chkKabelExternal.AutoSize = true;
             this.chkKabelExternal.Location = new System.Drawing.Point(140, 46);
+            this.chkKabelExternal.Size = new System.Drawing.Size(200, 20);
             this.chkKabelExternal.Name = "chkKabelExternal";
             this.chkKabelExternal.TabIndex = 5;
             this.chkKabelExternal.Text = "External cpc";

@@ -661,6 +661,11 @@ namespace FebDokCable
                 cableBindingSource.MoveLast();
             }
             SelCable = cable;
+            // A new cable is entered on the registering panel.
+            panelSelectmode.Visible = false;
+            panelRegMode.Visible = true;
+            cboKabelIsomat.Visible = true;
+            txtKabelIsomat.Visible = false;
             bInit = true;
             SetDataDlg();
             SetImpedansDlg();

@@ -401,7 +401,7 @@ namespace LorroMex {
       this.txtPg10_Instantaneous_I5.StringValue = "";
       this.txtPg10_Instantaneous_I5.TabIndex = 4;
       this.txtPg10_Instantaneous_I5.Text = "0,";
-      this.txtPg10_Instantaneous_I5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_Instantaneous_I5.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_Instantaneous_I5.Enter += new System.EventHandler(this.txtPg10_Instantaneous_I5_Enter);
       this.txtPg10_Instantaneous_I5.Validated += new System.EventHandler(this.txtPg10_Instantaneous_I5_Validated);
       // 
@@ -439,7 +439,7 @@ namespace LorroMex {
       this.txtPg10_Instantaneous_I4.StringValue = "";
       this.txtPg10_Instantaneous_I4.TabIndex = 5;
       this.txtPg10_Instantaneous_I4.Text = "0,";
-      this.txtPg10_Instantaneous_I4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_Instantaneous_I4.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_Instantaneous_I4.Enter += new System.EventHandler(this.txtPg10_Instantaneous_I4_Enter);
       this.txtPg10_Instantaneous_I4.Validated += new System.EventHandler(this.txtPg10_Instantaneous_I4_Validated);
       // 
@@ -477,7 +477,7 @@ namespace LorroMex {
       this.txtPg10_Instantaneous_T5.StringValue = "";
       this.txtPg10_Instantaneous_T5.TabIndex = 6;
       this.txtPg10_Instantaneous_T5.Text = "0,";
-      this.txtPg10_Instantaneous_T5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_Instantaneous_T5.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_Instantaneous_T5.Enter += new System.EventHandler(this.txtPg10_Instantaneous_T5_Enter);
       this.txtPg10_Instantaneous_T5.Validated += new System.EventHandler(this.txtPg10_Instantaneous_T5_Validated);
       // 
@@ -552,7 +552,7 @@ namespace LorroMex {
       this.txtPg10_Thermal_I2.StringValue = "";
       this.txtPg10_Thermal_I2.TabIndex = 0;
       this.txtPg10_Thermal_I2.Text = "0,";
-      this.txtPg10_Thermal_I2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_Thermal_I2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_Thermal_I2.Enter += new System.EventHandler(this.txtPg10_Thermal_I2_Enter);
       this.txtPg10_Thermal_I2.Validated += new System.EventHandler(this.txtPg10_Thermal_I2_Validated);
       // 
@@ -597,7 +597,7 @@ namespace LorroMex {
       this.txtPg10_Thermal_I1.StringValue = "";
       this.txtPg10_Thermal_I1.TabIndex = 1;
       this.txtPg10_Thermal_I1.Text = "0,";
-      this.txtPg10_Thermal_I1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_Thermal_I1.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_Thermal_I1.Enter += new System.EventHandler(this.txtPg10_Thermal_I1_Enter);
       this.txtPg10_Thermal_I1.Validated += new System.EventHandler(this.txtPg10_Thermal_I1_Validated);
       // 
@@ -635,7 +635,7 @@ namespace LorroMex {
       this.txtPg10_Thermal_T2.StringValue = "";
       this.txtPg10_Thermal_T2.TabIndex = 2;
       this.txtPg10_Thermal_T2.Text = "0,";
-      this.txtPg10_Thermal_T2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_Thermal_T2.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_Thermal_T2.Enter += new System.EventHandler(this.txtPg10_Thermal_T2_Enter);
       this.txtPg10_Thermal_T2.Validated += new System.EventHandler(this.txtPg10_Thermal_T2_Validated);
       // 
@@ -769,7 +769,7 @@ namespace LorroMex {
       this.txtPg10_CorrectionFactor.StringValue = "";
       this.txtPg10_CorrectionFactor.TabIndex = 9;
       this.txtPg10_CorrectionFactor.Text = "0,";
-      this.txtPg10_CorrectionFactor.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_CorrectionFactor.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_CorrectionFactor.Validated += new System.EventHandler(this.txtPg10_CorrectionFactor_Validated);
       // 
       // lblPg10_CorrectionFactor_Unit
@@ -815,7 +815,7 @@ namespace LorroMex {
       this.txtPg10_Temp.StringValue = "";
       this.txtPg10_Temp.TabIndex = 8;
       this.txtPg10_Temp.Text = "0,";
-      this.txtPg10_Temp.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+      this.txtPg10_Temp.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
       this.txtPg10_Temp.Validated += new System.EventHandler(this.txtPg10_Temp_Validated);
       // 
       // lblPg10_Temp_Unit

@@ -50,13 +50,13 @@ namespace LorroMex
                 bInit = true;
                 txt3Manufacturer.StringValue = bu.Manufacturer;
                 txt3TypeId.StringValue = bu.Type;
-                txt3UltimateRatedCurrent.FloatValue = bu.RatedIn;
+                SetNum(txt3UltimateRatedCurrent, bu.RatedIn);
                 txt3BreakerClass.StringValue = bu.BreakerClass.ToText();
                 cbo3BreakerClass.SelectedValue = bu.BreakerClass;
                 txt3Standard.StringValue = bu.Standard;
                 cbo3Standard.SelectedIndex = cbo3Standard.FindStringExact(bu.Standard);
-                txt3RatedVoltage.FloatValue = bu.Un;
-                txt3MaxAllowedVoltage.FloatValue = bu.Umax;
+                SetNum(txt3RatedVoltage, bu.Un);
+                SetNum(txt3MaxAllowedVoltage, bu.Umax);
                 txt3DataOriginator.StringValue = bu.Originator;
                 txt3DateLastModified.StringValue = string.Format("{0:d}", ((IEntityWithLastModified)bu).LastModified);
 
@@ -117,10 +117,10 @@ namespace LorroMex
                 grp3SelfProtectingLimit.Visible = bu.LimitingDevice;
                 chk3SelfProtectingLimit.Checked = selfProtecting;
                 pnl3SelfProtectingLimit.Visible = selfProtecting;
-                txt3SelfProtectingCurrent.FloatValue = bu.SelfProtectingCurrent;
-                txt3SelfProtectingTime.FloatValue = bu.SelfProtectingTime;
-                txt3SelfProtectingCurrentTolerance.FloatValue = bu.SelfProtectingCurrentTolerance;
-                txt3SelfProtectingTimeTolerance.FloatValue = bu.SelfProtectingTimeTolerance;
+                SetNum(txt3SelfProtectingCurrent, bu.SelfProtectingCurrent);
+                SetNum(txt3SelfProtectingTime, bu.SelfProtectingTime);
+                SetNum(txt3SelfProtectingCurrentTolerance, bu.SelfProtectingCurrentTolerance);
+                SetNum(txt3SelfProtectingTimeTolerance, bu.SelfProtectingTimeTolerance);
 
                 FillNominalCurrentLists(DataMod);
                 bInit = false;
@@ -317,18 +317,18 @@ namespace LorroMex
         /// </summary>
         private void txt3NominalCurrentAmpereValue_FebTextChanged(object sender, TextChangedEventArgs e)
         {
-            float value = txt3NominalCurrentAmpereValue.FloatValue;
+            float value = Num(txt3NominalCurrentAmpereValue);
             btn3NominalCurrentAmpereValue.Enabled = value > 0 && !RatedInListSelected.Exists(item => item.RatedIn == value);
         }
 
         private void btn3NominalCurrentAmpereValue_Click(object sender, EventArgs e)
         {
-            float value = txt3NominalCurrentAmpereValue.FloatValue;
+            float value = Num(txt3NominalCurrentAmpereValue);
             if (!BreakerUnitEditable || value <= 0)
                 return;
             MoveRatedIn(RatedInListSource, RatedInListSelected, new RatedInItem(value));
             RebindNominalCurrentLists();
-            txt3NominalCurrentAmpereValue.FloatValue = 0;
+            SetNum(txt3NominalCurrentAmpereValue, 0);
         }
 
         private void groupBox3NominalCurrent_Leave(object sender, EventArgs e)
@@ -350,7 +350,7 @@ namespace LorroMex
         {
             return !string.IsNullOrWhiteSpace(txt3Manufacturer.StringValue)
                 && !string.IsNullOrWhiteSpace(txt3TypeId.StringValue)
-                && txt3UltimateRatedCurrent.FloatValue > 0;
+                && Num(txt3UltimateRatedCurrent) > 0;
         }
 
         /// <summary>
@@ -373,13 +373,13 @@ namespace LorroMex
         private void txt3UltimateRatedCurrent_FebEditValidating(object sender, CancelEventArgs e)
         {
             if (!BreakerUnitEditable) return;
-            if (txt3UltimateRatedCurrent.FloatValue <= 0) { e.Cancel = true; return; }
-            SelBreakerUnit.RatedIn = txt3UltimateRatedCurrent.FloatValue;
+            if (Num(txt3UltimateRatedCurrent) <= 0) { e.Cancel = true; return; }
+            SelBreakerUnit.RatedIn = Num(txt3UltimateRatedCurrent);
         }
 
         private void txt3RatedVoltage_FebEditValidating(object sender, CancelEventArgs e)
         {
-            if (BreakerUnitEditable) SelBreakerUnit.Un = txt3RatedVoltage.FloatValue;
+            if (BreakerUnitEditable) SelBreakerUnit.Un = Num(txt3RatedVoltage);
         }
 
         /// <summary>
@@ -388,8 +388,8 @@ namespace LorroMex
         private void txt3MaxAllowedVoltage_FebEditValidating(object sender, CancelEventArgs e)
         {
             if (!BreakerUnitEditable) return;
-            if (txt3MaxAllowedVoltage.FloatValue > 0 && txt3MaxAllowedVoltage.FloatValue < txt3RatedVoltage.FloatValue) { e.Cancel = true; return; }
-            SelBreakerUnit.Umax = txt3MaxAllowedVoltage.FloatValue;
+            if (Num(txt3MaxAllowedVoltage) > 0 && Num(txt3MaxAllowedVoltage) < Num(txt3RatedVoltage)) { e.Cancel = true; return; }
+            SelBreakerUnit.Umax = Num(txt3MaxAllowedVoltage);
         }
 
         private void cbo3BreakerClass_SelectionChangeCommitted(object sender, EventArgs e)
@@ -486,17 +486,17 @@ namespace LorroMex
                 SelBreakerUnit.SelfProtectingTime = 0;
                 SelBreakerUnit.SelfProtectingCurrentTolerance = 0;
                 SelBreakerUnit.SelfProtectingTimeTolerance = 0;
-                txt3SelfProtectingCurrent.FloatValue = 0;
-                txt3SelfProtectingTime.FloatValue = 0;
-                txt3SelfProtectingCurrentTolerance.FloatValue = 0;
-                txt3SelfProtectingTimeTolerance.FloatValue = 0;
+                SetNum(txt3SelfProtectingCurrent, 0);
+                SetNum(txt3SelfProtectingTime, 0);
+                SetNum(txt3SelfProtectingCurrentTolerance, 0);
+                SetNum(txt3SelfProtectingTimeTolerance, 0);
             }
         }
 
-        private void txt3SelfProtectingCurrent_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingCurrent = txt3SelfProtectingCurrent.FloatValue; }
-        private void txt3SelfProtectingTime_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingTime = txt3SelfProtectingTime.FloatValue; }
-        private void txt3SelfProtectingCurrentTolerance_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingCurrentTolerance = txt3SelfProtectingCurrentTolerance.FloatValue; }
-        private void txt3SelfProtectingTimeTolerance_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingTimeTolerance = txt3SelfProtectingTimeTolerance.FloatValue; }
+        private void txt3SelfProtectingCurrent_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingCurrent = Num(txt3SelfProtectingCurrent); }
+        private void txt3SelfProtectingTime_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingTime = Num(txt3SelfProtectingTime); }
+        private void txt3SelfProtectingCurrentTolerance_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingCurrentTolerance = Num(txt3SelfProtectingCurrentTolerance); }
+        private void txt3SelfProtectingTimeTolerance_Validated(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.SelfProtectingTimeTolerance = Num(txt3SelfProtectingTimeTolerance); }
 
         private void chk3Avail_NO_Click(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.AvailableInNO = chk3Avail_NO.Checked; }
         private void chk3Avail_SE_Click(object sender, EventArgs e) { if (BreakerUnitEditable) SelBreakerUnit.AvailableInSE = chk3Avail_SE.Checked; }
@@ -584,7 +584,7 @@ namespace LorroMex
             txt4EANnumber_4p.StringValue = ean != null ? ean.EanNo4p : "";
             txt4EANnumber_1pN.StringValue = ean != null ? ean.EanNo1pN : "";
             txt4EANnumber_3pN.StringValue = ean != null ? ean.EanNo3pN : "";
-            txt4PowerLossPole.FloatValue = ean != null ? ean.PowerLoss : 0;
+            SetNum(txt4PowerLossPole, ean != null ? ean.PowerLoss : 0);
             bInit = false;
         }
 
@@ -605,7 +605,7 @@ namespace LorroMex
         private void txt4EANnumber_4p_FebEditValidating(object sender, CancelEventArgs e) { if (EanEditable) SelBreakerUnitEan.EanNo4p = txt4EANnumber_4p.StringValue; }
         private void txt4EANnumber_1pN_FebEditValidating(object sender, CancelEventArgs e) { if (EanEditable) SelBreakerUnitEan.EanNo1pN = txt4EANnumber_1pN.StringValue; }
         private void txt4EANnumber_3pN_FebEditValidating(object sender, CancelEventArgs e) { if (EanEditable) SelBreakerUnitEan.EanNo3pN = txt4EANnumber_3pN.StringValue; }
-        private void txt4PowerLossPole_FebEditValidating(object sender, CancelEventArgs e) { if (EanEditable) SelBreakerUnitEan.PowerLoss = txt4PowerLossPole.FloatValue; }
+        private void txt4PowerLossPole_FebEditValidating(object sender, CancelEventArgs e) { if (EanEditable) SelBreakerUnitEan.PowerLoss = Num(txt4PowerLossPole); }
 
         private void chk4HigherUn_Click(object sender, EventArgs e)
         {
@@ -718,9 +718,9 @@ namespace LorroMex
             }
             bu.Manufacturer = txt3Manufacturer.StringValue.Trim();
             bu.Type = txt3TypeId.StringValue.Trim();
-            bu.RatedIn = txt3UltimateRatedCurrent.FloatValue;
-            bu.Un = txt3RatedVoltage.FloatValue;
-            bu.Umax = txt3MaxAllowedVoltage.FloatValue;
+            bu.RatedIn = Num(txt3UltimateRatedCurrent);
+            bu.Un = Num(txt3RatedVoltage);
+            bu.Umax = Num(txt3MaxAllowedVoltage);
             if (string.IsNullOrWhiteSpace(bu.PerformanceClass1))
                 bu.PerformanceClass1 = txt3Performance_1.StringValue;
             ApplyNominalCurrents();

@@ -42,11 +42,11 @@ namespace LorroMex
 
                 txt2Manufacturer.StringValue = pd.Manufacturer;
                 txt2BreakerUnit.StringValue = pd.BreakerUnitType;
-                txt2UltimateRatedCurrent.FloatValue = pd.BreakerUnitRatedIn;
+                SetNum(txt2UltimateRatedCurrent, pd.BreakerUnitRatedIn);
                 txt2PerformanceClass.StringValue = pd.PerformanceClass;
-                txt2NominalCurrent.FloatValue = pd.RatedInProtection;
+                SetNum(txt2NominalCurrent, pd.RatedInProtection);
                 txt2TrippingUnit.StringValue = pd.TrippingUnitType;
-                txt2RCDTrippingCurrent.FloatValue = pd.InRCD;
+                SetNum(txt2RCDTrippingCurrent, pd.InRCD);
                 txt2BreakerClass.StringValue = pd.BreakerClass.ToText();
                 txt2TrippingClass.StringValue = pd.TrippingClass.ToText();
                 cboPg2_BreakerClass.SelectedValue = pd.BreakerClass;
@@ -168,8 +168,8 @@ namespace LorroMex
         private void GetDataPage2()
         {
             IProtectiveDevice pd = SelProtectiveDevice;
-            pd.RatedInProtection = txt2NominalCurrent.FloatValue;
-            pd.InRCD = txt2RCDTrippingCurrent.FloatValue;
+            pd.RatedInProtection = Num(txt2NominalCurrent);
+            pd.InRCD = Num(txt2RCDTrippingCurrent);
             pd.WebPageNO = txt2WebLink_NO.StringValue;
             pd.WebPageSE = txt2WebLink_SE.StringValue;
             pd.WebPageDK = txt2WebLink_DK.StringValue;

@@ -341,10 +341,10 @@ namespace LorroMex
 
             if (RegistryUsage == RegistryUsageEnum.SelectInstance)
             {
-                txtLoadCurrentIb.FloatValue = Ib;
-                txtCurrentCapacityIz.FloatValue = Iz;
-                txtMaxFaultCurrent.FloatValue = IkMax / 1000f;
-                txtMinFaultCurrent.FloatValue = IkMin / 1000f;
+                SetNum(txtLoadCurrentIb, Ib);
+                SetNum(txtCurrentCapacityIz, Iz);
+                SetNum(txtMaxFaultCurrent, IkMax / 1000f);
+                SetNum(txtMinFaultCurrent, IkMin / 1000f);
             }
             obsoleteDK.Visible = Country == null || Country == CountryEnum.dk;
             obsoleteFI.Visible = Country == null || Country == CountryEnum.fi;
@@ -585,6 +585,64 @@ namespace LorroMex
             cbo.ValueMember = "ItemValue";
             cbo.SelectedIndex = selectedIndex >= 0 ? selectedIndex : (items.Count > 0 ? 0 : -1);
         }
+
+        #region Numbers in the fields
+
+        /// <summary>
+        /// The number in a field, read as the value type its layout gives it.
+        /// </summary>
+        private static float Num(FebEdit field)
+        {
+            switch (field.ValueType)
+            {
+                case FebEditValueType.DoubleValue: return (float)field.DoubleValue;
+                case FebEditValueType.IntegerValue: return field.IntegerValue;
+                case FebEditValueType.FloatValue: return field.FloatValue;
+                default:
+                    float value;
+                    float.TryParse(field.StringValue, out value);
+                    return value;
+            }
+        }
+
+        private static void SetNum(FebEdit field, float value)
+        {
+            switch (field.ValueType)
+            {
+                case FebEditValueType.DoubleValue: field.DoubleValue = value; break;
+                case FebEditValueType.IntegerValue: field.IntegerValue = (int)Math.Round(value); break;
+                case FebEditValueType.FloatValue: field.FloatValue = value; break;
+                default: field.StringValue = value.ToString(); break;
+            }
+        }
+
+        /// <summary>
+        /// Bounds what may be typed into a field; a null bound is none.
+        /// </summary>
+        private static void SetLimits(FebEdit field, float? min, float? max)
+        {
+            field.MinValueSet = false;
+            field.MaxValueSet = false;
+            switch (field.ValueType)
+            {
+                case FebEditValueType.DoubleValue:
+                    if (min.HasValue) field.MinDoubleValue = min.Value;
+                    if (max.HasValue) field.MaxDoubleValue = max.Value;
+                    break;
+                case FebEditValueType.IntegerValue:
+                    if (min.HasValue) field.MinIntValue = (int)Math.Floor(min.Value);
+                    if (max.HasValue) field.MaxIntValue = (int)Math.Ceiling(max.Value);
+                    break;
+                default:
+                    if (min.HasValue) field.MinFloatValue = min.Value;
+                    if (max.HasValue) field.MaxFloatValue = max.Value;
+                    break;
+            }
+            field.MinValueSet = min.HasValue;
+            field.MaxValueSet = max.HasValue;
+        }
+
+        #endregion
 
         #region Close, select, navigation and keys
 

@@ -273,17 +273,17 @@ namespace LorroMex
 
         private void txt8InModuleAmpereValue_FebTextChanged(object sender, TextChangedEventArgs e)
         {
-            float value = txt8InModuleAmpereValue.FloatValue;
+            float value = Num(txt8InModuleAmpereValue);
             btn8InModuleAmpereValue.Enabled = value > 0 && !RatedInListSelected.Exists(item => item.RatedIn == value);
         }
 
         private void btn8InModuleAmpereValue_Click(object sender, EventArgs e)
         {
-            float value = txt8InModuleAmpereValue.FloatValue;
+            float value = Num(txt8InModuleAmpereValue);
             if (!TrippingUnitEditable || value <= 0) return;
             MoveRatedIn(RatedInListSource, RatedInListSelected, new RatedInItem(value));
             ApplyModules();
-            txt8InModuleAmpereValue.FloatValue = 0;
+            SetNum(txt8InModuleAmpereValue, 0);
             FillTabPage8();
         }
 
@@ -385,14 +385,14 @@ namespace LorroMex
             chkPg10_ThermalTripping.Checked = thermal;
             chkPg10_InstantaneousTripping.Checked = instantaneous;
             chkPg10_AdjustedToThermal.Checked = tm.MagneticReleaseAdjustedByThermalSetting;
-            txtPg10_Thermal_I1.FloatValue = tm.I1;
-            txtPg10_Thermal_I2.FloatValue = tm.I2;
-            txtPg10_Thermal_T2.FloatValue = tm.T2;
-            txtPg10_Instantaneous_I4.FloatValue = tm.I4;
-            txtPg10_Instantaneous_I5.FloatValue = tm.I5;
-            txtPg10_Instantaneous_T5.FloatValue = tm.T5;
-            txtPg10_Temp.FloatValue = tm.DefinedAtTemperature;
-            txtPg10_CorrectionFactor.FloatValue = tm.TemperatureCorrectionFactor;
+            SetNum(txtPg10_Thermal_I1, tm.I1);
+            SetNum(txtPg10_Thermal_I2, tm.I2);
+            SetNum(txtPg10_Thermal_T2, tm.T2);
+            SetNum(txtPg10_Instantaneous_I4, tm.I4);
+            SetNum(txtPg10_Instantaneous_I5, tm.I5);
+            SetNum(txtPg10_Instantaneous_T5, tm.T5);
+            SetNum(txtPg10_Temp, tm.DefinedAtTemperature);
+            SetNum(txtPg10_CorrectionFactor, tm.TemperatureCorrectionFactor);
             chkPg10_Rcd_10mA.Checked = tm.RCD10;
             chkPg10_Rcd_30mA.Checked = tm.RCD30;
             chkPg10_Rcd_100mA.Checked = tm.RCD100;
@@ -497,22 +497,14 @@ namespace LorroMex
         /// </summary>
         private static void SetRange(FebEdit txt, float min, float max)
         {
-            txt.MinValueSet = false;
-            txt.MaxValueSet = false;
-            txt.MinFloatValue = min;
-            txt.MinValueSet = true;
-            if (max > 0)
-            {
-                txt.MaxFloatValue = max;
-                txt.MaxValueSet = true;
-            }
+            SetLimits(txt, min, max > 0 ? (float?)max : null);
         }
 
-        private void txtPg10_Thermal_I1_Enter(object sender, EventArgs e) { SetRange(txtPg10_Thermal_I1, 0.01f, txtPg10_Thermal_I2.FloatValue); }
-        private void txtPg10_Thermal_I2_Enter(object sender, EventArgs e) { SetRange(txtPg10_Thermal_I2, txtPg10_Thermal_I1.FloatValue, 0); }
+        private void txtPg10_Thermal_I1_Enter(object sender, EventArgs e) { SetRange(txtPg10_Thermal_I1, 0.01f, Num(txtPg10_Thermal_I2)); }
+        private void txtPg10_Thermal_I2_Enter(object sender, EventArgs e) { SetRange(txtPg10_Thermal_I2, Num(txtPg10_Thermal_I1), 0); }
         private void txtPg10_Thermal_T2_Enter(object sender, EventArgs e) { SetRange(txtPg10_Thermal_T2, 0.001f, 0); }
-        private void txtPg10_Instantaneous_I4_Enter(object sender, EventArgs e) { SetRange(txtPg10_Instantaneous_I4, 0.01f, txtPg10_Instantaneous_I5.FloatValue); }
-        private void txtPg10_Instantaneous_I5_Enter(object sender, EventArgs e) { SetRange(txtPg10_Instantaneous_I5, txtPg10_Instantaneous_I4.FloatValue, 0); }
+        private void txtPg10_Instantaneous_I4_Enter(object sender, EventArgs e) { SetRange(txtPg10_Instantaneous_I4, 0.01f, Num(txtPg10_Instantaneous_I5)); }
+        private void txtPg10_Instantaneous_I5_Enter(object sender, EventArgs e) { SetRange(txtPg10_Instantaneous_I5, Num(txtPg10_Instantaneous_I4), 0); }
         private void txtPg10_Instantaneous_T5_Enter(object sender, EventArgs e) { SetRange(txtPg10_Instantaneous_T5, 0.0001f, 0); }
 
         /// <summary>
@@ -522,7 +514,7 @@ namespace LorroMex
         {
             IThermalMagneticTrippingUnit tm = EditedThermalMagnetic;
             if (tm == null) return;
-            tm.I1 = txtPg10_Thermal_I1.FloatValue;
+            tm.I1 = Num(txtPg10_Thermal_I1);
             SetFirstCurvePoint(tm.LowerCurve, tm.I1, tm.T2);
         }
 
@@ -530,7 +522,7 @@ namespace LorroMex
         {
             IThermalMagneticTrippingUnit tm = EditedThermalMagnetic;
             if (tm == null) return;
-            tm.I2 = txtPg10_Thermal_I2.FloatValue;
+            tm.I2 = Num(txtPg10_Thermal_I2);
             SetFirstCurvePoint(tm.UpperCurve, tm.I2, tm.T2);
         }
 
@@ -538,7 +530,7 @@ namespace LorroMex
         {
             IThermalMagneticTrippingUnit tm = EditedThermalMagnetic;
             if (tm == null) return;
-            tm.T2 = txtPg10_Thermal_T2.FloatValue;
+            tm.T2 = Num(txtPg10_Thermal_T2);
             SetFirstCurvePoint(tm.LowerCurve, tm.I1, tm.T2);
             SetFirstCurvePoint(tm.UpperCurve, tm.I2, tm.T2);
         }
@@ -555,11 +547,11 @@ namespace LorroMex
                 curve.Curve[0] = new CurvePoint(current, time);
         }
 
-        private void txtPg10_Instantaneous_I4_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.I4 = txtPg10_Instantaneous_I4.FloatValue; }
-        private void txtPg10_Instantaneous_I5_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.I5 = txtPg10_Instantaneous_I5.FloatValue; }
-        private void txtPg10_Instantaneous_T5_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.T5 = txtPg10_Instantaneous_T5.FloatValue; }
-        private void txtPg10_Temp_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.DefinedAtTemperature = txtPg10_Temp.FloatValue; }
-        private void txtPg10_CorrectionFactor_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.TemperatureCorrectionFactor = txtPg10_CorrectionFactor.FloatValue; }
+        private void txtPg10_Instantaneous_I4_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.I4 = Num(txtPg10_Instantaneous_I4); }
+        private void txtPg10_Instantaneous_I5_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.I5 = Num(txtPg10_Instantaneous_I5); }
+        private void txtPg10_Instantaneous_T5_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.T5 = Num(txtPg10_Instantaneous_T5); }
+        private void txtPg10_Temp_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.DefinedAtTemperature = Num(txtPg10_Temp); }
+        private void txtPg10_CorrectionFactor_Validated(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.TemperatureCorrectionFactor = Num(txtPg10_CorrectionFactor); }
         private void chkPg10_Rcd_10mA_Click(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.RCD10 = chkPg10_Rcd_10mA.Checked; }
         private void chkPg10_Rcd_30mA_Click(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.RCD30 = chkPg10_Rcd_30mA.Checked; }
         private void chkPg10_Rcd_100mA_Click(object sender, EventArgs e) { IThermalMagneticTrippingUnit tm = EditedThermalMagnetic; if (tm != null) tm.RCD100 = chkPg10_Rcd_100mA.Checked; }
@@ -715,13 +707,8 @@ namespace LorroMex
             }
             else
             {
-                txt.MinValueSet = false;
-                txt.MaxValueSet = false;
-                txt.MinFloatValue = adjustment.LowerValue;
-                txt.MaxFloatValue = adjustment.UpperValue;
-                txt.MinValueSet = true;
-                txt.MaxValueSet = true;
-                txt.FloatValue = adjustment.LowerValue;
+                SetLimits(txt, adjustment.LowerValue, adjustment.UpperValue);
+                SetNum(txt, adjustment.LowerValue);
                 txt.Visible = true;
             }
         }
@@ -731,8 +718,8 @@ namespace LorroMex
             for (int i = 0; i < 16; i++)
             {
                 bool has = curve != null && i < curve.Count;
-                currents[i].FloatValue = has ? curve[i].X : 0;
-                times[i].FloatValue = has ? curve[i].Y : 0;
+                SetNum(currents[i], has ? curve[i].X : 0);
+                SetNum(times[i], has ? curve[i].Y : 0);
                 // The first point is the conventional current and time of page 10.
                 bool editable = dataMod && i > 0 && curve != null && i <= curve.Count;
                 currents[i].ReadOnly = !editable;
@@ -755,7 +742,7 @@ namespace LorroMex
             if (cbo.Visible && cbo.SelectedItem is AdjustmentRangeItem)
                 return ((AdjustmentRangeItem)cbo.SelectedItem).ItemValue;
             if (txt.Visible)
-                return txt.FloatValue;
+                return Num(txt);
             return fallback;
         }
 
@@ -837,27 +824,14 @@ namespace LorroMex
         private static void LimitPointField(FebEdit field, FebEdit[] column, bool current)
         {
             int index = PointIndex(field);
-            float previous = index > 0 ? column[index - 1].FloatValue : 0;
-            float next = index < 15 ? column[index + 1].FloatValue : 0;
-            field.MinValueSet = false;
-            field.MaxValueSet = false;
+            float previous = index > 0 ? Num(column[index - 1]) : 0;
+            float next = index < 15 ? Num(column[index + 1]) : 0;
             if (current)
-            {
                 // Currents rise along the curve (equal for a vertical step).
-                field.MinFloatValue = previous;
-                field.MinValueSet = true;
-                if (next > 0)
-                {
-                    field.MaxFloatValue = next;
-                    field.MaxValueSet = true;
-                }
-            }
-            else if (previous > 0)
-            {
+                SetLimits(field, previous, next > 0 ? (float?)next : null);
+            else
                 // Times fall along the curve.
-                field.MaxFloatValue = previous;
-                field.MaxValueSet = true;
-            }
+                SetLimits(field, null, previous > 0 ? (float?)previous : null);
         }
 
         /// <summary>
@@ -929,12 +903,12 @@ namespace LorroMex
             List<CurvePoint> middle = new List<CurvePoint>();
             FebEdit[] currents = UpperCurrents, times = UpperTimes;
             for (int i = 0; i < 16; i++)
-                if (currents[i].FloatValue > 0 && times[i].FloatValue > 0)
-                    middle.Add(new CurvePoint(currents[i].FloatValue, times[i].FloatValue));
+                if (Num(currents[i]) > 0 && Num(times[i]) > 0)
+                    middle.Add(new CurvePoint(Num(currents[i]), Num(times[i])));
             if (middle.Count == 0)
                 return;
-            float iPlus = txtPg15_CurrentTolerancePlus.FloatValue / 100f, iMinus = txtPg15_CurrentToleranceMinus.FloatValue / 100f;
-            float tPlus = txtPg15_TimeTolerancePlus.FloatValue / 100f, tMinus = txtPg15_TimeToleranceMinus.FloatValue / 100f;
+            float iPlus = Num(txtPg15_CurrentTolerancePlus) / 100f, iMinus = Num(txtPg15_CurrentToleranceMinus) / 100f;
+            float tPlus = Num(txtPg15_TimeTolerancePlus) / 100f, tMinus = Num(txtPg15_TimeToleranceMinus) / 100f;
             tm.UpperCurve.Curve = middle.Select(p => new CurvePoint(p.X * (1 + iPlus), p.Y * (1 + tPlus))).ToList();
             tm.LowerCurve.Curve = middle.Select(p => new CurvePoint(p.X * (1 - iMinus), p.Y * (1 - tMinus))).ToList();
             FillTabPage15();

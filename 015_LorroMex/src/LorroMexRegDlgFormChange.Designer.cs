@@ -165,7 +165,7 @@ namespace LorroMex
             this.txt8InModuleAmpereValue.StringValue = "";
             this.txt8InModuleAmpereValue.TabIndex = 144;
             this.txt8InModuleAmpereValue.Text = "0,";
-            this.txt8InModuleAmpereValue.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt8InModuleAmpereValue.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txt8InModuleAmpereValue.Visible = false;
             this.txt8InModuleAmpereValue.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt8InModuleAmpereValue_FebTextChanged);
             // 

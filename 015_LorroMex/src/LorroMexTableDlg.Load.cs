@@ -73,6 +73,8 @@ namespace LorroMex
                 FindTable();
                 if (SelPdTable != null)
                 {
+                    lblTableType.Text = FebText.GetRCString(SelPdTable.DiscriminationTable ? "txt_Selectivity" : "txt_Backup");
+                    lblVoltageLevel.Text = string.Format("{0} V", SelPdTable.VoltageLevel);
                     tabControl1.SelectedTab = tabPage2;
                     btnPDTables.Enabled = false;
                     return;

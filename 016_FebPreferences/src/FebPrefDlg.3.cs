@@ -105,7 +105,7 @@ namespace FebPreferences
 			this.txtPg9_NumberOfLicenseDepartments.Visible = (FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments);
 			this.lblPg9_NumberOfLicenseDepartments.Visible = (FebLicenseInfo.LicenseKind == LicenseVersionEnum.NetworkWithDepartments);
 			this.picPg9_Lan_Nor.Image = this.SetCheckBox(FebLicenseInfo.LanguageNO);
-			this.picPg9_Lan_Swe.Image = this.SetCheckBox(FebLicenseInfo.LanguageNO);
+			this.picPg9_Lan_Swe.Image = this.SetCheckBox(FebLicenseInfo.LanguageSE);
 			this.picPg9_Lan_Dan.Image = this.SetCheckBox(FebLicenseInfo.LanguageDK);
 			this.picPg9_Lan_Fin.Image = this.SetCheckBox(FebLicenseInfo.LanguageFI);
 			this.picPg9_Lan_Eng.Image = this.SetCheckBox(FebLicenseInfo.LanguageEN);

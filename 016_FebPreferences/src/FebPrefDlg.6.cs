@@ -533,7 +533,6 @@ namespace FebPreferences
       btn_SendMailPg7.Text = "Send email";
       btn_SendMailPg7.UseMnemonic = false;
       btn_SendMailPg7.UseVisualStyleBackColor = true;
-      btn_SendMailPg7.Visible = false;
       btn_SendMailPg7.Click += new System.EventHandler(btn_SendMailPg7_Click);
       label37.Location = new System.Drawing.Point(6, 252);
       label37.Name = "label37";

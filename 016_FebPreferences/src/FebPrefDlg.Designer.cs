@@ -1024,7 +1024,6 @@ namespace FebPreferences
 			this.grpMailSettings.TabIndex = 8;
 			this.grpMailSettings.TabStop = false;
 			this.grpMailSettings.Text = "Mail settings";
-			this.grpMailSettings.Visible = false;
 			// 
 			// chkUseSSL
 			// 

@@ -169,7 +169,7 @@ namespace FebPreferences {
                 }
             }
             //---------- Dno, AdminPage, tab 5 ---------
-            SelDnoAdress = ureg.Addresses.FindFirst(CriteriaBase<FE_Address>.Equals(FE_Address.Name, usrpw.DefaultDno));
+            SelDnoAdress = ureg.Addresses.FindFirst(CriteriaBase<FE_Address>.Equals(FE_Address.Guid, usrpw.DefaultDno));
             if (SelDnoAdress != null) {
                 this.txt_NamePg5.StringValue = SelDnoAdress.Name;
                 this.txt_DepartmentPg5.StringValue = SelDnoAdress.Department;
@@ -181,7 +181,7 @@ namespace FebPreferences {
                 this.txt_PhonePg5.StringValue = SelDnoAdress.Phone;
                 this.txt_FaxPg5.StringValue = SelDnoAdress.Fax;
                 this.txt_RegNoPg5.StringValue = SelDnoAdress.RegistrationNumber;
-                SelDnoUser = ureg.ContactPersons.FindFirst(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Name, usrpw.DefaultDnoContactPerson));
+                SelDnoUser = ureg.ContactPersons.FindFirst(CriteriaBase<FE_ContactPerson>.Equals(FE_ContactPerson.Guid, usrpw.DefaultDnoContactPerson));
                 if (SelDnoUser != null) {
                     txt_ContactTelPg5.StringValue = SelDnoUser.DirectPhone;
                     txt_ContactPersonPg5.StringValue = SelDnoUser.Name;

@@ -162,7 +162,7 @@ namespace FebUserAdmin
 		{
 			// Leaves edit mode before confirming, so a later Save cannot act as an edit.
 			this.HideEditFields();
-			if (FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT5", new object[0]), MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1) != DialogResult.Yes)
+			if (FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT5"), MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1) != DialogResult.Yes)
 			{
 				return;
 			}
@@ -219,13 +219,13 @@ namespace FebUserAdmin
 					StoreRegDataToFileFrm storeRegDataToFileFrm = new StoreRegDataToFileFrm();
 					storeRegDataToFileFrm.Backup = true;
 					storeRegDataToFileFrm.SavingData = true;
-					storeRegDataToFileFrm.ureg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, this.SelAspHost.ClientLicense, FebUtil.DbInterface.Operator.Equal);
+					storeRegDataToFileFrm.ureg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, this.SelAspHost.ClientLicense, FebUtil.DbInterface.Operator.FebDok);
 					storeRegDataToFileFrm.strPath = path.Replace(".mdb", "_Backup_" + FebDokVersionInfo.FebDokVersion.ToString(3) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".frg");
 					storeRegDataToFileFrm.ShowDialog();
 				}
 				catch (Exception exception)
 				{
-					FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT7", new object[0]), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+					FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT7"), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 				}
 				this.ListData();
 			}
@@ -244,7 +244,7 @@ namespace FebUserAdmin
 			criterias.Add(FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>.Equals(FebUtil.Entities.FE_Address.LicenseNumber, this.txtClientLicense.StringValue));
 			if (this.UserReg.Addresses.FindFirst(FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>.And(criterias.ToArray())) != null)
 			{
-				FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT6", new object[0]), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+				FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT6"), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 				this.grpNewClient.Visible = false;
 				this.btnAddNewClient.Enabled = true;
 				return;
@@ -424,7 +424,7 @@ namespace FebUserAdmin
 						}
 						catch (Exception exception)
 						{
-							FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT8", new object[0]), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+							FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT8"), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 							directoryReady = false;
 						}
 					}
@@ -439,7 +439,7 @@ namespace FebUserAdmin
 							}
 							catch (Exception exception1)
 							{
-								FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT9", new object[0]), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+								FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT9"), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 								directoryReady = false;
 							}
 						}
@@ -463,7 +463,7 @@ namespace FebUserAdmin
 								}
 								catch (Exception exception2)
 								{
-									FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT10", new object[0]), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+									FebMessageBox.Show(FebText.GetRCString("IDS_ASP_ADMIN_TXT10"), MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 								}
 							}
 						}
@@ -492,7 +492,7 @@ namespace FebUserAdmin
 					version.BackupPath = string.Concat(FebDokInstance.UserDbPath, "Clients\\", FebLicenseInfo.LicenseNumber, "\\");
 					// Opens the new client's own register by licence number. When it cannot be
 					// opened, the client's backup settings are left as they are.
-					FebUtil.DbInterface.IUserReg mUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, this.txtClientLicense.StringValue, FebUtil.DbInterface.Operator.Equal);
+					FebUtil.DbInterface.IUserReg mUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, this.txtClientLicense.StringValue, FebUtil.DbInterface.Operator.FebDok);
 					if (mUserReg != null)
 					{
 						FebUtil.Entities.IVersion ClientVersion = mUserReg.Versions.FindById(1);
@@ -664,11 +664,11 @@ namespace FebUserAdmin
 			this.txtClientLicense.MinValueSet = false;
 			this.txtClientLicense.Multiplier = 1;
 			this.txtClientLicense.Name = "txtClientLicense";
-			this.txtClientLicense.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColorInherit;
+			this.txtClientLicense.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtClientLicense.Size = new System.Drawing.Size(126, 20);
 			this.txtClientLicense.StringValue = "";
 			this.txtClientLicense.TabIndex = 5;
-			this.txtClientLicense.ValueType = FebGui.WinForms.FebEditValueType.TypeString;
+			this.txtClientLicense.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// btnSaveClient
 			// 
@@ -743,11 +743,11 @@ namespace FebUserAdmin
 			this.txtClientAdministratorEmail.MinValueSet = false;
 			this.txtClientAdministratorEmail.Multiplier = 1;
 			this.txtClientAdministratorEmail.Name = "txtClientAdministratorEmail";
-			this.txtClientAdministratorEmail.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColorInherit;
+			this.txtClientAdministratorEmail.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtClientAdministratorEmail.Size = new System.Drawing.Size(178, 20);
 			this.txtClientAdministratorEmail.StringValue = "";
 			this.txtClientAdministratorEmail.TabIndex = 6;
-			this.txtClientAdministratorEmail.ValueType = FebGui.WinForms.FebEditValueType.TypeString;
+			this.txtClientAdministratorEmail.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// txtClientAdministratorTelephone
 			// 
@@ -768,11 +768,11 @@ namespace FebUserAdmin
 			this.txtClientAdministratorTelephone.MinValueSet = false;
 			this.txtClientAdministratorTelephone.Multiplier = 1;
 			this.txtClientAdministratorTelephone.Name = "txtClientAdministratorTelephone";
-			this.txtClientAdministratorTelephone.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColorInherit;
+			this.txtClientAdministratorTelephone.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtClientAdministratorTelephone.Size = new System.Drawing.Size(178, 20);
 			this.txtClientAdministratorTelephone.StringValue = "";
 			this.txtClientAdministratorTelephone.TabIndex = 5;
-			this.txtClientAdministratorTelephone.ValueType = FebGui.WinForms.FebEditValueType.TypeString;
+			this.txtClientAdministratorTelephone.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// txtClientAdministratorName
 			// 
@@ -793,11 +793,11 @@ namespace FebUserAdmin
 			this.txtClientAdministratorName.MinValueSet = false;
 			this.txtClientAdministratorName.Multiplier = 1;
 			this.txtClientAdministratorName.Name = "txtClientAdministratorName";
-			this.txtClientAdministratorName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.ColorInherit;
+			this.txtClientAdministratorName.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
 			this.txtClientAdministratorName.Size = new System.Drawing.Size(178, 20);
 			this.txtClientAdministratorName.StringValue = "";
 			this.txtClientAdministratorName.TabIndex = 4;
-			this.txtClientAdministratorName.ValueType = FebGui.WinForms.FebEditValueType.TypeString;
+			this.txtClientAdministratorName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			this.txtClientAdministratorName.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txtClientAdministratorName_FebTextChanged);
 			// 
 			// lblClientAdministratorEmail
@@ -966,9 +966,9 @@ namespace FebUserAdmin
 		private void ListData()
 		{
 			List<FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>> criterias = new List<FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>>();
-			// Lists licence-department addresses, leaving out those marked as invoice information.
+			// Lists licence-department addresses, leaving out the dummy departments.
 			criterias.Add(FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>.Equals(FebUtil.Entities.FE_Address.IsLicenseDepartment, true));
-			criterias.Add(FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>.Equals(FebUtil.Entities.FE_Address.InvoiceInformation, false));
+			criterias.Add(FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>.Equals(FebUtil.Entities.FE_Address.IsLicenseDepartmentDummy, false));
 			List<FebUtil.Entities.IAddress> entitiesFound = this.UserReg.Addresses.FindAll(FebUtil.DbInterface.CriteriaBase<FebUtil.Entities.FE_Address>.And(criterias.ToArray()), 0, null, new FebUtil.DbInterface.SortCriteria<FebUtil.Entities.FE_Address>[0]);
 			SortableBindingList<AspHostAdm_VM> ahab = new SortableBindingList<AspHostAdm_VM>();
 			foreach (FebUtil.Entities.IAddress e in entitiesFound)

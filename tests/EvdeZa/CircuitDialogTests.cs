@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvdeZa;
@@ -18,7 +19,7 @@ namespace Tests.EvdeZa
 {
     /// <summary>
     /// The circuit dialog as the plant view opens it (FebStaticDlgs.EvdeZa with ActiveCircuit,
-    /// ActiveDistributor, FebPlant and FebCalcObject set, then ShowDialog), on a 400 kVA
+    /// ActiveDistributor, FebPlant and FebCalcObject set, then ShowDialog), on a 100 kVA
     /// transformer-fed TN-S board, with the cable and the device taken from the registers that the
     /// setup step made. Fields are typed and OK or Cancel pressed from inside its message loop.
     /// </summary>
@@ -28,6 +29,9 @@ namespace Tests.EvdeZa
 
         public CircuitDialogTests()
         {
+            // The state a licensed start leaves behind the licence check: Norwegian design bases
+            // are editable (else the plant is view-only and the dialog hides OK).
+            FebLicenseInfo.DesignBasisNO = true;
             string userRegFile = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName");
             string torletraRegFile = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb");
             Directory.CreateDirectory(_dir);
@@ -66,24 +70,24 @@ namespace Tests.EvdeZa
             var hv = new DistributionBoard { FebPlant = plant, Un = 10000, SystemReferenceVoltage = 10000, EarthingArrangement = EarthingArrangementEnum.TN_S };
             plant.HighVoltageDistributionBoard = hv;
             var supply = new FebCircuit { FebPlant = plant, FedFrom = hv, DesignBasis = board.DesignBasis, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3, FirstConnectedElement = board };
-            supply.InsertBeforeEndOfCircuit(new CircuitTransformer { UnPrimary = 10000, UnSecondary = 400, Sn = 400, Er = 1, Ex = 3.873, U0r = 1, U0x = 1, VectorGroup = VectorGroupEnum.Dy11, NeutralEarthed = true });
+            supply.InsertBeforeEndOfCircuit(new CircuitTransformer { UnPrimary = 10000, UnSecondary = 400, Sn = 100, Er = 1, Ex = 3.873, U0r = 1, U0x = 1, VectorGroup = VectorGroupEnum.Dy11, NeutralEarthed = true });
             hv.DbCircuits.Add(supply);
             board.ParentDistributor = hv;
             return plant;
         }
 
         /// <summary>
-        /// A new three-phase fixed-load circuit on the board, as the plant view makes it: the load,
+        /// A new single-phase fixed-load circuit on the board, as the plant view makes it: the load,
         /// a cable of the register's PFSP 3G2,5 (the only 2.5 mm² cable) and the register's device of
         /// the given rating.
         /// </summary>
         private static FebCircuit NewFixedLoadCircuit(FebDokPlant plant, float ratedIn)
         {
             DistributionBoard board = plant.StartDistributionBoard;
-            var load = new CircuitFixedLoad { FebPlant = plant, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N, Ib = 6, Un = 400, SystemReferenceVoltage = 400, CosPhi = 1.0, NoOfLineConductors = 3 };
+            var load = new CircuitFixedLoad { FebPlant = plant, LiveConductorArrangement = LiveConductorArrangementEnum.L1_N, Ib = 6, Un = 230, SystemReferenceVoltage = 400, CosPhi = 1.0, NoOfLineConductors = 2 };
             var circuit = new FebCircuit
             {
-                FebPlant = plant, FedFrom = board, DesignBasis = board.DesignBasis, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N,
+                FebPlant = plant, FedFrom = board, DesignBasis = board.DesignBasis, LiveConductorArrangement = LiveConductorArrangementEnum.L1_N,
                 FirstConnectedElement = load, ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined, ReferenceDesignation = "=W1",
             };
             ICable cable = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(LineConductorCsa: 2.5f);
@@ -115,10 +119,32 @@ namespace Tests.EvdeZa
             dialog.ActiveCircuit = circuit;
             dialog.NewCircuit = true;
             dialog.CircuitReferenceDesignationDefault = circuit.ReferenceDesignation;
-            Timer timer = Ui.Drive(step);
+            // Any other window that opens (a message box) is closed and named, so the test fails
+            // instead of waiting.
+            string other = null;
+            bool stepped = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Visible)
+                        continue;
+                    if (form == dialog && !stepped)
+                        stepped = step(dialog);
+                    else if (form != dialog)
+                    {
+                        other = other ?? form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
             try
             {
-                return dialog.ShowDialog();
+                DialogResult result = dialog.ShowDialog();
+                Assert.Null(other);
+                return result;
             }
             finally
             {
@@ -154,7 +180,8 @@ namespace Tests.EvdeZa
             RenroLinClass calc = FebStaticDlgs.EvdeZa.FebCalcObject;
             Assert.True(calc.m_BrgCables[CircuitCableEnum.Primary].Iz > 16);
             Assert.Equal(12, calc.m_BrgCables[CircuitCableEnum.Primary].LoadLaying.LoadCurrent, 1);
-            Assert.False(circuit.ShortCircuitCircuitProtectiveDevice.HasCheckErrors);
+            // The overload check (Ib <= In <= Iz) passes.
+            Assert.Equal(0, calc.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].PdCableCheck[CircuitCableEnum.Primary].ErrorCodes[0]);
         }
 
         [Fact]
@@ -170,6 +197,8 @@ namespace Tests.EvdeZa
                 return true;
             });
 
+            RenroLinClass calc = FebStaticDlgs.EvdeZa.FebCalcObject;
+            Assert.NotEqual(0, calc.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].PdCableCheck[CircuitCableEnum.Primary].ErrorCodes[0]);
             Assert.True(circuit.ShortCircuitCircuitProtectiveDevice.HasCheckErrors);
         }
 

@@ -537,23 +537,23 @@ namespace FebBusbar
       this.chkBusbarObsolete.Text = "Busbar trunking system is obsolete";
       this.chkBusbarObsolete.CheckedChanged += new System.EventHandler(this.rdoSki_CheckedChanged);
       SetUpGroup(this.grpMaterial, "grpMaterial", "Conductor material", 500, 70, 14);
-      SetUpRadio(this.rdoSkiCu, "rdoSkiCu", "Cu", 12, 22, this.grpMaterial);
-      SetUpRadio(this.rdoSkiAl, "rdoSkiAl", "Al", 62, 22, this.grpMaterial);
+      SetUpRadio(this.rdoSkiCu, "rdoSkiCu", "Cu", 10, 22, this.grpMaterial);
+      SetUpRadio(this.rdoSkiAl, "rdoSkiAl", "Al", 58, 22, this.grpMaterial);
       SetUpEdit(this.txtAl_Cu, "txtAl_Cu", 120, 20, 60, FebEditValueType.StringValue, 0, 0);
       this.txtAl_Cu.ReadOnly = true;
       this.txtAl_Cu.TabStop = false;
       this.grpMaterial.Controls.Add(this.txtAl_Cu);
       SetUpGroup(this.grpPhases, "grpPhases", "Number of live conductors", 500, 140, 15);
-      SetUpRadio(this.rdoSkiFaser2, "rdoSkiFaser2", "2", 12, 22, this.grpPhases);
-      SetUpRadio(this.rdoSkiFaser3, "rdoSkiFaser3", "3", 50, 22, this.grpPhases);
-      SetUpRadio(this.rdoSkiFaser4, "rdoSkiFaser4", "4", 88, 22, this.grpPhases);
-      SetUpEdit(this.txtPhasesNo, "txtPhasesNo", 140, 20, 40, FebEditValueType.IntegerValue, 0, 0);
+      SetUpRadio(this.rdoSkiFaser2, "rdoSkiFaser2", "2", 10, 22, this.grpPhases);
+      SetUpRadio(this.rdoSkiFaser3, "rdoSkiFaser3", "3", 52, 22, this.grpPhases);
+      SetUpRadio(this.rdoSkiFaser4, "rdoSkiFaser4", "4", 94, 22, this.grpPhases);
+      SetUpEdit(this.txtPhasesNo, "txtPhasesNo", 140, 20, 50, FebEditValueType.IntegerValue, 0, 0);
       this.txtPhasesNo.ReadOnly = true;
       this.txtPhasesNo.TabStop = false;
       this.grpPhases.Controls.Add(this.txtPhasesNo);
       SetUpGroup(this.grpNPen, "grpNPen", "N/PEN conductor", 500, 210, 16);
-      SetUpRadio(this.rdoSkiHalv, "rdoSkiHalv", "Half", 12, 22, this.grpNPen);
-      SetUpRadio(this.rdoSkiFull, "rdoSkiFull", "Full", 62, 22, this.grpNPen);
+      SetUpRadio(this.rdoSkiHalv, "rdoSkiHalv", "Half", 10, 22, this.grpNPen);
+      SetUpRadio(this.rdoSkiFull, "rdoSkiFull", "Full", 58, 22, this.grpNPen);
       SetUpEdit(this.txtHalf_Full, "txtHalf_Full", 120, 20, 60, FebEditValueType.StringValue, 0, 0);
       this.txtHalf_Full.ReadOnly = true;
       this.txtHalf_Full.TabStop = false;
@@ -751,8 +751,8 @@ namespace FebBusbar
 
     private void SetUpRadio(RadioButton radio, string name, string text, int x, int y, GroupBox group)
     {
-      radio.AutoSize = true;
       radio.Location = new System.Drawing.Point(x, y);
+      radio.Size = new System.Drawing.Size(46, 20);
       radio.Name = name;
       radio.Text = text;
       radio.CheckedChanged += new System.EventHandler(this.rdoSki_CheckedChanged);

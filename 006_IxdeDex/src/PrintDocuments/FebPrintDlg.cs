@@ -864,7 +864,7 @@ namespace IxdeDex.PrintDocuments
                 {
                     distributorLst.Add((CircuitDistributor)FebPlant.HighVoltageDistributionBoard);
                 }
-                ((CircuitDistributor)FebPlant.StartDistributionBoard).AddToDistributorList(distributorLst);
+                ((CircuitDistributor)FebPlant.StartDistributionBoard).AddToDistributorList(distributorLst, false);
                 
                 // WritePrintXml reads PlantView.ActiveDistributor, so each board is made active in
                 // turn. The user's active board is restored afterwards.

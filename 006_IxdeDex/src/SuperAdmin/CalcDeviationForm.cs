@@ -140,7 +140,7 @@ namespace IxdeDex.SuperAdmin
                 {
                     // hladam property ktora ma zaexportovana hodnota
                     // ak neexistuje zaexportovany stav
-                    var value = new CalcPlantProperty_VM(expectedValue, null, DeviationType.NotCalculated, plant);
+                    var value = new CalcPlantProperty_VM(expectedValue, null, DeviationType.NotCalculated, plant, null, null);
                     result.Add(value);
                     continue;
                 }
