@@ -19,7 +19,6 @@ namespace FebDokCable
          {
              // While a new cable is being registered, nothing below runs, so the progress bar,
              // grid and buttons keep their current state.
-             Console.WriteLine("DBG Completed thread=" + System.Threading.Thread.CurrentThread.ManagedThreadId);
              if(bNew) return;
              progressBar1.Value = 1;
              progressBar1.Visible = false;

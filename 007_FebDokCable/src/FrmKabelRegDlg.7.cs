@@ -154,6 +154,11 @@ namespace FebDokCable
             else
             {
                 btnKabelListe_Click(this, EventArgs.Empty);
+                // The background load reports through progressBar1.Invoke. The bar is hidden
+                // until then, so its window is made here, on the dialog's thread; Mono would make
+                // it on the first worker thread that invokes it, and later workers would wait for
+                // that thread.
+                IntPtr progressBarHandle = progressBar1.Handle;
                 if (!backgroundWorker1.IsBusy)
                     backgroundWorker1.RunWorkerAsync(ComboBoxEnum.None);
             }

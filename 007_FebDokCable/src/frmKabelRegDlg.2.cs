@@ -387,8 +387,7 @@ namespace FebDokCable
 			{
 				CriteriaBase<FE_Cable> criCable;
 				CriteriaBase<FE_CableDescription>  criCableDesc;
-				GetFilterDic(out criCable, out criCableDesc);
-				Console.WriteLine("DBG DoWork arg=" + e.Argument + " thread=" + System.Threading.Thread.CurrentThread.ManagedThreadId + " type=" + (string)this.Invoke((Func<string>)(() => cboCableType.Text)));				
+				GetFilterDic(out criCable, out criCableDesc);				
 				// When the filter yields description criteria, the view query loads all cable
 				// columns plus the listed description fields; otherwise the full cable records
 				// come from CableManager.
@@ -415,7 +414,6 @@ namespace FebDokCable
 			}
 			catch (Exception ex)
 			{
-				Console.WriteLine("DBG EX " + ex);
 				// A failed query shows its message and leaves locallist empty, so the dialog still
 				// finishes with an empty grid and empty filter lists.
 				FebMessageBox.Show(ex.Message,
@@ -426,7 +424,6 @@ namespace FebDokCable
 
 			// The progress bar is set up only for a non-empty list, because Maximum = Count would
 			// fall below Minimum = 1 when nothing was found.
-			Console.WriteLine("DBG pb handle=" + this.progressBar1.IsHandleCreated + " grid=" + dataGridViewCables.IsHandleCreated + " form=" + this.IsHandleCreated);
 			if (locallist.Count > 0)
 			{
 				this.progressBar1.Invoke(
@@ -442,7 +439,6 @@ namespace FebDokCable
 					)
 				);
 			}
-			Console.WriteLine("DBG list n=" + locallist.Count);
 			foreach (ICable cable in locallist)
 			{
 				//Stop the thread if it is called to stop
@@ -650,7 +646,6 @@ namespace FebDokCable
 			);
 
 			stopwatch.Stop();
-			Console.WriteLine("DBG DoWork end n=" + sortableList.Count);
 		}
 
 		#endregion // of subroutines

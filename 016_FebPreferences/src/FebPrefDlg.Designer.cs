@@ -687,7 +687,7 @@ namespace FebPreferences
 			this.txt_Frequency.StringValue = "";
 			this.txt_Frequency.TabIndex = 14;
 			this.txt_Frequency.Text = "0,";
-			this.txt_Frequency.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+			this.txt_Frequency.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			// 
 			// txt_SystemVoltage
 			// 
@@ -713,7 +713,7 @@ namespace FebPreferences
 			this.txt_SystemVoltage.StringValue = "";
 			this.txt_SystemVoltage.TabIndex = 13;
 			this.txt_SystemVoltage.Text = "0,";
-			this.txt_SystemVoltage.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+			this.txt_SystemVoltage.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
 			this.txt_SystemVoltage.Leave += new System.EventHandler(this.txt_SystemVoltage_Leave);
 			// 
 			// lblFreq
