@@ -345,11 +345,11 @@ namespace FebDefinition
         /// </summary>
         private void txtPg2_InstallationAddressZip_FebEditValidating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (FebLicenseInfo.LicenseCountry == CountryEnum.Norway)
+            if (FebLicenseInfo.LicenseCountry == CountryEnum.no)
             {
                 var postalCodeNo =
-                    FebUtil.Operations.FebDa_tabases.FebTorletraReg.PostalCodesNO.FindFirst(cityCode: (int?)null,
-                        postalCode: txtPg2_InstallationAddressZip.StringValue);
+                    FebUtil.Operations.FebDa_tabases.FebTorletraReg.PostalCodesNO.FindFirst(
+                        Code: txtPg2_InstallationAddressZip.StringValue);
                 // With no matching postal code the city and municipality fields keep whatever they
                 // held.
                 if (postalCodeNo != null)
@@ -566,14 +566,14 @@ namespace FebDefinition
                 PlantMetaData.PlantAddress.AppartmentUnitNumber = txtPg2_InstallationAddressAppartmentNo.StringValue;
                 PlantMetaData.PlantAddress.EdokPlantId = txtPg2_InstallationAddressEdokPlantId.StringValue;
 
-                // Searches stored generic addresses using the post box as streetCode and the
-                // property name as houseNumber.
-                var matchAddress = FebUtil.Operations.FebDa_tabases.FebUserReg.Addresses.FindFirst(streetName: PlantMetaData.PlantAddress.StreetAddress,
-                    streetCode: PlantMetaData.PlantAddress.PostBox,
-                    postalCode: PlantMetaData.PlantAddress.ZipCode,
-                    postalCodeName: PlantMetaData.PlantAddress.City,
-                    addressUsage: AddressUsageEnum.Generic,
-                    houseNumber: PlantMetaData.PlantAddress.PropertyName);
+                // Searches stored installation addresses by street, post box, postal code, city and
+                // property name.
+                var matchAddress = FebUtil.Operations.FebDa_tabases.FebUserReg.Addresses.FindFirst(StreetAddress: PlantMetaData.PlantAddress.StreetAddress,
+                    PostOfficeBox: PlantMetaData.PlantAddress.PostBox,
+                    Code: PlantMetaData.PlantAddress.ZipCode,
+                    PostalCodeName: PlantMetaData.PlantAddress.City,
+                    AddressUsage: AddressUsageEnum.Installation,
+                    PropertyName: PlantMetaData.PlantAddress.PropertyName);
 
                 // On a match the stored address replaces the edited one: only the two Edok fields
                 // from the form are copied onto it, and its other fields stay as stored.
@@ -585,9 +585,9 @@ namespace FebDefinition
                 }
                 else
                 {
-                    // New addresses are stored with the Generic usage, the same usage the lookup
+                    // New addresses are stored with the Installation usage, the same usage the lookup
                     // above searches, so a later save with the same values finds this record.
-                    PlantMetaData.PlantAddress.AddressUsage = AddressUsageEnum.Generic;
+                    PlantMetaData.PlantAddress.AddressUsage = AddressUsageEnum.Installation;
                     FebUtil.Operations.FebDa_tabases.FebUserReg.Addresses.Insert(PlantMetaData.PlantAddress, true, true);
                 }
             }

@@ -234,7 +234,7 @@ namespace FebDefinition
 			txtPg1_InstallationComments.Size = new System.Drawing.Size(929, 125);
 			txtPg1_InstallationComments.StringValue = "";
 			txtPg1_InstallationComments.TabIndex = 271;
-			txtPg1_InstallationComments.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_InstallationComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg1_InstallationComments.Validated += txtPg1_InstallationComments_Validated;
 			// 
 			// grpPg1_Licensee
@@ -313,7 +313,7 @@ namespace FebDefinition
 			txtPg1_LicenceNo.StringValue = "";
 			txtPg1_LicenceNo.TabIndex = 250;
 			txtPg1_LicenceNo.TabStop = false;
-			txtPg1_LicenceNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// btnPg1_UpdateLicense
 			// 
@@ -354,7 +354,7 @@ namespace FebDefinition
 			txtPg1_LicenceeName.StringValue = "";
 			txtPg1_LicenceeName.TabIndex = 252;
 			txtPg1_LicenceeName.TabStop = false;
-			txtPg1_LicenceeName.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceeName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// btnPg1_ChangeLicense
 			// 
@@ -415,7 +415,7 @@ namespace FebDefinition
 			txtPg1_LicenceeDepartment.StringValue = "";
 			txtPg1_LicenceeDepartment.TabIndex = 254;
 			txtPg1_LicenceeDepartment.TabStop = false;
-			txtPg1_LicenceeDepartment.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceeDepartment.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// txtPg1_LicenceeFax
 			// 
@@ -444,7 +444,7 @@ namespace FebDefinition
 			txtPg1_LicenceeFax.StringValue = "";
 			txtPg1_LicenceeFax.TabIndex = 265;
 			txtPg1_LicenceeFax.TabStop = false;
-			txtPg1_LicenceeFax.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceeFax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg1_LicenceeDepartment
 			// 
@@ -493,7 +493,7 @@ namespace FebDefinition
 			txtPg1_LicenceeStreet.StringValue = "";
 			txtPg1_LicenceeStreet.TabIndex = 256;
 			txtPg1_LicenceeStreet.TabStop = false;
-			txtPg1_LicenceeStreet.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceeStreet.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// txtPg1_LicenceePhone
 			// 
@@ -522,7 +522,7 @@ namespace FebDefinition
 			txtPg1_LicenceePhone.StringValue = "";
 			txtPg1_LicenceePhone.TabIndex = 263;
 			txtPg1_LicenceePhone.TabStop = false;
-			txtPg1_LicenceePhone.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceePhone.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg1_LicenceeStreet
 			// 
@@ -561,7 +561,7 @@ namespace FebDefinition
 			txtPg1_LicenceeCity.StringValue = "";
 			txtPg1_LicenceeCity.TabIndex = 262;
 			txtPg1_LicenceeCity.TabStop = false;
-			txtPg1_LicenceeCity.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceeCity.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// txtPg1_LicenceePOB
 			// 
@@ -590,7 +590,7 @@ namespace FebDefinition
 			txtPg1_LicenceePOB.StringValue = "";
 			txtPg1_LicenceePOB.TabIndex = 258;
 			txtPg1_LicenceePOB.TabStop = false;
-			txtPg1_LicenceePOB.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceePOB.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg1_LicenceeZip
 			// 
@@ -641,7 +641,7 @@ namespace FebDefinition
 			txtPg1_LicenceeZip.StringValue = "";
 			txtPg1_LicenceeZip.TabIndex = 260;
 			txtPg1_LicenceeZip.TabStop = false;
-			txtPg1_LicenceeZip.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_LicenceeZip.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg1_SelectProject
 			// 
@@ -687,7 +687,7 @@ namespace FebDefinition
 			txtPg1_DateLastModified.StringValue = "";
 			txtPg1_DateLastModified.TabIndex = 194;
 			txtPg1_DateLastModified.TabStop = false;
-			txtPg1_DateLastModified.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_DateLastModified.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg1_DateEstablished
 			// 
@@ -724,7 +724,7 @@ namespace FebDefinition
 			txtPg1_DateEstablished.StringValue = "";
 			txtPg1_DateEstablished.TabIndex = 192;
 			txtPg1_DateEstablished.TabStop = false;
-			txtPg1_DateEstablished.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_DateEstablished.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg1_InstallationOrderNo
 			// 
@@ -760,7 +760,7 @@ namespace FebDefinition
 			txtPg1_InstallationOrderNo.Size = new System.Drawing.Size(92, 20);
 			txtPg1_InstallationOrderNo.StringValue = "";
 			txtPg1_InstallationOrderNo.TabIndex = 3;
-			txtPg1_InstallationOrderNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_InstallationOrderNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg1_InstallationOrderNo.Validated += txtPg1_InstallationOrderNo_Validated;
 			// 
 			// lblPg1_InstallationNumber
@@ -797,7 +797,7 @@ namespace FebDefinition
 			txtPg1_InstallationNumber.Size = new System.Drawing.Size(92, 20);
 			txtPg1_InstallationNumber.StringValue = "";
 			txtPg1_InstallationNumber.TabIndex = 2;
-			txtPg1_InstallationNumber.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_InstallationNumber.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg1_InstallationNumber.Validated += txtPg1_InstallationNumber_Validated;
 			// 
 			// treePg1_SelectProject
@@ -837,7 +837,7 @@ namespace FebDefinition
 			txtPg1_InstallationVersion.TabIndex = 186;
 			txtPg1_InstallationVersion.TabStop = false;
 			txtPg1_InstallationVersion.Text = "0";
-			txtPg1_InstallationVersion.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+			txtPg1_InstallationVersion.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
 			// 
 			// lblPg1_InstallationVersion
 			// 
@@ -882,7 +882,7 @@ namespace FebDefinition
 			txtPg1_InstallationName.Size = new System.Drawing.Size(306, 20);
 			txtPg1_InstallationName.StringValue = "";
 			txtPg1_InstallationName.TabIndex = 1;
-			txtPg1_InstallationName.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg1_InstallationName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg1_InstallationName.FebTextChanged += txtPg1_InstallationName_FebTextChanged;
 			txtPg1_InstallationName.FebEditValidating += txtPg1_InstallationName_FebEditValidating;
 			// 
@@ -1098,7 +1098,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressEdokPlantId.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressEdokPlantId.StringValue = "";
 			txtPg2_InstallationAddressEdokPlantId.TabIndex = 13;
-			txtPg2_InstallationAddressEdokPlantId.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressEdokPlantId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_InstallationAddressEdokNo
 			// 
@@ -1137,7 +1137,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressEdokNo.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressEdokNo.StringValue = "";
 			txtPg2_InstallationAddressEdokNo.TabIndex = 9;
-			txtPg2_InstallationAddressEdokNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressEdokNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_InstallationAddressAppartmentNo
 			// 
@@ -1176,7 +1176,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressAppartmentNo.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressAppartmentNo.StringValue = "";
 			txtPg2_InstallationAddressAppartmentNo.TabIndex = 12;
-			txtPg2_InstallationAddressAppartmentNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressAppartmentNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_InstallationAddressPropertyUnitNo
 			// 
@@ -1215,7 +1215,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressPropertyUnitNo.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressPropertyUnitNo.StringValue = "";
 			txtPg2_InstallationAddressPropertyUnitNo.TabIndex = 8;
-			txtPg2_InstallationAddressPropertyUnitNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressPropertyUnitNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg2_InstallationAddressPropertyUnitNo.FebEditValidating += txtPg2_InstallationAddressPropertyUnitNo_FebEditValidating;
 			// 
 			// lblPg2_InstallationAddressSectionUnitNo
@@ -1255,7 +1255,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressSectionUnitNo.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressSectionUnitNo.StringValue = "";
 			txtPg2_InstallationAddressSectionUnitNo.TabIndex = 11;
-			txtPg2_InstallationAddressSectionUnitNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressSectionUnitNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_InstallationAddressCadastralUnitNo
 			// 
@@ -1294,7 +1294,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressCadastralUnitNo.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressCadastralUnitNo.StringValue = "";
 			txtPg2_InstallationAddressCadastralUnitNo.TabIndex = 7;
-			txtPg2_InstallationAddressCadastralUnitNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressCadastralUnitNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg2_InstallationAddressCadastralUnitNo.FebEditValidating += txtPg2_InstallationAddressCadastralUnitNo_FebEditValidating;
 			// 
 			// lblPg2_InstallationAddressLeasholdUnitNo
@@ -1334,7 +1334,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressLeasholdUnitNo.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressLeasholdUnitNo.StringValue = "";
 			txtPg2_InstallationAddressLeasholdUnitNo.TabIndex = 10;
-			txtPg2_InstallationAddressLeasholdUnitNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressLeasholdUnitNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_InstallationAddressMunicipalityNo
 			// 
@@ -1372,7 +1372,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressMunicipalityNo.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressMunicipalityNo.StringValue = "";
 			txtPg2_InstallationAddressMunicipalityNo.TabIndex = 6;
-			txtPg2_InstallationAddressMunicipalityNo.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressMunicipalityNo.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg2_InstallationAddressMunicipalityNo.FebEditValidating += txtPg2_InstallationAddressMunicipalityNo_FebEditValidating;
 			// 
 			// txtPg2_InstallationAddressCity
@@ -1401,7 +1401,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressCity.Size = new System.Drawing.Size(231, 20);
 			txtPg2_InstallationAddressCity.StringValue = "";
 			txtPg2_InstallationAddressCity.TabIndex = 5;
-			txtPg2_InstallationAddressCity.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressCity.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg2_InstallationAddressCity.FebEditValidating += txtPg2_InstallationAddressCity_FebEditValidating;
 			// 
 			// lblPg2_InstallationAddressZip
@@ -1441,7 +1441,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressZip.Size = new System.Drawing.Size(110, 20);
 			txtPg2_InstallationAddressZip.StringValue = "";
 			txtPg2_InstallationAddressZip.TabIndex = 4;
-			txtPg2_InstallationAddressZip.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressZip.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg2_InstallationAddressZip.FebEditValidating += txtPg2_InstallationAddressZip_FebEditValidating;
 			// 
 			// lblPg2_InstallationAddressPropertyName
@@ -1480,7 +1480,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressPropertyName.Size = new System.Drawing.Size(347, 20);
 			txtPg2_InstallationAddressPropertyName.StringValue = "";
 			txtPg2_InstallationAddressPropertyName.TabIndex = 2;
-			txtPg2_InstallationAddressPropertyName.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressPropertyName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_InstallationAddressStreet
 			// 
@@ -1518,7 +1518,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressStreet.Size = new System.Drawing.Size(347, 20);
 			txtPg2_InstallationAddressStreet.StringValue = "";
 			txtPg2_InstallationAddressStreet.TabIndex = 3;
-			txtPg2_InstallationAddressStreet.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressStreet.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			txtPg2_InstallationAddressStreet.FebEditValidating += txtPg2_InstallationAddressStreet_FebEditValidating;
 			// 
 			// lblPg2_InstallationAddressPOB
@@ -1557,7 +1557,7 @@ namespace FebDefinition
 			txtPg2_InstallationAddressPOB.Size = new System.Drawing.Size(347, 20);
 			txtPg2_InstallationAddressPOB.StringValue = "";
 			txtPg2_InstallationAddressPOB.TabIndex = 1;
-			txtPg2_InstallationAddressPOB.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_InstallationAddressPOB.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// grpPg2_Client
 			// 
@@ -1622,7 +1622,7 @@ namespace FebDefinition
 			txtPg2_ClientContactPerson.Size = new System.Drawing.Size(320, 20);
 			txtPg2_ClientContactPerson.StringValue = "";
 			txtPg2_ClientContactPerson.TabIndex = 47;
-			txtPg2_ClientContactPerson.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientContactPerson.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// btnPg2_ClientSelect
 			// 
@@ -1660,7 +1660,7 @@ namespace FebDefinition
 			txtPg2_ClientFax.Size = new System.Drawing.Size(98, 20);
 			txtPg2_ClientFax.StringValue = "";
 			txtPg2_ClientFax.TabIndex = 35;
-			txtPg2_ClientFax.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientFax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_ClientFax
 			// 
@@ -1707,7 +1707,7 @@ namespace FebDefinition
 			txtPg2_ClientPhone.Size = new System.Drawing.Size(98, 20);
 			txtPg2_ClientPhone.StringValue = "";
 			txtPg2_ClientPhone.TabIndex = 32;
-			txtPg2_ClientPhone.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientPhone.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_ClientZip
 			// 
@@ -1745,7 +1745,7 @@ namespace FebDefinition
 			txtPg2_ClientCity.Size = new System.Drawing.Size(216, 20);
 			txtPg2_ClientCity.StringValue = "";
 			txtPg2_ClientCity.TabIndex = 28;
-			txtPg2_ClientCity.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientCity.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// txtPg2_ClientZip
 			// 
@@ -1772,7 +1772,7 @@ namespace FebDefinition
 			txtPg2_ClientZip.Size = new System.Drawing.Size(98, 20);
 			txtPg2_ClientZip.StringValue = "";
 			txtPg2_ClientZip.TabIndex = 27;
-			txtPg2_ClientZip.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientZip.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_ClientPOB
 			// 
@@ -1809,7 +1809,7 @@ namespace FebDefinition
 			txtPg2_ClientPOB.Size = new System.Drawing.Size(320, 20);
 			txtPg2_ClientPOB.StringValue = "";
 			txtPg2_ClientPOB.TabIndex = 25;
-			txtPg2_ClientPOB.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientPOB.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_ClientStreet
 			// 
@@ -1846,7 +1846,7 @@ namespace FebDefinition
 			txtPg2_ClientStreet.Size = new System.Drawing.Size(320, 20);
 			txtPg2_ClientStreet.StringValue = "";
 			txtPg2_ClientStreet.TabIndex = 23;
-			txtPg2_ClientStreet.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientStreet.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_ClientDepartment
 			// 
@@ -1883,7 +1883,7 @@ namespace FebDefinition
 			txtPg2_ClientDepartment.Size = new System.Drawing.Size(320, 20);
 			txtPg2_ClientDepartment.StringValue = "";
 			txtPg2_ClientDepartment.TabIndex = 21;
-			txtPg2_ClientDepartment.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientDepartment.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblPg2_ClientName
 			// 
@@ -1920,7 +1920,7 @@ namespace FebDefinition
 			txtPg2_ClientName.Size = new System.Drawing.Size(320, 20);
 			txtPg2_ClientName.StringValue = "";
 			txtPg2_ClientName.TabIndex = 0;
-			txtPg2_ClientName.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg2_ClientName.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// tabPg3_Log
 			// 
@@ -1972,7 +1972,7 @@ namespace FebDefinition
 			txtPg3_Log.Size = new System.Drawing.Size(950, 548);
 			txtPg3_Log.StringValue = "";
 			txtPg3_Log.TabIndex = 33;
-			txtPg3_Log.ValueType = FebGui.WinForms.FebEditValueType.General;
+			txtPg3_Log.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
 			// 
 			// lblInstallationName
 			// 

@@ -175,7 +175,7 @@ namespace FebDefinition
                 if (PlantMetaData.IsNetworkDefined && FebPlant.IsNorwegianDesignbasis) return true;
 
                 // local definition or definition from Norway
-                if (!PlantMetaData.IsNetworkDefined && FebLicenseInfo.DesignBasisNO && FebLicenseInfo.LicenseCountry == CountryEnum.NO) return true;
+                if (!PlantMetaData.IsNetworkDefined && FebLicenseInfo.DesignBasisNO && FebLicenseInfo.LicenseCountry == CountryEnum.no) return true;
 
                 return false;
 
@@ -411,7 +411,7 @@ namespace FebDefinition
         private void btnPg1_UpdateLicense_Click(object sender, EventArgs e)
         {
             // Licenseinformation is always updated
-            PlantMetaData.PlantLicensee = FebDokInstance.Licensee.CopyDeep(true);
+            PlantMetaData.PlantLicensee = FebDokInstance.Licensee.CopyDeep();
             PlantMetaData.PlantLicenseeAssociationMember = FebUtil.Operations.FebLicenseInfo.Member;
 
             FillLicensee();
@@ -422,7 +422,7 @@ namespace FebDefinition
         {
             // Same effect as updating the license: a deep copy of the current licensee and
             // membership replaces the plant's own copy.
-            PlantMetaData.PlantLicensee = FebDokInstance.Licensee.CopyDeep(true);
+            PlantMetaData.PlantLicensee = FebDokInstance.Licensee.CopyDeep();
             PlantMetaData.PlantLicenseeAssociationMember = FebUtil.Operations.FebLicenseInfo.Member;
 
             FillLicensee();
@@ -498,7 +498,7 @@ namespace FebDefinition
                         PlantMetaData.PlantAddress = SelectedAddress;
                         // Norwegian licenses fill in a missing municipality number from the postal
                         // code register, because cadastral lookup needs it.
-                        if (FebLicenseInfo.LicenseCountry == CountryEnum.NO) GetMunicipalityNumber(SelectedAddress);
+                        if (FebLicenseInfo.LicenseCountry == CountryEnum.no) GetMunicipalityNumber(SelectedAddress);
                         GetEnableCadastralInformation();
                         FillInstallationAddress();
                     }
@@ -547,7 +547,7 @@ namespace FebDefinition
                         FillClient();
                     }
 
-                    if (FebLicenseInfo.LicenseCountry == CountryEnum.NO)
+                    if (FebLicenseInfo.LicenseCountry == CountryEnum.no)
                     {
                         GetMunicipalityNumber(SelectedAddress);
                     }

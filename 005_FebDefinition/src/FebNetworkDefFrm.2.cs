@@ -42,22 +42,22 @@ namespace FebDefinition
 			switch (fordsys)
 			{
 			case 5: 
-				this.DefaultEarthingArrangement = EarthingArrangementEnum.nT; 
+				this.DefaultEarthingArrangement = EarthingArrangementEnum.IMP_NET; 
 				break;
 			case 4: 
-				this.DefaultEarthingArrangement = EarthingArrangementEnum.TTn; 
+				this.DefaultEarthingArrangement = EarthingArrangementEnum.TT; 
 				break;
 			case 3: 
-				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_S_Separate_PE_N; 
+				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_S; 
 				break;
 			case 2: 
-				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_CS_Separated_PE_N; 
+				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_C_S; 
 				break;
 			case 1: 
 				this.DefaultEarthingArrangement = EarthingArrangementEnum.IT; 
 				break;
 			default: 
-				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_C_PEN; 
+				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_C; 
 				break;
 			}
 
@@ -71,60 +71,60 @@ namespace FebDefinition
             {
                 if (FebLicenseInfo.DesignBasisNO)
                 {
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2021));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2017));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2017));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2012));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FEL2012));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FEL1988_2012));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2002));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1998));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.FEB91));
 
                     // The default standard is set only for a new definition, and only for the
                     // country the licence belongs to. When several countries are licensed, the
                     // list still holds all of their standards, but the default comes from the
                     // licence country alone.
-                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.Norway)
-                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.Norway_FSK401_2021;
+                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.no)
+                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.NEK400_2018;
                 }
                 if (FebLicenseInfo.DesignBasisSE)
                 {
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2021));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2017));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2015));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2014));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2012));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2003));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED6));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED5));
 
-                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.Sweden)
-                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.Sweden_SS4364012_2021;
+                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.se)
+                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.SS4364000_2017;
                 }
                 if (FebLicenseInfo.DesignBasisDK)
                 {
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Denmark_DEFU20_2017));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Denmark_DEFU20_2012));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Denmark_DEFU20_2008));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_REG_2017));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_IEC60364_52A));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_IEC60364));
 
-                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.Denmark)
-                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.Denmark_DEFU20_2017;
+                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.dk)
+                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.DK_REG_2017;
                 }
                 if (FebLicenseInfo.DesignBasisFI)
                 {
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E3_2012));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E4_2009));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E6_2006));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS6000_2005));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2012));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS600_2007));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS144_2000));
 
-                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.Finland)
-                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.Finland_SFS600_2005_E3_2012;
+                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.fi)
+                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.SFS6000_2017;
                 }
                 if (FebLicenseInfo.DesignBasisUK)
                 {
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018_AMD1_2020));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2015));
-                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2II));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD2_2013));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD1_2011));
+                    designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_2008));
 
-                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.UK)
-                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.UK_BS7671_2018_AMD1_2020;
+                    if (this.IsNewDef && FebLicenseInfo.LicenseCountry == CountryEnum.uk)
+                        this.StartDistributionBoard.DesignBasis = DesignBasisEnum.BS7671_AMD3_2015;
                 }
             }
             else
@@ -136,47 +136,47 @@ namespace FebDefinition
                 {
                     switch (this.StartDistributionBoard.DesignBasis)
                     {
-                        case DesignBasisEnum.Norway_FEL1988_2012:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2012));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FEL2012));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FEL1988_2012));
+                        case DesignBasisEnum.FEB91:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2002));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1998));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.FEB91));
                             break;
-                        case DesignBasisEnum.Norway_FEL2012:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2012));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FEL2012));
+                        case DesignBasisEnum.NEK400_1998:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2002));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_1998));
                             break;
-                        case DesignBasisEnum.Norway_FSE96_2012:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2012));
+                        case DesignBasisEnum.NEK400_2002:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2002));
                             break;
-                        case DesignBasisEnum.Norway_FSE96_2017:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2017));
+                        case DesignBasisEnum.NEK400_2006:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2006));
                             break;
-                        case DesignBasisEnum.Norway_FSK401_2017:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2017));
+                        case DesignBasisEnum.NEK400_2010:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2010));
                             break;
-                        case DesignBasisEnum.Norway_FSE96_2021:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSE96_2021));
+                        case DesignBasisEnum.NEK400_2014:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2014));
                             break;
-                        case DesignBasisEnum.Norway_FSK401_2021:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Norway_FSK401_2021));
+                        case DesignBasisEnum.NEK400_2018:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.NEK400_2018));
                             break;
                     }
                 }
@@ -184,30 +184,30 @@ namespace FebDefinition
                 {
                     switch (this.StartDistributionBoard.DesignBasis)
                     {
-                        case DesignBasisEnum.Sweden_SS4364012_2012:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2015));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2014));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2012));
+                        case DesignBasisEnum.SS4241424_ED5:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2003));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED6));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED5));
                             break;
-                        case DesignBasisEnum.Sweden_SS4364012_2014:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2015));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2014));
+                        case DesignBasisEnum.SS4241424_ED6:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2003));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4241424_ED6));
                             break;
-                        case DesignBasisEnum.Sweden_SS4364012_2015:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2015));
+                        case DesignBasisEnum.SS4364000_2003:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2003));
                             break;
-                        case DesignBasisEnum.Sweden_SS4364012_2017:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2021));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2017));
+                        case DesignBasisEnum.SS4364000_2009:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2009));
                             break;
-                        case DesignBasisEnum.Sweden_SS4364012_2021:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Sweden_SS4364012_2021));
+                        case DesignBasisEnum.SS4364000_2017:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SS4364000_2017));
                             break;
                     }
                 }
@@ -217,15 +217,15 @@ namespace FebDefinition
                     {
                         // Unlike the other countries, a DEFU20 2008 or 2017 board is offered only
                         // its own standard. Only a 2012 board may move on to 2017.
-                        case DesignBasisEnum.Denmark_DEFU20_2012:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Denmark_DEFU20_2017));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Denmark_DEFU20_2012));
+                        case DesignBasisEnum.DK_IEC60364_52A:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_REG_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_IEC60364_52A));
                             break;
-                        case DesignBasisEnum.Denmark_DEFU20_2008:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Denmark_DEFU20_2008));
+                        case DesignBasisEnum.DK_IEC60364:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_IEC60364));
                             break;
-                        case DesignBasisEnum.Denmark_DEFU20_2017:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Denmark_DEFU20_2017));
+                        case DesignBasisEnum.DK_REG_2017:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.DK_REG_2017));
                             break;
                     }
                 }
@@ -233,23 +233,23 @@ namespace FebDefinition
                 {
                     switch (this.StartDistributionBoard.DesignBasis)
                     {
-                        case DesignBasisEnum.Finland_SFS6000_2005:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E3_2012));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E4_2009));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E6_2006));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS6000_2005));
+                        case DesignBasisEnum.SFS144_2000:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2012));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS600_2007));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS144_2000));
                             break;
-                        case DesignBasisEnum.Finland_SFS600_2005_E6_2006:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E3_2012));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E4_2009));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E6_2006));
+                        case DesignBasisEnum.SFS600_2007:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2012));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS600_2007));
                             break;
-                        case DesignBasisEnum.Finland_SFS600_2005_E4_2009:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E3_2012));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E4_2009));
+                        case DesignBasisEnum.SFS6000_2012:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2012));
                             break;
-                        case DesignBasisEnum.Finland_SFS600_2005_E3_2012:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.Finland_SFS600_2005_E3_2012));
+                        case DesignBasisEnum.SFS6000_2017:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.SFS6000_2017));
                             break;
                     }
                 }
@@ -257,23 +257,23 @@ namespace FebDefinition
                 {
                     switch (this.StartDistributionBoard.DesignBasis)
                     {
-                        case DesignBasisEnum.UK_BS7671_2II:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018_AMD1_2020));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2015));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2II));
+                        case DesignBasisEnum.BS7671_2008:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD2_2013));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD1_2011));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_2008));
                             break;
-                        case DesignBasisEnum.UK_BS7671_2015:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018_AMD1_2020));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2015));
+                        case DesignBasisEnum.BS7671_AMD1_2011:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD2_2013));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD1_2011));
                             break;
-                        case DesignBasisEnum.UK_BS7671_2018:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018_AMD1_2020));
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018));
+                        case DesignBasisEnum.BS7671_AMD2_2013:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD2_2013));
                             break;
-                        case DesignBasisEnum.UK_BS7671_2018_AMD1_2020:
-                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.UK_BS7671_2018_AMD1_2020));
+                        case DesignBasisEnum.BS7671_AMD3_2015:
+                            designBasisNet.Add(new DesignBasisEnumItem(DesignBasisEnum.BS7671_AMD3_2015));
                             break;
                     }
                 }
@@ -289,17 +289,17 @@ namespace FebDefinition
 
             #region Earthing arrangement
             ArrayList earthingMethodNet = new ArrayList();
-            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_CS_Split_PEN));
-            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_CS_Separated_PE_N));
-            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_S_Separate_PE_N));
-            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_C_PEN));
+            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_C_S));
+            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_C_S));
+            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_S));
+            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TN_C));
             earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.IT));
-            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TTn));
+            earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.TT));
             // The impedance-earthed arrangement nT is offered only with the matching licence
             // option. Without that option, a stored nT value is not in the list, so the
             // SelectedValue assignment below finds no match.
             if (FebLicenseInfo.OptionImpedanceEarthedNet)
-                earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.nT));
+                earthingMethodNet.Add(new EarthingArrangementEnumItem(EarthingArrangementEnum.IMP_NET));
             this.cboPg1_EarthingArrangement.DataSource = earthingMethodNet;
             this.cboPg1_EarthingArrangement.DisplayMember = "EarthingArrangementEnumText";
             this.cboPg1_EarthingArrangement.ValueMember = "EarthingArrangement";
@@ -312,7 +312,7 @@ namespace FebDefinition
             {
                 // Unknown is left out so it cannot be chosen. A board that still holds Unknown
                 // therefore finds no matching item when SelectedValue is set.
-                if (type != EarthElectrodeEnum.Unknown)
+                if (type != EarthElectrodeEnum.Unspecified)
                     earthElectrodeNet.Add(new FebGui.WinForms.EarthElectrodeEnumItem(type));
             }
             this.cboPg1_EarthElectrodeType.DataSource = earthElectrodeNet;
@@ -333,7 +333,7 @@ namespace FebDefinition
             // A board with no surge protection device yet shows SPD1 as the default. Only the
             // combo box is set here; the board's ProtectedBySPD stays null at this point.
             if (this.StartDistributionBoard.ProtectedBySPD == null)
-                this.cboPg1_SpdType.SelectedValue = SpdTypeEnum.SPD1;
+                this.cboPg1_SpdType.SelectedValue = SpdTypeEnum.Type1;
             else
                 this.cboPg1_SpdType.SelectedValue = this.StartDistributionBoard.ProtectedBySPD.SpdType;
             #endregion
@@ -344,7 +344,7 @@ namespace FebDefinition
             // For an operated board, the stored Ib is lowered, not only the input limit. For
             // example, a board loaded with Ib 400 A is changed to 250 A, and the change is made
             // before FillPage1 shows the value.
-            if (this.StartDistributionBoard.DistributionBoardOperation != DistributionBoardOperationEnum.NotOperational)
+            if (this.StartDistributionBoard.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
             {
                 // There is an upper limit of 250A Ib for an operated distribution board
                 this.StartDistributionBoard.Ib = Math.Min(250.0, this.StartDistributionBoard.Ib);
@@ -377,14 +377,14 @@ namespace FebDefinition
                 LowVoltageNetwork startLowVoltageNet = (LowVoltageNetwork)StartNet;
                 if (EarthingArrangement.IsTN_C_S(StartDistributionBoard.EarthingArrangement))
                 {
-                    if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.Three_Ph_N_PE_PEN)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.Three_Ph_N_PE__to_PEN;
-                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.Two_W_PE_PEN)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.Two_W_PE__to_PEN;
-                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.Three_Ph_PE_PEN)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.Three_Ph_PE__to_PEN;
-                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.Single_Ph_PE_PEN)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.Single_Ph_PE__to_PEN;
+                    if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
+                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
+                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
+                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
+                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
+                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
+                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
+                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                     else
                         startLowVoltageNet.LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
                 }
@@ -440,7 +440,7 @@ namespace FebDefinition
 		private void FillDistributionBoardOperationControl()
 		{
 			ArrayList operations = new ArrayList();
-			operations.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(DistributionBoardOperationEnum.NotOperational));
+			operations.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(DistributionBoardOperationEnum.Skilled));
             if (this.StartDistributionBoard.IsAvailableForUnskilledOperation(false))
             {
                 operations.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(DistributionBoardOperationEnum.Unskilled));

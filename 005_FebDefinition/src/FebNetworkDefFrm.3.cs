@@ -23,7 +23,7 @@ namespace FebDefinition
 			((CircuitDistributor)StartDistributionBoard).EarthingArrangement = (EarthingArrangementEnum)cboPg1_EarthingArrangement.SelectedValue;
 			// An impedance-earthed board is modelled at network level as TN-C-S, so the network
 			// never stores ImpedanceEarthed as its system arrangement.
-			if (((CircuitDistributor)StartDistributionBoard).EarthingArrangement == EarthingArrangementEnum.ImpedanceEarthed)
+			if (((CircuitDistributor)StartDistributionBoard).EarthingArrangement == EarthingArrangementEnum.IMP_NET)
 				{
 				this.StartNet.SystemEarthingArrangement = EarthingArrangementEnum.TN_C_S;
 				}
@@ -37,9 +37,9 @@ namespace FebDefinition
 				case EarthingArrangementEnum.DC:
 					((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = 24;
 					((CircuitTermination)StartDistributionBoard).Un = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
-					((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.DC_2L;
+					((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
 					((CircuitTermination)StartDistributionBoard).NoOfLineConductors = 2;
-					((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.None;
+					((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.NoElectrode;
 					((CircuitTermination)StartDistributionBoard).EquipotentialBonding = false;
 
 					// DC is only supported from a low-voltage supply, so any other start network
@@ -67,21 +67,21 @@ namespace FebDefinition
 					break;
 				case EarthingArrangementEnum.TN_C:
 				case EarthingArrangementEnum.TN_C_S:
-				case EarthingArrangementEnum.ImpedanceEarthed:
+				case EarthingArrangementEnum.IMP_NET:
 				case EarthingArrangementEnum.TN_S:
 					((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = 400;
 					// A DC conductor arrangement left over from a DC selection is invalid for TN,
 					// so it is replaced with a three-phase arrangement first; the voltage below
 					// depends on it.
-					if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.DC_2L)
+					if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.Lp_Lm)
 						{
 						if (EarthingArrangement.IsTN_C(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
 							{
-							((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_and_N;
+							((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 							}
 						else
 							{
-							((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase;
+							((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
 							}
 						}
 					// Un is the line-to-neutral voltage when a neutral is carried; with the 400 V
@@ -101,21 +101,21 @@ namespace FebDefinition
 						// upstream is recorded with the neutral added to the board's arrangement.
 						if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
 							{
-							if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase)
+							if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 								{
-								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_and_N;
+								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 								}
-							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase_w_PEN)
+							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
 								{
-								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_w_PEN_and_N;
+								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
 								}
-							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase_w_N)
+							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 								{
-								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_w_N_and_PE;
+								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
 								}
-							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase_w_PE)
+							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 								{
-								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_w_PE_and_N;
+								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 								}
 							else
 								{
@@ -247,21 +247,21 @@ namespace FebDefinition
 				this.StartNet.SystemVoltage = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
 				if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
 					{
-					if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase)
+					if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_and_N;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 						}
-					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase_w_PEN)
+					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_w_PEN_and_N;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
 						}
-					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase_w_N)
+					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_w_N_and_PE;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
 						}
-					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.AC_3phase_w_PE)
+					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.AC_3phase_w_PE_and_N;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 						}
 					else
 						{
@@ -293,7 +293,7 @@ namespace FebDefinition
 			((CircuitDistributor)StartDistributionBoard).DistributionBoardOperation = (DistributionBoardOperationEnum)cboPg1_Operation.SelectedValue;
 			// Any mode other than Normal limits the design current to 250 A, and a higher current
 			// already entered is clipped to that limit.
-			if (((CircuitDistributor)StartDistributionBoard).DistributionBoardOperation != DistributionBoardOperationEnum.Normal)
+			if (((CircuitDistributor)StartDistributionBoard).DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
 				{
 				((CircuitTermination)StartDistributionBoard).Ib = Math.Min(250, StartDistributionBoard.Ib);
 				txtPg1_Ib.MaxDoubleValue = 250;
@@ -392,7 +392,7 @@ namespace FebDefinition
 			// equipotential bonding too.
 			if (this.chkPg1_EarthElectrode.Checked)
 				{
-				((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.ThreeOrMoreEarthElectrodes;
+				((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.Rod;
 				((CircuitTermination)StartDistributionBoard).EquipotentialBonding = true;
 				chkPg1_EquipotentialBonding.Checked = true;
 				cboPg1_EarthElectrodeType.SelectedValue = ((CircuitTermination)StartDistributionBoard).EarthElectrode;
@@ -400,7 +400,7 @@ namespace FebDefinition
 				}
 			else
 				{
-				((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.None;
+				((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.NoElectrode;
 				cboPg1_EarthElectrodeType.Visible = false;
 				}
 			}
@@ -422,7 +422,7 @@ namespace FebDefinition
 				// A new SPD starts with its type marked as missing, so the user has to choose a
 				// type.
 				StartDistributionBoard.ProtectedBySPD = new CircuitSPD();
-				StartDistributionBoard.ProtectedBySPD.SpdType = SpdTypeEnum.TypeMissing;
+				StartDistributionBoard.ProtectedBySPD.SpdType = SpdTypeEnum.Unspecified;
 				this.txtPg1_SpdReferenceDesignation.StringValue = StartDistributionBoard.ProtectedBySPD.ReferenceDesignation;
 				this.cboPg1_SpdType.SelectedValue = StartDistributionBoard.ProtectedBySPD.SpdType;
 				}
@@ -503,9 +503,9 @@ namespace FebDefinition
 			this.StartNet.SystemEarthingLocation = (SystemEarthingLocationEnum)cboPg1_SystemEarthingImpedanceLocation.SelectedValue;
 			switch (this.StartNet.SystemEarthingLocation)
 				{
-				// With earthing on the MV side, transformer neutrals are left unearthed; this only
-				// applies when the start network is high-voltage.
-				case SystemEarthingLocationEnum.MV:
+				// With the system earthing at the distribution board, transformer neutrals are left
+				// unearthed; this only applies when the start network is high-voltage.
+				case SystemEarthingLocationEnum.AtDistributionBoard:
 					if (this.StartNet is HighVoltageNetwork)
 						{
 						foreach (FebCircuit circuit in ((CircuitDistributor)this.HighVoltageDistributionBoard).DbCircuits)
@@ -517,8 +517,8 @@ namespace FebDefinition
 							}
 						}
 					break;
-				case SystemEarthingLocationEnum.LV_source:
-					// LV-source earthing earths the neutral of every transformer on the
+				case SystemEarthingLocationEnum.AtTransformer:
+					// Earthing at the transformer earths the neutral of every transformer on the
 					// high-voltage board.
 					foreach (FebCircuit circuit in ((CircuitDistributor)this.HighVoltageDistributionBoard).DbCircuits)
 						{
@@ -527,8 +527,6 @@ namespace FebDefinition
 							circuit.TransformerInCircuit.NeutralEarthed = true;
 							}
 						}
-					break;
-				case SystemEarthingLocationEnum.None:
 					break;
 				}
 			}
@@ -549,7 +547,7 @@ namespace FebDefinition
 			// change.
 			if (this.chkPg1_EN81346AutoGeneration.Checked)
 				{
-				this.PlantDesignCriteriaData.EN81346Usage = EN81346UsageEnum.Autogenerate;
+				this.PlantDesignCriteriaData.EN81346Usage = EN81346UsageEnum.NestedStructure;
 				}
 			// The nested structure is selected again each time the box is clicked, matching the
 			// Autogenerate usage set above.
@@ -572,12 +570,12 @@ namespace FebDefinition
 
 		private void rbPg1_EN81346NestedStructureDb_Click(object sender, EventArgs e)
 			{
-			this.PlantDesignCriteriaData.EN81346Usage = EN81346UsageEnum.Autogenerate;
+			this.PlantDesignCriteriaData.EN81346Usage = EN81346UsageEnum.NestedStructure;
 			}
 
 		private void rbPg1_EN81346FlatStructureDb_Click(object sender, EventArgs e)
 			{
-			this.PlantDesignCriteriaData.EN81346Usage = EN81346UsageEnum.Flat;
+			this.PlantDesignCriteriaData.EN81346Usage = EN81346UsageEnum.FlatStructure;
 			}
 
 		private void cboPg1_ModifyCfactor_SelectionChangeCommitted(object sender, EventArgs e)
@@ -607,11 +605,11 @@ namespace FebDefinition
 			{
 			if (this.chkPg1_UpsStaticSwitchI2t.Checked)
 				{
-				this.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.BerekenIsct;
+				this.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.NewMethod;
 				}
 			else
 				{
-				this.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.CheckForknortetStroem;
+				this.PlantDesignCriteriaData.UpsI2tCalculationMethod = UpsI2tCalculationMethodEnum.OldMethod;
 				}
 			}
 
@@ -620,11 +618,11 @@ namespace FebDefinition
 			{
 			if (this.chkPg1_CorrectedTransformerMethod.Checked)
 				{
-				this.PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.CorrectedMethod;
+				this.PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.NewMethod;
 				}
 			else
 				{
-				this.PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.IecMethod;
+				this.PlantDesignCriteriaData.TransformerCalculationMethod = TransformerCalculationMethodEnum.OldMethod;
 				}
 			}
 
@@ -632,11 +630,11 @@ namespace FebDefinition
 			{
 			if (this.chkPg1_NewBtsCheckMethod.Checked)
 				{
-				this.PlantDesignCriteriaData.BtsCheckMethod = BtsCheckMethodEnum.Cigre_HAT;
+				this.PlantDesignCriteriaData.BtsCheckMethod = BtsCheckMethodEnum.NewMethod;
 				}
 			else
 				{
-				this.PlantDesignCriteriaData.BtsCheckMethod = BtsCheckMethodEnum.IEC;
+				this.PlantDesignCriteriaData.BtsCheckMethod = BtsCheckMethodEnum.OldMethod;
 				}
 			}
 		}

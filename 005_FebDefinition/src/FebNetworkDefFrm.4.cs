@@ -4,20 +4,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 
-using FebAddress.BusinessLogic;
-using FebAddress.BusinessLogic.Operations;
 
 using RenroLin;
 
 using FebDefinition.Controls;
-using FebDefinition.Controls.Devices;
-using FebDefinition.Controls.IkssZkVk;
 
 using MelmeVik;
-using MelmeVik.Operations;
 
 using ElleRio;
-using ElleRio.Controls;
 
 using FebGui.WinForms;
 
@@ -28,10 +22,10 @@ namespace FebDefinition
 { public partial class FebNetworkDefFrm : FebDokBaseForm
 	{ private void chkPg1_InAmbientTemperatureAdjusted_Click(object sender, EventArgs e)
 		{ if (this.chkPg1_InAmbientTemperatureAdjusted.Checked)
-			{ this.PlantDesignCriteriaData.InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.Ambient;
+			{ this.PlantDesignCriteriaData.InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.Adjust;
 			}
 			else
-			{ this.PlantDesignCriteriaData.InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.InCable;
+			{ this.PlantDesignCriteriaData.InAmbientTemperatureAdjustment = InAmbientTemperatureAdjustmentEnum.NoAdjustment;
 			}
 		}
 		
@@ -61,8 +55,8 @@ namespace FebDefinition
 			ArrayList arrlist = new ArrayList();
 			
 			if (EarthingArrangement.IsDC(this.StartDistributionBoard.EarthingArrangement))
-			{ arrlist.Add(new LiveConductorArrangementEnumItem(LiveConductorArrangementEnum.TwoLine));
-				this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.TwoLine;
+			{ arrlist.Add(new LiveConductorArrangementEnumItem(LiveConductorArrangementEnum.Lp_Lm));
+				this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
 			}
 			else
 			{ foreach (LiveConductorArrangementEnum arrangement in Enum.GetValues(typeof(LiveConductorArrangementEnum)))
@@ -70,48 +64,48 @@ namespace FebDefinition
 				}
 				// TwoLine and NA are never offered for AC earthing. TwoLine is the only choice for
 				// DC.
-				dic[LiveConductorArrangementEnum.TwoLine] = false;
-				dic[LiveConductorArrangementEnum.NA] = false;
+				dic[LiveConductorArrangementEnum.Lp_Lm] = false;
+				dic[LiveConductorArrangementEnum.Lp_Lm] = false;
 				
 				// && binds tighter than ||. A generator supply therefore removes every three-line
 				// choice, whatever the line count or circuit count.
 				if (this.StartDistributionBoard.NoOfLineConductors > 2 && this.NoOfStartDistributionBoardCircuits > 0 || this.StartNet is GeneratorSupplyNetwork)
-				{ dic[LiveConductorArrangementEnum.ThreeLine] = false;
-					dic[LiveConductorArrangementEnum.ThreeLineAndN] = false;
-					dic[LiveConductorArrangementEnum.ThreeLineAndPE] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Delta_N] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Delta_N_PE] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Delta_PE] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Yn] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Yn_N] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Yn_PE] = false;
+				{ dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
 				}
 				// The blocks below only ever clear entries and never re-enable one, so their order
 				// does not change the result.
 				if (EarthingArrangement.IsIT(this.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsTN_C(this.StartDistributionBoard.EarthingArrangement))
-				{ dic[LiveConductorArrangementEnum.NA] = false;
-					dic[LiveConductorArrangementEnum.OneLine] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Delta_N] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Delta_N_PE] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Delta_PE] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Yn] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Yn_N] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine_Yn_PE] = false;
+				{ dic[LiveConductorArrangementEnum.Lp_Lm] = false;
+					dic[LiveConductorArrangementEnum.L1_L2] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
 				}
 				// OneLineAndN is removed only when a three-line-and-N board already feeds circuits
 				// that use N.
 				if (EarthingArrangement.IsTN_C(this.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsTT(this.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsImpNet(this.StartDistributionBoard.EarthingArrangement))
 				{ if (LiveConductorArrangement.Is3LineAndN(this.StartDistributionBoard.LiveConductorArrangement))
 					{ if (this.NoOfStartDistributionBoardCircuits > 0 && this.StartDistributionBoard.IsNconductorPresentInOutgoingCircuits)
-						{ dic[LiveConductorArrangementEnum.OneLineAndN] = false;
+						{ dic[LiveConductorArrangementEnum.L1_N] = false;
 						}
 					}
 				}
 				if (EarthingArrangement.IsTN_C_S(this.StartDistributionBoard.EarthingArrangement))
-				{ dic[LiveConductorArrangementEnum.OneLineAndN] = false;
-					dic[LiveConductorArrangementEnum.ThreeLine] = false;
-					dic[LiveConductorArrangementEnum.ThreeLineAndN] = false;
-					dic[LiveConductorArrangementEnum.ThreeLineAndPE] = false;
+				{ dic[LiveConductorArrangementEnum.L1_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
+					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
 				}
 				foreach (KeyValuePair<LiveConductorArrangementEnum, Boolean> dicItem in dic)
 				{ if (dicItem.Value)
@@ -122,11 +116,11 @@ namespace FebDefinition
 				// current arrangement was ruled out, fall back to OneLineAndN, or to OneLine when
 				// that is also ruled out.
 				if (!dic[this.StartDistributionBoard.LiveConductorArrangement])
-				{ if (!dic[LiveConductorArrangementEnum.OneLineAndN])
-					{ this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.OneLine;
+				{ if (!dic[LiveConductorArrangementEnum.L1_N])
+					{ this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
 					}
 					else
-					{ this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.OneLineAndN;
+					{ this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
 					}
 				}
 			}
@@ -134,17 +128,17 @@ namespace FebDefinition
 			// map to their plain three-line forms, and OneLine maps to OneLineAndN.
 			if (this.StartNet is LowVoltageNetwork)
 			{ if (EarthingArrangement.IsTN_C_S(this.StartDistributionBoard.EarthingArrangement))
-				{ if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.OneLine)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.OneLineAndN;
+				{ if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2)
+					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
 					}
-					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLine_Yn)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLine;
+					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
+					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
 					}
-					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLine_Yn_N)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLineAndN;
+					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
+					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 					}
-					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.ThreeLine_Yn_PE)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.ThreeLineAndPE;
+					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
+					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
 					}
 					else
 					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = this.StartDistributionBoard.LiveConductorArrangement;
@@ -170,17 +164,17 @@ namespace FebDefinition
 		/// </summary>
 		private void FillSystemEarthingLocation()
 		{ this.grpPg1_SystemEarthingImpedance.Visible = !(this.StartNet is LowVoltageNetwork) && this.StartDistributionBoard.EarthingArrangement != EarthingArrangementEnum.IT
-			                                                && !(this.StartDistributionBoard.EarthingArrangement == EarthingArrangementEnum.DC_PE);
+			                                                && !(this.StartDistributionBoard.EarthingArrangement == EarthingArrangementEnum.DC);
 			if (this.grpPg1_SystemEarthingImpedance.Visible)
 			{ ArrayList arrlist = new ArrayList();
 				// None is always the first choice. Only the other side of the transformer is
 				// added.
-				arrlist.Add(new SystemEarthingLocationEnumItem(SystemEarthingLocationEnum.None));
+				arrlist.Add(new SystemEarthingLocationEnumItem(SystemEarthingLocationEnum.AtDistributionBoard));
 				if (this.StartNet is HighVoltageNetwork)
-				{ arrlist.Add(new SystemEarthingLocationEnumItem(SystemEarthingLocationEnum.Secondary));
+				{ arrlist.Add(new SystemEarthingLocationEnumItem(SystemEarthingLocationEnum.AtTransformer));
 				}
 				else
-				{ arrlist.Add(new SystemEarthingLocationEnumItem(SystemEarthingLocationEnum.Primary));
+				{ arrlist.Add(new SystemEarthingLocationEnumItem(SystemEarthingLocationEnum.AtGenerator));
 				}
 				
 				this.cboPg1_SystemEarthingImpedanceLocation.DataSource = arrlist;
@@ -204,7 +198,7 @@ namespace FebDefinition
 				
 			}
 			else
-			{ this.StartNet.SystemEarthingLocation = SystemEarthingLocationEnum.None;
+			{ this.StartNet.SystemEarthingLocation = SystemEarthingLocationEnum.AtDistributionBoard;
 			}
 		}
 		
@@ -274,10 +268,10 @@ namespace FebDefinition
 			{ case EarthingArrangementEnum.IT:
 					showPE = false;
 					if (LiveConductorArrangement.Is3Line(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.ThreePhase;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxyz;
 					}
 					else
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.TwoPhase;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxy;
 					}
 					
 					grpPg2_ITEarthing.Visible = true;
@@ -285,19 +279,19 @@ namespace FebDefinition
 				case EarthingArrangementEnum.TT:
 					showPE = false;
 					if (LiveConductorArrangement.Is3Line(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.ThreePhase;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxyz;
 					}
 					else if (LiveConductorArrangement.Is2Line(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.TwoPhase;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxy;
 					}
 					
 					if (LiveConductorArrangement.IsWithN(LVnet.LiveConductorArrangement))
 					{ showN = true;
 						if (LiveConductorArrangement.Is3Line(LVnet.LiveConductorArrangement))
-						{ lowVoltageIkZ_N.FaultType = FaultTypeEnum.ThreePhaseAndNeutral;
+						{ lowVoltageIkZ_N.FaultType = FaultTypeEnum.LxyzN;
 						}
 						else
-						{ lowVoltageIkZ_N.FaultType = FaultTypeEnum.TwoPhaseAndNeutral;
+						{ lowVoltageIkZ_N.FaultType = FaultTypeEnum.LxN;
 						}
 					}
 					
@@ -306,51 +300,51 @@ namespace FebDefinition
 				case EarthingArrangementEnum.TN_C:
 				case EarthingArrangementEnum.TN_C_S:
 					if (LiveConductorArrangement.Is3Line(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.ThreePhase;
-						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.ThreePhaseAndPE;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxyz;
+						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxyzPE;
 					}
 					else if (LiveConductorArrangement.Is2Line(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.TwoPhase;
-						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.TwoPhaseAndPE;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxy;
+						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxPE;
 					}
 					else
-					{ lowVoltageIkZ_PE.FaultType = FaultTypeEnum.TwoPhaseAndPE;
+					{ lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxPE;
 						// A single-line supply has no line-to-line fault, so only the PE control
 						// stays visible.
 						showL = false;
 					}
 					
 					// The TN earthing group is offered only with the Standard design basis.
-					grpPg2_EarthingTN.Visible = this.StartDistributionBoard.DesignBasis == DesignBasisEnum.Standard;
+					grpPg2_EarthingTN.Visible = this.StartDistributionBoard.DesignBasis == DesignBasisEnum.DK_IEC60364;
 					break;
 				case EarthingArrangementEnum.TN_S:
 					showN = true;
 					if (LiveConductorArrangement.Is3LineAndN(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.ThreePhase;
-						lowVoltageIkZ_N.FaultType = FaultTypeEnum.ThreePhaseAndNeutral;
-						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.ThreePhaseAndPE;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxyz;
+						lowVoltageIkZ_N.FaultType = FaultTypeEnum.LxyzN;
+						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxyzPE;
 					}
 					else if (LiveConductorArrangement.Is3Line(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.ThreePhase;
-						lowVoltageIkZ_N.FaultType = FaultTypeEnum.ThreePhaseAndNeutral;
-						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.ThreePhaseAndPE;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxyz;
+						lowVoltageIkZ_N.FaultType = FaultTypeEnum.LxyzN;
+						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxyzPE;
 						showN = false;
 					}
 					else if (LiveConductorArrangement.Is2Line(LVnet.LiveConductorArrangement))
-					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.TwoPhase;
-						lowVoltageIkZ_N.FaultType = FaultTypeEnum.TwoPhaseAndNeutral;
-						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.TwoPhaseAndPE;
+					{ lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxy;
+						lowVoltageIkZ_N.FaultType = FaultTypeEnum.LxN;
+						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxPE;
 					}
 					else
-					{ lowVoltageIkZ_N.FaultType = FaultTypeEnum.TwoPhaseAndNeutral;
-						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.TwoPhaseAndPE;
+					{ lowVoltageIkZ_N.FaultType = FaultTypeEnum.LxN;
+						lowVoltageIkZ_PE.FaultType = FaultTypeEnum.LxPE;
 						showL = false;
 					}
 					
-					grpPg2_EarthingTN.Visible = this.StartDistributionBoard.DesignBasis == DesignBasisEnum.Standard;
+					grpPg2_EarthingTN.Visible = this.StartDistributionBoard.DesignBasis == DesignBasisEnum.DK_IEC60364;
 					break;
-				case EarthingArrangementEnum.DC_PE:
-					lowVoltageIkZ_L.FaultType = FaultTypeEnum.TwoPhase;
+				case EarthingArrangementEnum.DC:
+					lowVoltageIkZ_L.FaultType = FaultTypeEnum.Lxy;
 					showN = false;
 					showPE = false;
 					break;

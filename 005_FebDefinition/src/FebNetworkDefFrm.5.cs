@@ -447,6 +447,16 @@ namespace FebDefinition
         #endregion
 
         /// <summary>
+        /// Closing validates the dialog's fields. Only the fields the user can reach are
+        /// validated, as focus changes do: under Mono the fields of the hidden supply pages would
+        /// otherwise hand their stale values to the plant, or refer to a supply that is not there.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            return ValidateChildren(ValidationConstraints.Selectable | ValidationConstraints.Enabled | ValidationConstraints.Visible);
+        }
+
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>

@@ -441,13 +441,13 @@ namespace FebDefinition
             txtPg1_IkMinFactor.MinValueSet = true;
             txtPg1_IkMinFactor.Multiplier = 1D;
             txtPg1_IkMinFactor.Name = "txtPg1_IkMinFactor";
-            txtPg1_IkMinFactor.ReadOnlyColour = FebEditColourType.Default;
+            txtPg1_IkMinFactor.ReadOnlyColour = FebEditColourType.Normal;
             txtPg1_IkMinFactor.ScrollBars = ScrollBars.Horizontal;
             txtPg1_IkMinFactor.Size = new System.Drawing.Size(53, 20);
             txtPg1_IkMinFactor.StringValue = "";
             txtPg1_IkMinFactor.TabIndex = 284;
             txtPg1_IkMinFactor.Text = "1";
-            txtPg1_IkMinFactor.ValueType = FebEditValueType.Double;
+            txtPg1_IkMinFactor.ValueType = FebEditValueType.DoubleValue;
             txtPg1_IkMinFactor.FebEditValidating += new FebValidatingEventHandler(txtPg1_IkMinFactor_FebEditValidating);
             // 
             // lblPg1_MaxCableLoading_Unit
@@ -489,13 +489,13 @@ namespace FebDefinition
             txtPg1_MaxCableLoading.MinValueSet = true;
             txtPg1_MaxCableLoading.Multiplier = 1D;
             txtPg1_MaxCableLoading.Name = "txtPg1_MaxCableLoading";
-            txtPg1_MaxCableLoading.ReadOnlyColour = FebEditColourType.Default;
+            txtPg1_MaxCableLoading.ReadOnlyColour = FebEditColourType.Normal;
             txtPg1_MaxCableLoading.ScrollBars = ScrollBars.Horizontal;
             txtPg1_MaxCableLoading.Size = new System.Drawing.Size(53, 20);
             txtPg1_MaxCableLoading.StringValue = "";
             txtPg1_MaxCableLoading.TabIndex = 281;
             txtPg1_MaxCableLoading.Text = "1";
-            txtPg1_MaxCableLoading.ValueType = FebEditValueType.Double;
+            txtPg1_MaxCableLoading.ValueType = FebEditValueType.DoubleValue;
             txtPg1_MaxCableLoading.FebEditValidating += new FebValidatingEventHandler(txtPg1_MaxCableLoading_FebEditValidating);
             // 
             // chkPg1_I2LessIz
@@ -818,7 +818,7 @@ namespace FebDefinition
             txtPg1_SystemEarthingImpedanceX.MinValueSet = true;
             txtPg1_SystemEarthingImpedanceX.Multiplier = 1D;
             txtPg1_SystemEarthingImpedanceX.Name = "txtPg1_SystemEarthingImpedanceX";
-            txtPg1_SystemEarthingImpedanceX.ReadOnlyColour = FebEditColourType.Default;
+            txtPg1_SystemEarthingImpedanceX.ReadOnlyColour = FebEditColourType.Normal;
             txtPg1_SystemEarthingImpedanceX.ScrollBars = ScrollBars.Horizontal;
             InitializeComponentPart2();
             InitializeComponentPart3();

@@ -18,13 +18,13 @@ namespace FebDefinition
         {
             txtPg2_ITRaMax.Name = "txtPg2_ITRaMax";
             txtPg2_ITRaMax.ReadOnly = true;
-            txtPg2_ITRaMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_ITRaMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_ITRaMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_ITRaMax.Size = new System.Drawing.Size(63, 20);
             txtPg2_ITRaMax.StringValue = "";
             txtPg2_ITRaMax.TabIndex = 249;
             txtPg2_ITRaMax.TabStop = false;
-            txtPg2_ITRaMax.ValueType = FebEditValueType.String;
+            txtPg2_ITRaMax.ValueType = FebEditValueType.StringValue;
             // 
             // lblPg2_ITRaMax
             // 
@@ -67,13 +67,13 @@ namespace FebDefinition
             txtPg2_ITRcdInMax.Multiplier = 1D;
             txtPg2_ITRcdInMax.Name = "txtPg2_ITRcdInMax";
             txtPg2_ITRcdInMax.ReadOnly = true;
-            txtPg2_ITRcdInMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_ITRcdInMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_ITRcdInMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_ITRcdInMax.Size = new System.Drawing.Size(63, 20);
             txtPg2_ITRcdInMax.StringValue = "";
             txtPg2_ITRcdInMax.TabIndex = 243;
             txtPg2_ITRcdInMax.TabStop = false;
-            txtPg2_ITRcdInMax.ValueType = FebEditValueType.String;
+            txtPg2_ITRcdInMax.ValueType = FebEditValueType.StringValue;
             // 
             // lblPg2_ITRcdInMax
             // 
@@ -115,13 +115,13 @@ namespace FebDefinition
             txtPg2_ITEarthFaultMin.MinValueSet = true;
             txtPg2_ITEarthFaultMin.Multiplier = 1D;
             txtPg2_ITEarthFaultMin.Name = "txtPg2_ITEarthFaultMin";
-            txtPg2_ITEarthFaultMin.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_ITEarthFaultMin.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_ITEarthFaultMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_ITEarthFaultMin.Size = new System.Drawing.Size(63, 20);
             txtPg2_ITEarthFaultMin.StringValue = "";
             txtPg2_ITEarthFaultMin.TabIndex = 132;
             txtPg2_ITEarthFaultMin.Text = "0";
-            txtPg2_ITEarthFaultMin.ValueType = FebEditValueType.Integer;
+            txtPg2_ITEarthFaultMin.ValueType = FebEditValueType.IntegerValue;
             txtPg2_ITEarthFaultMin.Enter += new System.EventHandler(txtPg2_ITEarthFaultMin_Enter);
             txtPg2_ITEarthFaultMin.Validated += new System.EventHandler(txtPg2_ITEarthFaultMin_Validated);
             // 
@@ -165,13 +165,13 @@ namespace FebDefinition
             txtPg2_ITEarthFaultMax.MinValueSet = true;
             txtPg2_ITEarthFaultMax.Multiplier = 1D;
             txtPg2_ITEarthFaultMax.Name = "txtPg2_ITEarthFaultMax";
-            txtPg2_ITEarthFaultMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_ITEarthFaultMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_ITEarthFaultMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_ITEarthFaultMax.Size = new System.Drawing.Size(63, 20);
             txtPg2_ITEarthFaultMax.StringValue = "";
             txtPg2_ITEarthFaultMax.TabIndex = 131;
             txtPg2_ITEarthFaultMax.Text = "0";
-            txtPg2_ITEarthFaultMax.ValueType = FebEditValueType.Integer;
+            txtPg2_ITEarthFaultMax.ValueType = FebEditValueType.IntegerValue;
             txtPg2_ITEarthFaultMax.Validated += new System.EventHandler(txtPg2_ITEarthFaultMax_Validated);
             // 
             // lblPg2_ITEarthFaultMax
@@ -205,12 +205,12 @@ namespace FebDefinition
             txtPg2_LowVoltageSupplyComments.Multiline = true;
             txtPg2_LowVoltageSupplyComments.Multiplier = 1D;
             txtPg2_LowVoltageSupplyComments.Name = "txtPg2_LowVoltageSupplyComments";
-            txtPg2_LowVoltageSupplyComments.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_LowVoltageSupplyComments.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_LowVoltageSupplyComments.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             txtPg2_LowVoltageSupplyComments.Size = new System.Drawing.Size(982, 103);
             txtPg2_LowVoltageSupplyComments.StringValue = "";
             txtPg2_LowVoltageSupplyComments.TabIndex = 139;
-            txtPg2_LowVoltageSupplyComments.ValueType = FebEditValueType.String;
+            txtPg2_LowVoltageSupplyComments.ValueType = FebEditValueType.StringValue;
             txtPg2_LowVoltageSupplyComments.Validated += new System.EventHandler(txtPg2_LowVoltageSupplyComments_Validated);
             // 
             // grpPg2_TTEarthing
@@ -250,13 +250,13 @@ namespace FebDefinition
             txtPg2_TTRcdInMax.Multiplier = 1D;
             txtPg2_TTRcdInMax.Name = "txtPg2_TTRcdInMax";
             txtPg2_TTRcdInMax.ReadOnly = true;
-            txtPg2_TTRcdInMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_TTRcdInMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_TTRcdInMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_TTRcdInMax.Size = new System.Drawing.Size(63, 20);
             txtPg2_TTRcdInMax.StringValue = "";
             txtPg2_TTRcdInMax.TabIndex = 537;
             txtPg2_TTRcdInMax.TabStop = false;
-            txtPg2_TTRcdInMax.ValueType = FebEditValueType.String;
+            txtPg2_TTRcdInMax.ValueType = FebEditValueType.StringValue;
             // 
             // lblPg2_TTRcdInMax
             // 
@@ -298,13 +298,13 @@ namespace FebDefinition
             txtPg2_TTRaMax.Multiplier = 1D;
             txtPg2_TTRaMax.Name = "txtPg2_TTRaMax";
             txtPg2_TTRaMax.ReadOnly = true;
-            txtPg2_TTRaMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_TTRaMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_TTRaMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_TTRaMax.Size = new System.Drawing.Size(63, 21);
             txtPg2_TTRaMax.StringValue = "";
             txtPg2_TTRaMax.TabIndex = 540;
             txtPg2_TTRaMax.TabStop = false;
-            txtPg2_TTRaMax.ValueType = FebEditValueType.String;
+            txtPg2_TTRaMax.ValueType = FebEditValueType.StringValue;
             // 
             // lblPg2_TTRaMax
             // 
@@ -403,13 +403,13 @@ namespace FebDefinition
             txtPg2_XcpcTN.MinValueSet = true;
             txtPg2_XcpcTN.Multiplier = 1D;
             txtPg2_XcpcTN.Name = "txtPg2_XcpcTN";
-            txtPg2_XcpcTN.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_XcpcTN.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_XcpcTN.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_XcpcTN.Size = new System.Drawing.Size(63, 20);
             txtPg2_XcpcTN.StringValue = "";
             txtPg2_XcpcTN.TabIndex = 135;
             txtPg2_XcpcTN.Text = "0";
-            txtPg2_XcpcTN.ValueType = FebEditValueType.Integer;
+            txtPg2_XcpcTN.ValueType = FebEditValueType.IntegerValue;
             txtPg2_XcpcTN.Validated += new System.EventHandler(txtPg2_XcpcTN_Validated);
             // 
             // lblPg2_RcpcTN_Unit
@@ -452,13 +452,13 @@ namespace FebDefinition
             txtPg2_RcpcTN.MinValueSet = true;
             txtPg2_RcpcTN.Multiplier = 1D;
             txtPg2_RcpcTN.Name = "txtPg2_RcpcTN";
-            txtPg2_RcpcTN.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg2_RcpcTN.ReadOnlyColour = FebEditColourType.Normal;
             txtPg2_RcpcTN.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg2_RcpcTN.Size = new System.Drawing.Size(63, 20);
             txtPg2_RcpcTN.StringValue = "";
             txtPg2_RcpcTN.TabIndex = 134;
             txtPg2_RcpcTN.Text = "0";
-            txtPg2_RcpcTN.ValueType = FebEditValueType.Integer;
+            txtPg2_RcpcTN.ValueType = FebEditValueType.IntegerValue;
             txtPg2_RcpcTN.Validated += new System.EventHandler(txtPg2_RcpcTN_Validated);
             // 
             // btnPg2_ClearData
@@ -579,13 +579,13 @@ namespace FebDefinition
             txtPg3_ReferenceDesignation.MinValueSet = false;
             txtPg3_ReferenceDesignation.Multiplier = 1D;
             txtPg3_ReferenceDesignation.Name = "txtPg3_ReferenceDesignation";
-            txtPg3_ReferenceDesignation.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg3_ReferenceDesignation.ReadOnlyColour = FebEditColourType.Normal;
             txtPg3_ReferenceDesignation.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg3_ReferenceDesignation.Size = new System.Drawing.Size(256, 20);
             txtPg3_ReferenceDesignation.StringValue = "123456789012345678901234567890";
             txtPg3_ReferenceDesignation.TabIndex = 213;
             txtPg3_ReferenceDesignation.Text = "123456789012345678901234567890";
-            txtPg3_ReferenceDesignation.ValueType = FebEditValueType.String;
+            txtPg3_ReferenceDesignation.ValueType = FebEditValueType.StringValue;
             txtPg3_ReferenceDesignation.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(txtPg3_ReferenceDesignation_FebTextChanged);
             txtPg3_ReferenceDesignation.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(txtPg3_ReferenceDesignation_FebEditValidating);
             // 
@@ -687,13 +687,13 @@ namespace FebDefinition
             txtPg3_CosPhiMax.MinValueSet = false;
             txtPg3_CosPhiMax.Multiplier = 1D;
             txtPg3_CosPhiMax.Name = "txtPg3_CosPhiMax";
-            txtPg3_CosPhiMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg3_CosPhiMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg3_CosPhiMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg3_CosPhiMax.Size = new System.Drawing.Size(63, 20);
             txtPg3_CosPhiMax.StringValue = "";
             txtPg3_CosPhiMax.TabIndex = 207;
             txtPg3_CosPhiMax.Text = "0";
-            txtPg3_CosPhiMax.ValueType = FebEditValueType.Integer;
+            txtPg3_CosPhiMax.ValueType = FebEditValueType.IntegerValue;
             txtPg3_CosPhiMax.Validated += new System.EventHandler(txtPg3_CosPhiMax_Validated);
             // 
             // lblPg3_IkMax_Unit
@@ -733,13 +733,13 @@ namespace FebDefinition
             txtPg3_IkMax.MinValueSet = true;
             txtPg3_IkMax.Multiplier = 1D;
             txtPg3_IkMax.Name = "txtPg3_IkMax";
-            txtPg3_IkMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg3_IkMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg3_IkMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg3_IkMax.Size = new System.Drawing.Size(63, 20);
             txtPg3_IkMax.StringValue = "";
             txtPg3_IkMax.TabIndex = 205;
             txtPg3_IkMax.Text = "0";
-            txtPg3_IkMax.ValueType = FebEditValueType.Integer;
+            txtPg3_IkMax.ValueType = FebEditValueType.IntegerValue;
             txtPg3_IkMax.Validated += new System.EventHandler(txtPg3_IkMax_Validated);
             // 
             // lblPg3_ShortCircuitPowerMax_Unit
@@ -779,13 +779,13 @@ namespace FebDefinition
             txtPg3_ShortCircuitPowerMax.MinValueSet = true;
             txtPg3_ShortCircuitPowerMax.Multiplier = 1D;
             txtPg3_ShortCircuitPowerMax.Name = "txtPg3_ShortCircuitPowerMax";
-            txtPg3_ShortCircuitPowerMax.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg3_ShortCircuitPowerMax.ReadOnlyColour = FebEditColourType.Normal;
             txtPg3_ShortCircuitPowerMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg3_ShortCircuitPowerMax.Size = new System.Drawing.Size(63, 20);
             txtPg3_ShortCircuitPowerMax.StringValue = "";
             txtPg3_ShortCircuitPowerMax.TabIndex = 203;
             txtPg3_ShortCircuitPowerMax.Text = "0";
-            txtPg3_ShortCircuitPowerMax.ValueType = FebEditValueType.Integer;
+            txtPg3_ShortCircuitPowerMax.ValueType = FebEditValueType.IntegerValue;
             txtPg3_ShortCircuitPowerMax.Validated += new System.EventHandler(txtPg3_ShortCircuitPowerMax_Validated);
             // 
             // grpPg3_MinState
@@ -848,13 +848,13 @@ namespace FebDefinition
             txtPg3_CosPhiMin.MinValueSet = true;
             txtPg3_CosPhiMin.Multiplier = 1D;
             txtPg3_CosPhiMin.Name = "txtPg3_CosPhiMin";
-            txtPg3_CosPhiMin.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg3_CosPhiMin.ReadOnlyColour = FebEditColourType.Normal;
             txtPg3_CosPhiMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             txtPg3_CosPhiMin.Size = new System.Drawing.Size(63, 20);
             txtPg3_CosPhiMin.StringValue = "";
             txtPg3_CosPhiMin.TabIndex = 211;
             txtPg3_CosPhiMin.Text = "0";
-            txtPg3_CosPhiMin.ValueType = FebEditValueType.Integer;
+            txtPg3_CosPhiMin.ValueType = FebEditValueType.IntegerValue;
             txtPg3_CosPhiMin.Validated += new System.EventHandler(txtPg3_CosPhiMin_Validated);
             // 
             // lblPg3_IkMin_Unit
@@ -894,7 +894,7 @@ namespace FebDefinition
             txtPg3_IkMin.MinValueSet = true;
             txtPg3_IkMin.Multiplier = 1D;
             txtPg3_IkMin.Name = "txtPg3_IkMin";
-            txtPg3_IkMin.ReadOnlyColour = FebEditColourType.ReadonlyBackColor;
+            txtPg3_IkMin.ReadOnlyColour = FebEditColourType.Normal;
         }
         #endregion private methods
     }

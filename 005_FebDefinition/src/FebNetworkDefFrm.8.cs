@@ -16,7 +16,7 @@ namespace FebDefinition
             this.txtPg3_IkMin.StringValue = "";
             this.txtPg3_IkMin.TabIndex = 210;
             this.txtPg3_IkMin.Text = "0";
-            this.txtPg3_IkMin.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg3_IkMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_IkMin.Validated += new System.EventHandler(this.txtPg3_IkMin_Validated);
             // 
             // lblPg3_ShortCircuitPowerMin_Unit
@@ -59,13 +59,13 @@ namespace FebDefinition
             this.txtPg3_ShortCircuitPowerMin.MinValueSet = true;
             this.txtPg3_ShortCircuitPowerMin.Multiplier = 1D;
             this.txtPg3_ShortCircuitPowerMin.Name = "txtPg3_ShortCircuitPowerMin";
-            this.txtPg3_ShortCircuitPowerMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_ShortCircuitPowerMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_ShortCircuitPowerMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_ShortCircuitPowerMin.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_ShortCircuitPowerMin.StringValue = "";
             this.txtPg3_ShortCircuitPowerMin.TabIndex = 209;
             this.txtPg3_ShortCircuitPowerMin.Text = "0";
-            this.txtPg3_ShortCircuitPowerMin.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg3_ShortCircuitPowerMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_ShortCircuitPowerMin.Validated += new System.EventHandler(this.txtPg3_ShortCircuitPowerMin_Validated);
 
 
@@ -90,13 +90,13 @@ namespace FebDefinition
             this.txtPg3_NetworkVoltage.MinValueSet = false;
             this.txtPg3_NetworkVoltage.Multiplier = 1D;
             this.txtPg3_NetworkVoltage.Name = "txtPg3_NetworkVoltage";
-            this.txtPg3_NetworkVoltage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_NetworkVoltage.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_NetworkVoltage.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_NetworkVoltage.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_NetworkVoltage.StringValue = "";
             this.txtPg3_NetworkVoltage.TabIndex = 201;
             this.txtPg3_NetworkVoltage.Text = "0";
-            this.txtPg3_NetworkVoltage.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg3_NetworkVoltage.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_NetworkVoltage.Validated += new System.EventHandler(this.txtPg3_NetworkVoltage_Validated);
             // 
             // lblPg3_NetworkVoltage
@@ -156,12 +156,12 @@ namespace FebDefinition
             this.txtPg3_TTRcdInMax.Multiplier = 1D;
             this.txtPg3_TTRcdInMax.Name = "txtPg3_TTRcdInMax";
             this.txtPg3_TTRcdInMax.ReadOnly = true;
-            this.txtPg3_TTRcdInMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_TTRcdInMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TTRcdInMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TTRcdInMax.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_TTRcdInMax.StringValue = "";
             this.txtPg3_TTRcdInMax.TabIndex = 537;
-            this.txtPg3_TTRcdInMax.ValueType = FebGui.WinForms.FebEditValueType.Text;
+            this.txtPg3_TTRcdInMax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg3_TTRcdInMax
             // 
@@ -204,13 +204,13 @@ namespace FebDefinition
             this.txtPg3_TTRaMax.Multiplier = 1D;
             this.txtPg3_TTRaMax.Name = "txtPg3_TTRaMax";
             this.txtPg3_TTRaMax.ReadOnly = true;
-            this.txtPg3_TTRaMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_TTRaMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_TTRaMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_TTRaMax.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_TTRaMax.StringValue = "0";
             this.txtPg3_TTRaMax.TabIndex = 540;
             this.txtPg3_TTRaMax.Text = "0";
-            this.txtPg3_TTRaMax.ValueType = FebGui.WinForms.FebEditValueType.Text;
+            this.txtPg3_TTRaMax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg3_TTRaMax
             // 
@@ -302,13 +302,13 @@ namespace FebDefinition
             this.txtPg3_ITRaMax.Multiplier = 1D;
             this.txtPg3_ITRaMax.Name = "txtPg3_ITRaMax";
             this.txtPg3_ITRaMax.ReadOnly = true;
-            this.txtPg3_ITRaMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_ITRaMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_ITRaMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_ITRaMax.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_ITRaMax.StringValue = "";
             this.txtPg3_ITRaMax.TabIndex = 249;
             this.txtPg3_ITRaMax.TabStop = false;
-            this.txtPg3_ITRaMax.ValueType = FebGui.WinForms.FebEditValueType.Text;
+            this.txtPg3_ITRaMax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg3_ITRaMax
             // 
@@ -361,13 +361,13 @@ namespace FebDefinition
             this.txtPg3_ITRcdInMax.Multiplier = 1D;
             this.txtPg3_ITRcdInMax.Name = "txtPg3_ITRcdInMax";
             this.txtPg3_ITRcdInMax.ReadOnly = true;
-            this.txtPg3_ITRcdInMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_ITRcdInMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_ITRcdInMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_ITRcdInMax.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_ITRcdInMax.StringValue = "";
             this.txtPg3_ITRcdInMax.TabIndex = 243;
             this.txtPg3_ITRcdInMax.TabStop = false;
-            this.txtPg3_ITRcdInMax.ValueType = FebGui.WinForms.FebEditValueType.Text;
+            this.txtPg3_ITRcdInMax.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg3_ITRcdInMax
             // 
@@ -409,13 +409,13 @@ namespace FebDefinition
             this.txtPg3_ITEarthFaultMin.MinValueSet = true;
             this.txtPg3_ITEarthFaultMin.Multiplier = 1D;
             this.txtPg3_ITEarthFaultMin.Name = "txtPg3_ITEarthFaultMin";
-            this.txtPg3_ITEarthFaultMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_ITEarthFaultMin.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_ITEarthFaultMin.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_ITEarthFaultMin.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_ITEarthFaultMin.StringValue = "";
             this.txtPg3_ITEarthFaultMin.TabIndex = 216;
             this.txtPg3_ITEarthFaultMin.Text = "0";
-            this.txtPg3_ITEarthFaultMin.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg3_ITEarthFaultMin.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_ITEarthFaultMin.Enter += new System.EventHandler(this.txtPg3_ITEarthFaultMin_Enter);
             this.txtPg3_ITEarthFaultMin.Validated += new System.EventHandler(this.txtPg3_ITEarthFaultMin_Validated);
             // 
@@ -459,13 +459,13 @@ namespace FebDefinition
             this.txtPg3_ITEarthFaultMax.MinValueSet = true;
             this.txtPg3_ITEarthFaultMax.Multiplier = 1D;
             this.txtPg3_ITEarthFaultMax.Name = "txtPg3_ITEarthFaultMax";
-            this.txtPg3_ITEarthFaultMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_ITEarthFaultMax.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_ITEarthFaultMax.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_ITEarthFaultMax.Size = new System.Drawing.Size(63, 20);
             this.txtPg3_ITEarthFaultMax.StringValue = "";
             this.txtPg3_ITEarthFaultMax.TabIndex = 215;
             this.txtPg3_ITEarthFaultMax.Text = "0";
-            this.txtPg3_ITEarthFaultMax.ValueType = FebGui.WinForms.FebEditValueType.Double;
+            this.txtPg3_ITEarthFaultMax.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
             this.txtPg3_ITEarthFaultMax.Validated += new System.EventHandler(this.txtPg3_ITEarthFaultMax_Validated);
             // 
             // lblPg3_ITEarthFaultMax
@@ -497,12 +497,12 @@ namespace FebDefinition
             this.txtPg3_DataProvidedBy.MinValueSet = false;
             this.txtPg3_DataProvidedBy.Multiplier = 1D;
             this.txtPg3_DataProvidedBy.Name = "txtPg3_DataProvidedBy";
-            this.txtPg3_DataProvidedBy.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_DataProvidedBy.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_DataProvidedBy.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.txtPg3_DataProvidedBy.Size = new System.Drawing.Size(184, 20);
             this.txtPg3_DataProvidedBy.StringValue = "";
             this.txtPg3_DataProvidedBy.TabIndex = 218;
-            this.txtPg3_DataProvidedBy.ValueType = FebGui.WinForms.FebEditValueType.Text;
+            this.txtPg3_DataProvidedBy.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg3_DataProvidedBy.Validated += new System.EventHandler(this.txtPg3_DataProvidedBy_Validated);
             // 
             // lblPg3_DataProvidedBy
@@ -535,12 +535,12 @@ namespace FebDefinition
             this.txtPg3_HighVoltageSupplyComments.Multiline = true;
             this.txtPg3_HighVoltageSupplyComments.Multiplier = 1D;
             this.txtPg3_HighVoltageSupplyComments.Name = "txtPg3_HighVoltageSupplyComments";
-            this.txtPg3_HighVoltageSupplyComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.WhenReadOnly;
+            this.txtPg3_HighVoltageSupplyComments.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtPg3_HighVoltageSupplyComments.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.txtPg3_HighVoltageSupplyComments.Size = new System.Drawing.Size(935, 87);
             this.txtPg3_HighVoltageSupplyComments.StringValue = "";
             this.txtPg3_HighVoltageSupplyComments.TabIndex = 219;
-            this.txtPg3_HighVoltageSupplyComments.ValueType = FebGui.WinForms.FebEditValueType.Text;
+            this.txtPg3_HighVoltageSupplyComments.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg3_HighVoltageSupplyComments.Validated += new System.EventHandler(this.txtPg3_HighVoltageSupplyComments_Validated);
             // 
             // pnlSelectPowerSupply

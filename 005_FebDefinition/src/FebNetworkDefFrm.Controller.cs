@@ -44,7 +44,7 @@ namespace FebDefinition
 
          StartNet = network;
          StartNet.DataDefined = false;
-         StartNet.SystemEarthingLocation = SystemEarthingLocationEnum.NOT_SELECTED;
+         StartNet.SystemEarthingLocation = SystemEarthingLocationEnum.AtDistributionBoard;
          _DataDialogShown = false;
          // A low-voltage supply has no board above the start board.
          StartDistributionBoard.ParentDistributor = null;
@@ -83,10 +83,10 @@ namespace FebDefinition
          genNetwork.SystemVoltage = StartDistributionBoard.SystemReferenceVoltage;
          // An earthing location the user has chosen becomes the generator-network location; an
          // unset one stays unset.
-         if (StartNet.SystemEarthingLocation == SystemEarthingLocationEnum.NOT_SELECTED)
-            genNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.NOT_SELECTED;
+         if (StartNet.SystemEarthingLocation == SystemEarthingLocationEnum.AtDistributionBoard)
+            genNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.AtDistributionBoard;
          else
-            genNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.GEN_NETWORK;
+            genNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.AtGenerator;
 
          genNetwork.DataDefined = false;
 
@@ -118,8 +118,8 @@ namespace FebDefinition
             // V.
             HighVoltageDistributionBoard.SystemReferenceVoltage = 1000 * hvNetwork.HVnetVoltage; // convert voltage from kV to V
             HighVoltageDistributionBoard.Un = HighVoltageDistributionBoard.SystemReferenceVoltage;
-            HighVoltageDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L123;
-            HighVoltageDistributionBoard.EarthingArrangement = EarthingArrangementEnum.Diag_IT;
+            HighVoltageDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
+            HighVoltageDistributionBoard.EarthingArrangement = EarthingArrangementEnum.IT;
             HighVoltageDistributionBoard.NoOfLineConductors = 3;
          }
          
@@ -143,10 +143,10 @@ namespace FebDefinition
          if (IsNewDef)
             PlantDesignCriteriaData.VoltageDropCalculatedFromDistributor = HighVoltageDistributionBoard.ReferenceDesignation;
 
-         if (StartNet.SystemEarthingLocation == SystemEarthingLocationEnum.NOT_SELECTED)
-            hvNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.NOT_SELECTED;
+         if (StartNet.SystemEarthingLocation == SystemEarthingLocationEnum.AtDistributionBoard)
+            hvNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.AtDistributionBoard;
          else
-            hvNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.GEN_NETWORK;
+            hvNetwork.SystemEarthingLocation = SystemEarthingLocationEnum.AtGenerator;
 
          if (StartNet is GeneratorSupplyNetwork)
             StartDistributionBoard.DbCircuits.Remove(((GeneratorSupplyNetwork)StartNet).GeneratorSupplyCircuit);
@@ -190,8 +190,8 @@ namespace FebDefinition
          txtPg1_Pn.DoubleValue = StartDistributionBoard.Pn;
          txtPg1_Sn.DoubleValue = StartDistributionBoard.Sn;
          txtPg1_Un.DoubleValue = StartDistributionBoard.Un;
-         chkPg1_EarthElectrode.Checked = StartDistributionBoard.EarthElectrode != EarthElectrodeEnum.NOT_SELECTED ? true : false;
-         if (StartDistributionBoard.EarthElectrode != EarthElectrodeEnum.NOT_SELECTED)
+         chkPg1_EarthElectrode.Checked = StartDistributionBoard.EarthElectrode != EarthElectrodeEnum.NoElectrode ? true : false;
+         if (StartDistributionBoard.EarthElectrode != EarthElectrodeEnum.NoElectrode)
             cboPg1_EarthElectrodeType.SelectedValue = StartDistributionBoard.EarthElectrode;
          chkPg1_EquipotentialBonding.Checked = StartDistributionBoard.EquipotentialBonding;
          
@@ -230,7 +230,7 @@ namespace FebDefinition
          
          /////////////////////Dropdown-menu showing list of distributors - from which you can calculate voltage drop //////////
          List<CircuitDistributor> distributorList = new List<CircuitDistributor>();
-         StartDistributionBoard.AddToDistributorList(distributorList);
+         StartDistributionBoard.AddToDistributorList(distributorList, false);
          // The high-voltage board sits above the start board, so it is added separately and only
          // for a high-voltage supply.
          if (StartNet is HighVoltageNetwork) 
@@ -258,20 +258,20 @@ namespace FebDefinition
          txtPg1_IkMinFactor.DoubleValue = Math.Round(100*(PlantDesignCriteriaData.IkMinGeneralFactor-1));
          chkPg1_I2LessIz.Checked = PlantDesignCriteriaData.ProtectiveDeviceI2LessIz;
 
-         chkPg1_NewUpsMethod.Visible = PlantDesignCriteriaData.UpsCalculationMethod != UpsCalculationMethodEnum.NO_SELECTION;
-         chkPg1_NewUpsMethod.Checked = PlantDesignCriteriaData.UpsCalculationMethod != UpsCalculationMethodEnum.OLD_METHOD ? true:false;
+         chkPg1_NewUpsMethod.Visible = PlantDesignCriteriaData.UpsCalculationMethod != UpsCalculationMethodEnum.NewMethodLocked;
+         chkPg1_NewUpsMethod.Checked = PlantDesignCriteriaData.UpsCalculationMethod != UpsCalculationMethodEnum.OldMethod ? true:false;
 
-         chkPg1_UpsStaticSwitchI2t.Visible = PlantDesignCriteriaData.UpsI2tCalculationMethod != UpsI2tCalculationMethodEnum.NO_SELECTION;
-         chkPg1_UpsStaticSwitchI2t.Checked = PlantDesignCriteriaData.UpsI2tCalculationMethod != UpsI2tCalculationMethodEnum.SWITCH_ON ? true : false;
+         chkPg1_UpsStaticSwitchI2t.Visible = PlantDesignCriteriaData.UpsI2tCalculationMethod != UpsI2tCalculationMethodEnum.NewMethodLocked;
+         chkPg1_UpsStaticSwitchI2t.Checked = PlantDesignCriteriaData.UpsI2tCalculationMethod != UpsI2tCalculationMethodEnum.OldMethod ? true : false;
 
-         chkPg1_CorrectedTransformerMethod.Visible = PlantDesignCriteriaData.TransformerCalculationMethod != TransformerCalculationMethodEnum.NO_SELECTION;
-         chkPg1_CorrectedTransformerMethod.Checked = PlantDesignCriteriaData.TransformerCalculationMethod != TransformerCalculationMethodEnum.ORIGINAL ? true : false;
+         chkPg1_CorrectedTransformerMethod.Visible = PlantDesignCriteriaData.TransformerCalculationMethod != TransformerCalculationMethodEnum.NewMethodLocked;
+         chkPg1_CorrectedTransformerMethod.Checked = PlantDesignCriteriaData.TransformerCalculationMethod != TransformerCalculationMethodEnum.OldMethod ? true : false;
 
-         chkPg1_NewBtsCheckMethod.Visible = PlantDesignCriteriaData.BtsCheckMethod != BtsCheckMethodEnum.NO_SELECTION;
-         chkPg1_NewBtsCheckMethod.Checked = PlantDesignCriteriaData.BtsCheckMethod != BtsCheckMethodEnum.OLD_METHOD ? true : false;
+         chkPg1_NewBtsCheckMethod.Visible = PlantDesignCriteriaData.BtsCheckMethod != BtsCheckMethodEnum.NewMethodLocked;
+         chkPg1_NewBtsCheckMethod.Checked = PlantDesignCriteriaData.BtsCheckMethod != BtsCheckMethodEnum.OldMethod ? true : false;
 
-         chkPg1_InAmbientTemperatureAdjusted.Visible = PlantDesignCriteriaData.InAmbientTemperatureAdjustment != InAmbientTemperatureAdjustmentEnum.NO_SELECTION;
-         chkPg1_InAmbientTemperatureAdjusted.Checked = PlantDesignCriteriaData.InAmbientTemperatureAdjustment != InAmbientTemperatureAdjustmentEnum.WITHOUT_ADJUSTED ? true : false;
+         chkPg1_InAmbientTemperatureAdjusted.Visible = PlantDesignCriteriaData.InAmbientTemperatureAdjustment != InAmbientTemperatureAdjustmentEnum.AdjustLocked;
+         chkPg1_InAmbientTemperatureAdjusted.Checked = PlantDesignCriteriaData.InAmbientTemperatureAdjustment != InAmbientTemperatureAdjustmentEnum.NoAdjustment ? true : false;
          
 
          // Every enum value starts as not offered. The switch then marks the choices that fit the
@@ -288,56 +288,56 @@ namespace FebDefinition
          // find it.
          switch (PlantDesignCriteriaData.CfactorsUsage)
          {
-             case CfactorsEnum.CsO_CiO_Fault_Min:
-             case CfactorsEnum.CsO_CiO:
-                 cFactorList[CfactorsEnum.CsO_CiO_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.CsO_CiO] = true;
-                 cFactorList[CfactorsEnum.CsO_CiO_Load_Max] = true;
+             case CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P:
+             case CfactorsEnum.IEC60909_2001_2016_6P:
+                 cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2001_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2001_Corr_2016_6P] = true;
                  break;
-             case CfactorsEnum.Cs_CiO_Fault_Min:
-             case CfactorsEnum.Cs_CiO:
-                 cFactorList[CfactorsEnum.CsO_CiO_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cs_CiO_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cs_CiO_Fault_Max] = true;
-                 cFactorList[CfactorsEnum.Cs_CiO] = true;
+             case CfactorsEnum.IEC60909_1988_2016_6P:
+             case CfactorsEnum.IEC60909_2001_2001_Corr_2016_10P:
+                 cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2001_Corr_2016_10P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_10P] = true;
                  break;
-             case CfactorsEnum.CsO_Ci_Fault_Min:
-             case CfactorsEnum.CsO_Ci:
-                 cFactorList[CfactorsEnum.CsO_CiO_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.CsO_Ci_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.CsO_Ci_Load_Max] = true;
-                 cFactorList[CfactorsEnum.CsO_Ci] = true;
+             case CfactorsEnum.IEC60909_1988_2001_Corr_2016_6P:
+             case CfactorsEnum.IEC60909_1988_2001_2016_6P:
+                 cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_Corr_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_2001_Corr_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_2016_6P] = true;
                  break;
-             case CfactorsEnum.Cs_Ci_Fault_Min:
-             case CfactorsEnum.Cs_Ci:
-                 cFactorList[CfactorsEnum.CsO_CiO_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cs_CiO_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cs_Ci_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cs_Ci_Fault_Max] = true;
-                 cFactorList[CfactorsEnum.Cs_Ci] = true;
+             case CfactorsEnum.IEC60909_2001_2016_10P:
+             case CfactorsEnum.IEC60909_1988_2001_Corr_2016_10P:
+                 cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2001_2016_10P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_2001_Corr_2016_10P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_Corr_2016_10P] = true;
                  break;
-             case CfactorsEnum.Cmax_Cmin_Fault_Min:
-             case CfactorsEnum.Cmax_Cmin:
-                 cFactorList[CfactorsEnum.Cmax_Cmin_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cmax_Cmin_Fault_Max] = true;
-                 cFactorList[CfactorsEnum.Cmax_Cmin] = true;
+             case CfactorsEnum.IEC60909_2001:
+             case CfactorsEnum.IEC60909_1988:
+                 cFactorList[CfactorsEnum.IEC60909_2001] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988] = true;
                  break;
-             case CfactorsEnum.Cs_Cmin_Fault_Min:
-             case CfactorsEnum.Cs_Cmin:
-                 cFactorList[CfactorsEnum.Cs_Cmin_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cs_Cmin_Fault_Max] = true;
-                 cFactorList[CfactorsEnum.Cs_Cmin] = true;
+             case CfactorsEnum.IEC60909_1988_2001_2016_10P:
+             case CfactorsEnum.IEC60909_2001_Corr:
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_2016_10P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2016_10P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2001_Corr] = true;
                  break;
-             case CfactorsEnum.Cmax_Ci_Fault_Min:
-             case CfactorsEnum.Cmax_Ci:
-                 cFactorList[CfactorsEnum.Cmax_Ci_Fault_Min] = true;
-                 cFactorList[CfactorsEnum.Cmax_Ci_Fault_Max] = true;
-                 cFactorList[CfactorsEnum.Cmax_Ci] = true;
+             case CfactorsEnum.IEC60909_2001_2001_Corr:
+             case CfactorsEnum.IEC60909_1988_2001_Corr:
+                 cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_2001_Corr] = true;
+                 cFactorList[CfactorsEnum.IEC60909_1988_2001_Corr] = true;
                  break;
              // Any value without its own group falls back to the two Standard choices.
              default:
-                 cFactorList[CfactorsEnum.Standard] = true;
-                 cFactorList[CfactorsEnum.Standard_Fault_Min] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2016_6P] = true;
+                 cFactorList[CfactorsEnum.IEC60909_2016_10P] = true;
                  break;
          }
 
@@ -356,17 +356,17 @@ namespace FebDefinition
 
          ///////////////// EN81346 - PROJECT SETTINGS //////////////////////
 
-         chkPg1_EN81346AutoGeneration.Checked = PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.No ? true : false;
-         rbPg1_EN81346FlatStructureDb.Visible = PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.No ? true : false;
-         rbPg1_EN81346NestedStructureDb.Visible = PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.No ? true : false;
-         rbPg1_EN81346NestedStructureDb.Checked = PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.Nested;
-         rbPg1_EN81346FlatStructureDb.Checked = PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.Flat;
+         chkPg1_EN81346AutoGeneration.Checked = PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage ? true : false;
+         rbPg1_EN81346FlatStructureDb.Visible = PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage ? true : false;
+         rbPg1_EN81346NestedStructureDb.Visible = PlantDesignCriteriaData.EN81346Usage != EN81346UsageEnum.NoUsage ? true : false;
+         rbPg1_EN81346NestedStructureDb.Checked = PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NestedStructure;
+         rbPg1_EN81346FlatStructureDb.Checked = PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.FlatStructure;
 
          // The designation scheme can be chosen only while the definition is new.
          grpPg1_EN81346.Enabled = IsNewDef;
          // The designation field is editable only when designations are not generated
          // automatically.
-         txtPg1_ReferenceDesignation.Enabled = PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.No;
+         txtPg1_ReferenceDesignation.Enabled = PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NoUsage;
 
          btnStartDistributor.TabIndex = 303;
          btnUpstreamNet.TabIndex = 300;
@@ -417,7 +417,7 @@ namespace FebDefinition
                // This list is rebuilt from the start board only; the high-voltage board that
                // FillPage1 adds is not added here.
                List<CircuitDistributor> distributorList = new List<CircuitDistributor>();
-               StartDistributionBoard.AddToDistributorList(distributorList);
+               StartDistributionBoard.AddToDistributorList(distributorList, false);
                cboPg1_VoltageDropReferenceDesignation.DataSource = distributorList;
                cboPg1_VoltageDropReferenceDesignation.DisplayMember = "ReferenceDesignation";
                cboPg1_VoltageDropReferenceDesignation.ValueMember = "ReferenceDesignation";

@@ -12,7 +12,7 @@ namespace FebDefinition
             this.txtPg1_SystemEarthingImpedanceX.StringValue = "";
             this.txtPg1_SystemEarthingImpedanceX.TabIndex = 29;
             this.txtPg1_SystemEarthingImpedanceX.Text = "0";
-            this.txtPg1_SystemEarthingImpedanceX.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_SystemEarthingImpedanceX.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_SystemEarthingImpedanceX.Validated += new System.EventHandler(this.txtPg1_SystemEarthingImpedanceX_Validated);
             // 
             // lblPg1_SystemEarthingImpedanceR
@@ -45,14 +45,14 @@ namespace FebDefinition
             this.txtPg1_SystemEarthingImpedanceR.MinValueSet = true;
             this.txtPg1_SystemEarthingImpedanceR.Multiplier = 1;
             this.txtPg1_SystemEarthingImpedanceR.Name = "txtPg1_SystemEarthingImpedanceR";
-            this.txtPg1_SystemEarthingImpedanceR.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_SystemEarthingImpedanceR.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_SystemEarthingImpedanceR.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_SystemEarthingImpedanceR.Size = new Size(53, 20);
             this.txtPg1_SystemEarthingImpedanceR.StringValue = "";
             this.txtPg1_SystemEarthingImpedanceR.TabIndex = 28;
             this.txtPg1_SystemEarthingImpedanceR.Tag = "28";
             this.txtPg1_SystemEarthingImpedanceR.Text = "0";
-            this.txtPg1_SystemEarthingImpedanceR.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_SystemEarthingImpedanceR.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_SystemEarthingImpedanceR.Validated += new System.EventHandler(this.txtPg1_SystemEarthingImpedanceR_Validated);
             // 
             // lblPg1_Frequency_Unit
@@ -93,13 +93,13 @@ namespace FebDefinition
             this.txtPg1_Frequency.MinValueSet = true;
             this.txtPg1_Frequency.Multiplier = 1;
             this.txtPg1_Frequency.Name = "txtPg1_Frequency";
-            this.txtPg1_Frequency.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Frequency.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Frequency.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Frequency.Size = new Size(53, 20);
             this.txtPg1_Frequency.StringValue = "";
             this.txtPg1_Frequency.TabIndex = 18;
             this.txtPg1_Frequency.Text = "0,";
-            this.txtPg1_Frequency.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_Frequency.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_Frequency.Validated += new System.EventHandler(this.txtPg1_Frequency_Validated);
             // 
             // grpPg1_LVDistributionBoard
@@ -203,13 +203,13 @@ namespace FebDefinition
             this.txtPg1_SpdReferenceDesignation.MinValueSet = false;
             this.txtPg1_SpdReferenceDesignation.Multiplier = 1;
             this.txtPg1_SpdReferenceDesignation.Name = "txtPg1_SpdReferenceDesignation";
-            this.txtPg1_SpdReferenceDesignation.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_SpdReferenceDesignation.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_SpdReferenceDesignation.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_SpdReferenceDesignation.Size = new Size(213, 20);
             this.txtPg1_SpdReferenceDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg1_SpdReferenceDesignation.TabIndex = 17;
             this.txtPg1_SpdReferenceDesignation.Text = "123456789012345678901234567890";
-            this.txtPg1_SpdReferenceDesignation.ValueType = FebEditValueType.String;
+            this.txtPg1_SpdReferenceDesignation.ValueType = FebEditValueType.StringValue;
             this.txtPg1_SpdReferenceDesignation.FebEditValidating += new FebValidatingEventHandler(this.txtPg1_SpdReferenceDesignation_FebEditValidating);
             // 
             // chkPg1_Spd
@@ -300,13 +300,13 @@ namespace FebDefinition
             this.txtPg1_Sn.MinValueSet = true;
             this.txtPg1_Sn.Multiplier = 1;
             this.txtPg1_Sn.Name = "txtPg1_Sn";
-            this.txtPg1_Sn.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Sn.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Sn.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Sn.Size = new Size(57, 20);
             this.txtPg1_Sn.StringValue = "";
             this.txtPg1_Sn.TabIndex = 10;
             this.txtPg1_Sn.Text = "0";
-            this.txtPg1_Sn.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_Sn.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_Sn.Validated += new System.EventHandler(this.txtPg1_Sn_Validated);
             // 
             // lblPg1_Sn_Unit
@@ -339,13 +339,13 @@ namespace FebDefinition
             this.txtPg1_Pn.MinValueSet = true;
             this.txtPg1_Pn.Multiplier = 1;
             this.txtPg1_Pn.Name = "txtPg1_Pn";
-            this.txtPg1_Pn.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Pn.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Pn.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Pn.Size = new Size(57, 20);
             this.txtPg1_Pn.StringValue = "";
             this.txtPg1_Pn.TabIndex = 9;
             this.txtPg1_Pn.Text = "0";
-            this.txtPg1_Pn.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_Pn.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_Pn.Validated += new System.EventHandler(this.txtPg1_Pn_Validated);
             // 
             // txtPg1_Cosphi
@@ -368,13 +368,13 @@ namespace FebDefinition
             this.txtPg1_Cosphi.MinValueSet = true;
             this.txtPg1_Cosphi.Multiplier = 1;
             this.txtPg1_Cosphi.Name = "txtPg1_Cosphi";
-            this.txtPg1_Cosphi.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Cosphi.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Cosphi.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Cosphi.Size = new Size(57, 20);
             this.txtPg1_Cosphi.StringValue = "";
             this.txtPg1_Cosphi.TabIndex = 8;
             this.txtPg1_Cosphi.Text = "0";
-            this.txtPg1_Cosphi.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_Cosphi.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_Cosphi.Validated += new System.EventHandler(this.txtPg1_Cosphi_Validated);
             // 
             // lblPg1_Pn_Unit
@@ -417,13 +417,13 @@ namespace FebDefinition
             this.txtPg1_Un.MinValueSet = true;
             this.txtPg1_Un.Multiplier = 1;
             this.txtPg1_Un.Name = "txtPg1_Un";
-            this.txtPg1_Un.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Un.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Un.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Un.Size = new Size(57, 20);
             this.txtPg1_Un.StringValue = "";
             this.txtPg1_Un.TabIndex = 11;
             this.txtPg1_Un.Text = "1";
-            this.txtPg1_Un.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_Un.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_Un.Validated += new System.EventHandler(this.txtPg1_Un_Validated);
             // 
             // txtPg1_Ib
@@ -446,13 +446,13 @@ namespace FebDefinition
             this.txtPg1_Ib.MinValueSet = true;
             this.txtPg1_Ib.Multiplier = 1;
             this.txtPg1_Ib.Name = "txtPg1_Ib";
-            this.txtPg1_Ib.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Ib.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Ib.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Ib.Size = new Size(57, 20);
             this.txtPg1_Ib.StringValue = "";
             this.txtPg1_Ib.TabIndex = 7;
             this.txtPg1_Ib.Text = "0";
-            this.txtPg1_Ib.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_Ib.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_Ib.Validated += new System.EventHandler(this.txtPg1_Ib_Validated);
             // 
             // lblPg1_Ib
@@ -568,13 +568,13 @@ namespace FebDefinition
             this.txtPg1_Temperature.MinValueSet = true;
             this.txtPg1_Temperature.Multiplier = 1;
             this.txtPg1_Temperature.Name = "txtPg1_Temperature";
-            this.txtPg1_Temperature.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Temperature.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Temperature.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Temperature.Size = new Size(53, 20);
             this.txtPg1_Temperature.StringValue = "";
             this.txtPg1_Temperature.TabIndex = 6;
             this.txtPg1_Temperature.Text = "0";
-            this.txtPg1_Temperature.ValueType = FebEditValueType.IntegerWithMultiplier;
+            this.txtPg1_Temperature.ValueType = FebEditValueType.IntegerValue;
             this.txtPg1_Temperature.Validated += new System.EventHandler(this.txtPg1_Temperature_Validated);
             // 
             // lblPg1_Temperature
@@ -670,13 +670,13 @@ namespace FebDefinition
             this.txtPg1_Description.MinValueSet = false;
             this.txtPg1_Description.Multiplier = 1;
             this.txtPg1_Description.Name = "txtPg1_Description";
-            this.txtPg1_Description.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_Description.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_Description.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_Description.Size = new Size(256, 20);
             this.txtPg1_Description.StringValue = "1234567890123456789012345678901234567890";
             this.txtPg1_Description.TabIndex = 1;
             this.txtPg1_Description.Text = "1234567890123456789012345678901234567890";
-            this.txtPg1_Description.ValueType = FebEditValueType.String;
+            this.txtPg1_Description.ValueType = FebEditValueType.StringValue;
             this.txtPg1_Description.Validated += new System.EventHandler(this.txtPg1_Description_Validated);
             // 
             // lblPg1_ReferenceDesignation
@@ -711,13 +711,13 @@ namespace FebDefinition
             this.txtPg1_ReferenceDesignation.MinValueSet = false;
             this.txtPg1_ReferenceDesignation.Multiplier = 1;
             this.txtPg1_ReferenceDesignation.Name = "txtPg1_ReferenceDesignation";
-            this.txtPg1_ReferenceDesignation.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg1_ReferenceDesignation.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg1_ReferenceDesignation.ScrollBars = ScrollBars.Horizontal;
             this.txtPg1_ReferenceDesignation.Size = new Size(256, 20);
             this.txtPg1_ReferenceDesignation.StringValue = "123456789012345678901234567890";
             this.txtPg1_ReferenceDesignation.TabIndex = 0;
             this.txtPg1_ReferenceDesignation.Text = "123456789012345678901234567890";
-            this.txtPg1_ReferenceDesignation.ValueType = FebEditValueType.String;
+            this.txtPg1_ReferenceDesignation.ValueType = FebEditValueType.StringValue;
             this.txtPg1_ReferenceDesignation.FebTextChanged += new FebTextChangedEventHandler(this.txtPg1_ReferenceDesignation_FebTextChanged);
             this.txtPg1_ReferenceDesignation.FebEditValidating += new FebValidatingEventHandler(this.txtPg1_ReferenceDesignation_FebEditValidating);
             // 
@@ -795,12 +795,12 @@ namespace FebDefinition
             this.txtPg2_DataProvidedBy.MinValueSet = false;
             this.txtPg2_DataProvidedBy.Multiplier = 1;
             this.txtPg2_DataProvidedBy.Name = "txtPg2_DataProvidedBy";
-            this.txtPg2_DataProvidedBy.ReadOnlyColour = FebEditColourType.Grey;
+            this.txtPg2_DataProvidedBy.ReadOnlyColour = FebEditColourType.Normal;
             this.txtPg2_DataProvidedBy.ScrollBars = ScrollBars.Horizontal;
             this.txtPg2_DataProvidedBy.Size = new Size(177, 20);
             this.txtPg2_DataProvidedBy.StringValue = "";
             this.txtPg2_DataProvidedBy.TabIndex = 138;
-            this.txtPg2_DataProvidedBy.ValueType = FebEditValueType.String;
+            this.txtPg2_DataProvidedBy.ValueType = FebEditValueType.StringValue;
             this.txtPg2_DataProvidedBy.Validated += new System.EventHandler(this.txtPg2_DataProvidedBy_Validated);
             // 
             // btnPg2_ApproveData

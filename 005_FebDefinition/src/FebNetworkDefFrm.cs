@@ -113,8 +113,7 @@ namespace FebDefinition
       string currTab = tabCtrl_Pages.SelectedTab.Name;
       switch (currTab)
       {
-        // Page 1 topics depend only on the earthing arrangement, with the DC variants sharing the
-        // topic of their AC counterpart.
+        // Page 1 topics depend only on the earthing arrangement, with DC sharing the IT/TT topic.
         case "tabPg1_StartDistributor":
           // Only the start distribution board's earthing arrangement picks the topic on every
           // page; a null StartDistributionBoard throws here, so it must be set before help can be
@@ -122,7 +121,6 @@ namespace FebDefinition
           switch (StartDistributionBoard.EarthingArrangement)
           {
             case EarthingArrangementEnum.TN_S:
-            case EarthingArrangementEnum.TN_S_DC:
               FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_DB_TN_S, true);
               break;
             case EarthingArrangementEnum.TN_C:
@@ -130,7 +128,7 @@ namespace FebDefinition
               FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_DB_TN_C_S, true);
               break;
             case EarthingArrangementEnum.TT:
-            case EarthingArrangementEnum.TT_DC:
+            case EarthingArrangementEnum.DC:
             case EarthingArrangementEnum.IT:
               FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_DB_IT_TT, true);
               // An earthing arrangement not listed here opens no topic, yet the request is still
@@ -144,7 +142,6 @@ namespace FebDefinition
           switch (StartDistributionBoard.EarthingArrangement)
           {
             case EarthingArrangementEnum.TN_S:
-            case EarthingArrangementEnum.TN_S_DC:
               // Order matters: the more specific tests (3 lines with N, 3 lines only) come before
               // the 2-line and 1-line tests, and the first match wins; an arrangement that matches
               // none opens no topic.
@@ -190,23 +187,21 @@ namespace FebDefinition
               else if (LiveConductorArrangement.IsLineAndN(StartDistributionBoard.LiveConductorArrangement))
                 FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_NET_TT_1PN, true);
               break;
-            // TT_DC opens a single DC topic regardless of the conductor arrangement; TN_S_DC is
-            // instead handled with TN-S above.
-            case EarthingArrangementEnum.TT_DC:
+            // DC opens a single DC topic regardless of the conductor arrangement.
+            case EarthingArrangementEnum.DC:
               FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_NET_DC, true);
               break;
           }
           break;
 
-        // Page 3 topics depend only on the earthing arrangement; all TN variants, including
-        // TN_S_DC, share one topic, while TT_DC reuses the DC network topic of page 2.
+        // Page 3 topics depend only on the earthing arrangement; all TN variants share one topic,
+        // while DC reuses the DC network topic of page 2.
         case "tabPg3_HighVoltageNet":
           switch (StartDistributionBoard.EarthingArrangement)
           {
             case EarthingArrangementEnum.TN_S:
             case EarthingArrangementEnum.TN_C_S:
             case EarthingArrangementEnum.TN_C:
-            case EarthingArrangementEnum.TN_S_DC:
               FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_HV_TN, true);
               break;
             case EarthingArrangementEnum.IT:
@@ -215,7 +210,7 @@ namespace FebDefinition
             case EarthingArrangementEnum.TT:
               FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_HV_TT, true);
               break;
-            case EarthingArrangementEnum.TT_DC:
+            case EarthingArrangementEnum.DC:
               FebHelp.ShowHelp(FebHelp.HIDDH_DEF_INSTALLATION_NET_DC, true);
               break;
           }

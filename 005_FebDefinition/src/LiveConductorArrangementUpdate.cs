@@ -52,17 +52,17 @@ namespace FebDefinition
             switch (cboFirstLine.SelectedIndex)
             {
                 case 0:
-                    firstSinglePhaseLCA = LiveConductorArrangementEnum.L1;
-                    firstDoublePhaseLCA = LiveConductorArrangementEnum.L1L2;
+                    firstSinglePhaseLCA = LiveConductorArrangementEnum.L1_N;
+                    firstDoublePhaseLCA = LiveConductorArrangementEnum.L1_L2;
                     break;
                 case 1:
-                    firstSinglePhaseLCA = LiveConductorArrangementEnum.L2;
-                    firstDoublePhaseLCA = LiveConductorArrangementEnum.L2L3;
+                    firstSinglePhaseLCA = LiveConductorArrangementEnum.L2_N;
+                    firstDoublePhaseLCA = LiveConductorArrangementEnum.L2_L3;
                     break;
                 // Index 2 (L3) falls through to this branch; the list only offers three items.
                 default:
-                    firstSinglePhaseLCA = LiveConductorArrangementEnum.L3;
-                    firstDoublePhaseLCA = LiveConductorArrangementEnum.L3L1;
+                    firstSinglePhaseLCA = LiveConductorArrangementEnum.L3_N;
+                    firstDoublePhaseLCA = LiveConductorArrangementEnum.L1_L3;
                     break;
             }
 
@@ -91,9 +91,7 @@ namespace FebDefinition
         private void LiveConductorArrangementDistributorUpdate(CircuitDistributor distributor, LiveConductorArrangementEnum firstSinglePhaseLCA, LiveConductorArrangementEnum firstDoublePhaseLCA)
         {
             var firstCopy = true;
-            // The rotation starts from the distributor's own arrangement. A line-plus-neutral
-            // circuit has no firstCopy case, so the first one takes its phase from this value or
-            // from the circuit before it.
+            // The rotation starts from the distributor's own arrangement.
             var circuitLead = ((CircuitTermination)distributor).LiveConductorArrangement;
 
             foreach (var circuit in distributor.DbCircuits)
@@ -106,9 +104,9 @@ namespace FebDefinition
 
                 switch (circuitTrail)
                 {
-                    case LiveConductorArrangementEnum.L1L2:
-                    case LiveConductorArrangementEnum.L3L1:
-                    case LiveConductorArrangementEnum.L2L3:
+                    case LiveConductorArrangementEnum.L1_L2:
+                    case LiveConductorArrangementEnum.L1_L3:
+                    case LiveConductorArrangementEnum.L2_L3:
                         // firstCopy is shared by single- and two-phase circuits. The first circuit
                         // of either kind gets the chosen starting phase, and every later circuit
                         // rotates from whatever the previous circuit got, whichever kind it was.
@@ -123,29 +121,29 @@ namespace FebDefinition
                             // circuit counts as if its phase had been used.
                             switch (circuitLead)
                             {
-                                case LiveConductorArrangementEnum.Undefined:
-                                case LiveConductorArrangementEnum.L1L2L3:
-                                case LiveConductorArrangementEnum.L1L2L3N:
+                                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
+                                case LiveConductorArrangementEnum.L1_L2_L3:
+                                case LiveConductorArrangementEnum.L1_L2_L3_N:
                                     circuitLead = circuitTrail;
                                     break;
-                                case LiveConductorArrangementEnum.L1L2:
-                                case LiveConductorArrangementEnum.L1N:
-                                    circuitLead = LiveConductorArrangementEnum.L3L1;
+                                case LiveConductorArrangementEnum.L1_L2:
+                                case LiveConductorArrangementEnum.L1_N:
+                                    circuitLead = LiveConductorArrangementEnum.L1_L3;
                                     break;
-                                case LiveConductorArrangementEnum.L3L1:
-                                case LiveConductorArrangementEnum.L2N:
-                                    circuitLead = LiveConductorArrangementEnum.L2L3;
+                                case LiveConductorArrangementEnum.L1_L3:
+                                case LiveConductorArrangementEnum.L2_N:
+                                    circuitLead = LiveConductorArrangementEnum.L2_L3;
                                     break;
-                                case LiveConductorArrangementEnum.L2L3:
-                                case LiveConductorArrangementEnum.L3N:
-                                    circuitLead = LiveConductorArrangementEnum.L1L2;
+                                case LiveConductorArrangementEnum.L2_L3:
+                                case LiveConductorArrangementEnum.L3_N:
+                                    circuitLead = LiveConductorArrangementEnum.L1_L2;
                                     break;
                             }
                         }
                         break;
-                    case LiveConductorArrangementEnum.L1:
-                    case LiveConductorArrangementEnum.L2:
-                    case LiveConductorArrangementEnum.L3:
+                    case LiveConductorArrangementEnum.L1_N:
+                    case LiveConductorArrangementEnum.L2_N:
+                    case LiveConductorArrangementEnum.L3_N:
                         if (firstCopy)
                         {
                             circuitLead = firstSinglePhaseLCA;
@@ -155,80 +153,45 @@ namespace FebDefinition
                         {
                             switch (circuitLead)
                             {
-                                case LiveConductorArrangementEnum.Undefined:
-                                case LiveConductorArrangementEnum.L1L2L3:
+                                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
+                                case LiveConductorArrangementEnum.L1_L2_L3:
                                     circuitLead = circuitTrail;
                                     break;
-                                case LiveConductorArrangementEnum.L1:
-                                case LiveConductorArrangementEnum.L3N:
+                                case LiveConductorArrangementEnum.L1_N:
                                     // Single-phase circuits rotate L1 → L2 → L3 → L1 but skip a
                                     // phase missing from the arrangement of ActiveDistributor, the
                                     // board the dialog was opened on. For example, after L1 on an
                                     // L1L3 board the next circuit gets L3.
                                     if (LiveConductorArrangement.IsWithL2(((CircuitTermination)ActiveDistributor).LiveConductorArrangement))
                                     {
-                                        circuitLead = LiveConductorArrangementEnum.L2;
+                                        circuitLead = LiveConductorArrangementEnum.L2_N;
                                     }
                                     else
                                     {
-                                        circuitLead = LiveConductorArrangementEnum.L3;
+                                        circuitLead = LiveConductorArrangementEnum.L3_N;
                                     }
                                     break;
-                                case LiveConductorArrangementEnum.L2:
-                                case LiveConductorArrangementEnum.L2N:
+                                case LiveConductorArrangementEnum.L2_N:
                                     if (LiveConductorArrangement.IsWithL3(((CircuitTermination)ActiveDistributor).LiveConductorArrangement))
                                     {
-                                        circuitLead = LiveConductorArrangementEnum.L3;
+                                        circuitLead = LiveConductorArrangementEnum.L3_N;
                                     }
                                     else
                                     {
-                                        circuitLead = LiveConductorArrangementEnum.L1;
+                                        circuitLead = LiveConductorArrangementEnum.L1_N;
                                     }
                                     break;
-                                case LiveConductorArrangementEnum.L3:
-                                case LiveConductorArrangementEnum.L1N:
+                                case LiveConductorArrangementEnum.L3_N:
                                     if (LiveConductorArrangement.IsWithL1(((CircuitTermination)ActiveDistributor).LiveConductorArrangement))
                                     {
-                                        circuitLead = LiveConductorArrangementEnum.L1;
+                                        circuitLead = LiveConductorArrangementEnum.L1_N;
                                     }
                                     else
                                     {
-                                        circuitLead = LiveConductorArrangementEnum.L2;
+                                        circuitLead = LiveConductorArrangementEnum.L2_N;
                                     }
                                     break;
                             }
-                        }
-                        break;
-                    case LiveConductorArrangementEnum.L1N:
-                    case LiveConductorArrangementEnum.L2N:
-                    case LiveConductorArrangementEnum.L3N:
-                        switch (circuitLead)
-                        {
-                            case LiveConductorArrangementEnum.Undefined:
-                            case LiveConductorArrangementEnum.L1L2L3:
-                                circuitLead = circuitTrail;
-                                break;
-                            case LiveConductorArrangementEnum.L1L2:
-                            case LiveConductorArrangementEnum.L1N:
-                                circuitLead = LiveConductorArrangementEnum.L2N;
-                                break;
-                            case LiveConductorArrangementEnum.L3L1:
-                            case LiveConductorArrangementEnum.L2N:
-                                circuitLead = LiveConductorArrangementEnum.L3N;
-                                break;
-                            case LiveConductorArrangementEnum.L2L3:
-                            case LiveConductorArrangementEnum.L3N:
-                                circuitLead = LiveConductorArrangementEnum.L1N;
-                                break;
-                            case LiveConductorArrangementEnum.L1:
-                                circuitLead = LiveConductorArrangementEnum.L3N;
-                                break;
-                            case LiveConductorArrangementEnum.L2:
-                                circuitLead = LiveConductorArrangementEnum.L2N;
-                                break;
-                            case LiveConductorArrangementEnum.L3:
-                                circuitLead = LiveConductorArrangementEnum.L1N;
-                                break;
                         }
                         break;
                 }
@@ -266,26 +229,26 @@ namespace FebDefinition
                         // third at L1/L1L2.
                         switch (firstSinglePhaseLCA)
                         {
-                            case LiveConductorArrangementEnum.L1:
-                                firstSinglePhaseLCA = LiveConductorArrangementEnum.L2;
+                            case LiveConductorArrangementEnum.L1_N:
+                                firstSinglePhaseLCA = LiveConductorArrangementEnum.L2_N;
                                 break;
-                            case LiveConductorArrangementEnum.L2:
-                                firstSinglePhaseLCA = LiveConductorArrangementEnum.L3;
+                            case LiveConductorArrangementEnum.L2_N:
+                                firstSinglePhaseLCA = LiveConductorArrangementEnum.L3_N;
                                 break;
                             default:
-                                firstSinglePhaseLCA = LiveConductorArrangementEnum.L1;
+                                firstSinglePhaseLCA = LiveConductorArrangementEnum.L1_N;
                                 break;
                         }
                         switch (firstDoublePhaseLCA)
                         {
-                            case LiveConductorArrangementEnum.L1L2:
-                                firstDoublePhaseLCA = LiveConductorArrangementEnum.L2L3;
+                            case LiveConductorArrangementEnum.L1_L2:
+                                firstDoublePhaseLCA = LiveConductorArrangementEnum.L2_L3;
                                 break;
-                            case LiveConductorArrangementEnum.L2L3:
-                                firstDoublePhaseLCA = LiveConductorArrangementEnum.L3L1;
+                            case LiveConductorArrangementEnum.L2_L3:
+                                firstDoublePhaseLCA = LiveConductorArrangementEnum.L1_L3;
                                 break;
                             default:
-                                firstDoublePhaseLCA = LiveConductorArrangementEnum.L1L2;
+                                firstDoublePhaseLCA = LiveConductorArrangementEnum.L1_L2;
                                 break;
                         }
                     }

@@ -84,11 +84,11 @@ namespace FebDefinition
             this.txtFixPrefixInCircId.MinValueSet = false;
             this.txtFixPrefixInCircId.Multiplier = 1D;
             this.txtFixPrefixInCircId.Name = "txtFixPrefixInCircId";
-            this.txtFixPrefixInCircId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.VeryLightGreen;
+            this.txtFixPrefixInCircId.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtFixPrefixInCircId.Size = new System.Drawing.Size(158, 20);
             this.txtFixPrefixInCircId.StringValue = "";
             this.txtFixPrefixInCircId.TabIndex = 50;
-            this.txtFixPrefixInCircId.ValueType = FebGui.WinForms.FebEditValueType.String;
+            this.txtFixPrefixInCircId.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // label34
             // 
@@ -139,12 +139,12 @@ namespace FebDefinition
             this.txtStartPos.MinValueSet = false;
             this.txtStartPos.Multiplier = 1D;
             this.txtStartPos.Name = "txtStartPos";
-            this.txtStartPos.ReadOnlyColour = FebGui.WinForms.FebEditColourType.VeryLightGreen;
+            this.txtStartPos.ReadOnlyColour = FebGui.WinForms.FebEditColourType.Normal;
             this.txtStartPos.Size = new System.Drawing.Size(158, 20);
             this.txtStartPos.StringValue = "";
             this.txtStartPos.TabIndex = 53;
             this.txtStartPos.Text = "1";
-            this.txtStartPos.ValueType = FebGui.WinForms.FebEditValueType.Integer;
+            this.txtStartPos.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
             // 
             // rbAlphaSeqOfCircId
             // 

@@ -272,31 +272,31 @@ namespace FebDefinition
                 {
                     switch (circuit.LiveConductorArrangement)
                     {
-                        case LiveConductorArrangementEnum.Isolated:
+                        case LiveConductorArrangementEnum.L1_L2_N:
                             SortCircuitList(sortedOnScPd, circuit);
                             break;
-                        case LiveConductorArrangementEnum.TwoDiOneRadial:
+                        case LiveConductorArrangementEnum.L1_L3_N:
                             SortCircuitList(sortedOnOlPd, circuit);
                             break;
-                        case LiveConductorArrangementEnum.ThreeRadialCircuits:
+                        case LiveConductorArrangementEnum.L2_L3_N:
                             SortCircuitList(sortedOnImax, circuit);
                             break;
-                        case (LiveConductorArrangementEnum.TwoRadiallOneConductorActive):
-                        case (LiveConductorArrangementEnum.TwoRadiallTwoConductorActive):
-                        case (LiveConductorArrangementEnum.TwoRadiallFourConductorActive):
+                        case (LiveConductorArrangementEnum.L1_N):
+                        case (LiveConductorArrangementEnum.L2_N):
+                        case (LiveConductorArrangementEnum.L3_N):
                             SortCircuitList(sortedRadiallOneConductorActive, circuit);
                             break;
-                        case (LiveConductorArrangementEnum.TwoRadiallThreeConductorActive):
-                        case (LiveConductorArrangementEnum.TwoRadiallSixConductorActive):
-                        case (LiveConductorArrangementEnum.TwoRadiallFourPoleConductorActive):
+                        case (LiveConductorArrangementEnum.L1_L2):
+                        case (LiveConductorArrangementEnum.L1_L3):
+                        case (LiveConductorArrangementEnum.L2_L3):
                             SortCircuitList(sortedRadiallTwoConductorActive, circuit);
                             break;
-                        case (LiveConductorArrangementEnum.ThreeRadiallOneConductorActive):
-                        case (LiveConductorArrangementEnum.ThreeRadiallTwoConductorActive):
-                        case (LiveConductorArrangementEnum.ThreeRadiallFourConductorActive):
+                        case (LiveConductorArrangementEnum.L1_L2_L3):
+                        case (LiveConductorArrangementEnum.L1_L2_L3_N):
+                        case (LiveConductorArrangementEnum.L1_L2_L3_PEN):
                             SortCircuitList(sortedRadiallThreeConductorActive, circuit);
                             break;
-                        case (LiveConductorArrangementEnum.RingNormallyClosed):
+                        case (LiveConductorArrangementEnum.Lp_Lm):
                             SortCircuitList(sortedRadiallOneConductorActive, circuit);
                             break;
                     }

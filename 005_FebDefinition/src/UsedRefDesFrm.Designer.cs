@@ -79,12 +79,12 @@ namespace FebDefinition
             txtSearch.MinValueSet = false;
             txtSearch.Multiplier = 1D;
             txtSearch.Name = "txtSearch";
-            txtSearch.ReadOnlyColour = FebEditColourType.White;
+            txtSearch.ReadOnlyColour = FebEditColourType.Normal;
             txtSearch.ScrollBars = ScrollBars.Horizontal;
             txtSearch.Size = new System.Drawing.Size(296, 20);
             txtSearch.StringValue = "";
             txtSearch.TabIndex = 42;
-            txtSearch.ValueType = FebEditValueType.String;
+            txtSearch.ValueType = FebEditValueType.StringValue;
             // 
             // btnSetAsActiveDboard
             // 

@@ -19,6 +19,7 @@ using FebPreferences;
 using SelteVel;
 using static EvdeZa.FebStaticDlgs;
 using static FebUtil.Operations.FebDa_tabases;
+using BSDialog;
 using TalmeRa;
 using VelnoTia;
 using FebGui.WinForms;

@@ -242,7 +242,7 @@ namespace LorroMex
             this.PdTableRegDlg.ShowDialog();
         }
 
-        public void ShowProtectiveDeviceTables(ProtectiveDeviceTablesShowEnum showProtectiveDeviceTables)
+        public void ShowProtectiveDeviceTables(ProtectiveDeviceTablesShowEnum showProtectiveDeviceTables = ProtectiveDeviceTablesShowEnum.AllTables)
         {
             this.PdTableRegDlg.RegisterUsage = LorroMexTableDlg.ProtectiveDeviceTablesRegisterUsageEnum.ShowRegister;
             this.PdTableRegDlg.SelTable = showProtectiveDeviceTables;

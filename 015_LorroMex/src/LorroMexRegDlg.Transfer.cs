@@ -81,7 +81,7 @@ namespace LorroMex
                 AllowPrintList = true,
                 PrintAmount = PrintRegDlg.ePrintAmount.All,
                 NumberInList = PdList.Count,
-                PrintFrom = current + 1,
+                PrintFrom = Math.Max(0, current),
                 PrintTo = PdList.Count,
             };
             switch (Country ?? FebLicenseInfo.LicenseCountry)
@@ -104,7 +104,8 @@ namespace LorroMex
                     first = last = Math.Max(0, current);
                     break;
                 case PrintRegDlg.ePrintAmount.Range:
-                    first = Math.Max(0, dlg.PrintFrom - 1);
+                    // PrintTo is the row after the last one printed.
+                    first = Math.Max(0, dlg.PrintFrom);
                     last = Math.Min(PdList.Count - 1, dlg.PrintTo - 1);
                     break;
             }

@@ -38,7 +38,12 @@ namespace LorroMex {
             // otherwise for the other kind.
             this.SelPdTable = upstreamPdd.FindProtectiveDeviceTable(upstreamPdu, this.MinVoltageLevel, this.SelTable == ProtectiveDeviceTablesShowEnum.DiscriminationTables);
             if (this.SelPdTable != null)
+            {
+                // The lookup reads the table without its currents and values; the data page
+                // shows them.
+                this.SelPdTable = this.PDTManager.FullFindByGuid(this.SelPdTable.Guid) ?? this.SelPdTable;
                 this.FillDataPage();
+            }
         }
         
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using FebDokCable;
 using FebGui.WinForms;
@@ -73,9 +72,6 @@ namespace Tests.FebDokCable
             string[] all = null, pfsp = null;
             DateTime deadline = DateTime.Now.AddSeconds(30);
             var register = new FebCableRegister();
-            // The list is loaded by a background worker that reports back through the UI thread's
-            // context, as under the program's main window (the test runner has its own).
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             using (Ui.Drive<FrmKabelRegDlg>(dlg =>
             {
                 // Each step waits for the background load, at most until the deadline.

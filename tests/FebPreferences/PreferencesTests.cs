@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -9,6 +10,7 @@ using FebPreferences;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Operations;
+using Microsoft.Win32;
 using Tests.FebGui;
 using Tests.VelnoTia;
 using Xunit;
@@ -23,15 +25,38 @@ namespace Tests.FebPreferences
     public class PreferencesTests : IDisposable
     {
         private readonly Tests.TalmeRa.Registers _registers = new Tests.TalmeRa.Registers();
+        private readonly RegistryKey _febDok = Registry.CurrentUser.CreateSubKey(@"Software\FebDok");
+        private readonly RegistryKey _setting = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\Setting");
+        private readonly Dictionary<string, object> _oldFebDok;
+        private readonly Dictionary<string, object> _oldSetting;
 
         public PreferencesTests()
         {
             FebLicenseInfo.LicenseCountry = CountryEnum.no;
             FebLicenseInfo.DesignBasisNO = true;
+            // The administrator is the one signed in: the dialog reads the signed-in user's preferences
+            global::MelmeVik.FebDokInstance.FebDokUser = "Admin";
+            // OK writes the user's settings and new-plant defaults; they are put back afterwards
+            _oldFebDok = Values(_febDok);
+            _oldSetting = Values(_setting);
+        }
+
+        private static Dictionary<string, object> Values(RegistryKey key) => key.GetValueNames().ToDictionary(n => n, n => key.GetValue(n));
+
+        private static void Restore(RegistryKey key, Dictionary<string, object> values)
+        {
+            foreach (string name in key.GetValueNames().Where(n => !values.ContainsKey(n)))
+                key.DeleteValue(name);
+            foreach (var value in values)
+                key.SetValue(value.Key, value.Value, value.Value is int ? RegistryValueKind.DWord : RegistryValueKind.String);
+            // Not disposed: under Mono, closing a key drops the values the program's own open key
+            // (FebDokKeys) reads
         }
 
         public void Dispose()
         {
+            Restore(_febDok, _oldFebDok);
+            Restore(_setting, _oldSetting);
             FebColors.SetOriginalColours();
             _registers.Dispose();
         }
@@ -47,7 +72,7 @@ namespace Tests.FebPreferences
         }
 
         [Fact]
-        public void ACableTypeAndAColourChosenAreSavedByOkAndShownOnReopening()
+        public void ACableTypeAColourAndTheSystemVoltageChosenAreSavedByOkAndShownOnReopening()
         {
             string chosenCable = null;
             bool busy = false;
@@ -57,6 +82,7 @@ namespace Tests.FebPreferences
                 if (busy)
                     return false;
                 busy = true;
+                Ui.Find<FebEdit>(dialog, "txt_SystemVoltage").FloatValue = 230;
                 Ui.Find<Button>(dialog, "btnCableTypes").PerformClick();
                 var cables = Ui.Find<DataGridView>(dialog, "list_CableTypesPg3");
                 cables.ClearSelection();
@@ -82,19 +108,23 @@ namespace Tests.FebPreferences
             IUserPassword admin = FebDa_tabases.FebUserReg.UserPasswords.FindByLogin("Admin");
             Assert.Equal(chosenCable, admin.CableListNO);
             Assert.Equal(Color.Yellow.ToArgb(), admin.DialogColors[DialogColor.OverviewDiagramBackground].ToArgb());
+            Assert.Equal(230, (int)_setting.GetValue("Usys"));
 
             FebColors.SetOriginalColours();
             string[] shownCables = null;
             Color shownColour = Color.Empty;
+            float shownVoltage = 0;
             RunPreferences(dialog =>
             {
                 shownCables = Ui.Find<DataGridView>(dialog, "list_SelCableTypesPg3").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray();
                 shownColour = Ui.Find<Panel>(dialog, "pnlOverviewDiagramBack").BackColor;
+                shownVoltage = Ui.Find<FebEdit>(dialog, "txt_SystemVoltage").FloatValue;
                 Ui.Find<Button>(dialog, "btnCancel").PerformClick();
                 return true;
             });
             Assert.Equal(new[] { chosenCable }, shownCables);
             Assert.Equal(Color.Yellow.ToArgb(), shownColour.ToArgb());
+            Assert.Equal(230f, shownVoltage);
         }
 
         [Fact]

@@ -6,7 +6,7 @@ using FebUtil.Entities.LazyLoading;
 using FebUtil.Entities.NotifyingChange;
 using Xunit;
 
-namespace Tests.FebUtil
+namespace Tests.FebUtilTests
 {
     public class EntityTests
     {

@@ -3,7 +3,7 @@ using FebUtil.Entities;
 using FebUtil.Operations;
 using Xunit;
 
-namespace Tests.FebUtil
+namespace Tests.FebUtilTests
 {
     public class ServiceTests
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using FebUtil.Entities;
 using Xunit;
 
-namespace Tests.FebUtil
+namespace Tests.FebUtilTests
 {
     public class TrippingCurveTests
     {

@@ -24,9 +24,13 @@ namespace Tests.LorroMex
     public class RegisterDialogTests : IDisposable
     {
         private readonly Registers _registers = new Registers();
+        private readonly FebProtectiveDeviceRegister _register = new FebProtectiveDeviceRegister();
 
         public void Dispose()
         {
+            // The register keeps its dialogs for the next call; they are disposed here.
+            _register.PdRegDlg = null;
+            _register.PdTableRegDlg = null;
             _registers.Dispose();
         }
 
@@ -48,7 +52,7 @@ namespace Tests.LorroMex
                 Dialogs.Click(dlg, "btnClose");
             }));
             using (script)
-                new FebProtectiveDeviceRegister().ProtectiveDeviceRegister();
+                _register.ProtectiveDeviceRegister();
             script.Check();
             Assert.Equal(new[] { 16f }, ratings);
         }
@@ -101,7 +105,7 @@ namespace Tests.LorroMex
             using (Dialogs.AnswerMessageBoxes(boxes))
             using (Ui.Drive<ProtectiveDeviceBreakerUnitSelectFrm>(select => { Dialogs.Click(select, "btnOk"); return true; }))
             using (script)
-                new FebProtectiveDeviceRegister().ProtectiveDeviceRegister();
+                _register.ProtectiveDeviceRegister();
             script.Check();
             Assert.Equal(13f, savedRating);
             Assert.Equal(new[] { 13f }, found);
@@ -109,7 +113,7 @@ namespace Tests.LorroMex
             Assert.True(curvePoints > 2, "curve points: " + curvePoints);
             Assert.Equal(new[] { "Delete item" }, boxes);
             Assert.Null(rating());
-            // The device's units came along into the user register.
+            // The device's units came along into the user _register.
             Assert.NotNull(FebDa_tabases.FebUserReg.TrippingUnits.FindFirst(Type: "S200 B"));
             Assert.NotNull(FebDa_tabases.FebUserReg.BreakerUnits.FindFirst(Type: "S200"));
         }
@@ -139,7 +143,7 @@ namespace Tests.LorroMex
                 }));
             using (Dialogs.AnswerMessageBoxes(boxes))
             using (script)
-                new FebProtectiveDeviceRegister().TrippingUnitRegister();
+                _register.TrippingUnitRegister();
             script.Check();
             Assert.Equal(new[] { "Missing registry information" }, boxes);
             Assert.True(stillEditing);

@@ -18,6 +18,7 @@ namespace Tests.LorroMex
     public class TableDialogTests : IDisposable
     {
         private readonly Registers _registers = new Registers();
+        private readonly FebProtectiveDeviceRegister _register = new FebProtectiveDeviceRegister();
         private readonly IProtectiveDevice _c16;
         private readonly IProtectiveDevice _b10;
 
@@ -33,6 +34,9 @@ namespace Tests.LorroMex
 
         public void Dispose()
         {
+            // The register keeps its dialogs for the next call; they are disposed here.
+            _register.PdRegDlg = null;
+            _register.PdTableRegDlg = null;
             _registers.Dispose();
         }
 
@@ -44,7 +48,7 @@ namespace Tests.LorroMex
                 ManufacturerDownstream = "ABB", BreakerTypeDownstream = "S200", UltimateRatedInDownstream = 63, ReleaseTypeDownstream = "B", PerformanceClass1Downstream = "10kA",
                 VoltageLevel = 400, DiscriminationTable = selectivity, ThermalFactor = 1, ShortTimeFactor = 1, InstantaneousFactor = 1,
                 ShortTimeSetting = -1, ShortTimeTimeSetting = -1, InstantaneousSetting = -1, Originator = "NO",
-                InUpstream = new List<float> { 16 }, InDownstream = new List<float> { 10 },
+                InUpstream = new List<float> { 16 }, InDownstream = new List<float> { 10 }, NoRatedInUpstream = 1, NoRatedInDownstream = 1,
                 TableData = new Dictionary<int, List<float>> { { 0, new List<float> { value } } },
             });
         }
@@ -52,7 +56,7 @@ namespace Tests.LorroMex
         [Fact]
         public void SelectivityTableOfTheDevicePairIsShown()
         {
-            string tableType = null, upstream = null, downstream = null;
+            string tableType = null, upstream = null, downstream = null, values = null;
             bool dataPage = false;
             var script = new UiScript<LorroMexTableDlg>((Action<LorroMexTableDlg>)(dlg =>
             {
@@ -61,15 +65,17 @@ namespace Tests.LorroMex
                 tableType = Ui.Find<Label>(dlg, "lblTableType").Text;
                 upstream = string.Join(";", Ui.Find<DataGridView>(dlg, "dataGridViewUpstream").Rows.Cast<DataGridViewRow>().Select(r => ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).BreakerType + " " + ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).ReleaseTypeCode));
                 downstream = string.Join(";", Ui.Find<DataGridView>(dlg, "dataGridViewDownstream").Rows.Cast<DataGridViewRow>().Select(r => ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).BreakerType + " " + ((ProtectiveDeviceTableBreakerUnitSelected)r.DataBoundItem).ReleaseTypeCode));
+                values = string.Join(";", Ui.Find<DataGridView>(dlg, "dataGridViewTableData").Rows.Cast<DataGridViewRow>().Select(r => ((TableData_VM)r.DataBoundItem).InDownstream + ":" + ((TableData_VM)r.DataBoundItem).Val00));
                 Dialogs.Click(dlg, "btnClose");
             }));
             using (script)
-                new FebProtectiveDeviceRegister().ShowActualProtectiveDeviceTable(_c16.Guid, _b10.Guid, 400, true);
+                _register.ShowActualProtectiveDeviceTable(_c16.Guid, _b10.Guid, 400, true);
             script.Check();
             Assert.True(dataPage);
             Assert.Equal("Selectivity", tableType);
             Assert.Equal("S200 C", upstream);
             Assert.Equal("S200 B", downstream);
+            Assert.Equal("10:" + 0.8f.ToString("0.0#"), values);
         }
 
         /// <summary>
@@ -82,7 +88,6 @@ namespace Tests.LorroMex
         {
             string verdict = null;
             List<float> offered = null;
-            var register = new FebProtectiveDeviceRegister();
             var tables = new UiScript<LorroMexTableDlg>(
                 (Func<LorroMexTableDlg, bool>)(dlg => Ui.Find<DataGridView>(dlg, "dataGridView1").Rows.Count > 0 && Ui.Find<Button>(dlg, "btnShowAll").Enabled),
                 (Action<LorroMexTableDlg>)(dlg => Dialogs.Click(dlg, "btnCheckTables")),
@@ -100,13 +105,13 @@ namespace Tests.LorroMex
             bool chosen;
             using (tables)
             using (devices)
-                chosen = register.SelectUpstreamProtectiveDeviceByBackupTable(false, CountryEnum.no, _b10.Guid, 400, 10, 3);
+                chosen = _register.SelectUpstreamProtectiveDeviceByBackupTable(false, CountryEnum.no, _b10.Guid, 400, 10, 3);
             tables.Check();
             devices.Check();
             Assert.Equal("OK", verdict);
             Assert.Equal(new[] { 16f }, offered);
             Assert.True(chosen);
-            Assert.Equal(_c16.ID, register.UpstreamProtectiveDeviceSelectedRecordId);
+            Assert.Equal(_c16.ID, _register.UpstreamProtectiveDeviceSelectedRecordId);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using FebUtil.Entities;
 using FebUtil.Operations;
 using MelmeVik;
 using SolmeRa;
@@ -33,7 +34,14 @@ namespace Tests.TalmeRa
 
             FebDokVersionInfo.FebDokVersion = new Version("6.0.223");
             FebDokVersionInfo.FebDokCompatibleVersion = new Version("6.0.167");
-            FebDokInstance.FebDokUser = "Admin";
+            // The design basis the licence read at start allows (a Norwegian licence).
+            FebLicenseInfo.LicenseCountry = CountryEnum.no;
+            FebLicenseInfo.DesignBasisNO = true;
+            // A user signed in with empty access lists (the administrator sees the register's
+            // actions only in developer mode).
+            FebDokInstance.FebDokUser = "ola";
+            FebDokInstance.UsersWithWritingAccess = new UsersList();
+            FebDokInstance.UsersWithReadingAccess = new UsersList();
         }
 
         public void Dispose()

@@ -1,3 +1,0 @@
-// TEMPORARY - remove before finishing
-namespace LorroMex { public class PrintRegDlg : System.Windows.Forms.Form { public enum ePrintLanguage { Norwegian=1, Swedish=2, Danish=4, English=8, Finnish=16 } public enum ePrintAmount { All, OnlyCurrent, Range } public enum ePrintWork { PrintLog, PrintDetail }
-public bool AllowPrintDetail{get;set;} public bool AllowPrintList{get;set;} public ePrintAmount PrintAmount{get;set;} public ePrintLanguage PrintLanguage{get;set;} public ePrintWork PrintWork{get;set;} public int NumberInList{get;set;} public int PrintFrom{get;set;} public int PrintTo{get;set;} } }

@@ -1,0 +1,178 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FebGui.WinForms;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using MelmeVik;
+using TalmeRa;
+using Tests.FebGui;
+using Tests.VelnoTia;
+using Xunit;
+
+namespace Tests.TalmeRa
+{
+    /// <summary>
+    /// The register written to a .frg file and read back, as the main window's register menu runs
+    /// StoreRegDataToFileFrm: the user picks the file, selects all and starts.
+    /// </summary>
+    [Collection("WinForms")]
+    public class RegisterDumpTests : IDisposable
+    {
+        private readonly Registers _registers = new Registers();
+
+        public RegisterDumpTests()
+        {
+            if (FebDokInstance.Licensee.Organization == null)
+                FebDokInstance.Licensee.Organization = new Address { Guid = FebGuid.CreateGuid(), Name = "Installer" };
+        }
+
+        public void Dispose() => _registers.Dispose();
+
+        /// <summary>
+        /// Answers the file dialog the form opens with the given file.
+        /// </summary>
+        private static void ChooseFile(Form dialog, string file)
+        {
+            if (dialog is StoreRegDataToFileFrm)
+                return;
+            // The file name box (the other one chooses the file type).
+            var name = AllControls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            name.Text = file;
+            AllControls(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save" || b.Text == "OK").PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in AllControls(c))
+                    yield return d;
+            }
+        }
+
+        /// <summary>
+        /// Runs the form to the end of its job: once counting is done, picks the file (when it
+        /// has to be read), selects everything and starts; closes it when the job has finished.
+        /// Returns the message the form showed last.
+        /// </summary>
+        private static string Run(StoreRegDataToFileFrm frm, string file)
+        {
+            string message = null;
+            int state = 0;
+            using (new DialogAnswerer(dialog => ChooseFile(dialog, file)) { BoxAnswer = DialogResult.OK })
+            using (Ui.Drive<StoreRegDataToFileFrm>(form =>
+            {
+                var start = Ui.Find<Button>(form, "btnStart");
+                var close = Ui.Find<Button>(form, "btnClose");
+                var select = Ui.Find<Button>(form, "btnSel");
+                switch (state)
+                {
+                    case 0: // counting done: the address row can be chosen (saving) or the title names the load
+                        if (frm.SavingData ? !Ui.Find<CheckBox>(form, "chk1Address").Enabled : form.Text != FebText.GetRCString("ID_REG_HENT"))
+                            return false;
+                        if (frm.SavingData)
+                            Ui.Find<Button>(form, "btnSelAll").PerformClick();
+                        else
+                            select.PerformClick();
+                        state = 1;
+                        return false;
+                    case 1: // file read: start, or stop when it was refused
+                        message = Ui.Find<FebEdit>(form, "txtMessage").StringValue;
+                        if (!start.Enabled)
+                        {
+                            form.Close();
+                            return true;
+                        }
+                        start.PerformClick();
+                        state = 2;
+                        return false;
+                    default: // job done
+                        if (!close.Enabled)
+                            return false;
+                        message = Ui.Find<FebEdit>(form, "txtMessage").StringValue;
+                        form.Close();
+                        return true;
+                }
+            }))
+                frm.ShowDialog();
+            return message;
+        }
+
+        private static void Fill(IUserReg ureg)
+        {
+            int client = ureg.Addresses.Insert(new Address { Name = "Kunde AS", StreetAddress = "Storgata 1", ZipCode = "0150", City = "Oslo" });
+            int person = ureg.ContactPersons.Insert(new ContactPerson { AddressId = client, Name = "Kari Kunde", DirectPhone = "22 00 00 00" });
+            ureg.Orders.Insert(new Order { OrderNumber = "2024-0007", InstallationName = "Plant T1", ClientAddress = client, ClientContactPerson = person, AsOffer = true });
+            ureg.UserTransformers.Insert(new UserTransformer { TransformerName = "T1", TransformerManufacturer = "Trafo AS", TransformerTypeDesignation = "TT 630", RatedTotalPower = 630, RatedVoltagePrimary = 11000, RatedVoltageSecondary = 400 }, true, true);
+            ureg.UserGenerators.Insert(new UserGenerator { GeneratorName = "G1", GeneratorManufacturer = "Gen AS", GeneratorTypeDesignation = "GG 100", RatedTotalPower = 100 }, true, true);
+            ureg.UserUps.Insert(new UserUps { UpsName = "U1", UpsManufacturer = "Ups AS", UpsTypeDesignation = "UU 20", RatedTotalPower = 20 }, true, true);
+        }
+
+        private static string Rows(IUserReg ureg)
+        {
+            var addresses = ureg.Addresses.FindAll().ToDictionary(a => a.ID, a => a.Guid);
+            var persons = ureg.ContactPersons.FindAll().ToDictionary(p => p.ID, p => p.Guid);
+            return string.Join("\n", new[]
+            {
+                string.Join(";", ureg.Addresses.FindAll().OrderBy(a => a.Guid).Select(a => a.Guid + "|" + a.Name + "|" + a.StreetAddress + "|" + a.ZipCode + "|" + a.City)),
+                string.Join(";", ureg.ContactPersons.FindAll().OrderBy(p => p.Guid).Select(p => p.Guid + "|" + addresses[p.AddressId] + "|" + p.Name + "|" + p.DirectPhone)),
+                string.Join(";", ureg.Orders.FindAll().OrderBy(o => o.Guid).Select(o => o.Guid + "|" + o.OrderNumber + "|" + o.InstallationName + "|" + addresses[o.ClientAddress] + "|" + persons[o.ClientContactPerson] + "|" + o.AsOffer)),
+                string.Join(";", ureg.UserTransformers.FindAll().OrderBy(t => t.Guid).Select(t => t.Guid + "|" + t.TransformerName + "|" + t.TransformerManufacturer + "|" + t.TransformerTypeDesignation + "|" + t.RatedTotalPower + "|" + t.RatedVoltagePrimary)),
+                string.Join(";", ureg.UserGenerators.FindAll().OrderBy(g => g.Guid).Select(g => g.Guid + "|" + g.GeneratorName + "|" + g.GeneratorManufacturer + "|" + g.GeneratorTypeDesignation + "|" + g.RatedTotalPower)),
+                string.Join(";", ureg.UserUps.FindAll().OrderBy(u => u.Guid).Select(u => u.Guid + "|" + u.UpsName + "|" + u.UpsManufacturer + "|" + u.UpsTypeDesignation + "|" + u.RatedTotalPower)),
+            });
+        }
+
+        private static void Empty(IUserReg ureg)
+        {
+            ureg.Orders.TruncateTable();
+            ureg.ContactPersons.TruncateTable();
+            ureg.Addresses.TruncateTable();
+            ureg.UserTransformers.TruncateTable();
+            ureg.UserGenerators.TruncateTable();
+            ureg.UserUps.TruncateTable();
+        }
+
+        [Fact]
+        public void TheRegisterWrittenToAnFrgFileIsReadBackIntoAnEmptyRegisterWithTheSameRows()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            Empty(ureg);
+            Fill(ureg);
+            string before = Rows(ureg);
+            string file = Path.Combine(_registers.Dir, "register.frg");
+
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = true, strPath = file }, file);
+            Assert.True(File.Exists(file));
+
+            Empty(ureg);
+            Assert.NotEqual(before, Rows(ureg));
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = false, strPath = _registers.Dir }, file);
+
+            Assert.Equal(before, Rows(ureg));
+        }
+
+        [Fact]
+        public void ADamagedFrgFileIsRefused()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            Fill(ureg);
+            string file = Path.Combine(_registers.Dir, "register.frg");
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = true, strPath = file }, file);
+            // One character of the saved header text changed.
+            byte[] bytes = File.ReadAllBytes(file);
+            bytes[40] ^= 0x01;
+            File.WriteAllBytes(file, bytes);
+            Empty(ureg);
+
+            string message = Run(new StoreRegDataToFileFrm { Backup = false, SavingData = false, strPath = _registers.Dir }, file);
+
+            Assert.Equal(FebText.GetRCString("IDS_REGDUMP_09"), message);
+            Assert.Equal(0, ureg.Addresses.GetCount());
+        }
+    }
+}
