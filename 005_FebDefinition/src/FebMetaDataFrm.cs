@@ -193,7 +193,7 @@ namespace FebDefinition
                 // FindByLogin's result is used without a null check, so the current user is
                 // expected to have a password record.
                 IUserPassword UserPassword = FebDa_tabases.FebUserReg.UserPasswords.FindByLogin(FebDokInstance.FebDokUser);
-                if (UserPassword.EdokLogin.Length > 0 && UserPassword.EdokPassword.Length > 0) return true;
+                if (!string.IsNullOrEmpty(UserPassword.EdokLogin) && !string.IsNullOrEmpty(UserPassword.EdokPassword)) return true;
                 return false;
             }
 

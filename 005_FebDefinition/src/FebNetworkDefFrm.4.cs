@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using RenroLin;
 
-using FebDefinition.Controls;
 
 using MelmeVik;
 

@@ -121,7 +121,7 @@ namespace FebDefinition
             txtPg2_ITEarthFaultMin.StringValue = "";
             txtPg2_ITEarthFaultMin.TabIndex = 132;
             txtPg2_ITEarthFaultMin.Text = "0";
-            txtPg2_ITEarthFaultMin.ValueType = FebEditValueType.IntegerValue;
+            txtPg2_ITEarthFaultMin.ValueType = FebEditValueType.DoubleValue;
             txtPg2_ITEarthFaultMin.Enter += new System.EventHandler(txtPg2_ITEarthFaultMin_Enter);
             txtPg2_ITEarthFaultMin.Validated += new System.EventHandler(txtPg2_ITEarthFaultMin_Validated);
             // 
@@ -171,7 +171,7 @@ namespace FebDefinition
             txtPg2_ITEarthFaultMax.StringValue = "";
             txtPg2_ITEarthFaultMax.TabIndex = 131;
             txtPg2_ITEarthFaultMax.Text = "0";
-            txtPg2_ITEarthFaultMax.ValueType = FebEditValueType.IntegerValue;
+            txtPg2_ITEarthFaultMax.ValueType = FebEditValueType.DoubleValue;
             txtPg2_ITEarthFaultMax.Validated += new System.EventHandler(txtPg2_ITEarthFaultMax_Validated);
             // 
             // lblPg2_ITEarthFaultMax
@@ -409,7 +409,7 @@ namespace FebDefinition
             txtPg2_XcpcTN.StringValue = "";
             txtPg2_XcpcTN.TabIndex = 135;
             txtPg2_XcpcTN.Text = "0";
-            txtPg2_XcpcTN.ValueType = FebEditValueType.IntegerValue;
+            txtPg2_XcpcTN.ValueType = FebEditValueType.DoubleValue;
             txtPg2_XcpcTN.Validated += new System.EventHandler(txtPg2_XcpcTN_Validated);
             // 
             // lblPg2_RcpcTN_Unit
@@ -458,7 +458,7 @@ namespace FebDefinition
             txtPg2_RcpcTN.StringValue = "";
             txtPg2_RcpcTN.TabIndex = 134;
             txtPg2_RcpcTN.Text = "0";
-            txtPg2_RcpcTN.ValueType = FebEditValueType.IntegerValue;
+            txtPg2_RcpcTN.ValueType = FebEditValueType.DoubleValue;
             txtPg2_RcpcTN.Validated += new System.EventHandler(txtPg2_RcpcTN_Validated);
             // 
             // btnPg2_ClearData
@@ -693,7 +693,7 @@ namespace FebDefinition
             txtPg3_CosPhiMax.StringValue = "";
             txtPg3_CosPhiMax.TabIndex = 207;
             txtPg3_CosPhiMax.Text = "0";
-            txtPg3_CosPhiMax.ValueType = FebEditValueType.IntegerValue;
+            txtPg3_CosPhiMax.ValueType = FebEditValueType.DoubleValue;
             txtPg3_CosPhiMax.Validated += new System.EventHandler(txtPg3_CosPhiMax_Validated);
             // 
             // lblPg3_IkMax_Unit
@@ -739,7 +739,7 @@ namespace FebDefinition
             txtPg3_IkMax.StringValue = "";
             txtPg3_IkMax.TabIndex = 205;
             txtPg3_IkMax.Text = "0";
-            txtPg3_IkMax.ValueType = FebEditValueType.IntegerValue;
+            txtPg3_IkMax.ValueType = FebEditValueType.DoubleValue;
             txtPg3_IkMax.Validated += new System.EventHandler(txtPg3_IkMax_Validated);
             // 
             // lblPg3_ShortCircuitPowerMax_Unit
@@ -785,7 +785,7 @@ namespace FebDefinition
             txtPg3_ShortCircuitPowerMax.StringValue = "";
             txtPg3_ShortCircuitPowerMax.TabIndex = 203;
             txtPg3_ShortCircuitPowerMax.Text = "0";
-            txtPg3_ShortCircuitPowerMax.ValueType = FebEditValueType.IntegerValue;
+            txtPg3_ShortCircuitPowerMax.ValueType = FebEditValueType.DoubleValue;
             txtPg3_ShortCircuitPowerMax.Validated += new System.EventHandler(txtPg3_ShortCircuitPowerMax_Validated);
             // 
             // grpPg3_MinState
@@ -854,7 +854,7 @@ namespace FebDefinition
             txtPg3_CosPhiMin.StringValue = "";
             txtPg3_CosPhiMin.TabIndex = 211;
             txtPg3_CosPhiMin.Text = "0";
-            txtPg3_CosPhiMin.ValueType = FebEditValueType.IntegerValue;
+            txtPg3_CosPhiMin.ValueType = FebEditValueType.DoubleValue;
             txtPg3_CosPhiMin.Validated += new System.EventHandler(txtPg3_CosPhiMin_Validated);
             // 
             // lblPg3_IkMin_Unit

@@ -12,7 +12,7 @@ namespace FebDefinition
             this.txtPg1_SystemEarthingImpedanceX.StringValue = "";
             this.txtPg1_SystemEarthingImpedanceX.TabIndex = 29;
             this.txtPg1_SystemEarthingImpedanceX.Text = "0";
-            this.txtPg1_SystemEarthingImpedanceX.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_SystemEarthingImpedanceX.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_SystemEarthingImpedanceX.Validated += new System.EventHandler(this.txtPg1_SystemEarthingImpedanceX_Validated);
             // 
             // lblPg1_SystemEarthingImpedanceR
@@ -52,7 +52,7 @@ namespace FebDefinition
             this.txtPg1_SystemEarthingImpedanceR.TabIndex = 28;
             this.txtPg1_SystemEarthingImpedanceR.Tag = "28";
             this.txtPg1_SystemEarthingImpedanceR.Text = "0";
-            this.txtPg1_SystemEarthingImpedanceR.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_SystemEarthingImpedanceR.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_SystemEarthingImpedanceR.Validated += new System.EventHandler(this.txtPg1_SystemEarthingImpedanceR_Validated);
             // 
             // lblPg1_Frequency_Unit
@@ -99,7 +99,7 @@ namespace FebDefinition
             this.txtPg1_Frequency.StringValue = "";
             this.txtPg1_Frequency.TabIndex = 18;
             this.txtPg1_Frequency.Text = "0,";
-            this.txtPg1_Frequency.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_Frequency.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Frequency.Validated += new System.EventHandler(this.txtPg1_Frequency_Validated);
             // 
             // grpPg1_LVDistributionBoard
@@ -306,7 +306,7 @@ namespace FebDefinition
             this.txtPg1_Sn.StringValue = "";
             this.txtPg1_Sn.TabIndex = 10;
             this.txtPg1_Sn.Text = "0";
-            this.txtPg1_Sn.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_Sn.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Sn.Validated += new System.EventHandler(this.txtPg1_Sn_Validated);
             // 
             // lblPg1_Sn_Unit
@@ -345,7 +345,7 @@ namespace FebDefinition
             this.txtPg1_Pn.StringValue = "";
             this.txtPg1_Pn.TabIndex = 9;
             this.txtPg1_Pn.Text = "0";
-            this.txtPg1_Pn.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_Pn.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Pn.Validated += new System.EventHandler(this.txtPg1_Pn_Validated);
             // 
             // txtPg1_Cosphi
@@ -374,7 +374,7 @@ namespace FebDefinition
             this.txtPg1_Cosphi.StringValue = "";
             this.txtPg1_Cosphi.TabIndex = 8;
             this.txtPg1_Cosphi.Text = "0";
-            this.txtPg1_Cosphi.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_Cosphi.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Cosphi.Validated += new System.EventHandler(this.txtPg1_Cosphi_Validated);
             // 
             // lblPg1_Pn_Unit
@@ -423,7 +423,7 @@ namespace FebDefinition
             this.txtPg1_Un.StringValue = "";
             this.txtPg1_Un.TabIndex = 11;
             this.txtPg1_Un.Text = "1";
-            this.txtPg1_Un.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_Un.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Un.Validated += new System.EventHandler(this.txtPg1_Un_Validated);
             // 
             // txtPg1_Ib
@@ -452,7 +452,7 @@ namespace FebDefinition
             this.txtPg1_Ib.StringValue = "";
             this.txtPg1_Ib.TabIndex = 7;
             this.txtPg1_Ib.Text = "0";
-            this.txtPg1_Ib.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_Ib.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Ib.Validated += new System.EventHandler(this.txtPg1_Ib_Validated);
             // 
             // lblPg1_Ib
@@ -574,7 +574,7 @@ namespace FebDefinition
             this.txtPg1_Temperature.StringValue = "";
             this.txtPg1_Temperature.TabIndex = 6;
             this.txtPg1_Temperature.Text = "0";
-            this.txtPg1_Temperature.ValueType = FebEditValueType.IntegerValue;
+            this.txtPg1_Temperature.ValueType = FebEditValueType.DoubleValue;
             this.txtPg1_Temperature.Validated += new System.EventHandler(this.txtPg1_Temperature_Validated);
             // 
             // lblPg1_Temperature

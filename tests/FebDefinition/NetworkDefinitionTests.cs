@@ -1,10 +1,14 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FebDefinition;
 using FebGui.WinForms;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using MelmeVik;
+using SolmeRa;
+using SolmeRa.DbUtils.Helpers;
 using Tests.FebGui;
 using Xunit;
 
@@ -25,6 +29,10 @@ namespace Tests.FebDefinition
             var plant = new FebDokPlant();
             plant.PlantMetadata.FebDokVersion = FebDokVersionInfo.FebDokVersion;
             plant.PlantMetadata.FebDokVersionLimit = FebDokVersionInfo.FebDokVersion;
+            if (FebDokInstance.Licensee.Organization == null)
+                FebDokInstance.Licensee.Organization = new Address { Guid = FebGuid.CreateGuid(), Name = "Installer" };
+            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee.CopyDeep();
+            plant.AddOrganizationAndPersonInPlant(plant.PlantMetadata.PlantLicensee, 1);
             plant.PlantMetadata.IsNetworkDefined = false;
             plant.RetrieveDefaultData();
             var lvNet = new LowVoltageNetwork
@@ -56,48 +64,126 @@ namespace Tests.FebDefinition
 
         /// <summary>
         /// The start board's design current and the supply's maximum three-phase fault current,
-        /// typed on their pages, are in the plant after OK.
+        /// typed on their pages, are in the plant after the supply data is approved and OK is
+        /// pressed.
         /// </summary>
         [Fact]
         public void Ok_KeepsTheStartBoardAndSupplyEditsInThePlant()
         {
+            // The licence the start's check would have read: Norwegian design bases, so the plant
+            // is not view-only.
+            FebLicenseInfo.DesignBasisNO = true;
             FebDokPlant plant = NewPlant();
             DialogResult result = DialogResult.None;
             int step = 0;
-            using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(plant))
-            using (Ui.Drive<FebNetworkDefFrm>(form =>
+            try
             {
-                switch (step++)
+                using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(plant))
+                using (Ui.Drive<FebNetworkDefFrm>(form =>
                 {
-                    case 0:
-                        Type(form, "txtPg1_Ib", "125");
-                        return false;
-                    case 1:
-                        Ui.Find<Button>(form, "btnUpstreamNet").PerformClick();
-                        return false;
-                    case 2:
-                        Type(form, "txtIkMax", "12.5");
-                        return false;
-                    default:
-                        Ui.Find<Button>(form, "btnOk").PerformClick();
-                        return true;
+                    switch (step++)
+                    {
+                        case 0:
+                            Type(form, Ui.Find<FebEdit>(form, "txtPg1_Ib"), "125");
+                            return false;
+                        case 1:
+                            Ui.Find<Button>(form, "btnUpstreamNet").PerformClick();
+                            return false;
+                        case 2:
+                            // The first field of the line-to-line control is the maximum current.
+                            Type(form, Ui.Find<Control>(form, "lowVoltageIkZ_L").Controls.OfType<FebEdit>().First(), "12.5");
+                            return false;
+                        case 3:
+                            Ui.Find<Button>(form, "btnPg2_ApproveData").PerformClick();
+                            return false;
+                        default:
+                            Ui.Find<Button>(form, "btnOk").PerformClick();
+                            return true;
+                    }
+                }))
+                {
+                    result = dlg.ShowDialog();
                 }
-            }))
+            }
+            finally
             {
-                result = dlg.ShowDialog();
+                FebLicenseInfo.DesignBasisNO = false;
             }
 
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(125.0, plant.StartDistributionBoard.Ib);
             Assert.Equal(12.5, ((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax);
+            Assert.True(plant.NetworkDefinition.DataDefined);
+        }
+
+        /// <summary>
+        /// The plant definition dialog, opened as the plant view opens it on a copy of the
+        /// metadata: a new name and an installation address are in the copy after OK, and the new
+        /// address is stored in the user register.
+        /// </summary>
+        [Fact]
+        public void PlantDefinitionOk_KeepsTheNameAndStoresTheInstallationAddress()
+        {
+            FebLicenseInfo.DesignBasisNO = true;
+            string dir = Path.Combine(Path.GetTempPath(), "febdok-definition-" + Guid.NewGuid().ToString("N"));
+            string userRegFile = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName");
+            string torletraRegFile = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb");
+            Directory.CreateDirectory(dir);
+            File.Copy(userRegFile, Path.Combine(dir, Path.GetFileName(userRegFile)));
+            File.Copy(torletraRegFile, Path.Combine(dir, Path.GetFileName(torletraRegFile)));
+            FebDa_tabases.FebUserReg = new UserReg(ConnectionStrings.GetAccdbConnectionString(Path.Combine(dir, Path.GetFileName(userRegFile))), true);
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(Path.Combine(dir, Path.GetFileName(torletraRegFile))), true);
+            // The signed-in user of the register the setup step made.
+            FebDokInstance.FebDokUser = "Admin";
+            FebDokPlant plant = NewPlant();
+            var dlg = new FebMetaDataFrm { PlantMetaData = plant.PlantMetadata.CopyDeep(true), FebPlant = plant, IsNewDef = false };
+            DialogResult result = DialogResult.None;
+            int step = 0;
+            try
+            {
+                using (dlg)
+                using (Ui.Drive<FebMetaDataFrm>(form =>
+                {
+                    switch (step++)
+                    {
+                        case 0:
+                            Type(form, Ui.Find<FebEdit>(form, "txtPg1_InstallationName"), "Storgata skole");
+                            return false;
+                        case 1:
+                            Ui.Find<TabControl>(form, "tabCtrl_Pages").SelectedIndex = 1;
+                            return false;
+                        case 2:
+                            Type(form, Ui.Find<FebEdit>(form, "txtPg2_InstallationAddressStreet"), "Storgata 1");
+                            return false;
+                        default:
+                            Ui.Find<Button>(form, "btnOk").PerformClick();
+                            return true;
+                    }
+                }))
+                {
+                    result = dlg.ShowDialog();
+                }
+
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal("Storgata skole", dlg.PlantMetaData.Name);
+                Assert.Equal("Storgata 1", dlg.PlantMetaData.PlantAddress.StreetAddress);
+                Assert.NotNull(FebDa_tabases.FebUserReg.Addresses.FindFirst(StreetAddress: "Storgata 1"));
+            }
+            finally
+            {
+                FebLicenseInfo.DesignBasisNO = false;
+                FebDokInstance.FebDokUser = null;
+                FebDa_tabases.FebUserReg = null;
+                FebDa_tabases.FebTorletraReg = null;
+                Directory.Delete(dir, true);
+            }
         }
 
         /// <summary>
         /// Types into a field and leaves it, so its validation hands the value on.
         /// </summary>
-        private static void Type(Form form, string name, string text)
+        private static void Type(Form form, FebEdit edit, string text)
         {
-            var edit = Ui.Find<FebEdit>(form, name);
             edit.Focus();
             edit.Text = text;
             form.SelectNextControl(edit, true, true, true, true);

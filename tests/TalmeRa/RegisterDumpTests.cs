@@ -71,8 +71,8 @@ namespace Tests.TalmeRa
                 var select = Ui.Find<Button>(form, "btnSel");
                 switch (state)
                 {
-                    case 0: // counting done: the address row can be chosen (saving) or the title names the load
-                        if (frm.SavingData ? !Ui.Find<CheckBox>(form, "chk1Address").Enabled : form.Text != FebText.GetRCString("ID_REG_HENT"))
+                    case 0: // counting done: the addresses are counted (saving) or the title names the load
+                        if (frm.SavingData ? Ui.Find<FebEdit>(form, "txt1_1Address").IntegerValue == 0 : form.Text != FebText.GetRCString("ID_REG_HENT"))
                             return false;
                         if (frm.SavingData)
                             Ui.Find<Button>(form, "btnSelAll").PerformClick();

@@ -113,7 +113,7 @@ namespace SingleInstanceApplication
         private static void UpdateRemoteObject(string appGuid, string name)
         {
             System.Runtime.Remoting.Channels.Ipc.IpcClientChannel channel = new System.Runtime.Remoting.Channels.Ipc.IpcClientChannel();
-            System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel, true);
+            RegisterChannel(channel);
             // The address must match the port name and object URI that RegisterRemoteType builds,
             // including the session id.
             string remoteAddress = String.Format("ipc://{0}::{1}/{2}", appGuid, System.Diagnostics.Process.GetCurrentProcess().SessionId, name);
@@ -126,6 +126,22 @@ namespace SingleInstanceApplication
             }
             // Unregistered so the channel does not stay registered for the rest of the process.
             System.Runtime.Remoting.Channels.ChannelServices.UnregisterChannel(channel);
+        }
+
+        /// <summary>
+        /// Registers the channel secured; a channel that cannot be secured (Mono's IPC channel on
+        /// Unix, a Unix socket only its user can open) is registered as it is.
+        /// </summary>
+        private static void RegisterChannel(System.Runtime.Remoting.Channels.IChannel channel)
+        {
+            try
+            {
+                System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel, true);
+            }
+            catch (System.Runtime.Remoting.RemotingException)
+            {
+                System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel, false);
+            }
         }
 
         private static void RegisterRemoteType(string appGuid, string name)
@@ -150,7 +166,7 @@ namespace SingleInstanceApplication
             System.Runtime.Remoting.Channels.Ipc.IpcServerChannel serverChannel = new System.Runtime.Remoting.Channels.Ipc.IpcServerChannel(channelProperties, serverProvider);
 
             // Register the channel with the channel services.
-            System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(serverChannel, true);
+            RegisterChannel(serverChannel);
 
             // Expose the remote instance.
             System.Runtime.Remoting.RemotingConfiguration.RegisterWellKnownServiceType(

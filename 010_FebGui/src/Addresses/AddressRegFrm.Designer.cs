@@ -512,7 +512,7 @@ namespace FebAddress
 			// 
 			// btnNewPerson
 			// 
-			this.btnNewPerson.Location = new System.Drawing.Point(9, 262);
+			this.btnNewPerson.Location = new System.Drawing.Point(9, 280);
 			this.btnNewPerson.Name = "btnNewPerson";
 			this.btnNewPerson.Size = new System.Drawing.Size(95, 23);
 			this.btnNewPerson.TabIndex = 21;
@@ -522,7 +522,7 @@ namespace FebAddress
 			// 
 			// btnSavePerson
 			// 
-			this.btnSavePerson.Location = new System.Drawing.Point(114, 262);
+			this.btnSavePerson.Location = new System.Drawing.Point(114, 280);
 			this.btnSavePerson.Name = "btnSavePerson";
 			this.btnSavePerson.Size = new System.Drawing.Size(95, 23);
 			this.btnSavePerson.TabIndex = 22;
@@ -532,7 +532,7 @@ namespace FebAddress
 			// 
 			// btnDeletePerson
 			// 
-			this.btnDeletePerson.Location = new System.Drawing.Point(219, 262);
+			this.btnDeletePerson.Location = new System.Drawing.Point(219, 280);
 			this.btnDeletePerson.Name = "btnDeletePerson";
 			this.btnDeletePerson.Size = new System.Drawing.Size(95, 23);
 			this.btnDeletePerson.TabIndex = 23;
@@ -568,7 +568,7 @@ namespace FebAddress
 			this.grpAddress.Controls.Add(this.txtComments);
 			this.grpAddress.Location = new System.Drawing.Point(9, 260);
 			this.grpAddress.Name = "grpAddress";
-			this.grpAddress.Size = new System.Drawing.Size(500, 300);
+			this.grpAddress.Size = new System.Drawing.Size(500, 318);
 			this.grpAddress.TabIndex = 24;
 			this.grpAddress.TabStop = false;
 			this.grpAddress.Text = "Address";
@@ -582,14 +582,14 @@ namespace FebAddress
 			this.grpPersons.Controls.Add(this.btnDeletePerson);
 			this.grpPersons.Location = new System.Drawing.Point(515, 260);
 			this.grpPersons.Name = "grpPersons";
-			this.grpPersons.Size = new System.Drawing.Size(324, 300);
+			this.grpPersons.Size = new System.Drawing.Size(324, 318);
 			this.grpPersons.TabIndex = 25;
 			this.grpPersons.TabStop = false;
 			this.grpPersons.Text = "Contact persons";
 			// 
 			// btnNew
 			// 
-			this.btnNew.Location = new System.Drawing.Point(9, 570);
+			this.btnNew.Location = new System.Drawing.Point(9, 588);
 			this.btnNew.Name = "btnNew";
 			this.btnNew.Size = new System.Drawing.Size(110, 23);
 			this.btnNew.TabIndex = 26;
@@ -599,7 +599,7 @@ namespace FebAddress
 			// 
 			// btnSave
 			// 
-			this.btnSave.Location = new System.Drawing.Point(125, 570);
+			this.btnSave.Location = new System.Drawing.Point(125, 588);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new System.Drawing.Size(110, 23);
 			this.btnSave.TabIndex = 27;
@@ -609,7 +609,7 @@ namespace FebAddress
 			// 
 			// btnDelete
 			// 
-			this.btnDelete.Location = new System.Drawing.Point(241, 570);
+			this.btnDelete.Location = new System.Drawing.Point(241, 588);
 			this.btnDelete.Name = "btnDelete";
 			this.btnDelete.Size = new System.Drawing.Size(110, 23);
 			this.btnDelete.TabIndex = 28;
@@ -619,7 +619,7 @@ namespace FebAddress
 			// 
 			// btnSelect
 			// 
-			this.btnSelect.Location = new System.Drawing.Point(613, 570);
+			this.btnSelect.Location = new System.Drawing.Point(613, 588);
 			this.btnSelect.Name = "btnSelect";
 			this.btnSelect.Size = new System.Drawing.Size(110, 23);
 			this.btnSelect.TabIndex = 29;
@@ -629,7 +629,7 @@ namespace FebAddress
 			// 
 			// btnClose
 			// 
-			this.btnClose.Location = new System.Drawing.Point(729, 570);
+			this.btnClose.Location = new System.Drawing.Point(729, 588);
 			this.btnClose.Name = "btnClose";
 			this.btnClose.Size = new System.Drawing.Size(110, 23);
 			this.btnClose.TabIndex = 30;
@@ -642,7 +642,7 @@ namespace FebAddress
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.btnClose;
-			this.ClientSize = new System.Drawing.Size(848, 603);
+			this.ClientSize = new System.Drawing.Size(848, 621);
 			this.Controls.Add(this.lblSearch);
 			this.Controls.Add(this.txtSearch);
 			this.Controls.Add(this.dataGridViewAddress);
