@@ -10,6 +10,15 @@ namespace FebUtil.Entities
         public IContactPerson Person { get; set; }
 
         /// <summary>
+        /// Starts with an empty organization and person, which the callers fill in.
+        /// </summary>
+        public OrganizationAndPerson()
+        {
+            Organization = new Address();
+            Person = new ContactPerson();
+        }
+
+        /// <summary>
         /// True when neither the organization nor the person holds anything.
         /// </summary>
         public bool IsEmpty
