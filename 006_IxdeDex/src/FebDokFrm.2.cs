@@ -294,7 +294,12 @@ namespace IxdeDex
             // Further start-up work runs in the background, so the window can be shown without
             // waiting for it.
             backgroundWorkerStartupProcedures.RunWorkerAsync();
+            // Mono waits for ever when a form hidden in its own Load is shown again maximized, so
+            // the chosen window state is applied once the window is shown.
+            FormWindowState windowState = WindowState;
+            WindowState = FormWindowState.Normal;
             Show();
+            WindowState = windowState;
             // The open argument is handled last, once the form is visible and the user is logged
             // on.
             CheckOpenArgument();

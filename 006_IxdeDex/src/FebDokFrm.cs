@@ -285,6 +285,9 @@ namespace IxdeDex
 
         private void FebDokFrm_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown even when Load has closed the form (a refused start).
+            if (IsDisposed)
+                return;
             // RunWorkerAsync throws if the worker is already busy, so this relies on Shown being
             // raised only once.
             backgroundWorkerLoadDialogs.RunWorkerAsync();

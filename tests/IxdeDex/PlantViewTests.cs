@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -29,12 +30,14 @@ namespace Tests.IxdeDex
     public class PlantViewTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "febdok-plantview-" + Guid.NewGuid().ToString("N"));
+        private FebDokFrm _main;
+        private List<IProtectiveDevice> _oldProtectiveDevices;
+        private List<IProtectiveDeviceTable> _oldTables;
 
         public PlantViewTests()
         {
             // The state a licensed start leaves behind the licence check.
             FebLicenseInfo.DesignBasisNO = true;
-            if (FebDokInstance.LicenseSupport.Organization == null) FebDokInstance.LicenseSupport.Organization = new Address(); // SCRATCH-ONLY
             string userRegFile = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName");
             string torletraRegFile = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb");
             Directory.CreateDirectory(_dir);
@@ -46,8 +49,24 @@ namespace Tests.IxdeDex
 
         public void Dispose()
         {
+            // The main window creates the dialogs on a worker when shown; it is let finish first.
+            if (_main != null)
+            {
+                var worker = (BackgroundWorker)typeof(FebDokFrm).GetField("backgroundWorkerLoadDialogs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_main);
+                DateTime deadline = DateTime.Now.AddMinutes(1);
+                while (worker.IsBusy && DateTime.Now < deadline)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+            }
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            if (_main != null)
+            {
+                FebDa_tabases.ListOfProtectiveDevices = _oldProtectiveDevices;
+                FebDa_tabases.ListOfTables = _oldTables;
+            }
             Directory.Delete(_dir, true);
         }
 
@@ -74,6 +93,7 @@ namespace Tests.IxdeDex
         {
             var plant = new FebDokPlant();
             plant.PlantMetadata.Name = "Solberg school";
+            plant.PlantMetadata.IsNetworkDefined = true;
             var network = new HighVoltageNetwork { FebPlant = plant, HVnetVoltage = 10, ShortCircuitPowerMax = 250, ShortCircuitPowerMin = 250,
                 SystemVoltage = 400, SystemFrequency = 50, SystemEarthingArrangement = EarthingArrangementEnum.TN_S, DataDefined = true };
             plant.NetworkDefinition = network;
@@ -103,10 +123,29 @@ namespace Tests.IxdeDex
             return plant;
         }
 
-        private static FebPlantView Open(FebDokPlant plant)
+        /// <summary>
+        /// The main window as a start leaves it behind its checks (its Load runs the licence check
+        /// and the log on, so it is shown without it); the plant is opened in it as the Plant menu
+        /// opens one, and the About box the window shows at start is closed.
+        /// </summary>
+        private FebPlantView Open(FebDokPlant plant)
         {
+            var main = _main = new FebDokFrm();
+            var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+            object loadKey = typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            events.RemoveHandler(loadKey, events[loadKey]);
+            // What Load's start-up worker reads from the registers for the plant's calculations.
+            _oldProtectiveDevices = FebDa_tabases.ListOfProtectiveDevices;
+            _oldTables = FebDa_tabases.ListOfTables;
+            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            FebDa_tabases.ListOfTables = FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables.LazyFindAll();
+            main.Show();
+            Application.DoEvents();
+            foreach (AboutFebDok about in Application.OpenForms.OfType<AboutFebDok>().ToList())
+                about.Close();
             FebPlantView view;
-            new FebDokFrm().OpenPlant(plant, 0, out view);
+            main.OpenPlant(plant, 0, out view);
+            Application.DoEvents();
             return view;
         }
 
@@ -179,6 +218,11 @@ namespace Tests.IxdeDex
                         boxes.Add((string)boxText.GetValue(form));
                         form.DialogResult = DialogResult.OK;
                     }
+                    else if (form is global::IxdeDex.PrintDocuments.FebPrintDlg && master != null)
+                    {
+                        // The dialog stays open after printing, as for a user; it is closed.
+                        form.Close();
+                    }
                     else if (form is global::IxdeDex.PrintDocuments.FebPrintDlg && !ok)
                     {
                         // Document 1 (the overview diagram) and 14 (discrimination, all boards and circuits).
@@ -189,7 +233,10 @@ namespace Tests.IxdeDex
                             else ((RadioButton)control).Checked = true;
                         }
                         ok = true;
-                        ((Button)form.Controls.Find("btnPrintOk", true).Single()).PerformClick();
+                        // Clicked from the message loop, so that this timer goes on ticking in the
+                        // viewer the click opens.
+                        var print = (Button)form.Controls.Find("btnPrintOk", true).Single();
+                        form.BeginInvoke(new Action(print.PerformClick));
                     }
                     else if (form is PrintFebdok2 viewer && viewer.pdoc != null)
                     {

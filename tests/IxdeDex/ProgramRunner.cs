@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using FebUtil.Entities;
 using FebUtil.Operations;
 using IxdeDex;
+using MelmeVik;
 using SolmeRa;
 using SolmeRa.DbUtils.Helpers;
 
@@ -16,31 +18,44 @@ namespace Tests.IxdeDex
     /// InstanciateTorletraReg/InstanciateUserReg keep them); then the real FebDokFrm runs as
     /// Program.Main runs it, without the single-instance guard. Everything else - the licence
     /// check with its trial, the log on, the main window - is the program's own.
-    /// For tries it is a program of its own (see the README): it opens the registers the setup
-    /// step made and starts the main window with the given arguments.
     /// </summary>
     public static class ProgramRunner
     {
         private const BindingFlags StaticField = BindingFlags.NonPublic | BindingFlags.Static;
 
-        [STAThread]
-        public static void Main(string[] args)
-        {
-            string dbPath = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath");
-            OpenRegisters(dbPath + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName"),
-                (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"));
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            Run(args);
-        }
-
         /// <summary>Opens the register files (SQLite files with their Access names) and hands them to FebDa_tabases.</summary>
         public static void OpenRegisters(string userRegFile, string torletraRegFile)
         {
             FebDa_tabases.FebUserReg = new UserReg(ConnectionStrings.GetAccdbConnectionString(userRegFile), false);
-            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(Path.GetFullPath(torletraRegFile)), false);
-            typeof(FebDa_tabases).GetField("_currentUserDbSelection", StaticField).SetValue(null, "");
-            typeof(FebDa_tabases).GetField("_currentTorletraDbSelection", StaticField).SetValue(null, "");
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(torletraRegFile), false);
+            SetOpenedSelections("");
+        }
+
+        /// <summary>No register opened: the start opens both itself.</summary>
+        public static void CloseRegisters()
+        {
+            FebDa_tabases.FebUserReg = null;
+            FebDa_tabases.FebTorletraReg = null;
+            SetOpenedSelections(null);
+        }
+
+        private static void SetOpenedSelections(string selection)
+        {
+            typeof(FebDa_tabases).GetField("_currentUserDbSelection", StaticField).SetValue(null, selection);
+            typeof(FebDa_tabases).GetField("_currentTorletraDbSelection", StaticField).SetValue(null, selection);
+        }
+
+        /// <summary>
+        /// The start writes into the licence support's, licensee's and ASP host's organisation and
+        /// person; they are empty ones until FebUtil's OrganizationAndPerson starts with them.
+        /// </summary>
+        public static void EmptyLicensees()
+        {
+            foreach (OrganizationAndPerson licensee in new[] { FebDokInstance.LicenseSupport, FebDokInstance.Licensee, FebDokInstance.LicenseeAspHost })
+            {
+                if (licensee.Organization == null) licensee.Organization = new Address();
+                if (licensee.Person == null) licensee.Person = new ContactPerson();
+            }
         }
 
         /// <summary>Program.Main's work after the guard: the main window with the arguments, run until it closes.</summary>
@@ -51,6 +66,12 @@ namespace Tests.IxdeDex
             mainWindow.SetArguments(args, 0);
             Application.Run(mainWindow);
             return mainWindow;
+        }
+
+        /// <summary>The program as it starts: Program.Main with the guard, the licence check and its own opening of the registers.</summary>
+        public static void RunProgram(params string[] args)
+        {
+            typeof(FebDokFrm).Assembly.EntryPoint.Invoke(null, new object[] { args });
         }
     }
 }

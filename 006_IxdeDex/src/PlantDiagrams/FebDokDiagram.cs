@@ -42,6 +42,8 @@ namespace IxdeDex
         {
             DoubleBuffered = true;
             ResizeRedraw = true;
+            // A diagram takes its whole pane and scrolls what does not fit.
+            Dock = DockStyle.Fill;
         }
 
         #region What the diagrams supply
@@ -98,8 +100,9 @@ namespace IxdeDex
         {
             FebFontPenBrush fontPenBrush = new FebFontPenBrush();
             SetColours(fontPenBrush);
-            fontPenBrush.TextFont = new Font("Arial", 2F * ScalingFactor, GraphicsUnit.Millimeter);
-            fontPenBrush.LargeTextFont = new Font("Arial", 3F * ScalingFactor, FontStyle.Bold, GraphicsUnit.Millimeter);
+            // Sizes in millimetres of the drawing, which the graphics' transform scales.
+            fontPenBrush.TextFont = new Font("Arial", 2F, GraphicsUnit.World);
+            fontPenBrush.LargeTextFont = new Font("Arial", 3F, FontStyle.Bold, GraphicsUnit.World);
             fontPenBrush.NormalPen = new Pen(fontPenBrush.NormalColor, 0.2F);
             fontPenBrush.ErrorPen = new Pen(fontPenBrush.ErrorColor, 0.2F);
             fontPenBrush.WarningPen = new Pen(fontPenBrush.WarningColor, 0.2F);
@@ -131,9 +134,19 @@ namespace IxdeDex
         protected Graphics CreateDiagramGraphics()
         {
             Graphics grf = CreateGraphics();
-            grf.PageUnit = GraphicsUnit.Millimeter;
-            grf.PageScale = ScalingFactor;
+            SetMillimetres(grf);
             return grf;
+        }
+
+        /// <summary>
+        /// Millimetres at ScalingFactor through the world transform rather than the page unit, so
+        /// that texts are placed like the symbols also where a graphics applies the page unit to
+        /// shapes only.
+        /// </summary>
+        private void SetMillimetres(Graphics grf)
+        {
+            float pixelsPerMillimetre = grf.DpiX / 25.4F * ScalingFactor;
+            grf.ScaleTransform(pixelsPerMillimetre, pixelsPerMillimetre);
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -144,11 +157,8 @@ namespace IxdeDex
             Graphics grf = e.Graphics;
             grf.TextRenderingHint = TextRenderingHint.ClearTypeGridFit;
             grf.SmoothingMode = SmoothingMode.AntiAlias;
-            grf.PageUnit = GraphicsUnit.Millimeter;
-            grf.PageScale = ScalingFactor;
-            // The scroll position is in pixels; the drawing is moved by it in millimetres.
-            float pixelsPerMillimetre = grf.DpiX / 25.4F * ScalingFactor;
-            grf.TranslateTransform(AutoScrollPosition.X / pixelsPerMillimetre, AutoScrollPosition.Y / pixelsPerMillimetre);
+            grf.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
+            SetMillimetres(grf);
             try
             {
                 PaintObjects(grf, fontPenBrush);
