@@ -149,11 +149,12 @@ namespace Tests.IxdeDex
             return view;
         }
 
-        private static void Click(Control control, PointF diagramPoint, FebDokDiagram diagram)
+        /// <summary>A left click at a point of the diagram (millimetres), as the mouse gives it.</summary>
+        private static void Click(FebDokDiagram diagram, PointF diagramPoint)
         {
             Point location = diagram.ToControlPoint(diagramPoint);
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, location.X, location.Y, 0) });
+                .Invoke(diagram, new object[] { new MouseEventArgs(MouseButtons.Left, 1, location.X, location.Y, 0) });
         }
 
         [Fact]
@@ -171,7 +172,6 @@ namespace Tests.IxdeDex
             Assert.Contains(overview.OverviewDiagramObjects[lighting.Guid], o => o.FebObj == lighting.ShortCircuitCircuitProtectiveDevice);
 
             // The bus of =H1.2 is drawn: dark pixels along it on the white diagram.
-            overview.Size = new Size(1200, 900);
             using (var bitmap = new Bitmap(overview.Width, overview.Height))
             {
                 overview.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
@@ -185,13 +185,13 @@ namespace Tests.IxdeDex
             }
 
             // A click on its bus makes =H1.2 the active board, shown in the board diagram.
-            Click(overview, new PointF(subBus.Xpos, subBus.Ypos), overview);
+            Click(overview, new PointF(subBus.Xpos, subBus.Ypos));
             Assert.Same(subBoard, view.ActiveDistributor);
             Assert.Same(subBoard, view.DistributionBoardDiagram.ActiveDistributor);
 
             // A click on the load of =W2 selects the circuit.
             RectangleF load = overview.FindGraphicCircuitTerminationByObject(lighting.CircuitTerminator).TrackingRect;
-            Click(overview, new PointF(load.X + load.Width / 2, load.Y + load.Height / 2), overview);
+            Click(overview, new PointF(load.X + load.Width / 2, load.Y + load.Height / 2));
             Assert.Equal(new[] { lighting }, view.ListOfActiveCircuits);
             Assert.Same(lighting, view.CircuitSelectedInDiagram);
         }

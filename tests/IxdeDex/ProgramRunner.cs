@@ -58,11 +58,16 @@ namespace Tests.IxdeDex
             }
         }
 
+        /// <summary>The main window Program.Main (or Run) made last.</summary>
+        public static FebDokFrm MainWindow => (FebDokFrm)ProgramType.GetField("_FebDokFrm").GetValue(null);
+
+        private static Type ProgramType => typeof(FebDokFrm).Assembly.GetType("IxdeDex.Program");
+
         /// <summary>Program.Main's work after the guard: the main window with the arguments, run until it closes.</summary>
         public static FebDokFrm Run(params string[] args)
         {
             var mainWindow = new FebDokFrm();
-            typeof(FebDokFrm).Assembly.GetType("IxdeDex.Program").GetField("_FebDokFrm").SetValue(null, mainWindow);
+            ProgramType.GetField("_FebDokFrm").SetValue(null, mainWindow);
             mainWindow.SetArguments(args, 0);
             Application.Run(mainWindow);
             return mainWindow;

@@ -42,6 +42,8 @@ namespace Tests.IxdeDex
 
         public void Dispose()
         {
+            foreach (FebDokFrm mainWindow in Application.OpenForms.OfType<FebDokFrm>().ToList())
+                mainWindow.Dispose();
             ProgramRunner.CloseRegisters();
             FebDokInstance.FebDokUser = null;
             _license.SetValue("LicensePath", _oldLicensePath);
@@ -85,7 +87,7 @@ namespace Tests.IxdeDex
             }
         }
 
-        private static FebDokFrm MainWindow => Application.OpenForms.OfType<FebDokFrm>().Single();
+        private static FebDokFrm MainWindow => ProgramRunner.MainWindow;
 
         /// <summary>
         /// Waits until the dialogs the main window makes in the background at its start are made,

@@ -11,9 +11,11 @@ namespace IxdeDex
     /// <summary>
     /// The overview diagram of the plant view: the network at the top and the tree of
     /// distributors below it, each a horizontal bus with its circuits hanging down (circuit line,
-    /// devices, cables, then the load or the next distributor). The graphic objects are kept per
-    /// circuit, distributor, load and network under that object's Guid (OverviewDiagramObjects),
-    /// where the print of document 1 also reads and moves them.
+    /// devices, cables, then the load or the next distributor). OverviewDiagramObjects, which the
+    /// print of document 1 also reads and moves, keeps each circuit's objects under the circuit's
+    /// Guid, and the network, the buses and the loads together under TerminationsKey: the print
+    /// moves a termination through FindGraphicCircuitTerminationByObject and a distributor's own
+    /// objects through its Guid, so a bus kept under the distributor's Guid would be moved twice.
     /// </summary>
     public class FebDokOverviewDiagram : FebDokDiagram
     {
@@ -26,6 +28,9 @@ namespace IxdeDex
         private const float TerminalLineLength = 5F;
         /// <summary>Height of the network symbol (FebGraphicHighLowVoltageNetwork), in millimetres.</summary>
         private const float NetworkSymbolHeight = 10F;
+
+        /// <summary>The key of the terminations' list, which is no Guid.</summary>
+        private const string TerminationsKey = "Terminations";
 
         public Dictionary<string, List<FebGraphicObject>> OverviewDiagramObjects { get; } = new Dictionary<string, List<FebGraphicObject>>();
 
@@ -57,7 +62,7 @@ namespace IxdeDex
                     {
                         networkGraphic = new FebGraphicHighLowVoltageNetwork(network, FebGraphicRepresentation.OverviewDiagram);
                         networkGraphic.Ypos = y;
-                        AddObject(network.Guid, networkGraphic, null);
+                        AddObject(TerminationsKey, networkGraphic, null);
                         y += NetworkSymbolHeight + TerminalLineLength;
                     }
 
@@ -91,7 +96,7 @@ namespace IxdeDex
             distributorGraphic.Xpos = x;
             distributorGraphic.Ypos = yBus;
             distributorGraphic.ShowText1 = true;
-            AddObject(distributor.Guid, distributorGraphic, null);
+            AddObject(TerminationsKey, distributorGraphic, null);
 
             float width = 0;
             float lastCircuitX = x;
@@ -136,7 +141,7 @@ namespace IxdeDex
                     terminatorGraphic.Xpos = x;
                     terminatorGraphic.Ypos = y;
                     terminatorGraphic.ShowText1 = true;
-                    AddObject(terminator.Guid, terminatorGraphic, circuit);
+                    AddObject(TerminationsKey, terminatorGraphic, circuit);
                     Extend(x, y + terminatorGraphic.VerticalHeight);
                 }
             }
@@ -223,13 +228,13 @@ namespace IxdeDex
         }
 
         /// <summary>
-        /// The graphic object of a circuit's terminator (a load or a distributor) or of the
-        /// network, kept under that object's own Guid; null when it is not drawn.
+        /// The graphic object of a circuit's terminator (a load or a distributor's bus) or of the
+        /// network; null when it is not drawn.
         /// </summary>
         public FebGraphicObject FindGraphicCircuitTerminationByObject(FebObject termination)
         {
             List<FebGraphicObject> objects;
-            if (termination == null || !OverviewDiagramObjects.TryGetValue(termination.Guid, out objects))
+            if (termination == null || !OverviewDiagramObjects.TryGetValue(TerminationsKey, out objects))
                 return null;
             return objects.FirstOrDefault(o => o.FebObj == termination);
         }
