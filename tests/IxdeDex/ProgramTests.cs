@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using FebGui.WinForms;
 using FebUtil.Operations;
@@ -82,7 +83,7 @@ namespace Tests.IxdeDex
             {
                 ProgramRunner.Run();
                 if (failure != null)
-                    throw failure;
+                    ExceptionDispatchInfo.Capture(failure).Throw();
                 return answerer.Boxes;
             }
         }
