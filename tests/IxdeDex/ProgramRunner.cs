@@ -47,7 +47,8 @@ namespace Tests.IxdeDex
 
         /// <summary>
         /// The start writes into the licence support's, licensee's and ASP host's organisation and
-        /// person; they are empty ones until FebUtil's OrganizationAndPerson starts with them.
+        /// person. Starts in tests share one process, and an earlier start may have left one of them
+        /// without (the first log on clears the licensee's person): such get empty ones, as in a new process.
         /// </summary>
         public static void EmptyLicensees()
         {

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 using FebGui.WinForms;
 using FebUtil.Operations;
@@ -19,8 +21,8 @@ namespace Tests.IxdeDex
     /// <summary>
     /// The program's start and main window. Each test is a machine whose licence folder is empty
     /// (so the program starts its own trial, the refusing licence-server stand-in answering) and
-    /// whose registers are copies of those the setup step made, with a second user Kari
-    /// (password "Secret2") beside the Admin of a new installation.
+    /// whose registers are copies of those the setup step made: its Admin still has the initial
+    /// password, and most tests add a second user Kari (password "Secret2").
     /// </summary>
     [Collection("Licence server")]
     public class ProgramTests : IDisposable
@@ -29,6 +31,9 @@ namespace Tests.IxdeDex
         private readonly RegistryKey _license = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\License");
         private readonly object _oldLicensePath;
         private readonly object _oldServerUrl;
+        // The start sets the thread's cultures to the interface language.
+        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+        private readonly CultureInfo _uiCulture = Thread.CurrentThread.CurrentUICulture;
 
         public ProgramTests(LicenceServerStandIn server)
         {
@@ -43,23 +48,28 @@ namespace Tests.IxdeDex
 
         public void Dispose()
         {
-            foreach (FebDokFrm mainWindow in Application.OpenForms.OfType<FebDokFrm>().ToList())
-                mainWindow.Dispose();
+            // The main window and the start dialog it owns; the registers' dialogs are kept for the next start.
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f is FebDokFrm || f is AboutFebDok).ToList())
+                form.Dispose();
             ProgramRunner.CloseRegisters();
             FebDokInstance.FebDokUser = null;
+            Thread.CurrentThread.CurrentCulture = _culture;
+            Thread.CurrentThread.CurrentUICulture = _uiCulture;
             _license.SetValue("LicensePath", _oldLicensePath);
             _license.SetValue("LicenseServerUrl", _oldServerUrl);
             _license.Dispose();
             Directory.Delete(_dir, true);
         }
 
-        private void OpenRegisters()
+        private void OpenRegisters(bool withKari = true)
         {
             string userRegFile = Path.Combine(_dir, "FebDok-USERreg.accdb");
             string torletraRegFile = Path.Combine(_dir, "FebDok-NELFOreg.accdb");
             File.Copy((string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName"), userRegFile);
             File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), torletraRegFile);
             ProgramRunner.OpenRegisters(userRegFile, torletraRegFile);
+            if (!withKari)
+                return;
             var kari = FebDa_tabases.FebUserReg.UserPasswords.CreateDefault();
             kari.Login = "Kari";
             kari.FullName = "Kari Nordmann";
@@ -153,6 +163,32 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void TheFirstLogOnChangesTheInitialPasswordAndGoesThroughUserAdministration()
+        {
+            OpenRegisters(withKari: false);
+            var windows = new List<string>();
+            var boxes = Run(window =>
+            {
+                windows.Add(window.GetType().Name);
+                if (window is UserPasswordChangeFrm change)
+                {
+                    ((FebEdit)change.Controls.Find("txtPassword", true)[0]).StringValue = "Secret1";
+                    ((FebEdit)change.Controls.Find("txtConfirmedPassword", true)[0]).StringValue = "Secret1";
+                    ((Button)change.Controls.Find("btnOk", true)[0]).PerformClick();
+                }
+                else if (window.GetType().Name == "frm_UserAdmin")
+                    ((Button)window.Controls.Find("btnClose", true)[0]).PerformClick();
+                else if (window is AboutFebDok)
+                    CloseMainWindow();
+            });
+
+            Assert.Equal(new[] { "String_9" }, boxes);
+            Assert.Equal(new[] { "UserPasswordChangeFrm", "frm_UserAdmin", "FebDokFrm", "AboutFebDok" }, windows);
+            Assert.Equal("Admin", FebDokInstance.FebDokUser);
+            Assert.True(FebDa_tabases.FebUserReg.UserPasswords.VerifyUser("Admin", "Secret1"));
+        }
+
+        [Fact]
         public void AWrongPasswordIsRefusedAndCancellingTheLogOnEndsTheStart()
         {
             OpenRegisters();
@@ -177,7 +213,7 @@ namespace Tests.IxdeDex
         {
             OpenRegisters();
             FebPlantView plantView = null;
-            var boxes = Run(window =>
+            Run(window =>
             {
                 if (window is AboutFebDok about && about.LoginMode)
                     LogOn(about, "Kari", "Secret2");
