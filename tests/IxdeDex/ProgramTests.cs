@@ -18,111 +18,12 @@ using Xunit;
 
 namespace Tests.IxdeDex
 {
-    /// <summary>
-    /// The program's start and main window. Each test is a machine whose licence folder is empty
-    /// (so the program starts its own trial, the refusing licence-server stand-in answering) and
-    /// whose registers are copies of those the setup step made: its Admin still has the initial
-    /// password, and most tests add a second user Kari (password "Secret2").
-    /// </summary>
+    /// <summary>The program's start and main window.</summary>
     [Collection("Licence server")]
-    public class ProgramTests : IDisposable
+    public class ProgramTests : ProgramSession
     {
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), "febdok-program-" + Guid.NewGuid().ToString("N"));
-        private readonly RegistryKey _license = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\License");
-        private readonly object _oldLicensePath;
-        private readonly object _oldServerUrl;
-        // The start sets the thread's cultures to the interface language.
-        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
-        private readonly CultureInfo _uiCulture = Thread.CurrentThread.CurrentUICulture;
-
-        public ProgramTests(LicenceServerStandIn server)
+        public ProgramTests(LicenceServerStandIn server) : base(server)
         {
-            Directory.CreateDirectory(_dir);
-            _oldLicensePath = _license.GetValue("LicensePath");
-            _oldServerUrl = _license.GetValue("LicenseServerUrl");
-            _license.SetValue("LicensePath", _dir + "/");
-            _license.SetValue("LicenseServerUrl", server.Url);
-            ProgramRunner.EmptyLicensees();
-            FebDokInstance.FebDokUser = null;
-        }
-
-        public void Dispose()
-        {
-            // The main window and the start dialog it owns; the registers' dialogs are kept for the next start.
-            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f is FebDokFrm || f is AboutFebDok).ToList())
-                form.Dispose();
-            ProgramRunner.CloseRegisters();
-            FebDokInstance.FebDokUser = null;
-            Thread.CurrentThread.CurrentCulture = _culture;
-            Thread.CurrentThread.CurrentUICulture = _uiCulture;
-            _license.SetValue("LicensePath", _oldLicensePath);
-            _license.SetValue("LicenseServerUrl", _oldServerUrl);
-            _license.Dispose();
-            Directory.Delete(_dir, true);
-        }
-
-        private void OpenRegisters(bool withKari = true)
-        {
-            string userRegFile = Path.Combine(_dir, "FebDok-USERreg.accdb");
-            string torletraRegFile = Path.Combine(_dir, "FebDok-NELFOreg.accdb");
-            File.Copy((string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName"), userRegFile);
-            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), torletraRegFile);
-            ProgramRunner.OpenRegisters(userRegFile, torletraRegFile);
-            if (!withKari)
-                return;
-            var kari = FebDa_tabases.FebUserReg.UserPasswords.CreateDefault();
-            kari.Login = "Kari";
-            kari.FullName = "Kari Nordmann";
-            kari.NewPassword = "Secret2";
-            FebDa_tabases.FebUserReg.UserPasswords.Insert(kari);
-        }
-
-        /// <summary>
-        /// Runs the main window; each new window is handed to the step (outside the answerer's
-        /// tick, so that the step may open modal windows); message boxes are answered No, which
-        /// takes the trial. Returns the message boxes shown; a failing step fails the test.
-        /// </summary>
-        private static List<string> Run(Action<Form> step)
-        {
-            Exception failure = null;
-            using (var answerer = new DialogAnswerer(window => window.BeginInvoke(new Action(() =>
-            {
-                try { step(window); }
-                catch (Exception e) { failure = failure ?? e; }
-            }))))
-            {
-                ProgramRunner.Run();
-                if (failure != null)
-                    ExceptionDispatchInfo.Capture(failure).Throw();
-                return answerer.Boxes;
-            }
-        }
-
-        private static FebDokFrm MainWindow => ProgramRunner.MainWindow;
-
-        /// <summary>
-        /// Waits until the dialogs the main window makes in the background at its start are made,
-        /// so that none is still being made when a test closes the window and lets go of the registers.
-        /// </summary>
-        private static void WaitForTheDialogsMadeInTheBackground()
-        {
-            var worker = (BackgroundWorker)typeof(FebDokFrm).GetField("backgroundWorkerLoadDialogs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainWindow);
-            DateTime deadline = DateTime.Now.AddSeconds(30);
-            while (worker.IsBusy && DateTime.Now < deadline)
-                Application.DoEvents();
-        }
-
-        private static void CloseMainWindow()
-        {
-            WaitForTheDialogsMadeInTheBackground();
-            MainWindow.Close();
-        }
-
-        private static void LogOn(AboutFebDok logOn, string user, string password)
-        {
-            logOn.Controls.Find("cboUser", true)[0].Text = user;
-            logOn.Controls.Find("txtPassword", true)[0].Text = password;
-            ((Button)logOn.Controls.Find("btnOk", true)[0]).PerformClick();
         }
 
         [Fact]
