@@ -89,7 +89,7 @@ namespace Tests.IxdeDex
             return circuit;
         }
 
-        private static FebDokPlant Plant(out DistributionBoard subBoard, out FebCircuit lighting)
+        internal static FebDokPlant Plant(out DistributionBoard subBoard, out FebCircuit lighting)
         {
             var plant = new FebDokPlant();
             plant.PlantMetadata.Name = "Solberg school";
@@ -128,7 +128,7 @@ namespace Tests.IxdeDex
         /// and the log on, so it is shown without it); the plant is opened in it as the Plant menu
         /// opens one, and the About box the window shows at start is closed.
         /// </summary>
-        private FebPlantView Open(FebDokPlant plant)
+        internal FebPlantView Open(FebDokPlant plant)
         {
             var main = _main = new FebDokFrm();
             var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
