@@ -860,7 +860,7 @@ namespace MelmeVik
                 }
                 else
                 {
-                    if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.Network && licenseKind == "Single")
+                    if (FebLicenseInfo.LicenseKind != LicenseVersionEnum.Network && licenseKind != "Single")
                     {
                         if (backup)
                         {
@@ -872,7 +872,7 @@ namespace MelmeVik
                             messageText = FebText.GetRCString("IDS_REGDUMP_06", fileKind);
                         }
                     }
-                    else if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.Network && licenseKind != "Single")
+                    else if (FebLicenseInfo.LicenseKind == LicenseVersionEnum.Network && licenseKind == "Single")
                     {
                         if (backup)
                         {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.IO;
 using FebUtil.Entities;
 using FebUtil.Operations;
@@ -9,7 +10,9 @@ namespace FebToSql
 	/// Where the registers to be ported lie and where the SQL connection is kept, from the settings
 	/// the installer wrote (FebDokKeys): the database folder (HKCU DbPath), the workgroup file, the
 	/// catalogue and user register files, and the program folder's SqlInformation.txt, which holds
-	/// the connection string encrypted (StringEncrypt). Its presence means the program runs on SQL.
+	/// the SQL server's data source encrypted (StringEncrypt); the start copies it into the registry's
+	/// SqlDataSource, from which the registers' connection strings are made. Its presence means the
+	/// program runs on SQL.
 	/// </summary>
 	public static class FebSqlConfig
 	{
@@ -78,15 +81,23 @@ namespace FebToSql
 			get { return File.Exists(InformationTxtPath); }
 		}
 
-		/// <summary>The connection string kept in SqlInformation.txt; empty when there is none.</summary>
+		/// <summary>
+		/// The connection string to the server SqlInformation.txt names, with the program's SQL login
+		/// (as the registers' connection strings in SQL mode); empty when there is none.
+		/// </summary>
 		public static string SqlConnectionString
 		{
-			get { return InformationTxtExists ? StringEncrypt.Decrypt(File.ReadAllText(InformationTxtPath)) : ""; }
+			get
+			{
+				return InformationTxtExists ? string.Format("Data Source={0}; Persist Security Info=True; User ID=FebdokUser; Password=SQL_PASSWORD_PLACEHOLDER; MultipleActiveResultSets=True",
+					StringEncrypt.Decrypt(File.ReadAllText(InformationTxtPath))) : "";
+			}
 		}
 
+		/// <summary>Keeps the server (data source) of the connection string in SqlInformation.txt.</summary>
 		public static void FileWriteConnectionString(string connectionString)
 		{
-			File.WriteAllText(InformationTxtPath, StringEncrypt.Encrypt(connectionString));
+			File.WriteAllText(InformationTxtPath, StringEncrypt.Encrypt(new SqlConnectionStringBuilder(connectionString).DataSource));
 		}
 
 		private static string UserRegFileName

@@ -154,7 +154,7 @@ namespace FebToSql
 					// a folder, which the edit button uses as the dialog's start directory.
 					do
 					{
-						path = path.Substring(0, path.LastIndexOf('\\'));
+						path = Path.GetDirectoryName(path);
 					} while (!Directory.Exists(path));
 					db.Source = path;
 				}
@@ -182,9 +182,8 @@ namespace FebToSql
 					case MultiDbPortStateEvent.CopyingTable:
 						// Maps the table loop onto 11–99 percent. Example: 5 of 20 tables gives
 						// 5*88/20 + 11 = 22 + 11 = 33. The multiply comes before the integer
-						// divide so small counts don't round to zero. A TotalNumberOfTables of
-						// zero would throw DivideByZeroException.
-						return (mtplArgs.PortedNumberOfTables * 88) / mtplArgs.TotalNumberOfTables + 11;
+						// divide so small counts don't round to zero.
+						return (mtplArgs.PortedNumberOfTables * 88) / Math.Max(1, mtplArgs.TotalNumberOfTables) + 11;
 					case MultiDbPortStateEvent.DatabaseDone:
 						return 100;
 				}
@@ -202,7 +201,7 @@ namespace FebToSql
 					case MultiDbPortStateEvent.CopyingTable:
 						// Maps the table loop onto 52–99 percent. Example: 5 of 20 tables gives
 						// 5*47/20 + 52 = 11 + 52 = 63.
-						return (mtplArgs.PortedNumberOfTables * 47) / mtplArgs.TotalNumberOfTables + 52;
+						return (mtplArgs.PortedNumberOfTables * 47) / Math.Max(1, mtplArgs.TotalNumberOfTables) + 52;
 					case MultiDbPortStateEvent.DatabaseDone:
 						return 100;
 				}
@@ -504,7 +503,7 @@ namespace FebToSql
 			{
 				Title = $"Select database for {dbvm.Name}",
 				Filter = "DB File(*.MDF;*.MDB;*.ACCDB)|*.MDF;*.MDB;*.ACCDB|All files (*.*)|*.*",
-				InitialDirectory = dbvm.Source.EndsWith("mdb") || dbvm.Source.EndsWith("accdb") ? dbvm.Source.Substring(0, dbvm.Source.LastIndexOf('\\')) : dbvm.Source,
+				InitialDirectory = dbvm.Source.EndsWith("mdb") || dbvm.Source.EndsWith("accdb") ? Path.GetDirectoryName(dbvm.Source) : dbvm.Source,
 				RestoreDirectory = true
 			};
 			if (fileDialog.ShowDialog() != DialogResult.OK) return;

@@ -21,6 +21,16 @@ namespace System.Data.OleDb
             set { this["Data Source"] = value; }
         }
 
+        /// <summary>
+        /// As with the engine's providers, a provider property (Jet OLEDB:...) the string does not
+        /// set reads as its default, empty; other unknown keywords are refused.
+        /// </summary>
+        public override object this[string keyword]
+        {
+            get { return !ContainsKey(keyword) && keyword.StartsWith("Jet OLEDB:", StringComparison.OrdinalIgnoreCase) ? string.Empty : base[keyword]; }
+            set { base[keyword] = value; }
+        }
+
         public string Provider
         {
             get { return ContainsKey("Provider") ? (string)this["Provider"] : string.Empty; }
