@@ -409,7 +409,9 @@ namespace IxdeDex
         }
         private void txtSpdRefDes_Validated(object sender, System.EventArgs e)
         {
-            ActiveSpd.ReferenceDesignation = this.txtSpdRefDes.StringValue;
+            // Closing the form validates every field, the hidden SPD field without an SPD too.
+            if (ActiveSpd != null)
+                ActiveSpd.ReferenceDesignation = this.txtSpdRefDes.StringValue;
         }
         private void rb_SkilledPerson_Click(object sender, EventArgs e)
         {

@@ -790,7 +790,7 @@ namespace IxdeDex
                     {
                         for (int j = 0; j < nColumnH; j++)
                         {
-                            cellValues[i + nRowH] += dataGrid_Cable.Rows[i - 1].Cells[j].Value.ToString() + ",";
+                            cellValues[i + nRowH] += Convert.ToString(dataGrid_Cable.Rows[i - 1].Cells[j].Value) + ",";
                         }
                     }
                     // This moves past this section's header and rows so the next section starts on
@@ -815,7 +815,7 @@ namespace IxdeDex
                     {
                         for (int j = 0; j < nColumnH; j++)
                         {
-                            cellValues[i + nRowH] += dataGrid_Bts.Rows[i - 1].Cells[j].Value.ToString() + ",";
+                            cellValues[i + nRowH] += Convert.ToString(dataGrid_Bts.Rows[i - 1].Cells[j].Value) + ",";
                         }
                     }
                     nRowH += (dataGrid_Bts.RowCount + 1);
@@ -838,7 +838,7 @@ namespace IxdeDex
                     {
                         for (int j = 0; j < nColumnH; j++)
                         {
-                            cellValues[i + nRowH] += dataGrid_Pd.Rows[i - 1].Cells[j].Value.ToString() + ",";
+                            cellValues[i + nRowH] += Convert.ToString(dataGrid_Pd.Rows[i - 1].Cells[j].Value) + ",";
                         }
                     }
                     nRowH += (dataGrid_Pd.RowCount + 1);
@@ -866,7 +866,7 @@ namespace IxdeDex
                 {
                     for (int j = 0; j < nColumnH; j++)
                     {
-                        cellValues[i] += DGV.Rows[i - 1].Cells[j].Value.ToString() + ",";
+                        cellValues[i] += Convert.ToString(DGV.Rows[i - 1].Cells[j].Value) + ",";
                     }
                 }
             }

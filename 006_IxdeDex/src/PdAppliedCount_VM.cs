@@ -12,7 +12,7 @@ internal class PdAppliedCount_VM
         public string PerformanceClass { get { return _Pd.ProtectiveDeviceAppliedInstance.PerformanceClass; } }
         public float RatedInProtection { get { return _Pd.ProtectiveDeviceAppliedInstance.RatedInProtection; } }
         public float RatedResidualCurrent { get { return _Pd.ProtectiveDeviceAppliedInstance.InRCD; } }
-        public string KindOfDevice { get { return _Pd.ProtectiveDeviceAppliedInstance.PerformanceClass; } }
+        public string KindOfDevice { get { return _Pd.ProtectiveDeviceAppliedInstance.ProtectiveDeviceType; } }
         public string TrippingCurveDesignation { get { return _Pd.ProtectiveDeviceAppliedInstance.TrippingUnit.CurveDesignation; } }
         public string PoleCombination { get; private set; }
         public string GTIN { get; private set; }

@@ -1096,7 +1096,7 @@ namespace SolreRen.Rpt23
 			// 
 			// textBox10
 			// 
-			this.textBox10.DataField = "../../ProjectData/Installation/Name";
+			this.textBox10.DataField = "../../../ProjectData/Installation/Name";
 			resources.ApplyResources(this.textBox10, "textBox10");
 			this.textBox10.Name = "textBox10";
 			// 

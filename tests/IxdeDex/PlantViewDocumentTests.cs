@@ -1,0 +1,283 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using FebGui.WinForms;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using GrapeCity.ActiveReports.Document.Section;
+using GrapeCity.ActiveReports.Export.Pdf.Section;
+using IxdeDex;
+using MelmeVik;
+using SolreRen;
+using Tests.VelnoTia;
+using Xunit;
+
+namespace Tests.IxdeDex
+{
+    /// <summary>
+    /// The plant view's board data, content, file and print jobs, driven from its menus as a user
+    /// would, on the plant PlantViewTests types by hand and opened as PlantViewTests opens it.
+    /// </summary>
+    public class PlantViewDocumentTests : IDisposable
+    {
+        private readonly PlantViewTests _session = new PlantViewTests();
+
+        public void Dispose() => _session.Dispose();
+
+        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Clicks an item of the plant view's menus; the windows it opens go to the step (outside the answerer's tick).</summary>
+        private static List<string> Click(FebPlantView view, string menuItem, Action<Form> step, DialogResult boxAnswer = DialogResult.No)
+        {
+            Exception failure = null;
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            var item = (ToolStripMenuItem)typeof(FebPlantView).GetField(menuItem, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            using (var answerer = new DialogAnswerer(window =>
+            {
+                if (!before.Contains(window))
+                    window.BeginInvoke(new Action(() =>
+                    {
+                        try { step(window); }
+                        catch (Exception e) { failure = failure ?? e; window.Close(); }
+                    }));
+            }) { BoxAnswer = boxAnswer })
+            {
+                item.PerformClick();
+                Application.DoEvents();
+                if (failure != null)
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+                return answerer.Boxes;
+            }
+        }
+
+        [Fact]
+        public void DistributionBoardData_OpensItsDialogsAndOkKeepsTheChangeInThePlant()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            // 20 A drawn through the board, more than the 2,5 mm² cable of its feeding circuit =W1 carries: a warning.
+            ((CircuitFixedLoad)lighting.CircuitTerminator).Ib = 20;
+            FebPlantView view = _session.Open(plant);
+            view.SetActiveDistributor(subBoard);
+            var windows = new List<string>();
+            string warnings = null;
+            var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window =>
+            {
+                windows.Add(window.GetType().Name);
+                if (window is global::LorroMex.ViewPdMessages)
+                    warnings = Find<FebEdit>(window, "txtBlueMessages").Text;
+                if (!(window is DistributorDataFrm boardData))
+                {
+                    window.DialogResult = DialogResult.Cancel;
+                    return;
+                }
+                foreach (string button in new[] { "btnDiversity", "btnCircuitConfigurator", "btnCheckList", "btnMessages" })
+                    Find<Button>(boardData, button).PerformClick();
+                Describe(boardData, "Gym hall");
+            });
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "DistributorDataFrm", "FebDiversityFrm", "DistributionBoardConfiguratorFrm", "ChkReportFillFrm", "ViewPdMessages" }, windows);
+            Assert.Equal(FebText.GetRCString("IDS_FRD_MSG2") + "\r\n", warnings);
+            Assert.Equal("Gym hall", subBoard.Description);
+            Assert.True(view.PlantModified);
+        }
+
+        [Fact]
+        public void InstallationContent_ListsTheUsedDevicesAndExportsThemAsCsv()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            string csvFile = Path.Combine(Path.GetTempPath(), "h6-" + Guid.NewGuid().ToString("N") + ".csv");
+            Click(view, "FebPlantMenuPlantUsedDevices", window => { });
+            var content = Application.OpenForms.OfType<FebInstContent>().Single();
+            var products = Find<TreeView>(content, "treeView_Product");
+            products.SelectedNode = products.Nodes[0];
+            Assert.Equal(1, Find<DataGridView>(content, "dataGrid_Cable").RowCount);
+            Assert.Equal(2, Find<DataGridView>(content, "dataGrid_Pd").RowCount);
+
+            var export = (ToolStripMenuItem)typeof(FebInstContent).GetField("exportAllToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(content);
+            List<string> boxes;
+            using (var answerer = new DialogAnswerer(window => window.BeginInvoke(new Action(() => SaveAs(window, csvFile)))))
+            {
+                export.PerformClick();
+                boxes = answerer.Boxes;
+            }
+            Assert.Empty(boxes);
+            // The cable list (the PFSP of =W1 and =W2, 40 m) and the protective devices, each under its header.
+            string[] csv = File.ReadAllLines(csvFile);
+            File.Delete(csvFile);
+            Assert.Equal(5, csv.Length);
+            Assert.StartsWith("NumberOfInstances,TotalLength,Manufacturer,CableId,", csv[0]);
+            Assert.StartsWith("2,40,Nexans,PFSP 3G2,5,", csv[1]);
+            Assert.Contains(csv, line => line.StartsWith("1,ABB,S200,S200 B,63,10kA,10,0,S200 10.00 A,B,4p,"));
+        }
+
+        [Fact]
+        public void SaveCloseAndReopenGiveTheSameInstallationWhichExportsToFdwAndIfc()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            // The licensee a new installation gets, as the start leaves it, whose licence has the IFC option.
+            FebDokInstance.Licensee.Organization.LicenseNumber = FebLicenseInfo.LicenseNumber;
+            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee;
+            FebLicenseInfo.OptionIFC = true;
+            // Supplied from a low-voltage network, whose short-circuit currents the IFC export writes.
+            plant.NetworkDefinition = new LowVoltageNetwork { FebPlant = plant, SystemVoltage = 400, SystemFrequency = 50, SystemEarthingArrangement = EarthingArrangementEnum.TN_S,
+                Ik3pMax = 10, Ik1pMax = 6, Ik2pMin = 4, Ik1pMin = 3, CosphiIk3pMax = 0.5, CosphiIk1pMax = 0.5, DataDefined = true };
+            plant.HighVoltageDistributionBoard = null;
+            plant.StartDistributionBoard.ParentDistributor = null;
+            FebPlantView view = _session.Open(plant);
+            // A change made in the board data, saved from the Plant menu.
+            var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window => Describe((DistributorDataFrm)window, "Main board"));
+            boxes.AddRange(Click(view, "FebPlantMenuPlantSavePlant", window => window.Close()));
+            int recordId = view.FebPlantRecordId;
+            string summary = Summary(plant);
+            Assert.Contains("=H1 Main board [", summary);
+            Assert.True(recordId > 0);
+            boxes.AddRange(Click(view, "FebPlantMenuPlantClosePlant", window => window.Close()));
+            Assert.True(view.IsDisposed);
+
+            var main = Application.OpenForms.OfType<FebDokFrm>().Single();
+            main.OpenPlant(recordId);
+            Application.DoEvents();
+            FebPlantView reopened = Application.OpenForms.OfType<FebPlantView>().Single();
+            Assert.Equal(summary, Summary(reopened.FebPlant));
+
+            string fdwFile = Path.Combine(Path.GetTempPath(), "h6-" + Guid.NewGuid().ToString("N") + ".fdw");
+            string ifcFile = Path.ChangeExtension(fdwFile, ".ifc");
+            boxes.AddRange(Click(reopened, "FebPlantMenuPlantExportPlant", window =>
+            {
+                Find<FebEdit>(window, "txtFileName").StringValue = fdwFile;
+                Find<Button>(window, "btnOk").PerformClick();
+            }, DialogResult.OK));
+            boxes.AddRange(Click(reopened, "FebPlantMenuPlantIfcExport", window =>
+            {
+                Descendants(window).OfType<TextBox>().Single().Text = ifcFile;
+                Descendants(window).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            }));
+
+            Assert.Equal(new[] { FebText.GetRCString("IDS_MSG_INSTALLATION_EXPORT") }, boxes);
+            Assert.Equal(summary, Summary(FebDokFile.GetFebDokPlantFromExternalFile(fdwFile)));
+            string ifc = File.ReadAllText(ifcFile);
+            File.Delete(fdwFile);
+            File.Delete(ifcFile);
+            Assert.StartsWith("ISO-10303-21;", ifc);
+            foreach (string value in new[] { "Solberg school", "=H1.2", "=W2" })
+                Assert.Contains(value, ifc);
+        }
+
+        [Fact]
+        public void Print_EachDocumentKindOfThePrintDialogIsPrintedThroughSolreRenToPdf()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            string pdfFile = Path.Combine(Path.GetTempPath(), "h6-" + Guid.NewGuid().ToString("N") + ".pdf");
+            var offered = new List<int>();
+            // Per print: each document of the master file by number, with the pages it fills.
+            var printed = new List<(string Number, string Name, int Pages)>();
+            var boxes = Click(view, "FebPlantMenuReportsPrintDocuments", window =>
+            {
+                if (window is PrintFebdok2 viewer)
+                {
+                    var master = new System.Data.DataSet();
+                    master.ReadXml(Path.GetTempPath() + "FEBDOK_DocumentXML_Master.xml");
+                    var marks = viewer.pdoc.Document.Bookmarks.Cast<Bookmark>().ToList();
+                    foreach (System.Data.DataRow row in master.Tables[0].Rows)
+                    {
+                        int mark = marks.FindIndex(m => m.Label == (string)row.ItemArray[5]);
+                        int next = mark + 1 < marks.Count ? marks[mark + 1].PageNumber : viewer.pdoc.Document.Pages.Count + 1;
+                        printed.Add(((string)row.ItemArray[0], (string)row.ItemArray[5], mark < 0 ? 0 : next - marks[mark].PageNumber));
+                    }
+                    if (!File.Exists(pdfFile))
+                        new PdfExport().Export(viewer.pdoc.Document, pdfFile);
+                    viewer.Close();
+                    return;
+                }
+                if (!(window is global::IxdeDex.PrintDocuments.FebPrintDlg dialog))
+                    return;
+                // Every document offered, for all boards and circuits; then the landscape overview, which excludes the portrait one.
+                var documents = Descendants(dialog).OfType<CheckBox>().Where(c => c.Name.StartsWith("chkPrintDoc_") && c.Visible && c.Enabled).ToList();
+                offered.AddRange(documents.Select(c => int.Parse(c.Name.Substring("chkPrintDoc_".Length))));
+                foreach (string[] print in new[] { documents.Select(c => c.Name).Where(n => n != "chkPrintDoc_38").ToArray(), new[] { "chkPrintDoc_38" } })
+                {
+                    documents.ForEach(c => c.Checked = false);
+                    foreach (string document in print)
+                        Find<CheckBox>(dialog, document).Checked = true;
+                    foreach (RadioButton all in Descendants(dialog).OfType<RadioButton>().Where(r => r.Name.EndsWith("_All")))
+                        all.Checked = true;
+                    Find<Button>(dialog, "btnPrintOk").PerformClick();
+                }
+                dialog.Close();
+            }, DialogResult.OK);
+
+            // The documents this plant has nothing for: extra circuit texts (16) and settings of adjustable devices (28).
+            var blank = new[] { 16, 28 };
+            string[] blankListed = boxes.Single().Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(FebText.GetRCString("IDS_MSG_NOPRINT"), blankListed[0]);
+            Assert.Equal(blank.Select(n => n.ToString()), blankListed.Skip(1).Select(name => Regex.Match(name, @"\d+$").Value));
+            // Every other document offered is printed (38, the landscape overview, as 1) and fills pages.
+            Assert.Equal(offered.Except(blank).Select(n => n == 38 ? "1" : n.ToString()).OrderBy(n => n), printed.Select(d => d.Number).OrderBy(n => n));
+            Assert.All(printed, document => Assert.True(document.Pages > 0, document.Name));
+            Assert.Equal(24, offered.Count);
+
+            string pdf = string.Join("\n", Regex.Matches(File.ReadAllText(pdfFile, Encoding.GetEncoding("ISO-8859-1")), @"\((.*)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value));
+            File.Delete(pdfFile);
+            // The installation's values: its name, boards, circuits, cable, devices and the fault currents calculated.
+            foreach (string value in new[] { "Solberg school", "=H1.2", "=W2", "Nexans PFSP 3G2,5", "S200 B   10,00 A", "Lighting hall", "14766,000" })
+                Assert.Contains(value, pdf);
+        }
+
+        [Fact]
+        public void ACircuitWithoutItsCableIsShownWithTheErrorTheChecksReport()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            lighting.RemoveDeviceFromCircuit(lighting.PrimaryCable);
+            FebPlantView view = _session.Open(plant);
+            Click(view, "FebPlantMenuPlantUsedDevices", window => { });
+            var overview = Application.OpenForms.OfType<PlantOverviewFrm>().Single();
+            var errors = Find<TreeView>(overview, "tvErrorsAndWarnings");
+            ((TabControl)errors.Parent.Parent).SelectedTab = (TabPage)errors.Parent;
+            // =W2 is listed among the circuits with errors; selected, its report shows the errors and no cable.
+            TreeNode w2 = errors.Nodes.Cast<TreeNode>().Where(c => c.ImageKey == "Error").SelectMany(c => c.Nodes.Cast<TreeNode>()).Single(n => n.Text == "=W2");
+            errors.SelectedNode = w2;
+            string report = Find<RichTextBox>(overview, "rtbContent").Text;
+            Assert.Contains(w2.Parent.Text, report);
+            Assert.Contains("Cable\nNot selected", report);
+            Assert.True(lighting.ShortCircuitCircuitProtectiveDevice.HasCheckErrors);
+        }
+
+        /// <summary>The installation's boards and circuits with their loads, cables and devices.</summary>
+        private static string Summary(FebDokPlant plant)
+        {
+            var boards = new List<CircuitDistributor>();
+            plant.StartDistributionBoard.AddToDistributorList(boards, false);
+            return plant.PlantMetadata.Name + ": " + string.Join("; ", boards.Select(board => board.ReferenceDesignation + " " + board.Description + " [" + string.Join(", ", board.DbCircuits.Select(circuit =>
+                circuit.ReferenceDesignation + " " + circuit.CircuitTerminator.GetType().Name + " " + circuit.PrimaryCable.Length + " m " + ((CableApplied)circuit.PrimaryCable.CableBts).CableUsed.CableId
+                + " " + circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.RatedInProtection + " A")) + "]"));
+        }
+
+        /// <summary>Types the board's description in its board data and clicks OK.</summary>
+        private static void Describe(DistributorDataFrm boardData, string text)
+        {
+            var description = Find<FebEdit>(boardData, "txtDescription");
+            description.Focus();
+            description.Text = text;
+            boardData.SelectNextControl(description, true, true, true, true);
+            Find<Button>(boardData, "btnOK").PerformClick();
+        }
+
+        private static IEnumerable<Control> Descendants(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Descendants));
+
+        /// <summary>Types the file's path into Mono's save dialog and clicks Save.</summary>
+        private static void SaveAs(Form fileDialog, string file)
+        {
+            var controls = Descendants(fileDialog).ToList();
+            controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;
+            controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+        }
+    }
+}
