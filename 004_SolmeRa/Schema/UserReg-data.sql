@@ -9,3 +9,6 @@ VALUES (1, 'V6_0_92', '2021-01-26 00:00:00', '', '', '2021-01-26 00:00:00', 0, '
 -- new one.
 INSERT INTO [UserPassword] ([FebdokUser], [FebdokPassword], [FebdokFullName], [FebdokSendIsaf], [FebdokLocalInstallation], [CableObsolete], [ProtectiveDeviceObsolete], [ShowStartupDlg], [InstallationGenerateOrder], [ModifiedDate], [GUID])
 VALUES ('Admin', 'TORLETRA', 'Administrator', 0, 1, 0, 0, 1, 0, '2021-01-26 00:00:00', '{6A1F3C2E-0B7D-4E59-9C21-3D4B5A6E7F80}');
+
+-- The register's one counter record: order numbers and department codes are counted in it.
+INSERT INTO [Counters] ([ID], [OrderCounter], [OrderYear], [DepartmentCounter]) VALUES (1, 0, 0, 0);

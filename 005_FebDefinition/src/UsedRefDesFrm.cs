@@ -50,6 +50,10 @@ namespace FebDefinition
             dataGridView1.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(210, 228, 242);
             UsedRefDes.Clear();
 
+            // The worker shows the hidden progress bar through Invoke, which runs on this thread
+            // only once the bar's window exists; it is made here.
+            progressBar1.Handle.ToString();
+
             // RunWorkerAsync throws if the worker is already running.
             if (!backgroundWorker1.IsBusy)
                 backgroundWorker1.RunWorkerAsync();

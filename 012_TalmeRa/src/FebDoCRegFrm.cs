@@ -405,6 +405,10 @@ namespace TalmeRa
 			this.contextMenuStrip1.Items["installationToolStripMenuItem"].Enabled = false;
 			this.contextMenuStrip1.Items["responsibleLicenceToolStripMenuItem"].Enabled = false;
 
+			// The worker shows the hidden progress bar through Invoke, which runs on this thread
+			// only once the bar's window exists; it is made here.
+			progressBar1.Handle.ToString();
+
 			// The load is started only if the worker is not already running. It starts before the
 			// design-standard list is filled and before the view-only buttons are hidden.
 			if (!this.backgroundWorker1.IsBusy)

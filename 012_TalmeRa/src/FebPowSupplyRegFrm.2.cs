@@ -609,6 +609,8 @@ namespace TalmeRa
         /// </summary>
         private void DataGridViewUps_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            // The grid can paint once more while the reload puts a shorter list in its place.
+            if (e.RowIndex >= upsVMBindingSource.List.Count) return;
             if (((Ups_VM)upsVMBindingSource.List[e.RowIndex]).NotSelectable)
                 e.CellStyle.ForeColor = Color.LightGray;
             else

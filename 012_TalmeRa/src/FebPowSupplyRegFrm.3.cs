@@ -501,6 +501,8 @@ namespace TalmeRa
         /// </summary>
         private void DataGridViewGen_CellFormatting(Object sender, DataGridViewCellFormattingEventArgs e)
         {
+            // The grid can paint once more while the reload puts a shorter list in its place.
+            if (e.RowIndex >= genVMBindingSource.List.Count) return;
             if (((Gen_VM)genVMBindingSource.List[e.RowIndex]).NotSelectable)
             {
                 e.CellStyle.ForeColor = System.Drawing.Color.LightGray;

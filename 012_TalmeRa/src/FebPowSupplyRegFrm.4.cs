@@ -43,6 +43,8 @@ namespace TalmeRa
 
         private void DataGridViewTrafo_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            // The grid can paint once more while the reload puts a shorter list in its place.
+            if (e.RowIndex >= trafoVMBindingSource.List.Count) return;
             // Rows flagged NotSelectable are greyed out but still listed.
             if (((Trafo_VM)this.trafoVMBindingSource.List[e.RowIndex]).NotSelectable)
                 e.CellStyle.ForeColor = Color.LightGray;
@@ -445,7 +447,9 @@ namespace TalmeRa
             btnCancelEdit.Enabled = true;
             if (ActiveTab == FebPowerSupplyRegEnum.Ups || ActiveTab == FebPowerSupplyRegEnum.None)
             {
-                var obj = new Ups_VM(new UserUps());
+                // The conductor combos list 2 to 4 conductors (index = count - 2); a new unit starts
+                // at the first.
+                var obj = new Ups_VM(new UserUps { NoOfLiveConductorsPrimary = 2, NoOfLiveConductorsSecondary = 2 });
                 this.iRow = this.upsVMBindingSource.Add(obj);
                 this.upsVMBindingSource.Position = iRow;
                 SelUps = obj.InternalUps;

@@ -488,6 +488,10 @@ namespace TalmeRa
                     break;
             }
 
+            // The worker shows the hidden progress bar through Invoke, which runs on this thread
+            // only once the bar's window exists; it is made here.
+            progressBar1.Handle.ToString();
+
             // RunWorkerAsync throws InvalidOperationException if the worker is already running.
             // The IsBusy check means a second Load never starts the loading twice.
             if (!backgroundWorker1.IsBusy)

@@ -279,6 +279,10 @@ namespace TalmeRa
 			btn_Own.Image = Properties.Resources.velg1;
 			btn_All.Image = null;
 
+			// The worker shows the hidden progress bar through Invoke, which runs on this thread
+			// only once the bar's window exists; it is made here.
+			progressBar1.Handle.ToString();
+
 			// The load is skipped if a previous load is still running.
 			if (!backgroundWorker1.IsBusy)
 			{

@@ -1,0 +1,91 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FebGui.WinForms;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
+using FebUtil.Operations;
+using TalmeRa;
+using Tests.FebGui;
+using Tests.VelnoTia;
+using Xunit;
+
+namespace Tests.TalmeRa
+{
+    /// <summary>
+    /// The declaration-of-conformity register as the main window's register menu opens it
+    /// (TalmeRaClass.ShowDoCRegister).
+    /// </summary>
+    [Collection("WinForms")]
+    public class DoCRegisterTests : IDisposable
+    {
+        private readonly Registers _registers = new Registers();
+
+        public void Dispose() => _registers.Dispose();
+
+        private static IDeclarationOfConformance Stored(string orderNumber) =>
+            FebDa_tabases.FebUserReg.DeclarationOfConformances.FindFirst(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.OrderNumber, orderNumber));
+
+        /// <summary>True while the form loads its list in the background.</summary>
+        private static bool Loading(FebDoCRegFrm form) =>
+            ((BackgroundWorker)typeof(FebDoCRegFrm).GetField("backgroundWorker1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).IsBusy;
+
+        [Fact]
+        public void ADeclarationIsAddedEditedFoundAndDeleted()
+        {
+            int state = 0;
+            int found = -1, all = -1;
+            string edited = null;
+            using (var answerer = new DialogAnswerer { BoxAnswer = DialogResult.OK })
+            {
+                using (Ui.Drive<FebDoCRegFrm>(form =>
+                {
+                    if (Loading(form))
+                        return false;
+                    var grid = Ui.Find<DataGridView>(form, "dataGridViewDoC");
+                    switch (state++)
+                    {
+                        case 0: // the empty register opens on a new declaration
+                            Ui.Find<FebEdit>(form, "txtInstName").Text = "Lagerhall";
+                            Ui.Find<FebEdit>(form, "txtOrderNo").Text = "2026/0007";
+                            Ui.Find<Button>(form, "btnSave").PerformClick();
+                            // one more, older, from another order
+                            FebDa_tabases.FebUserReg.DeclarationOfConformances.Insert(new DeclarationOfConformance { InstallationName = "Skole", OrderNumber = "2025/0003", LastModified = DateTime.Now.AddDays(-1) }, true, false);
+                            return false;
+                        case 1: // edit
+                            Ui.Find<FebEdit>(form, "txtInstDescription").Text = "Ny tavle";
+                            Ui.Find<Button>(form, "btnSave").PerformClick();
+                            return false;
+                        case 2: // search by order number, from the number typed on
+                            edited = Stored("2026/0007")?.DocDescription;
+                            Ui.Find<Button>(form, "btnDoCList").PerformClick();
+                            Ui.Find<FebEdit>(form, "txtSearch").Text = "2026";
+                            Ui.Find<Button>(form, "btnSearch").PerformClick();
+                            return false;
+                        case 3:
+                            found = grid.Rows.Count;
+                            Ui.Find<Button>(form, "btnReset").PerformClick();
+                            return false;
+                        case 4: // delete the newest, confirmed
+                            all = grid.Rows.Count;
+                            Ui.Find<Button>(form, "btnDoCDelete").PerformClick();
+                            return false;
+                        default:
+                            Ui.Find<Button>(form, "btnClose").PerformClick();
+                            return true;
+                    }
+                }))
+                    new TalmeRaClass().ShowDoCRegister();
+
+                Assert.Equal(new[] { string.Format(FebText.GetRCString("msg_DeleteAsk"), "Lagerhall") }, answerer.Boxes);
+            }
+            Assert.Equal("Ny tavle", edited);
+            Assert.Equal(1, found);
+            Assert.Equal(2, all);
+            Assert.Null(Stored("2026/0007"));
+            Assert.NotNull(Stored("2025/0003"));
+        }
+    }
+}
