@@ -5,6 +5,8 @@ set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build FebDok.sln -nologo -v q -clp:ErrorsOnly || exit 1
+# Mono's file dialogs open in the desktop folder, which a machine without a desktop lacks.
+mkdir -p "$HOME/Desktop"
 [ -x setup/setup.sh ] && { bash setup/setup.sh || exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 rm -f bin/results.xml

@@ -897,7 +897,8 @@ namespace IxdeDex
             this.cboActiveDistributor.Location = new System.Drawing.Point(165, 9);
             this.cboActiveDistributor.Name = "cboActiveDistributor";
             this.cboActiveDistributor.Size = new System.Drawing.Size(210, 21);
-            this.cboActiveDistributor.Sorted = true;
+            // Not sorted: FillcboActiveDistributor binds it to the plant's distributors, and a bound
+            // combo box cannot be sorted (the selection would go to the wrong item).
             this.cboActiveDistributor.TabIndex = 0;
             this.cboActiveDistributor.SelectionChangeCommitted += new System.EventHandler(this.cboActiveDistributor_SelectionChangeCommitted);
             // 

@@ -42,6 +42,9 @@ namespace IxdeDex
         /// </summary>
         public void SetDistributionBoardDiagramDrawingObjects()
         {
+            // The plant view lays the board out anew after each change of its circuits (new,
+            // edited, pasted, cut, moved, sorted); the overview diagram draws every circuit too.
+            PlantView?.OverviewDiagram.SetPlantDrawingObjects();
             CircuitOfObject.Clear();
             SetDistributionBoardDiagramDrawingObjects(_DiagramObjects, _Busbars, out _Frame, ActiveDistributor, out _DesignBasisY, Margin);
             foreach (List<FebGraphicObject> objects in _DiagramObjects.Values)

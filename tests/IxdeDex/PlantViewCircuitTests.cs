@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FebGui.WinForms;
+using FebUtil.Entities;
+using IxdeDex;
+using MelmeVik;
+using Tests.VelnoTia;
+using Xunit;
+
+namespace Tests.IxdeDex
+{
+    /// <summary>
+    /// The plant view's network and circuit jobs, driven from its menus, toolbar and diagrams as a
+    /// user would, on the plant PlantViewTests types by hand (or a new one) and opened as
+    /// PlantViewTests opens it.
+    /// </summary>
+    public class PlantViewCircuitTests : IDisposable
+    {
+        private readonly PlantViewTests _session = new PlantViewTests();
+
+        public void Dispose() => _session.Dispose();
+
+        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>
+        /// Does the action; the dialogs it opens go to the step (outside the answerer's tick),
+        /// message boxes are answered with boxAnswer. Returns the message boxes shown.
+        /// </summary>
+        private static List<string> Do(Action action, Action<Form> step, DialogResult boxAnswer = DialogResult.No)
+        {
+            Exception failure = null;
+            using (var answerer = new DialogAnswerer(window => window.BeginInvoke(new Action(() =>
+            {
+                if (window is FebDokFrm || window is FebPlantView)
+                    return;
+                try { step(window); }
+                catch (Exception e) { failure = failure ?? e; window.Close(); }
+            }))) { BoxAnswer = boxAnswer })
+            {
+                action();
+                Application.DoEvents();
+                if (failure != null)
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+                return answerer.Boxes;
+            }
+        }
+
+        /// <summary>Clicks an item of the plant view's menus or toolbar.</summary>
+        private static List<string> Click(FebPlantView view, string item, Action<Form> step = null, DialogResult boxAnswer = DialogResult.No)
+        {
+            var menuItem = (ToolStripItem)typeof(FebPlantView).GetField(item, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            Assert.True(menuItem.Enabled, item + " disabled");
+            return Do(menuItem.PerformClick, step ?? (window => window.Close()), boxAnswer);
+        }
+
+        private static void PressOk(Form dialog) => Find<Button>(dialog, "btnOk").PerformClick();
+
+        /// <summary>
+        /// The main window makes the circuit dialog in the background when shown, and enables the
+        /// new-circuit items of the plant view when it is made.
+        /// </summary>
+        private static void WaitForTheCircuitDialog(FebPlantView view)
+        {
+            var worker = (BackgroundWorker)typeof(FebDokFrm).GetField("backgroundWorkerLoadDialogs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view.MdiParent);
+            DateTime deadline = DateTime.Now.AddMinutes(1);
+            while (worker.IsBusy && DateTime.Now < deadline)
+                Application.DoEvents();
+            Application.DoEvents();
+        }
+
+        private static FebDokOverviewDiagram Overview(FebPlantView view) => (FebDokOverviewDiagram)view.Controls.Find("OverviewDiagram", true).Single();
+
+        /// <summary>A mouse click (or double-click) on the terminator of the circuit in the overview diagram.</summary>
+        private static void ClickCircuit(FebPlantView view, FebCircuit circuit, bool doubleClick = false)
+        {
+            FebDokOverviewDiagram overview = Overview(view);
+            RectangleF rect = overview.FindGraphicCircuitTerminationByObject(circuit.CircuitTerminator).TrackingRect;
+            Point location = overview.ToControlPoint(new PointF(rect.X + rect.Width / 2, rect.Y + rect.Height / 2));
+            typeof(Control).GetMethod(doubleClick ? "OnMouseDoubleClick" : "OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(overview, new object[] { new MouseEventArgs(MouseButtons.Left, doubleClick ? 2 : 1, location.X, location.Y, 0) });
+        }
+
+        [Fact]
+        public void ANewInstallationGetsALowVoltageSupplyABoardAndCircuitsFromTheNetworkMenu()
+        {
+            var plant = new FebDokPlant();
+            plant.PlantMetadata.Name = "Storgata skole";
+            plant.RetrieveDefaultData();
+            FebPlantView view = _session.Open(plant);
+            // The power-supply choice; the network definition with its upstream network's default
+            // data approved.
+            var boxes = Do(Find<Button>(view, "btnLowVoltageSupply").PerformClick, definition =>
+            {
+                Find<Button>(definition, "btnUpstreamNet").PerformClick();
+                Find<Button>(definition, "btnPg2_ApproveData").PerformClick();
+                PressOk(definition);
+            });
+            WaitForTheCircuitDialog(view);
+            var windows = new List<string>();
+            foreach (string item in new[] { "FebPlantMenuNetworkNewCircuitDistributionBoard", "FebPlantMenuNetworkNewCircuitFixedLoad",
+                "FebPlantMenuNetworkNewCircuitMotor", "FebPlantMenuNetworkNewCircuitSpareCircuit" })
+            {
+                boxes.AddRange(Click(view, item, dialog =>
+                {
+                    windows.Add(dialog.GetType().Name);
+                    PressOk(dialog);
+                }));
+            }
+
+            Assert.Empty(boxes);
+            Assert.True(plant.PlantMetadata.IsNetworkDefined);
+            Assert.True(plant.NetworkDefinition is LowVoltageNetwork && plant.NetworkDefinition.DataDefined);
+            Assert.Equal(new[] { "FebCircuitFrm", "FebCircuitFrm", "FebCircuitFrm", "FebSpareCircuitFrm" }, windows);
+            DistributionBoard board = plant.StartDistributionBoard;
+            Assert.Equal(new[] { typeof(DistributionBoard), typeof(CircuitFixedLoad), typeof(CircuitMotorLoad), typeof(CircuitSpareCircuit) },
+                board.DbCircuits.Select(c => c.CircuitTerminator.GetType()));
+            // Both diagrams draw the new circuits; the start board is the active one, and named so.
+            Assert.All(board.DbCircuits, c => Assert.True(Overview(view).OverviewDiagramObjects.ContainsKey(c.Guid)));
+            Assert.NotNull(Overview(view).FindGraphicCircuitTerminationByObject(board.DbCircuits[0].CircuitTerminator));
+            Assert.Same(board, view.DistributionBoardDiagram.ActiveDistributor);
+            Assert.Equal(board.ReferenceDesignation, Find<ComboBox>(view, "cboActiveDistributor").Text);
+            Assert.True(view.PlantModified);
+        }
+
+        /// <summary>
+        /// The non-white pixels of the conductor marks of the circuit in the overview diagram (one
+        /// slash a line conductor, one for N).
+        /// </summary>
+        private static int ConductorMarkPixels(FebPlantView view, FebCircuit circuit)
+        {
+            FebDokOverviewDiagram overview = Overview(view);
+            FebGraphicObject line = overview.OverviewDiagramObjects[circuit.Guid].OfType<FebGraphicCircuit>().Single();
+            using (var bitmap = new Bitmap(overview.Width, overview.Height))
+            {
+                overview.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+                Point from = overview.ToControlPoint(new PointF(line.Xpos - 1.2F, line.Ypos + 1.5F));
+                Point to = overview.ToControlPoint(new PointF(line.Xpos + 1.2F, line.Ypos + 4.5F));
+                int marks = 0;
+                for (int x = from.X; x <= to.X; x++)
+                    for (int y = from.Y; y <= to.Y; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.9f)
+                            marks++;
+                return marks;
+            }
+        }
+
+        [Fact]
+        public void DoubleClickingACircuitOpensTheCircuitDialogAndOkRecalculatesIt()
+        {
+            // The lighting circuit =W2 is three-phase with a two-core cable, PFSP 3G2,5 (the
+            // register holds no four-core copper cable): OK refuses it (too few cores) until the
+            // circuit is made single-phase, as the user does here.
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            int threePhaseMarks = ConductorMarkPixels(view, lighting);
+            var windows = new List<string>();
+            DialogResult result = DialogResult.None;
+
+            var boxes = Do(() => ClickCircuit(view, lighting, doubleClick: true), dialog =>
+            {
+                windows.Add(dialog.GetType().Name);
+                var arrangement = Find<ComboBox>(dialog, "cboPg1_LiveConductorArrangementCircuit");
+                arrangement.SelectedValue = LiveConductorArrangementEnum.L1_N;
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(arrangement, new object[] { EventArgs.Empty });
+                PressOk(dialog);
+                result = dialog.DialogResult;
+            });
+
+            // The recalculated voltage drop of the now single-phase circuit passes the warning
+            // level; the bigger cable the dialog offers is declined.
+            Assert.Equal(new[] { "Msg brg5" }, boxes);
+            Assert.Equal(new[] { "FebCircuitFrm" }, windows);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(LiveConductorArrangementEnum.L1_N, lighting.LiveConductorArrangement);
+            Assert.Equal(LiveConductorArrangementEnum.L1_N, lighting.CircuitTerminator.LiveConductorArrangement);
+            Assert.True(view.PlantModified);
+            // The board diagram shows =H1.2, the board of =W2; the overview draws =W2 with two
+            // conductor marks (L1, N) instead of four.
+            Assert.Same(subBoard, view.DistributionBoardDiagram.ActiveDistributor);
+            Assert.True(ConductorMarkPixels(view, lighting) < threePhaseMarks * 3 / 4, "conductor marks of =W2 not redrawn");
+        }
+
+        private static string[] Ids(CircuitDistributor board) => board.DbCircuits.Select(c => c.ReferenceDesignation).ToArray();
+
+        [Fact]
+        public void CircuitsAreCopiedPastedMovedSortedCutAndDeleted()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            WaitForTheCircuitDialog(view);
+            var boxes = new List<string>();
+
+            // A copy of =W2 is pasted into its board =H1.2, ahead of it with a new id.
+            ClickCircuit(view, lighting);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitCopy"));
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitPaste"));
+            FebCircuit copy = (FebCircuit)subBoard.DbCircuits[0];
+            Assert.NotSame(lighting, copy);
+            Assert.Equal(new[] { "1", "=W2" }, Ids(subBoard));
+            Assert.Equal("Lighting hall", copy.CircuitTerminator.Description);
+
+            ClickCircuit(view, copy);
+            boxes.AddRange(Click(view, "FebPlantToolStripCircuitMoveDown"));
+            Assert.Equal(new[] { "=W2", "1" }, Ids(subBoard));
+            ClickCircuit(view, copy);
+            boxes.AddRange(Click(view, "FebPlantToolStripCircuitMoveUp"));
+            Assert.Equal(new[] { "1", "=W2" }, Ids(subBoard));
+
+            // Sorting the whole board (no circuit selected) numbers its circuits in order.
+            view.SetActiveDistributor(subBoard);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitsSort", sort =>
+            {
+                Find<TextBox>(sort, "txtFixPrefixInCircId").Text = "-F";
+                PressOk(sort);
+            }));
+            Assert.Equal(new[] { "-F1", "-F2" }, Ids(subBoard));
+
+            // The copy is cut (the question answered Yes): out of the board and the overview.
+            ClickCircuit(view, copy);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitCut", boxAnswer: DialogResult.Yes));
+            Assert.Equal(new[] { lighting }, subBoard.DbCircuits);
+            Assert.False(Overview(view).OverviewDiagramObjects.ContainsKey(copy.Guid));
+
+            // Pasted into the main board =H1, and drawn there; then deleted.
+            view.SetActiveDistributor(plant.StartDistributionBoard);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitPaste"));
+            FebCircuit pasted = plant.StartDistributionBoard.DbCircuits.Single(c => c.CircuitTerminator is CircuitFixedLoad);
+            Assert.NotNull(Overview(view).FindGraphicCircuitTerminationByObject(pasted.CircuitTerminator));
+            ClickCircuit(view, pasted);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitDelete", boxAnswer: DialogResult.Yes));
+            Assert.Equal(new[] { "=W1" }, Ids(plant.StartDistributionBoard));
+
+            Assert.Equal(new[] { "Cut msg", "Cut msg" }, boxes);
+            Assert.True(view.PlantModified);
+        }
+    }
+}
