@@ -91,17 +91,18 @@ namespace EvdeZa
             UpsOriginal = ActiveUps?.Ups;
 
             // Each original component that exists is copied into its copy object before the dialog
-            // can change it. A missing component gets no copy.
+            // can change it (Copy fills its receiver from its argument). A missing component gets
+            // no copy.
             if (GeneratorOriginal != null)
-              GeneratorOriginal.Copy(GeneratorCopy);
+              GeneratorCopy.Copy(GeneratorOriginal);
             if (InputTransformerOriginal != null)
-              InputTransformerOriginal.Copy(InputTransformerCopy);
+              InputTransformerCopy.Copy(InputTransformerOriginal);
             if (OutputTransformerOriginal != null)
-              OutputTransformerOriginal.Copy(OutputTransformerCopy);
+              OutputTransformerCopy.Copy(OutputTransformerOriginal);
             if (SwitchTransformerOriginal != null)
-              SwitchTransformerOriginal.Copy(SwitchTransformerCopy);
+              SwitchTransformerCopy.Copy(SwitchTransformerOriginal);
             if (UpsOriginal != null)
-              UpsOriginal.Copy(UpsCopy);
+              UpsCopy.Copy(UpsOriginal);
 
             if (ActiveTerminator is CircuitDistributedLoad)
                 ActiveDistributedLoad = (CircuitDistributedLoad)ActiveTerminator;

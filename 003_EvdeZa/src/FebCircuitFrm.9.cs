@@ -405,7 +405,7 @@ namespace EvdeZa
                 case LiveConductorArrangementEnum.L2_N:
                 case LiveConductorArrangementEnum.L3_N:
                     if (ActiveInputTransformer == null)
-                        ActiveTerminator.Un = ActiveDistributor.LineLineVoltage;
+                        ActiveTerminator.Un = ActiveDistributor.LineNeutralVoltage;
                     ActiveTerminator.NoOfLineConductors = 2;
                     break;
 

@@ -478,35 +478,35 @@ namespace EvdeZa {
                         // brings back the rest of the original's data and discards the edits made
                         // in the dialog. The copy must exist whenever the original does, because
                         // the Guid assignment above would throw on a null copy.
-                        GeneratorCopy.Copy(GeneratorOriginal);
+                        GeneratorOriginal.Copy(GeneratorCopy);
                     }
 
                     // inputTransformer original und copy
                     if (InputTransformerOriginal != null) {
                         ((IEntityWithGuid)InputTransformerCopy).Guid = ((IEntityWithGuid)InputTransformerOriginal).Guid;
                         // Same restore for the input transformer: first the Guid, then the data.
-                        InputTransformerCopy.Copy(InputTransformerOriginal);
+                        InputTransformerOriginal.Copy(InputTransformerCopy);
                     }
 
                     // outputTransformer original und copy
                     if (OutputTransformerOriginal != null) {
                         ((IEntityWithGuid)OutputTransformerCopy).Guid = ((IEntityWithGuid)OutputTransformerOriginal).Guid;
                         // Same restore for the output transformer.
-                        OutputTransformerCopy.Copy(OutputTransformerOriginal);
+                        OutputTransformerOriginal.Copy(OutputTransformerCopy);
                     }
 
                     // switchTransformer original und copy
                     if (SwitchTransformerOriginal != null) {
                         ((IEntityWithGuid)SwitchTransformerCopy).Guid = ((IEntityWithGuid)SwitchTransformerOriginal).Guid;
                         // Same restore for the switch transformer.
-                        SwitchTransformerCopy.Copy(SwitchTransformerOriginal);
+                        SwitchTransformerOriginal.Copy(SwitchTransformerCopy);
                     }
 
                     // ups original und copy
                     if (UpsOriginal != null) {
                         ((IEntityWithGuid)UpsCopy).Guid = ((IEntityWithGuid)UpsOriginal).Guid;
                         // Same restore for the UPS. Equipment with no original is left as it is.
-                        UpsCopy.Copy(UpsOriginal);
+                        UpsOriginal.Copy(UpsCopy);
                     }
                 }
             }

@@ -83,16 +83,26 @@ namespace Tests.EvdeZa
         /// </summary>
         private static FebCircuit NewFixedLoadCircuit(FebDokPlant plant, float ratedIn)
         {
-            DistributionBoard board = plant.StartDistributionBoard;
             var load = new CircuitFixedLoad { FebPlant = plant, LiveConductorArrangement = LiveConductorArrangementEnum.L1_N, Ib = 6, Un = 230, SystemReferenceVoltage = 400, CosPhi = 1.0, NoOfLineConductors = 2 };
+            return NewCircuit(plant, load, LiveConductorArrangementEnum.L1_N, 2.5f, ratedIn, 20, "=W1");
+        }
+
+        /// <summary>
+        /// A new circuit from the board to the terminator with a cable of the register's cable of
+        /// the given cross-section and the register's device of the given rating (TFXP 4x50, three
+        /// live conductors, for the three-phase circuits).
+        /// </summary>
+        private static FebCircuit NewCircuit(FebDokPlant plant, CircuitTermination terminator, LiveConductorArrangementEnum arrangement, float csa, float ratedIn, double length, string id)
+        {
+            DistributionBoard board = plant.StartDistributionBoard;
             var circuit = new FebCircuit
             {
-                FebPlant = plant, FedFrom = board, DesignBasis = board.DesignBasis, LiveConductorArrangement = LiveConductorArrangementEnum.L1_N,
-                FirstConnectedElement = load, ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined, ReferenceDesignation = "=W1",
+                FebPlant = plant, FedFrom = board, DesignBasis = board.DesignBasis, LiveConductorArrangement = arrangement,
+                FirstConnectedElement = terminator, ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined, ReferenceDesignation = id,
             };
-            ICable cable = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(LineConductorCsa: 2.5f);
-            var circuitCable = new CircuitCable { Length = 20, CableBts = new CableApplied { CableUsed = cable } };
-            circuit.InsertDeviceUpstreamOfDevice(circuitCable, load);
+            ICable cable = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(LineConductorCsa: csa);
+            var circuitCable = new CircuitCable { Length = length, CableBts = new CableApplied { CableUsed = cable } };
+            circuit.InsertDeviceUpstreamOfDevice(circuitCable, terminator);
             var device = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll(RatedInProtection: ratedIn)[0];
             circuit.InsertDeviceUpstreamOfDevice(new CircuitProtectiveDevice
             {
@@ -101,6 +111,24 @@ namespace Tests.EvdeZa
             }, circuitCable);
             board.DbCircuits.Add(circuit);
             return circuit;
+        }
+
+        /// <summary>A new circuit to a three-phase sub-distribution board.</summary>
+        private static FebCircuit NewSubBoardCircuit(FebDokPlant plant)
+        {
+            var subBoard = new DistributionBoard
+            {
+                FebPlant = plant, ParentDistributor = plant.StartDistributionBoard, EarthingArrangement = EarthingArrangementEnum.TN_S, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3,
+                Un = 400, SystemReferenceVoltage = 400, NoOfLineConductors = 3, DesignBasis = plant.StartDistributionBoard.DesignBasis, ReferenceDesignation = "+U2",
+            };
+            return NewCircuit(plant, subBoard, LiveConductorArrangementEnum.L1_L2_L3, 50f, 16f, 30, "=W3");
+        }
+
+        /// <summary>A new generator circuit on the board, as the plant view's Network menu makes it.</summary>
+        private static FebCircuit NewGeneratorCircuit(FebDokPlant plant)
+        {
+            var generator = new CircuitGenerator { FebPlant = plant, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3, Un = 400, SystemReferenceVoltage = 400, DbConnectedTo = plant.StartDistributionBoard };
+            return NewCircuit(plant, generator, LiveConductorArrangementEnum.L1_L2_L3, 50f, 16f, 30, "=W4");
         }
 
         /// <summary>Opens the dialog the way FebPlantView.EditCircuit does and runs the step inside it.</summary>
@@ -122,7 +150,7 @@ namespace Tests.EvdeZa
             // Any other window that opens (a message box) is closed and named, so the test fails
             // instead of waiting.
             string other = null;
-            bool stepped = false;
+            bool stepped = false, stepping = false, cancelled = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
@@ -130,11 +158,29 @@ namespace Tests.EvdeZa
                 {
                     if (!form.Visible)
                         continue;
-                    if (form == dialog && !stepped)
-                        stepped = step(dialog);
+                    if (form == dialog && !stepped && !stepping)
+                    {
+                        // The step runs outside the tick, so that the timer answers the message
+                        // boxes it opens.
+                        stepping = true;
+                        dialog.BeginInvoke(new Action(() =>
+                        {
+                            stepped = step(dialog);
+                            stepping = false;
+                        }));
+                    }
+                    else if (form == dialog && stepped && other != null && !cancelled)
+                    {
+                        // Kept open by a message box: leave it.
+                        cancelled = true;
+                        dialog.BeginInvoke(new Action(() => Ui.Find<Button>(dialog, "btnCancel").PerformClick()));
+                    }
                     else if (form != dialog)
                     {
-                        other = other ?? form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
+                        var boxText = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        other = other ?? form.Text + ": " + (boxText != null ? boxText.GetValue(form) : string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
+                        // Mono's message box closes only with a result.
+                        form.DialogResult = DialogResult.Cancel;
                         form.Close();
                     }
                 }
@@ -152,12 +198,178 @@ namespace Tests.EvdeZa
             }
         }
 
-        /// <summary>Types a value into a field and leaves it, so its validating handler runs.</summary>
+        /// <summary>Types a value into a field and leaves it, so its validating and validated handlers run.</summary>
         private static void Type(FebCircuitFrm dialog, string field, double value)
         {
             FebEdit edit = Ui.Find<FebEdit>(dialog, field);
             edit.DoubleValue = value;
-            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { new CancelEventArgs() });
+            Leave(edit);
+        }
+
+        private static void Type(FebCircuitFrm dialog, string field, string value)
+        {
+            FebEdit edit = Ui.Find<FebEdit>(dialog, field);
+            edit.StringValue = value;
+            Leave(edit);
+        }
+
+        private static void Leave(Control edit)
+        {
+            var args = new CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { args });
+            if (!args.Cancel)
+                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Clicks a check box or option button on the dialog.</summary>
+        private static void Click(FebCircuitFrm dialog, string name)
+        {
+            Control control = Ui.Find<Control>(dialog, name);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void Ok_CalculatesTheMotorCircuitFromItsMotorData()
+        {
+            FebDokPlant plant = Plant();
+            var motor = new CircuitMotorLoad { FebPlant = plant, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3, Un = 400, SystemReferenceVoltage = 400, NoOfLineConductors = 3 };
+            FebCircuit circuit = NewCircuit(plant, motor, LiveConductorArrangementEnum.L1_L2_L3, 50f, 16f, 30, "=W2");
+
+            DialogResult result = Edit(plant, circuit, dialog =>
+            {
+                Type(dialog, "txtPg1_Motor_Cosphi", 0.85);
+                Type(dialog, "txtPg1_Motor_Efficiency", 0.85);
+                Type(dialog, "txtPg1_Motor_Pn", 4);
+                Type(dialog, "txtPg1_Motor_Startcurrent", 7);
+                Ui.Find<Button>(dialog, "btnOk").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            // Sn = Pn / (cos phi efficiency) = 5.54 kVA; Ib = Sn / (sqrt(3) Un) = 8.0 A.
+            Assert.Equal(5.54, motor.Sn, 2);
+            Assert.Equal(8.0, motor.Ib, 1);
+            Assert.Equal(7, motor.StartCurrentRatio, 3);
+            RenroLinClass calc = FebStaticDlgs.EvdeZa.FebCalcObject;
+            Assert.Equal(8.0, calc.m_BrgCables[CircuitCableEnum.Primary].LoadLaying.LoadCurrent, 1);
+        }
+
+        [Fact]
+        public void Ok_CalculatesTheUpsSupplyCircuit()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewSubBoardCircuit(plant);
+
+            DialogResult result = Edit(plant, circuit, dialog =>
+            {
+                Click(dialog, "chkPg1_Ups");
+                // The UPS symbol clicked in the circuit drawing.
+                dialog.SelectUpsPage();
+                Type(dialog, "txtPg2_UpsManufacturer", "Eaton");
+                Type(dialog, "txtPg2_UpsType", "9SX");
+                Type(dialog, "txtPg2_UpsPower", 10);
+                Ui.Find<Button>(dialog, "btnOk").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            CircuitUps ups = circuit.UpsInCircuit;
+            Assert.Equal(10, ups.Sn, 3);
+            // In = Sn / (sqrt(3) Un) = 14.4 A on both sides of the UPS.
+            Assert.Equal(14.4, ups.InSecondary, 1);
+            Assert.Equal(14.4, ups.InPrimary, 1);
+            // OK saved the typed UPS to the user register.
+            Assert.Equal("9SX", FebDa_tabases.FebUserReg.UserUps.FindByGuid(ups.Ups.Guid).UpsTypeDesignation);
+        }
+
+        [Fact]
+        public void Ok_CalculatesTheTransformerCircuit()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewSubBoardCircuit(plant);
+
+            DialogResult result = Edit(plant, circuit, dialog =>
+            {
+                Click(dialog, "chkPg1_Trafo");
+                // The transformer symbol clicked in the circuit drawing.
+                dialog.SelectTransformerPage(dialog.ActiveCircuit.TransformerInCircuit, CircuitTransformerEnum.Normal);
+                Type(dialog, "txtPg3_TransformerManufacturer", "ABB");
+                Type(dialog, "txtPg3_TransformerType", "TR 10");
+                Type(dialog, "txtPg3_TrafoCapacity", 10);
+                Type(dialog, "txtPg3_TrafoShortCirc_Er", 1);
+                Type(dialog, "txtPg3_TrafoShortCirc_Ek", 4);
+                Ui.Find<Button>(dialog, "btnOk").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            CircuitTransformer transformer = circuit.TransformerInCircuit;
+            Assert.Equal(10, transformer.Sn, 3);
+            // ex = sqrt(ek² - er²) = sqrt(16 - 1).
+            Assert.Equal(3.873, transformer.Ex, 3);
+            Assert.Equal("TR 10", FebDa_tabases.FebUserReg.UserTransformers.FindByGuid(transformer.Transformer.Guid).TransformerTypeDesignation);
+        }
+
+        /// <summary>Runs the step on a generator circuit, under a licence with the generator option.</summary>
+        private static DialogResult EditGenerator(FebDokPlant plant, FebCircuit circuit, Func<FebCircuitFrm, bool> step)
+        {
+            bool optionGenerator = FebLicenseInfo.OptionGenerator;
+            FebLicenseInfo.OptionGenerator = true;
+            try
+            {
+                return Edit(plant, circuit, step);
+            }
+            finally
+            {
+                FebLicenseInfo.OptionGenerator = optionGenerator;
+            }
+        }
+
+        [Fact]
+        public void Ok_CalculatesTheGeneratorCircuit()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewGeneratorCircuit(plant);
+
+            DialogResult result = EditGenerator(plant, circuit, dialog =>
+            {
+                Type(dialog, "txtPg12_GeneratorManufacturer", "Cummins");
+                Type(dialog, "txtPg12_GeneratorType", "C8");
+                Type(dialog, "txtPg12_RatedTotPower", 8);
+                Type(dialog, "txtPg12_SubTransReactXd", 0.12);
+                Type(dialog, "txtPg12_TransReactXd", 0.2);
+                Type(dialog, "txtPg12_SyncReactance", 2.5);
+                Ui.Find<Button>(dialog, "btnOk").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            var generator = (CircuitGenerator)circuit.CircuitTerminator;
+            // The generator keeps the board's 400 V; In = Sn / (sqrt(3) Un) = 11.5 A, and Ib follows.
+            Assert.Equal(400, generator.Un, 3);
+            Assert.Equal(11.5, generator.In, 1);
+            Assert.Equal(11.5, generator.Ib, 1);
+            Assert.Equal("C8", FebDa_tabases.FebUserReg.UserGenerators.FindByGuid(generator.Generator.Guid).GeneratorTypeDesignation);
+        }
+
+        [Fact]
+        public void Cancel_KeepsTheGeneratorData()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewGeneratorCircuit(plant);
+            var generator = (CircuitGenerator)circuit.CircuitTerminator;
+            generator.Sn = 8;
+
+            DialogResult result = EditGenerator(plant, circuit, dialog =>
+            {
+                Type(dialog, "txtPg12_RatedTotPower", 20);
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Equal(8, generator.Sn, 3);
+            Assert.Equal(400, generator.Un, 3);
         }
 
         [Fact]

@@ -171,13 +171,14 @@ namespace Tests.IxdeDex
                 result = dialog.DialogResult;
             });
 
-            // The recalculated voltage drop of the now single-phase circuit passes the warning
-            // level; the bigger cable the dialog offers is declined.
-            Assert.Equal(new[] { "Msg brg5" }, boxes);
+            // The single-phase circuit, at the line-to-neutral voltage, is taken without a question.
+            Assert.Empty(boxes);
             Assert.Equal(new[] { "FebCircuitFrm" }, windows);
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(LiveConductorArrangementEnum.L1_N, lighting.LiveConductorArrangement);
             Assert.Equal(LiveConductorArrangementEnum.L1_N, lighting.CircuitTerminator.LiveConductorArrangement);
+            // A line-to-neutral load gets the board's line-to-neutral voltage.
+            Assert.Equal(230, lighting.CircuitTerminator.Un, 0);
             Assert.True(view.PlantModified);
             // The board diagram shows =H1.2, the board of =W2; the overview draws =W2 with two
             // conductor marks (L1, N) instead of four.
