@@ -169,10 +169,8 @@ namespace IxdeDex
                     if (genInReg != null && (genInReg.LastModified > genCount.GeneratorApplied.LastModified
                         || forceUpdate))
                     {
-                        // The register object is the receiver of Copy here and the plant object is
-                        // the argument, which is the reverse of the protective-device path; the
-                        // direction of the copy is set by Copy itself.
-                        genInReg.Copy(genCount.GeneratorApplied);
+                        // Copy fills its receiver, the plant's generator, from the register's.
+                        genCount.GeneratorApplied.Copy(genInReg);
 
                         PlantModified = true;
                     }
@@ -204,7 +202,7 @@ namespace IxdeDex
                     if (transformerInReg != null && (transformerInReg.LastModified > transformerCount.TransformerApplied.LastModified
                         || forceUpdate))
                     {
-                        transformerInReg.Copy(transformerCount.TransformerApplied);
+                        transformerCount.TransformerApplied.Copy(transformerInReg);
 
                         PlantModified = true;
                     }
@@ -236,7 +234,7 @@ namespace IxdeDex
                     if (upsInReg != null && (upsInReg.LastModified > upsCount.UpsApplied.LastModified
                         || forceUpdate))
                     {
-                        upsInReg.Copy(upsCount.UpsApplied);
+                        upsCount.UpsApplied.Copy(upsInReg);
 
                         PlantModified = true;
                     }

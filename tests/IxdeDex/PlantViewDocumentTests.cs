@@ -250,6 +250,27 @@ namespace Tests.IxdeDex
             Assert.True(lighting.ShortCircuitCircuitProtectiveDevice.HasCheckErrors);
         }
 
+        [Fact]
+        public void UpdateFromTheRegisters_GivesThePlantsTransformerTheRegistersNewerData()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            // The 400 kVA supply transformer was taken from the user register in 2020; the
+            // register's record of it has since been changed to 500 kVA.
+            CircuitTransformer transformer = plant.HighVoltageDistributionBoard.DbCircuits.Single().TransformerInCircuit;
+            transformer.Transformer.Guid = Guid.NewGuid().ToString();
+            transformer.Transformer.LastModified = new DateTime(2020, 1, 1);
+            var newer = new UserTransformer();
+            newer.Copy(transformer.Transformer);
+            newer.RatedTotalPower = 500;
+            FebDa_tabases.FebUserReg.UserTransformers.Insert(newer, false);
+            FebPlantView view = _session.Open(plant);
+
+            var boxes = Click(view, "FebPlantMenuPlantPlantRegisterUpdate", window => { }, DialogResult.Yes);
+
+            Assert.Equal(new[] { FebText.GetRCString("IDS_REG_DATA_UPDATE1"), FebText.GetRCString("IDS_REG_DATA_UPDATE2") }, boxes);
+            Assert.Equal(500, transformer.Sn, 3);
+        }
+
         /// <summary>The installation's boards and circuits with their loads, cables and devices.</summary>
         private static string Summary(FebDokPlant plant)
         {
