@@ -304,15 +304,7 @@ namespace Tests.IxdeDex
                 RunSuperAdmin(menu =>
                 {
                     // A plant checked by hand, stored after its network's maximum fault current was halved.
-                    var plant = new FebDokPlant();
-                    plant.PlantMetadata.FebDokVersion = FebDokVersionInfo.FebDokVersion;
-                    plant.PlantMetadata.FebDokVersionLimit = FebDokVersionInfo.FebDokVersion;
-                    plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee.CopyDeep();
-                    plant.AddOrganizationAndPersonInPlant(plant.PlantMetadata.PlantLicensee, 1);
-                    plant.PlantMetadata.IsNetworkDefined = false;
-                    plant.RetrieveDefaultData();
-                    plant.PlantMetadata.Name = "Plant T1";
-                    plant.NetworkDefinition.DataDefined = true;
+                    var plant = Tests.SqlClient.SqlServerTests.NewPlant();
                     List<CalcProp> checkedValues = PlantCalcParser.Go(plant).ToList();
                     ((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax /= 2;
                     string file = Path.Combine(_dir, "plant.fdw");

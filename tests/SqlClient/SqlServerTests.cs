@@ -187,7 +187,7 @@ namespace Tests.SqlClient
             Assert.Equal(new[] { "Distributor.Ik2pMax", "Distributor.Ik3pMax", "Distributor.IpkMax" }, deviating.OrderBy(p => p));
         }
 
-        private static FebDokPlant NewPlant()
+        internal static FebDokPlant NewPlant()
         {
             FebDokVersionInfo.FebDokVersion = new Version("6.0.223");
             FebDokVersionInfo.FebDokCompatibleVersion = new Version("6.0.167");
