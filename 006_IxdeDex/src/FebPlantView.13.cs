@@ -397,8 +397,9 @@ namespace IxdeDex
 			// that device keeps the combined role.
 			if (CircuitSelectedInDiagram.OverloadCircuitProtectiveDevice == null)
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				// The device first: set to overload only, the circuit no longer finds it.
 				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 			else
 			{
@@ -478,8 +479,9 @@ namespace IxdeDex
 			// single device, short circuit on the circuit if a separate overload device exists.
 			if (CircuitSelectedInDiagram.OverloadCircuitProtectiveDevice == null)
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				// The device first: set to overload only, the circuit no longer finds it.
 				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 			else
 			{
@@ -561,8 +563,9 @@ namespace IxdeDex
 			// variable and motor loads.
 			if (CircuitSelectedInDiagram.OverloadCircuitProtectiveDevice == null)
 			{
-				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				// The device first: set to overload only, the circuit no longer finds it.
 				CircuitSelectedInDiagram.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
+				CircuitSelectedInDiagram.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Overload;
 			}
 			else
 			{

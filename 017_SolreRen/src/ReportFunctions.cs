@@ -162,6 +162,7 @@ namespace SolreRen
         private static Rpt59.Rpt59_A4L pdoc59_A4L;
         private static Rpt60.Rpt60_A4L pdoc60_A4L;
         private static Rpt61.Rpt61_A4L pdoc61_A4L;
+        private static Rpt62.Rpt62_A4L pdoc62_A4L;
         private static Rpt63.Rpt63_A4L pdoc63_A4L;
         private static Rpt64.Rpt64_A4p pdoc64_A4p;
         private static Rpt65.Rpt65_A4L pdoc65_A4L;
@@ -507,6 +508,9 @@ namespace SolreRen
                     break;
                 case 61:
                     strXmlFile = System.IO.Path.GetTempPath() + "FEBDOK_DocumentXML_Type61.xml";
+                    break;
+                case 62:
+                    strXmlFile = System.IO.Path.GetTempPath() + "FEBDOK_DocumentXML_Type62.xml";
                     break;
                 case 63:
                     strXmlFile = System.IO.Path.GetTempPath() + "FEBDOK_DocumentXML_Type63.xml";
@@ -2802,6 +2806,21 @@ namespace SolreRen
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                     break;
+                case 62:
+                    pdoc62_A4L = new Rpt62.Rpt62_A4L();
+                    pdoc62_A4L.Document.Name = Properties.Resources.IDS_RappName_62;
+                    pdoc62_A4L.strXmlFile = strXmlFile;
+                    pdoc62_A4L.Run(true);
+                    for (int i = 0; i < pdoc62_A4L.Document.Pages.Count; i++)
+                    {
+                        pDoc.Document.Pages.Add((Page)pdoc62_A4L.Document.Pages[i].Clone());
+                    }
+                    pdoc62_A4L.Document.Dispose();
+                    pdoc62_A4L.Dispose();
+                    pdoc62_A4L = null;
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    break;
                 case 63:
                     pdoc63_A4L = new Rpt63.Rpt63_A4L();
                     pdoc63_A4L.Document.Name = Properties.Resources.IDS_RappName_63;
@@ -3018,7 +3037,6 @@ namespace SolreRen
                 case 20:
                 case 56:
                 case 58:
-                case 62:
                 case 71:
                     break;
             }

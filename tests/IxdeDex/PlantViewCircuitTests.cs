@@ -239,5 +239,46 @@ namespace Tests.IxdeDex
             Assert.Equal(new[] { "Cut msg", "Cut msg" }, boxes);
             Assert.True(view.PlantModified);
         }
+    
+
+        /// <summary>A right-button click in the middle of an object of a diagram.</summary>
+        private static void RightClick(FebDokDiagram diagram, FebGraphicObject graphic)
+        {
+            RectangleF rect = graphic.TrackingRect;
+            Point location = diagram.ToControlPoint(new PointF(rect.X + rect.Width / 2, rect.Y + rect.Height / 2));
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(diagram, new object[] { new MouseEventArgs(MouseButtons.Right, 1, location.X, location.Y, 0) });
+        }
+
+        [Fact]
+        public void RightClickingACircuitOpensItsMenuAndTheLoadKindItemChangesTheLoad()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            view.SetActiveDistributor(subBoard);
+            var rows = (Dictionary<string, List<FebGraphicObject>>)typeof(FebDokDistributionBoardDiagram)
+                .GetField("_DiagramObjects", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view.DistributionBoardDiagram);
+
+            // The fixed load of =W2 in the board diagram: its menu offers the other load kinds.
+            RightClick(view.DistributionBoardDiagram, rows[lighting.Guid].Single(o => o.FebObj == lighting.CircuitTerminator));
+            Assert.True(view.LoadTypeChangeMenuVariableLoad.Owner.Visible, "load kind menu not shown");
+            Assert.False(view.LoadTypeChangeMenuFixedLoad.Available);
+            var boxes = Do(view.LoadTypeChangeMenuVariableLoad.PerformClick, window => window.Close());
+            view.LoadTypeChangeMenuVariableLoad.Owner.Hide();
+            Assert.Empty(boxes);
+            var load = Assert.IsType<CircuitVariableLoad>(lighting.CircuitTerminator);
+            Assert.Equal("Lighting hall", load.Description);
+            Assert.Equal(6, load.Ib, 3);
+            // Its single device now protects against overload only.
+            Assert.Equal(CircuitProtectiveDeviceFunctionEnum.Overload, ((CircuitProtectiveDevice)lighting.FirstConnectedElement).ProtectiveDeviceFunction);
+
+            // The circuit =W1 of the board =H1.2 in the overview: its check-report menu.
+            FebCircuit feeder = plant.StartDistributionBoard.DbCircuits[0];
+            RightClick(Overview(view), Overview(view).OverviewDiagramObjects[feeder.Guid].OfType<FebGraphicCircuit>().Single());
+            var checkReportMenu = (ContextMenuStrip)typeof(FebPlantView).GetField("CircuitCheckReportMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            Assert.True(checkReportMenu.Visible, "check-report menu not shown");
+            Assert.Same(feeder, view.CircuitSelectedInDiagram);
+            checkReportMenu.Hide();
+        }
     }
 }

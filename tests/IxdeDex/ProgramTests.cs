@@ -146,12 +146,11 @@ namespace Tests.IxdeDex
         public void TheRegistersMenuItemsOpenTheirRegisters()
         {
             OpenRegisters();
-            // The protective device tables are left out: closing their empty register fails in LorroMex.
             var items = new[]
             {
                 "FebDokMenuRegisterPlantRegister", "FebDokMenuRegisterAddressRegister", "FebDokMenuRegisterOrderRegister",
                 "FebDokMenuRegisterDocRegister", "FebDokMenuRegisterCableRegister", "FebDokMenuRegisterBusbarTrunkingRegister",
-                "FebDokMenuRegisterProtectiveDeviceRegister", "FebDokMenuRegisterGUTRegister",
+                "FebDokMenuRegisterProtectiveDeviceRegister", "FebDokMenuRegisterProtectiveDeviceTableRegister", "FebDokMenuRegisterGUTRegister",
             };
             var windows = new List<string>();
             Run(window =>
@@ -173,6 +172,13 @@ namespace Tests.IxdeDex
                     windows.Add(window.GetType().Name);
                     ((Button)country.Controls.Find("btnOk", true)[0]).PerformClick();
                 }
+                else if (window.GetType().Name == "LorroMexTableDlg")
+                {
+                    // Closed by its Close button: Mono validates every field of a window closed by its title bar,
+                    // and the fields of the table data need a selected table, which the empty register has not.
+                    windows.Add(window.GetType().Name);
+                    ((Button)window.Controls.Find("btnClose", true)[0]).PerformClick();
+                }
                 else if (!(window is FebDokFrm))
                 {
                     windows.Add(window.GetType().Name);
@@ -183,7 +189,7 @@ namespace Tests.IxdeDex
             Assert.Equal(new[]
             {
                 "TalmeRaFrm", "AddressRegFrm", "FebOrderRegFrm", "FebDoCRegFrm", "CountryLanguageSelect", "FrmKabelRegDlg",
-                "FrmSkinneRegDlg", "LorroMexRegDlg", "FebPowSupplyRegFrm",
+                "FrmSkinneRegDlg", "LorroMexRegDlg", "LorroMexTableDlg", "FebPowSupplyRegFrm",
             }, windows);
         }
     }

@@ -13,6 +13,7 @@ using RalriRex.IfcEntities;
 using RalriRex.StepFile;
 using SolmeRa;
 using SolmeRa.DbUtils.Helpers;
+using Tests.IxdeDex;
 using Xunit;
 using Version = System.Version;
 
@@ -214,6 +215,38 @@ namespace Tests.RalriRex
 
             Assert.Equal(plant.PlantMetadata.NameAndEdition, imported.PlantMetadata.Name);
             Assert.Equal(Describe(plant), Describe(imported));
+            Assert.Equal(plant.NetworkDefinition.SystemVoltage, imported.NetworkDefinition.SystemVoltage, 1);
+        }
+
+        [Fact]
+        public void APlantFedFromAHighVoltageNetwork_IsExportedAndImportedBack()
+        {
+            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
+            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            // The plant the plant-view tests build: a 10 kV network and a transformer feed =H1.
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out _);
+            // The lists of devices and cables the plant view keeps as circuits are added.
+            plant.OverviewLists.UpdateListOfCablesBtsPdsInDistributor(plant.StartDistributionBoard);
+            plant.OverviewLists.UpdateListOfCablesBtsPdsInDistributor(subBoard);
+            var export = new global::RalriRex.RalriRexExport.RalriRexExport();
+            export.CreateIfcObjects(plant, false);
+            Assert.True(new IfcStepFile { IfcEntities = export.IfcEntities }.WriteStepFile(_file, plant.PlantMetadata.NameAndEdition));
+
+            var stepFile = new IfcStepFile();
+            using (var message = new FebMessage())
+                Assert.True(stepFile.ReadStepFile(_file, message));
+            var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = new ProtectiveDeviceDefaultSelectFrm().DesignBasis };
+            var imported = new FebDokPlant();
+            Assert.True(import.RalriRexImportPlant(imported));
+
+            DistributionBoard board = imported.StartDistributionBoard;
+            Assert.Equal("=H1", board.ReferenceDesignation);
+            Assert.Equal(LiveConductorArrangementEnum.L1_L2_L3_N, board.LiveConductorArrangement);
+            Assert.Equal(new[] { "=W1" }, board.DbCircuits.Select(c => c.ReferenceDesignation));
+            var importedSubBoard = (DistributionBoard)board.DbCircuits[0].CircuitTerminator;
+            Assert.Equal("=H1.2", importedSubBoard.ReferenceDesignation);
+            Assert.Equal(new[] { "=W2" }, importedSubBoard.DbCircuits.Select(c => c.ReferenceDesignation));
         }
     }
 }

@@ -1,12 +1,17 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using FebGui.WinForms;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
 using FebUtil.Operations;
+using GrapeCity.ActiveReports.Export.Pdf.Section;
+using SolreRen;
 using TalmeRa;
 using Tests.FebGui;
 using Tests.VelnoTia;
@@ -86,6 +91,46 @@ namespace Tests.TalmeRa
             Assert.Equal(2, all);
             Assert.Null(Stored("2026/0007"));
             Assert.NotNull(Stored("2025/0003"));
+        }
+
+        /// <summary>
+        /// Exports the document of the print viewer (SolreRen's PrintFebdok2) to the PDF file as its
+        /// "Save PDF" button does, once the viewer shows it, and closes the viewer.
+        /// </summary>
+        internal static Timer SavePrintAsPdf(string pdfFile) => Ui.Drive<PrintFebdok2>(viewer =>
+        {
+            if (viewer.pdoc == null)
+                return false;
+            new PdfExport().Export(viewer.pdoc.Document, pdfFile);
+            viewer.Close();
+            return true;
+        });
+
+        /// <summary>The texts a PDF file shows.</summary>
+        internal static string PdfText(string pdfFile) =>
+            string.Join("\n", Regex.Matches(File.ReadAllText(pdfFile, Encoding.GetEncoding("ISO-8859-1")), @"\((.*)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value));
+
+        [Fact]
+        public void ThePrintButtonPrintsTheListedDeclarations()
+        {
+            FebDa_tabases.FebUserReg.DeclarationOfConformances.Insert(new DeclarationOfConformance { InstallationName = "Lagerhall", OrderNumber = "2026/0007", LastModified = DateTime.Now }, true, false);
+            string pdfFile = Path.Combine(_registers.Dir, "declarations.pdf");
+            using (var answerer = new DialogAnswerer())
+            {
+                using (SavePrintAsPdf(pdfFile))
+                using (Ui.Drive<FebDoCRegFrm>(form =>
+                {
+                    if (Loading(form) || Ui.Find<DataGridView>(form, "dataGridViewDoC").Rows.Count == 0)
+                        return false;
+                    form.BeginInvoke((Action)(() => { Ui.Find<Button>(form, "btnDoCPrint").PerformClick(); form.Close(); }));
+                    return true;
+                }))
+                    new TalmeRaClass().ShowDoCRegister();
+                Assert.Empty(answerer.Boxes);
+            }
+            string pdf = PdfText(pdfFile);
+            Assert.Contains("Lagerhall", pdf);
+            Assert.Contains("2026/0007", pdf);
         }
     }
 }

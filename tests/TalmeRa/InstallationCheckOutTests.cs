@@ -52,8 +52,8 @@ namespace Tests.TalmeRa
         private static IFebdokInstallation Stored(string name) =>
             FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.Name, name));
 
-        [Fact]
-        public void AnInstallationIsCheckedOutAndInAndExportedAndImportedAsANewOne()
+        /// <summary>Takes a new installation into the register from a .fdw file.</summary>
+        private void Import(string name, string orderNumber = null)
         {
             if (FebDokInstance.Licensee.Organization == null)
                 FebDokInstance.Licensee.Organization = new Address { Guid = FebGuid.CreateGuid(), Name = "Installer" };
@@ -63,7 +63,8 @@ namespace Tests.TalmeRa
             plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee.CopyDeep();
             plant.AddOrganizationAndPersonInPlant(plant.PlantMetadata.PlantLicensee, 1);
             plant.RetrieveDefaultData();
-            plant.PlantMetadata.Name = "Plant C1";
+            plant.PlantMetadata.Name = name;
+            plant.PlantMetadata.OrderNumber = orderNumber;
             string given = Path.Combine(_registers.Dir, "given.fdw");
             Assert.True(FebDokFile.SaveFebDokPlantToExternalFile(plant, given));
             string guid = null;
@@ -71,7 +72,12 @@ namespace Tests.TalmeRa
             int recordId = 0;
             TalmeRaClassReturn returned = TalmeRaClassReturn.Close;
             Assert.True(TalmeRaFrm.SingleFileImport(given, ref guid, ref imported, ref recordId, ref returned));
+        }
 
+        [Fact]
+        public void AnInstallationIsCheckedOutAndInAndExportedAndImportedAsANewOne()
+        {
+            Import("Plant C1");
             string checkedOut = Path.Combine(_registers.Dir, "checked-out.fdw");
             string exported = Path.Combine(_registers.Dir, "exported.fdw");
             string checkedOutBy = null, afterCheckIn = "?";
@@ -149,6 +155,32 @@ namespace Tests.TalmeRa
             // The file checked in is marked as read (.fdwb).
             Assert.True(File.Exists(Path.ChangeExtension(checkedOut, ".fdwb")));
             Assert.NotEqual(Stored("Plant C1").Guid, Stored("Plant C2").Guid);
+        }
+
+        [Fact]
+        public void ThePrintButtonPrintsTheListedInstallations()
+        {
+            Import("Plant P1", "A-4711");
+            string pdfFile = Path.Combine(_registers.Dir, "installations.pdf");
+            using (var answerer = new DialogAnswerer())
+            {
+                using (DoCRegisterTests.SavePrintAsPdf(pdfFile))
+                using (Ui.Drive<TalmeRaFrm>(form =>
+                {
+                    var grid = Ui.Find<DataGridView>(form, "dataGridViewInst");
+                    if (grid.Visible && grid.Rows.Count == 0)
+                        Ui.Find<Button>(form, "btn_All").PerformClick();
+                    if (!grid.Visible || grid.Rows.Count == 0 || !Ui.Find<Button>(form, "btnInstPrint").Enabled)
+                        return false;
+                    form.BeginInvoke((Action)(() => { Ui.Find<Button>(form, "btnInstPrint").PerformClick(); form.Close(); }));
+                    return true;
+                }))
+                    new TalmeRaClass().InstallationRegister();
+                Assert.Empty(answerer.Boxes);
+            }
+            string pdf = DoCRegisterTests.PdfText(pdfFile);
+            Assert.Contains("Plant P1", pdf);
+            Assert.Contains("A-4711", pdf);
         }
     }
 }

@@ -316,6 +316,7 @@ namespace SolreRen.Properties {
         internal static string IDS_RappName_6 { get { return ResourceManager.GetString("IDS_RappName_6", resourceCulture); } }
         internal static string IDS_RappName_60 { get { return ResourceManager.GetString("IDS_RappName_60", resourceCulture); } }
         internal static string IDS_RappName_61 { get { return ResourceManager.GetString("IDS_RappName_61", resourceCulture); } }
+        internal static string IDS_RappName_62 { get { return ResourceManager.GetString("IDS_RappName_62", resourceCulture); } }
         internal static string IDS_RappName_63 { get { return ResourceManager.GetString("IDS_RappName_63", resourceCulture); } }
         internal static string IDS_RappName_64 { get { return ResourceManager.GetString("IDS_RappName_64", resourceCulture); } }
         internal static string IDS_RappName_65 { get { return ResourceManager.GetString("IDS_RappName_65", resourceCulture); } }

@@ -842,33 +842,34 @@ namespace RalriRex.RalriRexExport
             conductorFunctionList.Add(new IfcText("ProtectiveEarth"));
             RalriRexAddEnumeratedProperties(pset.HasProperties, "ConnectedConductorFunction", conductorFunctionList);            // Line1, Line2, Line3, Neutral, E(arth)
 
-            if (LiveConductorArrangement.Is3Line(plant.StartDistributionBoard.LiveConductorArrangement))
+            // Only a low-voltage network holds the short-circuit values at the supply point; for the
+            // other network kinds they are left out, and the import keeps its defaults.
+            bool lowVoltageNetwork = plant.NetworkDefinition is LowVoltageNetwork;
+            if (lowVoltageNetwork && LiveConductorArrangement.Is3Line(plant.StartDistributionBoard.LiveConductorArrangement))
             {
-                // These casts require NetworkDefinition to be a LowVoltageNetwork; any other
-                // network type throws here.
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit3PoleMaximumState", new IfcElectricCurrentMeasure(((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax));
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit3PolePowerFactorMaximumState", new IfcReal(((LowVoltageNetwork)plant.NetworkDefinition).CosphiIk3pMax));
             }
-            else if (LiveConductorArrangement.Is2Line(plant.StartDistributionBoard.LiveConductorArrangement))
+            else if (lowVoltageNetwork && LiveConductorArrangement.Is2Line(plant.StartDistributionBoard.LiveConductorArrangement))
             {
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit2PoleMaximumState", new IfcElectricCurrentMeasure(((LowVoltageNetwork)plant.NetworkDefinition).Ik2pMax));
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit2PolePowerFactorMaximumState", new IfcReal(((LowVoltageNetwork)plant.NetworkDefinition).CosphiIk2pMax));
             }
             // The 2-pole minimum short circuit is written for every arrangement except 3 lines
             // plus N.
-            if (!LiveConductorArrangement.Is3LineAndN(plant.StartDistributionBoard.LiveConductorArrangement))
+            if (lowVoltageNetwork && !LiveConductorArrangement.Is3LineAndN(plant.StartDistributionBoard.LiveConductorArrangement))
             {
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit2PoleMinimumState", new IfcElectricCurrentMeasure(((LowVoltageNetwork)plant.NetworkDefinition).Ik2pMin));
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit2PolePowerFactorMinimumState", new IfcReal(((LowVoltageNetwork)plant.NetworkDefinition).CosphiIk2pMin));
             }
-            if (EarthingArrangement.IsTN_S(plant.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsImpNet(plant.StartDistributionBoard.EarthingArrangement))
+            if (lowVoltageNetwork && (EarthingArrangement.IsTN_S(plant.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsImpNet(plant.StartDistributionBoard.EarthingArrangement)))
             {
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit1PoleMaximumState", new IfcElectricCurrentMeasure(((LowVoltageNetwork)plant.NetworkDefinition).Ik1pMax));
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit1PolePowerFactorMaximumState", new IfcReal(((LowVoltageNetwork)plant.NetworkDefinition).CosphiIk1pMax));
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit1PoleMinimumState", new IfcElectricCurrentMeasure(((LowVoltageNetwork)plant.NetworkDefinition).Ik1pMin));
                 RalriRexAddSingleProperty(pset.HasProperties, "ShortCircuit1PolePowerFactorMinimumState", new IfcReal(((LowVoltageNetwork)plant.NetworkDefinition).CosphiIk1pMin));
             }
-            if (EarthingArrangement.IsTN(plant.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsImpNet(plant.StartDistributionBoard.EarthingArrangement))
+            if (lowVoltageNetwork && (EarthingArrangement.IsTN(plant.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsImpNet(plant.StartDistributionBoard.EarthingArrangement)))
             {
                 RalriRexAddSingleProperty(pset.HasProperties, "EarthFault1PoleMaximumState", new IfcElectricCurrentMeasure(((LowVoltageNetwork)plant.NetworkDefinition).Ij1pMax));
                 RalriRexAddSingleProperty(pset.HasProperties, "EarthFault1PolePowerFactorMaximumState", new IfcReal(((LowVoltageNetwork)plant.NetworkDefinition).CosphiIj1pMax));

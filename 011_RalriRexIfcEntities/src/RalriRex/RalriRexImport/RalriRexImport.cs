@@ -443,7 +443,8 @@ namespace RalriRex.RalriRexImport
                         {
                             // Level 1
                             case "NominalSupplyVoltage":
-                                network.SystemVoltage = (double)(IfcElectricVoltageMeasure)((IfcPropertySingleValue)propertyItem).NominalValue;
+                                // The export writes the system voltage divided by FebMath.SQR3.
+                                network.SystemVoltage = (double)(IfcElectricVoltageMeasure)((IfcPropertySingleValue)propertyItem).NominalValue * FebMath.SQR3;
                                 break;
 
                             case "NominalFrequency":
