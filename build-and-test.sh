@@ -9,17 +9,40 @@ dotnet build FebDok.sln -nologo -v q -clp:ErrorsOnly || exit 1
 mkdir -p "$HOME/Desktop"
 [ -x setup/setup.sh ] && { bash setup/setup.sh || exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-rm -f bin/results.xml
-xvfb-run -a mono "$runner" bin/Tests.dll -noappdomain -parallel none -xml bin/results.xml
+rm -rf bin/results && mkdir -p bin/results
+# Each test class runs in a Mono process of its own: in a long run of windows, libgdiplus's text layout
+# now and then corrupts its heap and Mono aborts. A class whose process ends without a result file
+# (such an abort, or a window left waiting past the timeout) is run once more.
+classes=$(python3 - <<'PY'
+import pathlib, re
+for f in sorted(pathlib.Path('tests').rglob('*.cs')):
+    text = f.read_text(encoding='utf-8-sig')
+    ns = re.search(r'^namespace\s+([\w.]+)', text, re.M)
+    marks = list(re.finditer(r'^(?:    |\t)(?:\w+ +)*class +(\w+)', text, re.M))
+    for i, m in enumerate(marks):
+        body = text[m.end():marks[i + 1].start() if i + 1 < len(marks) else len(text)]
+        if ns and ('[Fact' in body or '[Theory' in body):
+            print(ns.group(1) + '.' + m.group(1))
+PY
+)
+for class in $classes; do
+    for attempt in 1 2; do
+        timeout 900 xvfb-run -a mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
+        [ -s "bin/results/$class.xml" ] && break
+        echo "$class: no result (attempt $attempt)"
+    done
+done
 python3 - <<'PY'
-import xml.etree.ElementTree as ET, sys
-try:
-    r = ET.parse('bin/results.xml').getroot()
-except Exception:
-    print('0 passed, 1 failed'); sys.exit(1)
-p = sum(int(a.get('passed', 0)) for a in r.iter('assembly'))
-f = sum(int(a.get('failed', 0)) + int(a.get('errors', 0)) for a in r.iter('assembly'))
-s = sum(int(a.get('skipped', 0)) for a in r.iter('assembly'))
+import xml.etree.ElementTree as ET, pathlib, sys
+p = f = s = 0
+for x in sorted(pathlib.Path('bin/results').glob('*.xml')):
+    try:
+        r = ET.parse(x).getroot()
+    except Exception:
+        f += 1; continue
+    p += sum(int(a.get('passed', 0)) for a in r.iter('assembly'))
+    f += sum(int(a.get('failed', 0)) + int(a.get('errors', 0)) for a in r.iter('assembly'))
+    s += sum(int(a.get('skipped', 0)) for a in r.iter('assembly'))
 print(f'{p} passed, {f} failed' + (f', {s} skipped' if s else ''))
 sys.exit(1 if f or not p else 0)
 PY

@@ -62,14 +62,17 @@ namespace Tests.FebDefinition
             {
                 var search = Ui.Find<Button>(form, "btnSearch");
                 var select = Ui.Find<Button>(form, "btnDataForCircuit");
-                if (!search.Enabled)
+                // The list is filled in the background; the search is made once its rows are shown.
+                if (Ui.Find<DataGridView>(form, "dataGridView1").RowCount == 0 || !search.Enabled)
                     return false;
-                if (!select.Enabled)
+                if (form.SelUsedRefDes?.ReferenceDesignation != "-E3")
                 {
                     Ui.Find<FebEdit>(form, "txtSearch").StringValue = "-E3";
                     search.PerformClick();
                     return false;
                 }
+                if (!select.Enabled)
+                    return false;
                 select.PerformClick();
                 return true;
             }))
