@@ -33,22 +33,15 @@ namespace Tests.ElleRio
         private readonly string _oldLicenseNumber = FebLicenseInfo.LicenseNumber;
         private readonly CountryEnum _oldCountry = FebLicenseInfo.LicenseCountry;
         private readonly bool _oldIsafOption = FebLicenseInfo.OptionIsafNewApplication;
-        private FebDokFrm _main;
-        private List<IProtectiveDevice> _oldProtectiveDevices;
-        private List<IProtectiveDeviceTable> _oldTables;
+        // The registers' copies and the main window, as PlantViewTests opens them.
+        private readonly PlantViewTests _session;
 
         protected PlantViewSession()
         {
-            FebLicenseInfo.DesignBasisNO = true;
             FebLicenseInfo.LicenseCountry = CountryEnum.no;
             FebLicenseInfo.LicenseNumber = "12345";
-            string userRegFile = (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath") + (string)FebDokKeys.KeyFebDokCurrentUser.GetValue("DbUserFileName");
-            string torletraRegFile = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb");
+            _session = new PlantViewTests();
             Directory.CreateDirectory(_dir);
-            File.Copy(userRegFile, Path.Combine(_dir, Path.GetFileName(userRegFile)));
-            File.Copy(torletraRegFile, Path.Combine(_dir, Path.GetFileName(torletraRegFile)));
-            FebDa_tabases.FebUserReg = new UserReg(ConnectionStrings.GetAccdbConnectionString(Path.Combine(_dir, Path.GetFileName(userRegFile))), true);
-            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(Path.Combine(_dir, Path.GetFileName(torletraRegFile))), true);
             var kari = FebDa_tabases.FebUserReg.UserPasswords.CreateDefault();
             kari.Login = "Kari";
             kari.NewPassword = "Secret2";
@@ -60,23 +53,7 @@ namespace Tests.ElleRio
 
         public void Dispose()
         {
-            if (_main != null)
-            {
-                var worker = (BackgroundWorker)typeof(FebDokFrm).GetField("backgroundWorkerLoadDialogs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_main);
-                DateTime deadline = DateTime.Now.AddMinutes(1);
-                while (worker.IsBusy && DateTime.Now < deadline)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(50);
-                }
-            }
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            if (_main != null)
-            {
-                FebDa_tabases.ListOfProtectiveDevices = _oldProtectiveDevices;
-                FebDa_tabases.ListOfTables = _oldTables;
-            }
+            _session.Dispose();
             FebDokInstance.FebDokUser = _oldUser;
             FebLicenseInfo.LicenseNumber = _oldLicenseNumber;
             FebLicenseInfo.LicenseCountry = _oldCountry;
@@ -93,24 +70,7 @@ namespace Tests.ElleRio
         }
 
         /// <summary>The plant opened in the main window as the Plant menu opens one.</summary>
-        protected FebPlantView Open(FebDokPlant plant)
-        {
-            var main = _main = new FebDokFrm();
-            var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-            object loadKey = typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            events.RemoveHandler(loadKey, events[loadKey]);
-            _oldProtectiveDevices = FebDa_tabases.ListOfProtectiveDevices;
-            _oldTables = FebDa_tabases.ListOfTables;
-            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
-            FebDa_tabases.ListOfTables = FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables.LazyFindAll();
-            main.Show();
-            Application.DoEvents();
-            foreach (AboutFebDok about in Application.OpenForms.OfType<AboutFebDok>().ToList())
-                about.Close();
-            main.OpenPlant(plant, 0, out FebPlantView view);
-            Application.DoEvents();
-            return view;
-        }
+        protected FebPlantView Open(FebDokPlant plant) => _session.Open(plant);
 
         /// <summary>
         /// Clicks a menu item of the plant view (offered as the view sets its menus); each window
