@@ -34,12 +34,14 @@ static class FebDokSetup
         CreateRegister(dbDir + TorletraRegFile, reset, schema, "Common.sql", "TorletraReg.sql", "TorletraReg-data.sql");
         CreateRegister(dbDir + UserRegFile, reset, schema, "Common.sql", "UserReg.sql", "UserReg-data.sql");
 
-        // The machine settings: program folder, database type (read under several spellings),
+        // The machine settings: program folder, database type (and the global ones under the names they are read with),
         // the catalogue register and a single-user installation.
         using (var machine = Registry.LocalMachine.CreateSubKey(@"Software\FebDok"))
         {
             machine.SetValue("ProgramPath", programDir);
-            foreach (var name in new[] { "DatabaseType", "DataBaseType", "Databasetype", "DatabaseTypeGlobal", "DataBaseTypeGlobal", "DatabaseTypeGobal" })
+            // The help folder setup.sh copies into the program folder (FebHelp and the Help menu's manuals read it).
+            machine.SetValue("HelpPath", programDir + "Help/");
+            foreach (var name in new[] { "DatabaseType", "DatabaseTypeGlobal", "DataBaseTypeGlobal", "DatabaseTypeGobal" })
                 machine.SetValue(name, "ACCDB");
             machine.SetValue("TorletraDb", dbDir + TorletraRegFile);
             machine.SetValue("Installation", "Single");

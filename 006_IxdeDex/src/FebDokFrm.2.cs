@@ -322,7 +322,7 @@ namespace IxdeDex
         {
 
             FebDokStatusStripConnectionType.Text = "Version: " + FebDokVersionInfo.FebDokVersion.ToString(3);
-            FebDokStatusStripConnectionType.Text += " DatabaseType: " + (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DataBaseType", "MDB");
+            FebDokStatusStripConnectionType.Text += " DatabaseType: " + (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", "MDB");
             if (FebDokInstance.DeveloperMode)
             {
                 FebDokStatusStripConnectionType.Text += "  DeveloperMode";

@@ -87,7 +87,7 @@ namespace IxdeDex
 
       /* Start and show the pdf file */
       ExternalProcess.StartInfo.FileName = UserManualPdf;
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpSupport_Click(object sender, EventArgs e)
@@ -242,117 +242,117 @@ namespace IxdeDex
     {
       /* Open FebDok Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://vendor.example/FebDok";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpNOWebFaq_Click(object sender, EventArgs e)
     {
       ExternalProcess.StartInfo.FileName = @"https://www.vendor.example/produkter-tjenester/programvare/febdok/support/febdok-faq/";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpNOWebProtectiveDeviceSuppliers_Click(object sender, EventArgs e)
     {
       ExternalProcess.StartInfo.FileName = @"https://www.vendor.example/produkter-tjenester/programvare/febdok/leverandorer/";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpNOWebTorletraHomePage_Click(object sender, EventArgs e)
     {
       /* Open Torletra Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://vendor.example";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpNOWebDsbHomePage_Click(object sender, EventArgs e)
     {
       /* Open DSB Home Page in Default Webbrowser (http://www.dsb.no) */
       ExternalProcess.StartInfo.FileName = @"http://www.dsb.no";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpNOWebNekHomePage_Click(object sender, EventArgs e)
     {
       /* Open NEK Home Page in Default Webbrowser (http://www.nek.no) */
       ExternalProcess.StartInfo.FileName = @"http://www.nek.no";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpNOWebSefasHomePage_Click(object sender, EventArgs e)
     {
       /* Open Sefas Home Page in Default Webbrowser (http://www.sintef.no/SINTEF-Energi) */
       ExternalProcess.StartInfo.FileName = @"http://www.sintef.no/SINTEF-Energi";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpNOWebNEK400Faq_Click(object sender, EventArgs e)
     {
       /* Open NEK400 FAQ in Default Webbrowser (http://www.nek.no/standarder/faq) */
       ExternalProcess.StartInfo.FileName = @"http://www.nek.no/standarder/faq";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpDKWebSikkerhedstyrelsen_Click(object sender, EventArgs e)
     {
       /* Open SIS Home Page in Default Web-browser */
       ExternalProcess.StartInfo.FileName = @"http://www.sik.dk";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpDKWebDanskStandard_Click(object sender, EventArgs e)
     {
       /* Open Dansk Standard Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://www.ds.dk";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpFIWebFebDokHomePage_Click(object sender, EventArgs e)
     {
       /* Open FebDok Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://product-fi.example";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpFIWebSähköinfoHomePage_Click(object sender, EventArgs e)
     {
       /* Open Sähköinfo Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://kauppa.sahkoinfo.fi/product/group/63";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpSEWebGARDENIAHomePage_Click(object sender, EventArgs e)
     {
       /* Open FebDok Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://www.aec.se/produkter/febdok";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpSEWebElsakerhetsverketHomePage_Click(object sender, EventArgs e)
     {
       /* Open Elsakerhetsverket Home Page in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://www.elsak.se";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpSEWebSvensElstandardHomePage_Click(object sender, EventArgs e)
     {
       /* Open Svensk Elstandard in Default Webbrowser */
       ExternalProcess.StartInfo.FileName = @"http://www.elstandard.se";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpUKWebCertsureHomePage_Click(object sender, EventArgs e)
     {
       // Open CertSURE's Home Page in Default Webbrowser 
       ExternalProcess.StartInfo.FileName = @"http://certsure.com";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     private void FebDokMenuHelpUKWebValtevexHomePage_Click(object sender, EventArgs e)
     {
       // Open DGGI's Home Page in Default Webbrowser 
       ExternalProcess.StartInfo.FileName = @"http://www.designgenie.co.uk";
-      ExternalProcess.Start();
+      StartExternalProcess();
     }
 
     /// <summary>

@@ -286,7 +286,7 @@ namespace IxdeDex
 				FebDokMenuSuperAdmin.Visible = true;
 				// Compact/repair is shown only when the registry's DataBaseType is MDB. A missing
 				// value counts as MDB.
-				FebDokMenuSuperAdminCompactRepair.Visible = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DataBaseType", "MDB") == "MDB";
+				FebDokMenuSuperAdminCompactRepair.Visible = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", "MDB") == "MDB";
 				FebDokMenuSuperAdminConvertProtectiveDeviceTables.Visible = FebDokInstance.DeveloperMode;
 				FebDokMenuSuperAdminLoadCheckReportsToDatabase.Visible = FebDokInstance.DeveloperMode;
 				FebDokMenuSuperAdminRemoveCtrlCharsFromDatabase.Visible = true;

@@ -513,7 +513,7 @@ namespace IxdeDex
 
         private bool GetSqlTorletraRegUpdatability()
         {
-            string strDbTypeRegKey = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DataBaseType");
+            string strDbTypeRegKey = (string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType");
             // Only an SQL database type can be updated this way. A missing registry value counts
             // as not SQL.
             if (strDbTypeRegKey == null || strDbTypeRegKey.ToUpper() != "SQL")

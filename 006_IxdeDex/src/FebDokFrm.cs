@@ -35,6 +35,18 @@ namespace IxdeDex
             }
         }
 
+        /// <summary>
+        /// Opens the document or address that ExternalProcess names. Mono's shell execute hands neither to the
+        /// system's opener, so under Mono the opener (xdg-open) is started with it; on Windows this is ExternalProcess.Start().
+        /// </summary>
+        private void StartExternalProcess()
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                ExternalProcess.Start();
+            else
+                System.Diagnostics.Process.Start("xdg-open", "\"" + ExternalProcess.StartInfo.FileName + "\"");
+        }
+
         internal static VelnoTia.VelnoTiaApp FebDokLicense;
 
         private AboutFebDok AboutDlg;

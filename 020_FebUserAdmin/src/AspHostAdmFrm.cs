@@ -202,7 +202,7 @@ namespace FebUserAdmin
 					string path = string.Concat(new string[]
 					{this.DatabasePath, "Clients\\", this.SelAspHost.ClientLicense, "\\", this.SelAspHost.ClientLicense, "_", this.UserDatabaseName});
 					string backup = path.Replace(".mdb", "_Backup_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".mdb");
-					string str = ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("Databasetype", ""));
+					string str = ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", ""));
 					string upperInvariant = str.ToUpperInvariant();
 					string str1 = upperInvariant;
 					// Only an MDB installation gets a file copy. "SQL", or a missing registry
@@ -446,7 +446,7 @@ namespace FebUserAdmin
 					}
 					if (directoryReady)
 					{
-						string str = ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("Databasetype", ""));
+						string str = ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", ""));
 						string upperInvariant = str.ToUpperInvariant();
 						string str1 = upperInvariant;
 						if (upperInvariant != "SQL")
