@@ -535,7 +535,7 @@ namespace EvdeZa
             this.txtPg13_Pd_IcS.StringValue = "";
             this.txtPg13_Pd_IcS.TabIndex = 364;
             this.txtPg13_Pd_IcS.TabStop = false;
-            this.txtPg13_Pd_IcS.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtPg13_Pd_IcS.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg13_Pd_Ic_Unit
             // 
@@ -705,7 +705,7 @@ namespace EvdeZa
             this.txtPg13_TrippUnit.StringValue = "";
             this.txtPg13_TrippUnit.TabIndex = 354;
             this.txtPg13_TrippUnit.TabStop = false;
-            this.txtPg13_TrippUnit.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtPg13_TrippUnit.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg13_TrippClass
             // 
@@ -742,7 +742,7 @@ namespace EvdeZa
             this.txtPg13_TrippClass.StringValue = "";
             this.txtPg13_TrippClass.TabIndex = 352;
             this.txtPg13_TrippClass.TabStop = false;
-            this.txtPg13_TrippClass.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtPg13_TrippClass.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg13_NomCurr_Unit
             // 
@@ -817,7 +817,7 @@ namespace EvdeZa
             this.txtPg13_Performance.StringValue = "";
             this.txtPg13_Performance.TabIndex = 348;
             this.txtPg13_Performance.TabStop = false;
-            this.txtPg13_Performance.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtPg13_Performance.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg13_Performance
             // 
@@ -910,7 +910,7 @@ namespace EvdeZa
             this.txtPg13_BreakerUnit.StringValue = "";
             this.txtPg13_BreakerUnit.TabIndex = 156;
             this.txtPg13_BreakerUnit.TabStop = false;
-            this.txtPg13_BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtPg13_BreakerUnit.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg13_Manufacturer
             // 
@@ -947,7 +947,7 @@ namespace EvdeZa
             this.txtPg13_Manufacturer.StringValue = "";
             this.txtPg13_Manufacturer.TabIndex = 154;
             this.txtPg13_Manufacturer.TabStop = false;
-            this.txtPg13_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtPg13_Manufacturer.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             // 
             // lblPg13_BreakerClass
             // 

@@ -531,7 +531,7 @@ namespace EvdeZa
             this.txtPg1_MissingData.TabIndex = 178;
             this.txtPg1_MissingData.TabStop = false;
             this.txtPg1_MissingData.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtPg1_MissingData.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txtPg1_MissingData.ValueType = FebGui.WinForms.FebEditValueType.StringValue;
             this.txtPg1_MissingData.Visible = false;
             // 
             // pnlPg1_LoadType

@@ -289,7 +289,7 @@ namespace TalmeRa
             this.txtGen_TransientTimeConstant.StringValue = "";
             this.txtGen_TransientTimeConstant.TabIndex = 109;
             this.txtGen_TransientTimeConstant.Text = "0";
-            this.txtGen_TransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_TransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_SubtransientTimeConstant
             // 
@@ -317,7 +317,7 @@ namespace TalmeRa
             this.txtGen_SubtransientTimeConstant.StringValue = "";
             this.txtGen_SubtransientTimeConstant.TabIndex = 108;
             this.txtGen_SubtransientTimeConstant.Text = "0";
-            this.txtGen_SubtransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_SubtransientTimeConstant.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_ZeroSequenceReactance
             // 
@@ -345,7 +345,7 @@ namespace TalmeRa
             this.txtGen_ZeroSequenceReactance.StringValue = "";
             this.txtGen_ZeroSequenceReactance.TabIndex = 114;
             this.txtGen_ZeroSequenceReactance.Text = "0";
-            this.txtGen_ZeroSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_ZeroSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_NegativeSequenceReactance
             // 
@@ -373,7 +373,7 @@ namespace TalmeRa
             this.txtGen_NegativeSequenceReactance.StringValue = "";
             this.txtGen_NegativeSequenceReactance.TabIndex = 113;
             this.txtGen_NegativeSequenceReactance.Text = "0";
-            this.txtGen_NegativeSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_NegativeSequenceReactance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_SyncronousReactance
             // 
@@ -401,7 +401,7 @@ namespace TalmeRa
             this.txtGen_SyncronousReactance.StringValue = "";
             this.txtGen_SyncronousReactance.TabIndex = 112;
             this.txtGen_SyncronousReactance.Text = "0";
-            this.txtGen_SyncronousReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_SyncronousReactance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_TransientReactance
             // 
@@ -429,7 +429,7 @@ namespace TalmeRa
             this.txtGen_TransientReactance.StringValue = "";
             this.txtGen_TransientReactance.TabIndex = 111;
             this.txtGen_TransientReactance.Text = "0";
-            this.txtGen_TransientReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_TransientReactance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_SubtransientReactance
             // 
@@ -457,7 +457,7 @@ namespace TalmeRa
             this.txtGen_SubtransientReactance.StringValue = "";
             this.txtGen_SubtransientReactance.TabIndex = 110;
             this.txtGen_SubtransientReactance.Text = "0";
-            this.txtGen_SubtransientReactance.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_SubtransientReactance.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_Ra
             // 
@@ -485,7 +485,7 @@ namespace TalmeRa
             this.txtGen_Ra.StringValue = "";
             this.txtGen_Ra.TabIndex = 107;
             this.txtGen_Ra.Text = "0";
-            this.txtGen_Ra.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_Ra.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_Un
             // 
@@ -513,7 +513,7 @@ namespace TalmeRa
             this.txtGen_Un.StringValue = "";
             this.txtGen_Un.TabIndex = 103;
             this.txtGen_Un.Text = "0";
-            this.txtGen_Un.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_Un.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             // 
             // txtGen_Pn
             // 
@@ -541,7 +541,7 @@ namespace TalmeRa
             this.txtGen_Pn.StringValue = "";
             this.txtGen_Pn.TabIndex = 106;
             this.txtGen_Pn.Text = "0";
-            this.txtGen_Pn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_Pn.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtGen_Pn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_Pn_FebEditValidating);
             // 
             // txtGen_Sn
@@ -570,7 +570,7 @@ namespace TalmeRa
             this.txtGen_Sn.StringValue = "";
             this.txtGen_Sn.TabIndex = 104;
             this.txtGen_Sn.Text = "0";
-            this.txtGen_Sn.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtGen_Sn.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtGen_Sn.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtGen_Sn_FebEditValidating);
             // 
             // txtGen_Type
@@ -799,7 +799,7 @@ namespace TalmeRa
             this.txtTrafo_R0inOhm.TabIndex = 15;
             this.txtTrafo_R0inOhm.TabStop = false;
             this.txtTrafo_R0inOhm.Text = "0";
-            this.txtTrafo_R0inOhm.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtTrafo_R0inOhm.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_R0inOhm.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_R0inOhm_FebEditValidating);
             // 
             // lblTrafo_R0inOhm
@@ -851,7 +851,7 @@ namespace TalmeRa
             this.txtTrafo_X0inOhm.TabIndex = 15;
             this.txtTrafo_X0inOhm.TabStop = false;
             this.txtTrafo_X0inOhm.Text = "0";
-            this.txtTrafo_X0inOhm.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtTrafo_X0inOhm.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_X0inOhm.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_X0inOhm_FebEditValidating);
             // 
             // lblTrafo_X0InOhm
@@ -910,7 +910,7 @@ namespace TalmeRa
             this.txtTrafo_X0.StringValue = "";
             this.txtTrafo_X0.TabIndex = 13;
             this.txtTrafo_X0.Text = "0";
-            this.txtTrafo_X0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtTrafo_X0.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_X0.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_X0_FebEditValidating);
             // 
             // lblTrafo_R0
@@ -948,7 +948,7 @@ namespace TalmeRa
             this.txtTrafo_R0.StringValue = "";
             this.txtTrafo_R0.TabIndex = 12;
             this.txtTrafo_R0.Text = "0";
-            this.txtTrafo_R0.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtTrafo_R0.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_R0.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_R0_FebEditValidating);
             // 
             // grpPg3_ShortCircuitVoltage
@@ -1033,7 +1033,7 @@ namespace TalmeRa
             this.txtTrafo_Ex.StringValue = "";
             this.txtTrafo_Ex.TabIndex = 11;
             this.txtTrafo_Ex.Text = "0";
-            this.txtTrafo_Ex.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txtTrafo_Ex.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txtTrafo_Ex.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtTrafo_Ex_FebEditValidating);
             // 
             // txtTrafo_Ez

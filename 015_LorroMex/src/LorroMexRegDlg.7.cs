@@ -415,7 +415,7 @@ namespace LorroMex
             this.txt15SsetT.StringValue = "";
             this.txt15SsetT.TabIndex = 4;
             this.txt15SsetT.Text = "0,";
-            this.txt15SsetT.ValueType = FebGui.WinForms.FebEditValueType.DoubleValue;
+            this.txt15SsetT.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt15SsetT.Visible = false;
             this.txt15SsetT.FebTextChanged += new FebGui.WinForms.FebTextChangedEventHandler(this.txt15SsetT_FebTextChanged);
             // 

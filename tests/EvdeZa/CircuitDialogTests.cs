@@ -415,6 +415,27 @@ namespace Tests.EvdeZa
         }
 
         [Fact]
+        public void DevicePage_ShowsTheChosenDevicesData()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewFixedLoadCircuit(plant, 10);
+            string[] shown = null;
+
+            Edit(plant, circuit, dialog =>
+            {
+                // The device symbol clicked in the circuit drawing.
+                dialog.SelectProtectiveDevicePageFromCircuitProtectiveDevice(dialog.ActiveCircuit.ShortCircuitCircuitProtectiveDevice);
+                shown = new[] { "txtPg13_Manufacturer", "txtPg13_BreakerUnit", "txtPg13_TrippClass", "txtPg13_TrippUnit" }.Select(name => Ui.Find<FebEdit>(dialog, name).Text).ToArray();
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            // The register's ABB S200 B10.
+            string trippingClass = TrippingClassEnumText.ToText(circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass);
+            Assert.Equal(new[] { "ABB", "S200", trippingClass, "S200 B" }, shown);
+        }
+
+        [Fact]
         public void Cancel_KeepsTheCircuit()
         {
             FebDokPlant plant = Plant();

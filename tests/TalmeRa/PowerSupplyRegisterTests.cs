@@ -32,7 +32,7 @@ namespace Tests.TalmeRa
         private static void Type(Form form, string field, string text)
         {
             FebEdit edit = Ui.Find<FebEdit>(form, field);
-            edit.StringValue = text;
+            edit.Text = text;
             typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { new CancelEventArgs() });
         }
 
@@ -123,6 +123,54 @@ namespace Tests.TalmeRa
             Assert.Equal(new[] { false, false, false }, saveWhenEmpty);
             Assert.Equal(new[] { "Reserve", "Reserve", "Reserve" }, added);
             Assert.Equal(new[] { "Reserve 2", "Reserve 2", "Reserve 2" }, edited);
+        }
+
+        [Fact]
+        public void AGeneratorAndATransformerAreSavedWithTheTypedValues()
+        {
+            var tabs = new[] { "tabPageGen", "tabPageTrafo" };
+            var typed = new[]
+            {
+                new[] { "txtGen_Name", "G1", "txtGen_Manufacturer", "Cummins", "txtGen_Type", "C100", "txtGen_Sn", "100", "txtGen_Un", "400", "txtGen_SubtransientReactance", "12",
+                        "txtGen_TransientReactance", "20", "txtGen_SyncronousReactance", "250", "txtGen_SubtransientTimeConstant", "20" },
+                new[] { "txtTrafo_Name", "T1", "txtTrafo_Manufacturer", "ABB", "txtTrafo_Type", "TR 100", "txtTrafo_Sn", "100", "txtTrafo_Unp", "10000", "txtTrafo_Uns", "400",
+                        "txtTrafo_Ez", "6", "txtTrafo_Er", "1,1" },
+            };
+            int k = 0, state = 0;
+            using (new DialogAnswerer { BoxAnswer = DialogResult.OK })
+            using (Ui.Drive<FebPowSupplyRegFrm>(form =>
+            {
+                if (Loading(form))
+                    return false;
+                switch (state++)
+                {
+                    case 0:
+                        Ui.Find<TabControl>(form, "tabControl1").SelectedTab = Ui.Find<TabPage>(form, tabs[k]);
+                        return false;
+                    case 1:
+                        Ui.Find<Button>(form, "btnNew").PerformClick();
+                        for (int i = 0; i < typed[k].Length; i += 2)
+                            Type(form, typed[k][i], typed[k][i + 1]);
+                        Ui.Find<Button>(form, "btnSave").PerformClick();
+                        return false;
+                    default:
+                        state = 0;
+                        if (++k < tabs.Length)
+                            return false;
+                        Ui.Find<Button>(form, "btnClose").PerformClick();
+                        return true;
+                }
+            }))
+                new FebPowSupplyRegFrm().ShowDialog();
+
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            var generator = ureg.UserGenerators.FindFirst(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator.TypeDesignation, "C100"));
+            Assert.Equal(new[] { 100f, 400f, 12f, 20f, 250f, 20f },
+                new[] { generator.RatedTotalPower, generator.RatedVoltage, generator.SubtransientReactance, generator.TransientReactance, generator.SyncronousReactance, generator.SubtransientTimeConstant });
+            var transformer = ureg.UserTransformers.FindFirst(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.TypeDesignation, "TR 100"));
+            Assert.Equal(1.1f, transformer.ShortCircuitVoltageR);
+            // ex = sqrt(ek² - er²) = sqrt(36 - 1.21).
+            Assert.Equal(5.898, transformer.ShortCircuitVoltageX, 3);
         }
     }
 }
