@@ -92,13 +92,13 @@ namespace IxdeDex
 
         private void SavePrintObjectToXml(XElement parentNode, int valueData, string tagname)
         {
-            parentNode.Add(new XElement(tagname, valueData.ToString(CultureInfo.CurrentCulture)));
+            parentNode.Add(new XElement(tagname, valueData.ToString(CultureInfo.InvariantCulture)));
         }
 
-        /// <summary>Numbers in the current culture, which the reports read them with (Convert.ToDouble).</summary>
+        /// <summary>Numbers in the invariant culture (decimal point), which the reports read them with (Convert.ToDouble).</summary>
         private void SavePrintObjectToXml(XElement parentNode, double valueData, string tagname)
         {
-            parentNode.Add(new XElement(tagname, valueData.ToString(CultureInfo.CurrentCulture)));
+            parentNode.Add(new XElement(tagname, valueData.ToString(CultureInfo.InvariantCulture)));
         }
 
         private void SavePrintObjectToXml(XElement parentNode, string valueData, string tagname)

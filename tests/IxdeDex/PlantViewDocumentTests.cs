@@ -173,6 +173,8 @@ namespace Tests.IxdeDex
         [Fact]
         public void Print_EachDocumentKindOfThePrintDialogIsPrintedThroughSolreRenToPdf()
         {
+            // In the Norwegian interface, as the start sets the thread's cultures (FebDokFrm.SetUserInterfaceLanguage).
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("nb-NO");
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
             FebPlantView view = _session.Open(plant);
             string pdfFile = Path.Combine(Path.GetTempPath(), "h6-" + Guid.NewGuid().ToString("N") + ".pdf");
@@ -226,8 +228,10 @@ namespace Tests.IxdeDex
 
             string pdf = string.Join("\n", Regex.Matches(File.ReadAllText(pdfFile, Encoding.GetEncoding("ISO-8859-1")), @"\((.*)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value));
             File.Delete(pdfFile);
-            // The installation's values: its name, boards, circuits, cable, devices and the fault currents calculated.
-            foreach (string value in new[] { "Solberg school", "=H1.2", "=W2", "Nexans PFSP 3G2,5", "S200 B   10,00 A", "Lighting hall", "14766,000" })
+            // The installation's values: its name, boards, circuits, cable, devices, the fault currents calculated (kA), and
+            // the lighting's Pn, its terminal voltage and voltage drop, as the culture writes them.
+            foreach (string value in new[] { "Solberg school", "=H1.2", "=W2", "Nexans PFSP 3G2,5", "S200 B   10,00 A", "Lighting hall", "14,766",
+                "4,2 kW", "398,4 V", "0,40 %" })
                 Assert.Contains(value, pdf);
         }
 

@@ -33,6 +33,9 @@ namespace Tests.IxdeDex
         private FebDokFrm _main;
         private List<IProtectiveDevice> _oldProtectiveDevices;
         private List<IProtectiveDeviceTable> _oldTables;
+        // A test may set the thread's cultures to an interface language, as the start does.
+        private readonly System.Globalization.CultureInfo _culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        private readonly System.Globalization.CultureInfo _uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
 
         public PlantViewTests()
         {
@@ -67,6 +70,8 @@ namespace Tests.IxdeDex
                 FebDa_tabases.ListOfProtectiveDevices = _oldProtectiveDevices;
                 FebDa_tabases.ListOfTables = _oldTables;
             }
+            System.Threading.Thread.CurrentThread.CurrentCulture = _culture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = _uiCulture;
             Directory.Delete(_dir, true);
         }
 
@@ -118,7 +123,7 @@ namespace Tests.IxdeDex
                 LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N, Un = 400, SystemReferenceVoltage = 400, DesignBasis = board.DesignBasis, ParentDistributor = board };
             Circuit(plant, board, "=W1", subBoard, 16);
             var load = new CircuitFixedLoad { FebPlant = plant, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N, Ib = 6, Un = 400, SystemReferenceVoltage = 400,
-                CosPhi = 1.0, NoOfLineConductors = 3, Description = "Lighting hall" };
+                Pn = 4.16, CosPhi = 1.0, NoOfLineConductors = 3, Description = "Lighting hall" };
             lighting = Circuit(plant, subBoard, "=W2", load, 10);
             return plant;
         }
