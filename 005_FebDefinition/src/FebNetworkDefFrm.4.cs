@@ -61,9 +61,7 @@ namespace FebDefinition
 			{ foreach (LiveConductorArrangementEnum arrangement in Enum.GetValues(typeof(LiveConductorArrangementEnum)))
 				{ dic.Add(arrangement, true);
 				}
-				// TwoLine and NA are never offered for AC earthing. TwoLine is the only choice for
-				// DC.
-				dic[LiveConductorArrangementEnum.Lp_Lm] = false;
+				// Lp_Lm is never offered for AC earthing. It is the only choice for DC.
 				dic[LiveConductorArrangementEnum.Lp_Lm] = false;
 				
 				// && binds tighter than ||. A generator supply therefore removes every three-line
@@ -72,27 +70,12 @@ namespace FebDefinition
 				{ dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
 					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
 					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
 				}
 				// The blocks below only ever clear entries and never re-enable one, so their order
-				// does not change the result.
-				if (EarthingArrangement.IsIT(this.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsTN_C(this.StartDistributionBoard.EarthingArrangement))
-				{ dic[LiveConductorArrangementEnum.Lp_Lm] = false;
-					dic[LiveConductorArrangementEnum.L1_L2] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
-				}
-				// OneLineAndN is removed only when a three-line-and-N board already feeds circuits
-				// that use N.
+				// does not change the result. IT and TN-C clear nothing: their block named only the
+				// single line without N and the transformer-winding variants, which this enum lacks.
+				// L1_N is removed only when a three-line-and-N board already feeds circuits that
+				// use N.
 				if (EarthingArrangement.IsTN_C(this.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsTT(this.StartDistributionBoard.EarthingArrangement) || EarthingArrangement.IsImpNet(this.StartDistributionBoard.EarthingArrangement))
 				{ if (LiveConductorArrangement.Is3LineAndN(this.StartDistributionBoard.LiveConductorArrangement))
 					{ if (this.NoOfStartDistributionBoardCircuits > 0 && this.StartDistributionBoard.IsNconductorPresentInOutgoingCircuits)
@@ -112,40 +95,16 @@ namespace FebDefinition
 					}
 				}
 				// The dictionary holds every enum value, so this lookup cannot miss. If the
-				// current arrangement was ruled out, fall back to OneLineAndN, or to OneLine when
-				// that is also ruled out.
-				if (!dic[this.StartDistributionBoard.LiveConductorArrangement])
-				{ if (!dic[LiveConductorArrangementEnum.L1_N])
-					{ this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
-					}
-					else
-					{ this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
-					}
+				// current arrangement was ruled out, fall back to L1_N while that is offered.
+				if (!dic[this.StartDistributionBoard.LiveConductorArrangement] && dic[LiveConductorArrangementEnum.L1_N])
+				{ this.StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
 				}
 			}
-			// The low-voltage network copies the board's arrangement. Under TN-C-S the Yn variants
-			// map to their plain three-line forms, and OneLine maps to OneLineAndN.
+			// The low-voltage network copies the board's arrangement. (Under TN-C-S only the
+			// single line without N and the Yn variants, which this enum does not have, were
+			// mapped to other forms.)
 			if (this.StartNet is LowVoltageNetwork)
-			{ if (EarthingArrangement.IsTN_C_S(this.StartDistributionBoard.EarthingArrangement))
-				{ if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
-					}
-					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
-					}
-					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
-					}
-					else if (this.StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
-					}
-					else
-					{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = this.StartDistributionBoard.LiveConductorArrangement;
-					}
-				}
-				else
-				{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = this.StartDistributionBoard.LiveConductorArrangement;
-				}
+			{ ((LowVoltageNetwork)(this.StartNet)).LiveConductorArrangement = this.StartDistributionBoard.LiveConductorArrangement;
 			}
 			// DataSource and the member names must be set before SelectedValue, or the value
 			// cannot be matched to an item.

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using FebDefinition;
 using FebGui.WinForms;
@@ -114,6 +115,62 @@ namespace Tests.FebDefinition
             Assert.Equal(125.0, plant.StartDistributionBoard.Ib);
             Assert.Equal(12.5, ((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax);
             Assert.True(plant.NetworkDefinition.DataDefined);
+        }
+
+        /// <summary>
+        /// The live-conductor arrangements the start board offers after the user picks IT, then
+        /// TN-C: IT keeps the three-phase and the line-to-line choices, TN-C the PEN one.
+        /// </summary>
+        [Fact]
+        public void EarthingArrangement_ItAndTnCOfferTheirThreePhaseArrangements()
+        {
+            FebLicenseInfo.DesignBasisNO = true;
+            string[] it = null, tnC = null;
+            int step = 0;
+            try
+            {
+                using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(NewPlant()))
+                using (Ui.Drive<FebNetworkDefFrm>(form =>
+                {
+                    switch (step++)
+                    {
+                        case 0:
+                            it = Arrangements(form, EarthingArrangementEnum.IT);
+                            return false;
+                        case 1:
+                            tnC = Arrangements(form, EarthingArrangementEnum.TN_C);
+                            return false;
+                        default:
+                            form.Close();
+                            return true;
+                    }
+                }))
+                {
+                    dlg.ShowDialog();
+                }
+            }
+            finally
+            {
+                FebLicenseInfo.DesignBasisNO = false;
+            }
+
+            Assert.Contains("L1-L2-L3", it);
+            Assert.Contains("L1-L2", it);
+            Assert.DoesNotContain("L+-L-", it);
+            Assert.Contains("L1-L2-L3-PEN", tnC);
+        }
+
+        /// <summary>
+        /// Picks an earthing arrangement in the start board's list as a user does and returns the
+        /// texts of the live-conductor arrangements then offered.
+        /// </summary>
+        private static string[] Arrangements(Form form, EarthingArrangementEnum earthing)
+        {
+            var earthingList = Ui.Find<ComboBox>(form, "cboPg1_EarthingArrangement");
+            Assert.True(earthingList.Visible && earthingList.Enabled);
+            earthingList.SelectedValue = earthing;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(earthingList, new object[] { EventArgs.Empty });
+            return Ui.Find<ComboBox>(form, "cboPg1_LiveConductorArrangement").Items.Cast<LiveConductorArrangementEnumItem>().Select(i => i.LiveConductorArrangementEnumText).ToArray();
         }
 
         /// <summary>
