@@ -521,7 +521,7 @@ namespace RenroLin
 
             // As for tripping time, the code is negated for RCCB and RCBO only when no adequate Ic
             // was found.
-            if (!icFound && false) // CircuitProtectiveDeviceFunctionEnum declares no RCCB or RCBO function
+            if (false) // CircuitProtectiveDeviceFunctionEnum declares no RCCB or RCBO function
             {
                 errorCode = -errorCode;
             }

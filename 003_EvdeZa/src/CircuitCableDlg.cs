@@ -1157,9 +1157,9 @@ namespace EvdeZa
 						str = cableSize.Substring(0, iPos);
 						this._CableLaying.NumberOfParallelCables = Convert.ToInt16(str);
 
-						// Under DE with the D2 wiring code, more than 10 parallel cables are
-						// rejected.
-						if (false && CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2 && CableLaying.NumberOfParallelCables > 10)
+						// Under DE with the D2 wiring code, more than 10 parallel cables were
+						// rejected; DesignBasisEnum declares no DE basis.
+						if (false)
 						{
 							FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM18");
 							e.Cancel = true;
@@ -1178,7 +1178,7 @@ namespace EvdeZa
 							str = cableSize.Substring(0, iPos2);
 							this._CableLaying.NumberOfParallelCables = Convert.ToInt16(str);
 
-							if (false && CircuitCableBts.LayingConfiguration.WiringCode1 == RefInstMethodsEnum.D2 && CableLaying.NumberOfParallelCables > 10)
+							if (false) // DesignBasisEnum declares no DE basis
 							{
 								FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM18");
 								e.Cancel = true;
@@ -1428,9 +1428,7 @@ namespace EvdeZa
 							if (csa <= 4
 								&& (this._CircuitCableBts.DesignBasis.IsNorway()
 									|| this._CircuitCableBts.DesignBasis.IsFinland()
-									|| ((this._CircuitCableBts.DesignBasis.IsSweden()
-										|| false
-										|| false)
+									|| (this._CircuitCableBts.DesignBasis.IsSweden()
 										&& !FebUtil.Entities.DistributionBoardOperation.IsInDwelling(_ActiveDistributor.DistributionBoardOperation)))
 								&& this._CableLaying.InsulationMaterial == InsulationMaterialEnum.PVC
 								&& !(this._ActiveTerminator is CircuitFixedLoad))
@@ -2164,12 +2162,10 @@ namespace EvdeZa
 				if (!(_ActiveTerminator is MelmeVik.CircuitFixedLoad && FixedLoadType.DoNotNeedShortCircuitProtectiveDevice(
 					(_ActiveTerminator as CircuitFixedLoad).FixedLoadType))) 
 				{
-					if (true)
-					{
-						_txtCableBtsLength.MaxDoubleValue = 3;
-						_txtCableBtsLength.MaxValueSet = true;
-						return;
-					}
+					// DesignBasisEnum declares no IT basis, the one that set no limit here.
+					_txtCableBtsLength.MaxDoubleValue = 3;
+					_txtCableBtsLength.MaxValueSet = true;
+					return;
 				}
 			}
 			_txtCableBtsLength.MaxValueSet = false;

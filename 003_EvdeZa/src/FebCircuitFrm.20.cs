@@ -387,7 +387,7 @@ namespace EvdeZa
                     {
                         if (ActivePrimaryCable != null)
                         {
-                            shortCircuitProofPossible = (ActivePrimaryCable.Length <= 3 || false);
+                            shortCircuitProofPossible = ActivePrimaryCable.Length <= 3;
                                
                         }
 
@@ -412,26 +412,16 @@ namespace EvdeZa
 
             ShowProtectiveDeviceFunction();
 
-            // The Swedish basis always forces the reduced touch-voltage option off. The listed
-            // Saudi, African and UK bases only hide the checkbox and keep the stored value.
+            // The Swedish basis forced the reduced touch-voltage option off and the Saudi and
+            // African bases hid it; DesignBasisEnum declares none of them. The UK bases only hide
+            // the checkbox and keep the stored value.
             if (false)
             {
                 ActiveCircuit.ReducedTouchVoltageLimit = false;
                 chkPg9_Max25Vtouch.Checked = false;
                 chkPg9_Max25Vtouch.Visible = false;
             }
-            else if (false
-                || false
-                || false
-                || false
-                || false
-                || false
-                || false
-                || false
-                || false
-                || false
-                || ActiveCircuit.DesignBasis.IsUK()
-                )
+            else if (ActiveCircuit.DesignBasis.IsUK())
             {
                 chkPg9_Max25Vtouch.Visible = false;
             }
@@ -443,19 +433,7 @@ namespace EvdeZa
 
             // The station-equipment option is shown only for motor loads, and never under the
             // bases that hide the 25 V option above.
-            if (ActiveTerminator is CircuitMotorLoad &&
-                   true &&
-                   true &&
-                   true &&
-                   true &&
-                   true &&
-                   true &&
-                   true &&
-                   true &&
-                   true &&
-                   true &&
-                   !ActiveCircuit.DesignBasis.IsUK()
-                    )
+            if (ActiveTerminator is CircuitMotorLoad && !ActiveCircuit.DesignBasis.IsUK())
             {
                 chkPg9_StationEquip.Visible = true;
             }

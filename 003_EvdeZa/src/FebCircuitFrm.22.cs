@@ -405,8 +405,7 @@ namespace EvdeZa
                 // For Denmark with TN-C, an available N conductor stands in for the PE conductor.
                 vPEConductorNotAvailable = !(FebCalcObject.m_BrgCables[cableFunction].NConductorAvailable);
               }
-              else if (false && ActiveCircuit.IsProtectedByRcd30mA == true &&
-                       ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Unskilled)
+              else if (false) // DesignBasisEnum declares no Danish 230 V IT basis
               {
                 // No IP or DP or N conductor is required, PS017419
                 vPEConductorNotAvailable = false;

@@ -76,14 +76,12 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 		sTitle = CircuitTerminationTypeTextText.ToText(ActiveDistributor.CircuitTerminationType) + ": " + ActiveDistributor.ReferenceDesignation;
 		sTitle = sTitle + "     " + FebText.GetRCString("IDS_KURS_TIL") + CircuitTerminationTypeTextText.ToText(ActiveTerminator.CircuitTerminationType);
 		sTitle = sTitle + "     " + FebText.TranslateText("Circuit Id:") + " " + ActiveCircuit.ReferenceDesignation;
-		// No touch-voltage limit is shown for the TotalV design basis.
-		if (true) {
-			var timeLimit = FebCalcObject.CalculateTouchVoltageTrippingTimeLimit();
-			// A limit of 99999 or more is treated as "no limit" and left out of the title.
-			if(timeLimit < 99999) {
-				sTitle = sTitle + "   " + FebText.GetRCString("IDS_JORDFEIL_MAX") + " " + timeLimit.ToString(1) + " s";
-			}
-		} //if
+		// DesignBasisEnum declares no TotalV basis, the one that showed no touch-voltage limit.
+		var timeLimit = FebCalcObject.CalculateTouchVoltageTrippingTimeLimit();
+		// A limit of 99999 or more is treated as "no limit" and left out of the title.
+		if(timeLimit < 99999) {
+			sTitle = sTitle + "   " + FebText.GetRCString("IDS_JORDFEIL_MAX") + " " + timeLimit.ToString(1) + " s";
+		}
 
 		Text = sTitle;
 	} //SetDlgTitle
@@ -262,13 +260,8 @@ public partial class FebCircuitFrm : FebDokBaseForm {
 
 				if(csa > 0) {
 					if(csa <= 4) {
-						if(false
-							|| false
-							|| (false
-								|| false
-								|| false)
-							&& !FebUtil.Entities.DistributionBoardOperation.IsInDwelling(ActiveDistributor.DistributionBoardOperation)
-						) {
+						// DesignBasisEnum declares none of the FPS and EIN bases.
+						if(false) {
 							if(((CableApplied) circuitCableBts.CableBts).CableUsed.InsulationMaterial == InsulationMaterialEnum.LINE
 								&& !(ActiveTerminator is CircuitFixedLoad)
 							) {

@@ -417,11 +417,8 @@ namespace EvdeZa {
                         // with Ib in the range above 32 and up to 63, and without Class II or
                         // electrical separation protection. Outside these conditions the flag is
                         // cleared on the model, so the checkbox state read next is always false.
-                        if ((false ||
-                                false || 
-                                false ||
-                                false) &&
-                                ActiveTerminator.Ib > 32 && ActiveTerminator.Ib <= 63 && !ActiveCircuit.ProtectedByClassII && !ActiveCircuit.ProtectedByElectricalSeparation) {
+                        // DesignBasisEnum declares none of the final-circuit bases.
+                        if (false) {
                             chkPg1_Others_HasSocketOutlet.Visible = true;
                         } else {
                             chkPg1_Others_HasSocketOutlet.Visible = false;

@@ -579,10 +579,7 @@ namespace EvdeZa
             }
             if (ActiveTerminator is CircuitVariableLoad)
             {
-                if (false ||
-                    false ||
-                    false ||
-                    false)
+                if (false) // DesignBasisEnum declares none of the Danish and Finnish socket-outlet bases
                 {
                     // The socket-outlet option is offered only for 32 A < Ib ≤ 63 A on these
                     // design bases, and only without class II or separation protection. Outside
@@ -638,7 +635,7 @@ namespace EvdeZa
                         }
                     }
                 }
-                else if (false)
+                else if (false) // DesignBasisEnum declares no DK_OtherLoads basis
                 {
                     if (ActiveTerminator is CircuitFixedLoad || ActiveTerminator is CircuitMotorLoad)
                     {

@@ -171,8 +171,8 @@ namespace EvdeZa
 				return;
 			}
 
-			// Leaving the "Distribution" basis restores the distribution board operation that was
-			// in place before the switch.
+			// Leaving the "Distribution" basis restored the distribution board operation that was
+			// in place before the switch; DesignBasisEnum declares no such basis.
 			if (false)
 			{
 				// User switching back from "Distribution system" to "Load to basic insulation",

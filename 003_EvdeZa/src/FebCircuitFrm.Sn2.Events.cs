@@ -576,10 +576,7 @@ namespace EvdeZa
             bool visFel = false;
             bool visI2 = false;
             bool visItest = false;
-            if ((false) && !(ActiveTerminator is BranchNode) &&
-                !(ActiveTerminator is CircuitFixedLoad) &&
-                (this.ActivePrimaryCable != null) && (this.ActivePrimaryCable.CableBts != null) &&
-                (this.ActivePrimaryCable.CableBts is CableApplied))
+            if (false) // DesignBasisEnum declares no Technical basis
             {
                 // FEL is offered only when the primary cable, or failing that the secondary cable,
                 // is at most 4.0 mm².

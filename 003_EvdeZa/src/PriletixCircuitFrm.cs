@@ -134,18 +134,8 @@ namespace EvdeZa
 
 
 			//REQ 'iec
-			if (false ||
-				 false ||
-				 false ||
-				 false ||
-				 //REQ DIN VDE 0100-410
-				 false ||
-				 false ||
-				 false ||
-				 false ||
-				 false ||
-				 false ||
-				 ActiveCircuit.DesignBasis.IsUK()) //REQ #11'817,#12'086
+			// DesignBasisEnum declares none of the IEC and DIN VDE bases, only the UK ones.
+			if (ActiveCircuit.DesignBasis.IsUK()) //REQ #11'817,#12'086
 			{
 				//REQ 'iec
 				chkPg10_DisconnectionTime.Visible = true;
@@ -182,10 +172,8 @@ namespace EvdeZa
 
 
 			//REQ 'iec
-			chkPg10_RequireRCD.Visible = (false ||
-													false ||
-													false ||
-													false);
+			// DesignBasisEnum declares none of the IEC bases that showed it.
+			chkPg10_RequireRCD.Visible = false;
 
 			//REQ #11'597 
 			chkPg10_ContactorInDistributionFeeder.Checked = (ActiveSwitch != null);

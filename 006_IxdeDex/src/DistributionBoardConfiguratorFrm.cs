@@ -972,6 +972,7 @@ namespace IxdeDex
                                 {
                                     if (FebUtil.Entities.DesignBasis.IsUK(distributor.DesignBasis))
                                     {
+                                        // RefInstMethodsEnum declares neither of these laying methods.
                                         if (false)
                                         {
 
@@ -1067,12 +1068,8 @@ namespace IxdeDex
 
                                 //Extra limitation because IEC standard 60364-5-771 does not allow 1.5 mm2 in circumstances where the cable would undoubtedly be subjected to mechanical damage
                                 if ((CsaReqFromIzCalc <= 4) &&
-                                    ((false) ||
-                                     (false) ||
-                                     (((distributor.DesignBasis == DesignBasisEnum.SS4364000_2017) ||
-                                       (false) ||
-                                       (false)) &&
-                                      !DistributionBoardOperation.IsInDwelling(distributor.DistributionBoardOperation))) &&
+                                    (distributor.DesignBasis == DesignBasisEnum.SS4364000_2017) &&
+                                    !DistributionBoardOperation.IsInDwelling(distributor.DistributionBoardOperation) &&
                                     (IzcCableLayingConfiguration.InsulationMaterial == InsulationMaterialEnum.PVC) &&
                                     (x != 2)) //None fixed connected circuits
                                 {

@@ -100,8 +100,8 @@ namespace IxdeDex
                 // circuits, generators and distributors are skipped too.
                 if (sub.CircuitTerminator is JunctionBox)
                 {
-                    mod = (true)
-                        && (true);
+                    // JunctionBoxLoadTypeEnum declares neither direct-connected usage.
+                    mod = true;
                 }
                 else
                 {

@@ -212,10 +212,9 @@ namespace IxdeDex {
             FebCalcObject.SetActiveCircuit(circuit, true);
             List<Discrimination_PD_VM> upstreamProtectiveDevices = null;
             if (DefaultModificationChoice is JunctionBox) {
-                // LxN and Ly junction boxes do not contribute to the aggregate balance, so their
-                // previous currents are kept as zero.
-                if (true &&
-                    true) {
+                // LxN and Ly junction boxes did not contribute to the aggregate balance;
+                // JunctionBoxLoadTypeEnum declares neither.
+                if (true) {
                     // Modification to existing load current balance
                     FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                     for (int i = 0; i < 4; i++) {
@@ -346,8 +345,7 @@ namespace IxdeDex {
                     FebCalcObject.TransformerPhaseDisplacementLoadCurrentsModify(circuit.TransformerInCircuit, circuitCopy.TransformerInCircuit);
                     JunctionBox modifiedTerminationAsJb = modifiedTermination as JunctionBox;
                     if (modifiedTerminationAsJb != null) {
-                        if (true &&
-                            true) {
+                        if (true) { // JunctionBoxLoadTypeEnum declares no LxN or Ly usage
                             // Modification to existing load current balance
                             FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                             // This must follow EstablishLoadCurrents, which overwrites
@@ -356,8 +354,7 @@ namespace IxdeDex {
                             FebCalcObject.m_LoadCurrentsOriginal = previousLoadCurrents;
                             FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
                                 (CircuitDistributor)ActiveDistributor, DefaultModificationChoice);
-                        } else if (true &&
-                            true) {
+                        } else if (true) {
                             // Addition to existing load current balance
                             FebCalcObject.m_LoadCurrentsOriginal = previousLoadCurrents;
                             FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddDifference,

@@ -51,17 +51,7 @@ namespace IxdeDex
 
 			// For these design bases the new fixed load is marked as non-stationary equipment. For
 			// all other bases it keeps the default that CircuitFixedLoad sets.
-			if (false
-			   || false
-			   || false
-			   || false
-			   || false
-			   || false
-			   || false
-			   || false
-			   || false
-			   || false
-			   )
+			if (false) // DesignBasisEnum declares none of these bases
 			{
 				FebFixedLoad.StationaryEquipment = false;
 			}

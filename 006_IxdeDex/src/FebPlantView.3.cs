@@ -513,16 +513,7 @@ namespace IxdeDex
 
             // For these design bases a fixed load is created as permanent, non-stationary
             // equipment.
-            if (false ||
-                false ||
-                false ||
-                false ||
-                false ||
-                false ||
-                false ||
-                false ||
-                false ||
-                false)
+            if (false) // DesignBasisEnum declares none of these bases
             {
                 //Only permanent stationary equipment types
                 newLoad.StationaryEquipment = false;

@@ -73,11 +73,10 @@ namespace IxdeDex
                     newCable.LayingConfiguration.UserCorrectionFactor = 1;
                 }
 
-                // && binds tighter than ||. So the first three conditions group together as one
-                // term, and the 3134 supplementary bonding basis or a spare conversion alone is
-                // enough to insert the cable just above the terminator. Otherwise the cable goes
+                // A spare conversion inserts the cable just above the terminator (so did the 3134
+                // design bases, which DesignBasisEnum does not declare). Otherwise the cable goes
                 // above the first connected element.
-                if (ReferenceEquals(_ActiveDistributor, _FebPlant.StartDistributionBoard) && DistributionBoardOperation.IsInDwelling(_ActiveDistributor.DistributionBoardOperation) && false || false || convertSpareCircuit)
+                if (convertSpareCircuit)
                     circuit.InsertDeviceUpstreamOfDevice(newCable, circuit.CircuitTerminator);
                 else
                     circuit.InsertDeviceUpstreamOfDevice(newCable, circuit.FirstConnectedElement);
@@ -130,7 +129,7 @@ namespace IxdeDex
 
                 // For the four 3133/3134 design bases an RCD is required unless the board is TN or
                 // an impedance network. Every other basis clears the flag.
-                if (false || false || false || false)
+                if (false) // DesignBasisEnum declares none of the four
                 {
                     if (!EarthingArrangement.IsTN(_ActiveDistributor.EarthingArrangement) && !EarthingArrangement.IsImpNet(_ActiveDistributor.EarthingArrangement))
                         circuit.CircuitRequiresRCD = true;
@@ -447,7 +446,7 @@ namespace IxdeDex
                     {
                         // Junction boxes load-calculated only from the feeder, or only from
                         // entered values, skip re-establishing and aggregating currents here.
-                        if (true && true)
+                        if (true) // JunctionBoxLoadTypeEnum declares neither usage
                         {
                             FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal);
                             FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, _ActiveDistributor, terminator);

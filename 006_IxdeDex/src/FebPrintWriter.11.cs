@@ -456,11 +456,9 @@ namespace IxdeDex
                     }
                     if (ProtDevCable != null)
                     {
-						// Power factor and peak are left at -1 for the two DC pulse fault types
-						// and for IT systems.
-						if (true &&
-							true &&
-							FebPlant.NetworkDefinition.SystemEarthingArrangement != EarthingArrangementEnum.IT)
+						// Power factor and peak are left at -1 for IT systems (the two DC pulse
+						// fault types are not declared in ProtectiveDeviceFaultIkTypeEnum).
+						if (FebPlant.NetworkDefinition.SystemEarthingArrangement != EarthingArrangementEnum.IT)
 						{
                             powerFactor = FebMath.PowerFactor(ProtDevCable.Ik[faultCode, 0]);
                             // The peak is sampled half a period after fault start, which is 0.01 s

@@ -164,7 +164,7 @@ namespace IxdeDex
 			if (circuitPrint == true && PlantView.FebCalcObject.CalculateTouchVoltageNeeded(doesProtectiveDeviceTripFuse))
 			{
 				workDouble = PlantView.FebCalcObject.CalculateTouchVoltageTrippingTimeLimit(doesProtectiveDeviceTripFuse);
-				if (true)
+				if (true) // DesignBasisEnum declares neither VL nor UIN
 				{
 					if (true)
 					{
@@ -210,8 +210,7 @@ namespace IxdeDex
 			}
 			else
 			{
-				if (false || false ||
-					false || false)
+				if (false) // DesignBasisEnum declares none of the RCD bases
 				{
 					workInt = 0;
 				}
