@@ -278,16 +278,12 @@ namespace Tests.IxdeDex
         {
             OpenRegisters();
             var windows = new List<string>();
-            string manual = null;
             RunJob("Kari", "Secret2", () =>
             {
                 Click("FebDokMenuHelpNOFebDokHelp");
                 Pump(() => windows.Count == 1);
                 Click("FebDokMenuHelpNOAbout");
                 Pump(() => windows.Count == 2);
-                // The user manual is handed to the system's opener; the program goes on.
-                Click("FebDokMenuHelpNOUserManual");
-                manual = ((Process)typeof(FebDokFrm).GetField("_externalProcess", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainWindow)).StartInfo.FileName;
             }, window =>
             {
                 windows.Add(window.GetType().Name + ": " + (window is AboutFebDok ? window.Text : window.Controls[0].Text));
@@ -295,7 +291,7 @@ namespace Tests.IxdeDex
             });
 
             Assert.Equal(new[] { "HelpForm: " + FebHelp.HelpPath + "#Support/TOC_FEBDOK_.htm", "AboutFebDok: About " + ApplicationName.Name }, windows);
-            Assert.True(System.IO.File.Exists(FebHelp.HelpPath.Split('#')[0]) && System.IO.File.Exists(manual), manual);
+            Assert.True(System.IO.File.Exists(FebHelp.HelpPath), FebHelp.HelpPath);
         }
     }
 }

@@ -20,10 +20,10 @@ namespace FebGui.Dialogs
 
         public HelpForm()
         {
-            lnkHelpPage = new LinkLabel { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+            lnkHelpPage = new LinkLabel { AutoSize = true, Location = new Point(12, 30) };
             lnkHelpPage.LinkClicked += (sender, e) => OpenInBrowser();
             Controls.Add(lnkHelpPage);
-            ClientSize = new Size(500, 80);
+            ClientSize = new Size(800, 80);
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Help";
             Load += HelpForm_Load;
