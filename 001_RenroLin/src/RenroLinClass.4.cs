@@ -496,10 +496,10 @@ namespace RenroLin
                     m_BrgCables[CircuitCableEnum.Primary].EarthingArrangement = m_ActiveDistributor.EarthingArrangement;
                     m_BrgCables[CircuitCableEnum.Secondary].EarthingArrangement = m_ActiveDistributor.EarthingArrangement;
                     m_BrgCables[CircuitCableEnum.Primary].LiveConductorArrangement = m_ActiveCircuit.LiveConductorArrangement;
-                    // A distributed load feeds single-phase branches: three-phase with neutral, or
-                    // undefined, gives line-neutral branches, and three-phase without neutral
-                    // gives two-line branches. The branches always have 2 conductors.
-                    if (LiveConductorArrangement.Is3LineAndN(m_ActiveCircuit.LiveConductorArrangement) || m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
+                    // A distributed load feeds single-phase branches: three-phase with neutral
+                    // gives line-neutral branches, and three-phase without neutral gives two-line
+                    // branches. The branches always have 2 conductors.
+                    if (LiveConductorArrangement.Is3LineAndN(m_ActiveCircuit.LiveConductorArrangement))
                     {
                         m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
                     }
@@ -519,7 +519,7 @@ namespace RenroLin
                     {
                         m_BrgCables[CircuitCableEnum.Primary].NoOfLiveConductors = 4;
                     }
-                    else if (LiveConductorArrangement.Is3LineOnly(m_ActiveCircuit.LiveConductorArrangement) || m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
+                    else if (LiveConductorArrangement.Is3LineOnly(m_ActiveCircuit.LiveConductorArrangement))
                     {
                         m_BrgCables[CircuitCableEnum.Primary].NoOfLiveConductors = 3;
                     }
@@ -946,14 +946,7 @@ namespace RenroLin
                 {
                     if (cableItem.Key == CircuitCableEnum.Primary)
                     {
-                        if (m_ActiveCircuit.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
-                        {
-                            cableItem.Value.LoadLaying.NumberOfCoresRequired = 3;
-                        }
-                        else
-                        {
-                            cableItem.Value.LoadLaying.NumberOfCoresRequired = cableItem.Value.LoadLaying.NumberOfLiveConductors;
-                        }
+                        cableItem.Value.LoadLaying.NumberOfCoresRequired = cableItem.Value.LoadLaying.NumberOfLiveConductors;
                     }
                     else
                     {

@@ -711,9 +711,7 @@ namespace RenroLin
             // set the overcurrent values to the possible phases
             switch (circuit.LiveConductorArrangement)
             {
-                // An unspecified arrangement is treated as all three lines. Neutral is not part of
-                // pdRating, which covers L1..L3 only.
-                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
+                // Neutral is not part of pdRating, which covers L1..L3 only.
                 case LiveConductorArrangementEnum.L1_L2_L3_N:
                 case LiveConductorArrangementEnum.L1_L2_L3:
                     pdRating[0] = overloadSetValue;

@@ -344,20 +344,12 @@ namespace EvdeZa
 				ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
 			} else {
 				switch (ActiveDistributor.LiveConductorArrangement) {
-					case LiveConductorArrangementEnum.L1_L2_L3_PEN:
-						// Dictionary.Add throws on a repeated key. This is safe only because
-						// exactly one case fills the dictionary.
-						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
-							lceList.Add(liveConductorArrangementCircuit, true);
-						}
-						break;
+					// Dictionary.Add throws on a repeated key. This is safe only because
+					// exactly one case fills the dictionary.
 					case LiveConductorArrangementEnum.L1_L2_L3_N:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, true);
 						}
-						// A three-phase board with neutral allows every arrangement except
-						// notDefined.
-						lceList[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
 						break;
 					case LiveConductorArrangementEnum.L1_L2_L3:
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
@@ -682,7 +674,6 @@ namespace EvdeZa
 			ActiveCircuit.LiveConductorArrangement = (LiveConductorArrangementEnum) cboLiveConductorArrangementCircuit.SelectedValue;
 			ActiveCircuit.CircuitTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
 			switch (ActiveCircuit.LiveConductorArrangement) {
-				case LiveConductorArrangementEnum.L1_L2_L3_PEN:
 				case LiveConductorArrangementEnum.L1_L2_L3_N:
 				case LiveConductorArrangementEnum.L1_L2_L3:
 					ActiveCircuit.CircuitTerminator.NoOfLineConductors = 3;

@@ -369,24 +369,15 @@ namespace FebDefinition
 
             this.FillPage1();
 
-            // For TN-C-S, the network's conductor arrangement is mapped from each board variant
-            // that has both PE and PEN to its matching "to PEN" form. Any other arrangement is
-            // copied unchanged.
+            // For TN-C-S, the network's conductor arrangement was mapped from each board variant
+            // that has both PE and PEN to its matching "to PEN" form; the enum has none of these
+            // variants, so every arrangement is copied unchanged.
             if (StartNet is LowVoltageNetwork)
             {
                 LowVoltageNetwork startLowVoltageNet = (LowVoltageNetwork)StartNet;
                 if (EarthingArrangement.IsTN_C_S(StartDistributionBoard.EarthingArrangement))
                 {
-                    if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
-                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
-                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
-                    else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_N)
-                        startLowVoltageNet.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
-                    else
-                        startLowVoltageNet.LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
+                    startLowVoltageNet.LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
                 }
                 else
                 {

@@ -111,7 +111,7 @@ namespace FebDefinition
 								}
 							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 								{
-								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
+								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 								}
 							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 								{
@@ -257,7 +257,7 @@ namespace FebDefinition
 						}
 					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 						}
 					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 						{

@@ -121,7 +121,6 @@ namespace FebDefinition
                             // circuit counts as if its phase had been used.
                             switch (circuitLead)
                             {
-                                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
                                 case LiveConductorArrangementEnum.L1_L2_L3:
                                 case LiveConductorArrangementEnum.L1_L2_L3_N:
                                     circuitLead = circuitTrail;
@@ -153,7 +152,6 @@ namespace FebDefinition
                         {
                             switch (circuitLead)
                             {
-                                case LiveConductorArrangementEnum.L1_L2_L3_PEN:
                                 case LiveConductorArrangementEnum.L1_L2_L3:
                                     circuitLead = circuitTrail;
                                     break;

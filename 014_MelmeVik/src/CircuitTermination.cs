@@ -193,10 +193,8 @@ namespace MelmeVik
                 if (this is CircuitControlLoad)
                     return 2;
 
-                // Arrangements with two lines and N, and an unset arrangement, count N as one more
-                // conductor.
-                if (_LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N
-                        || FebUtil.Entities.LiveConductorArrangement.Is2LineAndN(_LiveConductorArrangement))
+                // Arrangements with two lines and N count N as one more conductor.
+                if (FebUtil.Entities.LiveConductorArrangement.Is2LineAndN(_LiveConductorArrangement))
                     return _NoOfLineConductors + 1;
                 else
                     return _NoOfLineConductors;
@@ -213,11 +211,6 @@ namespace MelmeVik
                 if (FebUtil.Entities.LiveConductorArrangement.IsLineAndN(_LiveConductorArrangement))
                 {
                     // Line and N                    
-                    return FebMath.LineNeutralToLineLineRatedVoltage(Un);
-                }
-                else if (this is CircuitDistributedLoad &&
-                    _LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
-                {
                     return FebMath.LineNeutralToLineLineRatedVoltage(Un);
                 }
 

@@ -372,18 +372,6 @@ namespace MelmeVik {
           case LiveConductorArrangementEnum.L1_L2_L3_N:
             circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3;
             break;
-
-          case LiveConductorArrangementEnum.L1_L2_N:
-            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2;
-            break;
-
-          case LiveConductorArrangementEnum.L1_L3_N:
-            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L3;
-            break;
-
-          case LiveConductorArrangementEnum.L2_L3_N:
-            circDistributor.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L2_L3;
-            break;
         }
       }
 
@@ -414,24 +402,12 @@ namespace MelmeVik {
         if (circuit.CircuitTerminator is CircuitDistributor terminator) {
           if (terminator.EarthingArrangement.IsTN_C_S() && circuit.LiveConductorArrangement.IsWithN()) {
             // The cases listed are arrangements without N, while the guard requires IsWithN();
-            // each maps a plain arrangement to its counterpart with N, e.g. L2_L3 becomes
-            // L2_L3_N.
+            // each maps a plain arrangement to its counterpart with N, e.g. L1_L2_L3 becomes
+            // L1_L2_L3_N.
             switch (circuit.LiveConductorArrangement) {
 
               case LiveConductorArrangementEnum.L1_L2_L3:
                 circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_L3_N;
-                break;
-
-              case LiveConductorArrangementEnum.L1_L2:
-                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L2_N;
-                break;
-
-              case LiveConductorArrangementEnum.L1_L3:
-                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L1_L3_N;
-                break;
-
-              case LiveConductorArrangementEnum.L2_L3:
-                circuit.LiveConductorArrangementOriginal = LiveConductorArrangementEnum.L2_L3_N;
                 break;
             }
           }
