@@ -344,9 +344,9 @@ namespace EvdeZa
 				ActiveCircuit.LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
 			} else {
 				switch (ActiveDistributor.LiveConductorArrangement) {
-					// Dictionary.Add throws on a repeated key. This is safe only because
-					// exactly one case fills the dictionary.
 					case LiveConductorArrangementEnum.L1_L2_L3_N:
+						// Dictionary.Add throws on a repeated key. This is safe only because
+						// exactly one case fills the dictionary.
 						foreach (LiveConductorArrangementEnum liveConductorArrangementCircuit in System.Enum.GetValues(typeof(LiveConductorArrangementEnum))) {
 							lceList.Add(liveConductorArrangementCircuit, true);
 						}
