@@ -10,6 +10,7 @@ using SelteVel;
 using SolmeRa;
 using SolmeRa.DbUtils.Helpers;
 using Tests.FebGui;
+using Tests.VelnoTia;
 using Xunit;
 
 namespace Tests.FebBusbar
@@ -100,6 +101,51 @@ namespace Tests.FebBusbar
 
             Assert.Empty(listed);
             Assert.Equal(0, id);
+        }
+
+        /// <summary>
+        /// From the Registers menu: two new busbars are stored (the list then holds only the user's
+        /// own, marked with a leading !, fewer rows than before) and the second is deleted.
+        /// </summary>
+        [Fact]
+        public void NewBusbarsAreStoredAndTheSecondDeleted()
+        {
+            int step = 0;
+            string[] stored = null, left = null;
+            using (var answerer = new DialogAnswerer { BoxAnswer = DialogResult.Yes })
+            using (Ui.Drive<FrmSkinneRegDlg>(dlg =>
+            {
+                Button newOrStore = Ui.Find<Button>(dlg, "btnSkinneNew");
+                switch (step++)
+                {
+                    case 0:
+                    case 2:
+                        newOrStore.PerformClick();
+                        Ui.Find<FebEdit>(dlg, "txtSkiTyp").StringValue = step == 1 ? "EGEN1" : "EGEN2";
+                        foreach (string edit in new[] { "txtSkiMsp", "txtSkiFtv", "txtSkiPetv", "txtSkiBel", "txtSkiIcv", "txtSkiIkp" })
+                            Ui.Find<FebEdit>(dlg, edit).FloatValue = 100;
+                        Ui.Find<FebEdit>(dlg, "txtSkiIp").StringValue = "IP55";
+                        dlg.ValidateChildren();
+                        return false;
+                    case 1:
+                    case 3:
+                        newOrStore.PerformClick();
+                        stored = ListedBusbars(dlg);
+                        return false;
+                    case 4:
+                        Ui.Find<DataGridView>(dlg, "dataGridViewBusbar").CurrentCell = Ui.Find<DataGridView>(dlg, "dataGridViewBusbar").Rows[1].Cells["BusbarTrunkingId"];
+                        Ui.Find<Button>(dlg, "btnSkinneDelete").PerformClick();
+                        return false;
+                    default:
+                        left = ListedBusbars(dlg);
+                        Ui.Find<Button>(dlg, "btnClose").PerformClick();
+                        return true;
+                }
+            }))
+                new FebBusbarTrunkingRegister().BtsRegister(RegistryUsageEnum.Febdok, false);
+
+            Assert.Equal(new[] { "!EGEN1", "!EGEN2" }, stored);
+            Assert.Equal(new[] { "!EGEN1" }, left);
         }
 
         /// <summary>

@@ -135,6 +135,7 @@ namespace FebBusbar
       #endregion
 
       // Done
+      this.busbarRegisterBindingSource.Position = 0;
       this.busbarRegisterBindingSource.DataSource = list;
       this.dataGridViewBusbar.DataSource = this.busbarRegisterBindingSource;
       this.txtFebNum.IntegerValue = this.dataGridViewBusbar.RowCount;
