@@ -639,6 +639,7 @@ namespace FebDokCable
 				new System.Windows.Forms.MethodInvoker(
 					delegate()
 					{
+						this.cableBindingSource.Position = 0;
 						this.cableBindingSource.DataSource = sortableList;
 						this.dataGridViewCables.DataSource = this.cableBindingSource;
 					}

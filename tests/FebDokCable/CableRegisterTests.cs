@@ -97,9 +97,44 @@ namespace Tests.FebDokCable
                     load, circuit, new ProtectiveDeviceLayingConfiguration(), false, true, false, false, false, false, false, 1);
 
                 Assert.Equal(new[] { "PFSP 3G2,5", "TFXP 4x50" }, all.OrderBy(c => c));
-                Assert.Equal(new[] { "PFSP 3G2,5" }, pfsp);
+                Assert.Equal(new[] { "PFSP 3G1,5", "PFSP 3G2,5" }, pfsp);
                 Assert.Equal(FebDa_tabases.FebTorletraReg.Cables.FindByCableId("PFSP 3G2,5").ID, id);
             }
+        }
+
+        /// <summary>
+        /// From the Registers menu (Norway): with the second cable's row clicked, the type combo
+        /// narrows the list to the two PFSP cables (no stale row left behind).
+        /// </summary>
+        [Fact]
+        public void CableRegister_NarrowsTheListWhileALaterRowIsCurrent()
+        {
+            string[] pfsp = null;
+            bool clicked = false;
+            DateTime deadline = DateTime.Now.AddSeconds(30);
+            using (Ui.Drive<FrmKabelRegDlg>(dlg =>
+            {
+                string[] listed = ListedCables(dlg);
+                bool waiting = DateTime.Now < deadline;
+                if (waiting && (!Loaded(dlg) || listed.Length < 2))
+                    return false;
+                if (!clicked)
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(dlg, "dataGridViewCables");
+                    grid.CurrentCell = grid.Rows[listed.ToList().IndexOf("TFXP 4x50")].Cells["CableId"];
+                    Ui.Find<ComboBox>(dlg, "cboCableType").SelectedItem = "PFSP";
+                    clicked = true;
+                    return false;
+                }
+                if (waiting && listed.Any(cable => cable == null || !cable.StartsWith("PFSP")))
+                    return false;
+                pfsp = listed;
+                Ui.Find<Button>(dlg, "btnClose").PerformClick();
+                return true;
+            }))
+                new FebCableRegister().CableRegister(RegistryUsageEnum.Febdok, CountryEnum.no, "", false);
+
+            Assert.Equal(new[] { "PFSP 3G1,5", "PFSP 3G2,5" }, pfsp);
         }
 
         /// <summary>
