@@ -184,6 +184,7 @@ namespace LorroMex
                 shown = shown.Where(pd => inPlant.Contains(pd.Guid)).Concat(shown.Where(pd => !inPlant.Contains(pd.Guid))).ToList();
             }
             PdList = new SortableBindingList<ProtectiveDevice_VM>(shown.Select(pd => new ProtectiveDevice_VM(pd)));
+            protectiveDeviceBindingSource.Position = 0;
             protectiveDeviceBindingSource.DataSource = PdList;
             dataGridView_PD.DataSource = protectiveDeviceBindingSource;
             bInit = init;

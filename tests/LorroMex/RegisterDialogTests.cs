@@ -46,6 +46,9 @@ namespace Tests.LorroMex
             var script = new UiScript<LorroMexRegDlg>((Action<LorroMexRegDlg>)(dlg =>
             {
                 Shot(dlg, "LorroMexRegDlg.png");
+                // A row further down than the search leaves is clicked first.
+                DataGridView grid = Ui.Find<DataGridView>(dlg, "dataGridView_PD");
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Ui.Find<ComboBox>(dlg, "cboManufacturer").SelectedItem = "ABB";
                 Ui.Find<ComboBox>(dlg, "cboTrippingUnit").SelectedItem = "S200 C";
                 ratings = Listed(dlg).Select(vm => vm.RatedInProtection).ToList();
