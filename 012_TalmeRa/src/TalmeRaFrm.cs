@@ -344,6 +344,7 @@ namespace TalmeRa
 			{
 				List<CriteriaBase<FE_FebdokInstallation>> textFilterList = new List<CriteriaBase<FE_FebdokInstallation>>();
 				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.OpenedByUser, FebDokInstance.FebDokUser));
+				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.MainUser, FebDokInstance.FebDokUser));
 				// The user name is wrapped in semicolons so that a name matches only as a whole
 				// entry in the semicolon-separated access list, not as part of a longer name.
 				textFilterList.Add(CriteriaBase<FE_FebdokInstallation>.Contains(FE_FebdokInstallation.ReadingUsersList, ";" + FebDokInstance.FebDokUser + ";"));
