@@ -110,6 +110,8 @@ namespace Tests.TalmeRa
             ureg.UserTransformers.Insert(new UserTransformer { TransformerName = "T1", TransformerManufacturer = "Trafo AS", TransformerTypeDesignation = "TT 630", RatedTotalPower = 630, RatedVoltagePrimary = 11000, RatedVoltageSecondary = 400 }, true, true);
             ureg.UserGenerators.Insert(new UserGenerator { GeneratorName = "G1", GeneratorManufacturer = "Gen AS", GeneratorTypeDesignation = "GG 100", RatedTotalPower = 100 }, true, true);
             ureg.UserUps.Insert(new UserUps { UpsName = "U1", UpsManufacturer = "Ups AS", UpsTypeDesignation = "UU 20", RatedTotalPower = 20 }, true, true);
+            // A declaration without an installation address.
+            ureg.DeclarationOfConformances.Insert(new DeclarationOfConformance { InstallationName = "Plant T1", InstallerAddressId = client, ClientAddressId = client, InspectorateAddressId = client, DocNewInstallation = true });
         }
 
         private static string Rows(IUserReg ureg)
@@ -124,6 +126,7 @@ namespace Tests.TalmeRa
                 string.Join(";", ureg.UserTransformers.FindAll().OrderBy(t => t.Guid).Select(t => t.Guid + "|" + t.TransformerName + "|" + t.TransformerManufacturer + "|" + t.TransformerTypeDesignation + "|" + t.RatedTotalPower + "|" + t.RatedVoltagePrimary)),
                 string.Join(";", ureg.UserGenerators.FindAll().OrderBy(g => g.Guid).Select(g => g.Guid + "|" + g.GeneratorName + "|" + g.GeneratorManufacturer + "|" + g.GeneratorTypeDesignation + "|" + g.RatedTotalPower)),
                 string.Join(";", ureg.UserUps.FindAll().OrderBy(u => u.Guid).Select(u => u.Guid + "|" + u.UpsName + "|" + u.UpsManufacturer + "|" + u.UpsTypeDesignation + "|" + u.RatedTotalPower)),
+                string.Join(";", ureg.DeclarationOfConformances.FindAll().OrderBy(d => d.Guid).Select(d => d.Guid + "|" + d.InstallationName + "|" + addresses[d.ClientAddressId] + "|" + d.InstallationAddressId)),
             });
         }
 
@@ -135,6 +138,7 @@ namespace Tests.TalmeRa
             ureg.UserTransformers.TruncateTable();
             ureg.UserGenerators.TruncateTable();
             ureg.UserUps.TruncateTable();
+            ureg.DeclarationOfConformances.TruncateTable();
         }
 
         [Fact]
