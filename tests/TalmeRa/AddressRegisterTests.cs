@@ -26,6 +26,39 @@ namespace Tests.TalmeRa
         private static IAddress Stored(string name) =>
             FebDa_tabases.FebUserReg.Addresses.FindFirst(CriteriaBase<FE_Address>.Equals(FE_Address.Name, name));
 
+        /// <summary>
+        /// A contact person added to a company in the register is no user: the users are still
+        /// found (user administration lists them joined with their contact persons by login).
+        /// </summary>
+        [Fact]
+        public void AContactPersonAddedLeavesTheUsersReadable()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            ureg.Addresses.Insert(new Address { Name = "Kunde AS", City = "Oslo" });
+            int state = 0;
+            using (Ui.Drive<Form>(form =>
+            {
+                if (form.GetType().Name != "AddressRegFrm")
+                    return false;
+                switch (state++)
+                {
+                    case 0:
+                        Ui.Find<TextBox>(form, "txtSearch").Text = "Kunde";
+                        Ui.Find<Button>(form, "btnNewPerson").PerformClick();
+                        Ui.Find<FebEdit>(form, "txtPersonName").StringValue = "Kari Kunde";
+                        Ui.Find<Button>(form, "btnSavePerson").PerformClick();
+                        return false;
+                    default:
+                        form.Close();
+                        return true;
+                }
+            }))
+                new FebAddressIntrf(false).AddressRegister();
+
+            Assert.NotNull(ureg.ContactPersons.FindFirst(PersonName: "Kari Kunde"));
+            Assert.NotEmpty(ureg.Users.FindAll());
+        }
+
         [Fact]
         public void AnAddressIsAddedEditedFoundAndDeletedAndOneWithoutNameIsRefused()
         {

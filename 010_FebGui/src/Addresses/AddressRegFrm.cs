@@ -226,7 +226,7 @@ namespace FebAddress
         private void btnNewPerson_Click(object sender, EventArgs e)
         {
             lstPersons.ClearSelected();
-            ShowPerson(new ContactPerson { AddressId = SelAddress.ID });
+            ShowPerson(new ContactPerson { AddressId = SelAddress.ID, UserLogin = "" });
             txtPersonName.Focus();
         }
 
