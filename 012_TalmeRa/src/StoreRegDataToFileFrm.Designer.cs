@@ -329,49 +329,49 @@ namespace TalmeRa
         private void CableImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt6_3Cable, p.Counters[MelmeVik.CountType.New]);
-            UpdateFebEditIntFromThread(this.txt6_4Cable, p.Counters[MelmeVik.CountType.Modified]);
-            UpdateFebEditIntFromThread(this.txt6_5Cable, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt6_3Cable, p.Counters[MelmeVik.CountType.Total]);
+            UpdateFebEditIntFromThread(this.txt6_4Cable, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt6_5Cable, p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void PdImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt8_3ProtDev, p.Counters[MelmeVik.CountType.New]);
-            UpdateFebEditIntFromThread(this.txt8_4ProtDev, p.Counters[MelmeVik.CountType.Modified]);
-            UpdateFebEditIntFromThread(this.txt8_5ProtDev, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt8_3ProtDev, p.Counters[MelmeVik.CountType.Total]);
+            UpdateFebEditIntFromThread(this.txt8_4ProtDev, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt8_5ProtDev, p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void bBbtImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt7_3Busbar, p.Counters[MelmeVik.CountType.New]);
-            UpdateFebEditIntFromThread(this.txt7_4Busbar, p.Counters[MelmeVik.CountType.Modified]);
-            UpdateFebEditIntFromThread(this.txt7_5Busbar, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt7_3Busbar, p.Counters[MelmeVik.CountType.Total]);
+            UpdateFebEditIntFromThread(this.txt7_4Busbar, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt7_5Busbar, p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void TransformerImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt10_3Trafo, p.Counters[MelmeVik.CountType.New]);
-            UpdateFebEditIntFromThread(this.txt10_4Trafo, p.Counters[MelmeVik.CountType.Modified]);
-            UpdateFebEditIntFromThread(this.txt10_5Trafo, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt10_3Trafo, p.Counters[MelmeVik.CountType.Total]);
+            UpdateFebEditIntFromThread(this.txt10_4Trafo, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt10_5Trafo, p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void GeneratorImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt11_3Gen, p.Counters[MelmeVik.CountType.New]);
-            UpdateFebEditIntFromThread(this.txt11_4Gen, p.Counters[MelmeVik.CountType.Modified]);
-            UpdateFebEditIntFromThread(this.txt11_5Gen, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt11_3Gen, p.Counters[MelmeVik.CountType.Total]);
+            UpdateFebEditIntFromThread(this.txt11_4Gen, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt11_5Gen, p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void UpsImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
-            UpdateFebEditIntFromThread(this.txt12_3Ups, p.Counters[MelmeVik.CountType.New]);
-            UpdateFebEditIntFromThread(this.txt12_4Ups, p.Counters[MelmeVik.CountType.Modified]);
-            UpdateFebEditIntFromThread(this.txt12_5Ups, p.Counters[MelmeVik.CountType.Total] - p.Counters[MelmeVik.CountType.New] - p.Counters[MelmeVik.CountType.Modified]);
+            UpdateFebEditIntFromThread(this.txt12_3Ups, p.Counters[MelmeVik.CountType.Total]);
+            UpdateFebEditIntFromThread(this.txt12_4Ups, p.Counters[MelmeVik.CountType.New]);
+            UpdateFebEditIntFromThread(this.txt12_5Ups, p.Counters[MelmeVik.CountType.Modified]);
         }
 
         private void UpdateFebEditIntFromThread(FebGui.WinForms.FebEdit febEdit, int value)
