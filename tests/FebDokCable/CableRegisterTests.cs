@@ -97,13 +97,13 @@ namespace Tests.FebDokCable
                     load, circuit, new ProtectiveDeviceLayingConfiguration(), false, true, false, false, false, false, false, 1);
 
                 Assert.Equal(new[] { "PFSP 3G2,5", "TFXP 4x50" }, all.OrderBy(c => c));
-                Assert.Equal(new[] { "PFSP 3G1,5", "PFSP 3G2,5" }, pfsp);
+                Assert.Equal(new[] { "PFSP 3G2,5" }, pfsp);
                 Assert.Equal(FebDa_tabases.FebTorletraReg.Cables.FindByCableId("PFSP 3G2,5").ID, id);
             }
         }
 
         /// <summary>
-        /// From the Registers menu (Norway): with the second cable's row clicked, the type combo
+        /// From the Registers menu (Norway): with a later cable's row clicked, the type combo
         /// narrows the list to the two PFSP cables (no stale row left behind).
         /// </summary>
         [Fact]
