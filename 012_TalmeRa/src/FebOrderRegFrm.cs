@@ -63,6 +63,7 @@ namespace TalmeRa
 					CriteriaBase<FE_Order>.Contains(FE_Order.InstallationName, search)), 0, null, sort);
 
 			bFilling = true;
+			orderVMBindingSource.Position = 0;
 			orderVMBindingSource.DataSource = orders.Select(o => new Order_VM(o)).ToList();
 			bFilling = false;
 			int index = select == null ? -1 : orders.FindIndex(o => o.ID == select.ID);

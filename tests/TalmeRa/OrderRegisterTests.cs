@@ -52,7 +52,8 @@ namespace Tests.TalmeRa
                             Ui.Find<Button>(form, "btnSave").PerformClick();
                             edited = Stored("Lagerhall")?.Description;
                             return false;
-                        case 3: // search
+                        case 3: // search, the last row current
+                            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[1];
                             Ui.Find<TextBox>(form, "txtSearch").Text = "lager";
                             rowsFound = grid.Rows.Count;
                             return false;
