@@ -63,9 +63,10 @@ namespace Tests.TalmeRa
                             Ui.Find<FebEdit>(form, "txtInstDescription").Text = "Ny tavle";
                             Ui.Find<Button>(form, "btnSave").PerformClick();
                             return false;
-                        case 2: // search by order number, from the number typed on
+                        case 2: // search by order number, from the number typed on, the last row current
                             edited = Stored("2026/0007")?.DocDescription;
                             Ui.Find<Button>(form, "btnDoCList").PerformClick();
+                            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                             Ui.Find<FebEdit>(form, "txtSearch").Text = "2026";
                             Ui.Find<Button>(form, "btnSearch").PerformClick();
                             return false;
