@@ -129,6 +129,7 @@ namespace VelnoTia
           TorletraApp.LockFile.Seek(0, SeekOrigin.Begin);
           // Lock throws IOException while another handle holds this byte, which marks the user as
           // logged on. If the lock succeeds it is released at once so the probe holds no seat.
+          TorletraApp.RefuseOwnSeat(TorletraApp.LockFile, lngPosition);
           TorletraApp.LockFile.Lock(lngPosition, 1);
           TorletraApp.LockFile.Flush();
 

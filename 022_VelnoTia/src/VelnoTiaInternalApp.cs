@@ -450,6 +450,9 @@ namespace VelnoTia
 
         internal long UserLockPos = -1;
         internal long AllUserLockPos = -1;
+        // The files in which this process holds its seat at UserLockPos and AllUserLockPos (see RefuseOwnSeat)
+        private FileStream SeatHeldIn;
+        private FileStream AllSeatHeldIn;
 
         internal FileStream LockFile { get; private set; }
         internal FileStream UsersFile { get; private set; }
@@ -1997,6 +2000,7 @@ namespace VelnoTia
                     try
                     {
                         AllLockFile.Seek(0, SeekOrigin.Begin);
+                        RefuseOwnSeat(AllLockFile, i);
                         AllLockFile.Lock(i, 1);
                         AllLockFile.Flush();
                         AllLockFile.Seek(0, SeekOrigin.Begin);
@@ -2046,6 +2050,7 @@ namespace VelnoTia
                 AllLockFile.Seek(0, SeekOrigin.Begin);
                 AllLockFile.Lock(AllUserLockPos, 1);
                 AllLockFile.Flush();
+                AllSeatHeldIn = AllLockFile;
                 var userPos = AllUserLockPos * MaxUserNameLength;
                 var newForUseName = new TorletraUserNameStruct();
                 newForUseName.UserName = userName;
@@ -2096,6 +2101,7 @@ namespace VelnoTia
                     try
                     {
                         AllLockFile.Seek(0, SeekOrigin.Begin);
+                        RefuseOwnSeat(AllLockFile, i);
                         AllLockFile.Lock(i, 1);
                         AllLockFile.Flush();
                         AllLockFile.Seek(0, SeekOrigin.Begin);
@@ -2230,6 +2236,7 @@ namespace VelnoTia
                     LockFile.Seek(0, SeekOrigin.Begin);
                     try
                     {
+                        RefuseOwnSeat(LockFile, i + 1);
                         LockFile.Lock(i + 1, 1);
                         LockFile.Flush();
                         LockFile.Seek(0, SeekOrigin.Begin);
@@ -2277,6 +2284,7 @@ namespace VelnoTia
                     {
                         LockFile.Lock(UserLockPos, 1);
                         LockFile.Flush();
+                        SeatHeldIn = LockFile;
                         UsersFile.Seek(pos, SeekOrigin.Begin);
                         var tempUserName = new TorletraUserNameStruct();
                         tempUserName.UserName = userName;
@@ -2371,6 +2379,7 @@ namespace VelnoTia
                     try
                     {
                         LockFile.Seek(0, SeekOrigin.Begin);
+                        RefuseOwnSeat(LockFile, i + 1);
                         LockFile.Lock(i + 1, 1);
                         LockFile.Flush();
                         LockFile.Seek(0, SeekOrigin.Begin);
@@ -2439,7 +2448,9 @@ namespace VelnoTia
                 LockFile.Close();
                 UsersFile.Close();
                 LockFileOpen = false;
-                if (!LicenseMultiuser)
+                // Windows refuses to delete the files while another copy holds them open; under Mono the delete
+                // succeeds and the next copy would start on new files, so there they stay while a seat is taken
+                if (!LicenseMultiuser && (Environment.OSVersion.Platform != PlatformID.Unix || NumberOfUsersLoggedOn("-----") <= 0))
                 {
                     try
                     {
@@ -2454,6 +2465,17 @@ namespace VelnoTia
                 MessageBox.Show(e.Message, Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }
             UserLockPos = -1;
+        }
+
+        /// <summary>
+        /// The probes lock and unlock each seat's byte: a byte that anyone holds, this process too, is taken. Under Mono
+        /// the locks are POSIX record locks, owned by the process: the lock of this process's own seat would succeed
+        /// and the unlock would free it. There the own seat is refused here, as Windows refuses its lock.
+        /// </summary>
+        internal void RefuseOwnSeat(FileStream file, long pos)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix && ((file == SeatHeldIn && pos == UserLockPos) || (file == AllSeatHeldIn && pos == AllUserLockPos)))
+                throw new IOException();
         }
 
         /// <summary>
@@ -2480,6 +2502,7 @@ namespace VelnoTia
                     LockFile.Seek(0, SeekOrigin.Begin);
                     try
                     {
+                        RefuseOwnSeat(LockFile, i + 1);
                         LockFile.Lock(i + 1, 1);
                         LockFile.Flush();
                         LockFile.Seek(0, SeekOrigin.Begin);
@@ -3876,6 +3899,7 @@ namespace VelnoTia
                 try
                 {
                     LockFile.Seek(0, SeekOrigin.Begin);
+                    RefuseOwnSeat(LockFile, i + 1);
                     LockFile.Lock(i + 1, 1);
                     LockFile.Flush();
                     LockFile.Seek(0, SeekOrigin.Begin);

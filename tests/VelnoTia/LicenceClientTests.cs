@@ -116,36 +116,86 @@ namespace Tests.VelnoTia
         public void TheTrialSeatIsCountedForOtherProcessesUntilLoggedOff()
         {
             var app = StartTrial();
-
-            Assert.Equal("check=False users=1", CheckInOtherProcess());
+            // Admin logs on as FebDokFrm's log-on does it on a single licence
             app.UserLogOff();
-            Assert.Equal("check=True users=0", CheckInOtherProcess());
+            Assert.False(app.IsUserLoggedOn("Admin", false));
+            Assert.True(app.UserLogOn("Admin"));
+            // The count probes every seat, this process's own too (as closing and the users-logged-on list do)
+            Assert.Equal(1, app.NumberOfUsersLoggedOn());
+            Assert.Equal(new[] { "Admin" }, app.GetListOfUsersLoggedOn);
+
+            Assert.Equal("check=False users=1 String_9 String_31", CheckInOtherProcess());
+            app.UserLogOff();
+            Assert.Equal("check=True users=1 String_9", CheckInOtherProcess());
+        }
+
+        [Fact]
+        public void ASeatHeldByAnotherProcessStaysTakenUntilThatProcessEnds()
+        {
+            var app = StartTrial();
+            app.UserLogOff();
+            using (var other = StartOtherProcess())
+            {
+                Assert.Equal("check=True users=1 String_9", ReadCheck(other));
+                Assert.False(app.IsUserLoggedOn("Admin", false));
+                using (var answerer = new DialogAnswerer())
+                {
+                    Assert.False(app.UserLogOn("Admin"));
+                    Assert.Equal(new[] { "String_28" }, answerer.Boxes);
+                }
+                // This copy's log-off as it closes leaves the other's seat taken for the next copy
+                app.UserLogOff();
+                Assert.Equal("check=False users=1 String_9 String_31", CheckInOtherProcess());
+                other.StandardInput.Close();
+                other.WaitForExit();
+            }
+            Assert.Equal(0, app.NumberOfUsersLoggedOn());
+        }
+
+        private string CheckInOtherProcess()
+        {
+            using (var other = StartOtherProcess())
+            {
+                var check = ReadCheck(other);
+                other.StandardInput.Close();
+                other.WaitForExit();
+                return check;
+            }
         }
 
         /// <summary>
         /// A second start of the program on this machine: another process, because file locks
-        /// only exclude other processes
+        /// only exclude other processes. It runs <see cref="RunAsAnotherCopy"/> until its input is closed.
         /// </summary>
-        private string CheckInOtherProcess()
+        private Process StartOtherProcess()
         {
             var script = Path.Combine(_folder, "other.csx");
-            File.WriteAllText(script,
-                "var app = new VelnoTia.VelnoTiaApp();\n" +
-                "app.InitCoverName(\"\", \"Support\", \"License\", \"en-GB\", \"" + _program + "\", \"FebDok\", 1, false);\n" +
-                "var check = app.CheckLicense(false);\n" +
-                "System.Console.WriteLine(\"check=\" + check + \" users=\" + app.NumberOfUsersLoggedOn());\n");
-            var start = new ProcessStartInfo("csharp", "-r:\"" + typeof(VelnoTiaApp).Assembly.Location + "\" \"" + script + "\"")
+            File.WriteAllText(script, "Tests.VelnoTia.LicenceClientTests.RunAsAnotherCopy(\"" + _program + "\");\n");
+            var start = new ProcessStartInfo("csharp", "-r:\"" + typeof(VelnoTiaApp).Assembly.Location + "\" -r:\"" + GetType().Assembly.Location + "\" \"" + script + "\"")
             {
                 UseShellExecute = false,
+                RedirectStandardInput = true,
                 RedirectStandardOutput = true
             };
             start.EnvironmentVariables["MONO_PATH"] = Path.GetDirectoryName(typeof(VelnoTiaApp).Assembly.Location);
-            using (var process = Process.Start(start))
-            {
-                var output = process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                return output.Split('\n').Select(l => l.Trim()).LastOrDefault(l => l.StartsWith("check="));
-            }
+            return Process.Start(start);
+        }
+
+        private static string ReadCheck(Process other)
+        {
+            string line;
+            while ((line = other.StandardOutput.ReadLine()) != null && !line.StartsWith("check=")) { }
+            return line?.Trim();
+        }
+
+        /// <summary>The other process: the program's licence check and its count, then it runs until its input closes</summary>
+        public static void RunAsAnotherCopy(string program)
+        {
+            var app = new VelnoTiaApp();
+            app.InitCoverName("", "Support", "License", "en-GB", program, "FebDok", 1, true);
+            using (var answerer = new DialogAnswerer())
+                Console.WriteLine("check=" + app.CheckLicense() + " users=" + app.NumberOfUsersLoggedOn() + string.Concat(answerer.Boxes.Select(box => " " + box)));
+            Console.In.ReadToEnd();
         }
 
         public void Dispose()
