@@ -134,6 +134,7 @@ namespace Tests.VelnoTia
         {
             var app = StartTrial();
             app.UserLogOff();
+            // Another copy takes the trial's one seat: Admin's log-on here is refused with the program's message
             using (var other = StartOtherProcess())
             {
                 Assert.Equal("check=True users=1 String_9", ReadCheck(other));
