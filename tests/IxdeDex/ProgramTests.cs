@@ -83,7 +83,8 @@ namespace Tests.IxdeDex
                     CloseMainWindow();
             });
 
-            Assert.Equal(new[] { "String_9" }, boxes);
+            // The trial's question; the log-on after user administration then finds the trial's seat held by this copy.
+            Assert.Equal(new[] { "String_9", "String_28" }, boxes);
             Assert.Equal(new[] { "UserPasswordChangeFrm", "frm_UserAdmin", "FebDokFrm", "AboutFebDok" }, windows);
             Assert.Equal("Admin", FebDokInstance.FebDokUser);
             Assert.True(FebDa_tabases.FebUserReg.UserPasswords.VerifyUser("Admin", "Secret1"));
