@@ -180,10 +180,10 @@ namespace Tests.IxdeDex
         public void CompactAndRepairOfMdbRegistersCompactsTheUserRegister()
         {
             var machine = FebDokKeys.KeyFebDokLocalMachine;
-            object databaseType = machine.GetValue("DataBaseType");
+            object databaseType = machine.GetValue("DatabaseType");
             try
             {
-                machine.SetValue("DataBaseType", "MDB");
+                machine.SetValue("DatabaseType", "MDB");
                 var boxes = RunSuperAdmin(menu =>
                 {
                     Assert.True(menu.DropDownItems["FebDokMenuSuperAdminCompactRepair"].Available);
@@ -196,7 +196,7 @@ namespace Tests.IxdeDex
             }
             finally
             {
-                machine.SetValue("DataBaseType", databaseType);
+                machine.SetValue("DatabaseType", databaseType);
             }
         }
 
