@@ -54,15 +54,23 @@ namespace EvdeZa
             FebToolTip.Active = false;
         }
 
+        /// <summary>
+        /// Device pixels in the page's millimetres at its PageScale, as Graphics.TransformPoints and
+        /// VisibleClipBounds give them on Windows (Mono's libgdiplus gives neither).
+        /// </summary>
+        private static float ToPage(float pixels, float dpi, Graphics grf)
+        {
+            return pixels * 25.4F / (dpi * grf.PageScale);
+        }
+
         private void EvdeZaDiagram_MouseClick(object sender, MouseEventArgs e)
         {
             Graphics grf = CreateGraphics();
             grf.PageUnit = GraphicsUnit.Millimeter;
             grf.PageScale = ScalingFactor;
-            PointF[] mousePoint = new PointF[1] { new PointF(e.X, e.Y) };
             // Convert to the same millimetre unit and PageScale as Paint, so the point can be
             // compared with TrackingRect, which is in page units.
-            grf.TransformPoints(System.Drawing.Drawing2D.CoordinateSpace.Page, CoordinateSpace.Device, mousePoint);
+            PointF[] mousePoint = new PointF[1] { new PointF(ToPage(e.X, grf.DpiX, grf), ToPage(e.Y, grf.DpiY, grf)) };
 
             // The first object in list order whose tracking rectangle contains the point is used.
             // Objects without a FebObj are passed over and the search continues.
@@ -129,8 +137,7 @@ namespace EvdeZa
             Graphics grf = CreateGraphics();
             grf.PageUnit = GraphicsUnit.Millimeter;
             grf.PageScale = ScalingFactor;
-            PointF[] mousePoint = new PointF[1] { new PointF(e.X, e.Y) };
-            grf.TransformPoints(System.Drawing.Drawing2D.CoordinateSpace.Page, CoordinateSpace.Device, mousePoint);
+            PointF[] mousePoint = new PointF[1] { new PointF(ToPage(e.X, grf.DpiX, grf), ToPage(e.Y, grf.DpiY, grf)) };
             string ToolTipString = "";
 
             foreach (FebGraphicObject febGraphicObj in _DiagramObjects)
@@ -255,6 +262,7 @@ namespace EvdeZa
             grf.SmoothingMode = SmoothingMode.AntiAlias;
             grf.PageUnit = GraphicsUnit.Millimeter;
             grf.PageScale = ScalingFactor;
+            float clipHeight = ToPage(e.ClipRectangle.Height, grf.DpiY, grf);
 
             FebFontPenBrush fBoardPenBrush = new FebFontPenBrush();
             fBoardPenBrush.BackgroundColor = FebColors.CircuitDlgDiagramBackgroundColour;
@@ -304,16 +312,16 @@ namespace EvdeZa
                     dFormat.LineAlignment = StringAlignment.Far;
                     // The distribution board bar is 0.8 mm wide and 16 mm tall, centred
                     // vertically: its top is half the height minus 8 mm.
-                    grf.FillRectangle(trippingCurveBrushes[4], _DistributionBoardXpos, grf.VisibleClipBounds.Height / 2 - 8, 0.8F, 16);
-                    grf.DrawString("Ikmin (kA):", fBoardPenBrush.TextFont, trippingCurveBrushes[4], 0.5F, grf.VisibleClipBounds.Height - 0.2F, dFormat);
-                    grf.DrawString("Ikmax (kA):", fBoardPenBrush.TextFont, trippingCurveBrushes[4], 0.5F, grf.VisibleClipBounds.Height - 2.5F, dFormat);
+                    grf.FillRectangle(trippingCurveBrushes[4], _DistributionBoardXpos, clipHeight / 2 - 8, 0.8F, 16);
+                    grf.DrawString("Ikmin (kA):", fBoardPenBrush.TextFont, trippingCurveBrushes[4], 0.5F, clipHeight - 0.2F, dFormat);
+                    grf.DrawString("Ikmax (kA):", fBoardPenBrush.TextFont, trippingCurveBrushes[4], 0.5F, clipHeight - 2.5F, dFormat);
                     // Device "A" is the first device, so its feeding distributor is the one shown
                     // as the bar. Its Ik values are printed under the bar unless it is the
                     // high-voltage distribution board.
                     if (CircuitDlg.DiscriminationDevices["A"].FeedingDistributor != CircuitDlg.FebPlant.HighVoltageDistributionBoard)
                     {
-                        grf.DrawString(CircuitDlg.DiscriminationDevices["A"].FeedingDistributor.IkMin.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], _DistributionBoardXpos + 1.3F, grf.VisibleClipBounds.Height - 0.2F, dFormat);
-                        grf.DrawString(CircuitDlg.DiscriminationDevices["A"].FeedingDistributor.IkMax.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], _DistributionBoardXpos + 1.3F, grf.VisibleClipBounds.Height - 2.5F, dFormat);
+                        grf.DrawString(CircuitDlg.DiscriminationDevices["A"].FeedingDistributor.IkMin.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], _DistributionBoardXpos + 1.3F, clipHeight - 0.2F, dFormat);
+                        grf.DrawString(CircuitDlg.DiscriminationDevices["A"].FeedingDistributor.IkMax.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], _DistributionBoardXpos + 1.3F, clipHeight - 2.5F, dFormat);
                     }
 
                     int ix = 0;
@@ -386,8 +394,8 @@ namespace EvdeZa
                                 }
                             }
                             // The minimum printed is the smaller of the cable's IkMin and IjMin.
-                            grf.DrawString(Math.Min(CircuitDlg.FebCalcObject.m_BrgCables[cblFunktion].IkMin(cblFunktion), CircuitDlg.FebCalcObject.m_BrgCables[cblFunktion].IjMin(cblFunktion)).ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + DistributionBoardXoffset, grf.VisibleClipBounds.Height - 0.2F, dFormat);
-                            grf.DrawString(CircuitDlg.FebCalcObject.m_BrgCables[cblFunktion].IkMaxEnd(cblFunktion).ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + DistributionBoardXoffset, grf.VisibleClipBounds.Height - 2.5F, dFormat);
+                            grf.DrawString(Math.Min(CircuitDlg.FebCalcObject.m_BrgCables[cblFunktion].IkMin(cblFunktion), CircuitDlg.FebCalcObject.m_BrgCables[cblFunktion].IjMin(cblFunktion)).ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + DistributionBoardXoffset, clipHeight - 0.2F, dFormat);
+                            grf.DrawString(CircuitDlg.FebCalcObject.m_BrgCables[cblFunktion].IkMaxEnd(cblFunktion).ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + DistributionBoardXoffset, clipHeight - 2.5F, dFormat);
                         }
                         else
                         {
@@ -416,9 +424,9 @@ namespace EvdeZa
                             // it where this device's line ends and the next device's line begins.
                             if (CircuitDlg.DiscriminationDevices[febDesignation].Distributor != null && CircuitDlg.DiscriminationDevices[febDesignation].Distributor != CircuitDlg.ActiveTerminator)
                             {
-                                grf.FillRectangle(trippingCurveBrushes[4], febGraphicObj.Xpos + febGraphicObj.VerticalHeight + 1.6F, grf.VisibleClipBounds.Height / 2 - 8, 0.8F, 16);
-                                grf.DrawString(CircuitDlg.DiscriminationDevices[febDesignation].Distributor.IkMin.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + febGraphicObj.VerticalHeight + 2.5F, grf.VisibleClipBounds.Height - 0.2F, dFormat);
-                                grf.DrawString(CircuitDlg.DiscriminationDevices[febDesignation].Distributor.IkMax.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + febGraphicObj.VerticalHeight + 2.5F, grf.VisibleClipBounds.Height - 2.5F, dFormat);
+                                grf.FillRectangle(trippingCurveBrushes[4], febGraphicObj.Xpos + febGraphicObj.VerticalHeight + 1.6F, clipHeight / 2 - 8, 0.8F, 16);
+                                grf.DrawString(CircuitDlg.DiscriminationDevices[febDesignation].Distributor.IkMin.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + febGraphicObj.VerticalHeight + 2.5F, clipHeight - 0.2F, dFormat);
+                                grf.DrawString(CircuitDlg.DiscriminationDevices[febDesignation].Distributor.IkMax.ToString(3), fBoardPenBrush.TextFont, trippingCurveBrushes[4], febGraphicObj.Xpos + febGraphicObj.VerticalHeight + 2.5F, clipHeight - 2.5F, dFormat);
                             }
 
                             // The device designation goes at the top edge, 6 mm right of the
@@ -444,7 +452,7 @@ namespace EvdeZa
 
             // The bar is drawn at _DistributionBoardXpos, which Redraw has moved past any
             // protective devices in front of the circuit.
-            grf.FillRectangle(fBoardPenBrush.NormalBrush, _DistributionBoardXpos, grf.VisibleClipBounds.Height / 2 - 8, 0.8F, 16);
+            grf.FillRectangle(fBoardPenBrush.NormalBrush, _DistributionBoardXpos, clipHeight / 2 - 8, 0.8F, 16);
 
                 foreach (FebGraphicObject febGraphicObj in _DiagramObjects)
                 {
@@ -1165,7 +1173,7 @@ namespace EvdeZa
 
             // Constants   
             float xMaxRight = 185;
-            float yMid = grf.VisibleClipBounds.Height / 2;
+            float yMid = ToPage(ClientSize.Height, grf.DpiY, grf) / 2;
 
             _DiagramObjects.Clear();
 
@@ -1348,7 +1356,7 @@ namespace EvdeZa
             grf.PageUnit = GraphicsUnit.Millimeter;
             grf.PageScale = ScalingFactor;
             float xMaxRight = 185;
-            float yMid = grf.VisibleClipBounds.Height / 2;
+            float yMid = ToPage(ClientSize.Height, grf.DpiY, grf) / 2;
             float yMin = yMid;
             float xPos2 = 15;
             float horDist = xMaxRight - xPos2;
@@ -1584,7 +1592,7 @@ namespace EvdeZa
             grf.PageScale = ScalingFactor;
 
             // Constants   
-            float yMid = grf.VisibleClipBounds.Height / 2;
+            float yMid = ToPage(ClientSize.Height, grf.DpiY, grf) / 2;
 
             _DiagramObjects.Clear();
 

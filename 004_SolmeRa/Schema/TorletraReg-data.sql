@@ -16,24 +16,24 @@ VALUES (2, 1, 1, 'Nexans', 0, 'TFXP');
 
 INSERT INTO [Cable] ([CableId], [ModifiedDate], [DefinitionType], [InsulationCode], [MaxOperationalTemperature], [MaxShortCircuitTemperature], [MaxVoltageLevel],
   [NoOfLiveConductors], [NoOfLiveCoresInCable], [LineConductorCsa], [LineConductorMaterial], [NConductorCsa], [NConductorMaterial], [PEConductorCsa], [PEConductorMaterial],
-  [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
+  [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [RLineLineConductors], [LLineLineConductors], [RLineNConductors], [LLineNConductors], [RLinePEConductors], [LLinePEConductors], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
   [ConductorShapeCode], [AvailableInFlags], [ObsoleteInFlags], [CableDescriptionID], [CableType], [ImpedanceManuallyCalculated])
 VALUES ('PFSP 3G1,5', '2021-02-08 00:00:00', 1, 0, 70, 160, 500, 2, 3, 1.5, 'CU', 1.5, 'CU', 1.5, 'CU',
-  9.5, 0.13, 12.1, 0.10, 36.3, 0.30, 24.2, 0.20, 12.1, 0.10, '1000101', 1, '0aXcab1eSeed000000000001', 4, 'Nexans',
+  9.5, 0.13, 12.1, 0.10, 36.3, 0.30, 24.2, 0.20, 12.1, 0.10, 24.2, 0.20, 24.2, 0.20, 24.2, 0.20, '1000101', 1, '0aXcab1eSeed000000000001', 4, 'Nexans',
   'C', 1, 0, 1, 'PFSP', 0);
 INSERT INTO [Cable] ([CableId], [ModifiedDate], [DefinitionType], [InsulationCode], [MaxOperationalTemperature], [MaxShortCircuitTemperature], [MaxVoltageLevel],
   [NoOfLiveConductors], [NoOfLiveCoresInCable], [LineConductorCsa], [LineConductorMaterial], [NConductorCsa], [NConductorMaterial], [PEConductorCsa], [PEConductorMaterial],
-  [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
+  [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [RLineLineConductors], [LLineLineConductors], [RLineNConductors], [LLineNConductors], [RLinePEConductors], [LLinePEConductors], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
   [ConductorShapeCode], [AvailableInFlags], [ObsoleteInFlags], [CableDescriptionID], [CableType], [ImpedanceManuallyCalculated])
 VALUES ('PFSP 3G2,5', '2021-02-08 00:00:00', 1, 0, 70, 160, 500, 2, 3, 2.5, 'CU', 2.5, 'CU', 2.5, 'CU',
-  10.5, 0.17, 7.41, 0.09, 22.2, 0.27, 14.8, 0.18, 7.41, 0.09, '1000102', 1, '0aXcab1eSeed000000000002', 4, 'Nexans',
+  10.5, 0.17, 7.41, 0.09, 22.2, 0.27, 14.8, 0.18, 7.41, 0.09, 14.82, 0.18, 14.82, 0.18, 14.82, 0.18, '1000102', 1, '0aXcab1eSeed000000000002', 4, 'Nexans',
   'C', 1, 0, 1, 'PFSP', 0);
 INSERT INTO [Cable] ([CableId], [ModifiedDate], [DefinitionType], [InsulationCode], [MaxOperationalTemperature], [MaxShortCircuitTemperature], [MaxVoltageLevel],
   [NoOfLiveConductors], [NoOfLiveCoresInCable], [LineConductorCsa], [LineConductorMaterial], [NConductorCsa], [NConductorMaterial], [PEConductorCsa], [PEConductorMaterial],
-  [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
+  [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [RLineLineConductors], [LLineLineConductors], [RLineNConductors], [LLineNConductors], [RLinePEConductors], [LLinePEConductors], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
   [ConductorShapeCode], [AvailableInFlags], [ObsoleteInFlags], [CableDescriptionID], [CableType], [ImpedanceManuallyCalculated])
 VALUES ('TFXP 4x50', '2021-02-08 00:00:00', 1, 1, 90, 250, 1000, 3, 4, 50, 'AL', 50, 'AL', 50, 'AL',
-  30.0, 1.10, 0.641, 0.08, 1.92, 0.24, 1.28, 0.16, 0.641, 0.08, '1000203', 0, '0aXcab1eSeed000000000003', 5, 'Nexans',
+  30.0, 1.10, 0.641, 0.08, 1.92, 0.24, 1.28, 0.16, 0.641, 0.08, 1.282, 0.16, 1.282, 0.16, 1.282, 0.16, '1000203', 0, '0aXcab1eSeed000000000003', 5, 'Nexans',
   'S', 1, 0, 2, 'TFXP', 0);
 
 -- Texts of the cables and descriptions (CountryCode 0 Norway; PropertyCode 1 description text,

@@ -824,6 +824,7 @@ namespace IxdeDex
             // 
             // lblEarthingArrangement
             // 
+            this.lblEarthingArrangement.AutoSize = true;
             this.lblEarthingArrangement.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEarthingArrangement.Location = new System.Drawing.Point(304, 38);
             this.lblEarthingArrangement.Name = "lblEarthingArrangement";
@@ -833,6 +834,7 @@ namespace IxdeDex
             // 
             // lblLiveConductorArrangement
             // 
+            this.lblLiveConductorArrangement.AutoSize = true;
             this.lblLiveConductorArrangement.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLiveConductorArrangement.Location = new System.Drawing.Point(162, 38);
             this.lblLiveConductorArrangement.Name = "lblLiveConductorArrangement";
@@ -852,6 +854,7 @@ namespace IxdeDex
             // 
             // lblRatedVoltage
             // 
+            this.lblRatedVoltage.AutoSize = true;
             this.lblRatedVoltage.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRatedVoltage.Location = new System.Drawing.Point(50, 38);
             this.lblRatedVoltage.Name = "lblRatedVoltage";

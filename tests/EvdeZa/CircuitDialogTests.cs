@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -429,6 +430,63 @@ namespace Tests.EvdeZa
             Assert.Equal(DialogResult.Cancel, result);
             Assert.Equal(6, circuit.CircuitTerminator.Ib, 3);
             Assert.Equal("PFSP 3G2,5", circuit.PrimaryCable.CableId);
+        }
+
+        [Fact]
+        public void CableLength_ChangesTheVoltageDropAndTheLossesAsCalculatedByHand()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewFixedLoadCircuit(plant, 16);
+            var shown = new System.Collections.Generic.List<double>();
+
+            Edit(plant, circuit, dialog =>
+            {
+                // The cable symbol clicked in the circuit drawing.
+                dialog.SelectCablePage(circuit.PrimaryCable, CircuitCableEnum.Primary);
+                foreach (double length in new[] { 30.0, 60.0 })
+                {
+                    Type(dialog, "txtPg6_Length", length);
+                    shown.AddRange(new[] { "txtPg6_VoltDrop_AlongCable", "txtPg6_VoltDrop_ToLoad", "txtPg6_LossesInCable" }.Select(field => Ui.Find<FebEdit>(dialog, field).DoubleValue));
+                }
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            // 6 A out on L1 and back on N, each 7.41 ohm/km at 70 °C (x (234.5 + 70) / (234.5 + 20)):
+            // 30 m drop 2 x 0.030 km x 8.866 ohm/km x 6 A = 3.19 V, 1.39 % of 230 V; to the load from the
+            // board's 400 V / sqrt(3) = 230.94 V: (230 - 227.75) / 230 = 0.98 %; losses 2 x 6² x 0.266 = 19 W.
+            // 60 m: 6.38 V, 2.78 %; (230 - 224.56) / 230 = 2.37 %; 38 W.
+            Assert.Equal(new[] { 1.39, 0.98, 0.019, 2.78, 2.37, 0.038 }, shown.Select(value => Math.Round(value, value < 0.1 ? 3 : 2)));
+        }
+
+        [Fact]
+        public void ClickingASymbolOfTheCircuitDrawingOpensItsPage()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewFixedLoadCircuit(plant, 16);
+            var pages = new System.Collections.Generic.List<string>();
+
+            Edit(plant, circuit, dialog =>
+            {
+                var diagram = Ui.Find<UserControl>(dialog, "CircuitDiagram");
+                var symbols = (System.Collections.Generic.List<FebGraphicObject>)diagram.GetType().GetField("_DiagramObjects", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(diagram);
+                float pixelsPerMillimetre = diagram.CreateGraphics().DpiX / 25.4F;
+                foreach (FebObject symbol in new FebObject[] { circuit.ShortCircuitCircuitProtectiveDevice, circuit.CircuitTerminator, circuit.PrimaryCable })
+                {
+                    // A click in the middle of the symbol, where the drawing shows it.
+                    RectangleF rect = symbols.First(o => o.FebObj == symbol).TrackingRect;
+                    var location = Point.Round(new PointF((rect.X + rect.Width / 2) * pixelsPerMillimetre, (rect.Y + rect.Height / 2) * pixelsPerMillimetre));
+                    if (!diagram.ClientRectangle.Contains(location))
+                        pages.Add("outside the drawing");
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(diagram, new object[] { new MouseEventArgs(MouseButtons.Left, 1, location.X, location.Y, 0) });
+                    pages.Add(Ui.Find<TabControl>(dialog, "tabCtrl_Pages").SelectedTab.Name);
+                }
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(new[] { "Pg13_ProtDevice", "Pg1_Load", "Pg6_Cable_NEK400" }, pages);
         }
     }
 }

@@ -100,6 +100,10 @@ namespace Tests.IxdeDex
                 Find<Button>(definition, "btnPg2_ApproveData").PerformClick();
                 PressOk(definition);
             });
+            // The board header shows the new board's supply (Mono leaves a label blank whose text
+            // is taller than the label).
+            Assert.Equal(new[] { "3", "400", "L1-L2-L3-N", "TN-S" }, new[] { "lblNoOfLineConductors", "lblRatedVoltage", "lblLiveConductorArrangement", "lblEarthingArrangement" }
+                .Select(name => Find<Label>(view, name)).Where(label => DarkPixels(label) > 0).Select(label => label.Text));
             WaitForTheCircuitDialog(view);
             var windows = new List<string>();
             foreach (string item in new[] { "FebPlantMenuNetworkNewCircuitDistributionBoard", "FebPlantMenuNetworkNewCircuitFixedLoad",
@@ -125,6 +129,21 @@ namespace Tests.IxdeDex
             Assert.Same(board, view.DistributionBoardDiagram.ActiveDistributor);
             Assert.Equal(board.ReferenceDesignation, Find<ComboBox>(view, "cboActiveDistributor").Text);
             Assert.True(view.PlantModified);
+        }
+
+        /// <summary>The dark pixels of a control as it draws itself.</summary>
+        private static int DarkPixels(Control control)
+        {
+            using (var bitmap = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+                int dark = 0;
+                for (int x = 0; x < bitmap.Width; x++)
+                    for (int y = 0; y < bitmap.Height; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f)
+                            dark++;
+                return dark;
+            }
         }
 
         /// <summary>
