@@ -446,17 +446,17 @@ namespace Tests.EvdeZa
                 foreach (double length in new[] { 30.0, 60.0 })
                 {
                     Type(dialog, "txtPg6_Length", length);
-                    shown.AddRange(new[] { "txtPg6_VoltDrop_AlongCable", "txtPg6_VoltDrop_ToLoad", "txtPg6_LossesInCable" }.Select(field => Ui.Find<FebEdit>(dialog, field).DoubleValue));
+                    shown.AddRange(new[] { "txtPg6_VoltDrop_ToLoad", "txtPg6_VoltLoadTerminal", "txtPg6_LossesInCable" }.Select(field => Ui.Find<FebEdit>(dialog, field).DoubleValue));
                 }
                 Ui.Find<Button>(dialog, "btnCancel").PerformClick();
                 return true;
             });
 
             // 6 A out on L1 and back on N, each 7.41 ohm/km at 70 °C (x (234.5 + 70) / (234.5 + 20)):
-            // 30 m drop 2 x 0.030 km x 8.866 ohm/km x 6 A = 3.19 V, 1.39 % of 230 V; to the load from the
-            // board's 400 V / sqrt(3) = 230.94 V: (230 - 227.75) / 230 = 0.98 %; losses 2 x 6² x 0.266 = 19 W.
-            // 60 m: 6.38 V, 2.78 %; (230 - 224.56) / 230 = 2.37 %; 38 W.
-            Assert.Equal(new[] { 1.39, 0.98, 0.019, 2.78, 2.37, 0.038 }, shown.Select(value => Math.Round(value, value < 0.1 ? 3 : 2)));
+            // 30 m drop 2 x 0.030 km x 8.866 ohm/km x 6 A = 3.19 V, so the load gets 230.94 - 3.19 =
+            // 227.7 V of the board's 400 V / sqrt(3), (230 - 227.75) / 230 = 0.98 % below its 230 V;
+            // losses 2 x 6² A² x 0.266 ohm = 19 W. 60 m: 6.38 V, 224.6 V, 2.37 %, 38 W.
+            Assert.Equal(new[] { 0.98, 227.7, 0.019, 2.37, 224.6, 0.038 }, shown.Select(value => Math.Round(value, 3)));
         }
 
         [Fact]
