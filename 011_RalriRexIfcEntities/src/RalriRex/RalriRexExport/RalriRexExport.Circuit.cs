@@ -85,9 +85,10 @@ namespace RalriRex.RalriRexExport
                     protectiveDevice.ObjectPlacement = newLocalPlacement;
                     elementsContainedInStorey.RelatedElements.Add(protectiveDevice);
                     circuitItems.RelatedObjects.Add(protectiveDevice);
-                    // The article code is the one the plant overview counts the device under.
-                    RalriRexExportCircuitProtectiveDevice(ownerHistory, protectiveDevice, (CircuitProtectiveDevice)element,
-                        febCircuit.LiveConductorArrangement, terminator == null ? 0 : terminator.NoOfDesignConductors);
+                    // The article code is the one the plant overview counts the device under (its design
+                    // conductors: 3 lines and N give 4, 3 lines give 3, the others 2).
+                    RalriRexExportCircuitProtectiveDevice(ownerHistory, protectiveDevice, (CircuitProtectiveDevice)element, febCircuit.LiveConductorArrangement,
+                        LiveConductorArrangement.Is3LineAndN(febCircuit.LiveConductorArrangement) ? 4 : LiveConductorArrangement.Is3Line(febCircuit.LiveConductorArrangement) ? 3 : 2);
                 }
                 else if (element is CircuitCable)
                 {
