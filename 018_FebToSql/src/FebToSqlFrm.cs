@@ -425,8 +425,9 @@ namespace FebToSql
 			// Subscribed before Start so no early event is missed.
 			dbPorter.StatusChanged += (sender, args) => DatabasePorter_StatusChanged(args);
 			dbPorter.Start();
-			// Reached when Start returns. The cancel flag decides the final state.
-			Status = _portingCanceled ? PorterStatus.Cancelled : PorterStatus.DonePorting;
+			// Reached when Start returns. The cancel flag decides the final state, then a row that
+			// ended in error (its message in the row's tooltip).
+			Status = _portingCanceled ? PorterStatus.Cancelled : _dbGridContentVM.Any(db => db.Status == PortStatus.Error) ? PorterStatus.Failed : PorterStatus.DonePorting;
 		}
 
 		private void DatabasePorter_StatusChanged(EventArgs args)

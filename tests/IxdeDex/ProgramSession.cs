@@ -76,6 +76,9 @@ namespace Tests.IxdeDex
             FebDa_tabases.FebUserReg.UserPasswords.Insert(kari);
         }
 
+        /// <summary>The answerer of the running Run: a step may change its BoxAnswer.</summary>
+        protected static DialogAnswerer Answerer { get; private set; }
+
         /// <summary>
         /// Runs the main window; each new window is handed to the step (outside the answerer's
         /// tick, so that the step may open modal windows); message boxes are answered No, which
@@ -84,7 +87,7 @@ namespace Tests.IxdeDex
         protected static List<string> Run(Action<Form> step)
         {
             Exception failure = null;
-            using (var answerer = new DialogAnswerer(window => window.BeginInvoke(new Action(() =>
+            using (var answerer = Answerer = new DialogAnswerer(window => window.BeginInvoke(new Action(() =>
             {
                 try { step(window); }
                 catch (Exception e) { failure = failure ?? e; }
@@ -101,11 +104,12 @@ namespace Tests.IxdeDex
 
         /// <summary>
         /// Waits until the dialogs the main window makes in the background at its start are made,
-        /// so that none is still being made when a test closes the window and lets go of the registers.
+        /// so that none is still being made when a test closes the window and lets go of the registers
+        /// (or until another of its start's workers is done).
         /// </summary>
-        protected static void WaitForTheDialogsMadeInTheBackground()
+        protected static void WaitForTheDialogsMadeInTheBackground(string workerName = "backgroundWorkerLoadDialogs")
         {
-            var worker = (BackgroundWorker)typeof(FebDokFrm).GetField("backgroundWorkerLoadDialogs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainWindow);
+            var worker = (BackgroundWorker)typeof(FebDokFrm).GetField(workerName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainWindow);
             DateTime deadline = DateTime.Now.AddSeconds(30);
             while (worker.IsBusy && DateTime.Now < deadline)
                 Application.DoEvents();

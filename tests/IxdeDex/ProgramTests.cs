@@ -9,10 +9,15 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using FebGui.WinForms;
+using FebToSql;
+using FebUtil.DbInterface;
+using FebUtil.Entities;
 using FebUtil.Operations;
 using IxdeDex;
 using MelmeVik;
 using Microsoft.Win32;
+using SolmeRa;
+using SolmeRa.DbUtils.Helpers;
 using Tests.VelnoTia;
 using Xunit;
 
@@ -191,6 +196,91 @@ namespace Tests.IxdeDex
                 "TalmeRaFrm", "AddressRegFrm", "FebOrderRegFrm", "FebDoCRegFrm", "CountryLanguageSelect", "FrmKabelRegDlg",
                 "FrmSkinneRegDlg", "LorroMexRegDlg", "LorroMexTableDlg", "FebPowSupplyRegFrm",
             }, windows);
+        }
+
+        /// <summary>
+        /// In SQL mode (the registers ported to the SQL Server stand-in, its catalogs in a folder of
+        /// this test) the status bar says so; with a catalogue file newer than the catalogue on SQL
+        /// the start offers the update, which brings the file's rows to SQL and takes the offer away.
+        /// </summary>
+        [Fact]
+        public void InSqlModeTheStartOffersTheNewerCatalogueAndItsUpdateBringsItToSql()
+        {
+            OpenRegisters();
+            var machine = FebDokKeys.KeyFebDokLocalMachine;
+            string[] names = { "ProgramPath", "DatabaseType", "SqlDataSource", "TorletraDb" };
+            object[] oldValues = names.Select(n => machine.GetValue(n)).ToArray();
+            object dbPath = FebDokKeys.KeyFebDokCurrentUser.GetValue("DbPath");
+            try
+            {
+                // The copies OpenRegisters made (Kari in the user register) are ported as a first-time port.
+                FebDokKeys.KeyFebDokCurrentUser.SetValue("DbPath", _dir + "/");
+                machine.SetValue("TorletraDb", Path.Combine(_dir, "FebDok-NELFOreg.accdb"));
+                machine.SetValue("ProgramPath", _dir + "/");
+                Environment.SetEnvironmentVariable("FEBDOK_SQL_DIR", Path.Combine(_dir, "server"));
+                using (var porter = new FebToSqlFrm("Data Source=localhost;Integrated Security=True", true))
+                {
+                    porter.Show();
+                    var start = (Button)porter.Controls.Find("btnStart", true)[0];
+                    start.PerformClick();
+                    DateTime deadline = DateTime.Now.AddMinutes(2);
+                    while (start.Text != "Done" && DateTime.Now < deadline)
+                        Application.DoEvents();
+                }
+                DateTime newer = FebDa_tabases.FebTorletraReg.Versions.FindFirst().RegisterDateTorletra.AddDays(30);
+                FebDa_tabases.FebTorletraReg.Versions.UpdateAll(new Dictionary<FE_Version, object> { { FE_Version.RegisterDateTorletra, newer } }, null);
+                DbTypeInformation.SyncDbTypeInformation();
+                FebDa_tabases.FebUserReg = new UserReg(ConnectionStrings.GetDbConnectionString(RegEnum.UserReg, "", Operator.FebDok), true);
+                FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetDbConnectionString(RegEnum.TorletraReg, "", Operator.FebDok), true);
+
+                string status = null;
+                bool offered = false, porterOpen = true;
+                ToolStripItem toolbarUpdate = null;
+                var boxes = Run(window =>
+                {
+                    if (window is AboutFebDok about && about.LoginMode)
+                    {
+                        // The start reads in the background whether the catalogue on SQL is older, while the user types.
+                        WaitForTheDialogsMadeInTheBackground("backgroundWorkerLicenseUpdate");
+                        LogOn(about, "Kari", "Secret2");
+                    }
+                    else if (window is AboutFebDok start)
+                    {
+                        status = ((StatusStrip)MainWindow.Controls.Find("FebDokStatusStrip", true)[0]).Items["FebDokStatusStripConnectionType"].Text;
+                        toolbarUpdate = ((ToolStrip)MainWindow.Controls.Find("FebDokToolStrip", true)[0]).Items["FebDokToolStripSqlUpdateAvailable"];
+                        var update = (Button)start.Controls.Find("btnUpdateSqlTorletraReg", true)[0];
+                        offered = update.Visible && toolbarUpdate.Available;
+                        Answerer.BoxAnswer = DialogResult.OK;
+                        update.PerformClick();
+                        // The porter's window runs the update and closes itself; then the offer goes.
+                        DateTime deadline = DateTime.Now.AddSeconds(30);
+                        while ((Application.OpenForms.OfType<FebToSqlFrm>().Any() || toolbarUpdate.Available) && DateTime.Now < deadline)
+                            Application.DoEvents();
+                        porterOpen = Application.OpenForms.OfType<FebToSqlFrm>().Any();
+                        foreach (FebToSqlFrm porter in Application.OpenForms.OfType<FebToSqlFrm>().ToList())
+                            porter.Close();
+                        CloseMainWindow();
+                    }
+                });
+
+                Assert.Equal(new[] { "String_9", "Sqlnelforeg updatsql" }, boxes);
+                Assert.Contains("DatabaseType: SQL", status);
+                Assert.True(offered);
+                Assert.False(porterOpen);
+                Assert.False(toolbarUpdate.Available);
+                Assert.All(new TorletraReg(ConnectionStrings.GetDbConnectionString(RegEnum.TorletraReg, "", Operator.FebDok), true).Versions.FindAll(),
+                    version => Assert.Equal(newer, version.RegisterDateTorletra));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("FEBDOK_SQL_DIR", null);
+                FebDokKeys.KeyFebDokCurrentUser.SetValue("DbPath", dbPath);
+                for (int i = 0; i < names.Length; i++)
+                {
+                    if (oldValues[i] == null) machine.DeleteValue(names[i], false);
+                    else machine.SetValue(names[i], oldValues[i]);
+                }
+            }
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Tests.SqlClient
     {
         private const string Server = "Data Source=localhost;Integrated Security=True";
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "febdok-febtosql-" + Guid.NewGuid().ToString("N"));
-        private readonly string[] _machineValues = { "ProgramPath", "DatabaseType", "SqlDataSource" };
+        private readonly string[] _machineValues = { "ProgramPath", "DatabaseType", "SqlDataSource", "TorletraDb" };
         private readonly object[] _oldMachineValues;
 
         public FebToSqlFrmTests()
@@ -100,6 +100,27 @@ namespace Tests.SqlClient
             finally
             {
                 user.SetValue("DbUserFileName", fileName);
+            }
+        }
+
+        /// <summary>
+        /// The update of the catalogue on SQL as the program runs it (ShowRunClose), its file gone:
+        /// the row ends in error, its message in the row's tooltip, and the window stays open.
+        /// </summary>
+        [Fact]
+        public void AnUpdateWhoseRowEndsInErrorLeavesTheWindowOpen()
+        {
+            FebDokKeys.KeyFebDokLocalMachine.SetValue("TorletraDb", Path.Combine(_dir, "Gone", "FebDok-NELFOreg.accdb"));
+            using (var window = new FebToSqlFrm(Server, false))
+            {
+                bool ended = false;
+                window.ShowRunClose(() => ended = true);
+                WaitUntil(() => ended);
+                Application.DoEvents();
+                Assert.True(window.Visible);
+                var row = ((List<DbToBePorted_VM>)Find<DataGridView>(window, "dgvQueue").DataSource).Single();
+                Assert.Equal("FebDok_TorletraReg|Error|" + _dir, row.Name + "|" + row.Status + "|" + row.StatusToolTip);
+                Assert.Equal("Start", Find<Button>(window, "btnStart").Text);
             }
         }
     }

@@ -72,8 +72,8 @@ namespace SolmeRa.Custom
 
         /// <summary>
         /// Copies every table of the source into the target. A table the target lacks is created
-        /// from the source's columns; with cleanTargetFirst an Access target table is emptied
-        /// before, an SQL Server one made anew.
+        /// from the source's columns; an SQL Server target table is made anew, and with
+        /// cleanTargetFirst an Access target table is emptied before.
         /// An SQL Server target is written with its names encrypted, as the registers read it, when
         /// the source is an Access register, as it is stored when the source is on SQL Server.
         /// </summary>
@@ -109,7 +109,7 @@ namespace SolmeRa.Custom
                         {
                             // The target lists its tables under its own (on SQL Server encrypted) names.
                             bool exists = targetTables.Contains(target.GetTableName(tables[i]));
-                            if (exists && cleanTargetFirst && !targetIsAccess)
+                            if (exists && !targetIsAccess)
                             {
                                 // The SQL adapter lays out the encrypted columns while it writes a new
                                 // table, so an existing table is made anew.
