@@ -169,12 +169,15 @@ namespace IxdeDex
                     UserName = FebDokInstance.FebDokUser,
                     OldPassword = FebDokInstance.FebDokUserPassword
                 };
-                if (userPasswordForm.ShowDialog() == DialogResult.Cancel)
+                bool passwordChangeCancelled = userPasswordForm.ShowDialog() == DialogResult.Cancel;
+                userPasswordForm.Dispose();
+                if (passwordChangeCancelled)
                 {
                     DialogResult = DialogResult.Cancel;
                     Close();
                     return;
                 }
+                FebDokInstance.FebDokUserPassword = userPasswordForm.Password;
                 // If the password change left no default organisation address, the licence address
                 // is written again.
                 if (FebDa_tabases.FebUserReg.Addresses.FindFirst(LicenseAddress: true) == null)

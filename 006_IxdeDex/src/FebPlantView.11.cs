@@ -470,7 +470,7 @@ namespace IxdeDex {
                 }
                 // Update overview list of devices - moved to this section as of V4.0.1 as we no longer clear all devices
                 // in the overview list at the beginning of calculations
-                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].IsExisting) {
+                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].IsExisting) {
                     // Number of short circuit protective devices depends on whether the protective devices are in each conductor.
                     int noOfListEntries = 1;
                     // With a device in each conductor, one list entry is made per parallel feeder.
@@ -498,7 +498,7 @@ namespace IxdeDex {
                         FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.LiveConductorArrangement,
                         noOfConductors, noOfListEntries);
                 }
-                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.Overload].IsExisting) {
+                if (FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].IsExisting) {
                     // Number of overload protective devices depends on whether the protective devices are in each conductor.
                     int noOfListEntries = 1;
                     if (FebCalcObject.m_UpstreamOverloadProtectiveDeviceCircuit.ProtectiveDeviceInEachConductor) {

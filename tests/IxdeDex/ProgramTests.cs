@@ -68,25 +68,45 @@ namespace Tests.IxdeDex
         {
             OpenRegisters(withKari: false);
             var windows = new List<string>();
+            int changes = 0;
             var boxes = Run(window =>
             {
                 windows.Add(window.GetType().Name);
                 if (window is UserPasswordChangeFrm change)
                 {
-                    ((FebEdit)change.Controls.Find("txtPassword", true)[0]).StringValue = "Secret1";
-                    ((FebEdit)change.Controls.Find("txtConfirmedPassword", true)[0]).StringValue = "Secret1";
-                    ((Button)change.Controls.Find("btnOk", true)[0]).PerformClick();
+                    // The first run's change to Secret1 (after a refused pair of different passwords); then
+                    // Setup -> Change password to Secret1 again, refused.
+                    if (changes == 0)
+                        ChangePassword(change, "Secret1", "Secret0");
+                    ChangePassword(change, "Secret1", "Secret1");
+                    if (++changes == 2)
+                        change.Close();
                 }
                 else if (window.GetType().Name == "frm_UserAdmin")
                     ((Button)window.Controls.Find("btnClose", true)[0]).PerformClick();
-                else if (window is AboutFebDok)
+                else if (window is AboutFebDok start)
+                {
+                    start.Close();
+                    var setup = (ToolStripMenuItem)MainWindow.MainMenuStrip.Items["FebDokMenuSetup"];
+                    setup.DropDownItems["FebDokMenuSetupPasswordChange"].PerformClick();
                     CloseMainWindow();
+                }
             });
 
-            Assert.Equal(new[] { "String_9" }, boxes);
-            Assert.Equal(new[] { "UserPasswordChangeFrm", "frm_UserAdmin", "FebDokFrm", "AboutFebDok" }, windows);
+            // The windows the start let go of are finalized, as the collector may do at any time.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(new[] { "String_9", FebText.GetRCString("IDS_PWD_MSG4"), FebText.GetRCString("IDS_PWD_MSG3") }, boxes);
+            Assert.Equal(new[] { "UserPasswordChangeFrm", "frm_UserAdmin", "FebDokFrm", "AboutFebDok", "UserPasswordChangeFrm" }, windows);
             Assert.Equal("Admin", FebDokInstance.FebDokUser);
             Assert.True(FebDa_tabases.FebUserReg.UserPasswords.VerifyUser("Admin", "Secret1"));
+        }
+
+        private static void ChangePassword(UserPasswordChangeFrm change, string password, string confirmed)
+        {
+            ((FebEdit)change.Controls.Find("txtPassword", true)[0]).StringValue = password;
+            ((FebEdit)change.Controls.Find("txtConfirmedPassword", true)[0]).StringValue = confirmed;
+            ((Button)change.Controls.Find("btnOk", true)[0]).PerformClick();
         }
 
         [Fact]
