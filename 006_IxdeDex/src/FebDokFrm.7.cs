@@ -117,11 +117,12 @@ namespace IxdeDex
                 AdmMsgTimer.Dispose();
                 AdmMsgTimer = null;
             }
-            if (!this.ForcedCloseDown && !_ClosingBackupDone && !FebDokInstance.DeveloperMode)
+            if (!this.ForcedCloseDown && !FebDokInstance.DeveloperMode)
             {
                 // Compacting the user register is only attempted when this is the last logged-on
-                // user, since other sessions may still be using the file.
-                if (FebDokLicense.NumberOfUsersLoggedOn() <= 1)
+                // user, since other sessions may still be using the file, and not again after the
+                // Plant menu's Exit has done it.
+                if (!_ClosingBackupDone && FebDokLicense.NumberOfUsersLoggedOn() <= 1)
                 {
                     FebDa_tabases.FebUserReg.CompactAndRepair();
                 }
@@ -136,8 +137,8 @@ namespace IxdeDex
                     SaveMRUlist();
                 }
 
-                // This repeats the outer condition, so the register can be compacted a second time
-                // after the MRU list is saved.
+                // After the Plant menu's Exit has compacted and backed up the register, only the MRU
+                // list is saved here; otherwise the register can be compacted a second time after it.
                 if (!this.ForcedCloseDown && !_ClosingBackupDone)
                 {
                     if (FebDokLicense.NumberOfUsersLoggedOn() <= 1)

@@ -84,9 +84,10 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
-        public void AnInstallationIsOpenedFromTheRegisterAndAgainFromTheRecentList()
+        public void AnInstallationIsOpenedFromTheRegisterAndAgainFromTheRecentListWhichExitSaves()
         {
             OpenRegisters();
+            FebDokKeys.KeyFebDokCurrentUser.DeleteSubKey("RecentOpenedInstallations", false);
             var opened = new List<string>();
             bool closedOnce = false;
             var boxes = Run(window =>
@@ -116,13 +117,18 @@ namespace Tests.IxdeDex
                         recent.PerformClick();
                     }
                     else
-                        CloseMainWindow();
+                    {
+                        WaitForTheDialogsMadeInTheBackground();
+                        Item("FebDokMenuPlant", "FebDokMenuPlantExit").PerformClick();
+                    }
                 }
             });
 
             Assert.Null(_failure);
             Assert.Equal(new[] { "String_9" }, boxes);
             Assert.Equal(new[] { "Storgata skole", "Storgata skole" }, opened);
+            // The recent list the next start shows.
+            Assert.Equal("Storgata skole", FebDokKeys.KeyFebDokCurrentUser.OpenSubKey("RecentOpenedInstallations")?.GetValue("MRU 0"));
         }
 
         /// <summary>
