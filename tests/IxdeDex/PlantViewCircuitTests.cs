@@ -241,13 +241,45 @@ namespace Tests.IxdeDex
         }
     
 
-        /// <summary>A right-button click in the middle of an object of a diagram.</summary>
-        private static void RightClick(FebDokDiagram diagram, FebGraphicObject graphic)
+        /// <summary>A right-button click (or a left double-click) in the middle of an object of a diagram.</summary>
+        private static void RightClick(FebDokDiagram diagram, FebGraphicObject graphic, bool leftDoubleClick = false)
         {
             RectangleF rect = graphic.TrackingRect;
             Point location = diagram.ToControlPoint(new PointF(rect.X + rect.Width / 2, rect.Y + rect.Height / 2));
-            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(diagram, new object[] { new MouseEventArgs(MouseButtons.Right, 1, location.X, location.Y, 0) });
+            typeof(Control).GetMethod(leftDoubleClick ? "OnMouseDoubleClick" : "OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(diagram, new object[] { new MouseEventArgs(leftDoubleClick ? MouseButtons.Left : MouseButtons.Right, leftDoubleClick ? 2 : 1, location.X, location.Y, 0) });
+        }
+
+        private static List<FebGraphicObject> BoardDiagramRow(FebPlantView view, FebCircuit circuit) =>
+            ((Dictionary<string, List<FebGraphicObject>>)typeof(FebDokDistributionBoardDiagram)
+                .GetField("_DiagramObjects", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view.DistributionBoardDiagram))[circuit.Guid];
+
+        [Fact]
+        public void DoubleClickingTheDeviceOfACircuitOfTheFirstBoardAndOkKeepsIt()
+        {
+            // A single-phase heater on the first board =H1, whose supply has no protective device upstream.
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebCircuit heater = PlantViewTests.Circuit(plant, plant.StartDistributionBoard, "=W3", new CircuitFixedLoad { FebPlant = plant,
+                LiveConductorArrangement = LiveConductorArrangementEnum.L1_N, Ib = 6, Un = 230, SystemReferenceVoltage = 400, CosPhi = 1.0, NoOfLineConductors = 1 }, 10);
+            heater.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
+            FebPlantView view = _session.Open(plant);
+            view.SetActiveDistributor(plant.StartDistributionBoard);
+            var device = (CircuitProtectiveDevice)heater.FirstConnectedElement;
+            var windows = new List<string>();
+            DialogResult result = DialogResult.None;
+
+            var boxes = Do(() => RightClick(view.DistributionBoardDiagram, BoardDiagramRow(view, heater).Single(o => o.FebObj == device), leftDoubleClick: true), dialog =>
+            {
+                windows.Add(dialog.GetType().Name);
+                PressOk(dialog);
+                result = dialog.DialogResult;
+            });
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "FebCircuitFrm" }, windows);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(10, heater.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.RatedInProtection);
+            Assert.True(view.PlantModified);
         }
 
         [Fact]
@@ -256,11 +288,9 @@ namespace Tests.IxdeDex
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
             FebPlantView view = _session.Open(plant);
             view.SetActiveDistributor(subBoard);
-            var rows = (Dictionary<string, List<FebGraphicObject>>)typeof(FebDokDistributionBoardDiagram)
-                .GetField("_DiagramObjects", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view.DistributionBoardDiagram);
 
             // The fixed load of =W2 in the board diagram: its menu offers the other load kinds.
-            RightClick(view.DistributionBoardDiagram, rows[lighting.Guid].Single(o => o.FebObj == lighting.CircuitTerminator));
+            RightClick(view.DistributionBoardDiagram, BoardDiagramRow(view, lighting).Single(o => o.FebObj == lighting.CircuitTerminator));
             Assert.True(view.LoadTypeChangeMenuVariableLoad.Owner.Visible, "load kind menu not shown");
             Assert.False(view.LoadTypeChangeMenuFixedLoad.Available);
             var boxes = Do(view.LoadTypeChangeMenuVariableLoad.PerformClick, window => window.Close());

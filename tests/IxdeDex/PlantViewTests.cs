@@ -70,7 +70,7 @@ namespace Tests.IxdeDex
             Directory.Delete(_dir, true);
         }
 
-        private static FebCircuit Circuit(FebDokPlant plant, CircuitDistributor board, string id, CircuitTermination terminator, float ratedIn)
+        internal static FebCircuit Circuit(FebDokPlant plant, CircuitDistributor board, string id, CircuitTermination terminator, float ratedIn)
         {
             var circuit = new FebCircuit
             {
