@@ -334,7 +334,7 @@ namespace IxdeDex
                         {
                             // If the switch to the ASP client fails, only the listed host numbers
                             // may fetch the licence from the host. Every other host ends the login
-                            // here without disposing the dialog.
+                            // here.
                             if (!FebDokLicense.RunAsAspClient(FebLicenseInfo.LicenseNumber)) // if client, detach program from the ASP host service and set local variables
                             {
                                 if (FebLicenseInfo.AspHostLicenseNumber == "NELFOSKY" || FebLicenseInfo.AspHostLicenseNumber == "5615")
@@ -343,6 +343,7 @@ namespace IxdeDex
                                 }
                                 else
                                 {
+                                    febdokAboutBox.Dispose();
                                     return false;
                                 }
                             }
