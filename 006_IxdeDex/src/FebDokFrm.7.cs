@@ -117,11 +117,12 @@ namespace IxdeDex
                 AdmMsgTimer.Dispose();
                 AdmMsgTimer = null;
             }
-            if (!this.ForcedCloseDown && !_ClosingBackupDone && !FebDokInstance.DeveloperMode)
+            if (!this.ForcedCloseDown && !FebDokInstance.DeveloperMode)
             {
                 // Compacting the user register is only attempted when this is the last logged-on
-                // user, since other sessions may still be using the file.
-                if (FebDokLicense.NumberOfUsersLoggedOn() <= 1)
+                // user, since other sessions may still be using the file, and not again after the
+                // Plant menu's Exit has done it.
+                if (!_ClosingBackupDone && FebDokLicense.NumberOfUsersLoggedOn() <= 1)
                 {
                     FebDa_tabases.FebUserReg.CompactAndRepair();
                 }
@@ -136,8 +137,8 @@ namespace IxdeDex
                     SaveMRUlist();
                 }
 
-                // This repeats the outer condition, so the register can be compacted a second time
-                // after the MRU list is saved.
+                // After the Plant menu's Exit has compacted and backed up the register, only the MRU
+                // list is saved here; otherwise the register can be compacted a second time after it.
                 if (!this.ForcedCloseDown && !_ClosingBackupDone)
                 {
                     if (FebDokLicense.NumberOfUsersLoggedOn() <= 1)
@@ -333,7 +334,7 @@ namespace IxdeDex
                         {
                             // If the switch to the ASP client fails, only the listed host numbers
                             // may fetch the licence from the host. Every other host ends the login
-                            // here without disposing the dialog.
+                            // here.
                             if (!FebDokLicense.RunAsAspClient(FebLicenseInfo.LicenseNumber)) // if client, detach program from the ASP host service and set local variables
                             {
                                 if (FebLicenseInfo.AspHostLicenseNumber == "NELFOSKY" || FebLicenseInfo.AspHostLicenseNumber == "5615")
@@ -342,6 +343,7 @@ namespace IxdeDex
                                 }
                                 else
                                 {
+                                    febdokAboutBox.Dispose();
                                     return false;
                                 }
                             }
