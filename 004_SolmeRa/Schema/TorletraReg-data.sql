@@ -19,21 +19,21 @@ INSERT INTO [Cable] ([CableId], [ModifiedDate], [DefinitionType], [InsulationCod
   [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
   [ConductorShapeCode], [AvailableInFlags], [ObsoleteInFlags], [CableDescriptionID], [CableType], [ImpedanceManuallyCalculated])
 VALUES ('PFSP 3G1,5', '2021-02-08 00:00:00', 1, 0, 70, 160, 500, 2, 3, 1.5, 'CU', 1.5, 'CU', 1.5, 'CU',
-  9.5, 0.13, 12.1, 0.10, 36.3, 0.30, 24.2, 0.20, 12.1, 0.10, '1000101', 1, '0aXcab1eSeed000000000001', 4, 'Nexans',
+  9.5, 0.13, 12.1, 0.10, 36.3, 0.30, 24.2, 0.20, 12.1, 0.10, '1000101', 1, '32sN$okXjE8PmCSDLHXezx', 4, 'Nexans',
   'C', 1, 0, 1, 'PFSP', 0);
 INSERT INTO [Cable] ([CableId], [ModifiedDate], [DefinitionType], [InsulationCode], [MaxOperationalTemperature], [MaxShortCircuitTemperature], [MaxVoltageLevel],
   [NoOfLiveConductors], [NoOfLiveCoresInCable], [LineConductorCsa], [LineConductorMaterial], [NConductorCsa], [NConductorMaterial], [PEConductorCsa], [PEConductorMaterial],
   [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
   [ConductorShapeCode], [AvailableInFlags], [ObsoleteInFlags], [CableDescriptionID], [CableType], [ImpedanceManuallyCalculated])
 VALUES ('PFSP 3G2,5', '2021-02-08 00:00:00', 1, 0, 70, 160, 500, 2, 3, 2.5, 'CU', 2.5, 'CU', 2.5, 'CU',
-  10.5, 0.17, 7.41, 0.09, 22.2, 0.27, 14.8, 0.18, 7.41, 0.09, '1000102', 1, '0aXcab1eSeed000000000002', 4, 'Nexans',
+  10.5, 0.17, 7.41, 0.09, 22.2, 0.27, 14.8, 0.18, 7.41, 0.09, '1000102', 1, '0qr2HsOl51oeLx9pJSyAiN', 4, 'Nexans',
   'C', 1, 0, 1, 'PFSP', 0);
 INSERT INTO [Cable] ([CableId], [ModifiedDate], [DefinitionType], [InsulationCode], [MaxOperationalTemperature], [MaxShortCircuitTemperature], [MaxVoltageLevel],
   [NoOfLiveConductors], [NoOfLiveCoresInCable], [LineConductorCsa], [LineConductorMaterial], [NConductorCsa], [NConductorMaterial], [PEConductorCsa], [PEConductorMaterial],
   [CableOuterDiameter], [CableWeight], [Rpos], [Lpos], [R0N], [L0N], [R0PEN], [L0PEN], [RPE], [LPE], [ArticleNummer], [UseTablePVC], [GUID], [CableKind], [Manufacturer],
   [ConductorShapeCode], [AvailableInFlags], [ObsoleteInFlags], [CableDescriptionID], [CableType], [ImpedanceManuallyCalculated])
 VALUES ('TFXP 4x50', '2021-02-08 00:00:00', 1, 1, 90, 250, 1000, 3, 4, 50, 'AL', 50, 'AL', 50, 'AL',
-  30.0, 1.10, 0.641, 0.08, 1.92, 0.24, 1.28, 0.16, 0.641, 0.08, '1000203', 0, '0aXcab1eSeed000000000003', 5, 'Nexans',
+  30.0, 1.10, 0.641, 0.08, 1.92, 0.24, 1.28, 0.16, 0.641, 0.08, '1000203', 0, '2o23t$zHL2iOZtD7kXEpBe', 5, 'Nexans',
   'S', 1, 0, 2, 'TFXP', 0);
 
 -- Texts of the cables and descriptions (CountryCode 0 Norway; PropertyCode 1 description text,
@@ -50,12 +50,12 @@ INSERT INTO [LanguageDependendTexts] ([CountryCode], [Product_ID], [PropertyCode
 -- the two devices B10 and C16 made of them.
 INSERT INTO [BreakerUnit] ([ID], [GUID], [ClassCode], [Manufacturer], [Type], [RatedIn], [Un], [Umax], [Standard], [ModifiedDate],
   [Uop230V], [Uop400V], [PerformanceClass1], [AvailableInNO], [DiscriminationUse], [DataVerified], [DefinitionType], [ExistAs1p], [ExistAs3p])
-VALUES (1, '0aXbreakerUnitSeed000001', 0, 'ABB', 'S200', 63, 400, 440, 'EN 60898', '2021-02-08 00:00:00', 1, 1, '10kA', 1, 1, 1, 1, 1, 1);
+VALUES (1, '0qg10DA5HDMe_Qn6ah35N0', 0, 'ABB', 'S200', 63, 400, 440, 'EN 60898', '2021-02-08 00:00:00', 1, 1, '10kA', 1, 1, 1, 1, 1, 1);
 
 INSERT INTO [TrippingUnit] ([ID], [GUID], [ClassCode], [Manufacturer], [Type], [Standard], [ModifiedDate], [AvailableInNO], [DataVerified], [DefinitionType], [CurveDesignation])
-VALUES (1, '0aXtrippingUnitSeed00001', 0, 'ABB', 'S200 B', 'EN 60898', '2021-02-08 00:00:00', 1, 1, 1, 'B');
+VALUES (1, '3KpdcvdD93_eVdly1OkkRf', 0, 'ABB', 'S200 B', 'EN 60898', '2021-02-08 00:00:00', 1, 1, 1, 'B');
 INSERT INTO [TrippingUnit] ([ID], [GUID], [ClassCode], [Manufacturer], [Type], [Standard], [ModifiedDate], [AvailableInNO], [DataVerified], [DefinitionType], [CurveDesignation])
-VALUES (2, '0aXtrippingUnitSeed00002', 0, 'ABB', 'S200 C', 'EN 60898', '2021-02-08 00:00:00', 1, 1, 1, 'C');
+VALUES (2, '1sDJqo_WD6vOjI8AvC_gKT', 0, 'ABB', 'S200 C', 'EN 60898', '2021-02-08 00:00:00', 1, 1, 1, 'C');
 
 INSERT INTO [ThermalMagneticTrippingUnit] ([TrippingUnitID], [DefinedAtTemperature], [TemperatureCorrectionFactor], [I1], [I2], [T2], [I4], [I5], [T5], [ThermalAdjustment], [MagneticReleaseAdjustedByThermalSetting], [MagneticAdjustment])
 VALUES (1, 30, 0, 1.13, 1.45, 3600, 3, 5, 0.1, 0, 0, 0);
@@ -73,10 +73,10 @@ VALUES (0, 2, 2, 0, 0, 1.13, 3600, 1.5, 400, 3, 30, 4.9, 8, 5, 0.01, 100, 0.005)
 
 INSERT INTO [ProtectiveDevice] ([GUID], [TrippingUnitID], [BreakerUnitID], [PerformanceClass], [RatedInProtection], [InRCD], [BreakerClassCode], [TrippingClassCode], [ModifiedDate],
   [AvailableInNO], [DataVerified], [ArtNo1p], [ExistAs1p], [ExistAs3p], [DefinitionType], [Manufacturer], [BreakerUnitType], [TrippingUnitType], [TrippingCurveDesignation], [BreakerUnitRatedIn])
-VALUES ('0aXprotDeviceSeed0000001', 1, 1, '10kA', 10, 0, 0, 0, '2021-02-08 00:00:00', 1, 1, '1614010', 1, 1, 1, 'ABB', 'S200', 'S200 B', 'B', 63);
+VALUES ('1ehULQos909QhpZ4Bo2fwf', 1, 1, '10kA', 10, 0, 0, 0, '2021-02-08 00:00:00', 1, 1, '1614010', 1, 1, 1, 'ABB', 'S200', 'S200 B', 'B', 63);
 INSERT INTO [ProtectiveDevice] ([GUID], [TrippingUnitID], [BreakerUnitID], [PerformanceClass], [RatedInProtection], [InRCD], [BreakerClassCode], [TrippingClassCode], [ModifiedDate],
   [AvailableInNO], [DataVerified], [ArtNo1p], [ExistAs1p], [ExistAs3p], [DefinitionType], [Manufacturer], [BreakerUnitType], [TrippingUnitType], [TrippingCurveDesignation], [BreakerUnitRatedIn])
-VALUES ('0aXprotDeviceSeed0000002', 2, 1, '10kA', 16, 0, 0, 0, '2021-02-08 00:00:00', 1, 1, '1614016', 1, 1, 1, 'ABB', 'S200', 'S200 C', 'C', 63);
+VALUES ('28_4Q28791U8oHJawG5_El', 2, 1, '10kA', 16, 0, 0, 0, '2021-02-08 00:00:00', 1, 1, '1614016', 1, 1, 1, 'ABB', 'S200', 'S200 C', 'C', 63);
 
 -- A busbar trunking (copper, 3 live conductors + N, 400 A) and its type.
 INSERT INTO [BusbarTrunkingType] ([ID], [Manufacturer], [Name]) VALUES (1, 'Schneider Electric', 'Canalis KS');
@@ -86,4 +86,4 @@ INSERT INTO [BusbarTrunking] ([Manufacturer], [BusbarTrunkingId], [DefinitionTyp
   [CorrectionFactorTemperature30], [CorrectionFactorTemperature35], [CorrectionFactorTemperature40], [Obsolete], [GUID], [TypeID], [ResistanceManuallyCalculated], [MaxOperationalTemperature])
 VALUES ('Schneider Electric', 'KSA400', 1, 'IP55', 'CU', 3, 'H', '2021-02-08 00:00:00',
   690, 'KSA400ED4', 150, 150, 150, 0.21, 0.12, 0.63, 0.36, 0.42, 0.24, 0.42, 0.24,
-  2.2, 52, 400, 1, 1, 1, 1, 0.97, 0.94, 0, '0aXbusbarSeed00000000001', 1, 0, 90);
+  2.2, 52, 400, 1, 1, 1, 1, 0.97, 0.94, 0, '1OFxJpNxjCMA23aTuLB_xu', 1, 0, 90);

@@ -218,6 +218,72 @@ namespace Tests.RalriRex
             Assert.Equal(plant.NetworkDefinition.SystemVoltage, imported.NetworkDefinition.SystemVoltage, 1);
         }
 
+        /// <summary>Writes the plant as the plant view's IFC export does and reads it back as a new plant, as the IFC import does.</summary>
+        private FebDokPlant ExportAndImport(FebDokPlant plant)
+        {
+            var export = new global::RalriRex.RalriRexExport.RalriRexExport();
+            export.CreateIfcObjects(plant, false);
+            Assert.True(new IfcStepFile { IfcEntities = export.IfcEntities }.WriteStepFile(_file, plant.PlantMetadata.NameAndEdition));
+            var stepFile = new IfcStepFile();
+            Assert.True(Read(stepFile, _file, out string boxes), boxes);
+            var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = new ProtectiveDeviceDefaultSelectFrm().DesignBasis };
+            var imported = new FebDokPlant();
+            Assert.True(import.RalriRexImportPlant(imported));
+            return imported;
+        }
+
+        [Fact]
+        public void APlantImportedFromIfc_KeepsLayingBreakerSettingsEarthingAndLoadConductors()
+        {
+            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
+            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            FebDokPlant plant = NewPlant();
+            // The motor's circuit (its breaker used by no other) goes L1-N.
+            FebCircuit motor = plant.StartDistributionBoard.DbCircuits[1];
+            motor.LiveConductorArrangement = motor.CircuitTerminator.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
+            plant.OverviewLists.UpdateListOfCablesBtsPds(motor, false, false);
+
+            FebDokPlant imported = ExportAndImport(plant);
+
+            // The catalogue's GUIDs are written as IFC GlobalIds of 22 characters.
+            Assert.All(Regex.Matches(File.ReadAllText(_file), @"\('([^']*)',#").Cast<Match>(), m => Assert.Equal(22, m.Groups[1].Length));
+            DistributionBoard board = imported.StartDistributionBoard;
+            // A TN board with a neutral is exported as TN-C, and read back as such.
+            Assert.Equal(EarthingArrangementEnum.TN_C, board.EarthingArrangement);
+            Assert.Equal(400, board.SystemReferenceVoltage);
+            Assert.Equal(LiveConductorArrangementEnum.L1_N, board.DbCircuits[1].CircuitTerminator.LiveConductorArrangement);
+            for (int i = 0; i < 3; i++)
+            {
+                FebCircuit circuit = plant.StartDistributionBoard.DbCircuits[i], back = board.DbCircuits[i];
+                Assert.Equal(circuit.ShortCircuitCircuitProtectiveDevice.ThermalSetValueInAmp, back.ShortCircuitCircuitProtectiveDevice.ThermalSetValueInAmp);
+                // The NEK 400 laying: the parallel circuits the grouping factor is looked up with.
+                Assert.Equal(circuit.PrimaryCable.LayingConfiguration.WiringCode2, back.PrimaryCable.LayingConfiguration.WiringCode2);
+                Assert.True(back.PrimaryCable.LayingConfiguration.WiringCode2Index >= 0);
+            }
+        }
+
+        [Fact]
+        public void AFileThatIsNotIfc_IsRefused()
+        {
+            // A STEP file without an electrical system gets the import's own message.
+            File.WriteAllLines(_file, new[] { "ISO-10303-21;", "HEADER;", "FILE_SCHEMA(('IFC4'));", "ENDSEC;", "DATA;",
+                "#1=IFCORGANIZATION($,'Installer',$,$,$);", "ENDSEC;", "END-ISO-10303-21;" });
+            var stepFile = new IfcStepFile();
+            Assert.True(Read(stepFile, _file, out string boxes), boxes);
+            var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = new ProtectiveDeviceDefaultSelectFrm().DesignBasis };
+            using (var answerer = new Tests.VelnoTia.DialogAnswerer())
+            {
+                Assert.False(import.RalriRexImportPlant(new FebDokPlant()));
+                Assert.Equal(new[] { "No entry point found for electrical circuits" }, answerer.Boxes);
+            }
+
+            // Two lines of text are no STEP file.
+            File.WriteAllLines(_file, new[] { "Not an IFC file", "just text" });
+            Assert.False(Read(new IfcStepFile(), _file, out boxes));
+            Assert.Contains("ISO-10303-21;", boxes);
+        }
+
         [Fact]
         public void APlantFedFromAHighVoltageNetwork_IsExportedAndImportedBack()
         {

@@ -1317,8 +1317,7 @@ namespace RalriRex.RalriRexExport
             RalriRexAddBoundedProperty(pset.HasProperties, "DesignAmbientTemperature", null, null, new IfcThermodynamicTemperatureMeasure(cable.LayingConfiguration.AmbientTemperature));
             RalriRexAddSingleProperty(pset.HasProperties, "UserCorrectionFactor", new IfcReal(cable.LayingConfiguration.UserCorrectionFactor));
 
-            // For NEK 400 designs, extra laying data is passed to RalriRexExportCircuitCableNEK400,
-            // which writes nothing to the set.
+            // For NEK 400 designs, RalriRexExportCircuitCableNEK400 adds the extra laying data.
             if (DesignBasis.IsNEK400(cable.DesignBasis))
             {
                 RalriRexExportCircuitCableNEK400(pset, cable.LayingConfiguration);
@@ -1496,6 +1495,26 @@ namespace RalriRex.RalriRexExport
         /// <param name="layingConfiguration"></param>
         public void RalriRexExportCircuitCableNEK400(IfcPropertySet propertySet, CircuitLayingConfiguration layingConfiguration)
         {
+            // The import takes the parallel circuits and the stack (less one) as positions in the
+            // lists of wiring codes 2 and 5 of the laying method.
+            RalriRexAddSingleProperty(propertySet.HasProperties, "NumberOfParallelCircuits", new IfcInteger(layingConfiguration.WiringCode2Index));
+            RalriRexAddSingleProperty(propertySet.HasProperties, "CarrierStackNumber", new IfcInteger(layingConfiguration.WiringCode5Index() + 1));
+            RalriRexAddSingleProperty(propertySet.HasProperties, "IsHorizontalBusbar", new IfcBoolean(layingConfiguration.WiringCode3 != WiringCode3Enum.BusbarVertical));
+            RalriRexAddSingleProperty(propertySet.HasProperties, "IsHorizontalCable", new IfcBoolean(layingConfiguration.WiringCode4 != WiringCode4Enum.VerticalPerforated));
+            RalriRexAddSingleProperty(propertySet.HasProperties, "IsMountedFlatCable", new IfcBoolean(layingConfiguration.WiringCode3 == WiringCode3Enum.Flat || layingConfiguration.WiringCode3 == WiringCode3Enum.Horisontal));
+
+            string installationMethod = "";
+            if (layingConfiguration.WiringCode4 == WiringCode4Enum.OnWall)
+                installationMethod = "OnWall";
+            else if (layingConfiguration.WiringCode1 == RefInstMethodsEnum.D1 || layingConfiguration.WiringCode5 == WiringCode5Enum.InConduits)
+                installationMethod = "InDuct";
+            else if (layingConfiguration.WiringCode1 == RefInstMethodsEnum.D2)
+                installationMethod = "InSoil";
+            RalriRexAddEnumeratedProperty(propertySet.HasProperties, "InstallationMethodFlagEnum", new IfcText(installationMethod));
+            if (layingConfiguration.WiringCode4 == WiringCode4Enum.Ladder)
+                RalriRexAddEnumeratedProperty(propertySet.HasProperties, "MountingMethod", new IfcText("Ladder"));
+            else if (layingConfiguration.WiringCode4 == WiringCode4Enum.HorisontalPerforated)
+                RalriRexAddEnumeratedProperty(propertySet.HasProperties, "MountingMethod", new IfcText("PERFORATEDTRAY"));
         }
 
         #endregion

@@ -185,14 +185,14 @@ namespace RalriRex.RalriRexImport
             if (returnValue == false)
             {
                 //  Begin with primary distribution path
-                var distributionSystem = (IfcDistributionSystem)IfcEntities.Values.First(item =>
+                var distributionSystem = (IfcDistributionSystem)IfcEntities.Values.FirstOrDefault(item =>
                 {
                     return item.GetType().Name == "IfcDistributionSystem" && ((item as IfcDistributionSystem).PredefinedType == IfcDistributionSystemEnum.ELECTRICAL);
                 });
 
                 if (distributionSystem == null)
                 {
-                    var mainCircuit = (IfcDistributionCircuit)IfcEntities.Values.First(item =>
+                    var mainCircuit = (IfcDistributionCircuit)IfcEntities.Values.FirstOrDefault(item =>
                     {
                         return item.GetType().Name == "IfcDistributionCircuit" && ((item as IfcDistributionCircuit).PredefinedType == IfcDistributionSystemEnum.ELECTRICAL);
                     });
@@ -304,7 +304,7 @@ namespace RalriRex.RalriRexImport
                     // Only the first enumeration value is used. Each earthing system sets a fixed
                     // reference voltage and conductor arrangement, for example TN_S → 400 V,
                     // L1-L2-L3-N-PE, and DC → 24 V.
-                    switch (((IfcLabel)((IfcPropertyEnumeratedValue)propertyItem).EnumerationValues[0]).ToString())
+                    switch (((IfcLabel)((IfcPropertyEnumeratedValue)propertyItem).EnumerationValues[0]).ToString().Replace('-', '_'))
                     {
                         case "TN_S":
                             startDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_S;
@@ -2658,7 +2658,7 @@ namespace RalriRex.RalriRexImport
 
                                 foreach (var item in ((IfcPropertyEnumeratedValue)propertyItem).EnumerationValues)
                                 {
-                                    switch ((string)((IfcLabel)item))
+                                    switch ((string)((IfcText)item))
                                     {
                                         case "Phase_L1":
                                             connectorFound[0] = true;
@@ -3312,11 +3312,11 @@ namespace RalriRex.RalriRexImport
                                     break;
 
                                 case "LongTimeCurrentSetValue":
-                                    cpd.ThermalSetValue = (double)(IfcElectricCurrentMeasure)((IfcPropertySingleValue)propertyItem).NominalValue;
                                     // The set value in amperes is stored as a multiple of the
-                                    // device's rated protection current. For example, 80 A on a
-                                    // 100 A device gives 0.8.
-                                    cpd.ThermalSetValue /= ((ProtectiveDevice)(cpd.ProtectiveDeviceUsed)).RatedInProtection;
+                                    // device's rated protection current (the property keeps no
+                                    // value above 1). For example, 80 A on a 100 A device gives 0.8.
+                                    cpd.ThermalSetValue = (double)(IfcElectricCurrentMeasure)((IfcPropertySingleValue)propertyItem).NominalValue
+                                        / ((ProtectiveDevice)(cpd.ProtectiveDeviceUsed)).RatedInProtection;
                                     break;
 
                                 case "ShortTimeCurrentSetValue":
@@ -3346,7 +3346,7 @@ namespace RalriRex.RalriRexImport
                                     break;
 
                                 case "LongTimeDelay":
-                                    cpd.ThermalSetValue = (double)(IfcTimeMeasure)((IfcPropertySingleValue)propertyItem).NominalValue;
+                                    cpd.ThermalTimeDelay = (double)(IfcTimeMeasure)((IfcPropertySingleValue)propertyItem).NominalValue;
                                     break;
 
                                 case "ShortTimeTrippingTime":

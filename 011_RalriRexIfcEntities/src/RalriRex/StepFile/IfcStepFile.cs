@@ -78,8 +78,7 @@ namespace RalriRex.StepFile
         }
 
         /// <summary>
-        /// Skips lines until the start marker. Reaching end of file returns quietly, leaving the
-        /// reader at the end, so the following sections find nothing.
+        /// Skips lines until the start marker. A file without it is not a STEP file.
         /// </summary>
         private void GetStartTag(StreamReader file)
         {
@@ -87,7 +86,7 @@ namespace RalriRex.StepFile
             do
             {
                 string line = file.ReadLine();
-                if (line == null) { return; }
+                if (line == null) { throw new IfcStepFileException("No ISO-10303-21; start line", 0, 0); }
                 if (line.Trim() == "ISO-10303-21;") { break; }
             } while (true);
         }
