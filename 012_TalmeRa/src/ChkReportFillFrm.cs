@@ -126,6 +126,10 @@ namespace TalmeRa
 
 
             SelChkRptItems = new List<CheckReport_VM>();
+            // Read for its side effect: it joins the groups and items of a report read from a
+            // plant file to its template. Windows has read it already for the list's text; Mono's
+            // list reads that text only when it draws.
+            var checkReport = SelChkRpt.CheckReport;
 
             foreach (CheckReportGroupInstance cg in SelChkRpt.CheckReportGroups)
             {
@@ -647,7 +651,8 @@ namespace TalmeRa
                     case "MeasuredValue":
                         if (crv.ItemWithMeasuredValue || crv.MeasuredValueRequired)
                         {
-                            String sValue = (String)e.FormattedValue;
+                            // Windows hands the typed text; Mono the value parsed from it.
+                            String sValue = Convert.ToString(e.FormattedValue);
                             // An empty cell is stored as 0.0, unless the item needs a value and is
                             // already marked Done.
                             if (sValue == "")

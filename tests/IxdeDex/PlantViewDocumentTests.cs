@@ -87,6 +87,76 @@ namespace Tests.IxdeDex
             Assert.True(view.PlantModified);
         }
 
+        /// <summary>Clicks a cell of the check list's grid as a user clicks a tick box.</summary>
+        private static void ClickCell(DataGridView grid, string column, int row) =>
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
+
+        [Fact]
+        public void ABoardsCheckList_FilledFromTheCatalogueTemplate_IsShownAgainAfterReopening()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            // The licensee a new installation gets, as the start leaves it.
+            FebDokInstance.Licensee.Organization.LicenseNumber = FebLicenseInfo.LicenseNumber;
+            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee;
+            FebPlantView view = _session.Open(plant);
+            var templates = new List<string>();
+            // The board's data, its check list, a new list from the catalogue's template: an item
+            // ticked done, 250 typed into a measurement's cell and that item ticked done; OK, OK.
+            var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window =>
+            {
+                if (window is DistributorDataFrm boardData)
+                {
+                    Find<Button>(boardData, "btnCheckList").PerformClick();
+                    Find<Button>(boardData, "btnOK").PerformClick();
+                }
+                else if (window is global::TalmeRa.SelCheckListFrm select)
+                {
+                    templates.AddRange(Find<DataGridView>(select, "dataGridViewCheckItems").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["nameDataGridViewTextBoxColumn"].Value as string));
+                    Find<Button>(select, "btnOk").PerformClick();
+                }
+                else if (window is global::TalmeRa.ChkReportFillFrm checkList)
+                {
+                    Find<Button>(checkList, "btnNewInst").PerformClick();
+                    var grid = Find<DataGridView>(checkList, "dataGridChkItem");
+                    ClickCell(grid, "Done", 1);
+                    grid.CurrentCell = grid.Rows[7].Cells["MeasuredValue"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "250";
+                    grid.CurrentCell = grid.Rows[7].Cells["Comments"];
+                    ClickCell(grid, "Done", 7);
+                    Find<Button>(checkList, "btnOk").PerformClick();
+                }
+            });
+            boxes.AddRange(Click(view, "FebPlantMenuPlantSavePlant", window => window.Close()));
+            int recordId = view.FebPlantRecordId;
+            boxes.AddRange(Click(view, "FebPlantMenuPlantClosePlant", window => window.Close()));
+            Application.OpenForms.OfType<FebDokFrm>().Single().OpenPlant(recordId);
+            Application.DoEvents();
+            FebPlantView reopened = Application.OpenForms.OfType<FebPlantView>().Single();
+
+            var shown = new List<string>();
+            boxes.AddRange(Click(reopened, "FebPlantMenuNetworkDistributionBoardData", window =>
+            {
+                if (window is DistributorDataFrm boardData)
+                {
+                    Find<Button>(boardData, "btnCheckList").PerformClick();
+                    Find<Button>(boardData, "btnCancel").PerformClick();
+                }
+                else if (window is global::TalmeRa.ChkReportFillFrm checkList)
+                {
+                    var grid = Find<DataGridView>(checkList, "dataGridChkItem");
+                    foreach (int row in new[] { 1, 2, 7 })
+                        shown.Add(grid.Rows[row].Cells["ItemName"].Value + ":" + grid.Rows[row].Cells["Done"].Value + ":" + grid.Rows[row].Cells["MeasuredValue"].FormattedValue);
+                    Find<Button>(checkList, "btnCancel").PerformClick();
+                }
+            }));
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "Sluttkontroll fordeling" }, templates);
+            Assert.Equal(new[] { "Merking:True:0", "Berøringsbeskyttelse:False:0", "Isolasjonsresistans:True:250" }, shown);
+        }
+
         [Fact]
         public void InstallationContent_ListsTheUsedDevicesAndExportsThemAsCsv()
         {
