@@ -57,9 +57,13 @@ namespace Tests.TalmeRa
             int state = 0;
             using (new DialogAnswerer(window =>
             {
-                // the template list: the one template is selected; OK
+                // the template list: the template is selected (beside the catalogue's own); OK
                 if (window is SelCheckListFrm)
+                {
+                    var templates = Ui.Find<DataGridView>(window, "dataGridViewCheckItems");
+                    templates.CurrentCell = templates.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["nameDataGridViewTextBoxColumn"].Value == "Tavlekontroll").Cells[0];
                     Ui.Find<Button>(window, "btnOk").PerformClick();
+                }
             }))
             using (Ui.Drive<ChkReportFillFrm>(form =>
             {
