@@ -615,6 +615,9 @@ namespace IxdeDex
             // strip. Deactivate reverts the merge, so two plant windows never show their buttons
             // at once.
             ToolStripManager.Merge(FebPlantToolStrip, ((FebDokFrm)this.MdiParent).FebDokToolStrip);
+            // Mono merges an MDI child's menu strip into the main window's menu only when the strip is one of the
+            // form's own controls; Windows merges it where it is.
+            if (Type.GetType("Mono.Runtime") != null) Controls.Add(FebPlantMenu);
             UpdatePlantMenues();
         }
 
