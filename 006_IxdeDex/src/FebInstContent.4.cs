@@ -148,6 +148,12 @@ namespace IxdeDex
         }
         #endregion
 
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            // The window is shown modeless, where the button's dialog result does not close it.
+            Close();
+        }
+
         #region Search operation
         /// <summary>
         /// SearchNodes is rebuilt on every search. Which tree is searched depends on the top-level

@@ -401,6 +401,7 @@ namespace IxdeDex
             this.btnClose.Text = "Close";
             this.btnClose.UseMnemonic = false;
             this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnSearchPrevious
             // 

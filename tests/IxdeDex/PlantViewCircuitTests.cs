@@ -52,11 +52,7 @@ namespace Tests.IxdeDex
 
         /// <summary>Clicks an item of the plant view's menus or toolbar.</summary>
         private static List<string> Click(FebPlantView view, string item, Action<Form> step = null, DialogResult boxAnswer = DialogResult.No)
-        {
-            var menuItem = (ToolStripItem)typeof(FebPlantView).GetField(item, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
-            Assert.True(menuItem.Enabled, item + " disabled");
-            return Do(menuItem.PerformClick, step ?? (window => window.Close()), boxAnswer);
-        }
+            => Do(() => PlantViewTests.ClickItem(view, item), step ?? (window => window.Close()), boxAnswer);
 
         private static void PressOk(Form dialog) => Find<Button>(dialog, "btnOk").PerformClick();
 
@@ -71,6 +67,13 @@ namespace Tests.IxdeDex
             while (worker.IsBusy && DateTime.Now < deadline)
                 Application.DoEvents();
             Application.DoEvents();
+        }
+
+        /// <summary>A key pressed in the control, as the keyboard gives it.</summary>
+        private static void PressKey(Control control, Keys key)
+        {
+            object[] args = { Message.Create(control.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero), key };
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, args);
         }
 
         private static FebDokOverviewDiagram Overview(FebPlantView view) => (FebDokOverviewDiagram)view.Controls.Find("OverviewDiagram", true).Single();
@@ -233,7 +236,8 @@ namespace Tests.IxdeDex
             FebCircuit pasted = plant.StartDistributionBoard.DbCircuits.Single(c => c.CircuitTerminator is CircuitFixedLoad);
             Assert.NotNull(Overview(view).FindGraphicCircuitTerminationByObject(pasted.CircuitTerminator));
             ClickCircuit(view, pasted);
-            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitDelete", boxAnswer: DialogResult.Yes));
+            // The Delete key (the plant view's menu gives it to the cut, with its question).
+            boxes.AddRange(Do(() => PressKey(Overview(view), Keys.Delete), window => window.Close(), DialogResult.Yes));
             Assert.Equal(new[] { "=W1" }, Ids(plant.StartDistributionBoard));
 
             Assert.Equal(new[] { "Cut msg", "Cut msg" }, boxes);

@@ -36,7 +36,6 @@ namespace Tests.IxdeDex
         {
             Exception failure = null;
             var before = Application.OpenForms.Cast<Form>().ToList();
-            var item = (ToolStripMenuItem)typeof(FebPlantView).GetField(menuItem, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
             using (var answerer = new DialogAnswerer(window =>
             {
                 if (!before.Contains(window))
@@ -47,7 +46,7 @@ namespace Tests.IxdeDex
                     }));
             }) { BoxAnswer = boxAnswer })
             {
-                item.PerformClick();
+                PlantViewTests.ClickItem(view, menuItem);
                 Application.DoEvents();
                 if (failure != null)
                     System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
@@ -93,7 +92,8 @@ namespace Tests.IxdeDex
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
             FebPlantView view = _session.Open(plant);
             string csvFile = Path.Combine(Path.GetTempPath(), "h6-" + Guid.NewGuid().ToString("N") + ".csv");
-            Click(view, "FebPlantMenuPlantUsedDevices", window => { });
+            // The item is shown in developer mode only, which a hidden value guards: it is clicked where it is.
+            ((ToolStripItem)typeof(FebPlantView).GetField("FebPlantMenuPlantUsedDevices", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).PerformClick();
             var content = Application.OpenForms.OfType<FebInstContent>().Single();
             var products = Find<TreeView>(content, "treeView_Product");
             products.SelectedNode = products.Nodes[0];
@@ -115,6 +115,9 @@ namespace Tests.IxdeDex
             Assert.StartsWith("NumberOfInstances,TotalLength,Manufacturer,CableId,", csv[0]);
             Assert.StartsWith("2,40,Nexans,PFSP 3G2,5,", csv[1]);
             Assert.Contains(csv, line => line.StartsWith("1,ABB,S200,S200 B,63,10kA,10,0,S200 10.00 A,B,4p,"));
+
+            Find<Button>(content, "btnClose").PerformClick();
+            Assert.True(content.IsDisposed);
         }
 
         [Fact]
@@ -168,6 +171,31 @@ namespace Tests.IxdeDex
             Assert.StartsWith("ISO-10303-21;", ifc);
             foreach (string value in new[] { "Solberg school", "=H1.2", "=W2" })
                 Assert.Contains(value, ifc);
+        }
+
+        [Fact]
+        public void CopyInstallation_SavesTheSavedInstallationAgainAsANewEdition()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebDokInstance.Licensee.Organization.LicenseNumber = FebLicenseInfo.LicenseNumber;
+            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee;
+            FebPlantView view = _session.Open(plant);
+            var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window => Describe((DistributorDataFrm)window, "Main board"));
+            boxes.AddRange(Click(view, "FebPlantMenuPlantSavePlant", window => window.Close()));
+            var windows = new List<string>();
+            boxes.AddRange(Click(view, "FebPlantMenuPlantCopyPlant", window =>
+            {
+                windows.Add(window.GetType().Name);
+                // The copy keeps the name, as a new edition.
+                Find<Button>(window, "btnOk").PerformClick();
+            }));
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "CopyInstFrm" }, windows);
+            var rows = FebDa_tabases.FebUserReg.FebdokInstallations.FindAll();
+            Assert.Equal(new[] { "Solberg school", "Solberg school" }, rows.Select(r => r.Name));
+            Assert.NotEqual(rows[0].Edition, rows[1].Edition);
+            Assert.NotEqual(rows[0].Guid, rows[1].Guid);
         }
 
         [Fact]
@@ -237,7 +265,8 @@ namespace Tests.IxdeDex
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
             lighting.RemoveDeviceFromCircuit(lighting.PrimaryCable);
             FebPlantView view = _session.Open(plant);
-            Click(view, "FebPlantMenuPlantUsedDevices", window => { });
+            // The item is shown in developer mode only, which a hidden value guards: it is clicked where it is.
+            ((ToolStripItem)typeof(FebPlantView).GetField("FebPlantMenuPlantUsedDevices", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).PerformClick();
             var overview = Application.OpenForms.OfType<PlantOverviewFrm>().Single();
             var errors = Find<TreeView>(overview, "tvErrorsAndWarnings");
             ((TabControl)errors.Parent.Parent).SelectedTab = (TabPage)errors.Parent;

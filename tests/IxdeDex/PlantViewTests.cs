@@ -16,6 +16,7 @@ using MelmeVik;
 using SolmeRa;
 using SolmeRa.DbUtils.Helpers;
 using SolreRen;
+using Tests.VelnoTia;
 using Xunit;
 
 namespace Tests.IxdeDex
@@ -149,6 +150,24 @@ namespace Tests.IxdeDex
             return view;
         }
 
+        /// <summary>
+        /// Clicks an item of the plant view's menus or tool strip as a user does: in the main
+        /// window's menu, into which the view's menu is merged, or its tool strip, with every item
+        /// on the way shown and enabled.
+        /// </summary>
+        internal static void ClickItem(FebPlantView view, string name)
+        {
+            var main = (FebDokFrm)view.MdiParent;
+            ToolStripItem item = FindItem(main.MainMenuStrip.Items, name) ?? FindItem(main.FebDokToolStrip.Items, name);
+            Assert.True(item != null, name + " is in neither the main window's menu nor its tool strip");
+            for (ToolStripItem step = item; step != null; step = (step.Owner as ToolStripDropDown)?.OwnerItem)
+                Assert.True(step.Available && step.Enabled, step.Name + " is not shown and enabled");
+            item.PerformClick();
+        }
+
+        private static ToolStripItem FindItem(ToolStripItemCollection items, string name) => items.Cast<ToolStripItem>()
+            .Select(i => i.Name == name ? i : i is ToolStripDropDownItem menu ? FindItem(menu.DropDownItems, name) : null).FirstOrDefault(i => i != null);
+
         /// <summary>A left click at a point of the diagram (millimetres), as the mouse gives it.</summary>
         private static void Click(FebDokDiagram diagram, PointF diagramPoint)
         {
@@ -194,6 +213,25 @@ namespace Tests.IxdeDex
             Click(overview, new PointF(load.X + load.Width / 2, load.Y + load.Height / 2));
             Assert.Equal(new[] { lighting }, view.ListOfActiveCircuits);
             Assert.Same(lighting, view.CircuitSelectedInDiagram);
+        }
+
+        [Fact]
+        public void ThePlantViewsMenusAreInTheMainWindowsMenuWhileTheViewIsOpen()
+        {
+            FebPlantView view = Open(Plant(out DistributionBoard subBoard, out FebCircuit lighting));
+            MenuStrip menu = view.MdiParent.MainMenuStrip;
+            Func<IEnumerable<string>> names = () => menu.Items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(i.DropDownItems.Cast<ToolStripItem>()))
+                .Where(i => i.Available).Select(i => i.Name).ToList();
+            Assert.Contains("FebPlantMenuNetwork", names());
+            Assert.Contains("FebPlantMenuReports", names());
+            Assert.Contains("FebPlantMenuPlantCopyPlant", names());
+
+            using (new DialogAnswerer())
+                ClickItem(view, "FebPlantMenuPlantClosePlant");
+            Assert.True(view.IsDisposed);
+            Assert.DoesNotContain("FebPlantMenuNetwork", names());
+            Assert.DoesNotContain("FebPlantMenuPlantCopyPlant", names());
+            Assert.Contains("FebDokMenuPlantNewPlant", names());
         }
 
         [Fact]
@@ -249,8 +287,7 @@ namespace Tests.IxdeDex
             timer.Start();
             try
             {
-                typeof(FebPlantView).GetMethod("FebPlantMenuReportsPrintDocuments_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(view, new object[] { view, EventArgs.Empty });
+                ClickItem(view, "FebPlantMenuReportsPrintDocuments");
             }
             finally
             {
