@@ -476,6 +476,10 @@ namespace IxdeDex
 
                 FebPlantViewContainer.Visible = true;
                 ShowHideToolBarAndMenuItems(true);
+                // Under Mono the merged items keep the view's strips as their owner, so the main window's strips are
+                // laid out anew to show the items now shown.
+                MdiParent.MainMenuStrip.PerformLayout();
+                ((FebDokFrm)MdiParent).FebDokToolStrip.PerformLayout();
                 SetWindowTitle();
             }
             else

@@ -105,7 +105,8 @@ namespace Tests.IxdeDex
             });
             WaitForTheCircuitDialog(view);
             var windows = new List<string>();
-            foreach (string item in new[] { "FebPlantMenuNetworkNewCircuitDistributionBoard", "FebPlantMenuNetworkNewCircuitFixedLoad",
+            // From the Network menu, and from the tool strip, which shows the circuit buttons once the supply is accepted.
+            foreach (string item in new[] { "FebPlantToolStripNewDistributionBoardCircuit", "FebPlantMenuNetworkNewCircuitFixedLoad",
                 "FebPlantMenuNetworkNewCircuitMotor", "FebPlantMenuNetworkNewCircuitSpareCircuit" })
             {
                 boxes.AddRange(Click(view, item, dialog =>

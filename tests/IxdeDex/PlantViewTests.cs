@@ -153,15 +153,15 @@ namespace Tests.IxdeDex
         /// <summary>
         /// Clicks an item of the plant view's menus or tool strip as a user does: in the main
         /// window's menu, into which the view's menu is merged, or its tool strip, with every item
-        /// on the way shown and enabled.
+        /// on the way shown (on the strip, or in its menu) and enabled.
         /// </summary>
         internal static void ClickItem(FebPlantView view, string name)
         {
             var main = (FebDokFrm)view.MdiParent;
             ToolStripItem item = FindItem(main.MainMenuStrip.Items, name) ?? FindItem(main.FebDokToolStrip.Items, name);
             Assert.True(item != null, name + " is in neither the main window's menu nor its tool strip");
-            for (ToolStripItem step = item; step != null; step = (step.Owner as ToolStripDropDown)?.OwnerItem)
-                Assert.True(step.Available && step.Enabled, step.Name + " is not shown and enabled");
+            for (ToolStripItem step = item; step != null; step = (step.GetCurrentParent() as ToolStripDropDown)?.OwnerItem)
+                Assert.True((step.GetCurrentParent() is ToolStripDropDown ? step.Available : step.Visible && step.Placement != ToolStripItemPlacement.None) && step.Enabled, step.Name + " is not shown and enabled");
             item.PerformClick();
         }
 
