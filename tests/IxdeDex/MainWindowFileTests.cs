@@ -110,7 +110,7 @@ namespace Tests.IxdeDex
                     if (!closedOnce)
                     {
                         closedOnce = true;
-                        ((ToolStripMenuItem)typeof(FebPlantView).GetField("FebPlantMenuPlantClosePlant", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).PerformClick();
+                        PlantViewTests.ClickItem(view, "FebPlantToolStripClosePlant");
                         var recent = Item("FebDokMenuPlant", "FebDokMenuPlantMRUlist", "FebDokMenuPlantMRU1");
                         Assert.Equal("Storgata skole", recent.Text);
                         recent.PerformClick();
