@@ -46,7 +46,7 @@ static class FebDokSetup
             machine.SetValue("TorletraDb", dbDir + TorletraRegFile);
             machine.SetValue("Installation", "Single");
             // The language of the texts and the licence support's country (the demo support of the Norwegian version).
-            machine.SetValue("LanguageVersion", "NO");
+            machine.SetValue("LanguageVersion", "NOR");
             machine.SetValue("LicenseSupportCountry", "DEMO-NO");
         }
         // The user settings: the database folder and the registers in it.
