@@ -44,7 +44,7 @@ namespace Tests.FebUtilTests
             list.RemoveLogin("bob");
             list.ReplaceLogin("carl", "dina");
 
-            Assert.Equal("anne;dina;", list.ToString());
+            Assert.Equal(";anne;dina;", list.ToString());
             Assert.True(new UsersList(list.ToString()).ContainsLogin("dina"));
         }
 

@@ -6,7 +6,8 @@ namespace FebUtil.Entities
 {
     /// <summary>
     /// The logins allowed to read or modify an installation. Stored as one string in which each
-    /// login is followed by ';' (for example "anne;bob;").
+    /// login stands between ';' (for example ";anne;bob;"), as the installation register's search
+    /// for ";login;" reads it.
     /// </summary>
     [Serializable]
     public class UsersList
@@ -87,7 +88,7 @@ namespace FebUtil.Entities
         /// </summary>
         public override string ToString()
         {
-            StringBuilder sb = new StringBuilder();
+            StringBuilder sb = new StringBuilder(ListOfLogins.Count > 0 ? Separator.ToString() : "");
             foreach (string login in ListOfLogins)
             {
                 sb.Append(login).Append(Separator);
