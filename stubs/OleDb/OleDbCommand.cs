@@ -84,7 +84,11 @@ namespace System.Data.OleDb
                 using (commands[i])
                     Run(commands[i].ExecuteNonQuery);
             }
-            return new OleDbDataReader(Run(() => commands[commands.Count - 1].ExecuteReader(behavior)));
+            var connection = (OleDbConnection)DbConnection;
+            var command = commands[commands.Count - 1];
+            lock (connection.ReaderCommands)
+                connection.ReaderCommands.Add(command);
+            return new OleDbDataReader(Run(() => command.ExecuteReader(behavior)), command, connection.ReaderCommands);
         }
 
         private List<SqliteCommand> CreateSqliteCommands()

@@ -1,6 +1,7 @@
 // Stand-in for System.Data.OleDb.OleDbConnection and OleDbSchemaGuid (the Microsoft Access database
 // engine through OLE DB, which Mono does not implement). An Access register file (.mdb/.accdb)
 // keeps its name and is an SQLite database, opened through Mono.Data.Sqlite.
+using System.Collections.Generic;
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
@@ -72,9 +73,20 @@ namespace System.Data.OleDb
             Inner = connection;
         }
 
+        /// <summary>
+        /// The commands of readers not yet closed; Close lets them go before the SQLite connection.
+        /// </summary>
+        internal readonly List<SqliteCommand> ReaderCommands = new List<SqliteCommand>();
+
         public override void Close()
         {
             if (Inner == null) return;
+            lock (ReaderCommands)
+            {
+                foreach (var command in ReaderCommands)
+                    command.Dispose();
+                ReaderCommands.Clear();
+            }
             Inner.Dispose();
             Inner = null;
             PendingTable = null;

@@ -2,6 +2,7 @@
 // engine), over the SQLite reader. Integers come back as Access's Long Integer (Int32): SQLite hands
 // out 64-bit integers for INTEGER columns, which Access does not have.
 using System.Collections;
+using System.Collections.Generic;
 using System.Data.Common;
 using Mono.Data.Sqlite;
 
@@ -10,10 +11,25 @@ namespace System.Data.OleDb
     internal sealed class OleDbDataReader : DbDataReader
     {
         private readonly SqliteDataReader _inner;
+        // The command the rows come from, and the connection's list of such commands: the command is let go
+        // with the reader, or with the connection's Close, never by the finalizer thread while the
+        // connection is in use (sqlite3_finalize there can abort the process).
+        private readonly SqliteCommand _command;
+        private readonly List<SqliteCommand> _openCommands;
 
-        internal OleDbDataReader(SqliteDataReader inner)
+        internal OleDbDataReader(SqliteDataReader inner, SqliteCommand command, List<SqliteCommand> openCommands)
         {
             _inner = inner;
+            _command = command;
+            _openCommands = openCommands;
+        }
+
+        private void Release()
+        {
+            _inner.Dispose();
+            _command.Dispose();
+            lock (_openCommands)
+                _openCommands.Remove(_command);
         }
 
         public override object GetValue(int ordinal)
@@ -74,11 +90,11 @@ namespace System.Data.OleDb
         public override bool NextResult() => _inner.NextResult();
         public override bool Read() => _inner.Read();
         public override IEnumerator GetEnumerator() => new DbEnumerator(this);
-        public override void Close() => _inner.Close();
+        public override void Close() => Release();
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) _inner.Dispose();
+            if (disposing) Release();
             base.Dispose(disposing);
         }
     }
