@@ -84,11 +84,8 @@ namespace System.Data.OleDb
                 using (commands[i])
                     Run(commands[i].ExecuteNonQuery);
             }
-            var connection = (OleDbConnection)DbConnection;
             var command = commands[commands.Count - 1];
-            lock (connection.ReaderCommands)
-                connection.ReaderCommands.Add(command);
-            return new OleDbDataReader(Run(() => command.ExecuteReader(behavior)), command, connection.ReaderCommands);
+            return new OleDbDataReader(Run(() => command.ExecuteReader(behavior)), command, ((OleDbConnection)DbConnection).OpenReaders);
         }
 
         private List<SqliteCommand> CreateSqliteCommands()

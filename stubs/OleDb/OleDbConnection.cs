@@ -74,19 +74,18 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// The commands of readers not yet closed; Close lets them go before the SQLite connection.
+        /// The readers not yet closed; Close closes them before the SQLite connection.
         /// </summary>
-        internal readonly List<SqliteCommand> ReaderCommands = new List<SqliteCommand>();
+        internal readonly List<OleDbDataReader> OpenReaders = new List<OleDbDataReader>();
 
         public override void Close()
         {
             if (Inner == null) return;
-            lock (ReaderCommands)
-            {
-                foreach (var command in ReaderCommands)
-                    command.Dispose();
-                ReaderCommands.Clear();
-            }
+            OleDbDataReader[] readers;
+            lock (OpenReaders)
+                readers = OpenReaders.ToArray();
+            foreach (var reader in readers)
+                reader.Close();
             Inner.Dispose();
             Inner = null;
             PendingTable = null;

@@ -11,25 +11,27 @@ namespace System.Data.OleDb
     internal sealed class OleDbDataReader : DbDataReader
     {
         private readonly SqliteDataReader _inner;
-        // The command the rows come from, and the connection's list of such commands: the command is let go
-        // with the reader, or with the connection's Close, never by the finalizer thread while the
-        // connection is in use (sqlite3_finalize there can abort the process).
+        // The command the rows come from, and the connection's list of open readers: the reader and its
+        // command are let go when the reader closes, or at the connection's Close, never by the finalizer
+        // thread while the connection is in use (SQLite calls there can abort the process).
         private readonly SqliteCommand _command;
-        private readonly List<SqliteCommand> _openCommands;
+        private readonly List<OleDbDataReader> _openReaders;
 
-        internal OleDbDataReader(SqliteDataReader inner, SqliteCommand command, List<SqliteCommand> openCommands)
+        internal OleDbDataReader(SqliteDataReader inner, SqliteCommand command, List<OleDbDataReader> openReaders)
         {
             _inner = inner;
             _command = command;
-            _openCommands = openCommands;
+            _openReaders = openReaders;
+            lock (_openReaders)
+                _openReaders.Add(this);
         }
 
         private void Release()
         {
             _inner.Dispose();
             _command.Dispose();
-            lock (_openCommands)
-                _openCommands.Remove(_command);
+            lock (_openReaders)
+                _openReaders.Remove(this);
         }
 
         public override object GetValue(int ordinal)

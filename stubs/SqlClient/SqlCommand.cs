@@ -74,7 +74,7 @@ namespace System.Data.SqlClient
             var command = CreateSqliteCommand();
             try
             {
-                return new SqlDataReader(Run(() => command.ExecuteReader(behavior)), command);
+                return new SqlDataReader(Run(() => command.ExecuteReader(behavior)), command, ((SqlConnection)DbConnection).OpenReaders);
             }
             catch
             {

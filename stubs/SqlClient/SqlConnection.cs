@@ -81,9 +81,17 @@ namespace System.Data.SqlClient
             Inner = connection;
         }
 
+        /// <summary>The readers not yet closed; Close closes them before the SQLite connection.</summary>
+        internal readonly List<SqlDataReader> OpenReaders = new List<SqlDataReader>();
+
         public override void Close()
         {
             if (Inner == null) return;
+            SqlDataReader[] readers;
+            lock (OpenReaders)
+                readers = OpenReaders.ToArray();
+            foreach (var reader in readers)
+                reader.Close();
             Inner.Dispose();
             Inner = null;
             _attached.Clear();

@@ -2,6 +2,7 @@
 // SQLite reader. Integers come back as the server's int (SQLite hands out 64-bit integers for the
 // identity column and for expressions such as COUNT(*)); only a bigint column stays 64-bit.
 using System.Collections;
+using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using Mono.Data.Sqlite;
@@ -12,11 +13,16 @@ namespace System.Data.SqlClient
     {
         private readonly SqliteDataReader _inner;
         private readonly SqliteCommand _command;
+        // The connection's open readers: Close there closes this one first (see OleDbDataReader).
+        private readonly List<SqlDataReader> _openReaders;
 
-        internal SqlDataReader(SqliteDataReader inner, SqliteCommand command)
+        internal SqlDataReader(SqliteDataReader inner, SqliteCommand command, List<SqlDataReader> openReaders)
         {
             _inner = inner;
             _command = command;
+            _openReaders = openReaders;
+            lock (_openReaders)
+                _openReaders.Add(this);
         }
 
         private bool IsInt(int ordinal)
@@ -92,6 +98,8 @@ namespace System.Data.SqlClient
         {
             _inner.Close();
             _command.Dispose();
+            lock (_openReaders)
+                _openReaders.Remove(this);
         }
 
         protected override void Dispose(bool disposing)
