@@ -146,7 +146,11 @@ namespace Tests.IxdeDex
             FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
             FebDa_tabases.ListOfTables = FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables.LazyFindAll();
             main.Show();
-            Application.DoEvents();
+            // Mono raises Shown, which shows the About box, some time after Show: it is waited for.
+            DateTime deadline = DateTime.Now.AddSeconds(20);
+            do
+                Application.DoEvents();
+            while (!Application.OpenForms.OfType<AboutFebDok>().Any() && DateTime.Now < deadline);
             foreach (AboutFebDok about in Application.OpenForms.OfType<AboutFebDok>().ToList())
                 about.Close();
             FebPlantView view;
