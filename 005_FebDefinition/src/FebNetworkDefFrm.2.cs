@@ -41,19 +41,17 @@ namespace FebDefinition
 			int fordsys = (int)FebDokKeys.KeyFebDokCurrentUser.OpenSubKey("Setting").GetValue("Fordsys", 2);
 			switch (fordsys)
 			{
-			case 5: 
-				this.DefaultEarthingArrangement = EarthingArrangementEnum.IMP_NET; 
-				break;
-			case 4: 
+			case 3: 
 				this.DefaultEarthingArrangement = EarthingArrangementEnum.TT; 
 				break;
-			case 3: 
+			case 1: 
 				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_S; 
 				break;
-			case 2: 
+			case 4: 
+			case 5: 
 				this.DefaultEarthingArrangement = EarthingArrangementEnum.TN_C_S; 
 				break;
-			case 1: 
+			case 0: 
 				this.DefaultEarthingArrangement = EarthingArrangementEnum.IT; 
 				break;
 			default: 

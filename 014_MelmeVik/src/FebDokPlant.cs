@@ -806,7 +806,7 @@ namespace MelmeVik
       int TNValue = (int)KeySetting.GetValue("Fordsys", 2);
       switch (TNValue)
       {
-        case 5:  // IT
+        case 0:  // IT
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.IT;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.IT;
           StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
@@ -818,13 +818,13 @@ namespace MelmeVik
           StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
           StartDistributionBoard.NoOfLineConductors = 2;
           break;
-        case 3: // TNC
+        case 2: // TNC
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TN_C;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TN_C;
           StartDistributionBoard.NoOfLineConductors = 3;
           StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
           break;
-        case 2: // TT
+        case 3: // TT
           _NetworkDefinition.SystemEarthingArrangement = EarthingArrangementEnum.TT;
           StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TT;
           StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;

@@ -8,6 +8,7 @@ using FebGui.WinForms;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using MelmeVik;
+using Microsoft.Win32;
 using SolmeRa;
 using SolmeRa.DbUtils.Helpers;
 using Tests.FebGui;
@@ -158,6 +159,53 @@ namespace Tests.FebDefinition
             Assert.Contains("L1-L2", it);
             Assert.DoesNotContain("L+-L-", it);
             Assert.Contains("L1-L2-L3-PEN", tnC);
+        }
+
+        /// <summary>
+        /// The earthing system of the preferences (TT, Fordsys 3) is the default: picked again after
+        /// IT, the supply takes the stored currents, not the built-in ones.
+        /// </summary>
+        [Fact]
+        public void EarthingArrangement_BackOnThePreferencesOneTakesTheStoredCurrents()
+        {
+            FebLicenseInfo.DesignBasisNO = true;
+            // Not disposed: under Mono, closing a key drops the values FebDokKeys reads
+            RegistryKey setting = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\Setting");
+            object fordsys = setting.GetValue("Fordsys");
+            setting.SetValue("Fordsys", 3, RegistryValueKind.DWord);
+            setting.SetValue("Ik3pMax", "12.5");
+            FebDokPlant plant = NewPlant();
+            int step = 0;
+            try
+            {
+                using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(plant))
+                using (Ui.Drive<FebNetworkDefFrm>(form =>
+                {
+                    switch (step++)
+                    {
+                        case 0:
+                            Arrangements(form, EarthingArrangementEnum.IT);
+                            return false;
+                        case 1:
+                            Arrangements(form, EarthingArrangementEnum.TT);
+                            return false;
+                        default:
+                            form.Close();
+                            return true;
+                    }
+                }))
+                {
+                    dlg.ShowDialog();
+                }
+            }
+            finally
+            {
+                FebLicenseInfo.DesignBasisNO = false;
+                setting.SetValue("Fordsys", fordsys, RegistryValueKind.DWord);
+                setting.DeleteValue("Ik3pMax", false);
+            }
+
+            Assert.Equal(12.5, ((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax);
         }
 
         /// <summary>

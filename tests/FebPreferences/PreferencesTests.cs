@@ -127,6 +127,25 @@ namespace Tests.FebPreferences
             Assert.Equal(230f, shownVoltage);
         }
 
+        /// <summary>The earthing system chosen (TT) is the one a new plant gets, with its three line conductors</summary>
+        [Fact]
+        public void TheEarthingSystemChosenIsTheOneANewPlantGets()
+        {
+            RunPreferences(dialog =>
+            {
+                var earthing = Ui.Find<ComboBox>(dialog, "cboEarthingSystem");
+                earthing.SelectedIndex = earthing.Items.IndexOf(EarthingArrangement.ToText(EarthingArrangementEnum.TT));
+                Ui.Find<Button>(dialog, "btnOk").PerformClick();
+                return true;
+            });
+
+            var plant = new global::MelmeVik.FebDokPlant();
+            plant.RetrieveDefaultData();
+            Assert.Equal(EarthingArrangementEnum.TT, plant.NetworkDefinition.SystemEarthingArrangement);
+            Assert.Equal(EarthingArrangementEnum.TT, plant.StartDistributionBoard.EarthingArrangement);
+            Assert.Equal(LiveConductorArrangementEnum.L1_L2_L3, plant.StartDistributionBoard.LiveConductorArrangement);
+        }
+
         [Fact]
         public void TheTestMailButtonSendsThroughTheServerTypedIn()
         {
