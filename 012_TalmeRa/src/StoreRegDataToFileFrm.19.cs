@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using FebGui.WinForms;
 using FebUtil.DbInterface;
 using FebUtil.Entities;
+using FebUtil.Operations;
 using MelmeVik;
 
 namespace TalmeRa
@@ -123,7 +124,12 @@ namespace TalmeRa
                 doc.Client = OrganizationAndPersonFromCache(doc.ClientAddressId, doc.ClientContactPersonId, addressCache, contactPersonCache);
                 doc.Installation = OrganizationAndPersonFromCache(doc.InstallationAddressId, 0, addressCache, contactPersonCache);
                 doc.Utility = OrganizationAndPersonFromCache(doc.InspectorateAddressId, 0, addressCache, contactPersonCache);
-                FebDokPlantXml.SaveDeclarationOfConformanceToXml(docList, doc, "DeclarationOfConformance", listOfAddress);
+                var docNode = FebDokPlantXml.SaveDeclarationOfConformanceToXml(docList, doc, "DeclarationOfConformance", listOfAddress);
+                // The restore reads all four links: one to no address is written with a GUID that names no address
+                // (and is kept out of the address list), so it is read back as linking none.
+                foreach (var tag in new[] { "Licensee", "Client", "Installation", "Utility" })
+                    if (docNode.Element(tag) == null)
+                        docNode.Add(new XElement(tag, new XElement("Organization", FebGuid.CreateIfcGuid())));
             }
         }
 

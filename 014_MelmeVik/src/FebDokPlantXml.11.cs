@@ -130,7 +130,7 @@ namespace MelmeVik
             DoC.ClientContactPerson = DoC.Client.Person;
 
             DoC.Installation = LoadOrganizationPersonFromXml(xmlDoC, "Installation", febdokRegisterFile);
-            DoC.InstallationAddress = DoC.Installation?.Organization;
+            DoC.InstallationAddress = DoC.Installation.Organization;
 
             DoC.Utility = LoadOrganizationPersonFromXml(xmlDoC, "Utility", febdokRegisterFile);
             DoC.InspectorateAddress = DoC.Utility.Organization;

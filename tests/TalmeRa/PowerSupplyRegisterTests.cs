@@ -131,7 +131,7 @@ namespace Tests.TalmeRa
             var tabs = new[] { "tabPageGen", "tabPageTrafo" };
             var typed = new[]
             {
-                new[] { "txtGen_Name", "G1", "txtGen_Manufacturer", "Cummins", "txtGen_Type", "C100", "txtGen_Sn", "100", "txtGen_Un", "400", "txtGen_SubtransientReactance", "12",
+                new[] { "txtGen_Name", "G1", "txtGen_Manufacturer", "Cummins", "txtGen_Type", "C100", "txtGen_Sn", "100", "txtGen_Un", "400", "txtGen_Ra", "0,01", "txtGen_SubtransientReactance", "12",
                         "txtGen_TransientReactance", "20", "txtGen_SyncronousReactance", "250", "txtGen_SubtransientTimeConstant", "20" },
                 new[] { "txtTrafo_Name", "T1", "txtTrafo_Manufacturer", "ABB", "txtTrafo_Type", "TR 100", "txtTrafo_Sn", "100", "txtTrafo_Unp", "10000", "txtTrafo_Uns", "400",
                         "txtTrafo_Ez", "6", "txtTrafo_Er", "1,1" },
@@ -167,6 +167,9 @@ namespace Tests.TalmeRa
             var generator = ureg.UserGenerators.FindFirst(CriteriaBase<FE_UserGenerator>.Equals(FE_UserGenerator.TypeDesignation, "C100"));
             Assert.Equal(new[] { 100f, 400f, 12f, 20f, 250f, 20f },
                 new[] { generator.RatedTotalPower, generator.RatedVoltage, generator.SubtransientReactance, generator.TransientReactance, generator.SyncronousReactance, generator.SubtransientTimeConstant });
+            // Ra is typed in ohms and stored per unit: 0.01 * 1000 * 100 / 400².
+            Assert.Equal(0.00625, generator.StatorResistance, 6);
+            Assert.Equal(0.01, generator.StatorResistanceInOhm, 6);
             var transformer = ureg.UserTransformers.FindFirst(CriteriaBase<FE_UserTransformer>.Equals(FE_UserTransformer.TypeDesignation, "TR 100"));
             Assert.Equal(1.1f, transformer.ShortCircuitVoltageR);
             // ex = sqrt(ek² - er²) = sqrt(36 - 1.21).

@@ -110,14 +110,16 @@ namespace Tests.TalmeRa
             ureg.UserTransformers.Insert(new UserTransformer { TransformerName = "T1", TransformerManufacturer = "Trafo AS", TransformerTypeDesignation = "TT 630", RatedTotalPower = 630, RatedVoltagePrimary = 11000, RatedVoltageSecondary = 400 }, true, true);
             ureg.UserGenerators.Insert(new UserGenerator { GeneratorName = "G1", GeneratorManufacturer = "Gen AS", GeneratorTypeDesignation = "GG 100", RatedTotalPower = 100 }, true, true);
             ureg.UserUps.Insert(new UserUps { UpsName = "U1", UpsManufacturer = "Ups AS", UpsTypeDesignation = "UU 20", RatedTotalPower = 20 }, true, true);
-            // A declaration without an installation address.
+            // A declaration without an installation address, and one without a client, installation or inspectorate address.
             ureg.DeclarationOfConformances.Insert(new DeclarationOfConformance { InstallationName = "Plant T1", InstallerAddressId = client, ClientAddressId = client, InspectorateAddressId = client, DocNewInstallation = true });
+            ureg.DeclarationOfConformances.Insert(new DeclarationOfConformance { InstallationName = "Hall Sor", InstallerAddressId = client, DocNewInstallation = true });
         }
 
         private static string Rows(IUserReg ureg)
         {
             var addresses = ureg.Addresses.FindAll().ToDictionary(a => a.ID, a => a.Guid);
             var persons = ureg.ContactPersons.FindAll().ToDictionary(p => p.ID, p => p.Guid);
+            addresses[0] = "";
             return string.Join("\n", new[]
             {
                 string.Join(";", ureg.Addresses.FindAll().OrderBy(a => a.Guid).Select(a => a.Guid + "|" + a.Name + "|" + a.StreetAddress + "|" + a.ZipCode + "|" + a.City)),
@@ -126,7 +128,7 @@ namespace Tests.TalmeRa
                 string.Join(";", ureg.UserTransformers.FindAll().OrderBy(t => t.Guid).Select(t => t.Guid + "|" + t.TransformerName + "|" + t.TransformerManufacturer + "|" + t.TransformerTypeDesignation + "|" + t.RatedTotalPower + "|" + t.RatedVoltagePrimary)),
                 string.Join(";", ureg.UserGenerators.FindAll().OrderBy(g => g.Guid).Select(g => g.Guid + "|" + g.GeneratorName + "|" + g.GeneratorManufacturer + "|" + g.GeneratorTypeDesignation + "|" + g.RatedTotalPower)),
                 string.Join(";", ureg.UserUps.FindAll().OrderBy(u => u.Guid).Select(u => u.Guid + "|" + u.UpsName + "|" + u.UpsManufacturer + "|" + u.UpsTypeDesignation + "|" + u.RatedTotalPower)),
-                string.Join(";", ureg.DeclarationOfConformances.FindAll().OrderBy(d => d.Guid).Select(d => d.Guid + "|" + d.InstallationName + "|" + addresses[d.ClientAddressId] + "|" + d.InstallationAddressId)),
+                string.Join(";", ureg.DeclarationOfConformances.FindAll().OrderBy(d => d.Guid).Select(d => d.Guid + "|" + d.InstallationName + "|" + addresses[d.ClientAddressId] + "|" + d.InstallationAddressId + "|" + addresses[d.InspectorateAddressId])),
             });
         }
 

@@ -32,8 +32,8 @@ namespace FebUtil.Entities
         /// </summary>
         void Copy(IUserGenerator generatorCopy);
         /// <summary>
-        /// Stator resistance in ohms, kept next to StatorResistance, which is given in another
-        /// unit.
+        /// Stator resistance in ohms, converted to and from StatorResistance (per unit) with the
+        /// rated voltage and apparent power.
         /// </summary>
         float StatorResistanceInOhm { get; set; }
     }

@@ -31,7 +31,12 @@ namespace FebUtil.Entities
         public float TransientTimeConstant { get; set; }
         public bool VoltageRegulator { get; set; }
         public float ZeroSequenceReactance { get; set; }
-        public float StatorResistanceInOhm { get; set; }
+        public float StatorResistanceInOhm
+        {
+            // StatorResistance is per unit: R = r*U^2/(1000*Sn), as CircuitGenerator.RaInOhm converts it.
+            get { return RatedTotalPower > 0 ? StatorResistance * RatedVoltage * RatedVoltage / (1000 * RatedTotalPower) : 0; }
+            set { if (RatedVoltage > 0) StatorResistance = value * 1000 * RatedTotalPower / (RatedVoltage * RatedVoltage); }
+        }
 
         public void Copy(IUserGenerator generatorCopy)
         {
@@ -55,7 +60,6 @@ namespace FebUtil.Entities
             TransientTimeConstant = generatorCopy.TransientTimeConstant;
             VoltageRegulator = generatorCopy.VoltageRegulator;
             ZeroSequenceReactance = generatorCopy.ZeroSequenceReactance;
-            StatorResistanceInOhm = generatorCopy.StatorResistanceInOhm;
         }
     }
 }
