@@ -508,6 +508,11 @@ namespace EvdeZa {
             FebEdit.CheckMaxMin = true;
 
             tabCtrl_Pages.Visible = true;
+            // Under Mono a tab control whose SelectedIndex is set while it is hidden keeps the page it showed before
+            // in front (and TabPage.Visible does nothing there), so the other load-type pages are hidden.
+            foreach (TabPage page in tabCtlPg1_Loadtype.TabPages) {
+                if (page != tabCtlPg1_Loadtype.SelectedTab) page.Hide();
+            }
 
             // CircuitBusbarTrunking is tested before CircuitDistributor because the busbar branch
             // above is nested inside the distributor branch, so the busbar must be matched first

@@ -1628,6 +1628,7 @@ namespace IxdeDex
             this.Activated += new System.EventHandler(this.FebPlantView_Activated);
             this.Deactivate += new System.EventHandler(this.FebPlantView_Deactivate);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FebPlantView_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FebPlantView_FormClosed);
             this.Load += new System.EventHandler(this.FebPlantView_Load);
             this.SizeChanged += new System.EventHandler(this.FebPlantView_SizeChanged);
             this.FebPlantViewContainer.Panel1.ResumeLayout(false);

@@ -49,6 +49,8 @@ namespace IxdeDex
 
         public EventHandler ProtectiveCeviceErrorCircuitsMenuClick;
 
+        private List<ToolStripItem> _FebPlantMenuItems;
+
         #endregion
 
         #region Controls
@@ -545,6 +547,8 @@ namespace IxdeDex
             // This hooks the context menu click through a public field, so other code can raise
             // it.
             ProtectiveCeviceErrorCircuitsMenuClick += new EventHandler(ProtectiveCeviceErrorCircuitsMenu_Click);
+            // The menu's items and those of its menus, as they are before they are merged into the main window's menu.
+            _FebPlantMenuItems = FebPlantMenu.Items.Cast<ToolStripMenuItem>().SelectMany(menu => menu.DropDownItems.Cast<ToolStripItem>().Prepend(menu)).ToList();
         }
         
         #endregion
@@ -624,6 +628,17 @@ namespace IxdeDex
         private void FebPlantView_Deactivate(Object sender, EventArgs e)
         {
             ToolStripManager.RevertMerge(((FebDokFrm)this.MdiParent).FebDokToolStrip);
+        }
+
+        private void FebPlantView_FormClosed(Object sender, FormClosedEventArgs e)
+        {
+            // Mono's revert of the merge misses the items that it has moved within the main window's menu (it orders
+            // the window list anew), and the separator it puts before the window list stays: under Mono the view's
+            // items and those unnamed separators are taken out of the main window's menu here.
+            if (Type.GetType("Mono.Runtime") == null) return;
+            foreach (ToolStripItemCollection items in MdiParent.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Select(menu => menu.DropDownItems).Append(MdiParent.MainMenuStrip.Items).ToList())
+                foreach (ToolStripItem item in items.Cast<ToolStripItem>().Where(i => _FebPlantMenuItems.Contains(i) || i is ToolStripSeparator && i.Name == "").ToList())
+                    items.Remove(item);
         }
 
         private void FebPlantMenuWindowsZoomInOverviewDiagram_Click(object sender, EventArgs e)

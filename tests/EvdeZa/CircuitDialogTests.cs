@@ -256,6 +256,29 @@ namespace Tests.EvdeZa
         }
 
         [Fact]
+        public void TheDialogShowsTheLoadPageOfTheCircuitItEdits()
+        {
+            FebDokPlant plant = Plant();
+            var motor = new CircuitMotorLoad { FebPlant = plant, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3, Un = 400, SystemReferenceVoltage = 400, NoOfLineConductors = 3 };
+            FebCircuit motorCircuit = NewCircuit(plant, motor, LiveConductorArrangementEnum.L1_L2_L3, 50f, 16f, 30, "=W2");
+            FebCircuit fixedLoadCircuit = NewFixedLoadCircuit(plant, 16);
+            var shown = new System.Collections.Generic.List<string>();
+
+            // The one dialog edits a motor circuit, then a fixed-load circuit.
+            foreach (FebCircuit circuit in new[] { motorCircuit, fixedLoadCircuit })
+            {
+                Edit(plant, circuit, dialog =>
+                {
+                    shown.Add(string.Join(" ", Ui.Find<TabControl>(dialog, "tabCtlPg1_Loadtype").TabPages.Cast<TabPage>().Where(page => page.Visible).Select(page => page.Name)));
+                    Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                    return true;
+                });
+            }
+
+            Assert.Equal(new[] { "tabBtnPg1_Motor", "tabBtnPg1_Others" }, shown);
+        }
+
+        [Fact]
         public void Ok_CalculatesTheUpsSupplyCircuit()
         {
             FebDokPlant plant = Plant();

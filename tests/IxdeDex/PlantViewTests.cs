@@ -244,6 +244,29 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void AClosedViewLeavesNoItemInTheMainWindowsMenu()
+        {
+            FebPlantView view = Open(Plant(out DistributionBoard subBoard, out FebCircuit lighting));
+            MenuStrip menu = view.MdiParent.MainMenuStrip;
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem sub ? all(sub.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            var counts = new List<int>();
+
+            // Closed, a second installation opened and closed too.
+            for (int n = 0; n < 2; n++)
+            {
+                using (new DialogAnswerer())
+                    ClickItem(view, "FebPlantMenuPlantClosePlant");
+                counts.Add(all(menu.Items).Count());
+                Assert.DoesNotContain(all(menu.Items), i => i.Name.StartsWith("FebPlantMenu"));
+                ((FebDokFrm)menu.FindForm()).OpenPlant(Plant(out subBoard, out lighting), 0, out view);
+                Application.DoEvents();
+            }
+
+            Assert.Equal(counts[0], counts[1]);
+        }
+
+        [Fact]
         public void PrintDialog_WritesTheMasterFileThatSolreRenPrintsWithThePlantsValues()
         {
             FebDokPlant plant = Plant(out DistributionBoard subBoard, out FebCircuit lighting);
