@@ -125,9 +125,9 @@ namespace IxdeDex
                         sub.CircuitTerminator.DiversityFactor = txtDiversityFactor.DoubleValue;
                     else
                         sub.CircuitTerminator.DiversityFactor = Math.Round(Math.Max(0.1, Math.Min(1.0,txtModFactor.DoubleValue * sub.CircuitTerminator.DiversityFactor)), 2);
-                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForVoltageDropActual, sub);
+                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, sub);
                     // The board is re-aggregated after each circuit changes, not once at the end.
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, distributor, null);
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddDifference, distributor, null);
                     distributor.AddLosses(FebCalcObject.FindLossesInCircuit(sub, false) - losses);
                 }
             }

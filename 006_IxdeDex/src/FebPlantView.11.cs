@@ -216,7 +216,7 @@ namespace IxdeDex {
                 // JunctionBoxLoadTypeEnum declares neither.
                 if (true) {
                     // Modification to existing load current balance
-                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
+                    FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal);
                     for (int i = 0; i < 4; i++) {
                         // This snapshot of the four load currents is written back into
                         // m_LoadCurrentsOriginal after OK, because EstablishLoadCurrents(Complete)
@@ -276,7 +276,7 @@ namespace IxdeDex {
                     // AggregateExportReturnFlows, where where the minimum slaveSwitchSetting will be applied
                     // for any switch with MASTER function, but where the maximum slaveSwitchSetting will be applied
                     // if the switch function is not MASTER
-                    FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.AddActual,
+                    FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.AddDifference,
                         (CircuitDistributor)ActiveDistributor);
                 }
                 // Record the new DbCircuits and/or TapOffDistances lists in case of a BTS
@@ -352,7 +352,7 @@ namespace IxdeDex {
                             // m_LoadCurrentsOriginal. The snapshot taken before the dialog is put
                             // back so aggregation starts from the earlier balance.
                             FebCalcObject.m_LoadCurrentsOriginal = previousLoadCurrents;
-                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
+                            FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddDifference,
                                 (CircuitDistributor)ActiveDistributor, DefaultModificationChoice);
                         } else if (true) {
                             // Addition to existing load current balance
@@ -380,7 +380,7 @@ namespace IxdeDex {
                         // Use the new FebCalcObject.TransferLoadCurrents method to move the current
                         // multipliers
                         FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, modifiedTermination);
-                        FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
+                        FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddDifference,
                             (CircuitDistributor)ActiveDistributor, null);
                     }
                     //
@@ -431,7 +431,7 @@ namespace IxdeDex {
                     } else {
                         FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                     }
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual,
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddDifference,
                     (CircuitDistributor)ActiveDistributor, DefaultModificationChoice);
                 }
                 // Only the change in losses is added. For example, losses of 120 before and 150

@@ -448,7 +448,7 @@ namespace IxdeDex
                         // entered values, skip re-establishing and aggregating currents here.
                         if (true) // JunctionBoxLoadTypeEnum declares neither usage
                         {
-                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal);
+                            FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                             FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, _ActiveDistributor, terminator);
                         }
                     }
@@ -472,7 +472,7 @@ namespace IxdeDex
                     // Distributed loads skip re-establishing rated currents but are still
                     // aggregated.
                     if (!(terminator is CircuitDistributedLoad))
-                        FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal);
+                        FebCalcObject.EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual);
                     FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, _ActiveDistributor, terminator);
                     if (terminator is CircuitGenerator)
                         FebPlant.PlantMetadata.PlantLicenseeFeatureOptions = BitOperator.BitSet(FebPlant.PlantMetadata.PlantLicenseeFeatureOptions, 2);

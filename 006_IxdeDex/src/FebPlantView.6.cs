@@ -219,21 +219,21 @@ namespace IxdeDex {
                 ((FebDokFrm)this.MdiParent).CopiedCircuits.Add(Circuit);
                 FebCalcObject.SetActiveCircuit(Circuit, false, false);
                 if (Circuit.CircuitTerminator is CircuitDistributor) {
-                    FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationActual, (CircuitDistributor)Circuit.CircuitTerminator);
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, ActiveDistributor, Circuit.CircuitTerminator);
+                    FebCalcObject.TransferLoadCurrents(EstablishLoadCurrentsEnum.ForAggregationOriginal, (CircuitDistributor)Circuit.CircuitTerminator);
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.WithdrawOriginal, ActiveDistributor, Circuit.CircuitTerminator);
                     if (FedFrom is BranchNode) {
                         if (Circuit.CircuitTerminator is DistributionBoard) {
                             FebCalcObject.TransferRatedInOverloadPds(Circuit, true);
                         } else {
                             FebCalcObject.TransferRatedInOverloadPds((BranchNode)Circuit.CircuitTerminator, true);
                         }
-                        FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.AddActual, ActiveDistributor);
+                        FebCalcObject.AggregateRatedInOverloadPd(AggregateLoadCurrentsEnum.WithdrawOriginal, ActiveDistributor);
                     }
                     // Removing a distributor or a generator changes the network, so the impedance
                     // data is rebuilt after the loop.
                     losslessPdAdjustNeeded = true;
                 } else if(!(Circuit.CircuitTerminator is CircuitSpareCircuit) && !(Circuit.CircuitTerminator is CircuitGenerator)) {
-                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.AddActual, ActiveDistributor, Circuit.CircuitTerminator);
+                    FebCalcObject.AggregateLoadCurrents(AggregateLoadCurrentsEnum.WithdrawOriginal, ActiveDistributor, Circuit.CircuitTerminator);
                 } else if (Circuit.CircuitTerminator is CircuitGenerator) {
                     losslessPdAdjustNeeded = true;
                 }

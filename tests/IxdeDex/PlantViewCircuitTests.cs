@@ -265,6 +265,82 @@ namespace Tests.IxdeDex
         }
     
 
+        /// <summary>
+        /// The aggregated load currents of the boards, as the edits left them, are those the plant
+        /// view rebuilds from the circuits when it opens the plant (UpdateAggregatedLoadCurrents).
+        /// </summary>
+        private static void AssertSumsAsRebuilt(FebPlantView view, string step, params CircuitDistributor[] boards)
+        {
+            var kept = boards.Select(b => b.AggregatedLoadCurrentsCopy).ToList();
+            view.FebCalcObject.UpdateAggregatedLoadCurrents(view.FebPlant.StartDistributionBoard);
+            for (int b = 0; b < boards.Length; b++)
+                for (int i = 0; i < 4; i++)
+                    Assert.True((kept[b][i] - boards[b].AggregatedLoadCurrents[i]).Magnitude < 1e-6,
+                        $"{step}: {boards[b].ReferenceDesignation} [{i}] {kept[b][i].Magnitude:0.00} A, its circuits {boards[b].AggregatedLoadCurrents[i].Magnitude:0.00} A");
+        }
+
+        [Fact]
+        public void AfterEachEditTheBoardsLoadSumsAreThoseOfTheirCircuits()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            WaitForTheCircuitDialog(view);
+            view.SetActiveDistributor(subBoard);
+            var boxes = new List<string>();
+
+            // A new fixed load of 10 A on =H1.2, from the Network menu.
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkNewCircuitFixedLoad", dialog =>
+            {
+                var ib = Find<FebEdit>(dialog, "txtPg1_Others_Ib");
+                ib.DoubleValue = 10;
+                typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ib, new object[] { new CancelEventArgs() });
+                PressOk(dialog);
+            }));
+            FebCircuit added = subBoard.DbCircuits.Single(c => c != lighting);
+            Assert.Equal(10, added.CircuitTerminator.Ib, 3);
+            AssertSumsAsRebuilt(view, "new", subBoard, plant.StartDistributionBoard);
+
+            // =W2 changed to single phase (L1-N).
+            boxes.AddRange(Do(() => ClickCircuit(view, lighting, doubleClick: true), dialog =>
+            {
+                var arrangement = Find<ComboBox>(dialog, "cboPg1_LiveConductorArrangementCircuit");
+                arrangement.SelectedValue = LiveConductorArrangementEnum.L1_N;
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(arrangement, new object[] { EventArgs.Empty });
+                PressOk(dialog);
+            }));
+            Assert.Equal(LiveConductorArrangementEnum.L1_N, lighting.LiveConductorArrangement);
+            AssertSumsAsRebuilt(view, "changed", subBoard, plant.StartDistributionBoard);
+
+            // The board's diversity factor 0,5 for all its circuits (Data for distribution board, Diversity).
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkDistributionBoardData", dialog =>
+            {
+                if (dialog is FebDiversityFrm)
+                {
+                    Find<FebEdit>(dialog, "txtDiversityFactor").DoubleValue = 0.5;
+                    Find<Button>(dialog, "btnOK").PerformClick();
+                }
+                else
+                {
+                    Find<Button>(dialog, "btnDiversity").PerformClick();
+                    Find<Button>(dialog, "btnOK").PerformClick();
+                }
+            }));
+            Assert.Equal(0.5, lighting.CircuitTerminator.DiversityFactor, 3);
+            AssertSumsAsRebuilt(view, "diversity", subBoard, plant.StartDistributionBoard);
+
+            // =W2 copied and pasted into =H1.2, then cut from it.
+            ClickCircuit(view, lighting);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitCopy"));
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitPaste"));
+            Assert.Equal(3, subBoard.DbCircuits.Count);
+            AssertSumsAsRebuilt(view, "paste", subBoard, plant.StartDistributionBoard);
+            ClickCircuit(view, lighting);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkCircuitCut", boxAnswer: DialogResult.Yes));
+            Assert.DoesNotContain(lighting, subBoard.DbCircuits);
+            AssertSumsAsRebuilt(view, "cut", subBoard, plant.StartDistributionBoard);
+            Assert.Equal(new[] { "Cut msg" }, boxes);
+        }
+
         /// <summary>A right-button click (or a left double-click) in the middle of an object of a diagram.</summary>
         private static void RightClick(FebDokDiagram diagram, FebGraphicObject graphic, bool leftDoubleClick = false)
         {
