@@ -620,6 +620,11 @@ namespace IxdeDex
                         message.Dispose();
                     }
                 }
+                else
+                {
+                    message.Hide();
+                    message.Dispose();
+                }
                 // The parsed STEP entities can be large. The reference is dropped and a collection
                 // is forced so the memory is given back after the import.
                 stepFile = null;

@@ -69,7 +69,8 @@ namespace TalmeRa
 			// Path and quote characters become underscores, as when a file is taken in.
 			string newInstName = txtInstNameNew.StringValue.Replace("\\", "_").Replace("/", "_").Replace("\"", "_").Replace(":", "_");
 			txtInstNameNew.StringValue = newInstName;
-			if (NameIsTaken(newInstName))
+			// Once the copy is made (OK), the name is its own: Mono validates the box again as the dialog closes.
+			if (DialogResult != DialogResult.OK && NameIsTaken(newInstName))
 			{
 				FebMessageBox.ShowTxtId("IDS_ANL_REG_TXT24", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 				e.Cancel = true;

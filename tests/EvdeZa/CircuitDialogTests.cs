@@ -426,14 +426,16 @@ namespace Tests.EvdeZa
             {
                 // The device symbol clicked in the circuit drawing.
                 dialog.SelectProtectiveDevicePageFromCircuitProtectiveDevice(dialog.ActiveCircuit.ShortCircuitCircuitProtectiveDevice);
-                shown = new[] { "txtPg13_Manufacturer", "txtPg13_BreakerUnit", "txtPg13_TrippClass", "txtPg13_TrippUnit" }.Select(name => Ui.Find<FebEdit>(dialog, name).Text).ToArray();
+                shown = new[] { "txtPg13_Manufacturer", "txtPg13_BreakerUnit", "txtPg13_TrippClass", "txtPg13_TrippUnit", "txtPg13_Pd_Ic" }.Select(name => Ui.Find<FebEdit>(dialog, name).Text).ToArray();
                 Ui.Find<Button>(dialog, "btnCancel").PerformClick();
                 return true;
             });
 
-            // The register's ABB S200 B10.
+            // The register's ABB S200 B10, 10 kA at 230 V: enough for the board's few kA.
             string trippingClass = TrippingClassEnumText.ToText(circuit.ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed.TrippingClass);
-            Assert.Equal(new[] { "ABB", "S200", trippingClass, "S200 B" }, shown);
+            Assert.Equal(new[] { "ABB", "S200", trippingClass, "S200 B", 10.0.ToString("F1") }, shown);
+            int[] errors = FebStaticDlgs.EvdeZa.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].PdCableCheck[CircuitCableEnum.Primary].ErrorCodes;
+            Assert.DoesNotContain(errors, code => code >= ErrorCode.BRGCHK_IC______09 && code <= ErrorCode.BRGCHK_IC______13 || code >= ErrorCode.BRGCHK_IC______37 && code <= ErrorCode.BRGCHK_IC______43);
         }
 
         [Fact]

@@ -269,6 +269,30 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void CopyInstallation_UnderANewNameRefusesATakenNameOnceAndMakesTheCopyWithoutAMessage()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebDokInstance.Licensee.Organization.LicenseNumber = FebLicenseInfo.LicenseNumber;
+            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee;
+            FebPlantView view = _session.Open(plant);
+            var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window => Describe((DistributorDataFrm)window, "Main board"));
+            boxes.AddRange(Click(view, "FebPlantMenuPlantSavePlant", window => window.Close()));
+            boxes.AddRange(Click(view, "FebPlantMenuPlantCopyPlant", window =>
+            {
+                Find<RadioButton>(window, "rbNewInst").PerformClick();
+                foreach (string name in new[] { "Solberg school", "Lager Nord" })
+                {
+                    Find<FebEdit>(window, "txtInstNameNew").Text = name;
+                    Find<Button>(window, "btnOk").PerformClick();
+                }
+            }));
+
+            // The taken name is refused once, before any copy; the new one is copied without a message.
+            Assert.Single(boxes);
+            Assert.Equal(new[] { "Solberg school", "Lager Nord" }, FebDa_tabases.FebUserReg.FebdokInstallations.FindAll().Select(r => r.Name));
+        }
+
+        [Fact]
         public void Print_EachDocumentKindOfThePrintDialogIsPrintedThroughSolreRenToPdf()
         {
             // In the Norwegian interface, as the start sets the thread's cultures (FebDokFrm.SetUserInterfaceLanguage).
@@ -338,6 +362,8 @@ namespace Tests.IxdeDex
         {
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
             lighting.RemoveDeviceFromCircuit(lighting.PrimaryCable);
+            // 14 A drawn through its 10 A device: an error of the checks.
+            ((CircuitFixedLoad)lighting.CircuitTerminator).Ib = 14;
             FebPlantView view = _session.Open(plant);
             // The item is shown in developer mode only, which a hidden value guards: it is clicked where it is.
             ((ToolStripItem)typeof(FebPlantView).GetField("FebPlantMenuPlantUsedDevices", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).PerformClick();

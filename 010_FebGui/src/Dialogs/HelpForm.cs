@@ -39,7 +39,10 @@ namespace FebGui.Dialogs
         {
             try
             {
-                Process.Start(helpPath);
+                if (Environment.OSVersion.Platform != PlatformID.Unix)
+                    Process.Start(helpPath);
+                else
+                    Process.Start("xdg-open", "\"" + helpPath + "\"");
             }
             catch (Exception)
             {
