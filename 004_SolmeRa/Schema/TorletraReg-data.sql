@@ -103,77 +103,32 @@ INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName
   [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
   [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
 VALUES (1, '5356bb2d-31d1-4c20-bb41-8b2f6078c930', 'Visuell kontroll', 'Kontroll av fordelingen før spenningssetting', '', 0, 0,
-  1, 0, 0, 0, 0, 0, 0, 1, 0, 0, '', 0, 0, 'Kontrollpunkt', 'OK', 'Ikke OK', 'Ikke aktuelt', 'Kommentar', '', '1', 'Nor', 'Nor', '');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (2, 'e79dd22e-7ab4-4976-850a-bbab37b3ac93', 'Merking', 'Kursfortegnelse er satt opp og stemmer med kursene', 'Kontroller kursfortegnelsen mot kursene i tavlen.', 0, 1,
-  1, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', '');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (3, '93449e2b-cf64-4702-b59d-837c94a76f94', 'Berøringsbeskyttelse', 'Dekkplater og dører er på plass', 'Kontroller at ingen spenningsførende deler kan berøres.', 0, 1,
-  1, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', '');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (4, '60032f4d-1ca4-4e95-8a80-45a421003cbf', 'Tilkoblinger', 'Alle tilkoblinger er trukket til', 'Kontroller tiltrekking av rekkeklemmer og vern.', 0, 1,
-  1, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', '');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (5, 'd9165b55-fa14-4047-b4e9-ef8fc161aaf0', 'Avvik', 'Funne avvik er beskrevet', 'Beskriv avvikene i kommentarfeltet.', 0, 1,
-  1, 0, 0, 0, 1, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', '');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (6, '0bd60a36-b055-44e7-b6fa-8cd149ea18ca', 'Dokumentasjon', 'Dokumentasjon som er overlevert', 'Skriv hvilke dokumenter som er overlevert.', 0, 1,
-  1, 0, 0, 0, 1, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', '');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (7, '10ae75b5-2d7b-4825-a3f8-30f08a8fd1d0', 'Målinger', 'Målinger i fordelingen', '', 0, 0,
-  1, 0, 0, 0, 0, 0, 0, 1, 0, 0, '', 0, 0, 'Kontrollpunkt', 'OK', 'Ikke OK', 'Ikke aktuelt', 'Kommentar', 'Målt verdi', '1', 'Nor', 'Nor', '');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (8, '3150e300-94a0-4ce6-b70e-7ff97e2a4e39', 'Isolasjonsresistans', 'Isolasjonsresistans mellom faser og jord', 'Mål med 500 V måleinstrument.', 0, 1,
-  1, 0, 0, 1, 0, 0, 0, 0, 0, 0, 'MOhm', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', 'MOhm');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (9, 'e1553b29-cfc3-467a-96ae-206d55a09379', 'Kontinuitet', 'Resistans i jordleder', 'Mål mellom hovedjordskinne og tavlens jordskinne.', 0, 1,
-  1, 0, 0, 1, 0, 0, 0, 0, 0, 0, 'Ohm', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', 'Ohm');
-INSERT INTO [CheckReportItem] ([ID], [CheckReportItemGuid], [CheckReportItemName], [CheckReportItemDescription], [CheckReportItemInstruction], [CheckReportItemTORLETRA], [CheckReportItemMandatory],
-  [CheckReportItemReporting], [CheckReportItemNotRelevant], [CheckReportItemMeasuredValue], [CheckReportItemMeasureValueRequired], [CheckReportItemCommentMandatory],
-  [CheckReportItemEditLock], [CheckReportItemPreVerification], [CheckReportGroup], [CheckReportGroupDependent], [CheckReportGroupDependentActivate], [CheckReportItemMeasuredValueUnit],
-  [CheckReportItemType], [CheckReportItemSubItem], [CheckReportGroupHeaderText1], [CheckReportGroupHeaderText2], [CheckReportGroupHeaderText3], [CheckReportGroupHeaderText4],
-  [CheckReportGroupHeaderText5], [CheckReportGroupHeaderText6], [CheckReportItemVersion], [CheckReportItemDesignBasis], [CheckReportItemLanguage], [CheckReportItemMeasuredValueUnitSymbol])
-VALUES (10, 'e20067c7-1d43-4960-b82f-83da93dd686a', 'Spenning', 'Spenning på innkommende side', 'Mål mellom fasene.', 0, 1,
+  1, 0, 0, 0, 0, 0, 0, 1, 0, 0, '', 0, 0, 'Kontrollpunkt', 'OK', 'Ikke OK', 'Ikke aktuelt', 'Kommentar', '', '1', 'Nor', 'Nor', ''),
+(2, 'e79dd22e-7ab4-4976-850a-bbab37b3ac93', 'Merking', 'Kursfortegnelse er satt opp og stemmer med kursene', 'Kontroller kursfortegnelsen mot kursene i tavlen.', 0, 1,
+  1, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', ''),
+(3, '93449e2b-cf64-4702-b59d-837c94a76f94', 'Berøringsbeskyttelse', 'Dekkplater og dører er på plass', 'Kontroller at ingen spenningsførende deler kan berøres.', 0, 1,
+  1, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', ''),
+(4, '60032f4d-1ca4-4e95-8a80-45a421003cbf', 'Tilkoblinger', 'Alle tilkoblinger er trukket til', 'Kontroller tiltrekking av rekkeklemmer og vern.', 0, 1,
+  1, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', ''),
+(5, 'd9165b55-fa14-4047-b4e9-ef8fc161aaf0', 'Avvik', 'Funne avvik er beskrevet', 'Beskriv avvikene i kommentarfeltet.', 0, 1,
+  1, 0, 0, 0, 1, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', ''),
+(6, '0bd60a36-b055-44e7-b6fa-8cd149ea18ca', 'Dokumentasjon', 'Dokumentasjon som er overlevert', 'Skriv hvilke dokumenter som er overlevert.', 0, 1,
+  1, 0, 0, 0, 1, 0, 0, 0, 0, 0, '', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', ''),
+(7, '10ae75b5-2d7b-4825-a3f8-30f08a8fd1d0', 'Målinger', 'Målinger i fordelingen', '', 0, 0,
+  1, 0, 0, 0, 0, 0, 0, 1, 0, 0, '', 0, 0, 'Kontrollpunkt', 'OK', 'Ikke OK', 'Ikke aktuelt', 'Kommentar', 'Målt verdi', '1', 'Nor', 'Nor', ''),
+(8, '3150e300-94a0-4ce6-b70e-7ff97e2a4e39', 'Isolasjonsresistans', 'Isolasjonsresistans mellom faser og jord', 'Mål med 500 V måleinstrument.', 0, 1,
+  1, 0, 0, 1, 0, 0, 0, 0, 0, 0, 'MOhm', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', 'MOhm'),
+(9, 'e1553b29-cfc3-467a-96ae-206d55a09379', 'Kontinuitet', 'Resistans i jordleder', 'Mål mellom hovedjordskinne og tavlens jordskinne.', 0, 1,
+  1, 0, 0, 1, 0, 0, 0, 0, 0, 0, 'Ohm', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', 'Ohm'),
+(10, 'e20067c7-1d43-4960-b82f-83da93dd686a', 'Spenning', 'Spenning på innkommende side', 'Mål mellom fasene.', 0, 1,
   1, 0, 0, 1, 0, 0, 0, 0, 0, 0, 'V', 1, 0, '', '', '', '', '', '', '1', 'Nor', 'Nor', 'V');
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (1, 1, 1);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (2, 1, 2);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (3, 1, 3);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (4, 1, 4);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (5, 1, 5);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (6, 1, 6);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (7, 1, 7);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (8, 1, 8);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (9, 1, 9);
-INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (10, 1, 10);
+INSERT INTO [CheckReportContent] ([CheckReportItemSortOrder], [CheckReportId], [CheckReportItemId]) VALUES (1, 1, 1),
+       (2, 1, 2),
+       (3, 1, 3),
+       (4, 1, 4),
+       (5, 1, 5),
+       (6, 1, 6),
+       (7, 1, 7),
+       (8, 1, 8),
+       (9, 1, 9),
+       (10, 1, 10);

@@ -126,29 +126,12 @@ namespace Tests.FebDefinition
         public void EarthingArrangement_ItAndTnCOfferTheirThreePhaseArrangements()
         {
             FebLicenseInfo.DesignBasisNO = true;
-            string[] it = null, tnC = null;
-            int step = 0;
+            string[] it, tnC;
             try
             {
-                using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(NewPlant()))
-                using (Ui.Drive<FebNetworkDefFrm>(form =>
-                {
-                    switch (step++)
-                    {
-                        case 0:
-                            it = Arrangements(form, EarthingArrangementEnum.IT);
-                            return false;
-                        case 1:
-                            tnC = Arrangements(form, EarthingArrangementEnum.TN_C);
-                            return false;
-                        default:
-                            form.Close();
-                            return true;
-                    }
-                }))
-                {
-                    dlg.ShowDialog();
-                }
+                string[][] offered = PickInTurn(NewPlant(), EarthingArrangementEnum.IT, EarthingArrangementEnum.TN_C);
+                it = offered[0];
+                tnC = offered[1];
             }
             finally
             {
@@ -175,28 +158,9 @@ namespace Tests.FebDefinition
             setting.SetValue("Fordsys", 3, RegistryValueKind.DWord);
             setting.SetValue("Ik3pMax", "12.5");
             FebDokPlant plant = NewPlant();
-            int step = 0;
             try
             {
-                using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(plant))
-                using (Ui.Drive<FebNetworkDefFrm>(form =>
-                {
-                    switch (step++)
-                    {
-                        case 0:
-                            Arrangements(form, EarthingArrangementEnum.IT);
-                            return false;
-                        case 1:
-                            Arrangements(form, EarthingArrangementEnum.TT);
-                            return false;
-                        default:
-                            form.Close();
-                            return true;
-                    }
-                }))
-                {
-                    dlg.ShowDialog();
-                }
+                PickInTurn(plant, EarthingArrangementEnum.IT, EarthingArrangementEnum.TT);
             }
             finally
             {
@@ -206,6 +170,32 @@ namespace Tests.FebDefinition
             }
 
             Assert.Equal(12.5, ((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax);
+        }
+
+        /// <summary>
+        /// Picks two earthing arrangements in turn in the plant's network definition and returns the
+        /// live-conductor arrangements offered after each.
+        /// </summary>
+        private static string[][] PickInTurn(FebDokPlant plant, EarthingArrangementEnum first, EarthingArrangementEnum second)
+        {
+            var offered = new string[2][];
+            int step = 0;
+            using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(plant))
+            using (Ui.Drive<FebNetworkDefFrm>(form =>
+            {
+                if (step == 2)
+                {
+                    form.Close();
+                    return true;
+                }
+                offered[step] = Arrangements(form, step == 0 ? first : second);
+                step++;
+                return false;
+            }))
+            {
+                dlg.ShowDialog();
+            }
+            return offered;
         }
 
         /// <summary>

@@ -243,15 +243,25 @@ namespace Tests.IxdeDex
                 Assert.Contains(value, ifc);
         }
 
-        [Fact]
-        public void CopyInstallation_SavesTheSavedInstallationAgainAsANewEdition()
+        /// <summary>
+        /// The test plant opened, its board data changed and saved from the Plant menu, as a copy needs;
+        /// returns the message boxes shown.
+        /// </summary>
+        private List<string> OpenAndSave(out FebPlantView view)
         {
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
             FebDokInstance.Licensee.Organization.LicenseNumber = FebLicenseInfo.LicenseNumber;
             plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee;
-            FebPlantView view = _session.Open(plant);
+            view = _session.Open(plant);
             var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window => Describe((DistributorDataFrm)window, "Main board"));
             boxes.AddRange(Click(view, "FebPlantMenuPlantSavePlant", window => window.Close()));
+            return boxes;
+        }
+
+        [Fact]
+        public void CopyInstallation_SavesTheSavedInstallationAgainAsANewEdition()
+        {
+            var boxes = OpenAndSave(out FebPlantView view);
             var windows = new List<string>();
             boxes.AddRange(Click(view, "FebPlantMenuPlantCopyPlant", window =>
             {
@@ -271,12 +281,7 @@ namespace Tests.IxdeDex
         [Fact]
         public void CopyInstallation_UnderANewNameRefusesATakenNameOnceAndMakesTheCopyWithoutAMessage()
         {
-            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
-            FebDokInstance.Licensee.Organization.LicenseNumber = FebLicenseInfo.LicenseNumber;
-            plant.PlantMetadata.PlantLicensee = FebDokInstance.Licensee;
-            FebPlantView view = _session.Open(plant);
-            var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window => Describe((DistributorDataFrm)window, "Main board"));
-            boxes.AddRange(Click(view, "FebPlantMenuPlantSavePlant", window => window.Close()));
+            var boxes = OpenAndSave(out FebPlantView view);
             boxes.AddRange(Click(view, "FebPlantMenuPlantCopyPlant", window =>
             {
                 Find<RadioButton>(window, "rbNewInst").PerformClick();
