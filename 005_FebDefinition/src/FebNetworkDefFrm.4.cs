@@ -83,11 +83,9 @@ namespace FebDefinition
 						}
 					}
 				}
+				// TN-C-S keeps its three-line choices: they stand for the winding variants it offers.
 				if (EarthingArrangement.IsTN_C_S(this.StartDistributionBoard.EarthingArrangement))
 				{ dic[LiveConductorArrangementEnum.L1_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_N] = false;
-					dic[LiveConductorArrangementEnum.L1_L2_L3_PEN] = false;
 				}
 				foreach (KeyValuePair<LiveConductorArrangementEnum, Boolean> dicItem in dic)
 				{ if (dicItem.Value)

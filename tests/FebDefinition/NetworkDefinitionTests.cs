@@ -151,25 +151,68 @@ namespace Tests.FebDefinition
         [Fact]
         public void EarthingArrangement_BackOnThePreferencesOneTakesTheStoredCurrents()
         {
+            FebDokPlant plant = null;
+            WithPreferences(3, setting =>
+            {
+                setting.SetValue("Ik3pMax", "12.5");
+                plant = NewPlant();
+                PickInTurn(plant, EarthingArrangementEnum.IT, EarthingArrangementEnum.TT);
+            });
+
+            Assert.Equal(12.5, ((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax);
+        }
+
+        /// <summary>
+        /// The preferences' second TN-C-S entry (Fordsys 5) gives the start board L1-L2-L3-N: the
+        /// network definition shows it, and TN-C-S offers the three-phase arrangements.
+        /// </summary>
+        [Fact]
+        public void EarthingArrangement_TnCSOffersAndShowsTheThreePhaseArrangements()
+        {
+            string shown = null;
+            string[] offered = null;
+            WithPreferences(5, setting =>
+            {
+                using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(NewPlant()))
+                using (Ui.Drive<FebNetworkDefFrm>(form =>
+                {
+                    shown = Ui.Find<ComboBox>(form, "cboPg1_LiveConductorArrangement").Text;
+                    offered = Arrangements(form, EarthingArrangementEnum.TN_C_S);
+                    form.Close();
+                    return true;
+                }))
+                {
+                    dlg.ShowDialog();
+                }
+            });
+
+            Assert.Equal("L1-L2-L3-N", shown);
+            Assert.Contains("L1-L2-L3", offered);
+            Assert.Contains("L1-L2-L3-PEN", offered);
+        }
+
+        /// <summary>
+        /// Runs a job with the preferences' earthing-system entry (Fordsys) set as the preferences
+        /// dialog stores it, under the licence's Norwegian design bases; afterwards the entry is set
+        /// back and a stored current the job added is taken out.
+        /// </summary>
+        private static void WithPreferences(int fordsys, Action<RegistryKey> job)
+        {
             FebLicenseInfo.DesignBasisNO = true;
             // Not disposed: under Mono, closing a key drops the values FebDokKeys reads
             RegistryKey setting = Registry.CurrentUser.CreateSubKey(@"Software\FebDok\Setting");
-            object fordsys = setting.GetValue("Fordsys");
-            setting.SetValue("Fordsys", 3, RegistryValueKind.DWord);
-            setting.SetValue("Ik3pMax", "12.5");
-            FebDokPlant plant = NewPlant();
+            object stored = setting.GetValue("Fordsys");
+            setting.SetValue("Fordsys", fordsys, RegistryValueKind.DWord);
             try
             {
-                PickInTurn(plant, EarthingArrangementEnum.IT, EarthingArrangementEnum.TT);
+                job(setting);
             }
             finally
             {
                 FebLicenseInfo.DesignBasisNO = false;
-                setting.SetValue("Fordsys", fordsys, RegistryValueKind.DWord);
+                setting.SetValue("Fordsys", stored, RegistryValueKind.DWord);
                 setting.DeleteValue("Ik3pMax", false);
             }
-
-            Assert.Equal(12.5, ((LowVoltageNetwork)plant.NetworkDefinition).Ik3pMax);
         }
 
         /// <summary>
