@@ -212,6 +212,7 @@ namespace IxdeDex
                 return;
             }
             FebDokMenuPlantMRUlist.Visible = true;
+            RecentUsedInstallations.Clear();
             var key = FebDokKeys.KeyFebDokCurrentUser.OpenSubKey("RecentOpenedInstallations");
             if (key != null)
             {
@@ -597,7 +598,9 @@ namespace IxdeDex
             {
                 FebDokLicense.SetLanguage(FebDokInstance.UserInterfaceLanguage.ToLanguageCode());
             }
-            // Rebuilds the recent list menu after the language change.
+            // Rebuilds the recent list menu after the language change, from the list as it stands.
+            if (!FebDokInstance.FebDokAdmin)
+                SaveMRUlist();
             SetMRUlist();
             backgroundWorkerLoadDialogs.RunWorkerAsync();
         }

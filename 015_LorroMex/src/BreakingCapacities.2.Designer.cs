@@ -19,7 +19,7 @@ namespace LorroMex
             this.txt5Icw_N1.TabIndex = 8;
             this.txt5Icw_N1.Text = "0,";
             this.txt5Icw_N1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_N1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_N1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_N1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_C1
@@ -48,7 +48,7 @@ namespace LorroMex
             this.txt5Icw_C1.TabIndex = 7;
             this.txt5Icw_C1.Text = "0,";
             this.txt5Icw_C1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_C1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_C1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_C1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // lbl5IcwB
@@ -86,7 +86,7 @@ namespace LorroMex
             this.txt5Icw_B1.TabIndex = 0;
             this.txt5Icw_B1.Text = "0,";
             this.txt5Icw_B1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_B1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_B1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_B1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // lbl51000V_1
@@ -227,7 +227,7 @@ namespace LorroMex
             this.txt5Ics_V6.TabIndex = 102;
             this.txt5Ics_V6.Text = "0,";
             this.txt5Ics_V6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_V6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L6
@@ -256,7 +256,7 @@ namespace LorroMex
             this.txt5Ics_L6.TabIndex = 101;
             this.txt5Ics_L6.Text = "0,";
             this.txt5Ics_L6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_L6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H6
@@ -285,7 +285,7 @@ namespace LorroMex
             this.txt5Ics_H6.TabIndex = 100;
             this.txt5Ics_H6.Text = "0,";
             this.txt5Ics_H6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_H6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S6
@@ -314,7 +314,7 @@ namespace LorroMex
             this.txt5Ics_S6.TabIndex = 99;
             this.txt5Ics_S6.Text = "0,";
             this.txt5Ics_S6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_S6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N6
@@ -343,7 +343,7 @@ namespace LorroMex
             this.txt5Ics_N6.TabIndex = 98;
             this.txt5Ics_N6.Text = "0,";
             this.txt5Ics_N6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_N6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_C6
@@ -372,7 +372,7 @@ namespace LorroMex
             this.txt5Ics_C6.TabIndex = 97;
             this.txt5Ics_C6.Text = "0,";
             this.txt5Ics_C6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_C6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_C6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_C6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_B6
@@ -401,7 +401,7 @@ namespace LorroMex
             this.txt5Ics_B6.TabIndex = 96;
             this.txt5Ics_B6.Text = "0,";
             this.txt5Ics_B6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_B6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_B6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_B6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_V5
@@ -430,7 +430,7 @@ namespace LorroMex
             this.txt5Ics_V5.TabIndex = 95;
             this.txt5Ics_V5.Text = "0,";
             this.txt5Ics_V5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_V5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L5
@@ -459,7 +459,7 @@ namespace LorroMex
             this.txt5Ics_L5.TabIndex = 94;
             this.txt5Ics_L5.Text = "0,";
             this.txt5Ics_L5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_L5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H5
@@ -488,7 +488,7 @@ namespace LorroMex
             this.txt5Ics_H5.TabIndex = 93;
             this.txt5Ics_H5.Text = "0,";
             this.txt5Ics_H5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_H5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S5
@@ -517,7 +517,7 @@ namespace LorroMex
             this.txt5Ics_S5.TabIndex = 92;
             this.txt5Ics_S5.Text = "0,";
             this.txt5Ics_S5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_S5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N5
@@ -546,7 +546,7 @@ namespace LorroMex
             this.txt5Ics_N5.TabIndex = 91;
             this.txt5Ics_N5.Text = "0,";
             this.txt5Ics_N5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_N5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_C5
@@ -575,7 +575,7 @@ namespace LorroMex
             this.txt5Ics_C5.TabIndex = 90;
             this.txt5Ics_C5.Text = "0,";
             this.txt5Ics_C5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_C5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_C5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_C5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_B5
@@ -604,7 +604,7 @@ namespace LorroMex
             this.txt5Ics_B5.TabIndex = 89;
             this.txt5Ics_B5.Text = "0,";
             this.txt5Ics_B5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_B5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_B5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_B5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_V4
@@ -633,7 +633,7 @@ namespace LorroMex
             this.txt5Ics_V4.TabIndex = 88;
             this.txt5Ics_V4.Text = "0,";
             this.txt5Ics_V4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_V4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L4
@@ -662,7 +662,7 @@ namespace LorroMex
             this.txt5Ics_L4.TabIndex = 87;
             this.txt5Ics_L4.Text = "0,";
             this.txt5Ics_L4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_L4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H4
@@ -691,7 +691,7 @@ namespace LorroMex
             this.txt5Ics_H4.TabIndex = 86;
             this.txt5Ics_H4.Text = "0,";
             this.txt5Ics_H4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_H4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S4
@@ -720,7 +720,7 @@ namespace LorroMex
             this.txt5Ics_S4.TabIndex = 85;
             this.txt5Ics_S4.Text = "0,";
             this.txt5Ics_S4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_S4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N4
@@ -749,7 +749,7 @@ namespace LorroMex
             this.txt5Ics_N4.TabIndex = 84;
             this.txt5Ics_N4.Text = "0,";
             this.txt5Ics_N4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_N4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_C4
@@ -778,7 +778,7 @@ namespace LorroMex
             this.txt5Ics_C4.TabIndex = 83;
             this.txt5Ics_C4.Text = "0,";
             this.txt5Ics_C4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_C4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_C4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_C4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_B4
@@ -807,7 +807,7 @@ namespace LorroMex
             this.txt5Ics_B4.TabIndex = 82;
             this.txt5Ics_B4.Text = "0,";
             this.txt5Ics_B4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_B4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_B4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_B4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_V3
@@ -836,7 +836,7 @@ namespace LorroMex
             this.txt5Ics_V3.TabIndex = 81;
             this.txt5Ics_V3.Text = "0,";
             this.txt5Ics_V3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_V3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_V3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_V3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_L3
@@ -865,7 +865,7 @@ namespace LorroMex
             this.txt5Ics_L3.TabIndex = 80;
             this.txt5Ics_L3.Text = "0,";
             this.txt5Ics_L3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_L3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_L3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_L3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_H3
@@ -894,7 +894,7 @@ namespace LorroMex
             this.txt5Ics_H3.TabIndex = 79;
             this.txt5Ics_H3.Text = "0,";
             this.txt5Ics_H3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_H3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_H3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_H3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_S3
@@ -923,7 +923,7 @@ namespace LorroMex
             this.txt5Ics_S3.TabIndex = 78;
             this.txt5Ics_S3.Text = "0,";
             this.txt5Ics_S3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_S3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_S3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_S3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
             // 
             // txt5Ics_N3
@@ -952,7 +952,7 @@ namespace LorroMex
             this.txt5Ics_N3.TabIndex = 77;
             this.txt5Ics_N3.Text = "0,";
             this.txt5Ics_N3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Ics_N3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Ics_N3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Ics_N3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcs_FebEditValidating);
         }
 

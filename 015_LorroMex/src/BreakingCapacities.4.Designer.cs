@@ -13,7 +13,7 @@ namespace LorroMex
             this.txt5Icu_C5.TabIndex = 41;
             this.txt5Icu_C5.Text = "0,";
             this.txt5Icu_C5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_C5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_C5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B5
@@ -42,7 +42,7 @@ namespace LorroMex
             this.txt5Icu_B5.TabIndex = 40;
             this.txt5Icu_B5.Text = "0,";
             this.txt5Icu_B5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_B5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_B5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_V4
@@ -71,7 +71,7 @@ namespace LorroMex
             this.txt5Icu_V4.TabIndex = 39;
             this.txt5Icu_V4.Text = "0,";
             this.txt5Icu_V4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_V4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_V4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L4
@@ -100,7 +100,7 @@ namespace LorroMex
             this.txt5Icu_L4.TabIndex = 38;
             this.txt5Icu_L4.Text = "0,";
             this.txt5Icu_L4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_L4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_L4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H4
@@ -129,7 +129,7 @@ namespace LorroMex
             this.txt5Icu_H4.TabIndex = 37;
             this.txt5Icu_H4.Text = "0,";
             this.txt5Icu_H4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_H4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_H4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S4
@@ -158,7 +158,7 @@ namespace LorroMex
             this.txt5Icu_S4.TabIndex = 36;
             this.txt5Icu_S4.Text = "0,";
             this.txt5Icu_S4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_S4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_S4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N4
@@ -187,7 +187,7 @@ namespace LorroMex
             this.txt5Icu_N4.TabIndex = 35;
             this.txt5Icu_N4.Text = "0,";
             this.txt5Icu_N4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_N4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_N4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C4
@@ -216,7 +216,7 @@ namespace LorroMex
             this.txt5Icu_C4.TabIndex = 34;
             this.txt5Icu_C4.Text = "0,";
             this.txt5Icu_C4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_C4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_C4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B4
@@ -245,7 +245,7 @@ namespace LorroMex
             this.txt5Icu_B4.TabIndex = 33;
             this.txt5Icu_B4.Text = "0,";
             this.txt5Icu_B4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B4.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_B4.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_B4.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_V3
@@ -274,7 +274,7 @@ namespace LorroMex
             this.txt5Icu_V3.TabIndex = 32;
             this.txt5Icu_V3.Text = "0,";
             this.txt5Icu_V3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_V3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_V3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L3
@@ -303,7 +303,7 @@ namespace LorroMex
             this.txt5Icu_L3.TabIndex = 31;
             this.txt5Icu_L3.Text = "0,";
             this.txt5Icu_L3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_L3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_L3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H3
@@ -332,7 +332,7 @@ namespace LorroMex
             this.txt5Icu_H3.TabIndex = 30;
             this.txt5Icu_H3.Text = "0,";
             this.txt5Icu_H3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_H3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_H3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S3
@@ -361,7 +361,7 @@ namespace LorroMex
             this.txt5Icu_S3.TabIndex = 29;
             this.txt5Icu_S3.Text = "0,";
             this.txt5Icu_S3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_S3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_S3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N3
@@ -390,7 +390,7 @@ namespace LorroMex
             this.txt5Icu_N3.TabIndex = 28;
             this.txt5Icu_N3.Text = "0,";
             this.txt5Icu_N3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_N3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_N3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C3
@@ -419,7 +419,7 @@ namespace LorroMex
             this.txt5Icu_C3.TabIndex = 27;
             this.txt5Icu_C3.Text = "0,";
             this.txt5Icu_C3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_C3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_C3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B3
@@ -448,7 +448,7 @@ namespace LorroMex
             this.txt5Icu_B3.TabIndex = 26;
             this.txt5Icu_B3.Text = "0,";
             this.txt5Icu_B3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_B3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_B3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_V2
@@ -477,7 +477,7 @@ namespace LorroMex
             this.txt5Icu_V2.TabIndex = 25;
             this.txt5Icu_V2.Text = "0,";
             this.txt5Icu_V2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_V2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_V2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L2
@@ -506,7 +506,7 @@ namespace LorroMex
             this.txt5Icu_L2.TabIndex = 24;
             this.txt5Icu_L2.Text = "0,";
             this.txt5Icu_L2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_L2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_L2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H2
@@ -535,7 +535,7 @@ namespace LorroMex
             this.txt5Icu_H2.TabIndex = 23;
             this.txt5Icu_H2.Text = "0,";
             this.txt5Icu_H2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_H2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_H2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S2
@@ -564,7 +564,7 @@ namespace LorroMex
             this.txt5Icu_S2.TabIndex = 22;
             this.txt5Icu_S2.Text = "0,";
             this.txt5Icu_S2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_S2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_S2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N2
@@ -593,7 +593,7 @@ namespace LorroMex
             this.txt5Icu_N2.TabIndex = 21;
             this.txt5Icu_N2.Text = "0,";
             this.txt5Icu_N2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_N2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_N2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C2
@@ -622,7 +622,7 @@ namespace LorroMex
             this.txt5Icu_C2.TabIndex = 20;
             this.txt5Icu_C2.Text = "0,";
             this.txt5Icu_C2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_C2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_C2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_B2
@@ -651,7 +651,7 @@ namespace LorroMex
             this.txt5Icu_B2.TabIndex = 19;
             this.txt5Icu_B2.Text = "0,";
             this.txt5Icu_B2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_B2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_B2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // lbl5IcuV
@@ -734,7 +734,7 @@ namespace LorroMex
             this.txt5Icu_V1.TabIndex = 12;
             this.txt5Icu_V1.Text = "0,";
             this.txt5Icu_V1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_V1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_V1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_V1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_L1
@@ -763,7 +763,7 @@ namespace LorroMex
             this.txt5Icu_L1.TabIndex = 11;
             this.txt5Icu_L1.Text = "0,";
             this.txt5Icu_L1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_L1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_L1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_L1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_H1
@@ -792,7 +792,7 @@ namespace LorroMex
             this.txt5Icu_H1.TabIndex = 10;
             this.txt5Icu_H1.Text = "0,";
             this.txt5Icu_H1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_H1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_H1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_H1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_S1
@@ -821,7 +821,7 @@ namespace LorroMex
             this.txt5Icu_S1.TabIndex = 9;
             this.txt5Icu_S1.Text = "0,";
             this.txt5Icu_S1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_S1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_S1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_S1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_N1
@@ -850,7 +850,7 @@ namespace LorroMex
             this.txt5Icu_N1.TabIndex = 8;
             this.txt5Icu_N1.Text = "0,";
             this.txt5Icu_N1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_N1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_N1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_N1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // txt5Icu_C1
@@ -879,7 +879,7 @@ namespace LorroMex
             this.txt5Icu_C1.TabIndex = 7;
             this.txt5Icu_C1.Text = "0,";
             this.txt5Icu_C1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_C1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_C1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_C1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // lbl5IcuB
@@ -917,7 +917,7 @@ namespace LorroMex
             this.txt5Icu_B1.TabIndex = 0;
             this.txt5Icu_B1.Text = "0,";
             this.txt5Icu_B1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icu_B1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icu_B1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icu_B1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcu_FebEditValidating);
             // 
             // BreakingCapacities

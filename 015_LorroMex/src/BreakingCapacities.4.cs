@@ -20,7 +20,7 @@ namespace LorroMex
             this.txt5Icm_L3.TabIndex = 80;
             this.txt5Icm_L3.Text = "0,";
             this.txt5Icm_L3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_L3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_L3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_L3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_H3
@@ -49,7 +49,7 @@ namespace LorroMex
             this.txt5Icm_H3.TabIndex = 79;
             this.txt5Icm_H3.Text = "0,";
             this.txt5Icm_H3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_H3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_H3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_H3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_S3
@@ -78,7 +78,7 @@ namespace LorroMex
             this.txt5Icm_S3.TabIndex = 78;
             this.txt5Icm_S3.Text = "0,";
             this.txt5Icm_S3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_S3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_S3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_S3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_N3
@@ -107,7 +107,7 @@ namespace LorroMex
             this.txt5Icm_N3.TabIndex = 77;
             this.txt5Icm_N3.Text = "0,";
             this.txt5Icm_N3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_N3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_N3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_N3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_C3
@@ -136,7 +136,7 @@ namespace LorroMex
             this.txt5Icm_C3.TabIndex = 76;
             this.txt5Icm_C3.Text = "0,";
             this.txt5Icm_C3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_C3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_C3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_C3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_B3
@@ -165,7 +165,7 @@ namespace LorroMex
             this.txt5Icm_B3.TabIndex = 75;
             this.txt5Icm_B3.Text = "0,";
             this.txt5Icm_B3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_B3.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_B3.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_B3.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_V2
@@ -194,7 +194,7 @@ namespace LorroMex
             this.txt5Icm_V2.TabIndex = 74;
             this.txt5Icm_V2.Text = "0,";
             this.txt5Icm_V2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_V2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_V2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_V2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_L2
@@ -223,7 +223,7 @@ namespace LorroMex
             this.txt5Icm_L2.TabIndex = 73;
             this.txt5Icm_L2.Text = "0,";
             this.txt5Icm_L2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_L2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_L2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_L2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_H2
@@ -252,7 +252,7 @@ namespace LorroMex
             this.txt5Icm_H2.TabIndex = 72;
             this.txt5Icm_H2.Text = "0,";
             this.txt5Icm_H2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_H2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_H2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_H2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_S2
@@ -281,7 +281,7 @@ namespace LorroMex
             this.txt5Icm_S2.TabIndex = 71;
             this.txt5Icm_S2.Text = "0,";
             this.txt5Icm_S2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_S2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_S2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_S2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_N2
@@ -310,7 +310,7 @@ namespace LorroMex
             this.txt5Icm_N2.TabIndex = 70;
             this.txt5Icm_N2.Text = "0,";
             this.txt5Icm_N2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_N2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_N2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_N2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_C2
@@ -339,7 +339,7 @@ namespace LorroMex
             this.txt5Icm_C2.TabIndex = 69;
             this.txt5Icm_C2.Text = "0,";
             this.txt5Icm_C2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_C2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_C2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_C2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_B2
@@ -368,7 +368,7 @@ namespace LorroMex
             this.txt5Icm_B2.TabIndex = 68;
             this.txt5Icm_B2.Text = "0,";
             this.txt5Icm_B2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_B2.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_B2.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_B2.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // lbl5IcmV
@@ -451,7 +451,7 @@ namespace LorroMex
             this.txt5Icm_V1.TabIndex = 61;
             this.txt5Icm_V1.Text = "0,";
             this.txt5Icm_V1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_V1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_V1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_V1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_L1
@@ -480,7 +480,7 @@ namespace LorroMex
             this.txt5Icm_L1.TabIndex = 60;
             this.txt5Icm_L1.Text = "0,";
             this.txt5Icm_L1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_L1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_L1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_L1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_H1
@@ -509,7 +509,7 @@ namespace LorroMex
             this.txt5Icm_H1.TabIndex = 59;
             this.txt5Icm_H1.Text = "0,";
             this.txt5Icm_H1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_H1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_H1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_H1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_S1
@@ -538,7 +538,7 @@ namespace LorroMex
             this.txt5Icm_S1.TabIndex = 58;
             this.txt5Icm_S1.Text = "0,";
             this.txt5Icm_S1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_S1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_S1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_S1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_N1
@@ -567,7 +567,7 @@ namespace LorroMex
             this.txt5Icm_N1.TabIndex = 57;
             this.txt5Icm_N1.Text = "0,";
             this.txt5Icm_N1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_N1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_N1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_N1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // txt5Icm_C1
@@ -596,7 +596,7 @@ namespace LorroMex
             this.txt5Icm_C1.TabIndex = 56;
             this.txt5Icm_C1.Text = "0,";
             this.txt5Icm_C1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_C1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_C1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_C1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // lbl5IcmB
@@ -634,7 +634,7 @@ namespace LorroMex
             this.txt5Icm_B1.TabIndex = 54;
             this.txt5Icm_B1.Text = "0,";
             this.txt5Icm_B1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icm_B1.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icm_B1.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icm_B1.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcm_FebEditValidating);
             // 
             // lbl51000V_2
@@ -775,7 +775,7 @@ namespace LorroMex
             this.txt5Icw_V6.TabIndex = 53;
             this.txt5Icw_V6.Text = "0,";
             this.txt5Icw_V6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_V6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_V6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_V6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_L6
@@ -804,7 +804,7 @@ namespace LorroMex
             this.txt5Icw_L6.TabIndex = 52;
             this.txt5Icw_L6.Text = "0,";
             this.txt5Icw_L6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_L6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_L6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_L6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_H6
@@ -833,7 +833,7 @@ namespace LorroMex
             this.txt5Icw_H6.TabIndex = 51;
             this.txt5Icw_H6.Text = "0,";
             this.txt5Icw_H6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_H6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_H6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_H6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_S6
@@ -862,7 +862,7 @@ namespace LorroMex
             this.txt5Icw_S6.TabIndex = 50;
             this.txt5Icw_S6.Text = "0,";
             this.txt5Icw_S6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_S6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_S6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_S6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_N6
@@ -891,7 +891,7 @@ namespace LorroMex
             this.txt5Icw_N6.TabIndex = 49;
             this.txt5Icw_N6.Text = "0,";
             this.txt5Icw_N6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_N6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_N6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_N6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_C6
@@ -920,7 +920,7 @@ namespace LorroMex
             this.txt5Icw_C6.TabIndex = 48;
             this.txt5Icw_C6.Text = "0,";
             this.txt5Icw_C6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_C6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_C6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_C6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_B6
@@ -949,7 +949,7 @@ namespace LorroMex
             this.txt5Icw_B6.TabIndex = 47;
             this.txt5Icw_B6.Text = "0,";
             this.txt5Icw_B6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_B6.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_B6.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_B6.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_V5
@@ -978,7 +978,7 @@ namespace LorroMex
             this.txt5Icw_V5.TabIndex = 46;
             this.txt5Icw_V5.Text = "0,";
             this.txt5Icw_V5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt5Icw_V5.ValueType = FebGui.WinForms.FebEditValueType.IntegerValue;
+            this.txt5Icw_V5.ValueType = FebGui.WinForms.FebEditValueType.FloatValue;
             this.txt5Icw_V5.FebEditValidating += new FebGui.WinForms.FebValidatingEventHandler(this.txtIcw_FebEditValidating);
             // 
             // txt5Icw_L5

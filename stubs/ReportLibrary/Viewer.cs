@@ -18,7 +18,8 @@ namespace GrapeCity.ActiveReports.Viewer.Win
         public Viewer()
         {
             Dock = DockStyle.Fill;
-            toolStrip = new ToolStrip { Dock = DockStyle.Top };
+            // In rows as wide as the viewer, so that every item shows (the overflow list does nothing under Mono).
+            toolStrip = new ToolStrip { Dock = DockStyle.Top, LayoutStyle = ToolStripLayoutStyle.Flow };
             pageText = new System.Windows.Forms.TextBox
             {
                 Multiline = true,

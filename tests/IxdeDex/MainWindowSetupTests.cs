@@ -9,6 +9,7 @@ using FebUtil.Entities;
 using FebUtil.Operations;
 using IxdeDex;
 using MelmeVik;
+using Tests.FebGui;
 using Tests.VelnoTia;
 using Xunit;
 
@@ -113,15 +114,20 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
-        public void ChangingTheLanguageChangesTheMenusTexts()
+        public void ChangingTheLanguageChangesTheMenusTextsAndTheRecentListStaysAsItWas()
         {
             OpenRegisters();
+            FebDokKeys.KeyFebDokCurrentUser.DeleteSubKey("RecentOpenedInstallations", false);
+            FebDokKeys.KeyFebDokCurrentUser.CreateSubKey("RecentOpenedInstallations").SetValue("MRU 0", "Storgata skole");
             string before = null, after = null;
+            string[] recent = null;
             RunJob("Kari", "Secret2", () =>
             {
                 before = MainWindow.MainMenuStrip.Items["FebDokMenuSetup"].Text;
                 Click("FebDokMenuSetupLanguageChange");
                 after = MainWindow.MainMenuStrip.Items["FebDokMenuSetup"].Text;
+                recent = ((ToolStripMenuItem)Item(MainWindow.MainMenuStrip.Items, "FebDokMenuPlantMRUlist")).DropDownItems.Cast<ToolStripItem>()
+                    .Where(i => i.Available && i.Name.StartsWith("FebDokMenuPlantMRU")).Select(i => i.Text).ToArray();
             }, window =>
             {
                 if (window is CountryLanguageSelect select)
@@ -133,6 +139,7 @@ namespace Tests.IxdeDex
 
             Assert.Equal(CountryEnum.uk, FebDokInstance.UserInterfaceLanguage);
             Assert.Equal(new[] { "Oppsett", "Setup" }, new[] { before, after });
+            Assert.Equal(new[] { "Storgata skole" }, recent);
         }
 
         [Fact]
@@ -278,7 +285,7 @@ namespace Tests.IxdeDex
         {
             OpenRegisters();
             var windows = new List<string>();
-            RunJob("Kari", "Secret2", () =>
+            string handed = Ui.XdgOpenArgument(() => RunJob("Kari", "Secret2", () =>
             {
                 Click("FebDokMenuHelpNOFebDokHelp");
                 Pump(() => windows.Count == 1);
@@ -288,10 +295,12 @@ namespace Tests.IxdeDex
             {
                 windows.Add(window.GetType().Name + ": " + (window is AboutFebDok ? window.Text : window.Controls[0].Text));
                 window.Close();
-            });
+            }));
 
             Assert.Equal(new[] { "HelpForm: " + FebHelp.HelpPath + "#Support/TOC_FEBDOK_.htm", "AboutFebDok: About " + ApplicationName.Name }, windows);
             Assert.True(System.IO.File.Exists(FebHelp.HelpPath), FebHelp.HelpPath);
+            // The desktop's browser gets the page as a file:// address, with its topic.
+            Assert.Equal("file://" + FebHelp.HelpPath + "#Support/TOC_FEBDOK_.htm", handed);
         }
     }
 }

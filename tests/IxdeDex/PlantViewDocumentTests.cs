@@ -14,6 +14,7 @@ using GrapeCity.ActiveReports.Export.Pdf.Section;
 using IxdeDex;
 using MelmeVik;
 using SolreRen;
+using Tests.FebGui;
 using Tests.VelnoTia;
 using Xunit;
 
@@ -360,6 +361,26 @@ namespace Tests.IxdeDex
             foreach (string value in new[] { "Solberg school", "=H1.2", "=W2", "Nexans PFSP 3G2,5", "S200 B   10,00 A", "Lighting hall", "14,766",
                 "4,2 kW", "398,4 V", "0,40 %" })
                 Assert.Contains(value, pdf);
+        }
+
+        [Fact]
+        public void F1InThePrintDialogOpensItsHelp()
+        {
+            // The help the start sets (FebDokFrm.SetUserInterfaceLanguage).
+            FebHelp.SetHelpPath("nb-NO");
+            FebPlantView view = _session.Open(PlantViewTests.Plant(out _, out _));
+            string handed = Ui.XdgOpenArgument(() => Click(view, "FebPlantMenuReportsPrintDocuments", window =>
+            {
+                // F1 on its OK button: Mono's X11 driver sends WM_HELP to the focused control.
+                if (window is global::IxdeDex.PrintDocuments.FebPrintDlg dialog)
+                {
+                    Button ok = Find<Button>(dialog, "btnPrintOk");
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ok, new object[] { Message.Create(ok.Handle, 0x53, IntPtr.Zero, IntPtr.Zero) });
+                }
+                window.Close();
+            }));
+
+            Assert.EndsWith("#Utskrifter/UTSKRIFTER_Utskrifter.htm", handed);
         }
 
         [Fact]

@@ -60,6 +60,26 @@ namespace Tests.LorroMex
             Assert.Equal(new[] { 16f }, ratings);
         }
 
+        [Fact]
+        public void TheBreakingCapacitiesPageShowsTheBreakersCapacities()
+        {
+            string[] shown = null;
+            var script = new UiScript<LorroMexRegDlg>((Action<LorroMexRegDlg>)(dlg =>
+            {
+                Ui.Find<ComboBox>(dlg, "cboManufacturer").SelectedItem = "ABB";
+                Ui.Find<ComboBox>(dlg, "cboTrippingUnit").SelectedItem = "S200 B";
+                Dialogs.Click(dlg, "btnViewData");
+                Dialogs.Click(dlg, "btnBreakingCapacities");
+                // Icn and Ics (EN 60898) at 230 V and 400 V.
+                shown = new[] { "txt5Icu_B1", "txt5Icu_B2", "txt5Ics_B1", "txt5Ics_B2" }.Select(name => Ui.Find<FebEdit>(dlg, name).Text).ToArray();
+                Dialogs.Click(dlg, "btnClose");
+            }));
+            using (script)
+                _register.ProtectiveDeviceRegister();
+            script.Check();
+            Assert.Equal(Enumerable.Repeat(10.0.ToString("F1"), 4), shown);
+        }
+
         /// <summary>
         /// A new device is made of a library breaker unit and tripping unit (with its curve), saved
         /// as the user's own device, found again by manufacturer and type, its rated current changed

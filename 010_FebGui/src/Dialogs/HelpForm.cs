@@ -41,8 +41,8 @@ namespace FebGui.Dialogs
             {
                 if (Environment.OSVersion.Platform != PlatformID.Unix)
                     Process.Start(helpPath);
-                else
-                    Process.Start("xdg-open", "\"" + helpPath + "\"");
+                else // xdg-open takes a plain path as a file name: the page goes as a file:// address keeping its #topic.
+                    Process.Start("xdg-open", "\"" + new Uri(helpPath.Remove(helpPath.IndexOf('#'))).AbsoluteUri + helpPath.Substring(helpPath.IndexOf('#')) + "\"");
             }
             catch (Exception)
             {

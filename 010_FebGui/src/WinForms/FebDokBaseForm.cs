@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -18,6 +19,26 @@ namespace FebGui.WinForms
         public FebDokBaseForm()
         {
             HelpRequested += new HelpEventHandler(FebDokBaseForm_HelpRequested);
+            // Mono raises HelpRequested (F1) on the focused control only and does not pass an
+            // unhandled request on to the form, as Windows does: the form's controls pass it on.
+            if (Type.GetType("Mono.Runtime") != null)
+                ControlAdded += PassHelpOn;
+        }
+
+        private void PassHelpOn(object sender, ControlEventArgs e)
+        {
+            e.Control.HelpRequested -= PassHelpToForm;
+            e.Control.HelpRequested += PassHelpToForm;
+            e.Control.ControlAdded -= PassHelpOn;
+            e.Control.ControlAdded += PassHelpOn;
+            foreach (Control control in e.Control.Controls)
+                PassHelpOn(sender, new ControlEventArgs(control));
+        }
+
+        private void PassHelpToForm(object sender, HelpEventArgs hlpevent)
+        {
+            if (!hlpevent.Handled)
+                OnHelpRequested(hlpevent);
         }
 
         /// <summary>
