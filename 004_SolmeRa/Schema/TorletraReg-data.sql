@@ -51,8 +51,8 @@ INSERT INTO [LanguageDependendTexts] ([CountryCode], [Product_ID], [PropertyCode
 INSERT INTO [BreakerUnit] ([ID], [GUID], [ClassCode], [Manufacturer], [Type], [RatedIn], [Un], [Umax], [Standard], [ModifiedDate],
   [Uop230V], [Uop400V], [PerformanceClass1], [AvailableInNO], [DiscriminationUse], [DataVerified], [DefinitionType], [ExistAs1p], [ExistAs3p])
 VALUES (1, '0qg10DA5HDMe_Qn6ah35N0', 0, 'ABB', 'S200', 63, 400, 440, 'EN 60898', '2021-02-08 00:00:00', 1, 1, '10kA', 1, 1, 1, 1, 1, 1);
-INSERT INTO [BreakerUnitIc] ([BreakerUnitID], [PerformanceClass], [Uoperational], [Icu], [Ics]) VALUES (1, '10kA', 230, 10, 10);
-INSERT INTO [BreakerUnitIc] ([BreakerUnitID], [PerformanceClass], [Uoperational], [Icu], [Ics]) VALUES (1, '10kA', 400, 10, 10);
+INSERT INTO [BreakerUnitIc] ([BreakerUnitID], [PerformanceClass], [Uoperational], [Icu], [Ics], [Icw], [Icm]) VALUES (1, '10kA', 230, 10, 10, 10, 7.5);
+INSERT INTO [BreakerUnitIc] ([BreakerUnitID], [PerformanceClass], [Uoperational], [Icu], [Ics], [Icw], [Icm]) VALUES (1, '10kA', 400, 10, 10, 10, 7.5);
 
 INSERT INTO [TrippingUnit] ([ID], [GUID], [ClassCode], [Manufacturer], [Type], [Standard], [ModifiedDate], [AvailableInNO], [DataVerified], [DefinitionType], [CurveDesignation])
 VALUES (1, '3KpdcvdD93_eVdly1OkkRf', 0, 'ABB', 'S200 B', 'EN 60898', '2021-02-08 00:00:00', 1, 1, 1, 'B');

@@ -70,14 +70,14 @@ namespace Tests.LorroMex
                 Ui.Find<ComboBox>(dlg, "cboTrippingUnit").SelectedItem = "S200 B";
                 Dialogs.Click(dlg, "btnViewData");
                 Dialogs.Click(dlg, "btnBreakingCapacities");
-                // Icn and Ics (EN 60898) at 230 V and 400 V.
-                shown = new[] { "txt5Icu_B1", "txt5Icu_B2", "txt5Ics_B1", "txt5Ics_B2" }.Select(name => Ui.Find<FebEdit>(dlg, name).Text).ToArray();
+                // Icn and Ics (EN 60898), and Icu (EN 60947, the Icw fields on this page), at 230 V and 400 V.
+                shown = new[] { "txt5Icu_B1", "txt5Icu_B2", "txt5Ics_B1", "txt5Ics_B2", "txt5Icw_B1", "txt5Icw_B2" }.Select(name => Ui.Find<FebEdit>(dlg, name).Text).ToArray();
                 Dialogs.Click(dlg, "btnClose");
             }));
             using (script)
                 _register.ProtectiveDeviceRegister();
             script.Check();
-            Assert.Equal(Enumerable.Repeat(10.0.ToString("F1"), 4), shown);
+            Assert.Equal(Enumerable.Repeat(10.0.ToString("F1"), 6), shown);
         }
 
         /// <summary>
