@@ -12,3 +12,12 @@ VALUES ('Admin', 'TORLETRA', 'Administrator', 0, 1, 0, 0, 1, 0, '2021-01-26 00:0
 
 -- The register's one counter record: order numbers and department codes are counted in it.
 INSERT INTO [Counters] ([ID], [OrderCounter], [OrderYear], [DepartmentCounter]) VALUES (1, 0, 0, 0);
+
+-- Utilities (DNOs) a notice of installation work is sent to, with the e-mail address it goes to: the
+-- preferences' Select DNO offers the addresses flagged IsUtility (AddressUsage 1: an organisation).
+INSERT INTO [Address] ([CompanyName], [StreetAddress], [PostalCode], [PostalCodeName], [CompanyEmail], [ModifiedDate], [GUID], [IsUtility], [AddressUsage])
+VALUES ('Nordnett AS', 'Kraftveien 1', '9008', 'Tromso', 'isaf@nordnett.example', '2021-01-26 00:00:00', '1Ut7Nord0nettAS0000001', 1, 1);
+INSERT INTO [Address] ([CompanyName], [StreetAddress], [PostalCode], [PostalCodeName], [CompanyEmail], [ModifiedDate], [GUID], [IsUtility], [AddressUsage])
+VALUES ('Vestnett AS', 'Linjegata 2', '5501', 'Haugesund', 'isaf@vestnett.example', '2021-01-26 00:00:00', '1Ut7Vest0nettAS0000002', 1, 1);
+INSERT INTO [Address] ([CompanyName], [StreetAddress], [PostalCode], [PostalCodeName], [CompanyEmail], [ModifiedDate], [GUID], [IsUtility], [AddressUsage])
+VALUES ('Ostnett AS', 'Trafoveien 3', '2317', 'Hamar', 'isaf@ostnett.example', '2021-01-26 00:00:00', '1Ut7Ost00nettAS0000003', 1, 1);

@@ -98,13 +98,22 @@ namespace TalmeRa
             var isafList = new XElement("IsafList");
             parentnode.Add(isafList);
             int counter = 0;
+            // The restore reads every link of a notice and its part installations: one to no address is written, as a
+            // declaration's is, with a GUID that names no address (kept out of the address list), so it is read back as linking none.
+            var none = new OrganizationAndPerson { Organization = new Address { Guid = FebGuid.CreateIfcGuid() } };
             foreach (var isaf in isafs)
             {
                 UpdateFebEditIntFromThread(txt13_3Isaf, ++counter);
-                isaf.InstallerOrganization = OrganizationAndPersonFromCache(isaf.InstallerAddressId, isaf.InstallerContactId, addressCache, contactPersonCache);
-                isaf.UtilityOrganization = OrganizationAndPersonFromCache(isaf.UtilityAddressId, isaf.UtilityContactId, addressCache, contactPersonCache);
+                isaf.InstallerOrganization = OrganizationAndPersonFromCache(isaf.InstallerAddressId, isaf.InstallerContactId, addressCache, contactPersonCache) ?? none;
+                isaf.UtilityOrganization = OrganizationAndPersonFromCache(isaf.UtilityAddressId, isaf.UtilityContactId, addressCache, contactPersonCache) ?? none;
+                foreach (var pi in isaf.PartInstallations)
+                {
+                    pi.OwnerOrganization = OrganizationAndPersonFromCache(pi.OwnerAddressId, pi.OwnerContactId, addressCache, contactPersonCache) ?? none;
+                    pi.UtilityCustomerOrganization = OrganizationAndPersonFromCache(pi.UtilityCustomerAddressId, pi.UtilityCustomerContactId, addressCache, contactPersonCache) ?? none;
+                }
                 FebDokPlantXml.SaveIsafForPlantToXml(isafList, isaf, "Isaf", listOfAddress);
             }
+            listOfAddress?.Remove(none.Organization);
         }
 
         private void SaveConfStatements(XElement parentnode, List<IAddress> listOfAddress,

@@ -32,9 +32,10 @@ namespace TalmeRa
 
             if (eParent != null)
             {
-                // Backup replaces the whole table, so every parsed record below is treated as new.
+                // Backup replaces the whole table and its part installations, so every parsed record below is treated as new.
                 if (Backup)
                 {
+                    _ureg.InstallationSupplyApplicationFormPartInstallations.TruncateTable();
                     _ureg.InstallationSupplyApplicationForms.TruncateTable();
 
                 }
@@ -193,7 +194,13 @@ namespace TalmeRa
                                 }
                             }
                         }
+                        pi.OwnerAddress = pi.UtilityCustomerAddress = null;
+                        pi.OwnerContact = pi.UtilityCustomerContact = null;
                     }
+                    // The addresses and persons read from the file carry their GUIDs only, and the full insert and update
+                    // would take their id (none) for the ids found above: the notice keeps the ids.
+                    isaf.InstallerAddress = isaf.UtilityAddress = null;
+                    isaf.InstallerContact = isaf.UtilityContact = null;
                     
 
                     if (Backup)

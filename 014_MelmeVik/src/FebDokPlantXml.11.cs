@@ -121,18 +121,18 @@ namespace MelmeVik
 
         public static void LoadDeclarationOfConformanceFromXml(XElement xmlDoC, IDeclarationOfConformance DoC, bool febdokRegisterFile = false)
         {
-            DoC.Licensee = LoadOrganizationPersonFromXml(xmlDoC, "Licensee", febdokRegisterFile);
+            DoC.Licensee = LoadOrganizationPersonFromXml(xmlDoC, "Licensee", febdokRegisterFile) ?? new OrganizationAndPerson();
             DoC.InstallerAddress = DoC.Licensee.Organization;
             DoC.InstallerContactPerson = DoC.Licensee.Person;
 
-            DoC.Client = LoadOrganizationPersonFromXml(xmlDoC, "Client", febdokRegisterFile);
+            DoC.Client = LoadOrganizationPersonFromXml(xmlDoC, "Client", febdokRegisterFile) ?? new OrganizationAndPerson();
             DoC.ClientAddress = DoC.Client.Organization;
             DoC.ClientContactPerson = DoC.Client.Person;
 
-            DoC.Installation = LoadOrganizationPersonFromXml(xmlDoC, "Installation", febdokRegisterFile);
+            DoC.Installation = LoadOrganizationPersonFromXml(xmlDoC, "Installation", febdokRegisterFile) ?? new OrganizationAndPerson();
             DoC.InstallationAddress = DoC.Installation.Organization;
 
-            DoC.Utility = LoadOrganizationPersonFromXml(xmlDoC, "Utility", febdokRegisterFile);
+            DoC.Utility = LoadOrganizationPersonFromXml(xmlDoC, "Utility", febdokRegisterFile) ?? new OrganizationAndPerson();
             DoC.InspectorateAddress = DoC.Utility.Organization;
 
             if (!febdokRegisterFile)

@@ -259,6 +259,33 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void ADeclarationMadeInItsWindow_IsSavedWithTheInstallationAndReopenedWithItsClient()
+        {
+            var boxes = OpenAndSave(out FebPlantView view);
+            int client = FebDa_tabases.FebUserReg.Addresses.Insert(new Address { Name = "Kunde AS", StreetAddress = "Storgata 1" });
+            view.FebPlant.PlantMetadata.PlantClient = new OrganizationAndPerson { Organization = FebDa_tabases.FebUserReg.Addresses.FindById(client) };
+            // The window opens on a new declaration of the installation and its client: saved and closed.
+            var buttons = new Queue<string>(new[] { "btnSave", "btnClose" });
+            using (Tests.FebGui.Ui.Drive<global::TalmeRa.FebDoCRegFrm>(form =>
+            {
+                if (Tests.TalmeRa.DoCRegisterTests.Loading(form) || !Find<Button>(form, buttons.Peek()).Enabled)
+                    return false;
+                Find<Button>(form, buttons.Dequeue()).PerformClick();
+                return buttons.Count == 0;
+            }))
+                boxes.AddRange(Click(view, "FebPlantMenuReportsDocPlant", window => { }));
+            boxes.AddRange(Click(view, "FebPlantMenuPlantSavePlant", window => window.Close()));
+            int recordId = view.FebPlantRecordId;
+            boxes.AddRange(Click(view, "FebPlantMenuPlantClosePlant", window => window.Close()));
+
+            Application.OpenForms.OfType<FebDokFrm>().Single().OpenPlant(recordId);
+            Application.DoEvents();
+            var declaration = Application.OpenForms.OfType<FebPlantView>().Single().FebPlant.DeclarationOfConformancesInPlant.Single();
+            Assert.Empty(boxes);
+            Assert.Equal("Kunde AS", declaration.Client.Organization.Name);
+        }
+
+        [Fact]
         public void CopyInstallation_SavesTheSavedInstallationAgainAsANewEdition()
         {
             var boxes = OpenAndSave(out FebPlantView view);

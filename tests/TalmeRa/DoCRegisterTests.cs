@@ -34,7 +34,7 @@ namespace Tests.TalmeRa
             FebDa_tabases.FebUserReg.DeclarationOfConformances.FindFirst(CriteriaBase<FE_DeclarationOfConformance>.Equals(FE_DeclarationOfConformance.OrderNumber, orderNumber));
 
         /// <summary>True while the form loads its list in the background.</summary>
-        private static bool Loading(FebDoCRegFrm form) =>
+        internal static bool Loading(FebDoCRegFrm form) =>
             ((BackgroundWorker)typeof(FebDoCRegFrm).GetField("backgroundWorker1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).IsBusy;
 
         [Fact]

@@ -113,6 +113,11 @@ namespace Tests.TalmeRa
             // A declaration without an installation address, and one without a client, installation or inspectorate address.
             ureg.DeclarationOfConformances.Insert(new DeclarationOfConformance { InstallationName = "Plant T1", InstallerAddressId = client, ClientAddressId = client, InspectorateAddressId = client, DocNewInstallation = true });
             ureg.DeclarationOfConformances.Insert(new DeclarationOfConformance { InstallationName = "Hall Sor", InstallerAddressId = client, DocNewInstallation = true });
+            // Two notices, each with a part installation that has no owner: one with installer and utility, one with neither.
+            var utility = ureg.Addresses.FindById(ureg.Addresses.Insert(new Address { Name = "Nett AS", Email = "post@nett.example", IsUtility = true }));
+            ureg.InstallationSupplyApplicationForms.FullInsertMultiple(new[] { ("Plant T1", ureg.Addresses.FindById(client), utility), ("Hall Sor", null, null) }.Select(n =>
+                (IInstallationSupplyApplicationForm)new InstallationSupplyApplicationForm { InstallationName = n.Item1, InstallerAddress = n.Item2, UtilityAddress = n.Item3,
+                    PartInstallations = { new InstallationSupplyApplicationFormPartInstallation { AddressStreetName = n.Item1 + " gate" } } }).ToList());
         }
 
         private static string Rows(IUserReg ureg)
@@ -129,6 +134,8 @@ namespace Tests.TalmeRa
                 string.Join(";", ureg.UserGenerators.FindAll().OrderBy(g => g.Guid).Select(g => g.Guid + "|" + g.GeneratorName + "|" + g.GeneratorManufacturer + "|" + g.GeneratorTypeDesignation + "|" + g.RatedTotalPower)),
                 string.Join(";", ureg.UserUps.FindAll().OrderBy(u => u.Guid).Select(u => u.Guid + "|" + u.UpsName + "|" + u.UpsManufacturer + "|" + u.UpsTypeDesignation + "|" + u.RatedTotalPower)),
                 string.Join(";", ureg.DeclarationOfConformances.FindAll().OrderBy(d => d.Guid).Select(d => d.Guid + "|" + d.InstallationName + "|" + addresses[d.ClientAddressId] + "|" + d.InstallationAddressId + "|" + addresses[d.InspectorateAddressId])),
+                string.Join(";", ureg.InstallationSupplyApplicationForms.FullFindAll().OrderBy(i => i.InstallationName).Select(i => i.InstallationName + "|" + addresses[i.InstallerAddressId] + "|" + addresses[i.UtilityAddressId]
+                    + "|" + string.Join(",", i.PartInstallations.Select(pi => pi.AddressStreetName + "|" + addresses[pi.OwnerAddressId])))),
             });
         }
 
@@ -141,6 +148,8 @@ namespace Tests.TalmeRa
             ureg.UserGenerators.TruncateTable();
             ureg.UserUps.TruncateTable();
             ureg.DeclarationOfConformances.TruncateTable();
+            ureg.InstallationSupplyApplicationFormPartInstallations.TruncateTable();
+            ureg.InstallationSupplyApplicationForms.TruncateTable();
         }
 
         [Fact]

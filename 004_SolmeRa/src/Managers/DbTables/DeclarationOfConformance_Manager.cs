@@ -203,6 +203,16 @@ namespace SolmeRa.Managers.DbTables
                 }
             }
 
+            // The four parties the plant and the printout read, as pairs of the address and person just found
+            // (an empty pair where none is linked).
+            foreach (IDeclarationOfConformance doc in output)
+            {
+                doc.Licensee = new OrganizationAndPerson { Organization = doc.InstallerAddress ?? new Address(), Person = doc.InstallerContactPerson ?? new ContactPerson() };
+                doc.Client = new OrganizationAndPerson { Organization = doc.ClientAddress ?? new Address(), Person = doc.ClientContactPerson ?? new ContactPerson() };
+                doc.Installation = new OrganizationAndPerson { Organization = doc.InstallationAddress ?? new Address() };
+                doc.Utility = new OrganizationAndPerson { Organization = doc.InspectorateAddress ?? new Address() };
+            }
+
             return output;
         }
 
