@@ -314,8 +314,7 @@ namespace IxdeDex
 			{
 				return;
 			}
-			FebPlantView plantView = new FebPlantView(this);
-			OpenPlant(plant, plantId, out plantView);
+			OpenPlant(plant, plantId, out FebPlantView plantView);
 		}
 
 		public void OpenPlant(FebDokPlant plant, int plantId, out FebPlantView plantView)

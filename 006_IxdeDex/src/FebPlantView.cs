@@ -622,8 +622,25 @@ namespace IxdeDex
             // Mono merges an MDI child's menu strip into the main window's menu only when the strip is one of the
             // form's own controls; Windows merges it where it is.
             if (Type.GetType("Mono.Runtime") != null) Controls.Add(FebPlantMenu);
+            // Windows merges the active view's menu only; under Mono the items of the views active before stay in the
+            // window list, which Mono orders anew: they go back to their views.
+            if (Type.GetType("Mono.Runtime") != null) foreach (FebPlantView view in MdiParent.MdiChildren.OfType<FebPlantView>().Where(v => v != this)) view.TakeBackMenuItems();
             UpdatePlantMenues();
         }
+
+        private void TakeBackMenuItems()
+        {
+            foreach (ToolStripMenuItem menu in MdiParent.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Where(m => OwnMenu(m) != null))
+                foreach (ToolStripItem item in menu.DropDownItems.Cast<ToolStripItem>().Where(_FebPlantMenuItems.Contains).ToList())
+                {
+                    menu.DropDownItems.Remove(item);
+                    OwnMenu(menu).DropDownItems.Add(item);
+                }
+        }
+
+        /// <summary>The menu of this view that is merged into the main window's menu.</summary>
+        private ToolStripMenuItem OwnMenu(ToolStripMenuItem menu) =>
+            _FebPlantMenuItems.OfType<ToolStripMenuItem>().FirstOrDefault(own => own.MergeAction == MergeAction.MatchOnly && own.Text == menu.Text);
 
         private void FebPlantView_Deactivate(Object sender, EventArgs e)
         {
@@ -634,8 +651,12 @@ namespace IxdeDex
         {
             // Mono's revert of the merge misses the items that it has moved within the main window's menu (it orders
             // the window list anew), and the separator it puts before the window list stays: under Mono the view's
-            // items and those unnamed separators are taken out of the main window's menu here.
+            // items and those unnamed separators are taken out of the main window's menu here. Nor does it revert the
+            // merges of the menus within, which bring back the main window's items that the view's menu removed.
             if (Type.GetType("Mono.Runtime") == null) return;
+            if (MdiParent.MdiChildren.All(view => view == this))
+                foreach (ToolStripMenuItem menu in MdiParent.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Where(m => OwnMenu(m) != null).ToList())
+                    ToolStripManager.RevertMerge(menu.DropDown, OwnMenu(menu).DropDown);
             foreach (ToolStripItemCollection items in MdiParent.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Select(menu => menu.DropDownItems).Append(MdiParent.MainMenuStrip.Items).ToList())
                 foreach (ToolStripItem item in items.Cast<ToolStripItem>().Where(i => _FebPlantMenuItems.Contains(i) || i is ToolStripSeparator && i.Name == "").ToList())
                     items.Remove(item);

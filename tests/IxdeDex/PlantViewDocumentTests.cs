@@ -259,6 +259,40 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void AnInstallationOpenedFromTheRegisterAndClosed_LeavesTheNextOneItsMenus()
+        {
+            var boxes = OpenAndSave(out FebPlantView view);
+            boxes.AddRange(Click(view, "FebPlantMenuPlantClosePlant", window => window.Close()));
+            var main = Application.OpenForms.OfType<FebDokFrm>().Single();
+            main.OpenPlant(view.FebPlantRecordId);
+            Application.DoEvents();
+            boxes.AddRange(Click((FebPlantView)main.ActiveMdiChild, "FebPlantMenuPlantClosePlant", window => window.Close()));
+            main.OpenPlant(PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting), 0, out view);
+            Application.DoEvents();
+
+            // The next view's own items are in the main window's menu, shown and enabled.
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkDistributionBoardData", window => window.Close()));
+            Assert.Empty(boxes);
+        }
+
+        [Fact]
+        public void CloseInstallation_SaveYes_SavesAndClosesTheViewOpenedFromTheRegister()
+        {
+            var boxes = OpenAndSave(out FebPlantView view);
+            boxes.AddRange(Click(view, "FebPlantMenuPlantClosePlant", window => window.Close()));
+            Application.OpenForms.OfType<FebDokFrm>().Single().OpenPlant(view.FebPlantRecordId);
+            Application.DoEvents();
+            view = Application.OpenForms.OfType<FebPlantView>().Single(v => v.Visible);
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkDistributionBoardData", window => Describe((DistributorDataFrm)window, "Main board 2")));
+            // The installation, read back, names no licence number: it is taken over (the start gives none here).
+            boxes.AddRange(Click(view, "FebPlantMenuPlantClosePlant", window => Find<Button>(window, "btnButton1").PerformClick(), DialogResult.Yes));
+
+            Assert.Equal(new[] { FebText.GetRCString("IDS_FEB_SAVE1") }, boxes);
+            Assert.True(view.IsDisposed, "the view stays open");
+            Assert.Contains("=H1 Main board 2 [", Summary(FebDokFile.OpenPlant(view.FebPlantRecordId, false)));
+        }
+
+        [Fact]
         public void CopyInstallation_SavesTheSavedInstallationAgainAsANewEdition()
         {
             var boxes = OpenAndSave(out FebPlantView view);

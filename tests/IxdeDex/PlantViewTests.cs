@@ -129,12 +129,21 @@ namespace Tests.IxdeDex
             return plant;
         }
 
+        /// <summary>The plant opened in the main window, as the Plant menu opens one.</summary>
+        internal FebPlantView Open(FebDokPlant plant)
+        {
+            FebDokFrm main = ShowMainWindow();
+            FebPlantView view;
+            main.OpenPlant(plant, 0, out view);
+            Application.DoEvents();
+            return view;
+        }
+
         /// <summary>
         /// The main window as a start leaves it behind its checks (its Load runs the licence check
-        /// and the log on, so it is shown without it); the plant is opened in it as the Plant menu
-        /// opens one, and the About box the window shows at start is closed.
+        /// and the log on, so it is shown without it), with the About box it shows at start closed.
         /// </summary>
-        internal FebPlantView Open(FebDokPlant plant)
+        private FebDokFrm ShowMainWindow()
         {
             var main = _main = new FebDokFrm();
             var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
@@ -153,10 +162,7 @@ namespace Tests.IxdeDex
             while (!Application.OpenForms.OfType<AboutFebDok>().Any() && DateTime.Now < deadline);
             foreach (AboutFebDok about in Application.OpenForms.OfType<AboutFebDok>().ToList())
                 about.Close();
-            FebPlantView view;
-            main.OpenPlant(plant, 0, out view);
-            Application.DoEvents();
-            return view;
+            return main;
         }
 
         /// <summary>
@@ -244,26 +250,22 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
-        public void AClosedViewLeavesNoItemInTheMainWindowsMenu()
+        public void AClosedViewLeavesTheMainWindowsMenuAsBeforeItOpened()
         {
-            FebPlantView view = Open(Plant(out DistributionBoard subBoard, out FebCircuit lighting));
-            MenuStrip menu = view.MdiParent.MainMenuStrip;
-            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
-            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem sub ? all(sub.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
-            var counts = new List<int>();
+            FebDokFrm main = ShowMainWindow();
+            Func<ToolStripItemCollection, IEnumerable<string>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i.Name }.Concat(i is ToolStripDropDownItem sub ? all(sub.DropDownItems) : Enumerable.Empty<string>()));
+            var before = all(main.MainMenuStrip.Items).ToList();
 
             // Closed, a second installation opened and closed too.
             for (int n = 0; n < 2; n++)
             {
+                main.OpenPlant(Plant(out DistributionBoard subBoard, out FebCircuit lighting), 0, out FebPlantView view);
+                Application.DoEvents();
                 using (new DialogAnswerer())
                     ClickItem(view, "FebPlantMenuPlantClosePlant");
-                counts.Add(all(menu.Items).Count());
-                Assert.DoesNotContain(all(menu.Items), i => i.Name.StartsWith("FebPlantMenu"));
-                ((FebDokFrm)menu.FindForm()).OpenPlant(Plant(out subBoard, out lighting), 0, out view);
-                Application.DoEvents();
+                Assert.Equal(before, all(main.MainMenuStrip.Items));
             }
-
-            Assert.Equal(counts[0], counts[1]);
         }
 
         [Fact]
