@@ -27,7 +27,7 @@ PY
 )
 for class in $classes; do
     for attempt in 1 2; do
-        timeout 900 xvfb-run -a mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
+        timeout 300 xvfb-run -a mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
         [ -s "bin/results/$class.xml" ] && break
         echo "$class: no result (attempt $attempt)"
     done
