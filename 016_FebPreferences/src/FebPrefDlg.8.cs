@@ -146,7 +146,7 @@ namespace FebPreferences
         /// </summary>
         private void SelectEarthing(RadioButton button, EarthingArrangementEnum earthing)
         {
-            if (!button.Checked)
+            if (!button.Checked || Equals(cboEarthingSystem.SelectedItem, EarthingArrangement.ToText(earthing)))
                 return;
             int i = cboEarthingSystem.Items.IndexOf(EarthingArrangement.ToText(earthing));
             if (i >= 0)

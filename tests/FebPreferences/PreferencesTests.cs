@@ -146,6 +146,24 @@ namespace Tests.FebPreferences
             Assert.Equal(LiveConductorArrangementEnum.L1_L2_L3, plant.StartDistributionBoard.LiveConductorArrangement);
         }
 
+        /// <summary>The second TN-C-S entry, picked straight from TT, is kept: a new plant gets L1-L2-L3-N</summary>
+        [Fact]
+        public void TheSecondTnCsEntryPickedFromTtIsTheOneANewPlantGets()
+        {
+            RunPreferences(dialog =>
+            {
+                var earthing = Ui.Find<ComboBox>(dialog, "cboEarthingSystem");
+                earthing.SelectedIndex = earthing.Items.IndexOf(EarthingArrangement.ToText(EarthingArrangementEnum.TT));
+                earthing.SelectedIndex = earthing.Items.Count - 1;
+                Ui.Find<Button>(dialog, "btnOk").PerformClick();
+                return true;
+            });
+
+            var plant = new global::MelmeVik.FebDokPlant();
+            plant.RetrieveDefaultData();
+            Assert.Equal(LiveConductorArrangementEnum.L1_L2_L3_N, plant.StartDistributionBoard.LiveConductorArrangement);
+        }
+
         [Fact]
         public void TheTestMailButtonSendsThroughTheServerTypedIn()
         {
