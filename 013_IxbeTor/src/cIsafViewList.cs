@@ -259,14 +259,14 @@ namespace IxbeTor
 
         public class cIsafShortView
         {
-            public Image IsafLst_IconElectronic { get; set; }
-            public Image IsafLst_IconState { get; set; }
-            public Image IsafLst_IconApproved { get; set; }
+            public Bitmap IsafLst_IconElectronic { get; set; }
+            public Bitmap IsafLst_IconState { get; set; }
+            public Bitmap IsafLst_IconApproved { get; set; }
 
             public string IsafLst_Name { get; set; }
             public string IsafLst_Installation { get; set; }
-            public Image IsafLst_IconUtility { get; set; }
-            public Image IsafLst_IconDLE { get; set; }
+            public Bitmap IsafLst_IconUtility { get; set; }
+            public Bitmap IsafLst_IconDLE { get; set; }
             public string IsafLst_DateIssued { get; set; }
             public string IsafLst_DateRec { get; set; }
             public string IsafLst_DateReturned { get; set; }

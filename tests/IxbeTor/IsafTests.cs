@@ -192,6 +192,25 @@ namespace Tests.IxbeTor
                 Assert.Equal(IsafBL.eMiaImportState.ErrUnecpectedVersion, new IsafBL().GetAndSaveMiaIsaf(fs));
         }
         [Fact]
+        public void RegisterShowsTheNoticesIconsAsImages()
+        {
+            var bl = new IsafBL();
+            bl.CreateNewCurrentIsaf();
+            bl.SaveCurrentIsaf();
+
+            DataGridViewColumn column = null;
+            Ui.Drive<frm_Isaf>(frm =>
+            {
+                column = Ui.Find<DataGridView>(frm, "IsafGridView").Columns["IsafLst_IconState"];
+                frm.Close();
+                return true;
+            });
+            new IxbeTorInterf(false).ShowIsafRegister();
+
+            Assert.IsType<DataGridViewImageColumn>(column);
+        }
+
+        [Fact]
         public void RegisterPrintsTheSelectedFormThroughTheReportPart()
         {
             var bl = new IsafBL();
