@@ -95,6 +95,26 @@ namespace Tests.TalmeRa
         }
 
         /// <summary>
+        /// An address gone from the register clears the contact person of its own party only (an
+        /// installation has none), as the declaration is read to be opened.
+        /// </summary>
+        [Fact]
+        public void ADeletedAddressClearsOnlyItsOwnPartysContactPerson()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            int installer = ureg.Addresses.Insert(new Address { Name = "Elektro AS" }), client = ureg.Addresses.Insert(new Address { Name = "Kunde AS" });
+            int fitter = ureg.ContactPersons.Insert(new ContactPerson { AddressId = installer, Name = "Ola Installer" }), buyer = ureg.ContactPersons.Insert(new ContactPerson { AddressId = client, Name = "Kari Kunde" });
+            ureg.DeclarationOfConformances.Insert(new DeclarationOfConformance { OrderNumber = "2026/0007", InstallerAddressId = installer, InstallerContactPersonId = fitter,
+                ClientAddressId = client, ClientContactPersonId = buyer, InstallationAddressId = ureg.Addresses.Insert(new Address { Name = "Lagerhall" }) }, true, false);
+            Func<int[]> people = () => { var doc = ureg.DeclarationOfConformances.FullFindByGuid(Stored("2026/0007").Guid); return new[] { doc.InstallerContactPersonId, doc.ClientContactPersonId }; };
+
+            ureg.Addresses.DeleteById(Stored("2026/0007").InstallationAddressId);
+            Assert.Equal(new[] { fitter, buyer }, people());
+            ureg.Addresses.DeleteById(installer);
+            Assert.Equal(new[] { 0, buyer }, people());
+        }
+
+        /// <summary>
         /// Exports the document of the print viewer (SolreRen's PrintFebdok2) to the PDF file as its
         /// "Save PDF" button does, once the viewer shows it, and closes the viewer.
         /// </summary>

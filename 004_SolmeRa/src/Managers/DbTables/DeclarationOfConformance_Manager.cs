@@ -148,7 +148,6 @@ namespace SolmeRa.Managers.DbTables
                     {
                         doc.InstallationAddress = null;
                         doc.InstallationAddressId = 0;
-                        doc.InstallerContactPersonId = 0;
                     }
                     if (addresses.ContainsKey(doc.InstallerAddressId))
                         doc.InstallerAddress = addresses[doc.InstallerAddressId];
@@ -156,7 +155,7 @@ namespace SolmeRa.Managers.DbTables
                     {
                         doc.InstallerAddress = null;
                         doc.InstallerAddressId = 0;
-                        doc.ClientContactPersonId = 0;
+                        doc.InstallerContactPersonId = 0;
                     }
                 }
             }
