@@ -51,6 +51,8 @@ namespace IxdeDex
 
         private List<ToolStripItem> _FebPlantMenuItems;
 
+        private Dictionary<ToolStripMenuItem, Keys> _FebPlantMenuShortcutKeys;
+
         #endregion
 
         #region Controls
@@ -547,8 +549,10 @@ namespace IxdeDex
             // This hooks the context menu click through a public field, so other code can raise
             // it.
             ProtectiveCeviceErrorCircuitsMenuClick += new EventHandler(ProtectiveCeviceErrorCircuitsMenu_Click);
-            // The menu's items and those of its menus, as they are before they are merged into the main window's menu.
+            // The menu's items and those of its menus, as they are before they are merged into the main window's menu,
+            // and the shortcut keys of all its items.
             _FebPlantMenuItems = FebPlantMenu.Items.Cast<ToolStripMenuItem>().SelectMany(menu => menu.DropDownItems.Cast<ToolStripItem>().Prepend(menu)).ToList();
+            _FebPlantMenuShortcutKeys = MenuItems(FebPlantMenu.Items).Where(item => item.ShortcutKeys != Keys.None).ToDictionary(item => item, item => item.ShortcutKeys);
         }
         
         #endregion
@@ -625,6 +629,7 @@ namespace IxdeDex
             // Windows merges the active view's menu only; under Mono the items of the views active before stay in the
             // window list, which Mono orders anew: they go back to their views.
             if (Type.GetType("Mono.Runtime") != null) foreach (FebPlantView view in MdiParent.MdiChildren.OfType<FebPlantView>().Where(v => v != this)) view.TakeBackMenuItems();
+            if (Type.GetType("Mono.Runtime") != null) AnswerShortcutKeys(true);
             UpdatePlantMenues();
         }
 
@@ -636,6 +641,19 @@ namespace IxdeDex
                     menu.DropDownItems.Remove(item);
                     OwnMenu(menu).DropDownItems.Add(item);
                 }
+            AnswerShortcutKeys(false);
+        }
+
+        private static IEnumerable<ToolStripMenuItem> MenuItems(ToolStripItemCollection items) =>
+            items.OfType<ToolStripMenuItem>().SelectMany(item => MenuItems(item.DropDownItems).Prepend(item));
+
+        /// <summary>
+        /// Mono keeps every menu item with shortcut keys in the tool-strip manager's list, wherever the item is, and the
+        /// first one in the list that has the keys acts: only the active view's items have theirs under Mono.
+        /// </summary>
+        private void AnswerShortcutKeys(bool active)
+        {
+            foreach (KeyValuePair<ToolStripMenuItem, Keys> item in _FebPlantMenuShortcutKeys) item.Key.ShortcutKeys = active ? item.Value : Keys.None;
         }
 
         /// <summary>The menu of this view that is merged into the main window's menu.</summary>
@@ -660,6 +678,9 @@ namespace IxdeDex
             foreach (ToolStripItemCollection items in MdiParent.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Select(menu => menu.DropDownItems).Append(MdiParent.MainMenuStrip.Items).ToList())
                 foreach (ToolStripItem item in items.Cast<ToolStripItem>().Where(i => _FebPlantMenuItems.Contains(i) || i is ToolStripSeparator && i.Name == "").ToList())
                     items.Remove(item);
+            AnswerShortcutKeys(false);
+            // Nor does Mono raise Activated for the view it activates when a maximized view closes.
+            if (WindowState == FormWindowState.Maximized) MdiParent.MdiChildren.OfType<FebPlantView>().FirstOrDefault(view => view != this)?.FebPlantView_Activated(this, EventArgs.Empty);
         }
 
         private void FebPlantMenuWindowsZoomInOverviewDiagram_Click(object sender, EventArgs e)

@@ -70,7 +70,7 @@ namespace Tests.IxdeDex
         }
 
         /// <summary>A key pressed in the control, as the keyboard gives it.</summary>
-        private static void PressKey(Control control, Keys key)
+        internal static void PressKey(Control control, Keys key)
         {
             object[] args = { Message.Create(control.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero), key };
             typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, args);

@@ -268,6 +268,37 @@ namespace Tests.IxdeDex
             }
         }
 
+        private static FebDokOverviewDiagram Overview(FebPlantView view) => (FebDokOverviewDiagram)view.Controls.Find("OverviewDiagram", true).Single();
+
+        [Fact]
+        public void AShortcutKeyActsOnTheViewShown_NotOnAClosedOneNorOneBehind()
+        {
+            FebPlantView closed = Open(Plant(out DistributionBoard subBoard, out FebCircuit lighting));
+            using (new DialogAnswerer())
+                ClickItem(closed, "FebPlantMenuPlantClosePlant");
+            _main.OpenPlant(Plant(out subBoard, out lighting), 0, out FebPlantView behind);
+            _main.OpenPlant(Plant(out subBoard, out lighting), 0, out FebPlantView shown);
+            Application.DoEvents();
+
+            PlantViewCircuitTests.PressKey(Overview(shown), Keys.Alt | Keys.I);
+            Assert.Equal(1.25f, Overview(shown).ScalingFactor);
+            Assert.Equal(1f, Overview(behind).ScalingFactor);
+        }
+
+        [Fact]
+        public void OneOfTwoMaximizedViewsClosed_TheOtherKeepsVinduerWithItsZoomItems()
+        {
+            FebPlantView left = Open(Plant(out DistributionBoard subBoard, out FebCircuit lighting));
+            _main.OpenPlant(Plant(out subBoard, out lighting), 0, out FebPlantView closed);
+            Application.DoEvents();
+            Assert.Equal(FormWindowState.Maximized, closed.WindowState);
+            using (new DialogAnswerer())
+                ClickItem(closed, "FebPlantMenuPlantClosePlant");
+
+            ClickItem(left, "FebPlantMenuWindowsZoomInOverviewDiagram");
+            Assert.Equal(1.25f, Overview(left).ScalingFactor);
+        }
+
         [Fact]
         public void PrintDialog_WritesTheMasterFileThatSolreRenPrintsWithThePlantsValues()
         {
