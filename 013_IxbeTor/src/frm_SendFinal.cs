@@ -14,7 +14,7 @@ namespace IxbeTor
             public string AnleggsNavn { get; set; }
             public string Målernr { get; set; }
             public string Ferdigmeldt { get; set; }
-            public Image Ferdigmeldes { get; set; }
+            public Bitmap Ferdigmeldes { get; set; }
         }
 
         #region private data

@@ -211,6 +211,38 @@ namespace Tests.IxbeTor
         }
 
         [Fact]
+        public void ReportFinishedShowsThePartsMarksAsImages()
+        {
+            var bl = new IsafBL();
+            bl.CreateNewCurrentIsaf();
+            bl.CurIsaf.m_lNettselskapMeldingInnvilget = eAcceptState.accepted;
+            bl.SaveCurrentIsaf();
+
+            DataGridViewColumn column = null;
+            Ui.Drive<frm_Isaf>(frm =>
+            {
+                frm.BeginInvoke(new Action(() => Tool(frm, "btnSendFinal").PerformClick()));
+                return true;
+            });
+            Ui.Drive<frm_SendFinal>(dlg =>
+            {
+                column = Ui.Find<DataGridView>(dlg, "SendFinal_GridView").Columns["Ferdigmeldes"];
+                dlg.Close();
+                return true;
+            });
+            Ui.Drive<frm_Isaf>(frm =>
+            {
+                if (column == null || Application.OpenForms.Count > 1)
+                    return false;
+                frm.Close();
+                return true;
+            });
+            new IxbeTorInterf(false).ShowIsafRegister();
+
+            Assert.IsType<DataGridViewImageColumn>(column);
+        }
+
+        [Fact]
         public void RegisterPrintsTheSelectedFormThroughTheReportPart()
         {
             var bl = new IsafBL();
