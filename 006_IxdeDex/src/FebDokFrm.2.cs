@@ -440,7 +440,7 @@ namespace IxdeDex
 
                 // If saving fails, nothing else happens: no order is created and no view is
                 // opened.
-                if (!FebDokFile.SavePlant(febPlant, ref returnId))
+                if (!FebDokFile.SavePlant(febPlant, ref returnId, false, true))
                 {
                     return;
                 }
@@ -594,7 +594,7 @@ namespace IxdeDex
 
                         message.SetSubMessage("Saving FebDok plant");                        
                         int returnId = 0;
-                        if (!FebDokFile.SavePlant(febPlantIfc, ref returnId))
+                        if (!FebDokFile.SavePlant(febPlantIfc, ref returnId, false, true))
                         {
                             return;
                         }
@@ -604,7 +604,7 @@ namespace IxdeDex
                         FebPlantView febPlantView = new FebPlantView(this)
                         {
                             FebPlant = febPlantIfc,
-                            FebPlantRecordId = 0,
+                            FebPlantRecordId = returnId,
                             ActiveDistributor = febPlantIfc.StartDistributionBoard
                         };
                         febPlantView.FebCalcObject.ConstructImpedanceMatrices();

@@ -480,7 +480,7 @@ namespace IxdeDex
 
             // Save the plant in the database
 
-            if (FebDokFile.SavePlant(_FebPlant, ref _FebPlantRecordId, tempSaving))
+            if (FebDokFile.SavePlant(_FebPlant, ref _FebPlantRecordId, tempSaving, true))
             {
                 PlantModified = false;
                 if (!tempSaving)

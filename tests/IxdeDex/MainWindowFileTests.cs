@@ -131,6 +131,35 @@ namespace Tests.IxdeDex
             Assert.Equal("Storgata skole", FebDokKeys.KeyFebDokCurrentUser.OpenSubKey("RecentOpenedInstallations")?.GetValue("MRU 0"));
         }
 
+        [Fact]
+        public void ANewInstallationStaysMarkedOpenedThroughItsSave_TheRecentListOpensItNoSecondTime()
+        {
+            OpenRegisters();
+            var marks = new List<string>();
+            int views = 0;
+            string OpenedBy() => FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(InstallationName: "Storgata skole").OpenedByUser;
+            var boxes = Run(window =>
+            {
+                if (!NewInstallation(window, "Storgata skole") && window is FebPlantView view && ++views == 1)
+                {
+                    marks.Add(OpenedBy());
+                    // The definition of the installation confirmed (Ok: changed), saved from the Plant menu; then the installation picked in the recent list.
+                    PlantViewTests.ClickItem(view, "FebPlantMenuPlantPlantDefinition");
+                    PlantViewTests.ClickItem(view, "FebPlantMenuPlantSavePlant");
+                    marks.Add(OpenedBy());
+                    Item("FebDokMenuPlant", "FebDokMenuPlantMRUlist", "FebDokMenuPlantMRU1").PerformClick();
+                    WaitForTheDialogsMadeInTheBackground();
+                    Item("FebDokMenuPlant", "FebDokMenuPlantExit").PerformClick();
+                }
+            });
+
+            Assert.Null(_failure);
+            Assert.Equal(new[] { "String_9" }, boxes);
+            Assert.Equal(new[] { "Kari", "Kari" }, marks);
+            Assert.Equal(1, views);
+            Assert.Equal("", OpenedBy());
+        }
+
         /// <summary>
         /// An IFC file of a plant whose start board =H1 feeds a heater (10 A) through a cable and a
         /// protective device of the register, written as the plant view's IFC export writes it.

@@ -121,6 +121,30 @@ namespace Tests.IxdeDex
             MainWindow.Close();
         }
 
+        /// <summary>
+        /// Kari logs on, clicks New installation in the start dialog and defines the installation
+        /// by its name (Ok), as the window given asks; false for any other window.
+        /// </summary>
+        protected static bool NewInstallation(Form window, string installationName)
+        {
+            if (window is AboutFebDok about && about.LoginMode)
+                LogOn(about, "Kari", "Secret2");
+            else if (window is AboutFebDok start)
+                start.Controls.Find("pnlStart", true)[0].Controls.OfType<Button>()
+                    .Single(b => (AboutSelectedEnum)b.Tag == AboutSelectedEnum.NewInstallation).PerformClick();
+            else if (window.GetType().Name == "FebMetaDataFrm")
+            {
+                var name = (FebEdit)window.Controls.Find("txtPg1_InstallationName", true)[0];
+                name.Focus();
+                name.Text = installationName;
+                window.SelectNextControl(name, true, true, true, true);
+                ((Button)window.Controls.Find("btnOk", true)[0]).PerformClick();
+            }
+            else
+                return false;
+            return true;
+        }
+
         protected static void LogOn(AboutFebDok logOn, string user, string password)
         {
             logOn.Controls.Find("cboUser", true)[0].Text = user;

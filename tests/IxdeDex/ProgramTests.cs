@@ -142,20 +142,7 @@ namespace Tests.IxdeDex
             FebPlantView plantView = null;
             Run(window =>
             {
-                if (window is AboutFebDok about && about.LoginMode)
-                    LogOn(about, "Kari", "Secret2");
-                else if (window is AboutFebDok start)
-                    start.Controls.Find("pnlStart", true)[0].Controls.OfType<Button>()
-                        .Single(b => (AboutSelectedEnum)b.Tag == AboutSelectedEnum.NewInstallation).PerformClick();
-                else if (window.GetType().Name == "FebMetaDataFrm")
-                {
-                    var name = (FebEdit)window.Controls.Find("txtPg1_InstallationName", true)[0];
-                    name.Focus();
-                    name.Text = "Storgata skole";
-                    window.SelectNextControl(name, true, true, true, true);
-                    ((Button)window.Controls.Find("btnOk", true)[0]).PerformClick();
-                }
-                else if (window is FebPlantView view)
+                if (!NewInstallation(window, "Storgata skole") && window is FebPlantView view)
                 {
                     plantView = view;
                     CloseMainWindow();
