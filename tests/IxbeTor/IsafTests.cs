@@ -192,54 +192,37 @@ namespace Tests.IxbeTor
                 Assert.Equal(IsafBL.eMiaImportState.ErrUnecpectedVersion, new IsafBL().GetAndSaveMiaIsaf(fs));
         }
         [Fact]
-        public void RegisterShowsTheNoticesIconsAsImages()
-        {
-            var bl = new IsafBL();
-            bl.CreateNewCurrentIsaf();
-            bl.SaveCurrentIsaf();
-
-            DataGridViewColumn column = null;
-            Ui.Drive<frm_Isaf>(frm =>
-            {
-                column = Ui.Find<DataGridView>(frm, "IsafGridView").Columns["IsafLst_IconState"];
-                frm.Close();
-                return true;
-            });
-            new IxbeTorInterf(false).ShowIsafRegister();
-
-            Assert.IsType<DataGridViewImageColumn>(column);
-        }
-
-        [Fact]
-        public void ReportFinishedShowsThePartsMarksAsImages()
+        public void RegisterShowsTheNoticesIconsAndReportFinishedThePartsMarksAsImages()
         {
             var bl = new IsafBL();
             bl.CreateNewCurrentIsaf();
             bl.CurIsaf.m_lNettselskapMeldingInnvilget = eAcceptState.accepted;
             bl.SaveCurrentIsaf();
 
-            DataGridViewColumn column = null;
+            DataGridViewColumn icons = null, marks = null;
             Ui.Drive<frm_Isaf>(frm =>
             {
+                icons = Ui.Find<DataGridView>(frm, "IsafGridView").Columns["IsafLst_IconState"];
                 frm.BeginInvoke(new Action(() => Tool(frm, "btnSendFinal").PerformClick()));
                 return true;
             });
             Ui.Drive<frm_SendFinal>(dlg =>
             {
-                column = Ui.Find<DataGridView>(dlg, "SendFinal_GridView").Columns["Ferdigmeldes"];
+                marks = Ui.Find<DataGridView>(dlg, "SendFinal_GridView").Columns["Ferdigmeldes"];
                 dlg.Close();
                 return true;
             });
             Ui.Drive<frm_Isaf>(frm =>
             {
-                if (column == null || Application.OpenForms.Count > 1)
+                if (marks == null || Application.OpenForms.Count > 1)
                     return false;
                 frm.Close();
                 return true;
             });
             new IxbeTorInterf(false).ShowIsafRegister();
 
-            Assert.IsType<DataGridViewImageColumn>(column);
+            Assert.IsType<DataGridViewImageColumn>(icons);
+            Assert.IsType<DataGridViewImageColumn>(marks);
         }
 
         [Fact]
