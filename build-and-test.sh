@@ -12,7 +12,8 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 rm -rf bin/results && mkdir -p bin/results
 # Each test class runs in a Mono process of its own: in a long run of windows, libgdiplus's text layout
 # now and then corrupts its heap and Mono aborts. A class whose process ends without a result file
-# (such an abort, or a window left waiting past the timeout) is run once more.
+# (such an abort, or a window left waiting past the timeout) is run once more, from the settings and
+# registers the class found: a test killed midway leaves those it changed unrestored.
 classes=$(python3 - <<'PY'
 import pathlib, re
 for f in sorted(pathlib.Path('tests').rglob('*.cs')):
@@ -25,11 +26,14 @@ for f in sorted(pathlib.Path('tests').rglob('*.cs')):
             print(ns.group(1) + '.' + m.group(1))
 PY
 )
+state=$(ls -d "$HOME/.mono/registry" "${MONO_REGISTRY_PATH:-/etc/mono/registry}" "${FEBDOK_DB_DIR:-$HOME/FebDok/Database}" 2>/dev/null)
 for class in $classes; do
+    tar -cPf bin/results/state.tar $state
     for attempt in 1 2; do
-        timeout 300 xvfb-run -a mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
+        xvfb-run -a timeout -k 10 300 mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
         [ -s "bin/results/$class.xml" ] && break
         echo "$class: no result (attempt $attempt)"
+        rm -rf $state && tar -xPf bin/results/state.tar
     done
 done
 python3 - <<'PY'
@@ -42,6 +46,9 @@ for x in sorted(pathlib.Path('bin/results').glob('*.xml')):
         f += 1; continue
     p += sum(int(a.get('passed', 0)) for a in r.iter('assembly'))
     f += sum(int(a.get('failed', 0)) + int(a.get('errors', 0)) for a in r.iter('assembly'))
+    for t in r.iter('test'):
+        if t.get('result') == 'Fail':
+            print('failed:', t.get('name'))
     s += sum(int(a.get('skipped', 0)) for a in r.iter('assembly'))
 print(f'{p} passed, {f} failed' + (f', {s} skipped' if s else ''))
 sys.exit(1 if f or not p else 0)
