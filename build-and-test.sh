@@ -26,11 +26,21 @@ for f in sorted(pathlib.Path('tests').rglob('*.cs')):
             print(ns.group(1) + '.' + m.group(1))
 PY
 )
+# One X server for all the classes: a server started for each class (xvfb-run) now and then refuses
+# the class's first window.
+display=99
+while [ -e "/tmp/.X$display-lock" ]; do display=$((display + 1)); done
+Xvfb ":$display" -nolisten tcp >/dev/null 2>&1 &
+xvfb=$!
+trap 'kill $xvfb' EXIT
+export DISPLAY=":$display"
+for wait in $(seq 100); do [ -e "/tmp/.X11-unix/X$display" ] && break; sleep 0.1; done
+kill -0 $xvfb || exit 1
 state=$(ls -d "$HOME/.mono/registry" "${MONO_REGISTRY_PATH:-/etc/mono/registry}" "${FEBDOK_DB_DIR:-$HOME/FebDok/Database}" 2>/dev/null)
 for class in $classes; do
     tar -cPf bin/results/state.tar $state
     for attempt in 1 2; do
-        xvfb-run -a timeout -k 10 300 mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
+        timeout -k 10 300 mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
         [ -s "bin/results/$class.xml" ] && break
         echo "$class: no result (attempt $attempt)"
         rm -rf $state && tar -xPf bin/results/state.tar
