@@ -26,8 +26,8 @@ for f in sorted(pathlib.Path('tests').rglob('*.cs')):
             print(ns.group(1) + '.' + m.group(1))
 PY
 )
-# One X server for all the classes: a server started for each class (xvfb-run) now and then refuses
-# the class's first window.
+# One X server for all the classes: a server started for each class (xvfb-run) refuses the class's
+# first window more often.
 display=99
 while [ -e "/tmp/.X$display-lock" ]; do display=$((display + 1)); done
 Xvfb ":$display" -nolisten tcp >/dev/null 2>&1 &
@@ -41,8 +41,9 @@ for class in $classes; do
     tar -cPf bin/results/state.tar $state
     for attempt in 1 2; do
         timeout -k 10 300 mono "$runner" bin/Tests.dll -noappdomain -parallel none -class "$class" -xml "bin/results/$class.xml"
-        [ -s "bin/results/$class.xml" ] && break
-        echo "$class: no result (attempt $attempt)"
+        # Now and then a process can't open the display even so, and all its windows fail: run once more too.
+        [ -s "bin/results/$class.xml" ] && { [ $attempt = 2 ] || ! grep -q "Could not open display" "bin/results/$class.xml"; } && break
+        echo "$class: no result or no display (attempt $attempt)"
         rm -rf $state && tar -xPf bin/results/state.tar
     done
 done
