@@ -97,7 +97,7 @@ namespace RenroLin.PlantCalc
                 new ColumnMapping<CalcProp>()
                 {
                     Column = "Value",
-                    Parameter= new SqlParameter("@Value", SqlDbType.NVarChar),
+                    Parameter= new SqlParameter("@Value", SqlDbType.Float),
                     ToDb = v => v.Value,
                     FromDb =  (rdr, index, prop) => prop.Value = rdr.GetDouble(index)
                 },
