@@ -254,11 +254,11 @@ namespace RenroLin
                 }
 
                 sourceImpedances[42, i] = sourceImpedances[42, i] + cableLengthForMaxFaults * cableImpedances[39];
-                sourceImpedances[43, i] = sourceImpedances[43, i] + cableLengthForMinFaults * cableImpedances[41];
-                sourceImpedances[44, i] = sourceImpedances[44, i] + cableLengthForMinFaults * cableImpedances[42];
-                sourceImpedances[45, i] = sourceImpedances[45, i] + cableLengthForMaxFaults * cableImpedances[43];
-                sourceImpedances[46, i] = sourceImpedances[46, i] + cableLengthForMinFaults * cableImpedances[44];
-                sourceImpedances[47, i] = sourceImpedances[47, i] + cableLengthForMinFaults * cableImpedances[45];
+                sourceImpedances[43, i] = sourceImpedances[43, i] + cableLengthForMinFaults * cableImpedances[40];
+                sourceImpedances[44, i] = sourceImpedances[44, i] + cableLengthForMinFaults * cableImpedances[41];
+                sourceImpedances[45, i] = sourceImpedances[45, i] + cableLengthForMaxFaults * cableImpedances[42];
+                sourceImpedances[46, i] = sourceImpedances[46, i] + cableLengthForMinFaults * cableImpedances[43];
+                sourceImpedances[47, i] = sourceImpedances[47, i] + cableLengthForMinFaults * cableImpedances[44];
 
                 if (upstreamOfEarthElectrode)
                 {
