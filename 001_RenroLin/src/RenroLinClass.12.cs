@@ -261,7 +261,7 @@ namespace RenroLin
                                         cIZbts = btsLength * (2.0 * m_BrgBts[BrgBtsEnum.BtsInTerminator].BtsImpedances[0] + m_BrgBts[BrgBtsEnum.BtsInTerminator].BtsImpedances[0x27]
                                         + 3.0 * m_BrgBts[BrgBtsEnum.BtsInTerminator].BtsImpedances[0x2a]);
                                     }
-                                    cIkCable[9, j] = cAlz[0, j] + cAlz[3, j] + cAlz[0x2a, j] + 3.0 * cAlz[0x2d, j] - length * (3.0 * bts[0] + bts[0x27] + 3.0 * bts[0x2a]);      //  Max with PE faults ;
+                                    cIkCable[9, j] = cAlz[0, j] + cAlz[3, j] + cAlz[0x2a, j] + 3.0 * cAlz[0x2d, j] - length * (2.0 * bts[0] + bts[0x27] + 3.0 * bts[0x2a]) - cIZbts;      //  Max with PE faults ;
                                     cIkMain[9, j] = (FebMath.SQR3 * vOpF) / cIkCable[9, j];
                                 }
                                 if (cIkMain[0xa, j].Magnitude < 0.1)
