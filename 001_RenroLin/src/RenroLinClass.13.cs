@@ -360,7 +360,7 @@ namespace RenroLin
             {
                 CalculateFaultCurrentsForCable(false, CircuitCableEnum.UpsSwitchPrimary, m_NConductorAvailableUpstream, m_PEConductorAvailableUpstream, m_PEConductorAvailableUpstream && m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].PEConductorAvailable, m_EquipotentialBondingExistUpstream, HasRcdUpstream, true, false, false, false);
             }
-            CalculateFaultCurrentsForCable(false, CircuitCableEnum.UpsSwitchSecondary, LiveConductorArrangement.IsWithN(m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement), m_PEConductorAvailableUpstream && m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].PEConductorAvailable && m_BrgCables[CircuitCableEnum.Secondary].PEConductorAvailable, m_PEConductorAvailableUpstream && m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].PEConductorAvailable && m_BrgCables[CircuitCableEnum.UpsSwitchSecondary].PEConductorAvailable, m_EquipotentialBondingExistUpstream, HasRcdUpstream, true, false, false, false);
+            CalculateFaultCurrentsForCable(false, CircuitCableEnum.UpsSwitchSecondary, LiveConductorArrangement.IsWithN(m_BrgCables[CircuitCableEnum.UpsSwitchSecondary].LiveConductorArrangement), m_PEConductorAvailableUpstream && m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].PEConductorAvailable, m_PEConductorAvailableUpstream && m_BrgCables[CircuitCableEnum.UpsSwitchPrimary].PEConductorAvailable && m_BrgCables[CircuitCableEnum.UpsSwitchSecondary].PEConductorAvailable, m_EquipotentialBondingExistUpstream, HasRcdUpstream, true, false, false, false);
 
             // The copies in this loop run before the per-cable Ibase scaling at the end of the
             // same j pass. Each copied value is scaled by the destination cable's Ibase, not the
