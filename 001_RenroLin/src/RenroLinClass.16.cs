@@ -131,7 +131,7 @@ namespace RenroLin
                         if (LiveConductorArrangement.IsWithN(m_ActiveCircuit.LiveConductorArrangement))
                         {
                             //L1-N
-                            m_ZimpProtectiveDevicedEachCable[2, i] = m_DistributionBoardImp[0, i] + m_DistributionBoardImp[3, i] + m_DistributionBoardImp[3, i]
+                            m_ZimpProtectiveDevicedEachCable[2, i] = m_DistributionBoardImp[0, i] + m_DistributionBoardImp[3, i] + m_DistributionBoardImp[6, i]
                                 + (Complex)3 * m_DistributionBoardImp[15, i]
                                 + (Complex)lenTotal * ((Complex)2 * circuitImp[0] + circuitImp[3] + (Complex)3 * circuitImp[12]);
 
@@ -141,12 +141,12 @@ namespace RenroLin
                                 + (Complex)f * ((Complex)2 * circuitImp[2] + circuitImp[5] + (Complex)3 * circuitImp[14]));
 
                             //L1-L2-N c.f. Figure A5.17
-                            m_ZimpProtectiveDevicedEachCable[10, i] = (Complex)IkMinFactor * (m_DistributionBoardImp[2, i] + m_DistributionBoardImp[5, i] + m_DistributionBoardImp[7, i]
+                            m_ZimpProtectiveDevicedEachCable[10, i] = (Complex)IkMinFactor * (m_DistributionBoardImp[2, i] + m_DistributionBoardImp[5, i] + m_DistributionBoardImp[8, i]
                                 + (Complex)3 * m_DistributionBoardImp[17, i]
                                 + (Complex)totalTotal * ((Complex)2 * circuitImp[2] + circuitImp[5] + (Complex)3 * circuitImp[14]));
 
-                            // In this expression and in row 6, board impedance index 8 is used,
-                            // while row 10 uses index 7.
+                            // In this expression and in rows 6 and 10, board impedance index 8 is
+                            // used.
                             m_ZimpProtectiveDevicedEachCable[14, i] = (Complex)(IkMinFactor * noParallelMinusOne) * (m_DistributionBoardImp[2, i] + m_DistributionBoardImp[5, i] + m_DistributionBoardImp[8, i]
                                 + (Complex)3 * m_DistributionBoardImp[17, i]
                                 + (Complex)totalParallel * ((Complex)2 * circuitImp[2] + circuitImp[5] + (Complex)3 * circuitImp[14]));
