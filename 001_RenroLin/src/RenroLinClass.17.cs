@@ -97,13 +97,13 @@ namespace RenroLin
                         {
                             // Fault current supply line-N 
                             m_ZimpProtectiveDevicedEachCableUps[2, i] = m_DistributionBoardImpUps[0, i] + m_DistributionBoardImpUps[3, i] +
-                                                m_DistributionBoardImpUps[3, i] + 3.0 * m_DistributionBoardImpUps[15, i] + LpLL * (2.0 * primaryCableUpsImp[0] + primaryCableUpsImp[3] + 3 * primaryCableUpsImp[12]);
+                                                m_DistributionBoardImpUps[6, i] + 3.0 * m_DistributionBoardImpUps[15, i] + LpLL * (2.0 * primaryCableUpsImp[0] + primaryCableUpsImp[3] + 3 * primaryCableUpsImp[12]);
                             m_ZimpProtectiveDevicedEachCableUps[6, i] = IkMinFactor * noOfParallelFeederUps *
                                     (m_DistributionBoardImpUps[2, i] + m_DistributionBoardImpUps[5, i] + m_DistributionBoardImpUps[8, i] + 3.0 * m_DistributionBoardImpUps[17, i] +
-                                            f0 * (2 * primaryCableUpsImp[0] + primaryCableUpsImp[5] + 3 * primaryCableUpsImp[0]));
+                                            f0 * (2 * primaryCableUpsImp[2] + primaryCableUpsImp[5] + 3 * primaryCableUpsImp[14]));
 
                             m_ZimpProtectiveDevicedEachCableUps[10, i] =
-                                IkMinFactor * (m_DistributionBoardImpUps[2, i] + m_DistributionBoardImpUps[5, i] + m_DistributionBoardImpUps[7, i] +
+                                IkMinFactor * (m_DistributionBoardImpUps[2, i] + m_DistributionBoardImpUps[5, i] + m_DistributionBoardImpUps[8, i] +
                                                         3.0 * m_DistributionBoardImpUps[17, i] + LpMinLL * (2 * primaryCableUpsImp[2] + primaryCableUpsImp[5] + 3 * primaryCableUpsImp[14]));
                             m_ZimpProtectiveDevicedEachCableUps[14, i] =
                                 IkMinFactor * noOfParallelFederUpsMinusOne * (m_DistributionBoardImpUps[2, i] + m_DistributionBoardImpUps[5, i] + m_DistributionBoardImpUps[8, i] + 3.0 * m_DistributionBoardImpUps[17, i] +
@@ -149,8 +149,8 @@ namespace RenroLin
                             // The solved impedance is in ohms and must be made per-unit with the
                             // cable Zbase before adding to the per-unit board impedances.
                             m_EarthFaultImpedancPEUnbroken /= m_BrgCables[CircuitCableEnum.Primary].Zbase;
-                            m_ZimpProtectiveDevicedEachCableUps[11, i] = (IkMinFactor * 2.0) * m_DistributionBoardImpUps[29, i] +
-                                        m_DistributionBoardImpUps[11, i] + 3.0 * m_DistributionBoardImpUps[20, i] + 3.0 * f0 * m_EarthFaultImpedancPEUnbroken;
+                            m_ZimpProtectiveDevicedEachCableUps[11, i] = IkMinFactor * (2.0 * m_DistributionBoardImpUps[29, i] +
+                                        m_DistributionBoardImpUps[11, i] + 3.0 * m_DistributionBoardImpUps[20, i] + 3.0 * f0 * m_EarthFaultImpedancPEUnbroken);
 
 
                             // With an unbroken PE the fault location does not split the loop, so
@@ -239,10 +239,9 @@ namespace RenroLin
                     brgProtectiveDeviceOverload.FaultLocationUps[CircuitCableEnum.Primary][11] =
                                               CircuitCableEnum.PdInEachCableUps15;
 
-                // Slot 15 for the overload device copies the short-circuit device's slot 11, which
-                // at this point still holds the value from before the assignments further down.
+                // Slot 15 for the overload device repeats its own slot 11 decision.
                 brgProtectiveDeviceOverload.FaultLocationUps[CircuitCableEnum.Primary][15] =
-                                          brgProtectiveDevice.FaultLocationUps[CircuitCableEnum.Primary][11];
+                                          brgProtectiveDeviceOverload.FaultLocationUps[CircuitCableEnum.Primary][11];
             }
 
             // PD short circuit
@@ -328,10 +327,10 @@ namespace RenroLin
                 a[i, i] = new Complex(resLine, Ql * Math.Log(1.0 / cableInCircuit.CableUsed.GmdLineConductor));
                 for (j = i + 1; j < noOfParallelFeeders; ++j)
                 {
-                    // Mutual reactance falls with spacing j * d1, so conductor 0 and conductor j
-                    // are taken to lie j spacings apart in a row; only the index difference
-                    // matters since i starts at zero offset.
-                    a[i, j] = new Complex(0, Ql * Math.Log(1.0 / (j * d1)));
+                    // Mutual reactance falls with spacing (j - i) * d1, so conductor i and
+                    // conductor j are taken to lie j - i spacings apart in a row; only the index
+                    // difference matters.
+                    a[i, j] = new Complex(0, Ql * Math.Log(1.0 / ((j - i) * d1)));
                     a[j, i] = a[i, j];
                 }
                 a[i, noOfParallelFeeders] = new Complex(0, 0);

@@ -223,6 +223,31 @@ namespace Tests.RenroLin
             Assert.False(calc.IsTouchVoltageCalculationOK());
         }
 
+        /// <summary>
+        /// Three parallel cables in a row, d apart, PE unbroken: a fault in cable 0 returns through
+        /// cables 1 and 2 at one voltage. Cable 1 lies d from cables 0 and 2, cable 2 lies 2d from
+        /// cable 0, so (Zs − M(d))·(x1 − x2) = M(d) − M(2d) with x1 + x2 = 1.
+        /// </summary>
+        [Fact]
+        public void EarthFaultInThreeParallelCables_TakesEachPairsOwnSpacing()
+        {
+            Cable cable = CableOf(240);
+            cable.GmdLineConductor = 0.009f;
+            cable.CableOuterDiameter = 0.04f;
+            var applied = new CableApplied { CableUsed = cable };
+            Complex z = Complex.Zero, share = Complex.Zero;
+            new RenroLinClass().EarthFaultImpedanceParallelConductorsPEUnbroken(applied, 3, 50, 50, ref z, ref share);
+
+            double q = 2 * Math.PI * 50 * 2e-4, d = 2 * cable.CableOuterDiameter;   // ω·μ0/2π in Ω/km
+            Complex zs = new Complex(FebUtil.Operations.CableCalc.GetResistance(240, cable.LineConductorMaterial) * applied.TemperatureCorrectionP1(), q * Math.Log(1 / cable.GmdLineConductor));
+            Complex m1 = new Complex(0, q * Math.Log(1 / d)), m2 = new Complex(0, q * Math.Log(1 / (2 * d)));
+            Complex delta = (m1 - m2) / (zs - m1), x1 = (1 + delta) / 2, x2 = (1 - delta) / 2;
+            Complex expected = (-m1 + zs * x1 + m1 * x2) - (-zs + m1 * x1 + m2 * x2);
+            Assert.Equal(expected.Real, z.Real, 6);
+            Assert.Equal(expected.Imaginary, z.Imaginary, 6);
+            Assert.Equal(x2.Real, share.Real, 6);
+        }
+
         [Fact]
         public void HighVoltageSupplyWithoutTransformer_ReportsMissingTransformerData()
         {
