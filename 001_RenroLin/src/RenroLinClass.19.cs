@@ -175,11 +175,11 @@ namespace RenroLin
         private void ImpedanceMatrixAddLoop(
             ref Complex[,] Zmatrix, int NoOfRowsAndColumns, int NodeNo1, int NodeNo2, Complex Impedance, double transformerRatioFactor = 1)
         {
-            // Denominator is Z11 + Z22/k² - (Z12 + Z21)/k + Zb, with k the transformer ratio
+            // Denominator is Z11/k² + Z22 - (Z12 + Z21)/k + Zb, with k the transformer ratio
             // factor. With k = 1, Z11 = 0.2, Z22 = 0.3, Z12 = Z21 = 0.1 and Zb = 0.1 it is 0.2 +
             // 0.3 - 0.2 + 0.1 = 0.4. A zero denominator gives infinite or NaN elements through
             // Complex division, and no exception is thrown.
-            Complex denominator = Zmatrix[NodeNo1, NodeNo1] + Zmatrix[NodeNo2, NodeNo2] / (transformerRatioFactor * transformerRatioFactor)
+            Complex denominator = Zmatrix[NodeNo1, NodeNo1] / (transformerRatioFactor * transformerRatioFactor) + Zmatrix[NodeNo2, NodeNo2]
                                 - (Zmatrix[NodeNo1, NodeNo2] + Zmatrix[NodeNo2, NodeNo1]) / transformerRatioFactor + Impedance;
 
             // Row and column differences are copied into the shared m_ZrowS and m_ZcolS buffers
