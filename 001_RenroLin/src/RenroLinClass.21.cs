@@ -101,9 +101,9 @@ namespace RenroLin
 					}
 					circuitGenerator = m_NetworkGenerators[i];
 					// Factor that moves a generator's per-unit data from its own rating to the
-					// system base and node voltage: Ubase²·Sn / (Un²·Sbase). Example: Ubase = Un
-					// and Sn = Sbase/2 give 0.5, so Xd'' = 0.1 becomes 0.2 on the system base.
-					num18 = m_UbaseNodes[circuitGenerator.NodeNo] * m_UbaseNodes[circuitGenerator.NodeNo] * circuitGenerator.Sn / (circuitGenerator.Un * circuitGenerator.Un * FebMath.Sbase);
+					// system base and node voltage: Ubase²·1000·Sn / (Un²·Sbase), Sn in kVA. Example:
+					// Ubase = Un and 1000·Sn = Sbase/2 give 0.5, so Xd'' = 0.1 becomes 0.2 on the system base.
+					num18 = m_UbaseNodes[circuitGenerator.NodeNo] * m_UbaseNodes[circuitGenerator.NodeNo] * 1000 * circuitGenerator.Sn / (circuitGenerator.Un * circuitGenerator.Un * FebMath.Sbase);
 					num19 = circuitGenerator.Ra / num18;
 					num20 = circuitGenerator.XdSubTransient / num18;
 					num21 = circuitGenerator.XdTransient / num18;
@@ -206,20 +206,24 @@ namespace RenroLin
 				num24 = (-num30 + Math.Sqrt(num30 * num30 - 4.0 * num29 * num31)) / (2.0 * num29);
 				// Ohm base at the start board: Un² / Sbase.
 				num18 = m_Plant.StartDistributionBoard.Un * m_Plant.StartDistributionBoard.Un / FebMath.Sbase;
-				num19 = num19 * num19 * num18;
-				num20 = num20 * num19 * num18;
-				num21 = num21 * num19 * num18;
-				num22 = num22 * num19 * num18;
+				num20 = num20 * num18;
+				num21 = num21 * num18;
+				num22 = num22 * num18;
+				num23 = num23 * num18;
+				num24 = num24 * num18;
+				num19 = num19 * num18;
 				circuitGenerator2 = new CircuitGenerator();
 				circuitGenerator2.NodeNo = m_Plant.StartDistributionBoard.NodeNo;
 				circuitGenerator2.Un = m_Plant.StartDistributionBoard.Un;
 				// The rated power comes from the largest of the three reactances, so no reactance
-				// exceeds the base the generator is built on.
-				circuitGenerator2.Sn = circuitGenerator2.Un * circuitGenerator2.Un / Math.Max(num22, Math.Max(num21, num20));
+				// exceeds the base the generator is built on. Sn is in kVA.
+				circuitGenerator2.Sn = circuitGenerator2.Un * circuitGenerator2.Un / Math.Max(num22, Math.Max(num21, num20)) / 1000;
 				circuitGenerator2.Ra = num19 / circuitGenerator2.Zbase.Magnitude;
 				circuitGenerator2.XdSubTransient = num20 / circuitGenerator2.Zbase.Magnitude;
 				circuitGenerator2.XdTransient = num21 / circuitGenerator2.Zbase.Magnitude;
 				circuitGenerator2.Xd = num22 / circuitGenerator2.Zbase.Magnitude;
+				circuitGenerator2.X2 = num23 / circuitGenerator2.Zbase.Magnitude;
+				circuitGenerator2.X0 = num24 / circuitGenerator2.Zbase.Magnitude;
 				// The time constants were computed in seconds. Generator time constants are stored
 				// in milliseconds, matching the -20.0 / Td terms above.
 				circuitGenerator2.TdSubTransient = 1000.0 * num25;
