@@ -497,20 +497,20 @@ namespace RenroLin
                         m_Z0PERegulatorMin[1, 1] = Zearth;
 
                         EstablishImpedanceMatrixAddNewNode(ImpedanceMatricEnum.PE0TransientMax, 1, node2, Zt0licmax,
-                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, 1.0);
+                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, UBase2);
 
 
                         EstablishImpedanceMatrixAddNewNode(ImpedanceMatricEnum.PE0StationaryMax, 1, node2, Zt0licmax,
-                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, 1.0);
+                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, UBase2);
                         EstablishImpedanceMatrixAddNewNode(ImpedanceMatricEnum.PE0RegulatorMax, 1, node2, Zt0licmax,
-                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, 1.0);
+                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, UBase2);
 
                         EstablishImpedanceMatrixAddNewNode(ImpedanceMatricEnum.PE0TransientMin, 1, node2, Zt0licmax,
-                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, 1.0);
+                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, UBase2);
                         EstablishImpedanceMatrixAddNewNode(ImpedanceMatricEnum.PE0StationaryMin, 1, node2, Zt0licmax,
-                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, 1.0);
+                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, UBase2);
                         EstablishImpedanceMatrixAddNewNode(ImpedanceMatricEnum.PE0RegulatorMin, 1, node2, Zt0licmax,
-                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, 1.0);
+                                                           Sbase, Earth_ZeroOff, Earth_ZeroEarthing, UBase2);
                     }
                     else
                     {
@@ -585,6 +585,7 @@ namespace RenroLin
                     tranin = ((CircuitDistributor) m_Plant.HighVoltageDistributionBoard).DbCircuits[j].TransformerInCircuit;
                     cable = ((CircuitDistributor) m_Plant.HighVoltageDistributionBoard).DbCircuits[j].SecondaryCable;
                     node1 = ((CircuitDistributor)m_Plant.StartDistributionBoard).NodeNo;
+                    node2 = node1;
 
                     // This is reset per transformer, so a circuit without a cable is compared by
                     // its transformer impedance alone.
@@ -633,7 +634,7 @@ namespace RenroLin
                     
 
                     // node2 keeps its value from the cable branch above. When a circuit has no
-                    // cable, node2 still holds the previous value.
+                    // cable, node2 is the start board node.
                     node1 = tranin.NodeNoPrimary;
                     Zt0k = tranin.ZPositiveSequence(false);
                     Zt0licmax = tranin.ZZeroSequence(false);
@@ -1279,6 +1280,7 @@ namespace RenroLin
                 // subtransient shunt is swapped out again.
                 if (node1 != m_NetworkGenerators.Count - 1) //za zadnji nema dodavanja
                 {
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMin, m_NetworkGenerators[m_NetworkGenerators.Count - 1].NodeNo, -m_ZGenPosSubtransientMin, Sbase, true, Earth_ZeroOff, Earth_ZeroEarthing);
                     gen = m_NetworkGenerators[node1];
                     node2 = gen.NodeNo; //èvor gdje spaja generator
                     dbnode2 = gen.DbConnectedTo;
@@ -1298,8 +1300,6 @@ namespace RenroLin
                     Zk = m_ZGenPosSubtransientMin;
                     m_ZGenPosSubtransientMin = gen.ZposSubtransient;
                     EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMin, m_NodeNoGeneratorMinMatrix, m_ZGenPosSubtransientMin, Sbase1, true, Earth_ZeroOffMin, Earth_ZeroEarthingMin );
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMin, node2, Zk, Sbase, true,
-                                                     Earth_ZeroOff, Earth_ZeroEarthing);
                 }
             }
             else
