@@ -1354,7 +1354,8 @@ namespace RenroLin
                     if (circuit.CircuitTerminator is CircuitDistributor)
                     {
                         toNode = (CircuitDistributor)circuit.CircuitTerminator;
-                        EstablishImpedanseMatricesNet(toNode);
+                        if (!m_NetworkDBs.Contains(toNode))
+                            EstablishImpedanseMatricesNet(toNode);
                     }
                 }
             }
