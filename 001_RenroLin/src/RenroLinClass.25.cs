@@ -219,7 +219,7 @@ namespace RenroLin
             }
             else
             {
-                Ubase = db.Ubase;
+                Ubase = (db ?? m_Plant.StartDistributionBoard).Ubase;
                 m_VoltageVectorsAtDistributor = VoltageVectors(m_Plant, Ubase);
             }
 
@@ -545,7 +545,7 @@ namespace RenroLin
                 // tap-off are summed.
                 if (tapOffDistances[tapOffPositionInBts] < 0)
                 {
-                    for (tapOffindex = 0; tapOffindex < Bts.NoOfTapOffs; tapOffindex++)
+                    for (tapOffindex = 0; tapOffindex < tapOffDistances.Count; tapOffindex++)
                     {
                         // Negative distances are expected first in the list, so the first
                         // non-negative one ends the negative side.
@@ -590,9 +590,9 @@ namespace RenroLin
                         // Tap-offs fed through a transformer have their currents turned back by
                         // its phase displacement, so all currents share the bus's phase reference
                         // before they are summed.
-                        if (Bts.DbCircuits[tapOffindex].TransformerInCircuit != null)
+                        if (tapOffCircuits[tapOffindex].TransformerInCircuit != null)
                         {
-                            TransformerPhaseDisplacementUI(Iic, -Bts.DbCircuits[tapOffindex].TransformerInCircuit.VectorGroup.PhaseDisplacement());
+                            TransformerPhaseDisplacementUI(Iic, -tapOffCircuits[tapOffindex].TransformerInCircuit.VectorGroup.PhaseDisplacement());
                         }
 
                         for (nCond = 0; nCond <= n0; nCond++)
@@ -660,7 +660,7 @@ namespace RenroLin
 
                         if (tapOffCircuits[tapOffindex].TransformerInCircuit != null)
                         {
-                            TransformerPhaseDisplacementUI(Iic, -Bts.DbCircuits[tapOffindex].TransformerInCircuit.VectorGroup.PhaseDisplacement());
+                            TransformerPhaseDisplacementUI(Iic, -tapOffCircuits[tapOffindex].TransformerInCircuit.VectorGroup.PhaseDisplacement());
                         }
 
                         for (nCond = 0; nCond <= n0; nCond++)
