@@ -114,7 +114,7 @@ namespace RenroLin{
 						// The distributor voltage is carried over to the other side of the
 						// transformer by its ratio, then the primary side drop and the secondary
 						// cable drop are removed.
-						dv = VoltageDropAtDistributor[0] * m_BrgTransformers[crossedTransformer].TransformerInCircuit.TransformerRatio() - (m_BrgTransformers[crossedTransformer].VoltageDropPrimarySideVectors[m_LiveConductorNoVoltageDropA] - m_BrgTransformers[crossedTransformer].VoltageDropPrimarySideVectors[m_LiveConductorNoVoltageDropB]) + (m_BrgCables[circuitCableSecondary].VoltageDropVectors[m_LiveConductorNoVoltageDropA] - m_BrgCables[circuitCableSecondary].VoltageDropVectors[m_LiveConductorNoVoltageDropB]);
+						dv = VoltageDropAtDistributor[0] * m_BrgTransformers[crossedTransformer].TransformerInCircuit.TransformerRatio() - (m_BrgTransformers[crossedTransformer].VoltageDropPrimarySideVectors[m_LiveConductorNoVoltageDropA] - m_BrgTransformers[crossedTransformer].VoltageDropPrimarySideVectors[m_LiveConductorNoVoltageDropB]) - (m_BrgCables[circuitCableSecondary].VoltageDropVectors[m_LiveConductorNoVoltageDropA] - m_BrgCables[circuitCableSecondary].VoltageDropVectors[m_LiveConductorNoVoltageDropB]);
 					}
 					else {
 						// Only the primary or secondary cable on a crossed transformer has a
