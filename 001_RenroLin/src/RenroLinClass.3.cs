@@ -112,9 +112,12 @@ namespace RenroLin
                     }
 
                     //Circuit protective conductor (CPC)
-                    m_DistributionBoardImp[42, i] = m_DistributionBoardImp[42, i] + impedances[9];
-                    m_DistributionBoardImp[43, i] = m_DistributionBoardImp[43, i] + impedances[10];
-                    m_DistributionBoardImp[44, i] = m_DistributionBoardImp[44, i] + impedances[11];
+                    if (m_UpstreamTransformerIs3Phase)
+                    {
+                        m_DistributionBoardImp[42, i] = m_DistributionBoardImp[42, i] + impedances[9];
+                        m_DistributionBoardImp[43, i] = m_DistributionBoardImp[43, i] + impedances[10];
+                        m_DistributionBoardImp[44, i] = m_DistributionBoardImp[44, i] + impedances[11];
+                    }
 
                     m_DistributionBoardImp[50, i] = m_DistributionBoardImp[50, i] + impedances[50];
                     m_DistributionBoardImp[51, i] = m_DistributionBoardImp[51, i] + impedances[51];
