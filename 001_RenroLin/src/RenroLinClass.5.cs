@@ -622,6 +622,7 @@ namespace RenroLin
             double utilizationFactor)
         {
             int ecInI1 = 0;
+            faultedCable.Value.ErrorCodes[1] = ecInI1;
             // The check only runs when a thermal function exists. Otherwise a missing overload
             // function is reported where one is required.
             if (brgPD.IsThermalFunctionApplied)
@@ -641,7 +642,7 @@ namespace RenroLin
                 {
                     ecInI1 = CheckDistributedLoadChecking(faultedCable, 44);
                     faultedCable.Value.ErrorCodes[1] = ecInI1;
-                    // Returns early, so slot 1 keeps an older value when no error occurs.
+                    // Returns early; slot 1 was cleared above, so it stays zero when no error occurs.
                     return;
                 }
             }
