@@ -764,7 +764,7 @@ namespace RenroLin
                 // over 1 s. Shorter trips are checked against the current limits.
                 if (faultedCable.Value.TrippingTime[i] > tLimit)      // > 1 second = Time limit for I2t algorithm
                 {
-                    if ((faultedCable.Value.TrippingIk(i) * ik2 * ik2) > letThroughEnergy * letThroughEnergy * tLimit)        
+                    if ((faultedCable.Value.TrippingTime[i] * ik2 * ik2) > letThroughEnergy * letThroughEnergy * tLimit)        
                     {
                         faultedCable.Value.ErrorCodes[6] = 61;
                     }
