@@ -176,7 +176,7 @@ namespace RenroLin
                         // Scale the present thermal setting by the ratio of the fault current to
                         // the current needed to trip within maxTime. Example: setting 1.0, Ik 800
                         // A and tripping current 1000 A give 0.8.
-                        setValue = Math.Max(cpd.ThermalSetValueInAmp, ikTime * cpd.ThermalSetValue / maxTrippingCurrent);
+                        setValue = Math.Max(cpd.ThermalSetValueMin, ikTime * cpd.ThermalSetValue / maxTrippingCurrent);
                         setValue = Math.Min(setValue, pd.ThermalTestValueMax);
                         cpd.ThermalSetValueMax = Math.Min(cpd.ThermalSetValueMax, setValue);
                         cpd.ThermalSetValueMax = pd.ThermalAdjustment.GetRealMaxSetting(cpd.ThermalSetValueMax, false);
