@@ -1556,10 +1556,10 @@ namespace RenroLin
                                 {
                                     double[] currMaxRatios;
 
-                                    currMaxRatios = febCalc.FindTimeConstantsForFaultCurrents(febCalc.m_ZimpProtectiveDevicedEachCable, RenroLinStaticClass.FaultCurrentInParallellCablesPosUps(I2Location), true);
+                                    currMaxRatios = febCalc.FindTimeConstantsForFaultCurrents(febCalc.m_ZimpProtectiveDevicedEachCableUps, RenroLinStaticClass.FaultCurrentInParallellCablesPosUps(I2Location), false);
                                     for (int i = 0; i < FebMath.MAXCURSTATE; i++)
                                     {
-                                        faultedCable.TimeConstants[k, i] = currMaxRatios[i];
+                                        faultedCable.TimeConstantsUps[k, i] = currMaxRatios[i];
                                     }
                                 }
                             }
@@ -1578,7 +1578,7 @@ namespace RenroLin
                                 faultedCable.TimeConstantsUps[k, j] = febCalc.m_BrgCables[I1Location].TimeConstantsFaultCurrentsUps[k, j];
                             }
                         }
-                        if (faultedCable.FaultCurrentStatus[k] != FaultCurrentStatusEnum.NoExistance)
+                        if (faultedCable.FaultCurrentStatusUps[k] != FaultCurrentStatusEnum.NoExistance)
                         {
 							if (ProtectiveDeviceInCircuit?.ProtectiveDeviceUsed != null) // Use lower in case of fuse in parallel
 							{
