@@ -335,6 +335,7 @@ namespace FebBusbar
         btnSkinneDelete.UseVisualStyleBackColor = true;
         btnClose.Enabled = true;
         btnSkinneNew.Image = Resources.ny1;
+        btnSkinneNew.Enabled = true;
         btnSelect.Enabled = this.bSelect;
       }
     }
@@ -666,6 +667,7 @@ namespace FebBusbar
         else
         {
           this.btnSkinneImpedans.Enabled = false;
+          this.btnSkinneNew.Enabled = false;
         }
       }
     }
