@@ -1444,7 +1444,7 @@ namespace EvdeZa
 									{
 										csa = 2.5;
 									}
-									if ((csa == 1.5) && (iz > this._CableLaying.NumberOfParallelCables*16.0))
+									if ((csa == 2.5) && (iz > this._CableLaying.NumberOfParallelCables*16.0))
 									{
 										csa = 4;
 									}
@@ -1458,7 +1458,7 @@ namespace EvdeZa
 									{
 										csa = 2.5;
 									}
-									if ((csa == 1.5) && (iz > this._CableLaying.NumberOfParallelCables*16.0))
+									if ((csa == 2.5) && (iz > this._CableLaying.NumberOfParallelCables*16.0))
 									{
 										csa = 4;
 									}
