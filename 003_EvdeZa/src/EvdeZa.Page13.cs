@@ -613,8 +613,11 @@ namespace EvdeZa
 							{
 								PdIk[i].ReadOnlyColour = FebEditColourType.Yellow;
 							}
-							txtPg13_Pd_Ic.ReadOnlyColour = FebEditColourType.Yellow;
-							txtPg13_Pd_IcS.ReadOnlyColour = FebEditColourType.Yellow;
+							if (txtPg13_Pd_Ic.ReadOnlyColour != FebEditColourType.Red)
+							{
+								txtPg13_Pd_Ic.ReadOnlyColour = FebEditColourType.Yellow;
+								txtPg13_Pd_IcS.ReadOnlyColour = FebEditColourType.Yellow;
+							}
 						}
 					}
 				}
