@@ -709,7 +709,7 @@ namespace EvdeZa
                 {
                     transformer = !(((CircuitDistributor)ActiveTerminator).EarthingArrangement.IsTN());
                 }
-                else if (ActiveDistributor.EarthingArrangement.IsTN() && !ActiveDistributor.EarthingArrangement.IsImpNet())
+                else if (!ActiveDistributor.EarthingArrangement.IsTN() && !ActiveDistributor.EarthingArrangement.IsImpNet())
                 {
                     transformer = !(ActiveDistributor.EarthingArrangement == ((CircuitDistributor)ActiveTerminator).EarthingArrangement);
                 }
