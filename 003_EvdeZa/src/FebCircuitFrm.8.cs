@@ -387,6 +387,7 @@ namespace EvdeZa
             ((CircuitBusbarTrunking)ActiveTerminator).BtsUsed = null;
 
             btnPg1_RemoveBts.Enabled = false;
+            btnPg1_DataBts.Visible = false;
             this.DoFaultCalculationsAndChecks(false);
         }
 
