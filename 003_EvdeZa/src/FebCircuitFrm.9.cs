@@ -96,11 +96,10 @@ namespace EvdeZa
                                                                          ActiveRcd.RatedResidualReleaseCurrent);
                         if (ActiveOlPd != null)
                         {
-                            // When the overload device is at the end, the RCD is not reinserted in
-                            // this branch.
-                            if (!ActiveCircuit.IsOverloadCircuitProtectiveDeviceAtEnd)
-                                ActiveCircuit.InsertDeviceDownstreamOfDevice(ActiveRcd,
-                                                                             ActiveOlPd);
+                            // With the transformer in the circuit the RCD goes directly after
+                            // the overload device, also when that sits at the end.
+                            ActiveCircuit.InsertDeviceDownstreamOfDevice(ActiveRcd,
+                                                                         ActiveOlPd);
                         }
                         else
                         {

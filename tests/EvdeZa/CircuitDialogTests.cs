@@ -334,6 +334,39 @@ namespace Tests.EvdeZa
             Assert.Equal("TR 10", FebDa_tabases.FebUserReg.UserTransformers.FindByGuid(transformer.Transformer.Guid).TransformerTypeDesignation);
         }
 
+        /// <summary>
+        /// A transformer put into the circuit to a TT sub-board of the TN board keeps the circuit's
+        /// RCD, also when the overload device sits at the end of the circuit.
+        /// </summary>
+        [Fact]
+        public void Transformer_ToATtBoard_KeepsTheRcdWithTheOverloadDeviceAtTheEnd()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewSubBoardCircuit(plant);
+            ((DistributionBoard)circuit.CircuitTerminator).EarthingArrangement = EarthingArrangementEnum.TT;
+            CircuitProtectiveDevice shortCircuit = circuit.ShortCircuitCircuitProtectiveDevice;
+            circuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Separate;
+            shortCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.ShortCircuit;
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitProtectiveDevice
+            {
+                ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.OverloadEnd, ProtectiveDeviceUsed = shortCircuit.ProtectiveDeviceUsed,
+                SetValueThermalSet = true, SetValueShortTimeSet = true, SetValueInstantaneousSet = true,
+            }, circuit.CircuitTerminator);
+            circuit.InsertDeviceDownstreamOfDevice(new CircuitRCD(), shortCircuit);
+            Assert.True(circuit.IsOverloadCircuitProtectiveDeviceAtEnd);
+            bool rcd = false;
+
+            Edit(plant, circuit, dialog =>
+            {
+                Click(dialog, "chkPg1_Trafo");
+                rcd = dialog.ActiveCircuit.RcdInCircuit != null;
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            Assert.True(rcd);
+        }
+
         /// <summary>Runs the step on a generator circuit, under a licence with the generator option.</summary>
         private static DialogResult EditGenerator(FebDokPlant plant, FebCircuit circuit, Func<FebCircuitFrm, bool> step)
         {
