@@ -191,7 +191,7 @@ namespace EvdeZa
                     ActiveUps.SwitchCircuit.RemoveDeviceFromCircuit(cableToMove);
                     if (ActiveUps.SwitchCircuit.PrimaryCable == null)
                     {
-                        ActiveUps.SwitchCircuit.InsertDeviceDownstreamOfDevice(cableToMove,
+                        ActiveUps.SwitchCircuit.InsertDeviceUpstreamOfDevice(cableToMove,
                             ActiveUps.SwitchCircuit.TransformerInCircuit);
                     }
                 }
@@ -284,7 +284,7 @@ namespace EvdeZa
                 }
                 else
                 {
-                    rbPg2_UPS_Input1_Click(sender, e);
+                    rbPg2_UPS_Input3_Click(sender, e);
                 }
             }
             else
