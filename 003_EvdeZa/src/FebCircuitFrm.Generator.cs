@@ -453,10 +453,12 @@ namespace EvdeZa
 			{
 				ActiveGenerator.Ib = ActiveGenerator.In;
 
-				//Update properties
-				DoFaultCalculationsAndChecks();
 				txtPg12_DesCurrIb.MaxDoubleValue = ActiveGenerator.In;
 			}
+
+			//Update properties
+			txtPg12_DesCurrIb.DoubleValue = ActiveGenerator.Ib;
+			DoFaultCalculationsAndChecks();
 		}
 
 		private void txtPg12_RatedPowerPn_Validated(object sender, EventArgs e)
@@ -654,7 +656,7 @@ namespace EvdeZa
 				return false;
 			}
 
-			if (!string.IsNullOrWhiteSpace(ActiveGenerator.Generator.Guid) && FebUserReg.UserUps.FindByGuid(ActiveGenerator.Generator.Guid) != null)
+			if (!string.IsNullOrWhiteSpace(ActiveGenerator.Generator.Guid) && FebUserReg.UserGenerators.FindByGuid(ActiveGenerator.Generator.Guid) != null)
 			{
 				return true;
 			}
