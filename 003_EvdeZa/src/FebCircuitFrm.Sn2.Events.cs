@@ -667,14 +667,6 @@ namespace EvdeZa
                     tup *= activeDistributorFeedingCircuit.UpsInCircuit.InSecondary;
                     return tup;
                 }
-                else if (this.ActiveInputTransformer != null)
-                {
-                    // The input transformer ratio is applied once before the loop and then again
-                    // for every feeding circuit without a UPS. With a ratio of 2.0, two such
-                    // circuits and then a UPS with InSecondary 10.0, the result is 2 × 2 × 2 × 10
-                    // = 80.
-                    tup *= ActiveInputTransformer.TransformerRatio(true);
-                }
             }
             return tup;
         }
