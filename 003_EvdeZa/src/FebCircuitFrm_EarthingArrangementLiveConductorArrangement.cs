@@ -480,14 +480,14 @@ namespace EvdeZa
                 if (setLiveConductorArrangementLoad)
                 {
                     // Starts from the supply circuit's arrangement and keeps the terminator's
-                    // current arrangement only if it is a key of the dictionary. Every enum value
-                    // was added as a key, so that loop finds a match for any defined value,
-                    // whether or not the value is offered.
+                    // current arrangement only if it is offered in the dictionary. Every enum value
+                    // was added as a key, so that loop also checks that the matching value is
+                    // offered.
                     LiveConductorArrangementEnum beforeSetLiveConductorArrangementLoad =
                         ActiveCircuit.LiveConductorArrangement;
                     foreach (KeyValuePair<LiveConductorArrangementEnum, bool> keyValuePair in liveConductorArrangementDict)
                     {
-                        if (keyValuePair.Key == ActiveTerminator.LiveConductorArrangement)
+                        if (keyValuePair.Key == ActiveTerminator.LiveConductorArrangement && keyValuePair.Value)
                         {
                             beforeSetLiveConductorArrangementLoad = ActiveTerminator.LiveConductorArrangement;
                             break;
