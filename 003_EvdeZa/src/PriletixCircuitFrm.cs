@@ -254,7 +254,7 @@ namespace EvdeZa
 		/// </summary>
 		private void cboPg10_DesignBasis_SelectionChangeCommitted(object sender, System.EventArgs e)
 		{
-			var tmpDesignBasis = (DesignBasisEnum) cboPg1_DesignBasis.SelectedValue;
+			var tmpDesignBasis = (DesignBasisEnum) cboPg10_DesignBasis.SelectedValue;
 			if (ActiveCircuit.DesignBasis != tmpDesignBasis)
 			{
 				ActiveCircuit.DesignBasis = tmpDesignBasis;
