@@ -351,10 +351,11 @@ namespace SolmeRa.Custom
         {
             var output = new List<object>();
 
-            // The command is built without being given con, so it must already be bound to a
-            // connection; con is not attached here and is not opened or closed by this method.
+            // The command is built without being given con, so con is attached to it here; con is
+            // not opened or closed by this method.
             using (var cmd = DbAdapter.GetDistinctSelectCommand(table, new List<string> { column }, criteria, new SortCriteria<string>[0]))
             {
+                cmd.Connection = con;
                 using (var reader = cmd.ExecuteReader())
                 {
                     while (reader.Read())
