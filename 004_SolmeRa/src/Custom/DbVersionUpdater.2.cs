@@ -400,8 +400,7 @@ namespace SolmeRa.Custom
                             // version have already run.
                             throw new NotSupportedException();
                     }
-                    // Set once any version is applied, even if every transaction in it failed
-                    // silently.
+                    // Set once any version has been applied.
                     updated = true;
                 }
             }
@@ -411,8 +410,8 @@ namespace SolmeRa.Custom
                 // A version may define only common or only register changes; a null list means
                 // nothing to do.
                 if (transactions == null) return;
-                // Each transaction runs on its own; an exception is swallowed and the next one
-                // still runs, so a later step must not rely on an earlier one having succeeded.
+                // Transactions run in order; an exception stops the upgrade and is passed on to
+                // the caller, so a later step never runs after an earlier one failed.
                 for (int i = 0; i < transactions.Count; i++)
                 {
                     try
@@ -421,6 +420,7 @@ namespace SolmeRa.Custom
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
