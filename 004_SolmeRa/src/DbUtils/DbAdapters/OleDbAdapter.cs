@@ -126,7 +126,7 @@ namespace SolmeRa.DbUtils.DbAdapters
             OleDbCommand dbCmd = new OleDbCommand(string.Format("INSERT INTO {0} ({1}) VALUES ({2})", tableName, string.Join(", ", names.ToArray()), string.Join(", ", variables.ToArray())), (OleDbConnection)GetNewConnection());
             foreach (string entityPropertyName in values.Keys)
             {
-                dbCmd.Parameters.AddWithValue(string.Format("@{0}", entityPropertyName.Replace('-', '_')), values[entityPropertyName]);
+                dbCmd.Parameters.AddWithValue(string.Format("@{0}", entityPropertyName.Replace('-', '_')), NormalizeValue(values[entityPropertyName]));
             }
             // Parameters whose value is null are given DBNull so they are sent as SQL NULL.
             DBNullifyParameters(dbCmd);
@@ -195,7 +195,15 @@ namespace SolmeRa.DbUtils.DbAdapters
                     string.Join(", ", namesAndVars.ToArray()),
                     id,
                     string.Join(", ", names.ToArray()),
-                    string.Join(", ", variables.ToArray())));
+                    string.Join(", ", variables.ToArray())), (OleDbConnection)GetNewConnection());
+            foreach (string entityPropertyName in entityMapping.Keys)
+            {
+                dbCmd.Parameters.AddWithValue(string.Format("@VAL_{0}", entityPropertyName.Replace('-', '_')), NormalizeValue(entityMapping[entityPropertyName]));
+            }
+            foreach (string entityPropertyName in entityMapping.Keys)
+            {
+                dbCmd.Parameters.AddWithValue(string.Format("@{0}", entityPropertyName.Replace('-', '_')), NormalizeValue(entityMapping[entityPropertyName]));
+            }
             DBNullifyParameters(dbCmd);
             return dbCmd;
         }
@@ -593,9 +601,9 @@ namespace SolmeRa.DbUtils.DbAdapters
                 return new OleDbCommand(commandString, (OleDbConnection)GetNewConnection());
             }
 
+            _critValues = new Dictionary<String, Object>();
             if (criteria != null)
             {
-                _critValues = new Dictionary<String, Object>();
                 commandString = string.Format("{0} WHERE {1}", commandString, GenerateCriteriaString(criteria));
             }
 
@@ -671,14 +679,14 @@ namespace SolmeRa.DbUtils.DbAdapters
                     var nullCriteria = (NullCriteria<String>)criteria;
                     // Str() output for non-finite doubles is compared as text. Both the '.' and
                     // ',' spellings are listed so the match works under either decimal separator.
-                    return "Str(" + nullCriteria.PropertyEnum + ") = '-1.#IND' OR " +
+                    return "(Str(" + nullCriteria.PropertyEnum + ") = '-1.#IND' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '1.#IND' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '-1.#INF' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '1.#INF' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '-1,#IND' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '1,#IND' OR " +
                            "Str(" + nullCriteria.PropertyEnum + ") = '-1,#INF' OR " +
-                           "Str(" + nullCriteria.PropertyEnum + ") = '1,#INF'";
+                           "Str(" + nullCriteria.PropertyEnum + ") = '1,#INF')";
                 case CriteriaModeEnum.Equals:
                     CompareCriteria<String> numCrit = (CompareCriteria<String>)criteria;
                     _critValues.Add(param, numCrit.CriteriaValue);
@@ -1038,10 +1046,11 @@ namespace SolmeRa.DbUtils.DbAdapters
                 // The fifth restriction is TABLE_NAME, so only indexes of this table are returned.
                 // Column 5 of each row is INDEX_NAME.
                 var schema = connection.GetOleDbSchemaTable(OleDbSchemaGuid.Indexes, new Object[] { null, null, null, null, tableName });
-                // Every index found on the table is dropped over the one open connection,
-                // regardless of which columns it covers.
+                // Every index that covers the given column is dropped over the one open
+                // connection.
                 foreach (DataRow index in schema.Rows)
                 {
+                    if (!string.Equals(index["COLUMN_NAME"] as string, columnName, StringComparison.OrdinalIgnoreCase)) continue;
                     var indexName = (string)index.ItemArray[5];
                     var cmd = GetDropIndexCommand(tableName, indexName);
                     cmd.Connection = connection;
