@@ -9,6 +9,7 @@ using SolmeRa.Managers.Views;
 using FebUtil.DbInterface;
 using IManager = FebUtil.DbInterface.IManager;
 using System.Data.Common;
+using System.Globalization;
 using FebUtil.DbInterface.IManager;
 
 namespace SolmeRa.DbUtils.DbAdapters
@@ -226,12 +227,12 @@ namespace SolmeRa.DbUtils.DbAdapters
 
             foreach (var colToUpdate in columnsToBeUpdated.Keys)
             {
-                define.Add(string.Format("{0}.{1} = {2}.{3}", tableToBeUpdated, colToUpdate,
+                define.Add(string.Format("{0}.{1} = {2}.{3}", _encrypter.GetTableName(tableToBeUpdated), _encrypter.EncryptColumnName(colToUpdate),
                                          _encrypter.GetTableName(fromTable),
                                          _encrypter.EncryptColumnName(columnsToBeUpdated[colToUpdate])));
             }
             return new SqlCommand(string.Format(
-                                      @"UPDATE {0} SET {2} FROM {1} INNER JOIN ON {3}", tableToBeUpdated, fromTable,
+                                      @"UPDATE {0} SET {2} FROM {0} INNER JOIN {1} ON {3}", _encrypter.GetTableName(tableToBeUpdated), _encrypter.GetTableName(fromTable),
                                       string.Join(", ", define), where));
         }
 
@@ -273,6 +274,12 @@ namespace SolmeRa.DbUtils.DbAdapters
                              FROM {0}
                              WHERE {2} NOT IN (SELECT ID FROM {0});", _encrypter.GetTableName(tableName), string.Join(", ", setList.ToArray()), id,
                 string.Join(", ", cols.ToArray()), string.Join(", ", vals.ToArray())));
+
+            foreach (var key in entityMapping.Keys)
+            {
+                cmd.Parameters.AddWithValue("@VAL_" + _encrypter.EncryptColumnName(key).Replace('-', '_'), entityMapping[key]);
+                cmd.Parameters.AddWithValue("@" + _encrypter.EncryptColumnName(key).Replace('-', '_'), entityMapping[key]);
+            }
 
             DBNullifyParameters(cmd);
 
@@ -321,7 +328,8 @@ namespace SolmeRa.DbUtils.DbAdapters
         #region Add Column
         /// <summary>
         /// A string default has its quotes doubled. Worked example: O'Brien becomes 'O''Brien'.
-        /// Other values are written with ToString().
+        /// Booleans become 1 or 0, dates an invariant date literal, and other values are written
+        /// with ToString().
         /// </summary>
         private IDbCommand GetAddColumnCommand(string tableName, string columnName, string columnType, object defaultValue = null)
         {
@@ -333,7 +341,11 @@ namespace SolmeRa.DbUtils.DbAdapters
                 cmd.CommandText += " DEFAULT " +
                                    (defaultValue.GetType() == typeof(string)
                                         ? "'" + defaultValue.ToString().Replace("'", "''") + "'"
-                                        : defaultValue.ToString());
+                                        : defaultValue is bool
+                                            ? ((bool)defaultValue ? "1" : "0")
+                                            : defaultValue is DateTime
+                                                ? "'" + ((DateTime)defaultValue).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'"
+                                                : defaultValue.ToString());
 
             return cmd;
         }
@@ -450,7 +462,7 @@ namespace SolmeRa.DbUtils.DbAdapters
         {
             return new List<IDbCommand>()
                    {
-                       GetAddColumnCommand(_encrypter.GetTableName(tableName), _encrypter.EncryptColumnName(newColumn), columnType),
+                       GetAddColumnCommand(tableName, newColumn, columnType),
                        GetCopyColumnCommand(tableName, originalColumn, newColumn)
                    };
         }
@@ -507,12 +519,12 @@ namespace SolmeRa.DbUtils.DbAdapters
             foreach (var columnName in columnMappings.Keys)
             {
                 cmds.AddRange(GetRenameColumnCommands(
-                    _encrypter.GetTableName(oldTableName),
-                    _encrypter.EncryptColumnName(columnName),
-                    _encrypter.EncryptColumnName(columnMappings[columnName])));
+                    oldTableName,
+                    columnName,
+                    columnMappings[columnName]));
             }
-            cmds.AddRange(GetRenameTableCommands(_encrypter.GetTableName(oldTableName),
-                                                 _encrypter.GetTableName(newTableName)));
+            cmds.AddRange(GetRenameTableCommands(oldTableName,
+                                                 newTableName));
             return cmds;
         }
         #endregion
@@ -520,7 +532,7 @@ namespace SolmeRa.DbUtils.DbAdapters
         public IDbCommand GetAddPrimaryColumnCommand(string tableName, string columnName)
         {
             // Adds an int identity column starting at 1 and stepping by 1.
-            return GetAddColumnCommand(_encrypter.GetTableName(tableName), _encrypter.EncryptColumnName(columnName), "[int] IDENTITY(1,1) NOT NULL");
+            return GetAddColumnCommand(tableName, columnName, "[int] IDENTITY(1,1) NOT NULL");
         }
         #region SelectAll
         public IDbCommand GetSelectAllCommand(string table)
@@ -830,10 +842,14 @@ namespace SolmeRa.DbUtils.DbAdapters
         public IDbCommand GetUpdateCommand(string tableName, string columnName, object newValue, CriteriaBase<string> criteria)
         {
             const string newValueParameter = "@UpdateCommandNewValueParameterName";
-            var baseCommand = string.Format(@"UPDATE {0} SET {1} = {2}", _encrypter.GetTableName(tableName), _encrypter.EncryptColumnName(columnName), newValueParameter);
+            var valueString = EncryptionOn && Encryption.EncryptedColumns.ContainsKey(tableName) && Encryption.EncryptedColumns[tableName].Contains(columnName)
+                ? string.Format("EncryptByPassPhrase('PASSPHRASE_PLACEHOLDER', {0})", newValueParameter)
+                : newValueParameter;
+            var baseCommand = string.Format(@"UPDATE {0} SET {1} = {2}", _encrypter.GetTableName(tableName), _encrypter.EncryptColumnName(columnName), valueString);
 
             var cmd = this.GetCriteriaCommand(tableName, baseCommand, criteria) as SqlCommand;
             cmd.Parameters.AddWithValue(newValueParameter, newValue);
+            DBNullifyParameters(cmd);
 
             return cmd;
         }
@@ -903,9 +919,9 @@ namespace SolmeRa.DbUtils.DbAdapters
                     commandString += " ORDER BY " + string.Join(", ", sortString.ToArray());
             }
 
-            // SQL Server accepts OFFSET only after an ORDER BY, so a positive skip needs at least
-            // one sort entry.
-            if (skip > 0)
+            // SQL Server accepts OFFSET only after an ORDER BY, and FETCH only after OFFSET, so a
+            // positive skip or a take needs at least one sort entry.
+            if (skip > 0 || take != null)
                 commandString = string.Format("{0} OFFSET {1} ROWS", commandString, skip);
             if (take != null)
                 commandString = string.Format("{0} FETCH NEXT {1} ROWS ONLY", commandString, take);
@@ -1320,8 +1336,11 @@ namespace SolmeRa.DbUtils.DbAdapters
                 foreach (var name in constraintNames)
                 {
                     // The plain table name is passed because GetDropConstraintCommand maps the
-                    // name to its stored form itself.
-                    cmd = this.GetDropConstraintCommand(tableName, name);
+                    // name to its stored form itself. An index made by GetCreateIndexCommand
+                    // ("INDEX_...") is no constraint, so it is dropped as an index.
+                    cmd = name.StartsWith("INDEX_")
+                        ? this.GetDropIndexCommand(tableName, name)
+                        : this.GetDropConstraintCommand(tableName, name);
                     cmd.Connection = con;
                     // The statement is logged before it runs, so a failing drop still shows up in
                     // the output.
@@ -1624,7 +1643,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                     if (!ColumnMapping.ContainsKey(components[1]))
                         throw new SqlAdapterException(SqlAdapterExceptionType.ColumnNameNotFound);
                     if (EncryptedColumns.ContainsKey(components[0]) && EncryptedColumns[components[0]].Contains(components[1]))
-                        return @"CONVERT(nvarchar, DecryptByPassPhrase('PASSPHRASE_PLACEHOLDER', [" + TableMapping[components[0]] + @"].[" + ColumnMapping[components[1]] + "]))";
+                        return @"CONVERT(nvarchar(max), DecryptByPassPhrase('PASSPHRASE_PLACEHOLDER', [" + TableMapping[components[0]] + @"].[" + ColumnMapping[components[1]] + "]))";
                     else
                         return TableMapping[components[0]] + "." + ColumnMapping[components[1]];
                 }
@@ -2739,7 +2758,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                 {
                     if (_encryptionOn && EncryptedColumns.ContainsKey(table) && EncryptedColumns[table].Contains(c))
                     {
-                        colStrs.Add(string.Format(@"CONVERT(nvarchar, DecryptByPassPhrase('PASSPHRASE_PLACEHOLDER', [{0}])) AS {1}",
+                        colStrs.Add(string.Format(@"CONVERT(nvarchar(max), DecryptByPassPhrase('PASSPHRASE_PLACEHOLDER', [{0}])) AS {1}",
                             EncryptColumnName(c), c));
 
                     }
@@ -2860,7 +2879,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                     // "col = value", the value token two places on is wrapped in
                     // EncryptByPassPhrase. This only works when the value is one token, such as a
                     // parameter.
-                    for (var i = idx3b + 1; i < idx2; i++)
+                    for (var i = idx3b + 1; i < (idx2 > -1 ? idx2 : commandSplit.Length); i++)
                     {
                         if (ColumnMapping.ContainsKey(commandSplit[i]))
                         {
@@ -2878,7 +2897,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                     }
                     // In the WHERE part, encrypted columns are wrapped in DecryptByPassPhrase so
                     // they can be compared against plain values.
-                    for (var i = idx2 + 1; i < commandSplit.Length; i++)
+                    for (var i = idx2 > -1 ? idx2 + 1 : commandSplit.Length; i < commandSplit.Length; i++)
                     {
                         if (ColumnMapping.ContainsKey(commandSplit[i]))
                         {
