@@ -486,6 +486,8 @@ namespace SolmeRa.GenericMapping.DbTables {
         }
       } else if (entity is IEntityWithGuid && string.IsNullOrWhiteSpace((entity as IEntityWithGuid).Guid)) {
         GuidifyEntity(entity as IEntityWithGuid);
+        columnValues = Mapper.MapEntityToColumns(entity);
+        columnValues.Remove(Mapper.PropertyMapping[Mapper.GetIdProperty()]);
       }
 
       CriteriaBase<string> stringCrit = GetStringCriteria(GetIdCriteria(entity.ID));
