@@ -152,9 +152,8 @@ namespace SolmeRa.Managers.DbTables
 			List<int> dbID = new List<int>();
             List<int> testInstIDs = new List<int>();
 
-            // Instrument IDs are collected only while the slots are filled in order; once a slot
-            // is zero or less, the later slots of that board are never read, so an instrument set
-            // only in slot 3 behind an empty slot 1 is not loaded.
+            // Instrument IDs are collected from every slot that holds an ID above zero, whether or
+            // not the slots before it are empty.
             foreach( BS7671CertificateDistributionBoard db in FindAll( criteria ) )
 			{
 				// Circuits start as an empty list, so a board with no circuits in the database
@@ -163,25 +162,13 @@ namespace SolmeRa.Managers.DbTables
 				// Dictionary.Add throws if the same board ID comes back twice from the query.
 				dbs.Add( db.ID, db );
                 dbID.Add( db.ID );
-                if( db.TestInstrument1_ID > 0 )
-                {
-                    // The Contains check keeps each instrument ID once, so a shared instrument is
-                    // queried only once and the IN list stays as short as possible.
-                    if( !testInstIDs.Contains( db.TestInstrument1_ID ) ) testInstIDs.Add( db.TestInstrument1_ID );
-                    if( db.TestInstrument2_ID > 0 )
-                    {
-                        if( !testInstIDs.Contains( db.TestInstrument2_ID ) ) testInstIDs.Add( db.TestInstrument2_ID );
-                        if( db.TestInstrument3_ID > 0 )
-                        {
-                            if( !testInstIDs.Contains( db.TestInstrument3_ID ) ) testInstIDs.Add( db.TestInstrument3_ID );
-                            if( db.TestInstrument4_ID > 0 )
-                            {
-                                if( !testInstIDs.Contains( db.TestInstrument4_ID ) ) testInstIDs.Add( db.TestInstrument4_ID );
-                                if( db.TestInstrument5_ID > 0 ) if( !testInstIDs.Contains( db.TestInstrument5_ID ) ) testInstIDs.Add( db.TestInstrument5_ID );
-                            }
-                        }
-                    }
-                }
+                // The Contains check keeps each instrument ID once, so a shared instrument is
+                // queried only once and the IN list stays as short as possible.
+                if( db.TestInstrument1_ID > 0 ) if( !testInstIDs.Contains( db.TestInstrument1_ID ) ) testInstIDs.Add( db.TestInstrument1_ID );
+                if( db.TestInstrument2_ID > 0 ) if( !testInstIDs.Contains( db.TestInstrument2_ID ) ) testInstIDs.Add( db.TestInstrument2_ID );
+                if( db.TestInstrument3_ID > 0 ) if( !testInstIDs.Contains( db.TestInstrument3_ID ) ) testInstIDs.Add( db.TestInstrument3_ID );
+                if( db.TestInstrument4_ID > 0 ) if( !testInstIDs.Contains( db.TestInstrument4_ID ) ) testInstIDs.Add( db.TestInstrument4_ID );
+                if( db.TestInstrument5_ID > 0 ) if( !testInstIDs.Contains( db.TestInstrument5_ID ) ) testInstIDs.Add( db.TestInstrument5_ID );
             }
 
             // With no matching boards this returns before any circuit or instrument query, so an
