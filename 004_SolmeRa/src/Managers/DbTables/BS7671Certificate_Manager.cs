@@ -657,7 +657,7 @@ namespace SolmeRa.Managers.DbTables
         {
             Dictionary<int, BS7671Certificate> certs = new Dictionary<int, BS7671Certificate>();
             List<int> ids = new List<int>();
-            foreach ( BS7671Certificate c in base.FindAll( criteria ) )
+            foreach ( BS7671Certificate c in base.FindAll( criteria, 0, null, sortParameters ) )
             {
                 // The list is replaced, so each certificate ends up with only the boards loaded
                 // here. A certificate without boards gets an empty list, not null.
@@ -682,9 +682,9 @@ namespace SolmeRa.Managers.DbTables
 
 
 			List<IBS7671Certificate> complexList = new List<IBS7671Certificate>();
-			foreach ( BS7671Certificate cert in certs.Values )
+			foreach ( int id in ids )
 			{
-				complexList.Add( cert );
+				complexList.Add( certs[id] );
 			}
 
 			return complexList;
