@@ -110,6 +110,19 @@ namespace Tests.SolmeRa
         }
 
         [Fact]
+        public void BusbarCatalogueWithATrunkingWithoutTypeIsReplaced()
+        {
+            // A trunking without a type has TypeID 0, as FullSave stores it.
+            var catalogue = _torletraReg.BusbarTrunkings.FullFindAll((CriteriaBase<FE_BusbarTrunking>)null);
+            catalogue.Add(new BusbarTrunking { Manufacturer = "Egen", BusbarTrunkingId = "EGEN1" });
+
+            _torletraReg.BusbarTrunkings.FullReplaceAll(catalogue);
+
+            Assert.Equal(new[] { "EGEN1", "KSA400" }, _torletraReg.BusbarTrunkings.FindAll((CriteriaBase<FE_BusbarTrunking>)null).Select(b => b.BusbarTrunkingId).OrderBy(b => b));
+            Assert.Equal(1, _torletraReg.BusbarTrunkingTypes.GetCount());
+        }
+
+        [Fact]
         public void TheProgramsOwnOpeningRefusesThePassword()
         {
             var e = Assert.Throws<Exception>(() => FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d));

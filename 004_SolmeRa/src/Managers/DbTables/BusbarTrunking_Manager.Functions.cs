@@ -296,7 +296,7 @@ namespace SolmeRa.Managers.DbTables
         // Entities are grouped by their incoming TypeID, and the first entity's Type in each group
         // stands for the whole group. For example, ten trunkings with TypeID 3 produce one stored
         // type.
-        var bbtTypesDict = entities.GroupBy(c => c.TypeID)
+        var bbtTypesDict = entities.Where(c => c.Type != null).GroupBy(c => c.TypeID)
           .ToDictionary(g => g.First().TypeID, g => g.First().Type);
 
         bbttm.OneConnectionInsertMultiple(conn, bbtTypesDict.Values, autogenerateGuid, autoTimestamp,
@@ -318,9 +318,10 @@ namespace SolmeRa.Managers.DbTables
         foreach (var item in entities)
         {
           // This runs after the types are inserted. It reads the ID that each Type object carries
-          // at that point and remaps the incoming key onto it. An entity whose TypeID was not in
-          // the grouping cannot occur, because the dictionary was built from these same entities.
-          item.TypeID = bbtTypesDict[item.TypeID].ID;
+          // at that point and remaps the incoming key onto it. An entity with a type always finds
+          // its TypeID in the grouping, because the dictionary was built from these same entities;
+          // an entity without a type gets TypeID 0, as in FullSave.
+          item.TypeID = item.Type != null ? bbtTypesDict[item.TypeID].ID : 0;
         }
 
         bbtm.OneConnectionInsertMultiple(conn, entities, autogenerateGuid, autoTimestamp,
