@@ -247,9 +247,9 @@ namespace SolmeRa.Managers.DbTables
 
         public ICableDescription LazyFindFirst(CriteriaBase<FE_CableDescription> criteria)
         {
-            // If no row matches, FindFirst's result goes straight into MakeCdLazy, which reads its
-            // ID, unlike FullFindFirst, which returns null early.
-            return MakeCdLazy(FindFirst(criteria));
+            // If no row matches, null is returned, as in FullFindFirst.
+            var cd = FindFirst(criteria);
+            return cd == null ? null : MakeCdLazy(cd);
         }
 
         /// <summary>
