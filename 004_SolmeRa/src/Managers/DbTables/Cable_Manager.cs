@@ -1112,7 +1112,7 @@ namespace SolmeRa.Managers.DbTables
                     MaxOperationalTemperature = item.MaxOperationalTemperature,
                     NConductor = item.NConductorCsa > 0,
                     Obsolete = item.Availability[country] == Availability.Obsolete,
-                    PE = (item.NConductorCsa + item.ExternalPEConductorCsa + item.CableArmourArea) > 0,
+                    PE = (item.PEConductorCsa + item.ExternalPEConductorCsa + item.CableArmourArea) > 0,
                     SelfDefined = item.SelfDefined,
                     UseTablePVC = item.UseTablePVC == true
                 });
