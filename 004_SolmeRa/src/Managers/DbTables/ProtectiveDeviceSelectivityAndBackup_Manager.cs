@@ -764,7 +764,7 @@ namespace SolmeRa.Managers.DbTables
                 RegisterReference.Cache.FindNewTypes(newTypes, (string)propsToBeUpdated[FE_ProtectiveDeviceSelectivityAndBackup.TrippingUnitTypeUpstream]);
 
             if (newTypes.Count > 0)
-                RegisterReference.ProductTypeDesignations.InsertMultiple(newTypes);
+                InsertTypes(newTypes);
         }
 
         /// <summary>
