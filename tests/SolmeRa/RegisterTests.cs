@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using FebUtil.DbInterface;
@@ -120,6 +121,20 @@ namespace Tests.SolmeRa
 
             Assert.Equal(new[] { "EGEN1", "KSA400" }, _torletraReg.BusbarTrunkings.FindAll((CriteriaBase<FE_BusbarTrunking>)null).Select(b => b.BusbarTrunkingId).OrderBy(b => b));
             Assert.Equal(1, _torletraReg.BusbarTrunkingTypes.GetCount());
+        }
+
+        [Fact]
+        public void ProtectiveDeviceTableKeepsMoreThan25UpstreamCurrents()
+        {
+            var upstream = Enumerable.Range(1, 30).Select(i => (float)i).ToList();
+            int id = _torletraReg.ProtectiveDeviceTables.FullInsertSingle(new ProtectiveDeviceTable
+            {
+                ManufacturerUpstream = "ABB", BreakerTypeUpstream = "S200", ManufacturerDownstream = "ABB", BreakerTypeDownstream = "S200",
+                VoltageLevel = 400, DiscriminationTable = true, Originator = "NO",
+                InUpstream = upstream, InDownstream = new List<float> { 10 }, NoRatedInUpstream = 30, NoRatedInDownstream = 1,
+            });
+
+            Assert.Equal(upstream, _torletraReg.ProtectiveDeviceTables.FullFindAll(ID: id).Single().InUpstream);
         }
 
         [Fact]

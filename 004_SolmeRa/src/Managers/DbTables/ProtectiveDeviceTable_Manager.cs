@@ -853,8 +853,8 @@ namespace SolmeRa.Managers.DbTables
 
                 if (entity.InDownstream != null && entity.InDownstream.Count > 0)
                 {
-                    // Downstream lists longer than 25 go into rows 2 and 3 only. Row 3 receives
-                    // everything past 25, and StreamToTableData keeps at most 25 of it.
+                    // Downstream lists longer than 25 go into rows 2, 3 and 4. Row 3 receives
+                    // values 26-50 and row 4 everything past 50.
                     if (entity.InDownstream.Count < 26)
                     {
                         tableDatas.Add( StreamToTableData( entity.InDownstream, entity.TableNumber, 2 ) );
@@ -866,26 +866,47 @@ namespace SolmeRa.Managers.DbTables
                                                            entity.TableNumber, 2 ) );
 
                         subList = entity.InDownstream.GetRange(25,
-                                                entity.InDownstream.Count - 25 );
+                                                Math.Min(25, entity.InDownstream.Count - 25) );
                         tableDatas.Add( StreamToTableData( subList,
                                                             entity.TableNumber, 3 ) );
+
+                        if (entity.InDownstream.Count > 50)
+                        {
+                            subList = entity.InDownstream.GetRange(50,
+                                                    entity.InDownstream.Count - 50 );
+                            tableDatas.Add( StreamToTableData( subList,
+                                                                entity.TableNumber, 4 ) );
+                        }
                     }
                 }
 
                 if (entity.InUpstream != null && entity.InUpstream.Count > 0)
                 {
-                    // Upstream currents go into row 1 only, and StreamToTableData keeps at most 25
-                    // of them.
+                    // Upstream currents 1-25 go into row 1 and any further currents into row 101.
                     tableDatas.Add( StreamToTableData( entity.InUpstream, entity.TableNumber, 1 ) );
+
+                    if (entity.InUpstream.Count > 25)
+                    {
+                        tableDatas.Add( StreamToTableData( entity.InUpstream.GetRange(25, entity.InUpstream.Count - 25),
+                                                            entity.TableNumber, 101 ) );
+                    }
                 }
 
                 if (entity.TableData != null && entity.TableData.Count > 0)
                 {
                     foreach (int index in entity.TableData.Keys)
                     {
-                        // Each matrix row k is written once as row 10+k, limited to 25 values.
+                        // Each matrix row k is written as row 10+k (values 1-25) and, when longer,
+                        // row 110+k (values 26 onward).
                         tableDatas.Add( StreamToTableData( entity.TableData[index], 
                                                             entity.TableNumber, index + 10 ) );
+
+                        if (entity.TableData[index] != null && entity.TableData[index].Count > 25)
+                        {
+                            tableDatas.Add( StreamToTableData(
+                                    entity.TableData[index].GetRange(25, entity.TableData[index].Count - 25),
+                                    entity.TableNumber, index + 110 ) );
+                        }
                     }
                 }
 
@@ -894,7 +915,7 @@ namespace SolmeRa.Managers.DbTables
             }
 
 
-            return 0;
+            return newID;
         }
     }
 }
