@@ -311,13 +311,11 @@ namespace SolmeRa.Managers.DbTables
 					{
 						// A unit is updated only when the incoming copy is strictly newer than the
 						// stored one. Equal or older timestamps leave the stored row untouched,
-						// but its ID is then not copied onto the incoming object.
+						// but the stored ID is always copied onto the incoming object, so that an
+						// update targets the existing row and the device gets this unit's ID.
+						tu.ID = dbTripUnits[tu.Guid].ID;
 						if (dbTripUnits[tu.Guid].LastModified < tu.LastModified)
 						{
-							// The stored ID is copied so that the update targets the existing row.
-							// It is also the ID later written to the device at line 333.
-							tu.ID = dbTripUnits[tu.Guid].ID;
-
 							// Several devices can share one unit, so a Guid is queued only once.
 							// Each check scans the list, so the cost grows with the square of the
 							// number of distinct units.
@@ -360,10 +358,9 @@ namespace SolmeRa.Managers.DbTables
 					if (dbBreakUnits.ContainsKey(bu.Guid))
 					{
 						// Strict comparison; equal timestamps mean no update.
+						bu.ID = dbBreakUnits[bu.Guid].ID;
 						if (dbBreakUnits[bu.Guid].LastModified < bu.LastModified)
 						{
-							bu.ID = dbBreakUnits[bu.Guid].ID;
-
 							if (brssToUpdate.Count(b => b.Guid == bu.Guid) == 0)
 								brssToUpdate.Add(bu);
 						}
