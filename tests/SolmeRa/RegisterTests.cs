@@ -111,6 +111,17 @@ namespace Tests.SolmeRa
         }
 
         [Fact]
+        public void ANewUserSavedCanLogIn()
+        {
+            var kari = _userReg.UserPasswords.CreateDefault();
+            kari.Login = "Kari";
+            kari.NewPassword = "Secret2";
+            _userReg.UserPasswords.Save(kari);
+
+            Assert.True(_userReg.UserPasswords.VerifyUser("Kari", "Secret2"));
+        }
+
+        [Fact]
         public void BusbarCatalogueWithATrunkingWithoutTypeIsReplaced()
         {
             // A trunking without a type has TypeID 0, as FullSave stores it.

@@ -233,7 +233,7 @@ namespace SolmeRa.Managers.DbTables
             }
             else
             {
-                Insert(entity);
+                Insert(entity, true);
             }
         }
 #endregion
