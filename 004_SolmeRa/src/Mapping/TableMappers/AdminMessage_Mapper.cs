@@ -29,7 +29,7 @@ namespace SolmeRa.Mapping.TableMappers
 
             if (ID.HasValue) { criteriaList.Add(CriteriaBase<FE_AdminMessage>.Equals(FE_AdminMessage.ID, ID)); }
             if (Header != null) { criteriaList.Add(CriteriaBase<FE_AdminMessage>.Equals(FE_AdminMessage.Header, Header)); }
-            if (Priority.HasValue) { criteriaList.Add(CriteriaBase<FE_AdminMessage>.Equals(FE_AdminMessage.Priority, Priority)); }
+            if (Priority.HasValue) { criteriaList.Add(CriteriaBase<FE_AdminMessage>.Equals(FE_AdminMessage.Priority, (int)Priority)); }
             // IssuedBy is compared as its integer code, the same form MapEntityToProperties
             // writes.
             if (IssuedBy.HasValue) { criteriaList.Add(CriteriaBase<FE_AdminMessage>.Equals(FE_AdminMessage.IssuedBy, (int)IssuedBy)); }
