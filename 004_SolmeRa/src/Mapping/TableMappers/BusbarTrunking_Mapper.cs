@@ -123,10 +123,11 @@ namespace SolmeRa.Mapping.TableMappers
             }
             if (ConductorMaterial != null)
             {
-                // The enum value is passed as it is, while MapEntityToProperties stores
-                // ConductorMaterial2String of it. Any change to how this column is written has to
+                // The enum value is translated with ConductorMaterial2String, just as
+                // MapEntityToProperties stores it. Any change to how this column is written has to
                 // be matched here.
-                criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.ConductorMaterial, ConductorMaterial));
+                criteria.Add(CriteriaBase<FE_BusbarTrunking>.Equals(FE_BusbarTrunking.ConductorMaterial,
+                    EnumTranslator.ConductorMaterial2String(ConductorMaterial.Value)));
             }
             if (NoOfLiveConductors != null)
             {
