@@ -89,6 +89,10 @@ namespace FebDefinition
                 {
                     txtPg2_ClientContactPerson.StringValue = PlantMetaData.PlantClient.Person.Name;
                 }
+                else
+                {
+                    txtPg2_ClientContactPerson.StringValue = "";
+                }
             }
             else
             {
