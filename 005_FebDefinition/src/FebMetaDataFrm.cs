@@ -445,9 +445,9 @@ namespace FebDefinition
             Init = true;
             // The top node means no project. Checking any other node unchecks it, so only one
             // choice stays checked.
-            if (e.Node != treePg1_SelectProject.TopNode) treePg1_SelectProject.TopNode.Checked = false;
+            if (e.Node != treePg1_SelectProject.Nodes[0]) treePg1_SelectProject.Nodes[0].Checked = false;
 
-            ClearTreeRecursive(treePg1_SelectProject.TopNode, e.Node);
+            ClearTreeRecursive(treePg1_SelectProject.Nodes[0], e.Node);
             treePg1_SelectProject.SelectedNode = e.Node;
             Init = false;
 
@@ -458,7 +458,7 @@ namespace FebDefinition
             TreeNodeItem = treePg1_SelectProject.SelectedNode;
             // The top node maps to project id 0 with an empty name. Every other node is expected
             // to carry an IProject in its Tag.
-            if (e.Node != treePg1_SelectProject.TopNode)
+            if (e.Node != treePg1_SelectProject.Nodes[0])
             {
                 PlantMetaData.ProjectId = ((IProject)TreeNodeItem.Tag).ID;
                 PlantMetaData.ProjectName = ((IProject)TreeNodeItem.Tag).Name;
