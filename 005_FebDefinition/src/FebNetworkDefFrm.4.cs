@@ -406,6 +406,7 @@ namespace FebDefinition
 			this.lowVoltageIkZ_N.ShowData();
 			this.lowVoltageIkZ_PE.ShowData();
 			
+			LVnet.LowVoltageNetworkShowMessage -= this.LowVoltageNetworkShowMessage;
 			LVnet.LowVoltageNetworkShowMessage += this.LowVoltageNetworkShowMessage;
 			LVnet.SendEvents = true;
 			
