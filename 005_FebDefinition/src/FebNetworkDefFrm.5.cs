@@ -77,6 +77,7 @@ namespace FebDefinition
                 // marking the date as not given.
                 dtpPg3_DataProvidedOn.Value = DateTime.Now;
                 dtpPg3_DataProvidedOn.Checked = false;
+                this.HVnet.DateDefined = null;
             }
 
             grpPg3_ITEarthing.Visible = FebUtil.Entities.EarthingArrangement.IsIT(this.StartDistributionBoard.EarthingArrangement);
