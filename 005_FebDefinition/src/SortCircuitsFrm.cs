@@ -141,7 +141,7 @@ namespace FebDefinition
                     if (circuit.UpsInCircuit != null && circuit.UpsInCircuit.SeparateFeederStaticSwitch)
                     {
                         ++circuitPos;
-                        if (useNumId)
+                        if (useNumId || circuitPos > 26)
                         {
                             circId = txtFixPrefixInCircId.StringValue + circuitPos.ToString();
                         }
@@ -158,7 +158,7 @@ namespace FebDefinition
                         circuit.UpsInCircuit.SwitchCircuit.ReferenceDesignation = circId;
                     }
                     ++circuitPos;
-                    if (useNumId)
+                    if (useNumId || circuitPos > 26)
                     {
                         circId = txtFixPrefixInCircId.StringValue + circuitPos.ToString();
                     }
