@@ -95,12 +95,12 @@ namespace IxdeDex
             {
                 Task portTask = new Task(() =>
                 {
-                    // File.Move fails if the target exists, so any earlier copy is removed before
-                    // the template is moved in.
+                    // File.Copy fails if the target exists, so any earlier copy is removed before
+                    // the template is copied in; the template stays for a later try.
                     if (File.Exists(userRegAccdbPath))
                         File.Delete(userRegAccdbPath);
 
-                    File.Move(userRegAccdbPath_PrePort, userRegAccdbPath);
+                    File.Copy(userRegAccdbPath_PrePort, userRegAccdbPath);
 
                     progressDlg.Progress = 1;
 
@@ -176,14 +176,20 @@ namespace IxdeDex
                     progressDlg.SafeInvoke(() => { progressDlg.Close(); }, true);
                 });
 
-                // This rethrow happens inside the continuation task, not on the calling thread;
-                // the catch blocks below only see exceptions thrown by the code in this try
-                // itself.
-                portTask.ContinueWith(t => { throw t.Exception.InnerException; }, TaskContinuationOptions.OnlyOnFaulted);
+                // A failure closes the dialog and is rethrown on the calling thread once
+                // ShowDialog returns, so the catch blocks below handle it.
+                Exception portError = null;
+                portTask.ContinueWith(t =>
+                {
+                    portError = t.Exception.InnerException;
+                    progressDlg.SafeInvoke(() => { progressDlg.Close(); }, true);
+                }, TaskContinuationOptions.OnlyOnFaulted);
 
                 portTask.Start();
                 // Blocks until the worker closes the dialog or the user dismisses it.
                 progressDlg.ShowDialog();
+                if (portError != null)
+                    throw portError;
             }
             catch (OperationCanceledException)
             {
