@@ -774,6 +774,8 @@ namespace IxdeDex
                 txtNewFixedLoad.Enabled = false;
                 txtNewVariableLoad.Enabled = false;
                 btnOK.Enabled = false;
+                // Cancel must not close the dialog while the worker runs (Mono closes on the button's own result).
+                btnCancel.DialogResult = DialogResult.None;
                 txtNumGeneratingCircuits.Visible = true;
                 lblNumGeneratingCircuits.Visible = true;
                 backgroundWorkerGeneratingCircuits.RunWorkerAsync();
@@ -786,15 +788,15 @@ namespace IxdeDex
             if (backgroundWorkerGeneratingCircuits.IsBusy)
             {
                 backgroundWorkerGeneratingCircuits.CancelAsync();
-                this.DialogResult = DialogResult.OK; //To redraw the distribution board so any generated circuits under it becomes visible
+                this.DialogResult = DialogResult.None; //Stays open until the worker stops; RunWorkerCompleted then closes with OK to redraw the distribution board so any generated circuits under it becomes visible
             }
             else
             {
                 // While idle, nothing has been added to the plant yet, so the dialog returns
                 // Cancel.
                 this.DialogResult = DialogResult.Cancel;
+                this.Close();
             }
-            this.Close();
         }
 
 
@@ -810,6 +812,10 @@ namespace IxdeDex
         /// </summary>
         private void backgroundWorkerGeneratingCircuits_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -958,11 +964,19 @@ namespace IxdeDex
                             _DesignBasis, TypeSearched, TypeUsed, false,
                             OlderCircuitsAllowed, false, false, AvailableVsObsolete.All);
                         }
-                        // The retry must return at least one row, because the first row is read
-                        // unconditionally for insulation and temperature data.
-                        IzcCableLayingConfiguration.InsulationMaterial = results3[0].InsulationMaterial;
-                        IzcCableLayingConfiguration.OperationalTemperature = results3[0].MaxOperationalTemperature;
-                        IzcCableLayingConfiguration.UseTableForPvc = results3[0].UseTablePVC;
+                        // The first row gives insulation and temperature data. When the retry
+                        // also returns nothing, the type is cleared so no cable product is
+                        // assigned for this kind.
+                        if (results3.Count > 0)
+                        {
+                            IzcCableLayingConfiguration.InsulationMaterial = results3[0].InsulationMaterial;
+                            IzcCableLayingConfiguration.OperationalTemperature = results3[0].MaxOperationalTemperature;
+                            IzcCableLayingConfiguration.UseTableForPvc = results3[0].UseTablePVC;
+                        }
+                        else
+                        {
+                            TypeUsed = "";
+                        }
 
                         if (EarthingArrangement.IsTN(distributor.EarthingArrangement) || EarthingArrangement.IsImpNet(distributor.EarthingArrangement))
                         {
@@ -1146,9 +1160,9 @@ namespace IxdeDex
 
                             Queue<ICable> IzCableList = new Queue<ICable>();
 
-                            // An area of exactly zero clears the type, so no cable product is
+                            // An area of zero or less clears the type, so no cable product is
                             // assigned for this kind.
-                            if (CsaReqFromIzCalc == 0)
+                            if (CsaReqFromIzCalc <= 0)
                             {
                                 TypeUsed = "";
                             }
@@ -1385,6 +1399,11 @@ namespace IxdeDex
                     // ends at TotalNumberOfCircuits.
                     for (int n = 0; n < CircuitsToBeGenerated[x].NumberOfCircuits; n++)
                     {
+                        if (backgroundWorkerGeneratingCircuits.CancellationPending)
+                        {
+                            return;
+                        }
+
                         // ProgressChanged is raised on the thread that started the worker, so the
                         // counter box is updated from there, not from this thread.
                         backgroundWorkerGeneratingCircuits.ReportProgress(1);
