@@ -269,7 +269,7 @@ namespace IxdeDex
                 {
                     if (incomingCircuit.UpsOutputTransformer != null)
                     {
-                        if (incomingCircuit.UpsSwitchPrimaryCable != null)
+                        if (incomingCircuit.UpsOutputPrimaryCable != null)
                         {
                             // The primary-side cable capacity is referred to the secondary side
                             // through the transformer ratio, so it can be compared with the
