@@ -402,7 +402,7 @@ namespace IxdeDex
             //
             // If the reference designation has changed, we have to check the new reference designation.
             //
-            if (this.txtSpdRefDes.StringValue != ActiveDistributor.ReferenceDesignation && FebDokIdentifiers.IsReferenceDesignationUnambiguous(this.txtSpdRefDes.StringValue, FebPlant, ActiveDistributor.FeedingCircuit, false) == false)
+            if (this.txtSpdRefDes.StringValue != ActiveSpd?.ReferenceDesignation && FebDokIdentifiers.IsReferenceDesignationUnambiguous(this.txtSpdRefDes.StringValue, FebPlant, ActiveDistributor.FeedingCircuit, false) == false)
             {
                 e.Cancel = true; // reference designation not unambiguous
             }
@@ -467,9 +467,8 @@ namespace IxdeDex
             }
             if (chkFrm.ShowDialog() == DialogResult.OK)
             {
-                // Every plant report is registered again before this distributor's list is
-                // rebuilt.
-                foreach (CheckReportInstance cr in FebPlant.CheckReportsInPlant)
+                // This distributor's old reports are counted down before its list is rebuilt.
+                foreach (CheckReportInstance cr in ActiveDistributor.CheckReportsInDistributor)
                 {
                     FebPlant.AddCheckReportGuidAndVersionToList(cr.CheckReport.Guid, cr.CheckReport.Version,null,-1);
                 }

@@ -87,6 +87,28 @@ namespace Tests.IxdeDex
             Assert.True(view.PlantModified);
         }
 
+        [Fact]
+        public void DistributionBoardData_OfABoardWithAnSpd_ClosesWithOkAndTheSpdKeepsItsDesignation()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            subBoard.FeedingCircuit.InsertBeforeEndOfCircuit(new CircuitSPD { ReferenceDesignation = "=F9" });
+            FebPlantView view = _session.Open(plant);
+            view.SetActiveDistributor(subBoard);
+            var windows = new List<string>();
+            var boxes = Click(view, "FebPlantMenuNetworkDistributionBoardData", window =>
+            {
+                windows.Add(window.GetType().Name);
+                // The SPD's designation is left as it is: the field is entered and left.
+                Find<FebEdit>(window, "txtSpdRefDes").Focus();
+                Describe((DistributorDataFrm)window, "Gym hall");
+            });
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "DistributorDataFrm" }, windows);
+            Assert.Equal("Gym hall", subBoard.Description);
+            Assert.Equal("=F9", subBoard.FeedingCircuit.SpdInCircuit.ReferenceDesignation);
+        }
+
         /// <summary>Clicks a cell of the check list's grid as a user clicks a tick box.</summary>
         private static void ClickCell(DataGridView grid, string column, int row) =>
             typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
