@@ -151,13 +151,13 @@ namespace IxdeDex
                     if (registerVersion != null && registerVersion.BackupTimePeriod > 0)
                     {
                         DateTime date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                        // DateTime is immutable, so AddDays returns a new value; date keeps
-                        // today's midnight because the result is not assigned.
-                        date.AddDays(registerVersion.BackupTimePeriod);
+                        // date is moved back by the backup period, so it marks the latest backup
+                        // day that still counts as recent.
+                        date = date.AddDays(-registerVersion.BackupTimePeriod);
                         var date2 = new DateTime(registerVersion.BackupDate.Year, registerVersion.BackupDate.Month, registerVersion.BackupDate.Day);
-                        // date is today at midnight and date2 is the backup day at midnight, so a
-                        // backup made yesterday or earlier triggers an automatic backup.
-                        if (date > date2)
+                        // date is today at midnight minus the period and date2 is the backup day at
+                        // midnight, so a backup the period or more days old triggers an automatic backup.
+                        if (date >= date2)
                         {
                             // The string sender tells the backup handler that this call is the
                             // automatic close-down backup.
@@ -504,8 +504,10 @@ namespace IxdeDex
             // a non-zero licence kind are flagged in the call.
             FebDokInstance.FebDokUpdateAvailable = FebDokLicense.IsUpdateAvailable(FebDokVersionInfo.FebDokVersion.ToString(3), 
                 FebLicenseInfo.InstallationFlag == "Single" && FebLicenseInfo.LicenseKind != 0);
-            // This runs on the worker thread and sets Visible on a tool strip item directly.
-            FebDokInstance.SqlTorletraRegUpdatable = FebDokToolStripSqlUpdateAvailable.Visible = GetSqlTorletraRegUpdatability();
+            // The check runs on the worker thread; the tool strip item is updated on the UI thread
+            // without waiting for it, because Load sleeps while it waits for this worker.
+            FebDokInstance.SqlTorletraRegUpdatable = GetSqlTorletraRegUpdatability();
+            this.BeginInvoke(new MethodInvoker(() => { FebDokToolStripSqlUpdateAvailable.Visible = FebDokInstance.SqlTorletraRegUpdatable; }));
 
             IVersion assignedTorletraRegVersion = FebDa_tabases.FebTorletraReg.Versions.FindFirst();
             // When no register version exists, a fixed early date is passed so that any available

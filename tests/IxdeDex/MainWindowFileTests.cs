@@ -465,5 +465,40 @@ namespace Tests.IxdeDex
             Assert.True(loggedOn);
             Assert.Empty(Directory.GetFiles(_dir, "*Lock*"));
         }
+
+        /// <summary>Within the version row's backup period (seven days, the last backup yesterday) the close makes no backup.</summary>
+        [Theory]
+        [InlineData(false)]
+        public void ExitMakesNoBackupWithinTheVersionRowsPeriod(bool byTheMenu)
+        {
+            OpenRegisters();
+            bool backupShown = false;
+            Run(window =>
+            {
+                if (window is AboutFebDok about && about.LoginMode)
+                    LogOn(about, "Kari", "Secret2");
+                else if (window is AboutFebDok start)
+                {
+                    start.Close();
+                    var version = FebDa_tabases.FebUserReg.Versions.FindById(1);
+                    version.BackupTimePeriod = 7;
+                    version.BackupDate = DateTime.Today.AddDays(-1);
+                    FebDa_tabases.FebUserReg.Versions.Update(version);
+                    WaitForTheDialogsMadeInTheBackground();
+                    if (byTheMenu)
+                        Item("FebDokMenuPlant", "FebDokMenuPlantExit").PerformClick();
+                    else
+                        MainWindow.Close();
+                }
+                else if (window is StoreRegDataToFileFrm backup)
+                {
+                    backupShown = true;
+                    backup.Close();
+                }
+            });
+
+            Assert.False(backupShown, "an automatic backup was started one day after the last one");
+            Assert.Equal(DateTime.Today.AddDays(-1), FebDa_tabases.FebUserReg.Versions.FindById(1).BackupDate.Date);
+        }
     }
 }
