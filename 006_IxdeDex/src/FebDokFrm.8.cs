@@ -408,7 +408,8 @@ namespace IxdeDex
                 #region Files
                 InstFile = objUserReg.InstallationFiles.FindFirst(InstallationId: inst.ID);
                 // Add throws if two selected installations share a Guid.
-                fileDict.Add(inst.Guid, InstFile);
+                if (InstFile != null)
+                    fileDict.Add(inst.Guid, InstFile);
                 #endregion
 
                 // Installations already in the destination are updated and the rest are inserted.
