@@ -270,7 +270,7 @@ namespace IxdeDex {
                 }
 
                 // Update ids
-                toDb.Projects.UpdateMultiple(snd, false);
+                (fromServer ? toDb : fromDb).Projects.UpdateMultiple(snd, false);
                 if (fromServer) {
                     toDb.Projects.UpdateMultiple(fst, false);
                 } else {
