@@ -368,7 +368,7 @@ namespace IxdeDex
                 const string text = "GENERATORS";
                 string text5 = FebText.GetRCString("txt_Generator");
                 TreeNode treeNode13 = node.Nodes.Add(text, text5);
-                treeNode13.Tag = febOverviewLists.ListOfTransformers;
+                treeNode13.Tag = febOverviewLists.ListOfGenerators;
                 foreach (GeneratorAppliedCount listOfGenerator in febOverviewLists.ListOfGenerators)
                 {
                     TreeNode treeNode14 = treeNode13.Nodes.Add(listOfGenerator.GeneratorApplied.Guid, listOfGenerator.GeneratorApplied.GeneratorManufacturer + "  " + listOfGenerator.GeneratorApplied.GeneratorTypeDesignation);
