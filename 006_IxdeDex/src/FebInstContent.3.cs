@@ -337,14 +337,14 @@ namespace IxdeDex
                 viewDataToolStripMenuItem.Enabled  = false;
                 editDistributionboardCircuitToolStripMenuItem.Enabled = false;
             }
-            else if (treeView_Structure.SelectedNode.Tag is CircuitDistributor)
+            else if (treeView_Product.SelectedNode.Tag is CircuitDistributor)
             {
                 editDataToolStripMenuItem.Text = string.Format("{0} {1}", FebText.GetRCString("txt_Edit_data"), FebText.GetRCString("txt_Distributionboard"));
                 editDataToolStripMenuItem.Enabled  = true;
                 viewDataToolStripMenuItem.Enabled  = false;
                 editDistributionboardCircuitToolStripMenuItem.Enabled = true;
             }
-            else if (treeView_Structure.SelectedNode.Tag is FebCircuit)
+            else if (treeView_Product.SelectedNode.Tag is FebCircuit)
             {
                 editDataToolStripMenuItem.Enabled  = true;
                 editDataToolStripMenuItem.Text = string.Format("{0} {1}", FebText.GetRCString("txt_Edit_data"), FebText.GetRCString("txt_Circuit"));
