@@ -578,6 +578,11 @@ namespace IxdeDex
 			// The circuit is rechecked as a spare circuit.
 			FebCalcObject.CheckCircuit(CircuitSelectedInDiagram, null);
 
+			if ((FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null))
+			{
+				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = oldValue1;
+			}
+
 			if ((tActiveDistributor != CircuitSelectedInDiagram.FedFrom))
 			{
 				FebCalcObject.SetActiveDistributor(tActiveDistributor);
