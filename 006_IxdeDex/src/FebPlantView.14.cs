@@ -138,7 +138,7 @@ namespace IxdeDex
 						}
 						else
 						{
-							if ((distributorTo.EarthingArrangement.IsTN() || distributorTo.EarthingArrangement.IsIT() || distributorTo.EarthingArrangement.IsImpNet()))
+							if ((distributorTo.EarthingArrangement.IsTN() || distributorTo.EarthingArrangement.IsTT() || distributorTo.EarthingArrangement.IsImpNet()))
 							{
 								if (distributorTo.LiveConductorArrangement.IsLineAndN() && circuit.LiveConductorArrangement.Is2Line())
 								{
