@@ -20,6 +20,8 @@ namespace IxdeDex
 {
     public partial class FebPlantView : FebDokBaseForm
     {
+        private bool _closeConfirmed;
+
         private void FebPlantMenuPlantClosePlant_Click(object sender, EventArgs e)
         {
             if (FebPlant.IntermediateVersion && !FebPlant.ViewPlantOnly)
@@ -72,6 +74,7 @@ namespace IxdeDex
             // does not ask a second time.
             PlantModified = false;
             _PlantTemporarySaved = false;
+            _closeConfirmed = true;
             this.Close();
         }
 
@@ -79,7 +82,7 @@ namespace IxdeDex
         {
             // During a forced shutdown no save prompts are shown. The temp file and the IsReading
             // flag are still cleaned up below.
-            if (!((FebDokFrm) this.MdiParent).ForcedCloseDown)
+            if (!((FebDokFrm) this.MdiParent).ForcedCloseDown && !_closeConfirmed)
             {
                 if (FebPlant.IntermediateVersion && !FebPlant.ViewPlantOnly)
                 {
@@ -92,6 +95,7 @@ namespace IxdeDex
                         {
                             FebDokFile.RemoveTempFile(_FebPlantRecordId);
                             ((FebDokFrm) this.MdiParent).FebDokMenuWindows.Visible = false;
+                            e.Cancel = true;
                             return;
                         }
                     }
@@ -106,6 +110,7 @@ namespace IxdeDex
                             {
                                 FebDokFile.RemoveTempFile(_FebPlantRecordId);
                                 ((FebDokFrm) this.MdiParent).FebDokMenuWindows.Visible = false;
+                                e.Cancel = true;
                                 return;
                             }
                         }
@@ -116,6 +121,8 @@ namespace IxdeDex
             var dictValues = new Dictionary<FE_FebdokInstallation, object>();
             dictValues.Add(FE_FebdokInstallation.OpenedByUser, "");
             FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(dictValues, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordId));
+            if (FebPlant.ViewPlantOnly)
+                FebDa_tabases.FebUserReg.FebdokInstallations.UpdateAll(dictValues, CriteriaBase<FE_FebdokInstallation>.Equals(FE_FebdokInstallation.ID, _FebPlantRecordIdViewing));
             ((FebDokFrm) this.MdiParent).FebDokMenuWindows.Visible = false;
         }
 

@@ -160,6 +160,37 @@ namespace Tests.IxdeDex
             Assert.Equal("", OpenedBy());
         }
 
+        [Fact]
+        public void AnInstallationOpenedToViewOnly_ClosedByItsWindow_IsNoLongerMarkedOpened()
+        {
+            OpenRegisters();
+            var marks = new List<string>();
+            string OpenedBy() => FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(InstallationName: "Storgata skole").OpenedByUser;
+            Run(window =>
+            {
+                if (window is AboutFebDok about && about.LoginMode)
+                    LogOn(about, "Kari", "Secret2");
+                else if (window is AboutFebDok start)
+                {
+                    start.Close();
+                    SavePlant("Storgata skole");
+                    MainWindow.ViewPlant(FebDa_tabases.FebUserReg.FebdokInstallations.FindFirst(InstallationName: "Storgata skole").ID);
+                }
+                else if (window is FebPlantView view)
+                {
+                    marks.Add(OpenedBy());
+                    // Closed with the window's close button, not the Plant menu.
+                    view.Close();
+                    marks.Add(OpenedBy());
+                    WaitForTheDialogsMadeInTheBackground();
+                    Item("FebDokMenuPlant", "FebDokMenuPlantExit").PerformClick();
+                }
+            });
+
+            Assert.Null(_failure);
+            Assert.Equal(new[] { "Kari", "" }, marks);
+        }
+
         /// <summary>
         /// An IFC file of a plant whose start board =H1 feeds a heater (10 A) through a cable and a
         /// protective device of the register, written as the plant view's IFC export writes it.
