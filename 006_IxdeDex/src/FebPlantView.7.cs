@@ -84,6 +84,9 @@ namespace IxdeDex
                 // adaptation for this circuit only.
                 hasUpsExistingDownstream = false;
 
+                // Each circuit begins at the paste target, even when an earlier one was put back.
+                distributor = distributorTo;
+
                 // A circuit counts as having an existing downstream source when it has a
                 // transformer that the UPS actually feeds through. That is the UPS output
                 // transformer, or the switch transformer when the static switch has a separate
@@ -584,9 +587,7 @@ namespace IxdeDex
                     circuitTermination = newCircuit.CircuitTerminator;
                     // The active distributor must be the paste distributor. The upstream-device
                     // tests, GenerateCircuitId and the calculation calls below all read it.
-                    savedDistributor    = ActiveDistributor;
-
-                    if (distributor != savedDistributor)
+                    if (distributor != ActiveDistributor)
                     {
                         SetActiveDistributor(distributor, true);
                     }
@@ -744,7 +745,8 @@ namespace IxdeDex
 
                             if (circuitTermination is CircuitDistributedLoad)
                             {
-                                if (LiveConductorArrangement.Is2LineOnly(newCircuit.LiveConductorArrangement))
+                                if (LiveConductorArrangement.Is3LineOnly(newCircuit.LiveConductorArrangement)
+                                    || LiveConductorArrangement.Is2LineOnly(newCircuit.LiveConductorArrangement))
                                 {
                                     // The 0.01 offset keeps a value such as 399.9999 from flooring
                                     // to 399, so it gives 400.
@@ -763,7 +765,8 @@ namespace IxdeDex
 
                         else if (circuitTermination is CircuitDistributedLoad)
                         {
-                            if (LiveConductorArrangement.Is2LineOnly(newCircuit.LiveConductorArrangement))
+                            if (LiveConductorArrangement.Is3LineOnly(newCircuit.LiveConductorArrangement)
+                                || LiveConductorArrangement.Is2LineOnly(newCircuit.LiveConductorArrangement))
                             {
                                 circuitTermination.Un = Math.Floor(distributor.LineLineVoltage + 0.01);
                             }
