@@ -73,7 +73,7 @@ namespace IxdeDex
 			if (networkDefFrm.ShowDialog() == DialogResult.OK)
 			{
 				//--- Reset installation condition enum in installations to refMethod.
-				if (networkDefFrm.StartDistributionBoard.DesignBasis != FebPlant.StartDistributionBoard.DesignBasis)
+				if (networkDefFrm.StartDistributionBoard.DesignBasis != tmpStartDistributionBoard.DesignBasis)
 				{
 					//--- Establish new core config.
 					DefaultCircuitLaying = new CircuitLayingConfiguration();
