@@ -419,8 +419,13 @@ namespace IxdeDex
         {
             var oldCircuit = (FebCircuit)CircuitSelectedInDiagram.CopyDeep(true);
 
-            // This handler does not switch the active distributor. The busbar test and the default
-            // earthing case below therefore use whichever distributor is already active.
+            // The circuit's distributor is made active first, so the busbar test and the default
+            // earthing case below use the distributor that feeds this circuit.
+            if (_ActiveDistributor != CircuitSelectedInDiagramDistributor)
+            {
+                SetActiveDistributor(CircuitSelectedInDiagramDistributor, true);
+            }
+
             var newDev = new JunctionBox();
             newDev.LiveConductorArrangement = CircuitSelectedInDiagram.LiveConductorArrangement;
 
