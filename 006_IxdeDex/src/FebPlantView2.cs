@@ -189,7 +189,7 @@ namespace IxdeDex
             if (ChkReportFrm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // Se etter om det er noen nye kontrollrapporter
-                foreach (CheckReportInstance chkRepRow in FebPlant.CheckReportsInPlant)
+                foreach (CheckReportInstance chkRepRow in ActiveDistributor.CheckReportsInDistributor)
                 {
                     FebPlant.AddCheckReportGuidAndVersionToList(chkRepRow.CheckReport.Guid, chkRepRow.CheckReport.Version, null, -1);
                 }
@@ -233,7 +233,7 @@ namespace IxdeDex
             if (ChkReportFrm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // Se etter om det er noen nye kontrollrapporter
-                foreach (CheckReportInstance chkRepRow in FebPlant.CheckReportsInPlant)
+                foreach (CheckReportInstance chkRepRow in circuit.CheckReportsInCircuit)
                 {
                     FebPlant.AddCheckReportGuidAndVersionToList(chkRepRow.CheckReport.Guid, chkRepRow.CheckReport.Version, null, -1);
                 }

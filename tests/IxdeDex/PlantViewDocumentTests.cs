@@ -180,6 +180,33 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void ABoardsCheckReport_ConfirmedAgainFromTheReportsMenu_IsStillCountedOnceInThePlant()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            // Reports, the board's check report: a new list from the catalogue's template, OK; then
+            // the same menu again and OK without a change.
+            var boxes = Click(view, "FebPlantMenuReportsCheckReportDistributionBoard", window =>
+            {
+                if (window is global::TalmeRa.SelCheckListFrm select)
+                    Find<Button>(select, "btnOk").PerformClick();
+                else if (window is global::TalmeRa.ChkReportFillFrm checkList)
+                {
+                    Find<Button>(checkList, "btnNewInst").PerformClick();
+                    Find<Button>(checkList, "btnOk").PerformClick();
+                }
+            });
+            boxes.AddRange(Click(view, "FebPlantMenuReportsCheckReportDistributionBoard", window =>
+            {
+                if (window is global::TalmeRa.ChkReportFillFrm checkList)
+                    Find<Button>(checkList, "btnOk").PerformClick();
+            }));
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { 1 }, plant.CheckReportGuidAndVersionsInPlant.Select(c => c.CountInUse));
+        }
+
+        [Fact]
         public void InstallationContent_ListsTheUsedDevicesAndExportsThemAsCsv()
         {
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
