@@ -337,7 +337,8 @@ namespace IxdeDex
             {
                 // With a device in each conductor, Iz is taken per parallel cable.
                 iz1 = iz1 / PlantView.FebCalcObject.m_BrgCables[cableFunctionGlobal].CableLaying.NumberOfParallelCables;
-                iz2 = iz2 / PlantView.FebCalcObject.m_BrgCables[cableFunction1].CableLaying.NumberOfParallelCables;
+                if (cableFunction2 != CircuitCableEnum.None)
+                    iz2 = iz2 / PlantView.FebCalcObject.m_BrgCables[cableFunction2].CableLaying.NumberOfParallelCables;
             }
 
             // Fault codes 0 to 12 are all tried. Only codes with a positive current on either side
