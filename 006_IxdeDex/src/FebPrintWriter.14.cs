@@ -344,8 +344,8 @@ namespace IxdeDex
             }
             SavePrintObjectToXml(MOA_KOMMUNIKASJON, now.ToString("dd.MM.yyyy"), "DATO_SENDT");
             // A "MailTo:" prefix is added even when the address is empty.
-            SavePrintObjectToXml(MOA_KOMMUNIKASJON, "MailTo:" + ixbeTor.UtilityEmailIsaf, "URL_ELENTR");
-            SavePrintObjectToXml(MOA_KOMMUNIKASJON, "MailTo:" + ixbeTor.InstallerEmailIsaf, "URL_NETTEIER");
+            SavePrintObjectToXml(MOA_KOMMUNIKASJON, "MailTo:" + ixbeTor.InstallerEmailIsaf, "URL_ELENTR");
+            SavePrintObjectToXml(MOA_KOMMUNIKASJON, "MailTo:" + ixbeTor.UtilityEmailIsaf, "URL_NETTEIER");
 
             // Node: INSTALLATION SUPPLY APPLICATION FORM ---------------
             XmlDocument21InstallationSupplyApplicationForm(ixbeTor, ALMOADTD);
