@@ -138,7 +138,7 @@ namespace IxdeDex
                     if (!EarthingArrangement.IsDC(((CircuitDistributor)FebPlant.StartDistributionBoard).EarthingArrangement))
                     {
                         valueCosPhi2pMinLvn = Math.Round(lvnet.CosphiIk2pMin, 2);
-                        valueXLLminLvn = Math.Round(lvnet.XLxLyMax / 1000, 4);
+                        valueXLLminLvn = Math.Round(lvnet.XLxLyMin / 1000, 4);
                     }
                 }
 
