@@ -111,9 +111,9 @@ namespace IxdeDex
                     }
                     if (circuit.UpsInCircuit.SwitchFeederTransformer)
                     {
-                        // The slot choice here depends on the UPS output primary cable, not the
-                        // switch primary cable that decides the switch protective device above.
-                        if (circuit.UpsOutputPrimaryCable == null)
+                        // The slot choice here depends on the switch primary cable, the same as
+                        // for the switch protective device above.
+                        if (circuit.UpsSwitchPrimaryCable == null)
                         {
                             transformersInCircuit[5] = CircuitTransformerEnum.UpsSwitch;
                         }
