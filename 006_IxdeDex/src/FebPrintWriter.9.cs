@@ -170,10 +170,10 @@ namespace IxdeDex
 					{
 						if (circuit.ReducedTouchVoltageLimit == true)
 						{
-							// With the reduced limit, a touch voltage above 25 V leaves no time
-							// printed. A touch voltage at or below 25 V keeps the calculated
+							// With the reduced limit, a touch voltage at or below 25 V leaves no
+							// time printed. A touch voltage above 25 V keeps the calculated
 							// limit.
-							if (PlantView.FebCalcObject.CalculateTouchVoltage(doesProtectiveDeviceTripFuse) > 25)
+							if (PlantView.FebCalcObject.CalculateTouchVoltage(doesProtectiveDeviceTripFuse) <= 25)
 							{
 								workDouble = -1;
 							}
