@@ -566,7 +566,7 @@ namespace IxdeDex
                                         Ypos = Ypos - 0.2f;
                                         YposEnd = Ypos + 0.4f;
                                         CreateDrawingElement6(DrawingElements, XmlRectangle,
-                                            translateContentRect, Xpos, Ypos, XposEnd, Ypos, 0.1f,
+                                            translateContentRect, Xpos, Ypos, XposEnd, YposEnd, 0.1f,
                                         XmlColourBlack, "Solid", XmlColourBlack, "Solid");
 
                                         CreateDrawingElement5(DrawingElements, XmlText, Xpos,
@@ -648,23 +648,9 @@ namespace IxdeDex
                                         }
                                         else if(LineDrawn)
                                         {
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
-                                                translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint - 3f-contentRect.Top),
-                                                (NextCross - contentRect.Left), (busbarTrunking.YposPrint - 3 - contentRect.Top), 0.1f,
-                                                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
-                                                translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint + 3f - contentRect.Top),
-                                                (NextCross - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
-                                                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
-                                                translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
-                                                (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
-                                                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
-                                                translateContentRect, (NextCross - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
-                                                (NextCross - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
-                                                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
+                                            CreateTapOffGroupBox(DrawingElements, translateContentRect, contentRect, busbarTrunking, CrossChecker, NextCross);
                                             Xpos1 = (float)((CircuitBusbarTrunking)busbarTrunking.FebObj).TapOffDistance[i1];
+                                            LineDrawn = false;
                                         }
                                         else
                                         {
@@ -678,11 +664,11 @@ namespace IxdeDex
                                     }
                                     if (LineDrawn)
                                     {
-                                        NextCross = Obj1.Xpos + 6;
+                                        NextCross = Obj1.XposPrint + 6;
                                     }
                                     else
                                     {
-                                        CrossChecker = Obj1.Xpos - 6;
+                                        CrossChecker = Obj1.XposPrint - 6;
                                     }
                                     
 
@@ -701,6 +687,10 @@ namespace IxdeDex
                                     }
                                    
                                 }
+                            }
+                            if (LineDrawn)
+                            {
+                                CreateTapOffGroupBox(DrawingElements, translateContentRect, contentRect, busbarTrunking, CrossChecker, NextCross);
                             }
                         }
                     }
@@ -748,6 +738,31 @@ namespace IxdeDex
             // FindNumberOfPrintPagesDoc01.
             System.GC.Collect();
             return pXmlDocument;
+        }
+
+        /// <summary>
+        /// The dash-dot box from CrossChecker to NextCross, spanning ±3 around the trunking, that
+        /// marks a group of tap-offs at the same distance.
+        /// </summary>
+        private void CreateTapOffGroupBox(XElement DrawingElements, RectangleF translateContentRect, RectangleF contentRect,
+            FebGraphicObject busbarTrunking, float CrossChecker, float NextCross)
+        {
+            CreateDrawingElement6(DrawingElements, XmlLine,
+                translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
+                (NextCross - contentRect.Left), (busbarTrunking.YposPrint - 3 - contentRect.Top), 0.1f,
+                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
+            CreateDrawingElement6(DrawingElements, XmlLine,
+                translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint + 3f - contentRect.Top),
+                (NextCross - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
+                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
+            CreateDrawingElement6(DrawingElements, XmlLine,
+                translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
+                (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
+                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
+            CreateDrawingElement6(DrawingElements, XmlLine,
+                translateContentRect, (NextCross - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
+                (NextCross - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
+                XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
         }
 
         /// <summary>
