@@ -180,20 +180,20 @@ namespace IxdeDex {
 				parentNode.Add(drawingElementNode);
 				SavePrintObjectToXml(drawingElementNode, drawingElement, "ElementKind");
 				// For lines, the clipped box alone does not record which end was the start point.
-				// The unclipped minX and minY are compared with the original coordinates so that
+				// The original start and end coordinates are compared with each other so that
 				// X1/Y1 stays at the clipped start end. For example, a line from x=50 to x=10
 				// clipped to 20..100 is written as X1pos=500 and X2pos=200.
 				if (drawingElement == XmlLine) {
 					// to be able to determine if the line is vertical or horizontal
 					// can't use clipped rectFilter!
-					if (minX == xPos1) {
+					if (xPos1 <= xPos2) {
 						SavePrintObjectToXml(drawingElementNode, (int)Math.Floor(10.0f * rectFilter.Left), "X1pos");
 						SavePrintObjectToXml(drawingElementNode, (int)Math.Floor(10.0f * rectFilter.Right), "X2pos");
 					} else {
 						SavePrintObjectToXml(drawingElementNode, (int)Math.Floor(10.0f * rectFilter.Right), "X1pos");
 						SavePrintObjectToXml(drawingElementNode, (int)Math.Floor(10.0f * rectFilter.Left), "X2pos");
 					}
-					if (minY == yPos1) {
+					if (yPos1 <= yPos2) {
 						SavePrintObjectToXml(drawingElementNode, (int)Math.Floor(10.0f * rectFilter.Top), "Y1pos");
 						SavePrintObjectToXml(drawingElementNode, (int)Math.Floor(10.0f * rectFilter.Bottom), "Y2pos");
 					} else {
