@@ -335,7 +335,7 @@ namespace IxdeDex.PlantOverview
                     // First throws InvalidOperationException when no object matches the
                     // terminator's Guid. The catch then leaves the diagram without the bridging
                     // line.
-                    var circuitTerminatorObject = _DiagramObjects.First(e => e.FebObj != null && e.FebObj.Guid == Circuit.CircuitTerminator.Guid);
+                    var circuitTerminatorObject = _DiagramObjects.First(e => e.FebObj != null && e.FebObj.Guid == Circuit.CircuitTerminator?.Guid);
                     // The terminator is moved right by the unused width, and a line is drawn over
                     // the gap it leaves.
                     circuitTerminatorObject.Xpos += knownHeight;
@@ -436,7 +436,7 @@ namespace IxdeDex.PlantOverview
         {
             var ups = Circuit.UpsInCircuit;
             var hvpos = 185f;
-            var midy = 50f;
+            var midy = 14.285714f;
             var tempy = midy;
             var lvpos = 15f;
             var spaceWidth = hvpos - lvpos;
