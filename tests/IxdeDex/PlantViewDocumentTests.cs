@@ -474,6 +474,37 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void PrintOrderedByBoard_PrintsTheBoardDocumentsOncePerBoard()
+        {
+            FebPlantView view = _session.Open(PlantViewTests.Plant(out _, out _));
+            var printed = new List<string>();
+            var boxes = Click(view, "FebPlantMenuReportsPrintDocuments", window =>
+            {
+                if (window is PrintFebdok2 viewer)
+                {
+                    var master = new System.Data.DataSet();
+                    master.ReadXml(Path.GetTempPath() + "FEBDOK_DocumentXML_Master.xml");
+                    printed.AddRange(master.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => (string)r.ItemArray[0]));
+                    viewer.Close();
+                }
+                else if (window is global::IxdeDex.PrintDocuments.FebPrintDlg dialog)
+                {
+                    // Two documents of a board (7 and 8), then "Order by distribution board", which two offer.
+                    Find<CheckBox>(dialog, "chkPrintDoc_7").Checked = true;
+                    Find<CheckBox>(dialog, "chkPrintDoc_8").Checked = true;
+                    Assert.True(Find<CheckBox>(dialog, "chkPrintOrderDb").Visible);
+                    Find<CheckBox>(dialog, "chkPrintOrderDb").Checked = true;
+                    Find<Button>(dialog, "btnPrintOk").PerformClick();
+                    dialog.Close();
+                }
+            });
+
+            Assert.Empty(boxes);
+            // The two documents of the high-voltage board, of the start board and of the sub-board.
+            Assert.Equal(new[] { "7", "8", "7", "8", "7", "8" }, printed);
+        }
+
+        [Fact]
         public void F1InThePrintDialogOpensItsHelp()
         {
             // The help the start sets (FebDokFrm.SetUserInterfaceLanguage).

@@ -110,7 +110,7 @@ namespace IxdeDex.PrintDocuments
         /// In grouped printing these plant-wide documents are written once, before any per-board
         /// document.
         /// </summary>
-        private int[] DocumentPrintOrderDbSingle = { 15, 18, 21, 17, 4, 1, 38, 8, 11, 12, 13, 19, 20, 24, 25, 26, 27, 29, 32, 35, 36, 39 };
+        private int[] DocumentPrintOrderDbSingle = { 15, 18, 21, 17, 4, 1, 38, 11, 12, 13, 19, 20, 24, 25, 26, 27, 29, 32, 35, 36, 39 };
         /// <summary>
         /// In grouped printing these documents are written once per distribution board, in this
         /// order. The list also drives the count that decides whether the "Order by distribution
