@@ -216,6 +216,7 @@ namespace IxdeDex
                                 DbPdtOld.ProtectiveDeviceTables.Update(PDTvalues);
                             }
                             PDT.Guid = PDTvalues.Guid;
+                            OldIds[PDTvalues.ID] = PDTvalues.Guid;
                         }
                         else              
                         {
@@ -318,9 +319,15 @@ namespace IxdeDex
                 // Guid to its ID in the new table. Only the first pair of each old row keeps the
                 // old Guid, so every reference lands on that first row. Example: old row 7 with
                 // Guid G expands to new IDs 20, 21 and 22, and every row with TableNumber 7 gets
-                // 20. A TableNumber absent from OldIds makes the indexer throw
-                // KeyNotFoundException.
-                PDTvalues.TableNumber = Ids[OldIds[PDTvalues.TableNumber]];
+                // 20. A TableNumber that cannot be mapped falls back to the row's TableGUID, and
+                // else to the row itself.
+                string refGuid;
+                if (OldIds.TryGetValue(PDTvalues.TableNumber, out refGuid) && refGuid != null && Ids.ContainsKey(refGuid))
+                    PDTvalues.TableNumber = Ids[refGuid];
+                else if (!string.IsNullOrEmpty(PDTvalues.TableGUID) && Ids.ContainsKey(PDTvalues.TableGUID))
+                    PDTvalues.TableNumber = Ids[PDTvalues.TableGUID];
+                else
+                    PDTvalues.TableNumber = PDTvalues.ID;
                 PDTlistNew.Add(PDTvalues);
                 itemNo++;
                 newID++;
@@ -394,9 +401,9 @@ namespace IxdeDex
                 {
                     // Rows pointing at the row about to be deleted are repointed to the kept row,
                     // both in memory and in the new file. Self-referencing rows are left alone.
-                    // Nothing is repointed when only one row points at it.
+                    // A single referencing row is repointed as well.
                     List<IProtectiveDeviceTable> Updatetableso = PDTList.FindAll(a=>a.TableNumber == PreviousTable.ID);
-                    if (Updatetableso.Count > 1)
+                    if (Updatetableso.Count > 0)
                     {
                         foreach (IProtectiveDeviceTable up in Updatetableso)
                         {
