@@ -118,8 +118,13 @@ namespace IxdeDex.SuperAdmin
             // from the repository by the same file's ID.
             var plant = FebDokFile.GetFebDokPlantFromExternalFile(fdwFile.FileContent);
             var calcProperties = PlantCalcParser.Go(plant);
+            IEnumerable<string> selectedTypes = null;
+            tvPropertyTypes.SafeInvoke((Action)(() =>
+            {
+                selectedTypes = selectedPropertyTypes;
+            }), true);
             var compProperties = _repository.GetPropertyValues(fdwFile.ID)
-                .Where(p => selectedPropertyTypes.Contains(p.Property))
+                .Where(p => selectedTypes.Contains(p.Property))
                 .ToList();
 
             var result = new SortableBindingList<CalcPlantProperty_VM>();
@@ -381,7 +386,7 @@ namespace IxdeDex.SuperAdmin
             tvPropertyTypes.Nodes.Clear();
 
             // grupujem podla zariadenia a naplnam tabulku
-            foreach (var propertyGroup in allPropertyTypes.GroupBy(p => p.Split('.')[0], p => p.Split('.')[1]))
+            foreach (var propertyGroup in allPropertyTypes.GroupBy(p => p.Split('.')[0], p => p.Substring(p.IndexOf('.') + 1)))
             {
                 var node = new TreeNode()
                 {
@@ -395,8 +400,8 @@ namespace IxdeDex.SuperAdmin
                 tvPropertyTypes.Nodes.Add(node);
             }
 
-            // Only the top-level nodes are set here; selectedPropertyTypes reads the Checked state
-            // of their child nodes.
+            // Only the top-level nodes are set here; the tree checks their child nodes with them,
+            // and selectedPropertyTypes reads the Checked state of those child nodes.
             foreach(TreeNode tn in tvPropertyTypes.Nodes)
             {
                 tn.Checked = true;
