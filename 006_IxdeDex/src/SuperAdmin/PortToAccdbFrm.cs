@@ -217,8 +217,8 @@ namespace IxdeDex.SuperAdmin
 
         /// <summary>
         /// Runs only when the task faulted, so task.Exception is never null here. Only the two
-        /// known HarryPorterException types are logged; everything else is rethrown from the
-        /// continuation.
+        /// known HarryPorterException types get a specific message; everything else is logged
+        /// with its own message.
         /// </summary>
         private void HandleTaskExceptions(System.Threading.Tasks.Task task)
         {
@@ -237,7 +237,7 @@ namespace IxdeDex.SuperAdmin
                 }
             }
 
-            throw task.Exception;
+            Log("Error: " + task.Exception.InnerException.Message);
         }
     }
 }
