@@ -223,7 +223,7 @@ namespace FebDokCable
                     System.Numerics.Complex complex;
                     // When a cable has both an internal and an external PE, they share the fault
                     // current in parallel, so the loop is solved as a complex impedance.
-                    complex = GetImpedans(R5, RE, Rpe, GNN, GPP, D3, GN1PE, De1, false);
+                    complex = GetImpedans(R5, RE, Rpe, GNN, GPP, D3, GN1PE, De1, true);
                     SelCable.RLinePEConductors = (float) Math.Round(complex.Real, 5);
                     SelCable.LLinePEConductors = (float) Math.Round(complex.Imaginary/cMU, 5);
                     complex = GetImpedans(R5, RE, Rpe, GNN, GPP, D3, GN1PE, De1, false);
@@ -326,7 +326,7 @@ namespace FebDokCable
                         // R5/3 and the factor 3 on the result give the zero-sequence value per
                         // phase, with Z0 taking the place of the line GMD.
                         var z = GetImpedans(R5/3, RE, Rpe, Z0, GPP,
-                                            D3, GN1PE, De1, false);
+                                            D3, GN1PE, De1, true);
                         SelCable.R0PEN = (float) Math.Round(3*z.Real, 5);
                         SelCable.L0PEN = (float) Math.Round((3*z.Imaginary)/cMU, 5);
                     }
