@@ -629,9 +629,9 @@ namespace FebDokCable
 				new System.Windows.Forms.MethodInvoker(
 					delegate()
 					{
-						// This count is read before the new list is bound below, so it shows the
-						// count of the previous data source.
-						this.txtFebNum.IntegerValue = cableBindingSource.Count;
+						// This count is read before the new list is bound below, so it is taken
+						// from the new list itself.
+						this.txtFebNum.IntegerValue = sortableList.Count;
 					}
 				)
 			);
