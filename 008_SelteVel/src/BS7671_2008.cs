@@ -1984,7 +1984,7 @@ namespace SelteVel
                                         case RefInstMethodsEnum.BS_G:
                                             if (iPhaseIndex == 0)
                                             {
-                                                if (circuitLaying.WiringCode3 == WiringCode3Enum.Threefoil)
+                                                if (circuitLaying.WiringCode3 == WiringCode3Enum.Vertical)
                                                     iSituation = 9;
                                                 else
                                                     iSituation = 8;
@@ -2485,13 +2485,13 @@ namespace SelteVel
                                             iSituation = iPhaseIndex + 3;
                                             break;
                                         case RefInstMethodsEnum.BS_C:
-                                            iSituation = iPhaseIndex + 7;
+                                            iSituation = iPhaseIndex + 5;
                                             break;
                                         case RefInstMethodsEnum.BS_E:
                                         case RefInstMethodsEnum.BS_RM118:
                                         case RefInstMethodsEnum.BS_RM119:
                                         case RefInstMethodsEnum.BS_RM120:
-                                            iSituation = iPhaseIndex + 5;
+                                            iSituation = iPhaseIndex + 7;
                                             break;
                                     }
                                     GetIzFromTable(m_rTable4J2, iSituation, rTemperatureCorrectionFactor, rGroupingCorrectionFactor, circuitLaying.UserCorrectionFactor, rLoadCurrentFactor, rRatioRatedCurrentLoadCurrent, ref numberOfCrossSectionalAreas, ref crossSectionalAreasAndIz);
