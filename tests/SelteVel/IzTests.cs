@@ -42,6 +42,20 @@ namespace Tests.SelteVel
             Assert.Equal(19.5, IzObjectStatic.GetIzForCrossSectionalArea(2.5));
         }
 
+        /// <summary>
+        /// DS/IEC 60364-5-52 table A3 (XLPE, copper), fourth method column: 4 mm² carries 35 A and
+        /// 6 mm² 44 A; the same correction factors scale both.
+        /// </summary>
+        [Fact]
+        public void Dk52A_XlpeCopperMethod4_GivesTheTableValueFor4mm2()
+        {
+            var circuit = new CircuitLayingConfiguration { DesignBasis = DesignBasisEnum.DK_IEC60364_52A, WiringCode1 = RefInstMethodsEnum.DK_52A4 };
+            var cable = new CableLayingConfiguration { InsulationMaterial = InsulationMaterialEnum.XLPE };
+            var load = new LoadLayingConfiguration { NumberOfLiveConductors = 2, MaxCableLoading = 1.0 };
+            IzObjectStatic.FindIz(circuit, cable, load, new ProtectiveDeviceLayingConfiguration());
+            Assert.Equal(35.0 / 44.0, IzObjectStatic.GetIzForCrossSectionalArea(4) / IzObjectStatic.GetIzForCrossSectionalArea(6), 2);
+        }
+
         [Fact]
         public void DesignBasisWithoutTables_IsRefused()
         {
