@@ -534,7 +534,7 @@ namespace SelteVel
                                 iParallelCircuitsIndex = 2;
                                 break;
                             case ParallelCircuitsEnum.ParallelCircuits_3:
-                                iParallelCircuitsIndex = 3;
+                                iParallelCircuitsIndex = 2;
                                 break;
                             default:
                                 iParallelCircuitsIndex = 2;
@@ -1016,6 +1016,7 @@ namespace SelteVel
                 #endregion
                 #region Cu Aluminium isolert, or other conductor arragements
                 case RefInstMethodsEnum.D2:
+                case RefInstMethodsEnum.FI_D2:
                     if (loadLaying.NumberOfLiveConductors > 2)
                     {
                         if (iInsulationMaterial == 0)
@@ -1274,7 +1275,7 @@ namespace SelteVel
                 case RefInstMethodsEnum.D2:
                     if (circuitLaying.WiringCode2 != ParallelCircuitsEnum.NoParallelCircuits)
                     {
-                        distanceBetweenParallelCircuits = m_rSoilConductivity[circuitLaying.WiringCode4Index(cableLaying.CableKind)];
+                        distanceBetweenParallelCircuits = m_rDistanceBetweenCablesDN[circuitLaying.WiringCode4Index(cableLaying.CableKind)];
                         
                     }
                     break;

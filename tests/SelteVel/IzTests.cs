@@ -43,6 +43,20 @@ namespace Tests.SelteVel
         }
 
         /// <summary>
+        /// The Finnish SFS 600 offers FI_D2 (cables direct in ground) as its only D method; it reads
+        /// the D2 table: 2.5 mm² gets the D2 value, not no area at all.
+        /// </summary>
+        [Fact]
+        public void Sfs600_MethodFiD2_GivesTheD2Values()
+        {
+            FindIz(DesignBasisEnum.NEK400_2018, RefInstMethodsEnum.D2);
+            double d2 = IzObjectStatic.GetIzForCrossSectionalArea(2.5);
+            FindIz(DesignBasisEnum.SFS600_2007, RefInstMethodsEnum.FI_D2);
+            Assert.True(d2 > 0);
+            Assert.Equal(d2, IzObjectStatic.GetIzForCrossSectionalArea(2.5));
+        }
+
+        /// <summary>
         /// DS/IEC 60364-5-52 table A3 (XLPE, copper), fourth method column: 4 mm² carries 35 A and
         /// 6 mm² 44 A; the same correction factors scale both.
         /// </summary>
