@@ -202,9 +202,8 @@ namespace FebGui.WinForms
             if (IsTranslationNecessary(toolStripItem.Text))
             {
                 // The check is on Text, but the translation is looked up from Tag. An item with
-                // text and a null Tag gets a null Text, because TranslateText returns null for
-                // null.
-                toolStripItem.Text = TranslateText((string)toolStripItem.Tag);
+                // text and a null Tag is looked up from its own Text instead.
+                toolStripItem.Text = TranslateText((string)toolStripItem.Tag ?? toolStripItem.Text);
             }
             if (toolStripItem is ToolStripMenuItem)
             {
