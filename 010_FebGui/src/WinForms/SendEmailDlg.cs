@@ -82,9 +82,8 @@ namespace FebGui.WinForms
 				}
 			else
 				{
-				// Credentials and the auth method are only supplied when UseSSL is set.
-				if (FebMail.UseSSL) Mailer.SmtpServers.Add(FebMail.SmtpServer, FebMail.UserName, FebMail.Password, FebMail.AuthMethod).Port = FebMail.SmtpPort;
-				else Mailer.SmtpServers.Add(FebMail.SmtpServer).Port = FebMail.SmtpPort;
+				// Credentials and the auth method are supplied whether or not UseSSL is set.
+				Mailer.SmtpServers.Add(FebMail.SmtpServer, FebMail.UserName, FebMail.Password, FebMail.AuthMethod).Port = FebMail.SmtpPort;
 				msgsToSend = 1;
 				}
 
@@ -167,7 +166,7 @@ namespace FebGui.WinForms
 
 				// With one message, the library's per-message totals are enough, e.g. 5000 × 100 /
 				// 20000 = 25.
-				percentsCompleted = (e.TotalBytesSent * 100) / e.DataTotalLength;
+				percentsCompleted = (int)(((long)e.TotalBytesSent * 100) / e.DataTotalLength);
 				}
 			else
 				{
@@ -180,7 +179,7 @@ namespace FebGui.WinForms
 					}
 
 				totalBytesSent += e.BytesJustSent;						// Compute total bytes sent.
-				percentsCompleted = (totalBytesSent * 100) / totalBytesToSend;	// Compute percents completed.
+				percentsCompleted = (int)(((long)totalBytesSent * 100) / totalBytesToSend);	// Compute percents completed.
 				}
 
 			// Summed chunks can exceed the estimate, so the value is capped at 100 for the
