@@ -58,7 +58,7 @@ namespace RalriRex.IfcEntities
 
         public static implicit operator short(IfcTimeStamp input)
         {
-            return (short)(long)(((IfcTimeStamp)(input))).InternalValue;
+            return checked((short)(long)(((IfcTimeStamp)(input))).InternalValue);
         }
 
     }
