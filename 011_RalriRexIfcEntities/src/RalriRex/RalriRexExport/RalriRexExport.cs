@@ -1256,7 +1256,7 @@ namespace RalriRex.RalriRexExport
             if (((string)phaseReference)[0] == 'N')
             {
                 conductorFunction = new IfcLabel("NEUTRAL");
-                if (cable.CableUsed.NConductorMaterial > 0)
+                if (cable.CableUsed.NConductorCsa > 0)
                 {
                     conductorArea = cable.CableUsed.NConductorCsa;
                     conductorMaterialEnum = cable.CableUsed.NConductorMaterial;
@@ -1934,9 +1934,9 @@ namespace RalriRex.RalriRexExport
                 new IfcElectricCurrentMeasure(pda.RatedInProtection), new IfcElectricCurrentMeasure(pda.BreakerUnit.RatedIn));
             RalriRexAddBoundedProperty(pSetDeviceCommon.HasProperties, "RatedVoltage",
                 new IfcElectricVoltageMeasure(pda.BreakerUnit.Un), new IfcElectricVoltageMeasure(pda.BreakerUnit.Umax));
-            // Article codes 0 to 5 are written as pole counts 1 to 6; for example, code 2 (3P)
-            // gives 3.
-            RalriRexAddSingleProperty(pSetDeviceCommon.HasProperties, "NumberOfPoles", new IfcInteger(articleCode + 1));
+            // Article codes 0 to 3 are written as pole counts 1 to 4, and codes 4 (1PN) and 5 (3PN)
+            // as 2 and 4; for example, code 2 (3P) gives 3.
+            RalriRexAddSingleProperty(pSetDeviceCommon.HasProperties, "NumberOfPoles", new IfcInteger(articleCode == 4 ? 2 : articleCode == 5 ? 4 : articleCode + 1));
 
             IfcPropertySet pSetManufacturer = RalriRexAddPropertySet(ownerHistory, protectiveDeviceType.HasPropertySets, "Pset_ManufacturerTypeInformation");
             RalriRexAddSingleProperty(pSetManufacturer.HasProperties, "Manufacturer", new IfcLabel(pda.Manufacturer));
@@ -2591,7 +2591,7 @@ namespace RalriRex.RalriRexExport
 
                     if (tu.GProtection.Iadjustment)
                     {
-                        RalriRexExportTrippingAdjustment(ownerHistory, protectiveDeviceTrippingUnitType.HasPropertySets, tu.SProtection.IAdjustment, true, "G_FUNCTION");
+                        RalriRexExportTrippingAdjustment(ownerHistory, protectiveDeviceTrippingUnitType.HasPropertySets, tu.GProtection.IAdjustment, true, "G_FUNCTION");
                     }
                     if (tu.GProtection.Tadjustment)
                     {
