@@ -704,11 +704,10 @@ namespace RalriRex.StepFile
                     retList.Add(entity);
                 }
             }
-            // The forced first call removes the closing ')' of the list. The second call is also
-            // forced and removes whatever comes next, normally a comma, but it can be a ')' of an
-            // enclosing list.
+            // The forced first call removes the closing ')' of the list. The second call removes
+            // the comma that comes next and keeps a ')' of an enclosing list.
             RemoveSeparator(ref stepRepresentation, true);
-            RemoveSeparator(ref stepRepresentation, true);
+            RemoveSeparator(ref stepRepresentation);
 
             return retList;
         }
@@ -821,7 +820,7 @@ namespace RalriRex.StepFile
                 retList.Add(GetTypedItem<TValue>(stepId, itemNo, ref stepRepresentation));
             }
             RemoveSeparator(ref stepRepresentation, true);
-            RemoveSeparator(ref stepRepresentation, true);
+            RemoveSeparator(ref stepRepresentation);
 
             return retList;
         }
@@ -1061,7 +1060,8 @@ namespace RalriRex.StepFile
                         break;
 
                     case RalriRexDefinedTypeDataTypeEnum.Logical:
-                        stepRepresentation += ((RalriRexDefinedType)value).LogicalValue.ToString();
+                        stepRepresentation += ((RalriRexDefinedType)value).LogicalValue == true ? ".T." :
+                            (((RalriRexDefinedType)value).LogicalValue == false ? ".F." : ".U.");
                         break;
 
                     case RalriRexDefinedTypeDataTypeEnum.Complex:
@@ -1138,12 +1138,12 @@ namespace RalriRex.StepFile
         }
         /// <summary>
         /// Writes a list as (a,b,c), or $ when the list is null. The comma before the list is added
-        /// whenever the text is non-empty, even after '('. The first item gets no comma, because
-        /// the text then ends with '('.
+        /// whenever the text is non-empty and does not end with '('. The first item gets no comma,
+        /// because the text then ends with '('.
         /// </summary>
         public void RepresentSetOf<TValue>(List<TValue> set, long stepId, int itemNo, ref string stepRepresentation) where TValue : RalriRexRoot
         {
-            if (!string.IsNullOrWhiteSpace(stepRepresentation)) { stepRepresentation += ","; }
+            if (!string.IsNullOrWhiteSpace(stepRepresentation) && (stepRepresentation[stepRepresentation.Length - 1] != '(')) { stepRepresentation += ","; }
             if (set == null)
             {
                 stepRepresentation += "$";
@@ -1159,8 +1159,8 @@ namespace RalriRex.StepFile
             stepRepresentation += ")";
         }
         /// <summary>
-        /// Writes ((a),(b)). Each inner list adds its own comma, and the test in RepresentSetOf is
-        /// true even after '(', so the first inner list comes out as "(,(" in the text.
+        /// Writes ((a),(b)). Each inner list adds its own comma, except the first, which follows
+        /// the '(' and gets none.
         /// </summary>
         public void RepresentSetOfSetOf<TValue>(List<List<TValue>> set, long stepId, int itemNo, ref string stepRepresentation) where TValue : RalriRexRoot
         {
