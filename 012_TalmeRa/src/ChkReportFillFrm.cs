@@ -392,7 +392,7 @@ namespace TalmeRa
                         NotApplicable = ((DataGridViewCheckBoxCell)dataGridChkItem.Rows[e.RowIndex].Cells["NotApplicable"]);
                         NotDone.Value = false;
                         NotApplicable.Value = false;
-                        Done.Value = false;
+                        Done.Value = true;
                     }
                 }
                 else
@@ -804,8 +804,8 @@ namespace TalmeRa
         {
             for (int i = 0; i < CheckReports.Count; i++)
             {
-                // This matches on CheckReportGuid and removes only the first match.
-                if (CheckReports[i].CheckReportGuid == SelChkRpt.CheckReportGuid)
+                // This matches the selected instance itself and removes only that entry.
+                if (CheckReports[i] == SelChkRpt)
                 {
                     CheckReports.RemoveAt(i);
                     break;
@@ -833,7 +833,7 @@ namespace TalmeRa
             {
                 SelChkRpt.CheckReportDate = dtChkDate.Value;
             }
-            else
+            else if (SelChkRpt != null)
             {
                 SelChkRpt.CheckReportDate = null;
             }
