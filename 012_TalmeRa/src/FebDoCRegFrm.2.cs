@@ -365,7 +365,7 @@ namespace TalmeRa
             }
             if (SelDoC.IwafExtension)
             {
-                rbExtensions.Checked = true;
+                rbExtensionsPg6.Checked = true;
                 txtPowerExtPg6.FloatValue = SelDoC.IwafPowerDemand;
                 txtAmpsExtPg6.FloatValue = SelDoC.IwafCurrentDemand;
 
