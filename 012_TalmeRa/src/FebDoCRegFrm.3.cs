@@ -305,7 +305,7 @@ namespace TalmeRa
         {
             // The timestamp is set before SaveChanges so the stored record carries it.
             SelDoC.LastModified = DateTime.Now;
-            SaveChanges();
+            if (!SaveChanges()) return;
             bChanged = false;
             bNew = false;
             btnDoCDelete.Text = FebText.GetRCString("IDS_FEB_DELETE");
