@@ -594,7 +594,7 @@ namespace TalmeRa
 
 				#endregion
 			}
-			txtFebNum.Invoke(new MethodInvoker(delegate { txtFebNum.Text = doCVMBindingSource.Count.ToString(); }));
+			txtFebNum.Invoke(new MethodInvoker(delegate { txtFebNum.Text = wideTable.Count.ToString(); }));
 			// The binding source and the grid are assigned on the UI thread, in one call, after
 			// the whole list has been built.
 			dataGridViewDoC.Invoke(new MethodInvoker(delegate { doCVMBindingSource.Position = 0; doCVMBindingSource.DataSource = wideTable; dataGridViewDoC.DataSource = doCVMBindingSource; }));
