@@ -82,11 +82,13 @@ namespace TalmeRa
 
             // The old rated current is read from txtUps_Ins before it is overwritten below. Moving
             // the assignment at 70 above these lines makes the ratio 1 and leaves the limits
-            // unscaled. A zero in txtUps_Ins gives a float division by zero, so the limits become
-            // infinite or NaN.
-            SelUps.ShortTimeCurrentMax = SelUps.ShortTimeCurrentMax * SelUps.RatedCurrentSecondary / txtUps_Ins.FloatValue;
-            SelUps.LongTimeCurrentMax  = SelUps.LongTimeCurrentMax  * SelUps.RatedCurrentSecondary / txtUps_Ins.FloatValue;
-            SelUps.OverloadCurrentMax  = SelUps.OverloadCurrentMax  * SelUps.RatedCurrentSecondary / txtUps_Ins.FloatValue;
+            // unscaled. A zero in txtUps_Ins leaves the limits as they are.
+            if (txtUps_Ins.FloatValue > 0)
+            {
+                SelUps.ShortTimeCurrentMax = SelUps.ShortTimeCurrentMax * SelUps.RatedCurrentSecondary / txtUps_Ins.FloatValue;
+                SelUps.LongTimeCurrentMax  = SelUps.LongTimeCurrentMax  * SelUps.RatedCurrentSecondary / txtUps_Ins.FloatValue;
+                SelUps.OverloadCurrentMax  = SelUps.OverloadCurrentMax  * SelUps.RatedCurrentSecondary / txtUps_Ins.FloatValue;
+            }
 
             txtUps_Ins.FloatValue   = SelUps.RatedCurrentSecondary;
             txtUps_Ikst.FloatValue  = SelUps.ShortTimeCurrentMax;
@@ -176,11 +178,11 @@ namespace TalmeRa
         /// <summary>
         /// Long-time current sits between the overload limit and the short-time limit. Each bound
         /// applies only when a positive value gives it; a zero leaves that side open. The upper
-        /// bound is gated on LongTimeCurrentMax itself, not on ShortTimeCurrentMax.
+        /// bound is gated on ShortTimeCurrentMax.
         /// </summary>
         private void txtUps_Iklt_Enter(Object sender, EventArgs e)
         {
-            if (SelUps.LongTimeCurrentMax > 0)
+            if (SelUps.ShortTimeCurrentMax > 0)
             {
                 txtUps_Iklt.MaxValueSet    = true;
                 txtUps_Iklt.MaxFloatValue  = SelUps.ShortTimeCurrentMax;
@@ -727,7 +729,6 @@ namespace TalmeRa
         /// </summary>
         private void txtGen_Sn_FebEditValidating(Object sender, CancelEventArgs e)
         {
-            txtGen_Pn.FloatValue = txtGen_Sn.FloatValue * txtGen_CosPhi.FloatValue;
             if (txtGen_Sn.FloatValue > 0)
             {
                 txtGen_Pn.MinFloatValue = 0.5F * txtGen_Sn.FloatValue;
@@ -738,6 +739,7 @@ namespace TalmeRa
                 txtGen_Pn.MinFloatValue = 0;
                 txtGen_Pn.MaxFloatValue = 100000;
             }
+            txtGen_Pn.FloatValue = txtGen_Sn.FloatValue * txtGen_CosPhi.FloatValue;
         }
 
         private void txtGen_CosPhi_FebEditValidating(Object sender, CancelEventArgs e)
