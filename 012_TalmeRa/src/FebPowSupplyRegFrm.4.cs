@@ -240,7 +240,7 @@ namespace TalmeRa
         /// The counters record which of Ez, Er and Ex was edited most recently, and higher means
         /// more recent. On an edit, the value that was least recently touched among the other two
         /// is recomputed from the rule Ez^2 = Er^2 + Ex^2. If Ez is smaller than the other
-        /// component, Math.Sqrt of a negative number gives NaN.
+        /// component, the Ez handler takes the negative difference as zero before Math.Sqrt.
         /// </summary>
         private void txtTrafo_Ez_FebEditValidating(object sender, CancelEventArgs e)
         {
@@ -249,11 +249,11 @@ namespace TalmeRa
             // If Ex is older than Er, Ex is recomputed from Ez and Er. For example, Ez = 5 and Er
             // = 3 give Ex = 4. Otherwise Er is recomputed from Ez and Ex.
             if (ExCounter < ErCounter)
-                txtTrafo_Ex.FloatValue = (float)Math.Sqrt(
-                    (double)(txtTrafo_Ez.FloatValue * txtTrafo_Ez.FloatValue - txtTrafo_Er.FloatValue * txtTrafo_Er.FloatValue));
+                txtTrafo_Ex.FloatValue = (float)Math.Sqrt(Math.Max(0.0,
+                    (double)(txtTrafo_Ez.FloatValue * txtTrafo_Ez.FloatValue - txtTrafo_Er.FloatValue * txtTrafo_Er.FloatValue)));
             else
-                txtTrafo_Er.FloatValue = (float)Math.Sqrt(
-                    (double)(txtTrafo_Ez.FloatValue * txtTrafo_Ez.FloatValue - txtTrafo_Ex.FloatValue * txtTrafo_Ex.FloatValue));
+                txtTrafo_Er.FloatValue = (float)Math.Sqrt(Math.Max(0.0,
+                    (double)(txtTrafo_Ez.FloatValue * txtTrafo_Ez.FloatValue - txtTrafo_Ex.FloatValue * txtTrafo_Ex.FloatValue)));
             // Er or Ex may have changed, and the ohm values depend on them, so they are recomputed
             // here.
             ShowTransformerZeroSequenceImpedance(true);
