@@ -475,7 +475,7 @@ namespace TalmeRa
         }
 
         /// <summary>
-        /// A missing element is false, and so is an untrimmed value beginning with uppercase 'N' or
+        /// A missing or empty element is false, and so is an untrimmed value beginning with uppercase 'N' or
         /// 'F'. Everything else is true. Example: "Yes", "J" and "true" give true; "No", "Nei" and
         /// "False" give false, while "no" gives true.
         /// </summary>
@@ -493,6 +493,9 @@ namespace TalmeRa
                 return false;
 
             if (xElem.ElementAt(0).Value == "False")
+                return false;
+
+            if (xElem.ElementAt(0).Value.Length == 0)
                 return false;
 
             if (xElem.ElementAt(0).Value[0] == 'N')
