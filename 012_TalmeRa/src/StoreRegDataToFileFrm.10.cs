@@ -294,7 +294,7 @@ namespace TalmeRa
                         {
                             if (existingFilesByInstId.ContainsKey(installationFile.InstallationId))
                             {
-                                installationFile.ID = existingInstallations[Guid];
+                                installationFile.ID = existingFilesByInstId[installationFile.InstallationId];
                                 existingItems2.Add(installationFile);
                                 if (existingItems2.Count == 50)
                                 {
@@ -367,7 +367,7 @@ namespace TalmeRa
                             installationFile.InstallationId = existingInstallations[Guid];
                             if (existingFilesByInstId.ContainsKey(installationFile.InstallationId))
                             {
-                                installationFile.ID = existingInstallations[Guid];
+                                installationFile.ID = existingFilesByInstId[installationFile.InstallationId];
                                 existingItems2.Add(installationFile);
                             }
                             else
@@ -458,6 +458,7 @@ namespace TalmeRa
                 if (string.IsNullOrWhiteSpace(aprojekt.Guid))
                 {
                     aprojekt.Guid = FebGuid.CreateIfcGuid();
+                    xmp.SetElementValue("Guid", aprojekt.Guid);
                 }
 
                 if (Backup)
