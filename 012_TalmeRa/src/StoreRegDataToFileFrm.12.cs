@@ -70,11 +70,12 @@ namespace TalmeRa {
                 // record with any real timestamp wins the merge.
                 if (dd == null) { proj.LastModified = new DateTime(1991, 1, 1); } else { proj.LastModified = dd.Value; }
                 if (include) {
-                    // Runs after the guid was added to strGuidList, so a project given a new guid
-                    // here is not found by its old blank entry and gets no PrevLevel or Root
+                    // Runs after the guid was added to strGuidList, so the blank entry is replaced
+                    // with the new guid and the project still gets its PrevLevel and Root
                     // update.
                     if (string.IsNullOrWhiteSpace(proj.Guid)) {
                         proj.Guid = FebGuid.CreateIfcGuid();
+                        strGuidList[strGuidList.Count - 3] = proj.Guid;
                     }
                     if (Backup) {
                         txt3_4Proj.Invoke((MethodInvoker)delegate { txt3_4Proj.IntegerValue = ++CounterNew; });
@@ -301,7 +302,7 @@ namespace TalmeRa {
                     // throw on a duplicate key.
                     if (lsti.Contains(inst.Guid)) { inst.Guid = FebGuid.CreateIfcGuid(); }
                     lsti.Add(inst.Guid);
-                    if (file.InstallationFileLength > 0) {
+                    if (file.InstallationFileLength > 0 && (listInstallationsInsert.Contains(inst) || listInstallationsUpdate.Contains(inst))) {
                         dictGuidFileCollection.Add(inst.Guid, file);
                     }
 
