@@ -175,6 +175,8 @@ namespace TalmeRa {
       } catch (Exception ex) {
         // Errors are shown to the user and not rethrown.
         FebMessageBox.Show(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        GC.Collect();
+        return false;
       }
       GC.Collect();
       return true;

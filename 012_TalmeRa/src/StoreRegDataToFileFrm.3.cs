@@ -843,9 +843,7 @@ namespace TalmeRa
                 );
 
                 // Save the created xml-document
-                SaveFebDokRegisterDumpToFile(febDokRegister, savePath, Address2ID, backup, saveAsXml);
-
-                return true;
+                return SaveFebDokRegisterDumpToFile(febDokRegister, savePath, Address2ID, backup, saveAsXml);
             }
             catch (Exception ex)
             {
