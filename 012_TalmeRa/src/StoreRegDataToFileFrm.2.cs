@@ -124,6 +124,15 @@ namespace TalmeRa
             // A cancelled scan leaves NumberOfInstancesInDb partly filled, so nothing is copied to
             // the form.
             if (e.Cancelled) return;
+
+            // A failed worker leaves no result; report the error and let the form be closed.
+            if (e.Error != null)
+            {
+                FindingInstances = false;
+                btnClose.Enabled = true;
+                MessageBox.Show(this, e.Error.Message);
+                return;
+            }
             
             // Only the initial count pass returns "InitialStart"; any other result means a save or
             // load has finished.
