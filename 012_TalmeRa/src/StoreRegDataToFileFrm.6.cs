@@ -212,6 +212,7 @@ namespace TalmeRa
                         // The newer record takes over the Guid of the one it replaces, so persons
                         // already queued under that Guid still attach to it.
                         AddressInstance.Guid = searchAddressMatch.Guid;
+                        AddressInstance.ID = 0;
                         if (listOfImportedContactPersonToAdd.ContainsKey(AddressInstance.Guid))
                         {
                             contactPersonListToAdd = listOfImportedContactPersonToAdd[AddressInstance.Guid];
@@ -224,6 +225,11 @@ namespace TalmeRa
                     else
                     {
                         AddressInstance = searchAddressMatch;
+                        if (listOfImportedContactPersonToAdd.ContainsKey(AddressInstance.Guid))
+                        {
+                            contactPersonListToAdd = listOfImportedContactPersonToAdd[AddressInstance.Guid];
+                            addContactPersonToAddress = false;
+                        }
                     }
                     // A duplicate inside the file is never compared with the database or queued
                     // again.
@@ -289,16 +295,15 @@ namespace TalmeRa
                                     a.Value.ZipCode == AddressInstance.ZipCode &&
                                     a.Value.AddressUsage == AddressInstance.AddressUsage);
 
+                            // The file Guid is recorded before being overwritten by the
+                            // database Guid, whether or not the file record is newer.
+                            convertedAddressGuids[AddressInstance.Guid] = searchAddress.Value.Guid;
+                            AddressInstance.ID = searchAddress.Value.ID;
+                            AddressInstance.Guid = searchAddress.Value.Guid;
+
                             if (AddressInstance.LastModified > searchAddress.Value.LastModified)
                             {
                                 txt1_5Address.Invoke(new MethodInvoker(delegate { txt1_5Address.IntegerValue = ++CounterMod; }));
-
-                                // The file Guid is recorded before being overwritten by the
-                                // database Guid. Dictionary.Add throws if the same file Guid is
-                                // converted twice.
-                                convertedAddressGuids.Add(AddressInstance.Guid,searchAddress.Value.Guid);
-                                AddressInstance.ID = searchAddress.Value.ID;
-                                AddressInstance.Guid = searchAddress.Value.Guid;
 
                                 listOfImportedAddressToUpdate.Add(AddressInstance);
                             }
@@ -398,11 +403,11 @@ namespace TalmeRa
                                     var searchContactPerson = contactPersonDictionary.First(a =>
                                                 (int)a.Value[3] == AddressInstance.ID && (string)a.Value[4] == ContactPersonInstance.Name);
 
+                                    convertedContactPersonGuids[ContactPersonInstance.Guid] = (string)searchContactPerson.Value[0];
+                                    ContactPersonInstance.ID = (int)searchContactPerson.Value[1];
+                                    ContactPersonInstance.Guid = (string)searchContactPerson.Value[0];
                                     if (ContactPersonInstance.LastModified > (DateTime)searchContactPerson.Value[2])
                                     {
-                                        convertedContactPersonGuids.Add(ContactPersonInstance.Guid, (string)searchContactPerson.Value[0]);
-                                        ContactPersonInstance.ID = (int)searchContactPerson.Value[1];
-                                        ContactPersonInstance.Guid = (string)searchContactPerson.Value[0];
                                         contactPersonListToUpdate.Add(ContactPersonInstance);
                                     }
                                 }
@@ -449,7 +454,7 @@ namespace TalmeRa
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
 
             }

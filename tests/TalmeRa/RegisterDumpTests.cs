@@ -189,5 +189,36 @@ namespace Tests.TalmeRa
             Assert.Equal(FebText.GetRCString("IDS_REGDUMP_09"), message);
             Assert.Equal(0, ureg.Addresses.GetCount());
         }
+
+        /// <summary>
+        /// Read into a register that holds the same client under other Guids, changed there later:
+        /// the order read in names that client and its contact person.
+        /// </summary>
+        [Fact]
+        public void AnOrderReadInNamesTheSameClientKeptUnderOtherGuids()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            Empty(ureg);
+            Fill(ureg);
+            // As the address form stores the fields left empty.
+            IAddress client = ureg.Addresses.FindAll().Single(a => a.Name == "Kunde AS");
+            client.Department = client.PostBox = "";
+            ureg.Addresses.Update(client);
+            string file = Path.Combine(_registers.Dir, "register.frg");
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = true, strPath = file }, file);
+
+            client.Guid = FebGuid.CreateGuid();
+            client.LastModified = DateTime.Now.AddDays(1);
+            ureg.Addresses.Update(client, true, false);
+            IContactPerson person = ureg.ContactPersons.FindAll().Single();
+            person.Guid = FebGuid.CreateGuid();
+            person.LastModified = DateTime.Now.AddDays(1);
+            ureg.ContactPersons.Update(person, true, false);
+            ureg.Orders.TruncateTable();
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = false, strPath = _registers.Dir }, file);
+
+            IOrder order = ureg.Orders.FindAll().Single();
+            Assert.Equal((client.ID, person.ID), (order.ClientAddress, order.ClientContactPerson));
+        }
     }
 }
