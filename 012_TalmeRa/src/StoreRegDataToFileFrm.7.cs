@@ -293,6 +293,7 @@ namespace TalmeRa
                 certificate.IdentificationDocumentation = (InspectionResult)FebDokPlantXml.LoadObjectFromXml(node, certificate.IdentificationDocumentation, "IdentificationDocumentation");
                 certificate.IdentificationLabelling = (InspectionResult)FebDokPlantXml.LoadObjectFromXml(node, certificate.IdentificationLabelling, "IdentificationLabelling");
                 certificate.IdentificationWarningNotices = (InspectionResult)FebDokPlantXml.LoadObjectFromXml(node, certificate.IdentificationWarningNotices, "IdentificationWarningNotices");
+                certificate.LastModified = FebDokPlantXml.LoadObjectFromXml(node, certificate.LastModified, "LastModified");
                 // The boards are loaded with the Guid exactly as read from the file, before a
                 // missing Guid is replaced below.
                 this.LoadBSDbBoards(node, certificate.Guid);
