@@ -189,6 +189,8 @@ namespace TalmeRa
                     rlUser.FebdokSendIsaf = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlUser.FebdokSendIsaf, "FebdokSendIsaf");
                     rlUser.FullName = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlUser.FullName, "FullName");
                     rlUser.FebdokLocalInstallation = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlUser.FebdokLocalInstallation, "FebdokLocalInstallation");
+                    rlUser.Guid = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlUser.Guid, "Guid");
+                    rlUser.LastModified = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlUser.LastModified, "LastModified");
                 }
                 else
                 {
