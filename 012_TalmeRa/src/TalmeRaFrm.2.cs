@@ -600,7 +600,11 @@ namespace TalmeRa
 				if (DialogResult.OK == MessageBox.Show(this, FebText.GetRCString("Msg_SaveChangedData"), "",
 					  MessageBoxButtons.OKCancel))
 				{
-					SaveChanges();
+					if (!SaveChanges())
+					{
+						DialogResult = DialogResult.None;
+						return;
+					}
 				}
 				else bChanged = false;
 			}
