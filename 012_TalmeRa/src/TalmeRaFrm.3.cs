@@ -74,8 +74,8 @@ namespace TalmeRa
             IAddress objAddr = null;
             IContactPerson objPers = null;
             //Kunde:
-            _ = inst.ClientAddress;
-            _ = inst.ClientContactPerson;
+            objAddr = inst.ClientAddress > 0 ? ureg.Addresses.FindById(inst.ClientAddress) : null;
+            objPers = inst.ClientContactPerson > 0 ? ureg.ContactPersons.FindById(inst.ClientContactPerson) : null;
             // The Customer element always holds a full address block. When there is no address and
             // person, all 18 fields are empty strings in the same order.
             _writer.WriteStartElement("Customer");
@@ -93,7 +93,7 @@ namespace TalmeRa
             // InstallationAddress child. The street number, sub number and contact fields are
             // always empty, and the contact kind is always "0".
             _writer.WriteStartElement("InstallationAddress");
-            _ = inst.Address;
+            objAddr = inst.Address > 0 ? ureg.Addresses.FindById(inst.Address) : null;
             if (objAddr != null)
             {
                 _writer.WriteElementString("Name", objAddr.Name);
