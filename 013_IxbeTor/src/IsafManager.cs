@@ -65,12 +65,12 @@ namespace IxbeTor {
 					}
 					// check for next state - parts sent from dno
 					if ((this.parts != null) && (this.parts.Count > 0)) {
-						// The loop bound is the installation count stored on the notice, not
-						// parts.Count. The parts list must therefore hold at least
-						// m_lMeldingAntallAnlegg entries whenever it is non-empty. If the count is
+						// The loop bound is the installation count stored on the notice, capped
+						// at parts.Count. Entries past m_lMeldingAntallAnlegg are not examined,
+						// and a missing entry is treated as having no date. If the count is
 						// zero or negative, no part is examined and the state falls through to
 						// sentByDno.
-						for (int i = 0; i < m_lMeldingAntallAnlegg; i++) {
+						for (int i = 0; i < m_lMeldingAntallAnlegg && i < this.parts.Count; i++) {
 							// One part with a real connection-sent date is enough to report
 							// finishedParts. The remaining parts are not checked once a match is
 							// found.
