@@ -586,11 +586,13 @@ namespace IxbeTor
 				isaf.m_strMeldingInternId = FebGuid.CreateIfcGuid();
 			}
 
+			Int32 oldId = isaf.m_lFid;
 			try
 			{
 				using (OdbcConnection dbconn = new OdbcConnection(ConString))
 				{
 					dbconn.Open();
+					OdbcTransaction tran = dbconn.BeginTransaction();
 
 					if (isaf.m_lFid == 0)
 					{
@@ -598,7 +600,7 @@ namespace IxbeTor
 						// written back to the caller's object, so later saves update the same row.
 						Int32 id = 1;
 						String t = "select max(ID) from InstallationSupplyApplicationForm;";
-						OdbcCommand cmdGet = new OdbcCommand(t, dbconn);
+						OdbcCommand cmdGet = new OdbcCommand(t, dbconn, tran);
 						OdbcDataReader reader = cmdGet.ExecuteReader();
 
 						if (reader.Read())
@@ -617,7 +619,7 @@ namespace IxbeTor
 						// Only the ID is inserted here. All other columns receive values from the
 						// update that follows, using the same connection.
 						String tadd = "insert into InstallationSupplyApplicationForm (ID) values ( '" + isaf.m_lFid +"' ) ;";
-						OdbcCommand cmdAdd = new OdbcCommand(tadd, dbconn);
+						OdbcCommand cmdAdd = new OdbcCommand(tadd, dbconn, tran);
 						cmdAdd.ExecuteNonQuery();
 					}
 
@@ -731,8 +733,9 @@ namespace IxbeTor
 						+ ",ModifiedDate = '" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "' "
 						+ "where ID = " + isaf.m_lFid + ";";
 
-					OdbcCommand cmdSave = new OdbcCommand(tsave, dbconn);
+					OdbcCommand cmdSave = new OdbcCommand(tsave, dbconn, tran);
 					cmdSave.ExecuteNonQuery();
+					tran.Commit();
 
 
 					dbconn.Close();
@@ -740,9 +743,10 @@ namespace IxbeTor
 			}
 			catch (OdbcException e)
 			{
-				// ODBC failures end the save silently. A new ID may already have been assigned to
-				// the object, with only a blank row inserted.
-				return;
+				// On ODBC failure the uncommitted insert is rolled back when the connection is
+				// disposed, the object's ID is restored, and the error is passed on.
+				isaf.m_lFid = oldId;
+				throw;
 			}
 		}
 
