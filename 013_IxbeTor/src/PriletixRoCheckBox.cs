@@ -50,7 +50,7 @@ namespace IxbeTor
             unChkPic.Location = chkPic.Location;
             
 
-            blankPanel.Visible = true;
+            blankPanel.Visible = readOnly;
             blankPanel.Enabled = true;
 
             blankLabel = new Label();
