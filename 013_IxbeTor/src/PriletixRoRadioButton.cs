@@ -48,7 +48,7 @@ namespace IxbeTor
             chkPic.Location = new Point(2, 3);
             blankPanel.Controls.Add(unChkPic);
             unChkPic.Location = new Point(2, 3);
-            blankPanel.Visible = true;
+            blankPanel.Visible = readOnly;
             blankPanel.Enabled = true;
 
             blankLabel = new Label();
