@@ -11,8 +11,8 @@ namespace MelmeVik
     public class BranchNode : CircuitDistributor
     {
         /// <summary>
-        /// Three slots, one per entry copied in CopyData; the array is shared by MemberwiseClone,
-        /// so copies see each other's writes.
+        /// Three slots, one per entry copied in CopyData; the array is shared by shallow copies,
+        /// so those copies see each other's writes.
         /// </summary>
         public double[] SumRatedInProtectiveDeviceDownstream = new double[3];
 
@@ -40,6 +40,7 @@ namespace MelmeVik
         {
             BranchNode Copy = (BranchNode)this.MemberwiseClone();
             Copy.DbCircuits = new List<FebCircuit>();
+            Copy.SumRatedInProtectiveDeviceDownstream = (double[])SumRatedInProtectiveDeviceDownstream.Clone();
 
             // One level: children are shallow copies re-parented to the copy, so their FedFrom no
             // longer points at the source node.
