@@ -25,11 +25,13 @@ namespace MelmeVik {
         private double _XphPE;
 
         /// <summary>
-        /// MemberwiseClone shares the correction factor array and the BtsUsed reference with the
-        /// clone, so filling factors on one affects the other.
+        /// MemberwiseClone shares the BtsUsed reference with the clone; the correction factor
+        /// array is copied, so each keeps its own factors.
         /// </summary>
         public override object Clone() {
-            return base.MemberwiseClone();
+            BtsApplied clone = (BtsApplied)base.MemberwiseClone();
+            clone._CorrectionFactors = (double[])this._CorrectionFactors.Clone();
+            return clone;
         }
 
         public IBusbarTrunking BtsUsed { get => this._BtsUsed;
