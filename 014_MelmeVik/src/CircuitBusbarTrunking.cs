@@ -33,8 +33,8 @@ namespace MelmeVik
                 Copy.DbCircuits.Add(subCircuit);
             }
 
-            // Only a non-empty list gets its own copy; an empty one stays shared with the source.
-            if (TapOffDistance.Count > 0)
+            // Every copy gets its own list, also when it is empty.
+            if (TapOffDistance != null)
             {
                 Copy._TapOffDistance = new List<double>(_TapOffDistance);
             }
@@ -66,7 +66,7 @@ namespace MelmeVik
                 }
             }
 
-            if (TapOffDistance.Count > 0)
+            if (TapOffDistance != null)
             {
                 Copy._TapOffDistance = new List<double>(_TapOffDistance);
             }
@@ -340,8 +340,8 @@ namespace MelmeVik
                     }
                     else
                     {
-                        divide = (lengthLeft - TapOffDistance[i]) / (NoOfTapOffs - i);
-                        lengthLeft = TapOffDistance[i] + divide;
+                        divide = Math.Round(lengthLeft / (NoOfTapOffs - i + 1), 2);
+                        lengthLeft = divide;
                     }
                     for (int j = i; j < NoOfTapOffs; j++)
                     {
