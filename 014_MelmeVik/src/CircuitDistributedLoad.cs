@@ -26,7 +26,9 @@ namespace MelmeVik
 
         public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
-            return CopyShallow();
+            CircuitDistributedLoad copy = (CircuitDistributedLoad)CopyShallow();
+            copy._TotalCircuitLoadCurrents = _TotalCircuitLoadCurrents == null ? null : (Complex[])_TotalCircuitLoadCurrents.Clone();
+            return copy;
         }
 
         public override void CopyData(FebObject from)
