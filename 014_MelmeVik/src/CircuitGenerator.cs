@@ -54,8 +54,8 @@ namespace MelmeVik
             TdSubTransient = cg.TdSubTransient;
             TdTransient = cg.TdTransient;
             VoltageRegulatorEndCurrent = cg.VoltageRegulatorEndCurrent;
-            VoltageRegulatorEndTime = cg.VoltageRegulatorEndTime;
             VoltageRegulatorStartTime = cg.VoltageRegulatorStartTime;
+            VoltageRegulatorEndTime = cg.VoltageRegulatorEndTime;
             X0 = cg.X0;
             X2 = cg.X2;
             Xd = cg.Xd;
@@ -80,9 +80,8 @@ namespace MelmeVik
             get
             {
                 // Rated current from apparent power in kVA and voltage in V: I = 1000*S/(sqrt3*U).
-                // 100 kVA at 400 V gives about 144 A. Reads _Generator directly, which needs
-                // Generator to have been read once before.
-                double In = FebMath.GetAdjustedValue((1000 * _Generator.RatedTotalPower) / (FebMath.SQR3 * Generator.RatedVoltage));
+                // 100 kVA at 400 V gives about 144 A.
+                double In = FebMath.GetAdjustedValue((1000 * Generator.RatedTotalPower) / (FebMath.SQR3 * Generator.RatedVoltage));
 
                 // Reading In also fills in Ib with the rated current when no load current has been
                 // set.
@@ -247,9 +246,9 @@ namespace MelmeVik
         /// </summary>
         public Complex Zbase
         {
-            // Base impedance U^2/Sn; Sn of zero gives an infinite value, which spreads into every
+            // Base impedance U^2/(1000*Sn); Sn of zero gives an infinite value, which spreads into every
             // impedance below.
-            get { return new Complex(Un * Un / Sn, 0); }
+            get { return new Complex(Un * Un / (1000 * Sn), 0); }
         }
 
         /// <summary>

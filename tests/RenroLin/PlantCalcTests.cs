@@ -274,5 +274,24 @@ namespace Tests.RenroLin
                 Value(rows, circuit, "ProtectiveDevice.PdIk[1]"), 2);
             Assert.DoesNotContain(rows, r => r.Circuit == circuit && r.Property == "ProtectiveDevice.Iz");
         }
+
+        /// <summary>A plant fed by its own generator: Ik3'' at the board is c·Un / (√3·|Z''|), with
+        /// Z'' = (Ra + jXd'')·Un² / Sn and Sn in kVA.</summary>
+        [Fact]
+        public void GeneratorSupply_BoardFaultCurrentFollowsTheGeneratorsRatedPower()
+        {
+            FebDokPlant plant = Plant();
+            var network = new GeneratorSupplyNetwork { FebPlant = plant, SystemVoltage = 400, SystemFrequency = 50, SystemEarthingArrangement = EarthingArrangementEnum.TN_S, DataDefined = true };
+            plant.NetworkDefinition = network;
+            var generator = (CircuitGenerator)network.GeneratorSupplyCircuit.CircuitTerminator;
+            generator.Sn = 100;
+            generator.Ra = 0.01;
+            generator.XdSubTransient = 0.1;
+
+            List<CalcProp> rows = PlantCalcParser.Go(plant).ToList();
+
+            Complex z = new Complex(0.01, 0.1) * 400 * 400 / (1000 * 100);
+            Assert.Equal(1.05 * 400 / (Math.Sqrt(3) * z.Magnitude), rows.Single(r => r.ComponentPosition == "StartDistributionBoard" && r.Property == "Distributor.Ik3pMax").Value, 0);
+        }
     }
 }
