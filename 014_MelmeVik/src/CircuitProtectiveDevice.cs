@@ -40,6 +40,7 @@ namespace MelmeVik
             // Ip1.
             base.CopyData(from);
             CircuitProtectiveDevice fromCopy = (CircuitProtectiveDevice)from;
+            _CurrentTimeCurveRetrievedLower = false; _CurrentTimeCurveRetrievedUpper = false;
             _AmbientTemperature = fromCopy.AmbientTemperature;
             _CheckedStatus = fromCopy.CheckedStatus;
             _CommentsToErrors = fromCopy.CommentsToErrors;
@@ -250,13 +251,13 @@ namespace MelmeVik
         {
             _ListOfErrorCircuits = null;
             _ListOfWarningCircuits = null;
+            if (!onlyLimitsValue) { _CurrentTimeCurveRetrievedLower = false; _CurrentTimeCurveRetrievedUpper = false; }
 
             if (clearThermal)
             {
                 if (!onlyLimitsValue)
                 {
-                    // Written to the fields directly, so the cached curves are not invalidated
-                    // here and no clamping applies.
+                    // Written to the fields directly, so no clamping applies.
                     _ThermalSetValue = 1;
                     _ThermalTimeDelay = 0;
                     _SetValueThermalSet = true;
@@ -1131,7 +1132,7 @@ namespace MelmeVik
                                         #region - delay -
                                         // Table setting 0 demands the maximum delay of the device.
                                         // Setting 1 demands at least the table's minimum value.
-                                        if (protectDeviceTop.IsShortTimeI2tTimeDelayable(downstreamDevice.SI2tFunctionApplied))
+                                        if (protectDeviceTop.IsShortTimeI2tTimeDelayable(SI2tFunctionApplied))
                                         {
                                             switch (discriminationTable.ShortTimeSetting)
                                             {
@@ -1276,6 +1277,7 @@ namespace MelmeVik
                                     rowY++;
                                 }
                                 colY--;
+                                rowY = row + 1;
                             }
 
                             rowY = row;
