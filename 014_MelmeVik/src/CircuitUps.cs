@@ -79,16 +79,19 @@ namespace MelmeVik
 
             // Sn and the voltages are assigned before the currents. Their rescaling is therefore
             // overwritten by the copied currents that follow. InSecondary comes before the limits,
-            // so the final limits are the copied ones and are subject to the clamps.
+            // and the limits are first set to the rated current, so the clamps cannot cut the
+            // copied ones.
             this.Sn = ups.Sn;
             this.CosPhi = ups.CosPhi;
             this.UnPrimary = ups.UnPrimary;
             this.UnSecondary = ups.UnSecondary;
             this.InPrimary = ups.InPrimary;
             this.InSecondary = ups.InSecondary;
-            this.ShortTimeI = ups.ShortTimeI;
-            this.LongTimeI = ups.LongTimeI;
-            this.ThermalOverloadLimit = ups.ThermalOverloadLimit;
+            double shortTime = ups.ShortTimeI, longTime = ups.LongTimeI, overload = ups.ThermalOverloadLimit;
+            Ups.OverloadCurrentMax = Ups.LongTimeCurrentMax = Ups.ShortTimeCurrentMax = Ups.RatedCurrentSecondary;
+            this.ShortTimeI = shortTime;
+            this.LongTimeI = longTime;
+            this.ThermalOverloadLimit = overload;
             this.InternalTransformers = ups.InternalTransformers;
             this.ShortTimeTime = ups.ShortTimeTime;
             this.LongTimeTime = ups.LongTimeTime;
@@ -168,7 +171,7 @@ namespace MelmeVik
                 // turns 14.4 A into about 25.0 A. A new voltage of 0 leaves the current as it is
                 // and only stores 0.
                 float un = (float)Math.Max(value, 0);
-                if (un > 0)
+                if (un > 0 && Ups.RatedVoltagePrimary > 0)
                 {
                     InPrimary = InPrimary * Ups.RatedVoltagePrimary / un;
                 }
@@ -189,7 +192,7 @@ namespace MelmeVik
                 // voltage is used before it is replaced, and going through the InSecondary setter
                 // also rescales the limits.
                 float un = (float)Math.Max(value, 0);
-                if (un > 0)
+                if (un > 0 && Ups.RatedVoltageSecondary > 0)
                 {
                     InSecondary = InSecondary * Ups.RatedVoltageSecondary / un;
                 }
