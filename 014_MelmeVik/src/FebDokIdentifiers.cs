@@ -580,7 +580,7 @@ namespace MelmeVik
                 int counter = initialPosition + 1;
                 referenceDesignation = referenceDesignationCircuit + referenceDesignator + counter.ToString();
                 // Uniqueness is checked against the circuit passed in. For UPS switch elements
-                // this is the main circuit, not the switch circuit.
+                // Generate81346ForSwitchCircuitElement also checks the switch circuit.
                 while (Is81346ExistingWithinCircuit(circuit, referenceDesignation))
                 {
                     counter++;
@@ -588,6 +588,31 @@ namespace MelmeVik
                 }
                 circuitElement.ReferenceDesignation = referenceDesignation;
             }
+        }
+
+        /// <summary>
+        /// Same as Generate81346ForCircuitElement for an element in the UPS switch circuit, but the
+        /// value must also differ from the other elements of the switch circuit
+        /// </summary>
+        private static void Generate81346ForSwitchCircuitElement(FebCircuit circuit, FebObject circuitElement, string referenceDesignationCircuit, int initialPosition = 0)
+        {
+            string previous = circuitElement.ReferenceDesignation;
+            string found;
+            int position = initialPosition;
+            do
+            {
+                circuitElement.ReferenceDesignation = null;
+                Generate81346ForCircuitElement(circuit, circuitElement, referenceDesignationCircuit, position++);
+                found = circuitElement.ReferenceDesignation;
+                if (found == null)
+                {
+                    circuitElement.ReferenceDesignation = previous;
+                    return;
+                }
+                circuitElement.ReferenceDesignation = null;
+            }
+            while (Is81346ExistingWithinCircuit(circuit.UpsInCircuit.SwitchCircuit, found));
+            circuitElement.ReferenceDesignation = found;
         }
 
         /// <summary>
@@ -619,7 +644,7 @@ namespace MelmeVik
                 circuitElement = circuit.UpsInCircuit.SwitchCircuit.FirstConnectedElement;
                 while (circuitElement != null)
                 {
-                    Generate81346ForCircuitElement(circuit, circuitElement, referenceDesignationCircuit, initialPosition);
+                    Generate81346ForSwitchCircuitElement(circuit, circuitElement, referenceDesignationCircuit, initialPosition);
                     circuitElement = circuitElement.ConnectedDownstreamInCircuit;
                 }
             }
@@ -676,7 +701,7 @@ namespace MelmeVik
                     if (string.IsNullOrWhiteSpace(circuitElement.ReferenceDesignation) ||
                         en81346UsageCircuit != EN81346UsageEnum.NestedStructure)
                     {
-                        Generate81346ForCircuitElement(circuit, circuitElement, refDesInitialPart);
+                        Generate81346ForSwitchCircuitElement(circuit, circuitElement, refDesInitialPart);
                     }
                     else if(circuitElement.ReferenceDesignation[0] == '=')
                     {
