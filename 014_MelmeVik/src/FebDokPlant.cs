@@ -387,10 +387,9 @@ namespace MelmeVik
       if (string.IsNullOrWhiteSpace(organizationAndPerson.Organization?.Guid) && string.IsNullOrWhiteSpace(organizationAndPerson.Person?.Guid)) return;
       try
       {
-        // e.Key.Organization and organizationAndPerson.Organization are dereferenced without a
-        // null check, while Person is compared null-safely. A pair with a person but no
-        // organization throws NullReferenceException here, and that exception is not caught below.
-        KeyValuePair<OrganizationAndPerson, int> entryInList = OrganizationAndPersonsInPlant.First(e => e.Key.Organization.Guid == organizationAndPerson.Organization.Guid && e.Key.Person?.Guid == organizationAndPerson.Person?.Guid);
+        // Organization and Person are both compared null-safely, so a pair with a person but no
+        // organization is matched like any other pair.
+        KeyValuePair<OrganizationAndPerson, int> entryInList = OrganizationAndPersonsInPlant.First(e => e.Key.Organization?.Guid == organizationAndPerson.Organization?.Guid && e.Key.Person?.Guid == organizationAndPerson.Person?.Guid);
         count += entryInList.Value;
         OrganizationAndPersonsInPlant.Remove(entryInList.Key);
         // One new object cannot decrease count to 0 or lower.
@@ -906,9 +905,6 @@ namespace MelmeVik
         // walked from the start board below.
         CheckUnambiguousGuidsInCircuits(dictOfGuids, HighVoltageDistributionBoard, false);
       }
-
-      // Common initial objects
-      CheckUnambiguousGuid(dictOfGuids, StartDistributionBoard);
 
       CheckUnambiguousGuidsInCircuits(dictOfGuids, StartDistributionBoard, true);
     }

@@ -100,6 +100,17 @@ namespace Tests.MelmeVik
         }
 
         [Fact]
+        public void NewPlant_SavedAndLoaded_KeepsTheStartBoardGuid()
+        {
+            FebDokPlant plant = NewPlant();
+            string guid = plant.StartDistributionBoard.Guid;
+
+            FebDokPlant loaded = FebDokPlantXml.LoadFromXml(new XDocument(FebDokPlantXml.SaveToXml(plant)));
+
+            Assert.Equal(guid, loaded.StartDistributionBoard.Guid);
+        }
+
+        [Fact]
         public void NewPlant_ExportedToFdwAndImported_HasTheSameContent()
         {
             FebDokPlant plant = NewPlant();
