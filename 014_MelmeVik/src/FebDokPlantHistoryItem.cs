@@ -67,7 +67,7 @@ namespace MelmeVik
                .Replace("FebDok_HM09", FebText.GetRCString("IDS_ANL_REG_TXT35"))
                .Replace("FebDok_HM10", FebText.GetRCString("IDS_ANL_REG_TXT36"))
                .Replace("FebDok_HM11", FebText.GetRCString("IDS_ANL_REG_TXT37"))
-               .Replace("\r\n", Environment.NewLine)
+               .Replace("\r\n", "\n")
                .Replace("\n", Environment.NewLine);
         }
 
