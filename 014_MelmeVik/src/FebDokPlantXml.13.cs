@@ -47,8 +47,10 @@ namespace MelmeVik
             circuitBusbarTrunking.TapOffDistance = LoadDoubleListFromXml(xmlNode, "TapOffDistance");
             // Pads TapOffDistance by repeating its last entry until there is one distance per
             // tap-off circuit in DbCircuits, e.g. 2 saved distances [1.5, 3.0] with 4 circuits
-            // become [1.5, 3.0, 3.0, 3.0]. If the list loads empty while DbCircuits is not,
-            // indexing Count - 1 throws.
+            // become [1.5, 3.0, 3.0, 3.0]. If the list loads empty, the tap-offs are spread over
+            // the length as for a new trunking.
+            if (circuitBusbarTrunking.TapOffDistance.Count == 0)
+                circuitBusbarTrunking.NoOfTapOffs = circuitBusbarTrunking.DbCircuits.Count;
             while (circuitBusbarTrunking.TapOffDistance.Count < circuitBusbarTrunking.DbCircuits.Count)
             {
                 circuitBusbarTrunking.TapOffDistance.Add(circuitBusbarTrunking.TapOffDistance[circuitBusbarTrunking.TapOffDistance.Count - 1]);

@@ -110,6 +110,29 @@ namespace Tests.MelmeVik
             Assert.Equal(guid, loaded.StartDistributionBoard.Guid);
         }
 
+        /// <summary>
+        /// An older file may hold the tap-off circuits of a busbar trunking without their distances.
+        /// </summary>
+        [Fact]
+        public void BusbarTrunkingWithoutTapOffDistances_IsLoaded()
+        {
+            FebDokPlant plant = NewPlant();
+            var trunking = new CircuitBusbarTrunking { Length = 10 };
+            AddCircuit(plant, trunking);
+            trunking.NoOfTapOffs = 2;
+            XElement xml = FebDokPlantXml.SaveToXml(plant);
+            xml.Descendants("TapOffDistance").Remove();
+
+            var boxes = new System.Collections.Generic.List<string>();
+            FebDokPlant loaded;
+            using (Tests.LorroMex.Dialogs.AnswerMessageBoxes(boxes))
+                loaded = FebDokPlantXml.LoadFromXml(new XDocument(xml));
+
+            Assert.Empty(boxes);
+            var loadedTrunking = (CircuitBusbarTrunking)loaded.StartDistributionBoard.DbCircuits.Last().CircuitTerminator;
+            Assert.Equal(new[] { 2.5, 7.5 }, loadedTrunking.TapOffDistance);
+        }
+
         [Fact]
         public void NewPlant_ExportedToFdwAndImported_HasTheSameContent()
         {
