@@ -184,7 +184,7 @@ namespace MelmeVik
             SaveObjectToXml(lvNetNode, LVnet.Ij1pMin, "Ij1pMin");
 
             SaveObjectToXml(lvNetNode, LVnet.CosphiIk3pMax, "CosphiIk3pMax");
-            SaveObjectToXml(lvNetNode, LVnet.CosphiIk3pMax, "CosphiIk2pMax");
+            SaveObjectToXml(lvNetNode, LVnet.CosphiIk2pMax, "CosphiIk2pMax");
             SaveObjectToXml(lvNetNode, LVnet.CosphiIk1pMax, "CosphiIk1pMax");
             SaveObjectToXml(lvNetNode, LVnet.CosphiIj1pMax, "CosphiIj1pMax");
             SaveObjectToXml(lvNetNode, LVnet.CosphiIk2pMin, "CosphiIk2pMin");

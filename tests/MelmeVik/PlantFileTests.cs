@@ -134,6 +134,19 @@ namespace Tests.MelmeVik
         }
 
         [Fact]
+        public void LowVoltageNetwork_SavedAndLoaded_KeepsTheTwoPhaseCosPhi()
+        {
+            FebDokPlant plant = NewPlant();
+            var network = (LowVoltageNetwork)plant.NetworkDefinition;
+            network.CosphiIk3pMax = 0.3;
+            network.CosphiIk2pMax = 0.6;
+
+            FebDokPlant loaded = FebDokPlantXml.LoadFromXml(new XDocument(FebDokPlantXml.SaveToXml(plant)));
+
+            Assert.Equal(0.6, ((LowVoltageNetwork)loaded.NetworkDefinition).CosphiIk2pMax, 3);
+        }
+
+        [Fact]
         public void NewPlant_ExportedToFdwAndImported_HasTheSameContent()
         {
             FebDokPlant plant = NewPlant();
