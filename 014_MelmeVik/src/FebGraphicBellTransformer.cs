@@ -78,13 +78,21 @@ namespace MelmeVik
 		public override RectangleF EnclosingPrintRectangle(System.Drawing.Graphics grf, FebFontPenBrush fontPenBrush)
 		{
 			Matrix trans = new Matrix();
-			// These bounds rotate the bare box about the origin, not the shifted layout that
-			// DrawSymbol draws.
-			trans.Rotate(_Rotation);
-			trans.Translate(_XposPrint, _YposPrint, MatrixOrder.Append);
+			// These bounds follow the shifted layout and leads that DrawSymbol draws.
+			RectangleF leads;
+			if (_Rotation==0f || _Rotation==180f)
+			{
+				trans.Translate(_XposPrint, _YposPrint+2f, MatrixOrder.Append);
+				leads = new RectangleF(_XposPrint, _YposPrint, 0f, 12f);
+			}
+			else
+			{
+				trans.Translate(_XposPrint+6f, _YposPrint-5f, MatrixOrder.Append);
+				leads = new RectangleF(_XposPrint, _YposPrint, 12f, 0f);
+			}
 			GraphicsPath symbol = (GraphicsPath)FebSymbol.Clone();
 			symbol.Transform(trans);
-			return symbol.GetBounds();
+			return RectangleF.Union(symbol.GetBounds(), leads);
 
 		}
 	}
