@@ -13,7 +13,7 @@ namespace MelmeVik
 			_FebObj = febobj;
 			_RepresentationView = representationView;
 			// Width and height follow the 5 unit stem with the three bars.
-			_HorisontalWidth = 0.02f;
+			_HorisontalWidth = 3f;
 			_VerticalHeight = 5f;
 		}
 
