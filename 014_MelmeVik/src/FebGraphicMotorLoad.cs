@@ -107,10 +107,10 @@ namespace MelmeVik
 			trans.Rotate(_Rotation);
 			trans.Translate(_XposPrint, _YposPrint, MatrixOrder.Append);
 			GraphicsPath symbol = new GraphicsPath();
-			symbol.AddLine(0,0,0,7);
-			// This path spans y -13 to 7, not the tracking path's 0 to 19, so the printed bounds
+			symbol.AddLine(0,0,0,13);
+			// This path spans y 0 to 19, the same as the tracking path, so the printed bounds
 			// come from this shape after rotation.
-			symbol.AddEllipse(-3f, -13f, 6f, 6f);
+			symbol.AddEllipse(-3f, 13f, 6f, 6f);
 			symbol.Transform(trans);
 			RectangleF r = symbol.GetBounds();
 			// Text offsets 4, 4, 0 and 13 must match the values given to InternalDrawText, or the
