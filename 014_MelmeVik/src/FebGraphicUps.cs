@@ -141,10 +141,12 @@ namespace MelmeVik
         }
         public override void DrawText(Graphics grf, FebFontPenBrush fontPenBrush)
         {
-            // Unlike the other graphics, this overwrites the rating and voltage flags with
-            // _ShowText1 and does not restore them afterwards.
-            _ShowText2 = _ShowText1;
-            _ShowText3 = _ShowText1;
+            // The rating and voltage flags are combined with _ShowText1 while drawing and
+            // restored afterwards.
+            var showText2 = _ShowText2;
+            var showText3 = _ShowText3;
+            _ShowText2 = _ShowText1 && _ShowText2;
+            _ShowText3 = _ShowText1 && _ShowText3;
             if (_RepresentationView == FebGraphicRepresentation.DistributionBoardDiagram)
             {
                 InternalDrawText(grf, fontPenBrush, 4.5f, 4.5f, 2f, 10f, StringAlignment.Far, StringAlignment.Near, StringAlignment.Near, StringAlignment.Far);
@@ -176,6 +178,9 @@ namespace MelmeVik
                     }
                 }
             }
+
+            _ShowText2 = showText2;
+            _ShowText3 = showText3;
         }
 
         public override string TextString2
