@@ -34,7 +34,7 @@ namespace MelmeVik {
                     FebGraphicObject._VariableLoadSymbol = new GraphicsPath();
                     // circle symbol
                     FebGraphicObject._VariableLoadSymbol.AddArc(-2.0F, 17.0F, 4.0F, 4.0F, 180.0F, 180.0F); //symbol circle first half
-                    FebGraphicObject._VariableLoadSymbol.AddArc(-2.0F, 17.0F, 4.0F, 4.0F, 360.0F, -180.0F); //symbol circle second half
+                    FebGraphicObject._VariableLoadSymbol.AddArc(-2.0F, 17.0F, 4.0F, 4.0F, 360.0F, 180.0F); //symbol circle second half
                     FebGraphicObject._VariableLoadSymbol.StartFigure();
                     // arrow symbol
                     FebGraphicObject._VariableLoadSymbol.AddLine(-2.0F, 17.0F, 2.0F, 17.0F);               //symbol arrow above circle
