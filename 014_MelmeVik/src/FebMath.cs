@@ -628,7 +628,7 @@ namespace MelmeVik
             foreach (var property in source.GetType().GetRuntimeProperties())
             {
                 var destProp = destination.GetType().GetRuntimeProperty(property.Name);
-                if (destProp.GetSetMethod() != null && property.GetGetMethod() != null)
+                if (destProp != null && destProp.GetSetMethod() != null && property.GetGetMethod() != null)
                 {
                     destProp.SetValue(destination, property.GetValue(source));
                 }
