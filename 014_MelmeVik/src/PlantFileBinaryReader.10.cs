@@ -35,6 +35,7 @@ namespace MelmeVik
 			}
 			foreach ( ProtectiveDeviceAppliedCount PD in febPlant.OverviewLists.ListOfProtectiveDevices )
 			{
+				isNewFormat = true;
 				if ( convertToVersion5 )
 				{
 					if ( PD.ProtectiveDeviceAppliedInstance.Manufacturer != "ABB_SACE" && PD.ProtectiveDeviceAppliedInstance.Manufacturer != "ABB_STOTZ" 
@@ -43,8 +44,8 @@ namespace MelmeVik
 						isNewFormat = false;
 					}
 				}
-				// Once isNewFormat is false, every device after it in the loop is skipped too,
-				// because nothing sets the flag back to true.
+				// When isNewFormat is false, this device is skipped; the flag is set back to
+				// true at the start of each device.
 				if ( isNewFormat )
 				{
 					if ( PD.ProtectiveDeviceAppliedInstance.Manufacturer == "KLØCKNER" )
@@ -141,14 +142,14 @@ namespace MelmeVik
 									// length, with the pattern. This prefix test is what the
 									// trimmed "..." asks for.
 									candidate = listOfPds.Find(item => item.Manufacturer == PDC.Manufacturer_4 && item.BreakerUnitType == PDC.BreakerType_4 && 
-										item.BreakerUnitRatedIn == PDC.BreakerSize_4 && item.PerformanceClass == PDC.BreakerCapacity_4 && 
+										(PDC.BreakerSize_4 > 0 ? item.BreakerUnitRatedIn == PDC.BreakerSize_4 : item.BreakerUnitRatedIn == PD.ProtectiveDeviceAppliedInstance.RatedInProtection) && item.PerformanceClass == PDC.BreakerCapacity_4 && 
 										item.RatedInProtection == PD.ProtectiveDeviceAppliedInstance.RatedInProtection && item.InRCD == PD.ProtectiveDeviceAppliedInstance.InRCD &&
 										item.TrippingUnitType.Substring(0, Math.Min(item.TrippingUnitType.Length, tu.Length)) == tu);
 								}
 								else
 								{
 									candidate = listOfPds.Find(item => item.Manufacturer == PDC.Manufacturer_4 && item.BreakerUnitType == PDC.BreakerType_4 &&
-										item.BreakerUnitRatedIn == PDC.BreakerSize_4 && item.PerformanceClass == PDC.BreakerCapacity_4 &&
+										(PDC.BreakerSize_4 > 0 ? item.BreakerUnitRatedIn == PDC.BreakerSize_4 : item.BreakerUnitRatedIn == PD.ProtectiveDeviceAppliedInstance.RatedInProtection) && item.PerformanceClass == PDC.BreakerCapacity_4 &&
 										item.RatedInProtection == PD.ProtectiveDeviceAppliedInstance.RatedInProtection && item.InRCD == PD.ProtectiveDeviceAppliedInstance.InRCD &&
 										item.TrippingUnitType == tu);
 								}
@@ -156,7 +157,7 @@ namespace MelmeVik
 							else
 							{
 								candidate = listOfPds.Find(item => item.Manufacturer == PDC.Manufacturer_4 && item.BreakerUnitType == PDC.BreakerType_4 &&
-									item.BreakerUnitRatedIn == PDC.BreakerSize_4 && item.PerformanceClass == PDC.BreakerCapacity_4 &&
+									(PDC.BreakerSize_4 > 0 ? item.BreakerUnitRatedIn == PDC.BreakerSize_4 : item.BreakerUnitRatedIn == PD.ProtectiveDeviceAppliedInstance.RatedInProtection) && item.PerformanceClass == PDC.BreakerCapacity_4 &&
 									item.RatedInProtection == PD.ProtectiveDeviceAppliedInstance.RatedInProtection && item.InRCD == PD.ProtectiveDeviceAppliedInstance.InRCD);
 							}
 						}
@@ -169,21 +170,21 @@ namespace MelmeVik
 								{
 									tu = tu.Remove(tu.Length - 3, 3);
 									candidate = listOfPds.Find(item => item.Manufacturer == PDC.Manufacturer_4 && item.BreakerUnitType == PDC.BreakerType_4 &&
-										item.BreakerUnitRatedIn == PDC.BreakerSize_4 && item.PerformanceClass == PDC.BreakerCapacity_4 &&
+										(PDC.BreakerSize_4 > 0 ? item.BreakerUnitRatedIn == PDC.BreakerSize_4 : item.BreakerUnitRatedIn == PD.ProtectiveDeviceAppliedInstance.RatedInProtection) && item.PerformanceClass == PDC.BreakerCapacity_4 &&
 										item.RatedInProtection == PD.ProtectiveDeviceAppliedInstance.RatedInProtection && 
 										item.TrippingUnitType.Substring(0, Math.Min(item.TrippingUnitType.Length, tu.Length)) == tu);
 								}
 								else
 								{
 									candidate = listOfPds.Find(item => item.Manufacturer == PDC.Manufacturer_4 && item.BreakerUnitType == PDC.BreakerType_4 &&
-										item.BreakerUnitRatedIn == PDC.BreakerSize_4 && item.PerformanceClass == PDC.BreakerCapacity_4 &&
+										(PDC.BreakerSize_4 > 0 ? item.BreakerUnitRatedIn == PDC.BreakerSize_4 : item.BreakerUnitRatedIn == PD.ProtectiveDeviceAppliedInstance.RatedInProtection) && item.PerformanceClass == PDC.BreakerCapacity_4 &&
 										item.RatedInProtection == PD.ProtectiveDeviceAppliedInstance.RatedInProtection && item.TrippingUnitType == tu);
 								}
 							}
 							else
 							{
 								candidate = listOfPds.Find(item => item.Manufacturer == PDC.Manufacturer_4 && item.BreakerUnitType == PDC.BreakerType_4 &&
-									item.BreakerUnitRatedIn == PDC.BreakerSize_4 && item.PerformanceClass == PDC.BreakerCapacity_4 &&
+									(PDC.BreakerSize_4 > 0 ? item.BreakerUnitRatedIn == PDC.BreakerSize_4 : item.BreakerUnitRatedIn == PD.ProtectiveDeviceAppliedInstance.RatedInProtection) && item.PerformanceClass == PDC.BreakerCapacity_4 &&
 									item.RatedInProtection == PD.ProtectiveDeviceAppliedInstance.RatedInProtection);
 							}
 						}
