@@ -429,7 +429,7 @@ namespace MelmeVik
                     if (i > 0) instanceIsaf.PartInstallations.Add(instanceIsafPart);
                 }
             }
-            else if (instanceIsaf.ApplicationNoOfPartInstallations < 1)
+            else if (instanceIsaf.ApplicationNoOfPartInstallations != 1)
             {
                 instanceIsaf.ApplicationNoOfPartInstallations = 1;
             }
@@ -510,7 +510,7 @@ namespace MelmeVik
                 // The DoC copies are made last, after empty organizations were nulled. An empty
                 // installer, utility or owner therefore gives the DoC null references here.
                 instanceDoC.InstallerAddress = instanceIsaf.InstallerAddress;
-                instanceDoC.InstallationAddressId = instanceIsaf.InstallerAddressId;
+                instanceDoC.InstallerAddressId = instanceIsaf.InstallerAddressId;
                 instanceDoC.InstallerContactPerson = instanceIsaf.InstallerContact;
                 instanceDoC.InstallerContactPersonId = instanceIsaf.InstallerContactId;
                 instanceDoC.InspectorateAddress = instanceIsaf.UtilityAddress;
