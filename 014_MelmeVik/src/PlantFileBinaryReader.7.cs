@@ -173,17 +173,16 @@ namespace MelmeVik
                 switch (installationMethodSelectedInCircuit)
                 {
                     case 2: // spare & reserve feeders
-                        // Math.Max(1, x) is at least 1, so Math.Min(0, ...) always gives 0. Each
-                        // of these installation methods therefore ends with the calculation-sheet
-                        // value set to 0, whatever was read.
-                        installationMethodFromCalculationSheet = Math.Min(0, Math.Max(1, installationMethodFromCalculationSheet));
+                        // Each of these installation methods clamps the calculation-sheet value
+                        // to the range 0 to 1.
+                        installationMethodFromCalculationSheet = Math.Max(0, Math.Min(1, installationMethodFromCalculationSheet));
                         break;
                     case 5:
                     case 6:
-                        installationMethodFromCalculationSheet = Math.Min(0, Math.Max(1, installationMethodFromCalculationSheet));
+                        installationMethodFromCalculationSheet = Math.Max(0, Math.Min(1, installationMethodFromCalculationSheet));
                         break;
                     case 12:
-                        installationMethodFromCalculationSheet = Math.Min(0, Math.Max(1, installationMethodFromCalculationSheet));
+                        installationMethodFromCalculationSheet = Math.Max(0, Math.Min(1, installationMethodFromCalculationSheet));
                         break;
                 }
             }
