@@ -180,16 +180,16 @@ namespace MelmeVik
         {
             get
             {
-                // Gives true only when all seven performance class slots are filled. A unit with
-                // fewer filled slots counts as single-class, and the class is then left out of the
-                // type text.
-                return (!string.IsNullOrWhiteSpace(BreakerUnit.PerformanceClass1) &&
-                       !string.IsNullOrWhiteSpace(BreakerUnit.PerformanceClass2) &&
-                       !string.IsNullOrWhiteSpace(BreakerUnit.PerformanceClass3) &&
-                       !string.IsNullOrWhiteSpace(BreakerUnit.PerformanceClass4) &&
-                       !string.IsNullOrWhiteSpace(BreakerUnit.PerformanceClass5) &&
-                       !string.IsNullOrWhiteSpace(BreakerUnit.PerformanceClass6) &&
-                       !string.IsNullOrWhiteSpace(BreakerUnit.PerformanceClass7));
+                // Gives true when more than one of the seven performance class slots is filled. A
+                // unit with at most one filled slot counts as single-class, and the class is then
+                // left out of the type text.
+                return (new[] { BreakerUnit.PerformanceClass1,
+                       BreakerUnit.PerformanceClass2,
+                       BreakerUnit.PerformanceClass3,
+                       BreakerUnit.PerformanceClass4,
+                       BreakerUnit.PerformanceClass5,
+                       BreakerUnit.PerformanceClass6,
+                       BreakerUnit.PerformanceClass7 }.Count(p => !string.IsNullOrWhiteSpace(p)) > 1);
             }
         }
 
