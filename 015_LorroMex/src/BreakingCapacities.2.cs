@@ -49,6 +49,8 @@ namespace LorroMex
 			{
 				// This leaves SelBUIC set to the last entry once the loop ends.
 				SelBUIC = SelBreakerUnit.BUIcs[idxB];
+				asTabPageId = -1;
+				asUopId = -1;
 
 				for (int idxPf = 0; idxPf < 7; idxPf++)
 				{
@@ -69,6 +71,9 @@ namespace LorroMex
 						break;
 					}
 				}
+
+				if (asTabPageId < 0 || asUopId < 0)
+					continue;
 
 				// If two entries share a class and voltage, the later one wins the cell.
 				IndexInList[asTabPageId, asUopId] = idxB;
