@@ -41,7 +41,7 @@ namespace LorroMex
             this.txtPg15_CurrentToleranceMinus.MaxNumberOfDesimals = 0;
             this.txtPg15_CurrentToleranceMinus.MaxValueSet = true;
             this.txtPg15_CurrentToleranceMinus.MinDoubleValue = 0D;
-            this.txtPg15_CurrentToleranceMinus.MinFloatValue = 50F;
+            this.txtPg15_CurrentToleranceMinus.MinFloatValue = 0F;
             this.txtPg15_CurrentToleranceMinus.MinIntValue = 0;
             this.txtPg15_CurrentToleranceMinus.MinValueSet = true;
             this.txtPg15_CurrentToleranceMinus.Multiplier = 1D;
