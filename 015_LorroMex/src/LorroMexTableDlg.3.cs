@@ -155,8 +155,8 @@ namespace LorroMex
                     else
                     {
                         
-                        // -1 has no matching element in TableData, so the lookup below fails for a
-                        // table without upstream currents.
+                        // -1 has no matching element in TableData, so a table without upstream
+                        // currents is marked as not OK below.
                         ColumnNumberActual = -1;
                     }
 
@@ -183,7 +183,7 @@ namespace LorroMex
                     // maximum tripping current with closest In
                     
 
-                    if (SelPdTable.TableData[RowNumberActual][ColumnNumberActual] >= MinIc)
+                    if (RowNumberActual >= 0 && ColumnNumberActual >= 0 && SelPdTable.TableData[RowNumberActual][ColumnNumberActual] >= MinIc)
                     {
                         // Both the view model and the visible cell are set. The cell write gives
                         // immediate feedback, and the view-model value keeps the result if the
@@ -208,11 +208,14 @@ namespace LorroMex
                     }
                     // At the last row MoveNext leaves Position unchanged, so the loop count rather
                     // than the position ends the walk.
-                    iProtectiveDeviceTableBindingSource.MoveNext();
+                    dataGridView1.Invoke(new MethodInvoker(() =>
+                    {
+                        iProtectiveDeviceTableBindingSource.MoveNext();
+                    }));
                 }
                 // Only set when every row was visited without a cancel. It controls whether
                 // RunWorkerCompleted shows btnSelectTable.
-                PdTablesIsChecked = true;
+                PdTablesIsChecked = !e.Cancel;
                 dataGridView1.Invoke(new MethodInvoker(delegate
                 {
                     dataGridView1.Visible = true;
