@@ -455,8 +455,10 @@ namespace LorroMex {
                 // body rows use 10+i and, for upstream columns beyond 25, 110+i. For example, 30
                 // upstream In values and 4 body rows give rows 1, 101, 2, 10–13 and 110–113. This
                 // block reads inUpstream, inDownstream and dynTableData, which are only set once a
-                // basis table exists. If no combination was generated they are null here, or they
-                // still hold the lists of an earlier group.
+                // basis table exists, so a group without any generated combination is skipped.
+                if (basisTableId == 0) {
+                    continue;
+                }
                 List<IProtectiveDeviceTableData> pdtList = new List<IProtectiveDeviceTableData>();
                 ProtectiveDeviceTableData rdp = new ProtectiveDeviceTableData();
                 rdp.TableNumber = basisTableId;
@@ -576,6 +578,7 @@ namespace LorroMex {
                 this.SelPdTable = ((ProtectiveDeviceTable_VM)this.iProtectiveDeviceTableBindingSource.Current).InternalPdt;
             }
             this.btnCopyToNewItem.Enabled = this.SelPdTable != null;
+            this.btnEditItem.Enabled = this.SelPdTable != null;
             this.btnDeleteItem.Enabled = this.SelPdTable != null;
             this.cboPg2_TableType.Visible = false;
             this.lblPg2_TableType.Visible = false;
@@ -605,7 +608,7 @@ namespace LorroMex {
             this.btnDeleteItem.Enabled = false;
 
             this.SelPdTable = new ProtectiveDeviceTable();
-            this.SelPdTable.CopyData((IProtectiveDeviceTable)this.iProtectiveDeviceTableBindingSource.Current);
+            this.SelPdTable.CopyData(((ProtectiveDeviceTable_VM)this.iProtectiveDeviceTableBindingSource.Current).InternalPdt);
 
             this.NewModus = true;
             this.EditModus = true;
