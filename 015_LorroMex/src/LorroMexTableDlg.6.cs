@@ -43,7 +43,7 @@ namespace LorroMex
                     if (SelPdTable.TableData.Count < SelPdTable.InDownstream?.Count)
                     {
                         int iz = SelPdTable.TableData.Count;
-                        for (; iz <= SelPdTable.InDownstream?.Count; iz++)
+                        for (; iz < SelPdTable.InDownstream?.Count; iz++)
                         {
                             List<float> nl = new List<float>();
                             for (int i = 0; i < SelPdTable.InUpstream?.Count; i++)
@@ -196,13 +196,14 @@ namespace LorroMex
                     }
                     else if (SelPdTable.InDownstream?.Count > 0)
                     {
-                        // With no upstream ratings stored before, every existing cell in each row
-                        // is reset to the placeholder.
+                        // With no upstream ratings stored before, each row is refilled with one
+                        // placeholder per selected upstream rating.
                         foreach (var cell in SelPdTable.TableData.Values)
                         {
-                            for (int i = 0; i < SelPdTable.InUpstream.Count; i++)
+                            cell.Clear();
+                            for (int i = 0; i < inU.Count; i++)
                             {
-                                cell[i] =  i_R;
+                                cell.Add(i_R);
                             }
                         }
                     }
