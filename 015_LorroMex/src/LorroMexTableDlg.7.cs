@@ -73,6 +73,10 @@ namespace LorroMex
 
 						foreach (string PerformanceClassDownStr in pdtbusDownstream.PerformanceClasses)
 						{
+							// Restore the release types that a wildcard search may have rewritten
+							CheckReleaseTypeUpstream = pdtbusUpstream.ReleaseTypeCode.ToUpper();
+							CheckReleaseTypeDownstream = pdtbusDownstream.ReleaseTypeCode.ToUpper();
+
 							CheckPerformanceClassDownstream = PerformanceClassDownStr.ToUpper();
 
 							// Looks for an exact match on every field, compared upper-cased on
@@ -285,9 +289,9 @@ namespace LorroMex
 									}
 								}
 								// Every search ends with a result in Lp, so one shared message
-								// covers all the wildcard variants. This path does not compare
-								// TableGUID, so it reports a clash in edit mode as well.
-								if (Lp.Count > 0)
+								// covers all the wildcard variants. In edit mode a match counts
+								// only when it belongs to a different table than the one being edited.
+								if (Lp.Any(item => NewModus || item.TableGUID != SelPdTable.TableGUID))
 								{
 									FebMessageBox.Show("A combination already exist:" + Environment.NewLine + Environment.NewLine +
 												"\tUpstream protective device: " + Environment.NewLine +
@@ -446,14 +450,14 @@ namespace LorroMex
 
 			// Return, or Right arrow on the last data column, moves down. That column's grid index
 			// equals the InUpstream count because column 0 is the Id. From the last row the cursor
-			// wraps to the top of the column to the left. On column 0 that would index -1.
+			// wraps to the top of the column to the left. On column 0 it stays in column 0.
 			if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return || (e.KeyCode == Keys.Right && iColIndex == SelPdTable.InUpstream.Count))
 			{
 				int iRowIndex = dataGridViewTableData.Rows.IndexOf(dataGridViewTableData.CurrentRow);
 				if (iRowIndex == SelPdTable.InDownstream?.Count - 1)
 				{
 					// Move to first row, previous column
-					dataGridViewTableData.CurrentCell = dataGridViewTableData.Rows[0].Cells[iColIndex - 1];
+					dataGridViewTableData.CurrentCell = dataGridViewTableData.Rows[0].Cells[Math.Max(iColIndex - 1, 0)];
 				}
 				else
 				{
