@@ -16,9 +16,9 @@ namespace LorroMex {
             fromTable = fromDb.ProtectiveDeviceTables.FullFindAll(ManufacturerUpstream: cboManufacturer_PdU.Text);
             toTable = toDb.ProtectiveDeviceTables.FindAll(ManufacturerUpstream: cboManufacturer_PdU.Text);
             ToInsertTables = new List<IProtectiveDeviceTable>();
-            // Selects target tables of this manufacturer whose ID no source table shares. Their
+            // Takes all the target tables of this manufacturer, which are deleted below. Their
             // count goes to txtExportImportNew, and their IDs are collected below.
-            ToInsertTables = toTable.FindAll(delegate (IProtectiveDeviceTable ipdt) { return !fromTable.Exists(delegate (IProtectiveDeviceTable ipdt1) { return ipdt1.ID == ipdt.ID; }); });
+            ToInsertTables.AddRange(toTable);
             txtExportImportNew.IntegerValue = ToInsertTables.Count;
             txtExportImportCount.IntegerValue = 0;
             Ids = new List<int>();
@@ -26,7 +26,7 @@ namespace LorroMex {
                 txtExportImportCount.IntegerValue++;
                 Ids.Add(ipdt.ID);
             }
-            // Only target tables whose ID is absent from the source lose their table data here,
+            // All target tables of this manufacturer lose their table data here,
             // before the manufacturer's tables themselves are deleted.
             toDb.ProtectiveDeviceTableDatas.DeleteAllTableDataByTableId(Ids);
             // Löscht die Tabellen dieses Herstellers
@@ -61,10 +61,10 @@ namespace LorroMex {
                 foreach (var ipdt in toInsert) {
                     txtExportImportCount.IntegerValue--;
                     // The inserted table's ID becomes its TableNumber. Source entries carrying
-                    // that same number are then queued with it and sent through InsertMultiple
-                    // rather than FullInsertMultiple.
+                    // that same number and not inserted above are then queued with it and sent
+                    // through InsertMultiple rather than FullInsertMultiple.
                     ipdt.TableNumber = ipdt.ID;
-                    var fipdts = fromTable.FindAll(delegate (IProtectiveDeviceTable ipdt1) { return ipdt1.TableNumber == ipdt.TableNumber; });
+                    var fipdts = fromTable.FindAll(delegate (IProtectiveDeviceTable ipdt1) { return ipdt1.TableNumber == ipdt.TableNumber && !toInsert.Contains(ipdt1); });
                     foreach (var ipdt1 in fipdts) {
                         txtExportImportNew.IntegerValue++;
                         ipdt1.TableNumber = ipdt.TableNumber;

@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FebUtil.Entities;
 using FebUtil.Operations;
 using LorroMex;
+using SolmeRa;
+using SolmeRa.DbUtils.Helpers;
 using Tests.FebGui;
 using Xunit;
 
@@ -112,6 +115,43 @@ namespace Tests.LorroMex
             Assert.Equal(new[] { 16f }, offered);
             Assert.True(chosen);
             Assert.Equal(_c16.ID, _register.UpstreamProtectiveDeviceSelectedRecordId);
+        }
+
+        /// <summary>
+        /// Export from the Registers menu: the manufacturer's two tables go to an external register
+        /// (a catalogue register without tables) once each, with their values.
+        /// </summary>
+        [Fact]
+        public void ExportCopiesTheManufacturersTablesOnce()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "febdok-export-" + Guid.NewGuid().ToString("N") + ".accdb");
+            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), file);
+            try
+            {
+                var external = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(file), true);
+                Func<LorroMexTableDlg, bool> listed = dlg => Ui.Find<DataGridView>(dlg, "dataGridView1").Rows.Count > 0 && Ui.Find<Button>(dlg, "btnShowAll").Enabled;
+                var script = new UiScript<LorroMexTableDlg>(
+                    listed,
+                    (Action<LorroMexTableDlg>)(dlg => Ui.Find<ComboBox>(dlg, "cboManufacturer_PdU").SelectedItem = "ABB"),
+                    listed,
+                    (Action<LorroMexTableDlg>)(dlg =>
+                    {
+                        typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(Ui.Find<ComboBox>(dlg, "cboManufacturer_PdU"), new object[] { EventArgs.Empty });
+                        Dialogs.Click(dlg, "btnExport");
+                        Dialogs.Click(dlg, "btnClose");
+                    }));
+                using (script)
+                    _register.ProtectiveDeviceTableRegisterExport(external);
+                script.Check();
+
+                Assert.Equal(new[] { "False:" + 6f.ToString("0.0#"), "True:" + 0.8f.ToString("0.0#") }, external.ProtectiveDeviceTables.FullFindAll(ManufacturerUpstream: "ABB")
+                    .Select(t => t.DiscriminationTable + ":" + string.Join(";", t.TableData.Values.SelectMany(row => row).Select(v => v.ToString("0.0#")))).OrderBy(t => t));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
     }
 }
