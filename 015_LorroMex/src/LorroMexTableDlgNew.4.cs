@@ -71,29 +71,31 @@ namespace LorroMex
                     this.ListOfExistingTables = new SortableBindingList<IProtectiveDeviceSelectivityAndBackup>();
                 }
 
-                // The body does not use pdsb and never adds it to ListOfExistingTables; it only
-                // binds the grid and moves to the first row once per returned record.
+                // Each returned record is added to ListOfExistingTables; the grid is then bound
+                // and moved to the first row once.
                 foreach (
                     var pdsb in this.PdsbManager.FindAll(this.SearchFilter, 0, null, new SortCriteria<FE_ProtectiveDeviceSelectivityAndBackup>[0]))
                 {
-                    this.dataGridView1.Invoke(
-                        (MethodInvoker)(() =>
-                        {
-                            this.iProtectiveDeviceTableBindingSource.DataSource = this.ListOfExistingTables;
-                            this.dataGridView1.DataSource = this.iProtectiveDeviceTableBindingSource;
-                            this.iProtectiveDeviceTableBindingSource.MoveFirst();
-                            this.SelectedDpdsb = (IProtectiveDeviceSelectivityAndBackup)this.iProtectiveDeviceTableBindingSource.Current;
-                        }));
+                    this.ListOfExistingTables.Add((IProtectiveDeviceSelectivityAndBackup)pdsb);
                 }
 
+                this.dataGridView1.Invoke(
+                    (MethodInvoker)(() =>
+                    {
+                        this.iProtectiveDeviceTableBindingSource.DataSource = this.ListOfExistingTables;
+                        this.dataGridView1.DataSource = this.iProtectiveDeviceTableBindingSource;
+                        this.iProtectiveDeviceTableBindingSource.MoveFirst();
+                        this.SelectedDpdsb = (IProtectiveDeviceSelectivityAndBackup)this.iProtectiveDeviceTableBindingSource.Current;
+                    }));
+
                 // Minimum and Value start at 1, so PerformStep once per row moves the bar up to
-                // Count. When Count is 0, Maximum ends up below Minimum, and the WinForms
-                // ProgressBar raises ArgumentOutOfRangeException for that.
+                // Count. Maximum is kept at least 1, so an empty list still leaves Value inside
+                // the range.
                 this.progressBar1.Invoke((MethodInvoker)(() =>
                 {
                     this.progressBar1.Visible = true;
                     this.progressBar1.Minimum = 1;
-                    this.progressBar1.Maximum = this.iProtectiveDeviceTableBindingSource.Count;
+                    this.progressBar1.Maximum = Math.Max(1, this.iProtectiveDeviceTableBindingSource.Count);
                     this.progressBar1.Step = 1;
                     this.progressBar1.Value = 1;
                 }));
@@ -109,8 +111,8 @@ namespace LorroMex
                     this.SelectedDpdsb = (IProtectiveDeviceSelectivityAndBackup)this.iProtectiveDeviceTableBindingSource.Current;
 
                     // Reacting to Cancel relies on the worker having WorkerSupportsCancellation
-                    // set. With e.Cancel set, the flag below is still set to true, because break
-                    // only leaves the loop.
+                    // set. After a cancel the flag below stays false, so a partial check offers
+                    // no table.
                     if (backgroundWorker.CancellationPending)
                     {
                         e.Cancel = true;
@@ -121,10 +123,11 @@ namespace LorroMex
                         (MethodInvoker)(() => { this.progressBar1.PerformStep(); }));
 
 
-                    this.iProtectiveDeviceTableBindingSource.MoveNext();
+                    this.dataGridView1.Invoke(
+                        (MethodInvoker)(() => { this.iProtectiveDeviceTableBindingSource.MoveNext(); }));
                 }
 
-                this.PdTablesIsChecked = true;
+                this.PdTablesIsChecked = !e.Cancel;
 
                 dataGridView1.Invoke((MethodInvoker)(() => { this.dataGridView1.Visible = true; }));
 
