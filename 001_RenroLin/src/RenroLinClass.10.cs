@@ -795,10 +795,10 @@ namespace RenroLin
                 {
                 k_3 = m_UbaseNodes[0] * m_UbaseNodes[0] / FebMath.Sbase;
                 }
-            // k_3 is the base-impedance ratio (Ubase² / Sbase) * Sn / Un². Dividing the
+            // k_3 is the base-impedance ratio (Ubase² / Sbase) * 1000 * Sn / Un², Sn in kVA. Dividing the
             // generator's per-unit reactances by it gives them on the plant base. The variable is
             // overwritten three lines below, so this order must stay.
-            k_3 = (k_3 * gen.Sn / (gen.Un * gen.Un));
+            k_3 = (k_3 * 1000 * gen.Sn / (gen.Un * gen.Un));
             k_2 = (gen.XdSubTransient / k_3);
             k = (gen.XdTransient / k_3);
             k_3 = (gen.Xd / k_3);
