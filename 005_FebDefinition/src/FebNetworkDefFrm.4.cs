@@ -357,6 +357,7 @@ namespace FebDefinition
 			else
 			{ this.dtpPg2_DataProvidedOn.Value = DateTime.Now;
 				this.dtpPg2_DataProvidedOn.Checked = false;
+				this.LVnet.DateDefined = null;
 			}
 			
 			// The approve button appears only for data that is not yet approved and that the

@@ -119,6 +119,29 @@ namespace Tests.FebDefinition
         }
 
         /// <summary>
+        /// A supply with no provision date keeps none after its page is shown: the date picker is
+        /// only set to today for display.
+        /// </summary>
+        [Fact]
+        public void UpstreamNet_SupplyWithoutDate_KeepsNoDate()
+        {
+            FebDokPlant plant = NewPlant();
+            Assert.Null(plant.NetworkDefinition.DateDefined);
+            using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(plant))
+            using (Ui.Drive<FebNetworkDefFrm>(form =>
+            {
+                Ui.Find<Button>(form, "btnUpstreamNet").PerformClick();
+                form.Close();
+                return true;
+            }))
+            {
+                dlg.ShowDialog();
+            }
+
+            Assert.Null(plant.NetworkDefinition.DateDefined);
+        }
+
+        /// <summary>
         /// The live-conductor arrangements the start board offers after the user picks IT, then
         /// TN-C: IT keeps the three-phase and the line-to-line choices, TN-C the PEN one.
         /// </summary>
