@@ -659,9 +659,10 @@ namespace IxdeDex
                             // Dates are cut to whole days, so the comparison ignores the time of
                             // day.
                             DateTime today = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                            today.AddDays(version.BackupTimePeriod);
+                            // Moved back by the period, so a backup the period or more days old is due.
+                            today = today.AddDays(-version.BackupTimePeriod);
                             DateTime lastBackup = new DateTime(version.BackupDate.Year, version.BackupDate.Month, version.BackupDate.Day);
-                            if (today > lastBackup)
+                            if (today >= lastBackup)
                             {
                                 // The string sender marks the backup as automatic rather than
                                 // started from the menu.

@@ -455,6 +455,26 @@ namespace Tests.IxdeDex
             Assert.Equal(exported, imported);
         }
 
+        /// <summary>Closes the start dialog and gives the version row a backup every seven days, with its
+        /// other values as <paramref name="set"/> sets them.</summary>
+        private static void BackupEverySevenDays(Form start, Action<IVersion> set)
+        {
+            start.Close();
+            var version = FebDa_tabases.FebUserReg.Versions.FindById(1);
+            version.BackupTimePeriod = 7;
+            set(version);
+            FebDa_tabases.FebUserReg.Versions.Update(version);
+        }
+
+        /// <summary>The Plant menu's Exit, or the window's own close.</summary>
+        private static void Exit(bool byTheMenu)
+        {
+            if (byTheMenu)
+                Item("FebDokMenuPlant", "FebDokMenuPlantExit").PerformClick();
+            else
+                MainWindow.Close();
+        }
+
         /// <summary>The menu's Exit and the window's close each compact, back up and log off.</summary>
         [Theory]
         [InlineData(true)]
@@ -471,19 +491,12 @@ namespace Tests.IxdeDex
                     LogOn(about, "Kari", "Secret2");
                 else if (window is AboutFebDok start)
                 {
-                    start.Close();
                     // A backup every seven days, the last one long ago, into the backup folder.
-                    var version = FebDa_tabases.FebUserReg.Versions.FindById(1);
-                    version.BackupTimePeriod = 7;
-                    version.BackupPath = backupDir + "\\";
-                    FebDa_tabases.FebUserReg.Versions.Update(version);
+                    BackupEverySevenDays(start, version => version.BackupPath = backupDir + "\\");
                     loggedOn = Directory.GetFiles(_dir, "*Lock*").Any();
                     WaitForTheDialogsMadeInTheBackground();
                     var backup = DriveRegisterFileWindow();
-                    if (byTheMenu)
-                        Item("FebDokMenuPlant", "FebDokMenuPlantExit").PerformClick();
-                    else
-                        MainWindow.Close();
+                    Exit(byTheMenu);
                     backupMessage = backup();
                 }
             });
@@ -497,8 +510,9 @@ namespace Tests.IxdeDex
             Assert.Empty(Directory.GetFiles(_dir, "*Lock*"));
         }
 
-        /// <summary>Within the version row's backup period (seven days, the last backup yesterday) the close makes no backup.</summary>
+        /// <summary>Within the version row's backup period (seven days, the last backup yesterday) Exit and the window's close make no backup.</summary>
         [Theory]
+        [InlineData(true)]
         [InlineData(false)]
         public void ExitMakesNoBackupWithinTheVersionRowsPeriod(bool byTheMenu)
         {
@@ -510,16 +524,9 @@ namespace Tests.IxdeDex
                     LogOn(about, "Kari", "Secret2");
                 else if (window is AboutFebDok start)
                 {
-                    start.Close();
-                    var version = FebDa_tabases.FebUserReg.Versions.FindById(1);
-                    version.BackupTimePeriod = 7;
-                    version.BackupDate = DateTime.Today.AddDays(-1);
-                    FebDa_tabases.FebUserReg.Versions.Update(version);
+                    BackupEverySevenDays(start, version => version.BackupDate = DateTime.Today.AddDays(-1));
                     WaitForTheDialogsMadeInTheBackground();
-                    if (byTheMenu)
-                        Item("FebDokMenuPlant", "FebDokMenuPlantExit").PerformClick();
-                    else
-                        MainWindow.Close();
+                    Exit(byTheMenu);
                 }
                 else if (window is StoreRegDataToFileFrm backup)
                 {
