@@ -51,29 +51,27 @@ namespace LorroMex
                                     {
                                         if (TableDataRow.TableValues[I] == null)
                                             continue;
-                                        // The record's identity fields come from SelectedDpdsb,
-                                        // not from the loop variables, so every iteration of the
-                                        // four nested loops builds records with the same upstream
-                                        // and downstream identity; only NominalInUpstream and
-                                        // NominalInDownstream vary per cell.
+                                        // The record's identity fields come from the loop's
+                                        // upstream and downstream units and performance classes;
+                                        // NominalInUpstream and NominalInDownstream vary per cell.
                                         PDTSB = new ProtectiveDeviceSelectivityAndBackup
                                                     {
-                                                        ManufacturerUpstream = SelectedDpdsb.ManufacturerUpstream,
-                                                        BreakerUnitTypeUpstream = SelectedDpdsb.BreakerUnitTypeUpstream,
-                                                        UltimateRatedInUpstream = SelectedDpdsb.UltimateRatedInUpstream,
-                                                        PerformanceClassUpstream = SelectedDpdsb.PerformanceClassUpstream,
+                                                        ManufacturerUpstream = pdtbusUpstream.Manufacturer,
+                                                        BreakerUnitTypeUpstream = pdtbusUpstream.BreakerUnit,
+                                                        UltimateRatedInUpstream = pdtbusUpstream.UltimateRatedIn,
+                                                        PerformanceClassUpstream = pfcUpstream,
                                                         NominalInUpstream = TableDataNew_VM.UpstreamNominalIn[I],
-                                                        TrippingUnitTypeUpstream = SelectedDpdsb.TrippingUnitTypeUpstream,
+                                                        TrippingUnitTypeUpstream = pdtbusUpstream.TrippingUnit,
                                                         TrippingCurveDesignationUpstream =
                                                             SelectedDpdsb.TrippingCurveDesignationUpstream,
-                                                        ManufacturerDownstream = SelectedDpdsb.ManufacturerDownstream,
-                                                        BreakerUnitTypeDownstream = SelectedDpdsb.BreakerUnitTypeDownstream,
-                                                        UltimateRatedInDownstream = SelectedDpdsb.UltimateRatedInDownstream,
+                                                        ManufacturerDownstream = pdtbusDownstream.Manufacturer,
+                                                        BreakerUnitTypeDownstream = pdtbusDownstream.BreakerUnit,
+                                                        UltimateRatedInDownstream = pdtbusDownstream.UltimateRatedIn,
                                                         PerformanceClassDownstream =
-                                                            SelectedDpdsb.PerformanceClassDownstream,
+                                                            pfcDownstream,
                                                         NominalInDownstream = TableDataRow.InDownstream,
                                                         TrippingUnitTypeDownstream =
-                                                            SelectedDpdsb.TrippingUnitTypeDownstream,
+                                                            pdtbusDownstream.TrippingUnit,
                                                         TrippingCurveDesignationDownstream =
                                                             SelectedDpdsb.TrippingCurveDesignationDownstream
                                                     };
@@ -359,8 +357,8 @@ namespace LorroMex
             {
                 SelPdTable.ShortTimeSetting = 1;
                 chkShortTimeUpstreamInOnMax.Checked = false;
-                txtShortTimeUpstreamInBigger.Visible = false;
-                lblShortTimeUpstreamInBigger.Visible = false;
+                txtShortTimeUpstreamInBigger.Visible = true;
+                lblShortTimeUpstreamInBigger.Visible = true;
                 // The minimum shown is at least 1, so a stored 0 appears as 1.
                 txtShortTimeUpstreamInBigger.FloatValue = Math.Max(1f, SelPdTable.ShortTimeMinSetValue);
             }
@@ -386,15 +384,6 @@ namespace LorroMex
                 chkShortTimeUpstreamDtBigger.Checked = false;
                 txtShortTimeUpstreamDtBigger.Visible = false;
                 lblShortTimeUpstreamDtBigger.Visible = false;
-                // Checking "on max" for the delay also unchecks and disables both delay options,
-                // so the delay choice cannot be changed again until upstream short time is
-                // switched back on.
-                chkShortTimeUpstreamDtOnMax.Checked = false;
-                chkShortTimeUpstreamDtBigger.Checked = false;
-                chkShortTimeUpstreamDtOnMax.Enabled = false;
-                chkShortTimeUpstreamDtBigger.Enabled = false;
-                txtShortTimeUpstreamDtBigger.Visible = false;
-                lblShortTimeUpstreamDtBigger.Visible = false;
             }
             else
                 SelPdTable.ShortTimeTimeSetting = -1;
@@ -406,8 +395,8 @@ namespace LorroMex
             {
                 SelPdTable.ShortTimeTimeSetting = 1;
                 chkShortTimeUpstreamDtOnMax.Checked = false;
-                txtShortTimeUpstreamDtBigger.Visible = false;
-                lblShortTimeUpstreamDtBigger.Visible = false;
+                txtShortTimeUpstreamDtBigger.Visible = true;
+                lblShortTimeUpstreamDtBigger.Visible = true;
                 // The time minimum shown is at least 0.001, so a stored 0 is never offered as a
                 // delay.
                 txtShortTimeUpstreamDtBigger.FloatValue = Math.Max(0.001f, SelPdTable.ShortTimeTimeMinSetValue);
@@ -475,8 +464,8 @@ namespace LorroMex
             {
                 SelPdTable.InstantaneousSetting = 1;
                 chkInstantaneousUpstreamInOnMax.Checked = false;
-                txtEmUpstreamXInBigger.Visible = false;
-                lblEmUpstreamXInBigger.Visible = false;
+                txtEmUpstreamXInBigger.Visible = true;
+                lblEmUpstreamXInBigger.Visible = true;
                 // As with short time, the instantaneous minimum shown is never below 1.
                 txtEmUpstreamXInBigger.FloatValue = Math.Max(1f, SelPdTable.InstantaneousMinSetValue);
             }
@@ -550,10 +539,10 @@ namespace LorroMex
                             if (placed)
                                 continue;
                             // A current larger than all present ones is added at the end, after
-                            // the cell at the old last index is cleared in every row.
+                            // the cell at the new index is cleared in every row.
                             if (TableDataNew_VM.UpstreamNominalIn.Count > 0)
                                 foreach (TableDataNew_VM tableDataRow in ListOfTableRows)
-                                    tableDataRow.TableValues[TableDataNew_VM.UpstreamNominalIn.Count - 1] = null;
+                                    tableDataRow.TableValues[TableDataNew_VM.UpstreamNominalIn.Count] = null;
                             TableDataNew_VM.UpstreamNominalIn.Add(instVal);
                         }
                     }
@@ -564,9 +553,10 @@ namespace LorroMex
                                 for (int i = 0; i < TableDataNew_VM.UpstreamNominalIn.Count; i++)
                                     tableDataRow.TableValues[i] = null;
                     }
-                    // The merged list is then replaced by the list of the selected units, so
-                    // currents that belong to no selected unit no longer appear as columns.
-                    TableDataNew_VM.UpstreamNominalIn = totalInstList;
+                    // When no columns existed before, the list of the selected units becomes the
+                    // column list; otherwise the merged list is kept.
+                    if (TableDataNew_VM.UpstreamNominalIn.Count == 0)
+                        TableDataNew_VM.UpstreamNominalIn = totalInstList;
                 }
                 // Columns 1 to 25 hold the per-current values and are hidden until the table data
                 // is rebuilt; column 0 stays as it is.
