@@ -338,7 +338,7 @@ namespace LorroMex
                     // the same size and the reverse.
                     if (ListOfTableRows[i].TableValues[col] == null || Math.Abs((float)ListOfTableRows[i].TableValues[col]) > absFloatValue)
                     {
-                        if (ListOfTableRows[row].InDownstream <= TableDataNew_VM.UpstreamNominalIn[col])
+                        if (ListOfTableRows[i].InDownstream <= TableDataNew_VM.UpstreamNominalIn[col])
                         {
                             ListOfTableRows[i].TableValues[col] = f;
                             dataGridViewTableData.Rows[i].Cells[e.ColumnIndex].Value = f.ToString();
@@ -375,10 +375,10 @@ namespace LorroMex
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return ||e.KeyCode == Keys.Right && col == TableDataNew_VM.UpstreamNominalIn.Count)
             {
                 int row = dataGridViewTableData.Rows.IndexOf(dataGridViewTableData.CurrentRow);
-                // When the row index equals the upstream count minus one, the cursor wraps to the
+                // When the row index is the last table row, the cursor wraps to the
                 // first row of the previous column. Otherwise it goes down one row in the same
                 // column.
-                if (row == TableDataNew_VM.UpstreamNominalIn.Count - 1)
+                if (row >= ListOfTableRows.Count - 1)
                     dataGridViewTableData.CurrentCell = dataGridViewTableData.Rows[0].Cells[col - 1];
                 else dataGridViewTableData.CurrentCell = dataGridViewTableData.Rows[row + 1].Cells[col];
             }
