@@ -180,6 +180,8 @@ namespace LorroMex
             // Limits left on From and To by an earlier Enter are switched off before loading, so
             // stored values are not held to bounds from a previous edit.
             this.txtFrom.MinValueSet = false;
+            this.txtFrom.MaxValueSet = false;
+            this.txtTo.MinValueSet = false;
             this.txtTo.MaxValueSet = false;
             this.txtFrom.FloatValue = this.TUA.LowerValue;
             this.txtTo.FloatValue = this.TUA.UpperValue;
