@@ -148,13 +148,13 @@ namespace LorroMex
                     // The bound comes from the next field when that field holds a positive value.
                     // An empty or -1 next field falls back to MaxLimitValue: a next field of 4
                     // gives 4, and a next field of 0 gives 10 with the default cap.
-                    EditFields[index].MinFloatValue = EditFields[index + 1].FloatValue;
+                    EditFields[index].MaxFloatValue = EditFields[index + 1].FloatValue;
                 }
                 else
                 {
-                    EditFields[index].MinFloatValue = MaxLimitValue;
+                    EditFields[index].MaxFloatValue = MaxLimitValue;
                 }
-                EditFields[index].MaxValueSet = EditFields[index].MinFloatValue > 0;
+                EditFields[index].MaxValueSet = EditFields[index].MaxFloatValue > 0;
             }
         }
 
