@@ -169,7 +169,8 @@ namespace FebPreferences {
                 }
             }
             //---------- Dno, AdminPage, tab 5 ---------
-            SelDnoAdress = ureg.Addresses.FindFirst(CriteriaBase<FE_Address>.Equals(FE_Address.Guid, usrpw.DefaultDno));
+            if (usrpw != null)
+                SelDnoAdress = ureg.Addresses.FindFirst(CriteriaBase<FE_Address>.Equals(FE_Address.Guid, usrpw.DefaultDno));
             if (SelDnoAdress != null) {
                 this.txt_NamePg5.StringValue = SelDnoAdress.Name;
                 this.txt_DepartmentPg5.StringValue = SelDnoAdress.Department;
@@ -490,8 +491,10 @@ namespace FebPreferences {
             FillSelPDTypes();
             FillPDTypes();
             //-------------------
-            chk_ShowObsoletePg3.Checked = usrpw.CableObsolete;
-            chk_ShowObsoletePg4.Checked = usrpw.ProtectiveDeviceObsolete;
+            if (usrpw != null) {
+                chk_ShowObsoletePg3.Checked = usrpw.CableObsolete;
+                chk_ShowObsoletePg4.Checked = usrpw.ProtectiveDeviceObsolete;
+            }
             //---------------------
             Users = new List<string>();
             list_UserModifyPg6.Columns.Add("User", FebText.GetRCString("txt_User"));
@@ -505,7 +508,8 @@ namespace FebPreferences {
             list_UserNamePg6.Columns[0].Width = (list_UserReadPg6.Width - 25);
             FillUsers();
             //--------------------------
-            FebColors.SetDefaultColors(usrpw);
+            if (usrpw != null)
+                FebColors.SetDefaultColors(usrpw);
             FillColorTab();
         }
     }

@@ -127,6 +127,29 @@ namespace Tests.FebPreferences
             Assert.Equal(230f, shownVoltage);
         }
 
+        /// <summary>A user name with no password record (e.g. removed in user administration) still gets the dialog</summary>
+        [Fact]
+        public void TheDialogOpensForAUserWithoutAPasswordRecord()
+        {
+            Assert.Null(FebDa_tabases.FebUserReg.UserPasswords.FindByLogin("Nobody"));
+            bool shown = false;
+            DialogResult result;
+            // Mono validates every field when a dialog closes, so the hidden autosave count, not
+            // loaded for this user, raises its range window: it is cancelled
+            using (new DialogAnswerer(f => { if (!(f is FebPrefDlg)) f.DialogResult = DialogResult.Cancel; }))
+            {
+                Ui.Drive<FebPrefDlg>(dialog =>
+                {
+                    shown = true;
+                    Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                    return true;
+                });
+                result = new FebPreferencesClass().FebPreferencesDlg("Nobody", 0, null);
+            }
+            Assert.True(shown);
+            Assert.Equal(DialogResult.Cancel, result);
+        }
+
         /// <summary>The earthing system chosen (TT) is the one a new plant gets, with its three line conductors</summary>
         [Fact]
         public void TheEarthingSystemChosenIsTheOneANewPlantGets()
