@@ -794,6 +794,9 @@ namespace SolreRen
                 case 6:
                     hs = Drawing2D.HatchStyle.DiagonalCross;
                     break;
+                case 7:
+                    hs = Drawing2D.HatchStyle.Percent90;
+                    break;
                 default:
                     hs = Drawing2D.HatchStyle.Percent05;
                     break;
@@ -1154,10 +1157,10 @@ namespace SolreRen
             int iXpos1; int iYpos1;
             if (iRot == 0 || iRot == 180)
             {
-                // Here the 180 case adds 120, while DrawFebBreakerText subtracts 120 for the same
-                // rotation.
+                // At 180 the symbol extends upward, so the text base moves up by 120, as in
+                // DrawFebBreakerText.
                 if (iRot == 0) iYpos1 = iYpos;
-                else iYpos1 = iYpos + 120;
+                else iYpos1 = iYpos - 120;
                 pg.TextAlignment = TextAlignment.Right;
                 if (strTxt1 != "")
                 {
@@ -1256,7 +1259,7 @@ namespace SolreRen
             if (iRot == 0 || iRot == 180)
             {
                 if (iRot == 0) iYpos1 = iYpos;
-                else iYpos1 = iYpos + 120;
+                else iYpos1 = iYpos - 120;
                 pg.TextAlignment = TextAlignment.Right;
                 if (strTxt1 != "")
                 {
@@ -1488,7 +1491,7 @@ namespace SolreRen
 
                 case 90:
                     iXpos1 = iXpos - 90; iYpos1 = iYpos - 30;
-                    iXpos2 = iXpos - 300; iYpos2 = iYpos;
+                    iXpos2 = iXpos - 90; iYpos2 = iYpos;
                     break;
             }
             DrawFebLine(pg, iXpos, iYpos, iXpos2, iYpos2);
