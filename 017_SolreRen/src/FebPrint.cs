@@ -38,11 +38,16 @@ namespace SolreRen
         };
 
         /// <summary>
-        /// Captured at construction, not per call. Both print methods restore the thread to this
-        /// culture afterwards, so an object created on one thread and used on another restores the
-        /// creating thread's culture.
+        /// Captured at construction, not per call. Both print methods restore the thread's UI
+        /// culture to this one afterwards, so an object created on one thread and used on another
+        /// restores the creating thread's culture.
         /// </summary>
         private System.Globalization.CultureInfo uiLanguage = System.Threading.Thread.CurrentThread.CurrentUICulture;
+
+        /// <summary>
+        /// Formatting culture captured at construction; the print methods restore CurrentCulture to it.
+        /// </summary>
+        private System.Globalization.CultureInfo formatLanguage = System.Threading.Thread.CurrentThread.CurrentCulture;
         
         /// <summary>
         /// Sets the thread cultures from the country and leaves them set; unlike the print methods,
@@ -377,7 +382,7 @@ namespace SolreRen
             // Restore the thread to the culture captured at construction; Resources.Culture is not
             // reset here.
             Thread.CurrentThread.CurrentUICulture = uiLanguage;
-            Thread.CurrentThread.CurrentCulture = uiLanguage;
+            Thread.CurrentThread.CurrentCulture = formatLanguage;
             System.GC.Collect();
             System.GC.WaitForPendingFinalizers();
 
@@ -684,7 +689,7 @@ namespace SolreRen
             // Restore the culture captured when this object was created, because the language
             // switch above changed both cultures of the calling UI thread.
             Thread.CurrentThread.CurrentUICulture = uiLanguage;
-            Thread.CurrentThread.CurrentCulture = uiLanguage;
+            Thread.CurrentThread.CurrentCulture = formatLanguage;
 
             return EdokNumber;
         }
