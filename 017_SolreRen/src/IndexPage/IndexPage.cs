@@ -32,7 +32,7 @@ namespace SolreRen.IndexPage
 		{
 			// PAPER SIZE A4
 			try {
-				Document.Printer.PaperSize = new PaperSize("A4", (int)SectionReport.CmToInch(21), (int)SectionReport.CmToInch(29.7f));
+				Document.Printer.PaperSize = new PaperSize("A4", (int)(SectionReport.CmToInch(21) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
 				PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
 				Document.Printer.PrinterName = "";
 				
