@@ -202,10 +202,11 @@ namespace SolreRen
                         pDoc.PageSettings.PaperHeight = SectionReport.CmToInch(29.7f); // lt. Vorgabe 900/ Inch 
                         pDoc.PageSettings.PaperWidth = SectionReport.CmToInch(21f); //(840/ Inch
                         // Druckeinstellung auf A4 setzen
-                        pDoc.Document.Printer.PaperSize = new PaperSize("A4", (int)SectionReport.CmToInch(21f), (int)SectionReport.CmToInch(29.7f));
+                        pDoc.Document.Printer.PaperSize = new PaperSize("A4", (int)(SectionReport.CmToInch(21f) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
 
                         if (PrintOrientation == FebPrint.PrintOrientation.Landscape)
                         {
+                            pDoc.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
                             // Usable landscape width is 29.7 - 1 - 1 = 27.7 cm. A print width of
                             // 27.56 cm keeps 0.14 cm spare, so controls stay inside the margins.
                             pDoc.PrintWidth = SectionReport.CmToInch(27.56f);
@@ -219,6 +220,7 @@ namespace SolreRen
                         }
                         else
                         {
+                            pDoc.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
                             // Usable portrait width is 21 - 2 - 1 = 18 cm. A print width of 17.82
                             // cm keeps 0.18 cm spare.
                             pDoc.PrintWidth = SectionReport.CmToInch(17.82f);
@@ -241,7 +243,7 @@ namespace SolreRen
                         pDoc.PageSettings.PaperWidth = SectionReport.CmToInch(29.7f); // 990/ Inch
                         pDoc.PageSettings.PaperKind = PaperKind.Custom;
                         // Druckeinstellung auf A3 setzen
-                        pDoc.Document.Printer.PaperSize = new PaperSize("A3", (int)SectionReport.CmToInch(29.7f), (int)SectionReport.CmToInch(42f));
+                        pDoc.Document.Printer.PaperSize = new PaperSize("A3", (int)(SectionReport.CmToInch(29.7f) * 100), (int)(SectionReport.CmToInch(42f) * 100));
                         if (PrintOrientation == FebPrint.PrintOrientation.Landscape)
                         {
                             pDoc.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
@@ -274,7 +276,7 @@ namespace SolreRen
                         pDoc.PageSettings.PaperWidth = SectionReport.CmToInch(42f); // 1400/ Inch
                         pDoc.PageSettings.PaperKind = PaperKind.Custom;
                         // Druckeinstellung auf A2 setzen
-                        pDoc.Document.Printer.PaperSize = new PaperSize("A2", (int)SectionReport.CmToInch(42f), (int)SectionReport.CmToInch(59.4f));
+                        pDoc.Document.Printer.PaperSize = new PaperSize("A2", (int)(SectionReport.CmToInch(42f) * 100), (int)(SectionReport.CmToInch(59.4f) * 100));
                         if (PrintOrientation == FebPrint.PrintOrientation.Landscape)
                         {
                             pDoc.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
@@ -307,7 +309,7 @@ namespace SolreRen
                         pDoc.PageSettings.PaperWidth = SectionReport.CmToInch(59.4f); // 2,34Zoll= 2000 Punkt
                         pDoc.PageSettings.PaperKind = PaperKind.Custom;
                         // Druckeinstellung auf A1 setzen
-                        pDoc.Document.Printer.PaperSize = new PaperSize("A1", (int)SectionReport.CmToInch(59.4f), (int)SectionReport.CmToInch(84.1f));
+                        pDoc.Document.Printer.PaperSize = new PaperSize("A1", (int)(SectionReport.CmToInch(59.4f) * 100), (int)(SectionReport.CmToInch(84.1f) * 100));
                         if (PrintOrientation == FebPrint.PrintOrientation.Landscape)
                         {
                             pDoc.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
@@ -340,7 +342,7 @@ namespace SolreRen
                         pDoc.PageSettings.PaperWidth = SectionReport.CmToInch(84.1f); // 33,1Zoll= 3100 Punkt
                         pDoc.PageSettings.PaperKind = PaperKind.Custom;
                         // Druckeinstellung auf A0 setzen
-                        pDoc.Document.Printer.PaperSize = new PaperSize("A0", (int)SectionReport.CmToInch(84.1f), (int)SectionReport.CmToInch(118.9f));
+                        pDoc.Document.Printer.PaperSize = new PaperSize("A0", (int)(SectionReport.CmToInch(84.1f) * 100), (int)(SectionReport.CmToInch(118.9f) * 100));
                         if (PrintOrientation == FebPrint.PrintOrientation.Landscape)
                         {
                             pDoc.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
