@@ -62,7 +62,7 @@ namespace SolreRen
                     // The A0 paper size is set in hundredths of an inch, converted from 84.1 ×
                     // 118.9 cm. If the printer rejects it, a message is shown and the page
                     // settings below are still applied.
-                    this.Document.Printer.PaperSize = new PaperSize("A0", (int)SectionReport.CmToInch(84.1f), (int)SectionReport.CmToInch(118.9f));
+                    this.Document.Printer.PaperSize = new PaperSize("A0", (int)(SectionReport.CmToInch(84.1f) * 100.0f), (int)(SectionReport.CmToInch(118.9f) * 100.0f));
                 }
 
                 catch (Exception ex)
@@ -122,8 +122,10 @@ namespace SolreRen
                 catch   (Exception ex)
                 {
                     // Any failure while loading the data or the logo is shown in a message box and
-                    // not rethrown, so the report still runs, possibly without data.
+                    // not rethrown; the report run is then cancelled, so no section reads from a
+                    // missing data source.
                     MessageBox.Show(ex.Message);
+                    this.Cancel();
                 }
             }
 
