@@ -125,8 +125,8 @@ namespace SolreRen.Rpt1
                 // Printer paper setup may fail; the failure is only shown, and the PageSettings
                 // below still apply, so the layout stays A0 either way.
                 this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize ("A0",
-                    (System.Int32)GrapeCity.ActiveReports.SectionReport.CmToInch(84.1f),
-                    (System.Int32)GrapeCity.ActiveReports.SectionReport.CmToInch(118.9f));
+                    (System.Int32)(GrapeCity.ActiveReports.SectionReport.CmToInch(84.1f) * 100),
+                    (System.Int32)(GrapeCity.ActiveReports.SectionReport.CmToInch(118.9f) * 100));
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 this.Document.Printer.PrinterName = "";
             }
@@ -173,9 +173,10 @@ namespace SolreRen.Rpt1
             }
             catch (Exception ex)
             {
-                // A missing or unreadable XML file is only reported; the report still runs with
-                // whatever DataSource was set.
+                // A missing or unreadable XML file is reported and the report run is cancelled,
+                // so no section reads from a missing data source.
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                this.Cancel();
             }
 
 
