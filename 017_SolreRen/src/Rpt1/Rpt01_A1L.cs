@@ -49,8 +49,8 @@ namespace SolreRen.Rpt1
 
 		/// <summary>
 		/// Runs once before any section is formatted. It sets up A1 paper, opens the XML file and
-		/// loads the contractor logo. Any failure is shown in a message box and the report
-		/// continues without a data source or logo.
+		/// loads the contractor logo. Any failure is shown in a message box. If the data could not
+		/// be read the report is cancelled, otherwise it continues without the logo.
 		/// </summary>
 		private void Rpt01_A1L_ReportStart(object sender, EventArgs e)
 		{
@@ -62,8 +62,8 @@ namespace SolreRen.Rpt1
             // Ok, this *Definitly* is the weirdest way to set custom paper size!!!
             // This must be done before(!) the the PaperSize is set further down...
             pks = new PaperSize("A1",
-                (int)GrapeCity.ActiveReports.SectionReport.CmToInch(59.4f),
-                (int)GrapeCity.ActiveReports.SectionReport.CmToInch(84.1f));
+                (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(59.4f) * 100),
+                (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(84.1f) * 100));
 
             this.Document.Printer.PaperSize = pks;
 
@@ -83,6 +83,7 @@ namespace SolreRen.Rpt1
             // 84.1 cm minus the 1 cm left and right margins leaves 82.1 cm. 81.99 cm stays just
             // under that, so the body does not spill onto an extra page across.
             this.PrintWidth = GrapeCity.ActiveReports.SectionReport.CmToInch(81.99f); // Fits exact the 84.1cm page...
+            bool bDataOk = false;
             try
             {
                 // Each //DrawingElement node is one detail record. The "../../../" paths used
@@ -91,6 +92,7 @@ namespace SolreRen.Rpt1
                 this.DataSource = dsrpt;
                 
                 String strLogofile = dsrpt.Field("../../../ProjectData/Contractor/LogoFile", false).ToString();
+                bDataOk = true;
                 // A "." or empty LogoFile hides the picture, so no empty frame is printed.
                 if (strLogofile != ".")
                 {
@@ -113,6 +115,10 @@ namespace SolreRen.Rpt1
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (!bDataOk)
+                {
+                    this.Cancel();
+                }
             }
         }
 
