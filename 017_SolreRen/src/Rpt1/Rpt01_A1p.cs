@@ -57,7 +57,7 @@ namespace SolreRen.Rpt1
              // geometry applies whenever the report runs.
              Document.Printer.PrinterName = "";
              PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-             Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A1", (int)CmToInch(59.4F), (int)CmToInch(84.1F));
+             Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A1", (int)(CmToInch(59.4F) * 100F), (int)(CmToInch(84.1F) * 100F));
 
              PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
    
@@ -106,9 +106,10 @@ namespace SolreRen.Rpt1
             }
             catch (Exception ex)
             {
-         // A failure while loading the data or the logo is only shown to the user. The report
-         // still runs, possibly with no records.
+         // A failure while loading the data or the logo is shown to the user, and the report
+         // run is cancelled, so no section reads from a missing data source.
          System.Windows.Forms.MessageBox.Show(ex.Message);
+         this.Cancel();
             }
 
 
