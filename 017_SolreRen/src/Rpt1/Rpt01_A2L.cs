@@ -58,7 +58,7 @@ namespace SolreRen.Rpt1
                         Document.Printer.PrinterName = ("");
                         this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                                               
-                        Document.Printer.PaperSize = new PaperSize("A2",(int)CmToInch(42), (int) CmToInch(59.4f));
+                        Document.Printer.PaperSize = new PaperSize("A2",(int)(CmToInch(42) * 100), (int)(CmToInch(59.4f) * 100));
                         this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                                               
                         
@@ -100,6 +100,7 @@ namespace SolreRen.Rpt1
                 catch (Exception Ex)
                     {
                        MessageBox.Show(Ex.Message);
+                       this.Cancel();
                     }
             }
 
