@@ -125,11 +125,11 @@ namespace SolreRen.Rpt1
 
             // Paper size A2
             this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-            // PaperSize takes hundredths of an inch, while CmToInch returns plain inches. The cast
-            // therefore gives 16 x 23 here, whereas PaperWidth and PaperHeight below take the inch
-            // values directly.
+            // PaperSize takes hundredths of an inch, while CmToInch returns plain inches. The inch
+            // values are therefore scaled by 100 here, whereas PaperWidth and PaperHeight below take
+            // the inch values directly.
             this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A2",
-                (int)CmToInch(42.00f), (int)CmToInch(59.40f));
+                (int)(CmToInch(42.00f) * 100), (int)(CmToInch(59.40f) * 100));
 
             this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
@@ -144,9 +144,8 @@ namespace SolreRen.Rpt1
             // horizontal page.
             this.PrintWidth = CmToInch(38.90f);
 
-            // Any failure while opening the XML or loading the logo is only shown in a message
-            // box. The report then carries on with whatever DataSource was assigned before the
-            // failure, or the designer default if none was.
+            // Any failure while opening the XML or loading the logo is shown in a message box,
+            // and the report run is cancelled, so no section reads from a missing data source.
             try
             {
                 // Each DrawingElement node is one record. All project-level fields are read
@@ -179,6 +178,7 @@ namespace SolreRen.Rpt1
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                this.Cancel();
             }
 
         }
