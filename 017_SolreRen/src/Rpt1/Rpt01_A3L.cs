@@ -119,7 +119,7 @@ namespace SolreRen.Rpt1
             string tmpLogo = "";
             Document.Printer.PrinterName = "";
             PageSettings.PaperKind = PaperKind.Custom;
-            Document.Printer.PaperSize = new PaperSize("A3", (int)CmToInch(29.7f), (int)CmToInch((float)42.0));
+            Document.Printer.PaperSize = new PaperSize("A3", (int)(CmToInch(29.7f) * 100f), (int)(CmToInch((float)42.0) * 100f));
             PageSettings.PaperKind = PaperKind.Custom;
             PageSettings.Orientation = PageOrientation.Landscape;
             PageSettings.Margins.Top = CmToInch(2f);
@@ -162,9 +162,10 @@ namespace SolreRen.Rpt1
             }
             catch (Exception eErr)
             {
-                // On failure the message is shown and the report still runs. Later footer and
-                // detail code then read from whatever data source is in place.
+                // On failure the message is shown and the report run is cancelled, so the footer
+                // and detail code never read from a missing data source.
                 System.Windows.Forms.MessageBox.Show(eErr.Message);
+                this.Cancel();
                 return;
             }
 
