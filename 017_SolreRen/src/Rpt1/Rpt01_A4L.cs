@@ -111,7 +111,7 @@ namespace SolreRen.Rpt1
             {
                 //Papersize benutzerdefiniert
                 this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-                (int)SectionReport.CmToInch(21), (int)SectionReport.CmToInch(29.7f));
+                (int)(SectionReport.CmToInch(21) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
                 this.PageSettings.PaperKind = PaperKind.Custom;
 
                 //Standarddrucker
@@ -162,6 +162,7 @@ namespace SolreRen.Rpt1
             catch (Exception fex)
             {
                 MessageBox.Show(fex.Message);
+                this.Cancel();
             }
         }
 
