@@ -65,7 +65,7 @@ namespace SolreRen.Rpt1
                 // The paper size is given in hundredths of an inch; CmToInch is shown converting
                 // to inches for the margins, so the sizes passed here depend on what that helper
                 // returns.
-                this.Document.Printer.PaperSize = new PaperSize("A4",(int) CmToInch(21f),(int) CmToInch(29.7f));
+                this.Document.Printer.PaperSize = new PaperSize("A4",(int) (CmToInch(21f) * 100f),(int) (CmToInch(29.7f) * 100f));
             }
             catch (Exception rpt)
             {
@@ -91,8 +91,8 @@ namespace SolreRen.Rpt1
             {
                 // The record set is every DrawingElement node, so each detail pass handles one
                 // element and the "../.." style paths reach up from it to page and project data. A
-                // failure here leaves dsrpt null, and later Field calls in the footer and details
-                // then throw.
+                // failure here cancels the report run, so the footer and details never call Field
+                // on a missing data source.
                 dsrpt = new GrapeCity.ActiveReports.Data.XMLDataSource(strXmlFile, "//DrawingElement");
                 this.DataSource = dsrpt;
                 // The logo path is read from the first record before the report runs; a "." or
@@ -102,6 +102,7 @@ namespace SolreRen.Rpt1
             catch (Exception rpt)
             {
                 MessageBox.Show(rpt.Message, "New XML datasource");
+                this.Cancel();
             }
             // set logo for Firma ()
 
