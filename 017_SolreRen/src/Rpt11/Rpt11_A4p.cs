@@ -79,7 +79,7 @@ namespace SolreRen.Rpt11
                 // PageSettings below still give an A4 portrait layout.
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21f)), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f)));
+                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21f) * 100f), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100f));
             }
             catch (Exception ers)
             {
@@ -129,6 +129,10 @@ namespace SolreRen.Rpt11
             catch (Exception ex1)
             {
                 MessageBox.Show(ex1.Message);
+                if (this.dsrpt == null)
+                {
+                    this.Cancel();
+                }
                 // After a data error the header colours below are not applied.
                 return;
             }
