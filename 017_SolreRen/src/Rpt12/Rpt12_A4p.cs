@@ -694,7 +694,7 @@ namespace SolreRen.Rpt12
                 // report then continues with the PageSettings below.
                 Document.Printer.PrinterName = "";
                 PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(SectionReport.CmToInch(21.0f)), (int)(SectionReport.CmToInch(29.7f)));
+                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(SectionReport.CmToInch(21.0f) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
             }
             catch (Exception ex)
             {
