@@ -93,7 +93,7 @@ namespace SolreRen.Rpt13
                 PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 // The paper is given in portrait size, 21 x 29.7 cm. Landscape comes from
                 // PageSettings.Orientation, not from swapping the width and height.
-                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21.0f), (int)CmToInch(29.7f));
+                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)Math.Round(CmToInch(21.0f) * 100), (int)Math.Round(CmToInch(29.7f) * 100));
             }
             catch (Exception ex)
             {
