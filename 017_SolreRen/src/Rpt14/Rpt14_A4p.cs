@@ -77,7 +77,7 @@ namespace SolreRen.Rpt14
                 PageSettings.PaperKind = PaperKind.Custom;
                 // A failure here only shows a message. The page settings below are still applied,
                 // so the report can still be laid out.
-                Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7F));
+                Document.Printer.PaperSize = new PaperSize("A4", (int)(CmToInch(21) * 100), (int)(CmToInch(29.7F) * 100));
 
             }
             catch (Exception ex)
@@ -139,9 +139,13 @@ namespace SolreRen.Rpt14
 
             catch (Exception ex)
             {
-                // Any failure while opening the XML only shows a message. dsrpt may then be null,
-                // and later events that read it will throw.
+                // Any failure while opening the XML shows a message. When dsrpt could not be
+                // built, the run is cancelled, since later events read it.
                 MessageBox.Show(ex.Message);
+                if (dsrpt == null)
+                {
+                    this.Cancel();
+                }
             }
         }
 
