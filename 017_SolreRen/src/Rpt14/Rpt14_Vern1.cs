@@ -74,7 +74,7 @@ namespace SolreRen.Rpt14
 
             // The colour cell's text is always cleared above, so only its background carries the
             // code: 0 pink, 1 yellow, 2 green-yellow, 3 orange. Any other value, including empty,
-            // leaves the previous colour unchanged.
+            // leaves the cell transparent.
             if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("ProtectiveDeviceColourCode", false).ToString() == "0")
             {
                 txtProtectiveDeviceColourCode1.BackColor = Color.Pink;
@@ -90,6 +90,10 @@ namespace SolreRen.Rpt14
             else if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("ProtectiveDeviceColourCode", false).ToString() == "3")
             {
                 txtProtectiveDeviceColourCode1.BackColor = Color.Orange;
+            }
+            else
+            {
+                txtProtectiveDeviceColourCode1.BackColor = Color.Transparent;
             }
 
             // A manufacturer of "." or "-1" is a placeholder and prints as an empty cell; any
