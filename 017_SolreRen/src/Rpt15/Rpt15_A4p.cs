@@ -88,7 +88,7 @@ namespace SolreRen.Rpt15
             {
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                this.Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21f), (int)CmToInch(29.7f));
+                this.Document.Printer.PaperSize = new PaperSize("A4", (int)Math.Round(CmToInch(21f) * 100), (int)Math.Round(CmToInch(29.7f) * 100));
             }
             catch (Exception exp)
             {
@@ -138,6 +138,10 @@ namespace SolreRen.Rpt15
                 // Returning here leaves the header colours below unset when the data source or
                 // logo fails to load.
                 MessageBox.Show(exp.Message);
+                if (dsrpt == null)
+                {
+                    this.Cancel();
+                }
                 return;
             }
 
