@@ -90,7 +90,7 @@ namespace SolreRen.Rpt17
 
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                this.Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7f));
+                this.Document.Printer.PaperSize = new PaperSize("A4", (int)Math.Round(CmToInch(21) * 100), (int)Math.Round(CmToInch(29.7f) * 100));
 
             }
             catch (Exception ex)
@@ -150,6 +150,10 @@ namespace SolreRen.Rpt17
                 // If loading fails, the message is shown and ReportStart stops here. The
                 // visibility of both optional pages below is then left at its designer setting.
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                if (dsrpt == null)
+                {
+                    this.Cancel();
+                }
                 return;
             }
 
