@@ -70,10 +70,10 @@ namespace SolreRen.Rpt18
                 //sätter korrekt pappersformat		
                 Document.Printer.PrinterName = "";
 
-                // The paper size is set in inches from centimetres. Failures are only reported, so
+                // The paper size is set in hundredths of an inch from centimetres. Failures are only reported, so
                 // the page settings below are still applied when no printer is available.
                 PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(CmToInch(21)), (int)(CmToInch(29.7F)));
+                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(CmToInch(21) * 100), (int)(CmToInch(29.7F) * 100));
             }
             catch (System.Exception ex)
             {
@@ -121,6 +121,10 @@ namespace SolreRen.Rpt18
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (dsrpt == null)
+                {
+                    this.Cancel();
+                }
             }
         }
         #endregion
