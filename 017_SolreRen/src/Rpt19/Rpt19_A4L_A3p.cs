@@ -74,7 +74,7 @@ namespace SolreRen.Rpt19
 				try {
 					this.Document.Printer.PrinterName = "";
 					this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-					this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)SectionReport.CmToInch(21), (int)SectionReport.CmToInch(29.7f));
+					this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(SectionReport.CmToInch(21) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
 
 				} catch (Exception ex) {
 					System.Windows.Forms.MessageBox.Show(ex.Message, "Papersize error");
@@ -95,7 +95,7 @@ namespace SolreRen.Rpt19
 			} else {
 				this.Document.Printer.PrinterName = "";
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)SectionReport.CmToInch(29.7f), (int)SectionReport.CmToInch(42));
+				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)(SectionReport.CmToInch(29.7f) * 100), (int)(SectionReport.CmToInch(42) * 100));
 
 				this.PageSettings.Margins.Bottom = SectionReport.CmToInch(1.0f);
 				this.PageSettings.Margins.Left = SectionReport.CmToInch(1.5f);
@@ -380,14 +380,14 @@ namespace SolreRen.Rpt19
 			// With zfor set, the Zfor value is shown with four decimals, for example 0.12345 as
 			// "0.1235", and the cos phi column stays empty.
 			if (zfor) {
-				if (((XMLDataSource)this.DataSource).Field("Zfor", false).ToString() == "-1") {
+				if (((XMLDataSource)this.DataSource).Field("Zfor", false).ToString() == "-1" || ((XMLDataSource)this.DataSource).Field("Zfor", false).ToString() == ".") {
 					this.txtItem1.Text = "";
 				} else {
 					this.txtItem1.Text = string.Format("{0:0.0000}", System.Convert.ToDouble(((XMLDataSource)this.DataSource).Field("Zfor", false), System.Globalization.CultureInfo.InvariantCulture));
 				}
 				this.txtItem2.Text = "";
 			} else if (((XMLDataSource)this.DataSource).Field("../ProjectData/Installation/DesignBasis", false).ToString().StartsWith("BS") || FebUtil.Operations.FebLicenseInfo.DesignBasisFI) {
-				if (((XMLDataSource)this.DataSource).Field("Zfor", false).ToString() == "-1") {
+				if (((XMLDataSource)this.DataSource).Field("Zfor", false).ToString() == "-1" || ((XMLDataSource)this.DataSource).Field("Zfor", false).ToString() == ".") {
 					this.txtItem1.Text = "";
 				} else {
 					this.txtItem1.Text = string.Format("{0:0.000}", System.Convert.ToDouble(((XMLDataSource)this.DataSource).Field("Zfor", false), System.Globalization.CultureInfo.InvariantCulture));
