@@ -118,7 +118,7 @@ namespace SolreRen.Rpt2
 			PageSettings.PaperKind = PaperKind.Custom;
 			// The A3 sheet is 29.7 cm by 42 cm, set here in portrait with the paper kind marked as
 			// custom.
-			Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)GrapeCity.ActiveReports.SectionReport.CmToInch (29.7f), (int)GrapeCity.ActiveReports.SectionReport.CmToInch (42f));
+			Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch (29.7f) * 100), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch (42f) * 100));
 			PageSettings.Orientation = PageOrientation.Portrait;
 
 			PageSettings.Margins.Bottom = SectionReport.CmToInch (1f);
