@@ -58,10 +58,10 @@ namespace SolreRen.Rpt2
                 this.Document.Printer.PrinterName = "";
 
                 PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                // PaperSize takes hundredths of an inch, but CmToInch returns inches, so the cast
-                // gives 8 by 11. The printer page is set portrait-sized here; Landscape below
+                // PaperSize takes hundredths of an inch, so the inch values from CmToInch are
+                // scaled by 100. The printer page is set portrait-sized here; Landscape below
                 // turns it.
-                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21f), (int)CmToInch(29.7f));
+                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(CmToInch(21f) * 100), (int)(CmToInch(29.7f) * 100));
             }
             catch (Exception exp)
             {
@@ -130,6 +130,10 @@ namespace SolreRen.Rpt2
         {
             // Runs once per page group (grouped on ../../PageNumber). The bookmark is added even
             // when the designation is missing, in which case it ends in "\.".
+            if (dsrpt == null)
+            {
+                return;
+            }
             string strRefDes = dsrpt.Field("../../ReferenceDesignation").ToString();
             Section section = groupHeader1;
             section.AddBookmark(Resources.IDS_RappName_2
