@@ -155,7 +155,7 @@ namespace SolreRen.Rpt23
 					this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
 					// The size is given in portrait terms, 21 by 29.7 cm, and Orientation then
 					// turns the page to landscape.
-					this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7F));
+					this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)Math.Round(CmToInch(21) * 100), (int)Math.Round(CmToInch(29.7F) * 100));
 				}
 				catch (Exception ex)
 				{
@@ -176,7 +176,7 @@ namespace SolreRen.Rpt23
 			{
 				this.Document.Printer.PrinterName = "";
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)CmToInch(29.7F), (int)CmToInch(42));
+				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)Math.Round(CmToInch(29.7F) * 100), (int)Math.Round(CmToInch(42) * 100));
 				this.PageSettings.Margins.Bottom = CmToInch(1);
 				this.PageSettings.Margins.Left = CmToInch(1.5F);
 				this.PageSettings.Margins.Right = CmToInch(0.5F);
