@@ -65,11 +65,11 @@ namespace SolreRen.Rpt24
 				this.Document.Printer.PrinterName = "";
 				// Set the defaults for everything
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				// PaperSize expects hundredths of an inch, but this passes whole inches cast to
-				// int (8 and 11). Errors here are shown and do not stop the run.
+				// PaperSize expects hundredths of an inch, so the inch values are scaled by 100
+				// before the cast to int. Errors here are shown and do not stop the run.
 				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-											(int)SectionReport.CmToInch(21f),
-											(int)SectionReport.CmToInch(29.7f));
+											(int)(SectionReport.CmToInch(21f) * 100),
+											(int)(SectionReport.CmToInch(29.7f) * 100));
 			}
 			catch (Exception ex)
 			{
