@@ -74,8 +74,8 @@ namespace SolreRen.Rpt25
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = PaperKind.Custom;
                 this.Document.Printer.PaperSize = new PaperSize("A4",
-                    (int)SectionReport.CmToInch((float)21),
-                    (int)SectionReport.CmToInch((float)29.7));
+                    (int)(SectionReport.CmToInch((float)21) * 100),
+                    (int)(SectionReport.CmToInch((float)29.7) * 100));
             }
             catch (Exception ex)
             {
@@ -152,6 +152,10 @@ namespace SolreRen.Rpt25
             if (bMultiRpt)
             {
                 txtPageNo.Text = string.Format("({0})", ((int)fPageStart.Value + this.PageNumber));
+            }
+            if (this.dsrpt == null)
+            {
+                return;
             }
             if (this.dsrpt.Field("Installation/DesignBasis").ToString() != ".")
             {
