@@ -225,7 +225,7 @@ namespace SolreRen.Rpt26
                 Document.Printer.PrinterName = "";
                 PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-                (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21), (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f));
+                (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100));
             }
             catch (System.Exception ex)
             {
@@ -279,9 +279,10 @@ namespace SolreRen.Rpt26
             }
             catch (System.Exception ex)
             {
-                // On failure the header colours below are not applied and dsrpt may stay unset for
-                // the footer.
+                // On failure the header colours below are not applied and the report run is
+                // cancelled, so the footer never reads dsrpt.
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                this.Cancel();
                 return;
             }
 
