@@ -37,6 +37,7 @@ namespace SolreRen.Rpt27
 
         private void detail_Format(object sender, EventArgs e)
         {
+            this.ptNext.Y = 0;
             txtKvOv.Text = CommonItems.GetProtectiveDeviceFunction(((XMLDataSource)DataSource).Field("ProtectiveDeviceFunction").ToString());
 
             // A field value of "." marks that the device has no error message. Only then are the
@@ -123,8 +124,8 @@ namespace SolreRen.Rpt27
 
         /// <summary>
         /// Runs at every page start: X returns to the message column and Y to the section top, so
-        /// stacked message positions restart on each page. Nothing in detail_Format resets Y, so it
-        /// carries from one record's detail to the next on the same page.
+        /// stacked message positions restart on each page. detail_Format also resets Y, so each
+        /// record's detail stacks from the section top.
         /// </summary>
         private void Rpt27_A_PageStart(object sender, EventArgs e)
         {
