@@ -63,7 +63,7 @@ namespace SolreRen.Rpt27
 				this.Document.Printer.PrinterName = "";
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
 				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-				(int)CmToInch(21.0F), (int)CmToInch(29.7F));
+				(int)(CmToInch(21.0F) * 100), (int)(CmToInch(29.7F) * 100));
 			}
 			catch (Exception ex)
 			{
@@ -110,7 +110,10 @@ namespace SolreRen.Rpt27
 			}
 			catch (Exception ex)
 			{
+				// Without its data the report cannot print: the run stops here, so detail_Format
+				// never reads xmlDS2, which is built from the same file below.
 				System.Windows.Forms.MessageBox.Show(ex.Message);
+				this.Cancel();
 				return;
 			}
 			#endregion
