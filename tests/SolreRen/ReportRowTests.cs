@@ -1,5 +1,6 @@
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 using Orientation = FebUtil.Entities.PrintOrientationEnum;
 
@@ -23,6 +24,29 @@ namespace Tests.SolreRen
 
             Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
             Assert.Contains("12.500", pdf);
+        }
+
+        private static string Device(string longTimeCurrentValue, string shortTimeTimeValue) =>
+            "<CircuitProtectiveDevice><ProtectiveDeviceKind>0</ProtectiveDeviceKind><ProtectiveDeviceManufacturer>ABB</ProtectiveDeviceManufacturer>" +
+            "<BreakerUnitTypeDesignation>.</BreakerUnitTypeDesignation><TrippingUnitTypeDesignation>.</TrippingUnitTypeDesignation>" +
+            "<ProtectiveDeviceNominalCurrent>63</ProtectiveDeviceNominalCurrent><LongTimeCurrentSettingValue>" + longTimeCurrentValue + "</LongTimeCurrentSettingValue>" +
+            "<LongTimeTimeSettingValue>-1</LongTimeTimeSettingValue><ShortTimeCurrentSettingValue>-1</ShortTimeCurrentSettingValue>" +
+            "<ShortTimeTimeSettingDesignation>tsd</ShortTimeTimeSettingDesignation><ShortTimeTimeSettingValue>" + shortTimeTimeValue + "</ShortTimeTimeSettingValue>" +
+            "<InstantaneousCurrentSettingValue>-1</InstantaneousCurrentSettingValue><GroundFaultCurrentSettingValue>-1</GroundFaultCurrentSettingValue>" +
+            "<GroundFaultTimeSettingValue>-1</GroundFaultTimeSettingValue></CircuitProtectiveDevice>";
+
+        [Fact]
+        public void DeviceSettingsRowDoesNotRepeatThePreviousDevicesSettings()
+        {
+            // The second device has no long-time current value ("."), which its row reports; it has no short-time setting.
+            string file = PrintDocumentTests.Document(28, "<DistributionBoard><ReferenceDesignation>=H1</ReferenceDesignation><NominalVoltage>400</NominalVoltage>" +
+                "<DistributionType>TN-S</DistributionType><Circuit><CircuitID>F1</CircuitID>" + Device("-1", "0.25") + Device(".", "-1") + "</Circuit></DistributionBoard>");
+            PrintDocumentTests.Master((28, Orientation.Landscape, file));
+
+            var (pdf, pages, boxes) = PrintDocumentTests.Print();
+
+            Assert.NotNull(pdf);
+            Assert.Single(Regex.Matches(pdf, Regex.Escape("Time setting tsd 0.25")));
         }
     }
 }

@@ -157,8 +157,8 @@ namespace SolreRen.Rpt28 {
 				this.Document.Printer.PrinterName = "";
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-                    (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21),
-                    (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F));
+                    (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100),
+                    (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F) * 100));
 			}
 			catch(Exception e2) 
 			{
@@ -244,6 +244,11 @@ namespace SolreRen.Rpt28 {
 		{
 			try {
 				//------------------------- fill detail band ------------------
+				// Start each row from blank setting texts in the default colour.
+				txtLongCurr.Text = txtLongTime.Text = txtShortCurr.Text = txtShortTime.Text = "";
+				txtKortslCurr.Text = txtJordfel.Text = txtJordfelMax.Text = txtJordfelMin.Text = txtJordTime.Text = "";
+				txtLongCurr.ForeColor = txtShortCurr.ForeColor = txtKortslCurr.ForeColor = System.Drawing.Color.Black;
+				txtJordfel.ForeColor = txtJordfelMax.ForeColor = txtJordfelMin.ForeColor = System.Drawing.Color.Black;
                 if (Convert.ToString(txtCircId.Value) == "." || Convert.ToString(txtCircId.Value) == "-1")
                 {
                     txtCircId.Text = "";
