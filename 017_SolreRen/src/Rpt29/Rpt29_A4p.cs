@@ -147,9 +147,9 @@ namespace SolreRen.Rpt29
 				// are still applied.
 				Document.Printer.PrinterName = "";
 				PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				// The paper size is given in hundredths of an inch via CmToInch; the cast to int
+				// The paper size is given in hundredths of an inch (CmToInch times 100); the cast to int
 				// truncates the result.
-				Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21.00f), (int)CmToInch(29.7f));
+				Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(CmToInch(21.00f) * 100), (int)(CmToInch(29.7f) * 100));
 			}
 			catch (Exception ex)
 			{
