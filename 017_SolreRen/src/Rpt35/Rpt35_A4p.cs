@@ -74,7 +74,7 @@ namespace SolreRen.Rpt35
 
                 PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 Document.Printer.PaperSize =
-                    new PaperSize("A4", (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21), (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F)); //210 x 297mm
+                    new PaperSize("A4", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F) * 100)); //210 x 297mm
             }
             catch (Exception ex)
             {
