@@ -553,7 +553,7 @@ namespace SolreRen.Rpt37
                 // applied.
                 Document.Printer.PrinterName = "";
                 PageSettings.PaperKind = PaperKind.Custom;
-                Document.Printer.PaperSize = new PaperSize("A4", (int) CmToInch(21f), (int) CmToInch(29.7f));
+                Document.Printer.PaperSize = new PaperSize("A4", (int) (CmToInch(21f) * 100), (int) (CmToInch(29.7f) * 100));
             }
             catch (Exception eSetPrinterDefaults)
             {
@@ -605,6 +605,7 @@ namespace SolreRen.Rpt37
             catch (Exception excNoReport)
             {
                 MessageBox.Show(excNoReport.Message);
+                Cancel();
                 return;
             }
             // xmlDS is the data source given to both sub-reports. Its NodeList is replaced on
