@@ -21,6 +21,7 @@ namespace SolreRen.Rpt37
 		{
 			// Required for Windows Form Designer support
 			InitializeComponent();  //Nödvändig för ActiveReports designer support
+			ljMinCaption = this.txtLjMin.Text;
 
 			// Rendered pages are cached in the user's temp folder instead of memory.
 			this.Document.CacheToDisk = true;
@@ -85,14 +86,17 @@ namespace SolreRen.Rpt37
 
 			object fieldDistType = ((XMLDataSource)this.DataSource).Field("DistributionType", false);
 			sFord = fieldDistType.ToString();
-			// For TT, only the txtLjMin caption is set. IefMin is not read, and txtLjMinVal is not
-			// assigned in this branch. For any other type, the caption keeps its designer text and
-			// only the value is filled.
+			// For TT, the txtLjMin caption is set. IefMin is not read, and txtLjMinVal is
+			// cleared in this branch. For any other type, the caption gets its designer text back
+			// and the value is filled.
 			if (sFord == "TT")
+			{
 				txtLjMin.Text = Resources.IDS_LJMIN_TXT;
+				txtLjMinVal.Text = "";
+			}
 			else
 			{
-
+				txtLjMin.Text = ljMinCaption;
                 object fieldLjMin = ((XMLDataSource)this.DataSource).Field("IefMin", false);
 				sFord = fieldLjMin.ToString();
 
@@ -609,6 +613,7 @@ namespace SolreRen.Rpt37
 		private TextBox txtIkMinVal;
 		private TextBox txtLjMaxVal;
 		private TextBox txtLjMinVal;
+		private string ljMinCaption;
 	}
 
 }

@@ -1,0 +1,49 @@
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+using static Tests.SolreRen.PrintDocumentTests;
+using Orientation = global::FebUtil.Entities.PrintOrientationEnum;
+
+namespace Tests.SolreRen
+{
+    /// <summary>
+    /// Main data (4), board circuits detailed (5) and board circuits (37) printed through FebPrint.PrintDocument as
+    /// the plant view's print dialog starts it (in English), with document files in the form 006's FebPrintWriter
+    /// writes them: "-1" for an unset number, "." for a missing text.
+    /// </summary>
+    public class BoardReportTests
+    {
+        private static string Unset(params string[] names) => string.Concat(names.Select(n => "<" + n + ">-1</" + n + ">"));
+
+        /// <summary>A distribution board with the fields its headers read.</summary>
+        private static string Board(string name, string type, string iefMin, string ik2peMin, string cosPhi2peMin, string circuits) =>
+            "<DistributionBoard><ReferenceDesignation>" + name + "</ReferenceDesignation>" +
+            "<UpstreamDistributionBoardReferenceDesignation>.</UpstreamDistributionBoardReferenceDesignation>" +
+            "<UpstreamProtectiveDevice>C63</UpstreamProtectiveDevice><UpstreamProtectiveDeviceCode>1</UpstreamProtectiveDeviceCode>" +
+            "<DistributionType>" + type + "</DistributionType><NominalVoltage>400</NominalVoltage><NominalFrequency>50</NominalFrequency>" +
+            "<KindOfEarthElectrode>1</KindOfEarthElectrode><EquipotentialBonding>1</EquipotentialBonding><DistributionBoardKind>1</DistributionBoardKind>" +
+            "<IefMin>" + iefMin + "</IefMin><Ik2peMin>" + ik2peMin + "</Ik2peMin><CosPhi2peMin>" + cosPhi2peMin + "</CosPhi2peMin>" +
+            "<SumLoadCurrentL1>27.25</SumLoadCurrentL1>" +
+            Unset("IncomingFeederNumberOfLiveConductors", "IncomingFeederConductorCrossSectionalArea", "IscMax", "IscMin", "IefMax",
+                  "Ik3pMax", "Ik2pMax", "Ik1pMax", "Ik1peMax", "CosPhi3pMax", "CosPhi2pMax", "CosPhi1pMax", "CosPhi1peMax",
+                  "RpMax", "R0Max", "R0peMax", "XpMax", "X0Max", "X0peMax", "Ik3pMin", "Ik2pMin", "Ik1pMin", "Ik1peMin",
+                  "CosPhi3pMin", "CosPhi2pMin", "CosPhi1pMin", "CosPhi1peMin", "RpMin", "R0Min", "R0peMin", "XpMin", "X0Min", "X0peMin",
+                  "Zfor", "SumLoadCurrentL2", "SumLoadCurrentL3", "SumLoadCurrentN", "RatedCurrent", "DistributionBoardTemperature", "DownstreamLosses") +
+            circuits + "</DistributionBoard>";
+
+        [Fact]
+        public void TtBoardAfterAnotherBoardPrintsNoMinimumEarthFaultCurrentOfItsOwn()
+        {
+            Master((37, Orientation.Portrait, Document(37,
+                Board("=H1", "TN-S", "1.234", "-1", "-1", Circuit("F1", "Lighting hall", "1", "10", "1.5", "24")) +
+                Board("=H2", "TT", "-1", "-1", "-1", Circuit("F2", "Workshop", "1", "16", "2.5", "31")))));
+
+            var (pdf, pages, boxes) = Print();
+
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            Assert.Contains("Workshop", pdf);
+            Assert.Single(Regex.Matches(pdf, Regex.Escape("1.234")).Cast<Match>());
+        }
+    }
+}
