@@ -45,5 +45,18 @@ namespace Tests.SolreRen
             Assert.Contains("Workshop", pdf);
             Assert.Single(Regex.Matches(pdf, Regex.Escape("1.234")).Cast<Match>());
         }
+
+        [Fact]
+        public void MainDataDocumentWithoutItsFilePrintsNothingAndTheOthersPrint()
+        {
+            string missing = Path.GetTempPath() + "FEBDOK_DocumentXML_Type04.xml";
+            File.Delete(missing);
+            Master((4, Orientation.Portrait, missing), (11, Orientation.Portrait, Document(11, Cable("PFXP 5G6", "20"))));
+
+            var (pdf, pages, boxes) = Print();
+
+            Assert.Contains("PFXP 5G6", pdf);
+            Assert.Single(boxes);
+        }
     }
 }

@@ -277,7 +277,7 @@ namespace SolreRen.Rpt4
 			{
 				Document.Printer.PrinterName = "";
 				PageSettings.PaperKind = PaperKind.Custom;
-				Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7f));
+				Document.Printer.PaperSize = new PaperSize("A4", (int)(CmToInch(21) * 100), (int)(CmToInch(29.7f) * 100));
 			}
 			catch (Exception ex)
 			{
@@ -332,8 +332,10 @@ namespace SolreRen.Rpt4
 			}
 			catch (Exception ex)
 			{
-				// Returning here skips creating the section reports and their data sources.
+				// Returning here skips creating the section reports and their data sources, so the
+				// report run is cancelled.
 				MessageBox.Show(ex.Message);
+				this.Cancel();
 				return;
 			}
 			#endregion
@@ -385,6 +387,10 @@ namespace SolreRen.Rpt4
 		private void Rpt04_A4p_ReportEnd(object sender, EventArgs e)
 		{
 			//Beende Designs
+			if (rpt_A == null)
+			{
+				return;
+			}
 			rpt_A.Dispose();
 			rpt_B.Dispose();
 			rpt_C.Dispose();
