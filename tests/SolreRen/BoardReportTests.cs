@@ -32,6 +32,19 @@ namespace Tests.SolreRen
                   "Zfor", "SumLoadCurrentL2", "SumLoadCurrentL3", "SumLoadCurrentN", "RatedCurrent", "DistributionBoardTemperature", "DownstreamLosses") +
             circuits + "</DistributionBoard>";
 
+        /// <summary>A circuit of the high-voltage board (document 4) with its transformer and cable; no device or fault currents.</summary>
+        private static string TransformerCircuit(string cableSubPart, string cableType, string lossTotal, string lossSpecific) =>
+            "<TransformerCircuit><Transformer><ReferenceDesignation>T1</ReferenceDesignation><VectorGroup>Dyn11</VectorGroup>" +
+            Unset("RatedTotalPower", "RatedVoltagePrimary", "RatedVoltageSecondary", "ShortCircuitVoltage", "ShortCircuitVoltageR",
+                  "ShortCircuitVoltageX", "AdditionalResistance", "AdditionalReactance") + "</Transformer>" +
+            "<CircuitCable><CircuitSubPartNumber>" + cableSubPart + "</CircuitSubPartNumber><NameCode>13</NameCode>" +
+            "<CableReferenceDesignation>.</CableReferenceDesignation><CableTypeDescription>" + cableType + "</CableTypeDescription>" +
+            "<CableReferenceInstallationMethod>.</CableReferenceInstallationMethod><CablePowerLossTotal>" + lossTotal + "</CablePowerLossTotal>" +
+            "<CablePowerLossSpecific>" + lossSpecific + "</CablePowerLossSpecific>" +
+            Unset("CableAmbientTemperature", "CableLength", "CableNumberOfParallellCircuits", "CableCorrectionFactorUserSpecified", "CableCurrentCarryingCapacity") +
+            "</CircuitCable><CircuitProtectiveDevice><CircuitSubPartNumber>-1</CircuitSubPartNumber></CircuitProtectiveDevice>" +
+            "<CircuitFaultCurrents><CircuitSubPartNumber>-1</CircuitSubPartNumber></CircuitFaultCurrents></TransformerCircuit>";
+
         [Fact]
         public void TtBoardAfterAnotherBoardPrintsNoMinimumEarthFaultCurrentOfItsOwn()
         {
@@ -57,6 +70,31 @@ namespace Tests.SolreRen
 
             Assert.Contains("PFXP 5G6", pdf);
             Assert.Single(boxes);
+        }
+
+        [Fact]
+        public void SecondTransformerCircuitWithoutCablePrintsNoPowerLossOfTheFirst()
+        {
+            // A high-voltage supply (CalculationStart 1): the first circuit has a cable whose loss per metre is unset, the
+            // second has none (the writer's empty cable).
+            Master((4, Orientation.Portrait, Document(4,
+                "<InstallationMetaDataFEBDOK><OrderNumber>A-77</OrderNumber><DateEstablished>.</DateEstablished><DateLastModified>.</DateLastModified>" +
+                "<InstallationFileName>Solberg</InstallationFileName>" + Unset("InstallationSupplyApplicationFormSent", "DeclarationOfConformanceSent") +
+                "</InstallationMetaDataFEBDOK><InstallationDefinitionFEBDOK><CalculationStart>1</CalculationStart><Frequency>50</Frequency>" +
+                "<VoltageDropDistributionBoardReference>0</VoltageDropDistributionBoardReference><VoltageDropLimitDistributionBoard>2</VoltageDropLimitDistributionBoard>" +
+                "<VoltageDropLimitLoad>4</VoltageDropLimitLoad><VoltageDropDistributionBoardBasis>0</VoltageDropDistributionBoardBasis>" +
+                "<UpsCalculationMethod>0</UpsCalculationMethod><CfactorsUsed>1</CfactorsUsed><Comments>.</Comments></InstallationDefinitionFEBDOK>" +
+                Board("=H1", "TN-S", "-1", "-1", "-1", "") +
+                "<HighVoltageNetwork><ReferenceDNO>.</ReferenceDNO><DateProvided>.</DateProvided><HighVoltageNetworkComment>.</HighVoltageNetworkComment>" +
+                Unset("NetworkSystemVoltage", "MaxShortCircuitPower", "MinShortCircuitPower", "MaxShortCircuitCurrent", "MinShortCircuitCurrent",
+                      "MaxShortCircuitCurrentCosphi", "MinShortCircuitCurrentCosphi", "MaxEarthFaultLeakageCurrent", "MinEarthFaultLeakageCurrent",
+                      "LargestTrippingCurrentRCD", "MaxEarthingResistance") + "</HighVoltageNetwork>" +
+                TransformerCircuit("1", "TFXP 4x240", "12.5", "-1") + TransformerCircuit("-1", "", "-1", "-1"))));
+
+            var (pdf, pages, boxes) = Print();
+
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            Assert.Single(Regex.Matches(pdf, Regex.Escape("12.50 W")).Cast<Match>());
         }
     }
 }

@@ -494,11 +494,15 @@ namespace SolreRen.Rpt4
             if (strSpPow == "." || strSpPow == "-1")
                 strSpPow = "";
 
-            // When the total is present, the specific loss must also be numeric, since an empty
-            // string cannot be converted. A total of 12.5 and a specific loss of 0.25 print as
+            // When the total is present but the specific loss is missing, only the total prints.
+            // A total of 12.5 and a specific loss of 0.25 print as
             // "12.50 W", a tab, then "0.25 W/m" right-aligned to 10 characters.
-            if (strTotPow != "")
+            if (strTotPow != "" && strSpPow == "")
+                txtCablePowLossValue.Text = String.Format("{0:#0.00} W", Convert.ToDouble(strTotPow, CultureInfo.InvariantCulture));
+            else if (strTotPow != "")
                 txtCablePowLossValue.Text = String.Format("{0:#0.00} W\t{1,10:#0.00} W/m", Convert.ToDouble(strTotPow, CultureInfo.InvariantCulture), Convert.ToDouble(strSpPow, CultureInfo.InvariantCulture));
+            else
+                txtCablePowLossValue.Text = "";
 
             if (((this.DataSource as XMLDataSource).Field("CableCurrentCarryingCapacity")).ToString() == "." || ((this.DataSource as XMLDataSource).Field("CableCurrentCarryingCapacity")).ToString() == "-1")
             {
