@@ -221,7 +221,11 @@ namespace SolreRen.Rpt4
 
 			// Any failure here, such as a non-numeric value, shows one message box and skips all
 			// fields after the failing one for this record. Fields set before it keep their new
-			// text.
+			// text; fields after it print blank, because every value box is cleared first.
+			this.txtIk3pmax.Text = this.txtIk3pmaxCos.Text = this.txtIk2pmin.Text = this.txtIk2pminCos.Text =
+				this.txtMaxEarthLeakCurrent.Text = this.txtMinEarthLeakCurrent.Text = this.txtEarthingResist.Text =
+				this.txtRefDno.Text = this.txtLowVoltComment.Text = this.txtRplusMax.Text = this.txtXplusMax.Text =
+				this.txtRplusMin.Text = this.txtXplusMin.Text = this.txtDateProvided.Text = this.txtComment.Text = "";
 			try
 			{
 				// Example for the "#0.0" kA format: 12.34 prints as "12.3" followed by two tabs
