@@ -367,9 +367,15 @@ namespace SolreRen.Rpt4
                 rtfXplusMin.SelectionCharOffset = -0.03f;
             }
 
+            foreach (object c in detail.Controls)
+            {
+                GrapeCity.ActiveReports.SectionReportModel.TextBox box = c as GrapeCity.ActiveReports.SectionReportModel.TextBox;
+                if (box != null && box != txtZfor)
+                    box.Text = (box == txtComment || box == txtLowVoltComment) ? "" : ":";
+            }
             // A single try covers every field read. If one value cannot be converted, for example
-            // a non-numeric string, a message box is shown and every box after it keeps its
-            // previous text for this record.
+            // a non-numeric string, a message box is shown and every box after it keeps the ":"
+            // (comments: empty) set above for this record.
             try
             {
                 if (((GrapeCity.ActiveReports.Data.XMLDataSource)this.DataSource).Field("../LowVoltageNetwork/Ik1pMin", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)this.DataSource).Field("../LowVoltageNetwork/Ik1pMin", false).ToString() == "-1")
