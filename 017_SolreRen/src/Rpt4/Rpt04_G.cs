@@ -294,7 +294,13 @@ namespace SolreRen.Rpt4 {
 			}
 
 			// A value that cannot be parsed as a number throws and goes straight to the catch
-			// block. Every box after the failing one keeps its designer text for this record.
+			// block. Every box after the failing one keeps the ":" (comments: empty) set below.
+			foreach (GrapeCity.ActiveReports.SectionReportModel.ARControl control in detail.Controls) {
+				GrapeCity.ActiveReports.SectionReportModel.TextBox box = control as GrapeCity.ActiveReports.SectionReportModel.TextBox;
+				if (box != null && box != txtZfor) {
+					box.Text = (box == txtComment || box == txtLowVoltComment) ? "" : ":";
+				}
+			}
 			try {
 				
 				//Visioning ReferentiaLine
