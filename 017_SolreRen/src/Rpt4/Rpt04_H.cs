@@ -79,6 +79,23 @@ namespace SolreRen.Rpt4
 					rtfIkmin.SelectionCharOffset = -0.03f;
 				}
 			}
+			// Every value starts unset for each record, so nothing from the previous record prints
+			// when a field of this record cannot be read.
+			txtMaxEarthFaultLeakageCurrent.Text = ":";
+			txtMinEarthFaultLeakageCurrent.Text = ":";
+			txtMaxEarthingResistance.Text = ":";
+			txtLargestTrippingCurrentRCD.Text = ":";
+			txtNetworkSystemVoltage.Text = ":";
+			txtMaxShortCircuitPower.Text = ":";
+			txtIkmax.Text = ":";
+			txtIkmaxCos.Text = ":";
+			txtIkmin.Text = ":";
+			txtIkminCos.Text = ":";
+			txtMinShortCircuitPower.Text = ":";
+			txtDateProvided.Text = ":";
+			txtRefDno.Text = ":";
+			txtHighVoltComment.Text = "";
+			txtComment.Text = "";
 			try {
 				// Only the "IT" distribution type shows the two earth fault leakage rows. Every
 				// other value, including an empty or unknown one, hides them.
