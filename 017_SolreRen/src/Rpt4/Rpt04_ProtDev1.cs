@@ -19,6 +19,13 @@ namespace SolreRen.Rpt4
         Rpt04_ProtDev_LongTimeTH rptLongTimeTh;
         Rpt04_ProtDev_InstCurrEm rptInstCurrEm;
 
+        private float subLongTimeHeight;
+        private float subShortTimeHeight;
+        private float subInstCurrHeight;
+        private float subGfaultHeight;
+        private float subLongTimeThHeight;
+        private float subInstCurrEmHeight;
+
         public Rpt04_ProtDev1()
 		{
 			InitializeComponent();
@@ -27,6 +34,13 @@ namespace SolreRen.Rpt4
             // device blocks and subreports are generated.
             Document.CacheToDisk = true;
             Document.CacheToDiskLocation = System.IO.Path.GetTempPath();
+
+            subLongTimeHeight = subLongTime.Height;
+            subShortTimeHeight = subShortTime.Height;
+            subInstCurrHeight = subInstCurr.Height;
+            subGfaultHeight = subGfault.Height;
+            subLongTimeThHeight = subLongTimeTh.Height;
+            subInstCurrEmHeight = subInstCurrEm.Height;
 
 		}
 
@@ -367,8 +381,8 @@ namespace SolreRen.Rpt4
             }
             else
             {
-                // Only txtCable1 is moved to the running point. txtCable2 and txtCable3 stay at
-                // their designed positions, and the point advances from wherever they sit.
+                // Each present cable row is moved to the running point, and the point advances
+                // below it.
                 txtCable1.Location = ptcable;
                 txtCable1.Text = string.Format("{0}, {1}", strNameCodeCable1, strMessageCodeMaxLengthCable1);
                 ptcable.Y = txtCable1.Location.Y + txtCable1.Height;
@@ -383,6 +397,7 @@ namespace SolreRen.Rpt4
             }
             else
             {
+                txtCable2.Location = ptcable;
                 txtCable2.Text = string.Format("{0}, {1}", strNameCodeCable2, strMessageCodeMaxLengthCable2);
                 ptcable.Y = txtCable2.Location.Y + txtCable2.Height;
                 ptcablelength.Y = ptcable.Y;
@@ -396,6 +411,7 @@ namespace SolreRen.Rpt4
             }
             else
             {
+                txtCable3.Location = ptcable;
                 txtCable3.Text = string.Format("{0}, {1}", strNameCodeCable3, strMessageCodeMaxLengthCable3);
                 // A 0.1 cm gap is added after the last cable row so the first subreport does not
                 // touch it.
@@ -489,6 +505,7 @@ namespace SolreRen.Rpt4
                 rptLongTime.DataSource = xmlDS;
                 subLongTime.Report = rptLongTime;
                 subLongTime.Visible = true;
+                subLongTime.Height = subLongTimeHeight;
                 subLongTime.Location = ptcable;
                 // Each visible subreport is placed at the running point, which then moves below it
                 // plus 0.1 cm. This order fixes the vertical sequence of the blocks.
@@ -509,6 +526,7 @@ namespace SolreRen.Rpt4
                 rptShortTime.DataSource = xmlDS1;
                 subShortTime.Report = rptShortTime;
                 subShortTime.Visible = true;
+                subShortTime.Height = subShortTimeHeight;
                 subShortTime.Location = ptcable;
                 ptcable.Y = subShortTime.Location.Y + subShortTime.Height + GrapeCity.ActiveReports.SectionReport.CmToInch(0.1f);
             }
@@ -524,6 +542,7 @@ namespace SolreRen.Rpt4
                 rptInstCurr.DataSource = xmlDS2;
                 subInstCurr.Report = rptInstCurr;
                 subInstCurr.Visible = true;
+                subInstCurr.Height = subInstCurrHeight;
                 subInstCurr.Location = ptcable;
                 ptcable.Y = subInstCurr.Location.Y + subInstCurr.Height + GrapeCity.ActiveReports.SectionReport.CmToInch(0.1f);
             }
@@ -538,6 +557,7 @@ namespace SolreRen.Rpt4
                 rptGfault.DataSource = xmlDS3;
                 subGfault.Report = rptGfault;
                 subGfault.Visible = true;
+                subGfault.Height = subGfaultHeight;
                 subGfault.Location = ptcable;
                 ptcable.Y = subGfault.Location.Y + subGfault.Height + GrapeCity.ActiveReports.SectionReport.CmToInch(0.1f);
             }
@@ -553,6 +573,7 @@ namespace SolreRen.Rpt4
                 rptLongTimeTh.DataSource = xmlDS4;
                 subLongTimeTh.Report = rptLongTimeTh;
                 subLongTimeTh.Visible = true;
+                subLongTimeTh.Height = subLongTimeThHeight;
                 subLongTimeTh.Location = ptcable;
                 // The two thermal-magnetic blocks are stacked without the 0.1 cm gap used for the
                 // electronic ones.
@@ -570,6 +591,7 @@ namespace SolreRen.Rpt4
                 rptInstCurrEm.DataSource = xmlDS5;
                 subInstCurrEm.Report = rptInstCurrEm;
                 subInstCurrEm.Visible = true;
+                subInstCurrEm.Height = subInstCurrEmHeight;
                 subInstCurrEm.Location = ptcable;
                 ptcable.Y = subInstCurrEm.Location.Y + subInstCurrEm.Height;
             }
