@@ -48,7 +48,8 @@ namespace SolreRen.Rpt4
         {
             // Any failure here, such as a value that is neither a sentinel nor a number, shows a
             // message box and stops filling the remaining boxes for this record, so later boxes
-            // keep whatever text they had.
+            // stay empty.
+            txtMin1.Text = txtMax1.Text = txtSet1.Text = txtMin2.Text = txtMax2.Text = txtSet2.Text = "";
             try
             {
                 //short time
