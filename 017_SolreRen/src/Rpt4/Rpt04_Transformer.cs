@@ -38,6 +38,8 @@ namespace SolreRen.Rpt4
             // record.
             label9.BackColor = CommonItems.clBackGround;
             label9.ForeColor = CommonItems.clForeGround;
+            txtReferenceDesignation.Text = txtRatedTotalPower.Text = txtRatedVoltagePrimary.Text = txtRatedVoltageSecondary.Text = txtAdditionalResistance.Text = ":";
+            txtVectorGroup.Text = txtShortCircuitVoltageR.Text = txtShortCircuitVoltageX.Text = txtShortCircuitVoltage.Text = txtAdditionalReactance.Text = ":";
           
             try
             {
@@ -147,7 +149,7 @@ namespace SolreRen.Rpt4
             catch(Exception ex)
             {
                 // A failure stops this record at the failing field. Boxes set before it show this
-                // record, and boxes after it are not updated. A dialog appears once for each such
+                // record, and boxes from it on show only ":". A dialog appears once for each such
                 // record.
                 MessageBox.Show(ex.Message, "Rpt04_Transformer");
             }
