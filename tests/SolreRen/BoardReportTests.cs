@@ -45,6 +45,15 @@ namespace Tests.SolreRen
             "</CircuitCable><CircuitProtectiveDevice><CircuitSubPartNumber>-1</CircuitSubPartNumber></CircuitProtectiveDevice>" +
             "<CircuitFaultCurrents><CircuitSubPartNumber>-1</CircuitSubPartNumber></CircuitFaultCurrents></TransformerCircuit>";
 
+        /// <summary>A circuit of document 5 with one sub-part whose numbers are all unset.</summary>
+        private static string Circuit5(string id, string load) =>
+            "<Circuit><CircuitID>" + id + "</CircuitID><CircuitLevel>1</CircuitLevel><CircuitSubPart><CircuitLoadDescription>" + load +
+            "</CircuitLoadDescription>" + Unset("CableCorrectionFactorAmbientTemperature", "CableCorrectionFactorInstallationMethod",
+                "CableCorrectionFactorUserSpecified", "CableCurrentCarryingCapacity", "CableLength", "CircuitEarthFaultMin", "CircuitIkMax",
+                "CircuitIkMin", "CircuitLoadCurrent", "CircuitResidualDeviceTrippingCurrent", "CircuitResidualDeviceType", "CircuitVoltageDrop",
+                "ProtectiveDeviceInstantaneousTrippingMaxCableLength", "ProtectiveDeviceNominalCurrent", "ProtectiveDeviceBreakingCapacity") +
+            "</CircuitSubPart></Circuit>";
+
         [Fact]
         public void TtBoardAfterAnotherBoardPrintsNoMinimumEarthFaultCurrentOfItsOwn()
         {
@@ -95,6 +104,18 @@ namespace Tests.SolreRen
 
             Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
             Assert.Single(Regex.Matches(pdf, Regex.Escape("12.50 W")).Cast<Match>());
+        }
+
+        [Fact]
+        public void ItBoardWithDoubleEarthFaultCurrentGetsItsWholeHeader()
+        {
+            // An IT board whose touch voltage is calculated: the writer fills Ik2peMin and its cos phi.
+            Master((5, Orientation.Landscape, Document(5, Board("=H1", "IT", "-1", "0.25", "0.8", Circuit5("F1", "Lighting hall")))));
+
+            var (pdf, pages, boxes) = Print();
+
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            Assert.Contains("27.25", pdf);
         }
     }
 }

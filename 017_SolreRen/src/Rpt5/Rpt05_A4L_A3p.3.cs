@@ -657,7 +657,7 @@ namespace SolreRen.Rpt5
                     }
                     strIjp = "";
 
-                    if (((XMLDataSource)DataSource).Field("../../CosPhi2peMin", false).ToString() != "-1" && ((XMLDataSource)DataSource).Field("../../DistributionType", false).ToString() == "IT")
+                    if (((XMLDataSource)DataSource).Field("../../Ik2peMin", false).ToString() != "-1" && ((XMLDataSource)DataSource).Field("../../Ik2peMin", false).ToString() != "." && ((XMLDataSource)DataSource).Field("../../DistributionType", false).ToString() == "IT")
                     {
                         rtfIj2Pmin.Visible = true;
                         // Here the subscript starts at index 1, not 2 as in the labels above. The
@@ -666,7 +666,7 @@ namespace SolreRen.Rpt5
                         rtfIj2Pmin.SelectionStart = 1;
                         rtfIj2Pmin.SelectionLength = 8;
                         rtfIj2Pmin.SelectionCharOffset = -0.03f;
-                        strIj2p = String.Format("{0:0.000}", Convert.ToDouble(((XMLDataSource)DataSource).Field("../../Ik2epMin", false), CultureInfo.InvariantCulture));
+                        strIj2p = String.Format("{0:0.000}", Convert.ToDouble(((XMLDataSource)DataSource).Field("../../Ik2peMin", false), CultureInfo.InvariantCulture));
                         rtfIj2Pmin.ReplaceField("val", strIj2p);
                     }
                     else
@@ -731,7 +731,7 @@ namespace SolreRen.Rpt5
                     }
                     strIjp = "";
 
-                    if (((XMLDataSource)DataSource).Field("../../CosPhi2peMin", false).ToString() != "-1" && ((XMLDataSource)DataSource).Field("../../DistributionType", false).ToString() == "IT")
+                    if (((XMLDataSource)DataSource).Field("../../Ik2peMin", false).ToString() != "-1" && ((XMLDataSource)DataSource).Field("../../Ik2peMin", false).ToString() != "." && ((XMLDataSource)DataSource).Field("../../DistributionType", false).ToString() == "IT")
                     {
                         rtfIj2Pmin.Visible = true;
                         rtfIj2Pmin.SelectionStart = 1;
