@@ -113,7 +113,7 @@ namespace SolreRen.Rpt5
                 try {
                     Document.Printer.PrinterName = "";
                     base.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                    Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21f)), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f)));
+                    Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21f) * 100), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100));
                 }
                 catch (Exception ex )
                 {
@@ -136,7 +136,7 @@ namespace SolreRen.Rpt5
             {
                 Document.Printer.PrinterName = "";
                 base.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f)), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(42f)));
+                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A3", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(42f) * 100));
                 base.PageSettings.Margins.Bottom = (float)GrapeCity.ActiveReports.SectionReport.CmToInch(1);
                 base.PageSettings.Margins.Left = (float)GrapeCity.ActiveReports.SectionReport.CmToInch(1.5f);
                 base.PageSettings.Margins.Right = (float)GrapeCity.ActiveReports.SectionReport.CmToInch(0.5f); 
