@@ -65,8 +65,8 @@ namespace SolreRen.Rpt51
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-                    (int)SectionReport.CmToInch(21f),
-                    (int)SectionReport.CmToInch(29.7f));
+                    (int)(SectionReport.CmToInch(21f) * 100),
+                    (int)(SectionReport.CmToInch(29.7f) * 100));
             }
             catch(System.Exception ex)
             {
@@ -80,11 +80,11 @@ namespace SolreRen.Rpt51
             this.PageSettings.Margins.Right = SectionReport.CmToInch(1.0f);
             this.PageSettings.Margins.Top = SectionReport.CmToInch(1.0f);
 
-            // Landscape is set explicitly, and height and width are given already swapped: 21 cm
-            // high and 29.7 cm wide.
+            // Landscape is set explicitly, and height and width are given in portrait terms: 29.7 cm
+            // high and 21 cm wide.
             this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
-            this.PageSettings.PaperHeight = SectionReport.CmToInch(21f); //Application's default value IN CM's
-            this.PageSettings.PaperWidth = SectionReport.CmToInch(29.7f);
+            this.PageSettings.PaperHeight = SectionReport.CmToInch(29.7f); //Application's default value IN CM's
+            this.PageSettings.PaperWidth = SectionReport.CmToInch(21f);
             // The usable width is 29.7 cm minus 1 cm for each side margin, which gives 27.7 cm. At
             // 27.56 cm the layout leaves about 0.14 cm spare; widening it past 27.7 cm makes the
             // columns run into the right margin.
