@@ -40,7 +40,7 @@ namespace SolreRen.Rpt52
             {
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21F)), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F)));
+                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)System.Math.Round(GrapeCity.ActiveReports.SectionReport.CmToInch(21F) * 100F), (int)System.Math.Round(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F) * 100F));
             }
             catch (System.Exception exc)
             {
