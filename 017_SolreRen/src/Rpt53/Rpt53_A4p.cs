@@ -138,10 +138,10 @@ namespace SolreRen.Rpt53
 				// the report lay out without depending on an installed printer.
 				base.Document.Printer.PrinterName = "";
 				base.PageSettings.PaperKind = PaperKind.Custom;
-				// PaperSize takes hundredths of an inch, but CmToInch returns inches, so this cast
-				// gives 8 by 11 rather than 827 by 1169; the PageSettings values below carry the
-				// real A4 size.
-				base.Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21f), (int)CmToInch(29.7f));
+				// PaperSize takes hundredths of an inch, but CmToInch returns inches, so the values
+				// are scaled by 100 to give 827 by 1169; the PageSettings values below carry the
+				// same A4 size.
+				base.Document.Printer.PaperSize = new PaperSize("A4", (int)Math.Round(CmToInch(21f) * 100f), (int)Math.Round(CmToInch(29.7f) * 100f));
 			}
 			catch (Exception exception)
 			{
