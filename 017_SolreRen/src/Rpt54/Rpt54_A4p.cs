@@ -1138,7 +1138,7 @@ namespace SolreRen.Rpt54
 			{
 				Document.Printer.PrinterName = "";
 				PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21f), (int)CmToInch(29.7f));
+				Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)Math.Round(CmToInch(21f) * 100f), (int)Math.Round(CmToInch(29.7f) * 100f));
 			}
 			catch (Exception ep)
 			{
