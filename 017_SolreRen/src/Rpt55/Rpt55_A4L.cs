@@ -79,8 +79,8 @@ namespace SolreRen.Rpt55
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)
-                    GrapeCity.ActiveReports.SectionReport.CmToInch(21), (int)
-                        GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f));
+                    (GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100), (int)
+                        (GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100));
             }
             catch (System.Exception ex)
             {
@@ -95,10 +95,10 @@ namespace SolreRen.Rpt55
             this.PageSettings.Margins.Right = GrapeCity.ActiveReports.SectionReport.CmToInch(1);
             this.PageSettings.Margins.Top = GrapeCity.ActiveReports.SectionReport.CmToInch(1);
             this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
-            // Height and width are given already swapped for landscape: 21 cm high by 29.7 cm
-            // wide.
-            this.PageSettings.PaperHeight = GrapeCity.ActiveReports.SectionReport.CmToInch(21);
-            this.PageSettings.PaperWidth = GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f);
+            // Height and width are given in portrait; the landscape orientation turns the page to
+            // 21 cm high by 29.7 cm wide.
+            this.PageSettings.PaperHeight = GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f);
+            this.PageSettings.PaperWidth = GrapeCity.ActiveReports.SectionReport.CmToInch(21);
             // 27.56 cm plus 1 cm on each side is 29.56 cm, which stays inside the 29.7 cm width.
             // If this is widened past 27.7 cm, columns spill onto a second page.
             this.PrintWidth = GrapeCity.ActiveReports.SectionReport.CmToInch(27.56f);
