@@ -224,7 +224,7 @@ namespace SolreRen.Rpt6
                 // document printer.
                 Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7f));
+                Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(CmToInch(21) * 100), (int)(CmToInch(29.7f) * 100));
             }
             catch (Exception ext)
             {
@@ -434,6 +434,7 @@ namespace SolreRen.Rpt6
             else
             {
                 txtRekkeklemme.Text = "";
+                txt5.Text = "";
                 this.textCol2.Visible = false;
             }
 
