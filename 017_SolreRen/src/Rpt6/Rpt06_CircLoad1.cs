@@ -136,6 +136,7 @@ namespace SolreRen.Rpt6
             {
                 this.txtEqiBound.Visible = true;
                 this.txtJordelektrod.Visible = true;
+                this.txtCol1.Visible = true;
                 txtJordelektrod.Text = SolreRen.Properties.Resources.IDS_Jordelektrode;
             }
 
@@ -212,16 +213,17 @@ namespace SolreRen.Rpt6
                 }
             }
 
-            // Blanking the whole rich text drops its label too. Otherwise the raw string replaces
+            // Hiding the whole rich text drops its label too. Otherwise the raw string replaces
             // the DistributionBoardTemperature field inside the rich text, with no number
             // formatting.
             if (((XMLDataSource)this.DataSource).Field("DistributionBoardTemperature", false).ToString() == "." ||
                     ((XMLDataSource)this.DataSource).Field("DistributionBoardTemperature", false).ToString() == "-1")
             {
-                rtfDistTemp.Text = "";
+                rtfDistTemp.Visible = false;
             }
             else
             {
+                rtfDistTemp.Visible = true;
                 rtfDistTemp.ReplaceField("DistributionBoardTemperature", ((XMLDataSource)this.DataSource).Field("DistributionBoardTemperature", false).ToString());
             }
 
