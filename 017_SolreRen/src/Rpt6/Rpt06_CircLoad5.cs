@@ -142,6 +142,7 @@ namespace SolreRen.Rpt6
                 txtEqiBound.Visible = true;
                 txtJordelektrod.Visible = true;
                 txtJordelektrod.Text = Resources.IDS_Jordelektrode;
+                txtCol1.Visible = true;
             }
 
             // The label's marker text depends on the UI culture: "Zs" in these two cultures, "för"
@@ -190,13 +191,14 @@ namespace SolreRen.Rpt6
                 }
             }
 
-            // A blank temperature empties the whole rich text, label included.
+            // A blank temperature hides the whole rich text, label included.
             if (((XMLDataSource)DataSource).Field("DistributionBoardTemperature", false).ToString() == "." || ((XMLDataSource)DataSource).Field("DistributionBoardTemperature", false).ToString() == "-1")
             {
-                rtfDistTemp.Text = "";
+                rtfDistTemp.Visible = false;
             }
             else
             {
+                rtfDistTemp.Visible = true;
                 // Fills the DistributionBoardTemperature placeholder inside the rich-text
                 // template.
                 this.rtfDistTemp.ReplaceField("DistributionBoardTemperature", ((XMLDataSource)DataSource).Field("DistributionBoardTemperature", false).ToString());
