@@ -29,6 +29,15 @@ namespace Tests.SolreRen
             "</CircuitUPS><CircuitUpsExists>0</CircuitUpsExists><CircuitTransformerExists>0</CircuitTransformerExists><VoltageDropExists>0</VoltageDropExists>" +
             "<CircuitProtectiveDeviceExists>0</CircuitProtectiveDeviceExists><CircuitFaultCurrentsExists>0</CircuitFaultCurrentsExists></Circuit>";
 
+        private static string Cable(string type, string lossTotal, string lossSpecific) =>
+            "<CircuitCable><CircuitSubPartNumber>1</CircuitSubPartNumber><NameCode>0</NameCode><CircuitCableLocation>0</CircuitCableLocation>" +
+            "<CableReferenceDesignation>.</CableReferenceDesignation><CableTypeDescription>" + type + "</CableTypeDescription><CableLoadCurrent>6</CableLoadCurrent>" +
+            "<CableLength>20</CableLength><CableAmbientTemperature>30</CableAmbientTemperature><CableCorrectionFactorUserSpecified>1</CableCorrectionFactorUserSpecified>" +
+            "<CableReferenceInstallationMethod>A1</CableReferenceInstallationMethod><CableNumberOfParallellCircuits>0</CableNumberOfParallellCircuits>" +
+            "<CableCurrentCarryingCapacity>18</CableCurrentCarryingCapacity><FullCableCurrentCarryingCapacity>-1</FullCableCurrentCarryingCapacity>" +
+            "<CablePowerLossTotal>" + lossTotal + "</CablePowerLossTotal><CablePowerLossSpecific>" + lossSpecific + "</CablePowerLossSpecific>" +
+            "<CableTotalLength>-1</CableTotalLength></CircuitCable>";
+
         private static (string pdf, System.Collections.Generic.List<string> boxes) Print(params string[] circuits)
         {
             string file = PrintDocumentTests.Document(6, "<DistributionBoard><ReferenceDesignation>=H1</ReferenceDesignation><NominalVoltage>400</NominalVoltage>" +
@@ -46,6 +55,15 @@ namespace Tests.SolreRen
             Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
             Assert.Contains("F2", pdf);
             Assert.Single(Regex.Matches(pdf, "X1:7").Cast<Match>());
+        }
+
+        [Fact]
+        public void ACableWithATotalPowerLossButNoSpecificOnePrintsTheTotal()
+        {
+            var (pdf, boxes) = Print(Circuit("F1", ".", Cable("PFSP 3G2,5", "19.15", "-1")));
+
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            Assert.Contains("19.15 W", pdf);
         }
     }
 }

@@ -185,14 +185,19 @@ namespace SolreRen.Rpt6
                 if (sCablePowLossSpecify == "." || sCablePowLossSpecify == "-1")
                     sCablePowLossSpecify = "";
 
-                // The total and specific loss are printed together only when a total exists.
-                // Otherwise the box keeps its bound or designer text. The {1,10} pads the
+                // The total and specific loss are printed together when both exist, the total
+                // alone when only it exists. Otherwise the box is cleared. The {1,10} pads the
                 // per-metre value to ten characters after the tab, so 12.5 and 0.25 give "12.50
                 // W\t      0.25 W/m".
-                if (sCablePowLossValue != "")
+                if (sCablePowLossValue != "" && sCablePowLossSpecify != "")
                     txtCablePowLossValue.Text = string.Format("{0:#0.00} W\t{1,10:#0.00} W/m",
                     Convert.ToDouble (sCablePowLossValue, System.Globalization.CultureInfo.InvariantCulture),
                     Convert.ToDouble(sCablePowLossSpecify, System.Globalization.CultureInfo.InvariantCulture));
+                else if (sCablePowLossValue != "")
+                    txtCablePowLossValue.Text = string.Format("{0:#0.00} W",
+                    Convert.ToDouble(sCablePowLossValue, System.Globalization.CultureInfo.InvariantCulture));
+                else
+                    txtCablePowLossValue.Text = "";
 
                 if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("CableCurrentCarryingCapacity", false).ToString() == "." ||
                 ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("CableCurrentCarryingCapacity", false).ToString() == "-1")
@@ -217,15 +222,18 @@ namespace SolreRen.Rpt6
                 if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("CableLoadCurrent", false).ToString() == "." ||
                     ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("CableLoadCurrent", false).ToString() == "-1")
                 {
-                    // The label is blanked together with the value, so no caption is printed
+                    // The label is hidden together with the value, so no caption is printed
                     // without a current.
-                    this.lblLoadCurr.Text = "";
+                    this.lblLoadCurr.Visible = false;
                     this.txtLoadCurr.Text = "";
                 }
                 else
+                {
+                    this.lblLoadCurr.Visible = true;
                     this.txtLoadCurr.Text = string.Format("{0:#0.00} A",
                     Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("CableLoadCurrent", false),
                     System.Globalization.CultureInfo.InvariantCulture ));
+                }
                 
             
             
