@@ -101,7 +101,7 @@ namespace SolreRen.Rpt61
                 // the landscape orientation below, so the printable width comes from the 29.7 cm
                 // side.
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)SectionReport.CmToInch(21.00f), (int)SectionReport.CmToInch(29.70f));
+                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)Math.Round(SectionReport.CmToInch(21.00f) * 100), (int)Math.Round(SectionReport.CmToInch(29.70f) * 100));
             }
             catch (Exception ePrintEr)
             {
