@@ -69,7 +69,7 @@ namespace SolreRen.Rpt63
                 this.PageSettings.PaperKind = PaperKind.Custom;
                 // The paper is given in portrait dimensions, 21 x 29.7 cm, and turned by the
                 // Landscape orientation below; the PaperSize values are truncated to int.
-                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7f));
+                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(CmToInch(21) * 100), (int)(CmToInch(29.7f) * 100));
             }
             catch (Exception ex)
             {
