@@ -38,13 +38,12 @@ namespace SolreRen.Rpt64
                 // throws, only a message is shown and the page setup below still runs.
                 Document.Printer.PrinterName = "";
                 PageSettings.PaperKind = PaperKind.Custom;
-                // CmToInch converts centimetres to inches, and the (int) cast truncates the
-                // result. For example, 21 cm is about 8.27 in, which becomes 8, and 29.7 cm is
-                // about 11.69 in, which becomes 11. PaperSize takes hundredths of an inch, so
-                // these arguments produce a very small size. The PageSettings lines below set the
-                // A4 dimensions with float values and no cast.
+                // CmToInch converts centimetres to inches. PaperSize takes hundredths of an inch,
+                // so the result is multiplied by 100 and rounded. For example, 21 cm is about
+                // 8.27 in, which becomes 827, and 29.7 cm is about 11.69 in, which becomes 1169.
+                // The PageSettings lines below set the A4 dimensions with float values and no cast.
                 Document.Printer.PaperSize = new PaperSize("A4",
-                (int)SectionReport.CmToInch(21f), (int)SectionReport.CmToInch(29.7f));
+                (int)Math.Round(SectionReport.CmToInch(21f) * 100), (int)Math.Round(SectionReport.CmToInch(29.7f) * 100));
             }
             catch (Exception ex)
             {
