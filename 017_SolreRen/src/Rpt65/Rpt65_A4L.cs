@@ -96,7 +96,7 @@ namespace SolreRen.Rpt65
 				// after the catch still apply, so the layout is built either way.
 				this.Document.Printer.PrinterName = "";
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21.0F), (int)CmToInch(29.7F));
+				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)Math.Round(CmToInch(21.0F) * 100), (int)Math.Round(CmToInch(29.7F) * 100));
 			}
 			catch (Exception ex)
 			{
