@@ -58,7 +58,7 @@ namespace SolreRen.Rpt66
                 // default. Any failure here is only reported, and the page settings below are
                 // still applied.
                 base.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-                base.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21f), (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f));
+                base.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21f) * 100f), (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100f));
 
 
             }
