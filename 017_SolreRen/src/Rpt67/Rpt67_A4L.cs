@@ -67,7 +67,7 @@ namespace SolreRen.Rpt67
                     this.PageSettings.PaperKind = PaperKind.Custom;
                     // PaperSize takes its width and height in hundredths of an inch, and the int
                     // cast drops any fraction.
-                    this.Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21f), (int)CmToInch(29.7f));
+                    this.Document.Printer.PaperSize = new PaperSize("A4", (int)(CmToInch(21f) * 100), (int)(CmToInch(29.7f) * 100));
                 }
 
             }
