@@ -84,8 +84,8 @@ namespace SolreRen.Rpt72
                 Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-                                        (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21),
-                                        (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f)
+                                        (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100),
+                                        (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100)
                                         );
             }
             catch(Exception exc)
