@@ -61,7 +61,7 @@ namespace SolreRen.Rpt72
                 // current culture, so "8" prints as "8.0" or "8,0".
                 txt_I_TrippingCurrent.Text = string.Format("{0:0.0}", System.Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)this.DataSource).Field("I_Function/TrippingCurrent", false), CultureInfo.InvariantCulture));
                 label_I_TrippingCurrent.Visible = (true);
-                txt_TrippingCurrent.Visible = (true);
+                txt_I_TrippingCurrent.Visible = (true);
                 txt_I_TrippingCurrent_txt.Visible = (true);
             }            
             // A missing tolerance only blanks the text and leaves it visible, so the row keeps its
