@@ -112,8 +112,8 @@ namespace SolreRen.Rpt73
                 this.Document.Printer.PrinterName = "";
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 this.Document.Printer.PaperSize = new PaperSize("A4",
-                                                          (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21),
-                                                          (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f));
+                                                          (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100),
+                                                          (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100));
             }
             catch (Exception pssEx)
             {
@@ -126,10 +126,10 @@ namespace SolreRen.Rpt73
             this.PageSettings.Margins.Right = GrapeCity.ActiveReports.SectionReport.CmToInch(1);
             this.PageSettings.Margins.Top = GrapeCity.ActiveReports.SectionReport.CmToInch(1);
             this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
-            // In landscape the height is the short side (21 cm) and the width the long side (29.7
-            // cm). These values replace the inch values set in InitializeComponent.
-            this.PageSettings.PaperHeight = GrapeCity.ActiveReports.SectionReport.CmToInch(21);
-            this.PageSettings.PaperWidth = GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f);
+            // The paper is given in portrait terms (height 29.7 cm, width 21 cm) and Landscape turns
+            // it so the page is 29.7 cm wide. These values replace the inch values set in InitializeComponent.
+            this.PageSettings.PaperHeight = GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f);
+            this.PageSettings.PaperWidth = GrapeCity.ActiveReports.SectionReport.CmToInch(21);
             // With 1 cm margins on each side the usable width is 29.7 - 2 = 27.7 cm, so 27.56 cm
             // leaves 0.14 cm to spare. Widening the layout past 27.7 cm would push it beyond the
             // right margin.
