@@ -233,7 +233,7 @@ namespace SolreRen.Rpt74
 			{
 				base.Document.Printer.PrinterName = "";
 				base.PageSettings.PaperKind = PaperKind.Custom;
-				base.Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21f), (int)CmToInch(29.7f));
+				base.Document.Printer.PaperSize = new PaperSize("A4", (int)Math.Round(CmToInch(21f) * 100f), (int)Math.Round(CmToInch(29.7f) * 100f));
 			}
 			catch (Exception ex)
 			{
