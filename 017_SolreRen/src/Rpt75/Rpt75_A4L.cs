@@ -108,10 +108,10 @@ namespace SolreRen.Rpt75
 				this.Document.Printer.PrinterName = "";
 				//Without this two lines runtime error 'report out of range' accour. Don't ask me why!!
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				// Paper size is given in portrait order, width 21.0 cm and height 29.7 cm, while
-				// PageSettings below swaps them for landscape. The int cast truncates whatever
-				// CmToInch returns.
-				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)CmToInch(21.0f), (int)CmToInch(29.7f));
+				// Paper size is given in portrait order, width 21.0 cm and height 29.7 cm, and the
+				// Landscape orientation below turns the page. The values are converted to
+				// hundredths of an inch and rounded to whole numbers.
+				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)Math.Round(CmToInch(21.0f) * 100), (int)Math.Round(CmToInch(29.7f) * 100));
 
 
 			}
@@ -127,8 +127,8 @@ namespace SolreRen.Rpt75
 			this.PageSettings.Margins.Right					= CmToInch(1.0f);
 			this.PageSettings.Margins.Top					= CmToInch(1.0f);
 			this.PageSettings.Orientation					= GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
-			this.PageSettings.PaperHeight					= CmToInch(21.0f);
-			this.PageSettings.PaperWidth					= CmToInch(29.7f);
+			this.PageSettings.PaperHeight					= CmToInch(29.7f);
+			this.PageSettings.PaperWidth					= CmToInch(21.0f);
 			// Landscape A4 is 29.7 cm wide; with 1.0 cm left and right margins the usable width is
 			// 27.7 cm, and 27.56 cm leaves a small reserve so sections do not overrun the page and
 			// force extra pages.
