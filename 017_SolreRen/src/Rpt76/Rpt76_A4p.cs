@@ -131,8 +131,8 @@ namespace SolreRen.Rpt76
 				// and the page settings that follow still apply.
 				base.Document.Printer.PrinterName = "";
 				this.PageSettings.PaperKind = PaperKind.Custom;
-				// CmToInch returns inches, so the cast to int truncates 8.27 to 8 and 11.69 to 11.
-				this.Document.Printer.PaperSize = new PaperSize("A4", (int)SectionReport.CmToInch(21f), (int)SectionReport.CmToInch(29.7f));
+				// CmToInch returns inches, which are scaled to the hundredths of an inch that PaperSize expects.
+				this.Document.Printer.PaperSize = new PaperSize("A4", (int)Math.Round(SectionReport.CmToInch(21f) * 100f), (int)Math.Round(SectionReport.CmToInch(29.7f) * 100f));
 			}
 			catch (System.Exception ex)
 			{
