@@ -40,6 +40,22 @@ namespace SolreRen.Rpt76
         {
             try
             {
+                txtVoltageLevel.Text = "";
+                txtIc_Col0.Text = "";
+                txtIc_Col1.Text = "";
+                txtIc_Col2.Text = "";
+                txtIc_Col3.Text = "";
+                txtIc_Col4.Text = "";
+                txtIc_Col5.Text = "";
+                txtIc_Col6.Text = "";
+                txtIc_Col7.Text = "";
+                txtIc_Col8.Text = "";
+                txtIc_Col9.Text = "";
+                txtIc_Col10.Text = "";
+                txtIc_Col11.Text = "";
+                txtIc_Col12.Text = "";
+                txtIc_Col13.Text = "";
+
                 // Handle the case when Data does not exist
                 if (DataSource.Field("VoltageLevel", false).ToString() == "." || DataSource.Field("VoltageLevel", false).ToString() == "-1")
                 {
@@ -237,7 +253,7 @@ namespace SolreRen.Rpt76
             catch (Exception exc)
             {
                 // Fields are filled in order. After an exception, the text boxes that follow the
-                // failing field keep whatever text they held from the previous row. The message
+                // failing field are left blank for this row. The message
                 // box blocks the report run until it is closed.
                 MessageBox.Show(exc.Message);
             }
