@@ -87,8 +87,8 @@ namespace SolreRen
                 Document.Printer.PrinterName = "";
                 PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4",
-                    (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21),
-                    (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F));
+                    (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100),
+                    (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7F) * 100));
             }
             catch (Exception ex)
             {
@@ -146,6 +146,7 @@ namespace SolreRen
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                this.Cancel();
             }
         }
 
