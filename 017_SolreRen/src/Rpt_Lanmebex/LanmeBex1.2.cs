@@ -214,6 +214,11 @@ namespace SolreRen.Rpt_Lanmebex
 			}
 			// The arrangement code is read only when it is not a placeholder, so a missing
 			// arrangement leaves every live-conductor box unticked.
+			chkLive1P2W.Checked = false;
+			chkLive2P3W.Checked = false;
+			chkLive3P3W.Checked = false;
+			chkLive3P4W.Checked = false;
+			chkLiveOTHER.Checked = false;
 			if (((XMLDataSource)DataSource).Field("LiveConductorArrangement", false).ToString() != "." &&
 				((XMLDataSource)DataSource).Field("LiveConductorArrangement", false).ToString() != "-1"
 				)
@@ -221,8 +226,7 @@ namespace SolreRen.Rpt_Lanmebex
 				// Convert.ToInt32 throws FormatException if the field holds anything other than an
 				// integer string; only "." and "-1" are screened out above.
 				int sel = Convert.ToInt32(((XMLDataSource)DataSource).Field("LiveConductorArrangement", false));
-				// The boxes are only ever set to true in this switch, never cleared; a box left
-				// ticked by an earlier pass over the section stays ticked.
+				// The boxes are cleared above, so only the box for this arrangement is ticked.
 				switch(sel)
 				{
 					case 0:
@@ -246,6 +250,9 @@ namespace SolreRen.Rpt_Lanmebex
 				
 			}
 			
+			chkEarthTNS.Checked = false;
+			chkEarthTNCS.Checked = false;
+			chkEarthTT.Checked = false;
 			// The earthing arrangement is screened the same way before it is parsed.
 			if (((XMLDataSource)DataSource).Field("EarthingArrangement", false).ToString() != "." &&
 				((XMLDataSource)DataSource).Field("EarthingArrangement", false).ToString() != "-1"
