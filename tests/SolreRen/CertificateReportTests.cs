@@ -40,6 +40,16 @@ namespace Tests.SolreRen
         }
 
         [Fact]
+        public void CircuitScheduleColumn13ShowsItsOwnResult()
+        {
+            var (pdf, boxes) = Print(Certificate("J1", "3", "1",
+                "<Circuit><Circ_Col1>1</Circ_Col1><Test_Col13>0.43</Test_Col13><Test_Col17>9.87</Test_Col17></Circuit>"));
+
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            Assert.Contains("0.43", pdf);
+        }
+
+        [Fact]
         public void SecondCertificateTicksOnlyItsOwnArrangements()
         {
             string circuit = "<Circuit><Circ_Col1>1</Circ_Col1><Test_Col13>.</Test_Col13></Circuit>";

@@ -653,7 +653,7 @@ namespace SolreRen.Rpt_Lanmebex {
 			this.txtTest_Col13.Border.TopColor = System.Drawing.Color.FromArgb(26, 135, 200);
 			this.txtTest_Col13.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
 			this.txtTest_Col13.CanGrow = false;
-			this.txtTest_Col13.DataField = "Test_Col17";
+			this.txtTest_Col13.DataField = "Test_Col13";
 			this.txtTest_Col13.Height = 0.2007874F;
 			this.txtTest_Col13.Left = 6.302362F;
 			this.txtTest_Col13.MultiLine = false;
