@@ -440,7 +440,7 @@ namespace SolreRen.Rpt_RENTEVIA
                 // 29.7 cm figures that PaperWidth and PaperHeight use further down. If the page
                 // dimensions change, edit both places together. The printer and the report layout
                 // would otherwise disagree about the page.
-                this.Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7F));
+                this.Document.Printer.PaperSize = new PaperSize("A4", (int)(CmToInch(21) * 100), (int)(CmToInch(29.7F) * 100));
                 // PaperKind is marked Custom so the page uses the explicit dimensions above
                 // instead of a predefined kind. The name "A4" on the PaperSize is only a label and
                 // does not set the size.
