@@ -62,8 +62,8 @@ namespace SolreRen.Rpt_RENTEVIA
             try
             {
                 this.Document.Printer.PaperSize =
-                    new System.Drawing.Printing.PaperSize("A4", (int) SectionReport.CmToInch(21),
-                        (int) SectionReport.CmToInch(29.7f));
+                    new System.Drawing.Printing.PaperSize("A4", (int) Math.Round(SectionReport.CmToInch(21) * 100),
+                        (int) Math.Round(SectionReport.CmToInch(29.7f) * 100));
                 this.PageSettings.PaperKind = PaperKind.Custom;
                 this.Document.Printer.PrinterName = "";
             }
