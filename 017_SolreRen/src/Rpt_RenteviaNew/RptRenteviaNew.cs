@@ -57,8 +57,8 @@ namespace SolreRen.Rpt_RenteviaNew
             try
             {
                 this.Document.Printer.PaperSize =
-                    new System.Drawing.Printing.PaperSize("A4", (int) SectionReport.CmToInch(21),
-                        (int) SectionReport.CmToInch(29.7f));
+                    new System.Drawing.Printing.PaperSize("A4", (int) (SectionReport.CmToInch(21) * 100),
+                        (int) (SectionReport.CmToInch(29.7f) * 100));
                 this.PageSettings.PaperKind = PaperKind.Custom;
                 this.Document.Printer.PrinterName = "";
             }
@@ -78,8 +78,8 @@ namespace SolreRen.Rpt_RenteviaNew
             this.PageSettings.PaperWidth = SectionReport.CmToInch(21);
             this.PrintWidth = SectionReport.CmToInch(18.02f);
 
-            // If the XML cannot be loaded, the method returns before the sub-reports are created,
-            // so they stay null for the rest of the run.
+            // If the XML cannot be loaded, the run is cancelled and the method returns before the
+            // sub-reports are created, so they stay null.
             try
             {
                 dsrpt = new XMLDataSource(this.strXmlFile, "//BS7671Certificate");
@@ -88,6 +88,7 @@ namespace SolreRen.Rpt_RenteviaNew
             catch (System.Exception ex2)
             {
                 System.Windows.Forms.MessageBox.Show(ex2.Message);
+                this.Cancel();
                 return;
             }
 
@@ -104,9 +105,9 @@ namespace SolreRen.Rpt_RenteviaNew
         {
             // Their pages are already copied into this document, so the sub-reports can be
             // released here.
-            rpt_1.Dispose();
-            rpt_2.Dispose();
-            rpt_3.Dispose();
+            if (rpt_1 != null) rpt_1.Dispose();
+            if (rpt_2 != null) rpt_2.Dispose();
+            if (rpt_3 != null) rpt_3.Dispose();
 
             // report has an extra blank page for  some reason
             if (this.Document.Pages.Count > 0)
