@@ -388,8 +388,8 @@ namespace SolreRen.Rpt_RenteviaNew
                 // skipped, and the report still runs with the page settings applied after the
                 // catch.
                 this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", // Default paper size
-                    (int)GrapeCity.ActiveReports.SectionReport.CmToInch(21),  // Paper Width
-                    (int)GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f));  // Paper Height
+                    (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(21) * 100),  // Paper Width
+                    (int)(GrapeCity.ActiveReports.SectionReport.CmToInch(29.7f) * 100));  // Paper Height
                 // PaperKind is set to Custom so the explicit A4 dimensions are used rather than a
                 // predefined paper kind.
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom; // Set Document Paper Kind to Custom
