@@ -62,8 +62,8 @@ namespace SolreRen.Rpt_RenteviaNew
         // continues. The margins and page size set below are applied in either case.
         this.Document.Printer.PaperSize =
           new System.Drawing.Printing.PaperSize("A4",
-          (int)CmToInch(21F),
-          (int)CmToInch(29.7F));
+          (int)(CmToInch(21F) * 100),
+          (int)(CmToInch(29.7F) * 100));
         this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
         Document.Printer.PrinterName = "";
       }
@@ -72,17 +72,17 @@ namespace SolreRen.Rpt_RenteviaNew
         MessageBox.Show(e.Message, "Papersize error");
       }
 
-      // The page is landscape A4, so the height is 21 cm and the width 29.7 cm, the reverse of the
-      // portrait sizes used for the printer paper above.
+      // The page is landscape A4: the paper is given in portrait terms, as for the printer paper
+      // above, and the Landscape orientation turns it so the page is 29.7 cm wide.
       this.PageSettings.DefaultPaperSize = false;
       this.PageSettings.Margins.Bottom = CmToInch( 1.0F);
       this.PageSettings.Margins.Left = CmToInch(1.5F);
       this.PageSettings.Margins.Right = CmToInch(1.0F);
       this.PageSettings.Margins.Top = CmToInch(2F);
       this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
-      this.PageSettings.PaperHeight = CmToInch(21F);
-      this.PageSettings.PaperWidth = CmToInch(29.7F);
-      // The print width plus the left and right margins must fit the paper width. Here 26.32 + 1.5
+      this.PageSettings.PaperHeight = CmToInch(29.7F);
+      this.PageSettings.PaperWidth = CmToInch(21F);
+      // The print width plus the left and right margins must fit the page width. Here 26.32 + 1.5
       // + 1.0 = 28.82 cm, which leaves 0.88 cm to spare on a 29.7 cm page. Widening the layout
       // past this pushes controls off the page.
       this.PrintWidth = CmToInch(26.32F);
