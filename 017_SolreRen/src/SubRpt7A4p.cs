@@ -23,6 +23,7 @@ namespace SolreRen
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+            ljMinCaption = this.txtLjMin.Text;
 
             // Rendered pages are cached in the user's temp folder instead of memory, so a long
             // report with many boards does not hold every page in RAM.
@@ -91,15 +92,17 @@ namespace SolreRen
 				txtLjMaxVal.Text = string.Format("{0:#0.000}", System.Convert.ToDouble(((XMLDataSource)this.DataSource).Field("IefMax", false), CultureInfo.InvariantCulture));
 			}
 
-			// For TT, only the caption of the last fault-current row is set and its value box is
-			// never written. For every other system, the caption keeps its designer text and only
+			// For TT, the caption of the last fault-current row is set and its value box is
+			// blanked. For every other system, the caption is reset to its designer text and
 			// the value is filled.
 			if (((XMLDataSource)this.DataSource).Field("DistributionType", false).ToString() == "TT")
 			{
 				txtLjMin.Text = SolreRen.Properties.Resources.IDS_LJMIN_TXT;
+				txtLjMinVal.Text = "";
 			}
 			else
 			{
+				txtLjMin.Text = ljMinCaption;
 				if (((XMLDataSource)this.DataSource).Field("IefMin", false).ToString() == "-1")
 				{
 					txtLjMinVal.Text = "";
@@ -374,6 +377,7 @@ namespace SolreRen
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtIkMinVal;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtLjMaxVal;
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtLjMinVal;
+        private string ljMinCaption;
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SolreRen.SubRpt7A4p));
