@@ -386,6 +386,7 @@ namespace FebToSql
 							{
 								MessageBox.Show($"User '{ConnectionStringBuilder.UserID}' couldn't log on to server instance '{ConnectionStringBuilder.DataSource}'. Make sure the server instance exists and your credentials are spelled correctly.", "Login failed");
 							}
+							Status = PorterStatus.Ready;
 							break;
 						case HarryPorterExceptionType.DatabaseAlreadyExists:
 							MessageBox.Show(hpException.Message);
@@ -395,6 +396,11 @@ namespace FebToSql
 							throw;
 					}
 
+				}
+				finally
+				{
+					if (Status == PorterStatus.Porting)
+						Status = PorterStatus.Failed;
 				}
 			});
 		}
@@ -597,7 +603,7 @@ namespace FebToSql
 			btnStart_Click(this, null);
 			var task = new Task(() =>
 			{
-				while (Status != PorterStatus.DonePorting && Status != PorterStatus.Cancelled && Status != PorterStatus.Failed)
+				while (Status == PorterStatus.Porting)
 				{
 					Task.Delay(1000).Wait();
 				}
