@@ -577,20 +577,20 @@ namespace FebUserAdmin
         // Each list holds user ids each followed by ';', so only a whole id with its separator
         // matches. Example: renaming "ab" in "ab;abc;" gives "new;abc;", leaving "abc" alone. An
         // empty newId removes the entry with its separator.
-        if (ins.ModifyingUsersList.Contains(orgId + ";"))
+        if (ReplaceIdInList(ins.ModifyingUsersList, orgId, "") != ins.ModifyingUsersList)
         {
           if (newId == null || newId == "")
-            ins.ModifyingUsersList = ins.ModifyingUsersList.Replace(orgId + ";", "");
+            ins.ModifyingUsersList = ReplaceIdInList(ins.ModifyingUsersList, orgId, "");
           else
-            ins.ModifyingUsersList = ins.ModifyingUsersList.Replace(orgId + ";", newId + ";");
+            ins.ModifyingUsersList = ReplaceIdInList(ins.ModifyingUsersList, orgId, newId + ";");
           changeUpdated = true;
         }
-        if (ins.ReadingUsersList.Contains(orgId + ";"))
+        if (ReplaceIdInList(ins.ReadingUsersList, orgId, "") != ins.ReadingUsersList)
         {
           if (newId == null || newId == "")
-            ins.ReadingUsersList = ins.ReadingUsersList.Replace(orgId + ";", "");
+            ins.ReadingUsersList = ReplaceIdInList(ins.ReadingUsersList, orgId, "");
           else
-            ins.ReadingUsersList = ins.ReadingUsersList.Replace(orgId + ";", newId + ";");
+            ins.ReadingUsersList = ReplaceIdInList(ins.ReadingUsersList, orgId, newId + ";");
           changeUpdated = true;
         }
 
@@ -598,6 +598,15 @@ namespace FebUserAdmin
         if (changeUpdated)
           UpdateInstallation(ins);
       }
+    }
+
+    private static string ReplaceIdInList(string list, string orgId, string newEntry)
+    {
+      string[] ids = list.Split(';');
+      string result = "";
+      for (int i = 0; i < ids.Length - 1; i++)
+        result += ids[i] == orgId ? newEntry : ids[i] + ";";
+      return result + ids[ids.Length - 1];
     }
 
     private void GetAllInstallations(List<InstallationUserData> installations)
