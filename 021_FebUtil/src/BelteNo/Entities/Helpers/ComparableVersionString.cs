@@ -84,11 +84,12 @@ namespace FebUtil.Entities.Helpers
         }
         public static bool operator ==(ComparableVersionString a, ComparableVersionString b)
         {
+            if (ReferenceEquals(a, null) || ReferenceEquals(b, null)) { return ReferenceEquals(a, b); }
             return (a.CompareTo(b) == 0);
         }
         public static bool operator !=(ComparableVersionString a, ComparableVersionString b)
         {
-            return (a.CompareTo(b) != 0);
+            return !(a == b);
         }
         public static bool operator <(ComparableVersionString a, ComparableVersionString b)
         {
