@@ -271,8 +271,8 @@ namespace FebUtil.DbInterface
 
                 case CriteriaModeEnum.And:
                     var andCrit = (LinkCriteria<TProperty>)criteria;
-                    // An empty AND or OR renders as TRUE. An empty OR therefore matches
-                    // everything, unlike the FALSE returned by the list factories.
+                    // An empty AND renders as TRUE and an empty OR as FALSE, like the FALSE
+                    // returned by the list factories.
                     if (andCrit.ListOfCriteria.Count > 0)
                         return "(" + string.Join(" AND ", andCrit.ListOfCriteria.ConvertAll<string>(RecursiveToString)) + ")";
                     return "TRUE";
@@ -281,7 +281,7 @@ namespace FebUtil.DbInterface
                     var orCrit = (LinkCriteria<TProperty>)criteria;
                     if (orCrit.ListOfCriteria.Count > 0)
                         return "(" + string.Join(" OR ", orCrit.ListOfCriteria.ConvertAll<string>(RecursiveToString)) + ")";
-                    return "TRUE";
+                    return "FALSE";
 
                 case CriteriaModeEnum.IsNull:
                     var isNull = (NullCriteria<TProperty>)criteria;
@@ -295,7 +295,7 @@ namespace FebUtil.DbInterface
                     var isNan = (NullCriteria<TProperty>)criteria;
                     // Matches NaN and infinity values stored as text, written with either decimal
                     // separator.
-                    return string.Format("{0} IN ('-1.#IND', '1.#IND', '-1,#INF', '1,#INF')", isNan.PropertyEnum);
+                    return string.Format("{0} IN ('-1.#IND', '1.#IND', '-1,#IND', '1,#IND', '-1.#INF', '1.#INF', '-1,#INF', '1,#INF')", isNan.PropertyEnum);
 
                 case CriteriaModeEnum.Equals:
                     var equalsCrit = (CompareCriteria<TProperty>)criteria;
@@ -360,9 +360,9 @@ namespace FebUtil.DbInterface
         }
 
         /// <summary>
-        /// Numbers, bools and enums are written bare through ToString, so they follow the current
-        /// culture. For example, 1.5 becomes "1,5" under a comma-decimal culture, and enums are
-        /// written by name. Everything else is quoted with doubled single quotes.
+        /// Numbers, bools and enums are written bare with the invariant culture, so 1.5 stays
+        /// "1.5" under any culture, and enums are written by name. Everything else is quoted
+        /// with doubled single quotes.
         /// </summary>
         private static string ToSqlLiteral(object value)
         {
@@ -372,7 +372,7 @@ namespace FebUtil.DbInterface
                 || value is sbyte || value is byte || value is short || value is ushort
                 || value is int || value is uint || value is long || value is ulong
                 || value is float || value is double || value is decimal)
-                return value.ToString();
+                return System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
             return "'" + EscapeQuotes(value) + "'";
         }
 
