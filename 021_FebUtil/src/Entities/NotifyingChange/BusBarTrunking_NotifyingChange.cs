@@ -246,10 +246,11 @@ namespace FebUtil.Entities.NotifyingChange
 
 		public float MaxOperationalTemperature
 		{
-			get { return Entity.MaxShortCircuitPeakCurrent; }
+			get { return Entity.MaxOperationalTemperature; }
 			set
 			{
-				Entity.MaxShortCircuitPeakCurrent = value;
+				Entity.MaxOperationalTemperature = value;
+				NotifyPropertyChanged("MaxOperationalTemperature");
 			}
 		}
 
@@ -430,7 +431,7 @@ namespace FebUtil.Entities.NotifyingChange
 			set
 			{
 				Entity.TypeID = value;
-				NotifyPropertyChanged("LineID");
+				NotifyPropertyChanged("TypeID");
 			}
 		}
 
@@ -438,7 +439,7 @@ namespace FebUtil.Entities.NotifyingChange
 			set
 			{
 				Entity.Type = value;
-				NotifyPropertyChanged("Line");
+				NotifyPropertyChanged("Type");
 			}
 		}
 
