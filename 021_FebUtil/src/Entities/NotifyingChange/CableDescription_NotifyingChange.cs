@@ -61,7 +61,7 @@ namespace FebUtil.Entities.NotifyingChange
 			set
 			{ 
 				Entity.FireSafety = value;
-				NotifyPropertyChanged("FireSavety");
+				NotifyPropertyChanged("FireSafety");
 			}
 		}
 		/// <summary>
