@@ -63,6 +63,13 @@ namespace Tests.FebUtilTests
             Assert.Equal(new[] { "6.1", "6.1.9", "6.1.10" }, versions.ConvertAll(v => v.VersionString));
         }
 
+        // The plant calculation rotates the vectors by 30 degrees per clock step.
+        [Fact]
+        public void Zd6TransformerDisplacesThePhaseBySixClockSteps()
+        {
+            Assert.Equal(6, VectorGroupEnum.Zd6.PhaseDisplacement());
+        }
+
         [Fact]
         public void VersionStringComparedWithOtherTypeIsNotEqual()
         {

@@ -134,6 +134,7 @@ namespace FebUtil.Entities
                 case VectorGroupEnum.Dd0:
                 case VectorGroupEnum.Dz0:
                 case VectorGroupEnum.Yy0:
+                case VectorGroupEnum.Zd0:
                     return 0;
 
                 case VectorGroupEnum.Dy1:
@@ -146,6 +147,7 @@ namespace FebUtil.Entities
                 case VectorGroupEnum.Dd6:
                 case VectorGroupEnum.Dz6:
                 case VectorGroupEnum.Yy6:
+                case VectorGroupEnum.Zd6:
                     return 6;
 
                 case VectorGroupEnum.Dy7:
