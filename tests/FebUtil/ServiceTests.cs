@@ -46,6 +46,17 @@ namespace Tests.FebUtilTests
             Assert.Equal(4 * 0.1724f, bbt.R0N, 4);
         }
 
+        // Rfn = Rpos + RN, and RN = Rpos * LineCsa / NCsa: a half-size neutral gives 3 * Rpos.
+        [Fact]
+        public void BusbarWithHalfSizeNeutralHasThreeTimesRposInItsNeutralLoop()
+        {
+            var bbt = new BusbarTrunking { ConductorMaterial = ConductorMaterialEnum.CU, LineConductorCsa = 100, NConductorCsa = 50, PEConductorCsa = 50 };
+
+            var result = BbtCalc.CalculateResistanceValues(bbt);
+
+            Assert.Equal(3 * 0.1724f, result.Rfn, 4);
+        }
+
         [Fact]
         public void BusbarWithoutPeConductorHasNoPeLoop()
         {

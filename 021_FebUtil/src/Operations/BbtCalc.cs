@@ -68,9 +68,9 @@ namespace FebUtil.Operations
         /// N resistance is Rpos scaled by the area ratio LineCsa/NCsa. Example: a half-size neutral
         /// gives Rfn = 3 * Rpos.
         /// </summary>
-        public float Rfn => _bbt.Rpos * (1 + _bbt.NConductorCsa / _bbt.LineConductorCsa);
+        public float Rfn => _bbt.Rpos * (1 + (float)_bbt.LineConductorCsa / _bbt.NConductorCsa);
 
-        public static float CalculateRpos(float rfn, IBusbarTrunking bbt) => rfn / (1 + bbt.NConductorCsa / bbt.LineConductorCsa);
+        public static float CalculateRpos(float rfn, IBusbarTrunking bbt) => rfn / (1 + (float)bbt.LineConductorCsa / bbt.NConductorCsa);
 
         private static float ROmega_freq(float? frequency = null)
         {
@@ -101,7 +101,7 @@ namespace FebUtil.Operations
                 Rpos = 1000 * specificResistance / bbt.LineConductorCsa
             };
             result.Rff = 2 * result.Rpos;
-            result.Rfn = result.Rpos * (1 + bbt.NConductorCsa / bbt.LineConductorCsa);
+            result.Rfn = result.Rpos * (1 + (float)bbt.LineConductorCsa / bbt.NConductorCsa);
 
             // A zero PE or N area means there is no such conductor. Those loop values are then
             // left at 0 instead of being divided by zero.
