@@ -62,7 +62,7 @@ namespace SolreRen.Rpt16
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
 				// CmToInch returns inches and the cast truncates them, so this PaperSize gets 8 by
 				// 11; the layout itself comes from PaperWidth and PaperHeight below.
-				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)SectionReport.CmToInch(21.0f), (int)SectionReport.CmToInch(29.7f));
+				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(SectionReport.CmToInch(21.0f) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
 			}
             catch (Exception exx)
             {

@@ -43,7 +43,7 @@ namespace SolreRen.Rpt21
 			{
 				this.Document.Printer.PrinterName = "";
 				this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
-				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)SectionReport.CmToInch(21f), (int)SectionReport.CmToInch(29.7f));
+				this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(SectionReport.CmToInch(21f) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
 			}
 			catch (Exception ex)
 			{

@@ -283,7 +283,7 @@ namespace SolreRen.Rpt_Lanmebex
             // settings below are applied either way.
             try
             {
-                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)SectionReport.CmToInch(21f), (int)SectionReport.CmToInch(29.7f));
+                this.Document.Printer.PaperSize = new System.Drawing.Printing.PaperSize("A4", (int)(SectionReport.CmToInch(21f) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
 
                 // Custom paper kind goes with the explicit PaperHeight and PaperWidth set below,
                 // so the layout does not follow whatever paper the selected printer reports.

@@ -277,7 +277,7 @@ namespace SolreRen.Rpt_Lanmebex
             {
                 // If this line or the next throws, the margins, orientation and paper dimensions
                 // further down are still set, because they sit outside this try block.
-                Document.Printer.PaperSize = new PaperSize("A4", (int)CmToInch(21), (int)CmToInch(29.7f));
+                Document.Printer.PaperSize = new PaperSize("A4", (int)(CmToInch(21) * 100), (int)(CmToInch(29.7f) * 100));
                 // A custom paper kind makes the page follow the dimensions set in this method
                 // rather than a standard size chosen by kind.
                 PageSettings.PaperKind = PaperKind.Custom;

@@ -35,7 +35,7 @@ namespace SolreRen.Rpt_Lanmebex
         {
             try
             {
-                this.Document.Printer.PaperSize = new PaperSize("A4", (int)SectionReport.CmToInch(21), (int)SectionReport.CmToInch(29.7f));
+                this.Document.Printer.PaperSize = new PaperSize("A4", (int)(SectionReport.CmToInch(21) * 100), (int)(SectionReport.CmToInch(29.7f) * 100));
                 this.PageSettings.PaperKind = PaperKind.Custom;
                 this.Document.Printer.PrinterName = "";
             }

@@ -220,8 +220,8 @@ namespace SolreRen.Rpt_RENTEVIA
             {
                 this.Document.Printer.PaperSize = new
                     System.Drawing.Printing.PaperSize("A4",
-                                                          (int)SectionReport.CmToInch(21),
-                                                          (int)SectionReport.CmToInch(29.7F));
+                                                          (int)(SectionReport.CmToInch(21) * 100),
+                                                          (int)(SectionReport.CmToInch(29.7F) * 100));
 
                 this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.Custom;
                 this.Document.Printer.PrinterName = "";
