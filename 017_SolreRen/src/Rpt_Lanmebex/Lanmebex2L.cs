@@ -300,12 +300,11 @@ namespace SolreRen.Rpt_Lanmebex
             PageSettings.Margins.Left = CmToInch(1.5f);
             PageSettings.Margins.Right = CmToInch(1f);
             PageSettings.Margins.Top = CmToInch(2f) ;
-            // For landscape, height and width below are given already swapped: 21 cm high and 29.7
-            // cm wide. Changing the orientation without swapping them back would give a page that
-            // does not match the layout width.
+            // The paper is given in portrait terms (29.7 cm high and 21 cm wide), and Landscape turns
+            // it so the page is 29.7 cm wide.
             PageSettings.Orientation = PageOrientation.Landscape;
-            PageSettings.PaperHeight = CmToInch(21f);
-            PageSettings.PaperWidth = CmToInch(29.7f);
+            PageSettings.PaperHeight = CmToInch(29.7f);
+            PageSettings.PaperWidth = CmToInch(21f);
 
             // The printable width must fit between the margins. With a 29.7 cm wide page, 1.5 cm
             // left and 1 cm right margins, 27.2 cm is available, so 26.32 cm leaves about 0.88 cm

@@ -243,11 +243,11 @@ namespace SolreRen.Rpt_RENTEVIA
             this.PageSettings.Margins.Left = SectionReport.CmToInch((float)1.5);
             this.PageSettings.Margins.Right = SectionReport.CmToInch((float)1);
             this.PageSettings.Margins.Top = SectionReport.CmToInch((float)2);
-            // Height and width below are already given in landscape order, so the page is 29.7 cm
-            // wide and 21 cm high.
+            // Height and width below are given in portrait terms, and Landscape turns the paper so
+            // the page is 29.7 cm wide and 21 cm high.
             this.PageSettings.Orientation = PageOrientation.Landscape;
-            this.PageSettings.PaperHeight = SectionReport.CmToInch((float)21);
-            this.PageSettings.PaperWidth = SectionReport.CmToInch((float)29.7);
+            this.PageSettings.PaperHeight = SectionReport.CmToInch((float)29.7);
+            this.PageSettings.PaperWidth = SectionReport.CmToInch((float)21);
             // Printable width must fit between the side margins. 29.7 cm minus 1.5 cm and 1 cm
             // leaves 27.2 cm, so 26.32 cm leaves 0.88 cm to spare. Widening the layout past 27.2
             // cm, or enlarging the margins, would push columns off the page. Vertically, 21 cm
