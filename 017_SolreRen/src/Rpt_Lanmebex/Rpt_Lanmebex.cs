@@ -61,6 +61,7 @@ namespace SolreRen.Rpt_Lanmebex
             catch (Exception ex2)
             {
                 System.Windows.Forms.MessageBox.Show(ex2.Message);
+                this.Cancel();
                 return;
             }
 
@@ -70,8 +71,8 @@ namespace SolreRen.Rpt_Lanmebex
 
         private void Rpt_Lanmebex_ReportEnd(object sender, EventArgs eArgs)
         {
-            rpt_1.Dispose();
-            rpt_3.Dispose();
+            if (rpt_1 != null) rpt_1.Dispose();
+            if (rpt_3 != null) rpt_3.Dispose();
             // The master's own page (only its empty bands) comes last; the certificate pages stay.
             if (this.Document.Pages.Count > 0)
             {
