@@ -117,8 +117,7 @@ namespace SolreRen.Rpt1 {
 
         /// <summary>
         /// Fixes the paper to A3 portrait with its margins, binds the XML file and loads the
-        /// contractor logo. An error shows a message box, and the report still runs with whatever
-        /// was set before the failure.
+        /// contractor logo. An error shows a message box, and the report run is cancelled.
         /// </summary>
         private void Rpt01_A3p_ReportStart(object sender, EventArgs e) {
             string sTmpLogoImage = "";
@@ -174,6 +173,7 @@ namespace SolreRen.Rpt1 {
 
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message);
+                this.Cancel();
             }
 
         }

@@ -68,6 +68,7 @@ namespace SolreRen.Rpt21
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message);
+				this.Cancel();
 			}
 		}
 

@@ -90,6 +90,8 @@ namespace SolreRen.Rpt36
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (dsrpt == null)
+                    this.Cancel();
             }
         }
 

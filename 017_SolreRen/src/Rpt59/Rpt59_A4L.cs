@@ -78,6 +78,7 @@ namespace SolreRen.Rpt59
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                this.Cancel();
             }
         }
 

@@ -67,6 +67,7 @@ namespace SolreRen.Rpt62
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                this.Cancel();
             }
         }
 
