@@ -149,6 +149,21 @@ namespace Tests.SolmeRa
         }
 
         [Fact]
+        public void ACertificateSavedAgainWithoutTestInstrumentsKeepsTheOtherCertificatesInstrument()
+        {
+            int instrumentId = _userReg.CertificateTestInstruments.Insert(new BS7671CertificateTestInstrument { Name = "Megger MFT1741", SerialNumber = "101" });
+            var measured = new BS7671Certificate { Description = "Solberg school" };
+            measured.DistributionBoards.Add(new BS7671CertificateDistributionBoard { TestInstrument1_ID = instrumentId });
+            var unmeasured = new BS7671Certificate { Description = "Skolevegen 12" };
+            unmeasured.DistributionBoards.Add(new BS7671CertificateDistributionBoard());
+            _userReg.Certificates.FullInsertMultiple(new IBS7671Certificate[] { measured, unmeasured });
+
+            _userReg.Certificates.FullUpdateMultiple(new IBS7671Certificate[] { unmeasured });
+
+            Assert.NotNull(_userReg.CertificateTestInstruments.FindById(instrumentId));
+        }
+
+        [Fact]
         public void TheProgramsOwnOpeningRefusesThePassword()
         {
             var e = Assert.Throws<Exception>(() => FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d));

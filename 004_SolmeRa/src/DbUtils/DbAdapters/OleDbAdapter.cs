@@ -657,8 +657,8 @@ namespace SolmeRa.DbUtils.DbAdapters
                     return "NOT (" + GenerateCriteriaString(notCriteria.NegatedCriteria) + ")";
                 case CriteriaModeEnum.And:
                     LinkCriteria<String> andCriteria = (LinkCriteria<String>)criteria;
-                    // An empty AND or OR list also becomes TRUE, so an empty filter leaves all
-                    // rows selected.
+                    // An empty AND list becomes TRUE, so an empty filter leaves all rows selected;
+                    // an empty OR list becomes FALSE, so "one of nothing" selects no row.
                     if (andCriteria.ListOfCriteria.Count > 0)
                     {
                         return "(" + String.Join(" AND ", andCriteria.ListOfCriteria.ConvertAll(GenerateCriteriaString).ToArray()) + ")";
@@ -670,7 +670,7 @@ namespace SolmeRa.DbUtils.DbAdapters
                     {
                         return "(" + String.Join(" OR ", orCriteria.ListOfCriteria.ConvertAll(GenerateCriteriaString).ToArray()) + ")";
                     }
-                    return "TRUE";
+                    return "FALSE";
                 case CriteriaModeEnum.IsNull:
                     return ((NullCriteria<String>)criteria).PropertyEnum + " IS NULL";
                 case CriteriaModeEnum.IsNotNull:

@@ -965,9 +965,8 @@ namespace SolmeRa.DbUtils.DbAdapters
                     return and.ListOfCriteria.Count > 0 ? string.Format(@"({0})", string.Join(@" AND ", and.ListOfCriteria.ConvertAll((input) => GenerateCriteriaString(input, tableName)))) : "1 = 1";
                 case CriteriaModeEnum.Or:
                     var or = (LinkCriteria<string>)criteria;
-                    // An empty OR list also becomes "1 = 1", so it matches every row rather than
-                    // none.
-                    return or.ListOfCriteria.Count > 0 ? string.Format(@"({0})", string.Join(@" OR ", or.ListOfCriteria.ConvertAll((input) => GenerateCriteriaString(input, tableName)))) : "1 = 1";
+                    // An empty OR list becomes "1 = 0", so it matches no row.
+                    return or.ListOfCriteria.Count > 0 ? string.Format(@"({0})", string.Join(@" OR ", or.ListOfCriteria.ConvertAll((input) => GenerateCriteriaString(input, tableName)))) : "1 = 0";
                 case CriteriaModeEnum.IsNull:
                     var isNullCriteria = (NullCriteria<string>)criteria;
                     return _encrypter.EncryptColumnName(isNullCriteria.PropertyEnum) + @" IS NULL";
