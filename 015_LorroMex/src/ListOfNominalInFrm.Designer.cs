@@ -145,7 +145,7 @@ namespace LorroMex
             this.Name = "ListOfNominalInFrm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ListOfNominalInFrd";
-            this.Load += new System.EventHandler(this.ListOfNominalInFrd_Load);
+            this.Load += new System.EventHandler(this.ListOfNominalInFrm_Load);
             this.groupBox3NominalCurrent.ResumeLayout(false);
             this.ResumeLayout(false);
 

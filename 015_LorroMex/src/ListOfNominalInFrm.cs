@@ -52,7 +52,7 @@ namespace LorroMex
         {
             InitializeComponent();
         }
-        private void ListOfNominalInFrd_Load(object sender, EventArgs e)
+        private void ListOfNominalInFrm_Load(object sender, EventArgs e)
         {
             foreach (var ratedIn in NominalIn)
             {
