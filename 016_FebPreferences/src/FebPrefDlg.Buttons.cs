@@ -412,9 +412,9 @@ namespace FebPreferences
 					}
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				MessageBox.Show(ex2.Message, "Save");
+				MessageBox.Show(ex.Message, "Save");
 			}
 			// OK is returned even if a save step above failed and showed a message.
 			base.DialogResult = DialogResult.OK;
