@@ -20,10 +20,10 @@ namespace FebPreferences
         public Color WarningSymbolColour { get; set; }
         public Color MarkingSymbolColour { get; set; }
 
-        FebGraphicObject FebGrfObjext1 = new FebGraphicDistributedLoad(null, FebGraphicRepresentation.OverviewDiagram);
-        FebGraphicObject FebGrfObjext2 = new FebGraphicLoadSwitchDisconnector(null, FebGraphicRepresentation.OverviewDiagram);
-        FebGraphicObject FebGrfObjext3 = new FebGraphicSpd(null, FebGraphicRepresentation.OverviewDiagram);
-        FebGraphicObject FebGrfObjext4 = new FebGraphicMeter(null, FebGraphicRepresentation.OverviewDiagram);
+        FebGraphicObject DistributedLoadSymbol = new FebGraphicDistributedLoad(null, FebGraphicRepresentation.OverviewDiagram);
+        FebGraphicObject LoadSwitchDisconnectorSymbol = new FebGraphicLoadSwitchDisconnector(null, FebGraphicRepresentation.OverviewDiagram);
+        FebGraphicObject SpdSymbol = new FebGraphicSpd(null, FebGraphicRepresentation.OverviewDiagram);
+        FebGraphicObject MeterSymbol = new FebGraphicMeter(null, FebGraphicRepresentation.OverviewDiagram);
         #endregion
 
         #region Constructors
@@ -33,17 +33,17 @@ namespace FebPreferences
 
             // Positions are in millimetres because Paint sets PageUnit to Millimeter. For example,
             // Xpos 25 places the second symbol 25 mm from the left edge.
-            FebGrfObjext1.Xpos = 10;
-            FebGrfObjext1.Ypos = 5;
+            DistributedLoadSymbol.Xpos = 10;
+            DistributedLoadSymbol.Ypos = 5;
 
-            FebGrfObjext2.Xpos = 25;
-            FebGrfObjext2.Ypos = 5;
+            LoadSwitchDisconnectorSymbol.Xpos = 25;
+            LoadSwitchDisconnectorSymbol.Ypos = 5;
 
-            FebGrfObjext3.Xpos = 35;
-            FebGrfObjext3.Ypos = 5;
+            SpdSymbol.Xpos = 35;
+            SpdSymbol.Ypos = 5;
 
-            FebGrfObjext4.Xpos = 55;
-            FebGrfObjext4.Ypos = 5;
+            MeterSymbol.Xpos = 55;
+            MeterSymbol.Ypos = 5;
         }
         #endregion
 
@@ -57,10 +57,10 @@ namespace FebPreferences
             Graph.PageUnit = GraphicsUnit.Millimeter;
             Graph.PageScale = 1;
 
-            FebGrfObjext1.RepresentationView = RepresentationView;
-            FebGrfObjext2.RepresentationView = RepresentationView;
-            FebGrfObjext3.RepresentationView = RepresentationView;
-            FebGrfObjext4.RepresentationView = RepresentationView;
+            DistributedLoadSymbol.RepresentationView = RepresentationView;
+            LoadSwitchDisconnectorSymbol.RepresentationView = RepresentationView;
+            SpdSymbol.RepresentationView = RepresentationView;
+            MeterSymbol.RepresentationView = RepresentationView;
 
             // A new set of pens and brushes is built on each paint, so colour changes show without
             // any cached drawing objects.
@@ -80,10 +80,10 @@ namespace FebPreferences
                 FebFont.MarkingBrush = new SolidBrush(MarkingSymbolColour);
         
 
-            FebGrfObjext1.DrawSymbol(Graph, FebFont);
-            FebGrfObjext2.DrawSymbol(Graph, FebFont, true, false, false);
-            FebGrfObjext3.DrawSymbolWithFill(Graph, FebFont, false, true, false);
-            FebGrfObjext4.DrawSymbol(Graph, FebFont, false, false, true);
+            DistributedLoadSymbol.DrawSymbol(Graph, FebFont);
+            LoadSwitchDisconnectorSymbol.DrawSymbol(Graph, FebFont, true, false, false);
+            SpdSymbol.DrawSymbolWithFill(Graph, FebFont, false, true, false);
+            MeterSymbol.DrawSymbol(Graph, FebFont, false, false, true);
 
             // Everything created above is disposed once drawing ends, so the drawing calls must
             // not hold on to these pens or brushes.
