@@ -58,7 +58,7 @@ namespace LorroMex
                 SetNum(txt3RatedVoltage, bu.Un);
                 SetNum(txt3MaxAllowedVoltage, bu.Umax);
                 txt3DataOriginator.StringValue = bu.Originator;
-                txt3DateLastModified.StringValue = string.Format("{0:d}", ((IEntityWithLastModified)bu).LastModified);
+                txt3DateLastModified.StringValue = string.Format("{0:d}", bu.LastModified);
 
                 chk3PublicationReleased.Checked = bu.ReleasedForPublication;
                 chk3FebdokPublished.Checked = bu.PublishedForUse;

@@ -52,7 +52,7 @@ namespace LorroMex
                 cboPg2_BreakerClass.SelectedValue = pd.BreakerClass;
                 cboPg2_TrippingClass.SelectedValue = pd.TrippingClass;
                 txt2DataOriginator.StringValue = pd.Originator;
-                txt2DateLastModified.StringValue = string.Format("{0:d}", ((IEntityWithLastModified)pd).LastModified);
+                txt2DateLastModified.StringValue = string.Format("{0:d}", pd.LastModified);
 
                 chk2VerifiedBySupplier.Checked = pd.DataVerified;
                 chk2PublicationReleased.Checked = pd.ReleasedForPublication;

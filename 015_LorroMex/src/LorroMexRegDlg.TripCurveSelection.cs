@@ -381,7 +381,7 @@ namespace LorroMex
                 }
 
                 // Datamodule Last Modified
-                _writer.WriteElementString("LastModifiedDate", string.Format(CultureInfo.CurrentUICulture, "{0:d}", ((IEntityWithLastModified)pdevice).LastModified));
+                _writer.WriteElementString("LastModifiedDate", string.Format(CultureInfo.CurrentUICulture, "{0:d}", pdevice.LastModified));
 
                 // Datamodule Country Availability
                 if (pdevice.AvailableInDK)

@@ -52,7 +52,7 @@ namespace LorroMex
                     txt8DataOriginator.StringValue = SelTrippingUnit.Originator;
 
                     // DateLastModified -------------------
-                    txt8DateLastModified.StringValue = string.Format("{0:d}", ((IEntityWithLastModified)SelTrippingUnit).LastModified);// date modified
+                    txt8DateLastModified.StringValue = string.Format("{0:d}", SelTrippingUnit.LastModified);// date modified
 
                     // Matches rule for publication for general use
                     chk8PublicationReleased.Checked = SelTrippingUnit.ReleasedForPublication;
