@@ -78,11 +78,11 @@ namespace FebUtil.Operations
             }
         }
 
-        public static void CheckListOfAddresses(Dictionary<IAddress, int> dictionaryfAddresses)
+        public static void CheckListOfAddresses(Dictionary<IAddress, int> dictionaryOfAddresses)
         {
             List<IAddress> addressesToInsert = new List<IAddress>();
 
-            foreach (var address in dictionaryfAddresses.Keys)
+            foreach (var address in dictionaryOfAddresses.Keys)
             {
                 // GetAddressId also rewrites the Guid to the one stored for a matched record, or
                 // to null when nothing matches, so the empty check below then creates a new one.
