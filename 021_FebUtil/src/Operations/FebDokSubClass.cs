@@ -121,11 +121,11 @@ namespace FebUtil.Operations
         /// Call CheckListOfAddresses first: the lookup needs Organization.ID to be positive,
         /// otherwise the person counts as not found.
         /// </summary>
-        public static void CheckListOfContactPersons(Dictionary<OrganizationAndPerson, int> dictionaryOfCOrganizationAndPersons)
+        public static void CheckListOfContactPersons(Dictionary<OrganizationAndPerson, int> dictionaryOfOrganizationAndPersons)
         {
             List<IContactPerson> personsToInsert = new List<IContactPerson>();
 
-            foreach (var organizationAndPerson in dictionaryOfCOrganizationAndPersons.Keys)
+            foreach (var organizationAndPerson in dictionaryOfOrganizationAndPersons.Keys)
             {
                 // A person without a name is never inserted, even when no match exists.
                 if (GetContactPersonId(organizationAndPerson.Person, organizationAndPerson.Organization.ID) <= 0 &&
