@@ -336,8 +336,8 @@ namespace FebUtil.DbInterface
                     return beginsWithCrit.CriteriaEnum + " LIKE '" + EscapeQuotes(beginsWithCrit.CriteriaValue) + "%'";
 
                 case CriteriaModeEnum.Contains:
-                    var contailsCrit = (CompareCriteria<TProperty>)criteria;
-                    return contailsCrit.CriteriaEnum + " LIKE '%" + EscapeQuotes(contailsCrit.CriteriaValue) + "%'";
+                    var containsCrit = (CompareCriteria<TProperty>)criteria;
+                    return containsCrit.CriteriaEnum + " LIKE '%" + EscapeQuotes(containsCrit.CriteriaValue) + "%'";
 
                 case CriteriaModeEnum.BitwiseAndEqual:
                     var bitwiseAndEqualCrit = (CompareCriteria<TProperty>)criteria;
