@@ -263,7 +263,7 @@ namespace FebUtil.Entities
         /// other one. Conductors absent from this arrangement are not checked. Because PEN is not
         /// counted in any of the tests, L1_L2_L3_PEN is contained in every arrangement.
         /// </summary>
-        public static Boolean IsContainedIn(this LiveConductorArrangementEnum liveConductorArrangement, LiveConductorArrangementEnum otherLiveConductorArrangment)
+        public static Boolean IsContainedIn(this LiveConductorArrangementEnum liveConductorArrangement, LiveConductorArrangementEnum otherLiveConductorArrangement)
         {
             Boolean withL1 = true;
             Boolean withL2 = true;
@@ -271,13 +271,13 @@ namespace FebUtil.Entities
             Boolean withN = true;
 
             if (liveConductorArrangement.IsWithL1())
-                withL1 = otherLiveConductorArrangment.IsWithL1(); ;
+                withL1 = otherLiveConductorArrangement.IsWithL1(); ;
             if (liveConductorArrangement.IsWithL2())
-                withL2 = otherLiveConductorArrangment.IsWithL2(); ;
+                withL2 = otherLiveConductorArrangement.IsWithL2(); ;
             if (liveConductorArrangement.IsWithL3())
-                withL3 = otherLiveConductorArrangment.IsWithL3(); ;
+                withL3 = otherLiveConductorArrangement.IsWithL3(); ;
             if (liveConductorArrangement.IsWithN())
-                withN = otherLiveConductorArrangment.IsWithN();
+                withN = otherLiveConductorArrangement.IsWithN();
 
             return withL1 && withL2 && withL3 && withN;
         }
