@@ -96,9 +96,9 @@ namespace FebPreferences {
             MailMethodItems = new System.Collections.ArrayList();
             MailAuthItems = new System.Collections.ArrayList();
 
-            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.Auto));
-            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.Windows));
-            MailMethodItems.Add(new SmptConfigurationEnumItem(SmtpConfigurationEnum.Smtp));
+            MailMethodItems.Add(new SmtpConfigurationEnumItem(SmtpConfigurationEnum.Auto));
+            MailMethodItems.Add(new SmtpConfigurationEnumItem(SmtpConfigurationEnum.Windows));
+            MailMethodItems.Add(new SmtpConfigurationEnumItem(SmtpConfigurationEnum.Smtp));
 
             cboMailConfig.DisplayMember = "SmtpConfigurationText";
             cboMailConfig.ValueMember = "SmtpConfiguration";

@@ -99,12 +99,12 @@ namespace FebUtil.Entities
     /// <summary>
     /// A binding item that pairs an SMTP configuration value with its display text.
     /// </summary>
-    public class SmptConfigurationEnumItem
+    public class SmtpConfigurationEnumItem
     {
         public SmtpConfigurationEnum SmtpConfiguration { get; set; }
         public String SmtpConfigurationText { get { return SmtpEnums.ToText(SmtpConfiguration); } }
 
-        public SmptConfigurationEnumItem(SmtpConfigurationEnum smtpConfiguration)
+        public SmtpConfigurationEnumItem(SmtpConfigurationEnum smtpConfiguration)
         {
             this.SmtpConfiguration = smtpConfiguration;
         }
