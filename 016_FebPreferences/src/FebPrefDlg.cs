@@ -104,10 +104,10 @@ namespace FebPreferences {
             cboMailConfig.ValueMember = "SmtpConfiguration";
             cboMailConfig.DataSource = MailMethodItems;
 
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Auto));
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Login));
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Ntlm));
-            MailAuthItems.Add(new SmptAuthenticationEnumItem(SmtpAuthenticationEnum.Ntlm));
+            MailAuthItems.Add(new SmtpAuthenticationEnumItem(SmtpAuthenticationEnum.Auto));
+            MailAuthItems.Add(new SmtpAuthenticationEnumItem(SmtpAuthenticationEnum.Login));
+            MailAuthItems.Add(new SmtpAuthenticationEnumItem(SmtpAuthenticationEnum.Ntlm));
+            MailAuthItems.Add(new SmtpAuthenticationEnumItem(SmtpAuthenticationEnum.Ntlm));
 
             cboMailAuthMethod.DisplayMember = "SmtpAuthenticationText";
             cboMailAuthMethod.ValueMember = "SmtpAuthentication";

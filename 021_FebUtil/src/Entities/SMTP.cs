@@ -115,11 +115,11 @@ namespace FebUtil.Entities
     /// <summary>
     /// A binding item that pairs an SMTP authentication value with its display text.
     /// </summary>
-    public class SmptAuthenticationEnumItem
+    public class SmtpAuthenticationEnumItem
     {
         public SmtpAuthenticationEnum SmtpAuthentication { get; set; }
         public String SmtpAuthenticationText { get { return SmtpEnums.ToText(SmtpAuthentication); } }
-        public SmptAuthenticationEnumItem(SmtpAuthenticationEnum smtpAuthentication)
+        public SmtpAuthenticationEnumItem(SmtpAuthenticationEnum smtpAuthentication)
         {
             this.SmtpAuthentication = smtpAuthentication;
         }
