@@ -49,7 +49,7 @@ namespace SolmeRa.Managers.DbTables
             return FindFirst(BusbarTrunkingType_Mapper.GetCriteria(ID, Manufacturer, Name));
         }
 
-        public List<string> FindDistinctManufactuer()
+        public List<string> FindDistinctManufacturer()
         {
             return FindDistinctValues(FE_BusbarTrunkingType.Manufacturer).ConvertAll(o => (string)o);
         }

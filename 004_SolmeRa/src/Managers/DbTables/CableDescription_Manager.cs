@@ -356,7 +356,7 @@ namespace SolmeRa.Managers.DbTables
             }
         }
 
-        public List<string> FindDistinctManufactuer(CountryEnum countryUsage)
+        public List<string> FindDistinctManufacturer(CountryEnum countryUsage)
         {
             // CountryUsage is stored as a bit mask with one bit per country, set at the enum's
             // value. For example, an enum value of 3 gives the mask 1 << 3 = 8. BitwiseAndEqual
@@ -372,7 +372,7 @@ namespace SolmeRa.Managers.DbTables
         public List<ICableDescription> FindAll(CountryEnum countryUsage, string manufacturer = null, string typeDesignation = null)
         {
             var sortCriteria = new List<SortCriteria<FE_CableDescription>>();
-            // This uses the same one-bit-per-country mask as FindDistinctManufactuer, so a cable
+            // This uses the same one-bit-per-country mask as FindDistinctManufacturer, so a cable
             // listed for several countries matches each of them.
             int usageCode = BitOperator.SetBit(0, (int)countryUsage, true);
 

@@ -14,10 +14,9 @@ namespace FebUtil.DbInterface.IManager
         /// </summary>
         List<IBusbarTrunkingType> FindAll(int? ID = null, string Manufacturer = null, string Name = null);
         /// <summary>
-        /// The name is spelled FindDistinctManufactuer, and callers must use that spelling. Returns
-        /// a list of strings, not entities.
+        /// Returns a list of strings, not entities.
         /// </summary>
-        List<string> FindDistinctManufactuer();
+        List<string> FindDistinctManufacturer();
         IBusbarTrunkingType FindFirst(int? ID = null, string Manufacturer = null, string Name = null);
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace FebUtil.DbInterface.IManager
         /// <summary>
         /// Distinct manufacturer names for one country of usage.
         /// </summary>
-        List<string> FindDistinctManufactuer(CountryEnum countryUsage);
+        List<string> FindDistinctManufacturer(CountryEnum countryUsage);
 
         ICableDescription FindFirst(int? ID = null, CountryEnum? CountryUsage = null, string Manufacturer = null, string TypeDesignation = null, CountryEnum? Originator = null, bool DistributionUsage = false, bool InstallationUsage = false, bool ShipUsage = false, bool OffshoreUsage = false, int? FireSafetyClass = null);
 
