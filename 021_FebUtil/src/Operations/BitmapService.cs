@@ -158,7 +158,7 @@ namespace FebUtil.Operations
         /// <param name="strBitmap">Bitmapstring</param>
         /// <param name="strBitmapType">Bitmaptype (jpg, gif, bmp osv.</param>
         /// <returns></returns>
-        public static string GetFilnameForBitmapString(string strBitmap, string strBitmapType)
+        public static string GetFileNameForBitmapString(string strBitmap, string strBitmapType)
         {
             var filename = "";
             try

@@ -27,9 +27,9 @@ namespace FebUtil.Operations
         /// Passes both arguments unchanged to BitmapService, which produces the file name for the
         /// stored string.
         /// </summary>
-        public string GetFilnameForBitmapString(string strBitmap, string strBitmapType)
+        public string GetFileNameForBitmapString(string strBitmap, string strBitmapType)
         {
-            return BitmapService.GetFilnameForBitmapString(strBitmap, strBitmapType);
+            return BitmapService.GetFileNameForBitmapString(strBitmap, strBitmapType);
         }
     }
 }
