@@ -1326,7 +1326,7 @@ namespace EvdeZa
 				{
 					if (recordSetFwi.FindAll(delegate (DistinctCable_3 item)
 							{
-								return item.LineConductorMateriel == ConductorMaterialEnum.CU;
+								return item.LineConductorMaterial == ConductorMaterialEnum.CU;
 							}).Count > 0)
 					{
 						this._CableLaying.ConductorMaterial = ConductorMaterialEnum.CU;

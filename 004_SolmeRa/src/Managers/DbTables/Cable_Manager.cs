@@ -1284,7 +1284,7 @@ namespace SolmeRa.Managers.DbTables
                         (int)item[7],
                         (int)countryEnum),
                     CableKind = (int)item[8],
-                    LineConductorMateriel = (ConductorMaterialEnum)item[9]
+                    LineConductorMaterial = (ConductorMaterialEnum)item[9]
                 });
             }
             return cableDistList;

@@ -35,7 +35,7 @@ namespace FebUtil.DbInterface.IManager
         public bool UseTablePVC { get; set; }
         public bool Obsolete { get; set; }
         public int CableKind { get; set; }
-        public ConductorMaterialEnum LineConductorMateriel { get; set; }
+        public ConductorMaterialEnum LineConductorMaterial { get; set; }
     }
 
     public class DistinctBusbarTrunking_1
