@@ -40,7 +40,7 @@ namespace IxdeDex
 
             //Access the database. 
             //Note! In this case the master database password is used for all databases.
-            IUserReg UReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, dlg.FileName, Operator.FebDokMdbFile);
+            IUserReg UReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, dlg.FileName, Operator.FebDokMdbFile);
 
             // The report collects one line per changed record across all registers, in register
             // order. It stays empty only when no record anywhere was flagged. The final message

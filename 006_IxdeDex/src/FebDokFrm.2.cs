@@ -143,11 +143,11 @@ namespace IxdeDex
                 torletraPath = torletraPath.Replace("IxdeDex\\SourceCode\\IxdeDex\\bin\\Release", "Database");
                 torletraPath = torletraPath + "\\FebDok-NELFOreg.mdb";
             }
-            FebDa_tabases.InstanciateTorletraReg(FebDa_tabases.DbP_asswor_d, torletraPath);
+            FebDa_tabases.InstanciateTorletraReg(FebDa_tabases.DbPassword, torletraPath);
             
             // The user register must be set up before the password lookup below and before the
             // address update.
-            FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d);
+            FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbPassword);
 
             if (!FebDokInstance.FebDokUpdateAvailable) {
                 backgroundWorkerLicenseUpdate.RunWorkerAsync();

@@ -361,7 +361,7 @@ namespace IxdeDex
                             if (FebDokLicense.IsAllUserLoggedOn(FebDokInstance.FebDokUser))
                             {
                                 loginAgain = true;
-                                FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
+                                FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbPassword, "", default(Operator));
                                 FebDokLicense.ReadLicenseFile("", false);
                                 License_GetLicenseInformation(true);
                             }
@@ -370,7 +370,7 @@ namespace IxdeDex
                                 if (!FebDokLicense.UserLogOn(FebDokInstance.FebDokUser))
                                 {
                                     loginAgain = true; // complete log-off, continue with client 
-                                    FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
+                                    FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbPassword, "", default(Operator));
                                     FebDokLicense.ReadLicenseFile("", false);
                                     License_GetLicenseInformation(true);
                                 }
@@ -412,14 +412,14 @@ namespace IxdeDex
                             if (FebDokLicense.IsAllUserLoggedOn(FebDokInstance.FebDokUser))
                             {
                                 loginAgain = true;
-                                FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
+                                FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbPassword, "", default(Operator));
                             }
                             else
                             {
                                 if (!FebDokLicense.UserLogOn(FebDokInstance.FebDokUser))
                                 {
                                     loginAgain = true;
-                                    FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", default(Operator));
+                                    FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbPassword, "", default(Operator));
                                 }
                             }
                         }

@@ -272,12 +272,12 @@ namespace IxdeDex
                 if (fromServer)
                 {
                     objUserReg = FebDa_tabases.FebUserReg;
-                    objUserRegServer = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "");
+                    objUserRegServer = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, "");
                     objUserRegWhatToSync = objUserRegServer;
                 }
                 else
                 {
-                    objUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "");
+                    objUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, "");
                     objUserRegServer = FebDa_tabases.FebUserReg;
                     objUserRegWhatToSync = objUserReg;
                 }
@@ -286,14 +286,14 @@ namespace IxdeDex
             {
                 if (fromServer)
                 {
-                    objUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "Global");
+                    objUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, "Global");
                     objUserRegServer = FebDa_tabases.FebUserReg;
                     objUserRegWhatToSync = objUserRegServer;
                 }
                 else
                 {
                     objUserReg = FebDa_tabases.FebUserReg;
-                    objUserRegServer = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, "Global");
+                    objUserRegServer = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, "Global");
                     objUserRegWhatToSync = objUserReg;
                 }
             }

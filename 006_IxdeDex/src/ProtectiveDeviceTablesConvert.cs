@@ -59,8 +59,8 @@ namespace IxdeDex
 
                 // Both files are opened. The copy receives the converted tables, while the
                 // original is read and also has its repaired Guids written back.
-                DbPdtOld = new TorletraReg(FebDa_tabases.DbP_asswor_d, fileDialog.FileName, Operator.FebDokMdbFile);
-                DbPdtNew = new TorletraReg(FebDa_tabases.DbP_asswor_d, newDbPath, Operator.FebDokMdbFile);
+                DbPdtOld = new TorletraReg(FebDa_tabases.DbPassword, fileDialog.FileName, Operator.FebDokMdbFile);
+                DbPdtNew = new TorletraReg(FebDa_tabases.DbPassword, newDbPath, Operator.FebDokMdbFile);
 
                 btnStart.Enabled = true;
             }

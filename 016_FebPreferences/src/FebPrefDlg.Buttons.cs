@@ -345,7 +345,7 @@ namespace FebPreferences
 						// and the loop moves on to the next one.
 						try
 						{
-							IUserReg userReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, address.LicenseNumber, Operator.FebDok);
+							IUserReg userReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, address.LicenseNumber, Operator.FebDok);
 							// Only the version with id 1 is updated. A client without it is
 							// skipped silently.
 							IVersion version = userReg.Versions.FindById(1);

@@ -71,7 +71,7 @@ namespace FebUpdate
       FebColors.SetOriginalColours();
       Standard(this, components);
 
-      FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbP_asswor_d, "", Operator.FebDok);
+      FebDa_tabases.InstanciateUserReg(FebDa_tabases.DbPassword, "", Operator.FebDok);
       ureg = FebDa_tabases.FebUserReg;
 
       Microsoft.Win32.RegistryKey rKey = FebDokKeys.KeyFebDokCurrentUser.OpenSubKey("License");

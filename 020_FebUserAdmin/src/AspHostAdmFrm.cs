@@ -219,7 +219,7 @@ namespace FebUserAdmin
 					StoreRegDataToFileFrm storeRegDataToFileFrm = new StoreRegDataToFileFrm();
 					storeRegDataToFileFrm.Backup = true;
 					storeRegDataToFileFrm.SavingData = true;
-					storeRegDataToFileFrm.ureg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, this.SelAspHost.ClientLicense, FebUtil.DbInterface.Operator.FebDok);
+					storeRegDataToFileFrm.ureg = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, this.SelAspHost.ClientLicense, FebUtil.DbInterface.Operator.FebDok);
 					storeRegDataToFileFrm.strPath = path.Replace(".mdb", "_Backup_" + FebDokVersionInfo.FebDokVersion.ToString(3) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".frg");
 					storeRegDataToFileFrm.ShowDialog();
 				}
@@ -492,7 +492,7 @@ namespace FebUserAdmin
 					version.BackupPath = string.Concat(FebDokInstance.UserDbPath, "Clients\\", FebLicenseInfo.LicenseNumber, "\\");
 					// Opens the new client's own register by licence number. When it cannot be
 					// opened, the client's backup settings are left as they are.
-					FebUtil.DbInterface.IUserReg mUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d, this.txtClientLicense.StringValue, FebUtil.DbInterface.Operator.FebDok);
+					FebUtil.DbInterface.IUserReg mUserReg = FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword, this.txtClientLicense.StringValue, FebUtil.DbInterface.Operator.FebDok);
 					if (mUserReg != null)
 					{
 						FebUtil.Entities.IVersion ClientVersion = mUserReg.Versions.FindById(1);

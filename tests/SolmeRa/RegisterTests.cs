@@ -166,7 +166,7 @@ namespace Tests.SolmeRa
         [Fact]
         public void TheProgramsOwnOpeningRefusesThePassword()
         {
-            var e = Assert.Throws<Exception>(() => FebDa_tabases.GetUserReg(FebDa_tabases.DbP_asswor_d));
+            var e = Assert.Throws<Exception>(() => FebDa_tabases.GetUserReg(FebDa_tabases.DbPassword));
             Assert.Contains("SecurityProblems", e.Message);
         }
     }

@@ -70,7 +70,7 @@ namespace FebUtil.Operations
         /// <summary>
         /// Global Database password.
         /// </summary>
-        public static string DbP_asswor_d => "DB_PASSWORD_PLACEHOLDER";
+        public static string DbPassword => "DB_PASSWORD_PLACEHOLDER";
 
 
         /// <summary>

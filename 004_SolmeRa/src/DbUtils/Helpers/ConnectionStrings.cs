@@ -21,7 +21,7 @@ namespace SolmeRa.DbUtils.Helpers
         public static string GetMdbConnectionString(string mdbPath, string mdwPath)
         {
             return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + mdbPath + ";Jet OLEDB:System database=" + mdwPath +
-                   ";User ID=FEBDOK 2.0 Admin;Jet OLEDB:Database Password=" + FebDa_tabases.DbP_asswor_d;
+                   ";User ID=FEBDOK 2.0 Admin;Jet OLEDB:Database Password=" + FebDa_tabases.DbPassword;
         }
 
         /// <summary>
