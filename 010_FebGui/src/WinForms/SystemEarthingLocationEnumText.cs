@@ -14,7 +14,7 @@ namespace FebGui.WinForms
     /// Matches only exact localized text, case included; anything else falls back to AtDistributionBoard. If
     /// two members share a text, the first in declaration order wins.
     /// </summary>
-    public static SystemEarthingLocationEnum ToSystemEarthingLocationEnumEnum(this string systemEarthingLocationString)
+    public static SystemEarthingLocationEnum ToSystemEarthingLocationEnum(this string systemEarthingLocationString)
     {
       foreach (var value in System.Enum.GetValues(typeof(SystemEarthingLocationEnum)))
       {
