@@ -1791,8 +1791,8 @@ namespace EvdeZa
 		public void txtBtsTypeConfiguration_FebEditValidating(object sender, CancelEventArgs e)
 		{
 			string			cableConf = this._txtBtsTypeConfiguration.StringValue;
-			string			str;
-			string			str1;
+			string			manufacturer;
+			string			busbarTrunkingId;
 			int				iPos;
 			bool			expert;
 
@@ -1839,9 +1839,9 @@ namespace EvdeZa
 			}
 
 			// Search in cable table
-			str = cableConf.Substring(0, iPos);
-			str1 = cableConf.Substring(iPos+1);
-			expert = str1.Length > 0 && str1[0] == '!';
+			manufacturer = cableConf.Substring(0, iPos);
+			busbarTrunkingId = cableConf.Substring(iPos+1);
+			expert = busbarTrunkingId.Length > 0 && busbarTrunkingId[0] == '!';
 
             FebUtil.DbInterface.IManager.IBusbarTrunking_Manager bustrunkingTableManager;
             if (expert)
@@ -1852,7 +1852,7 @@ namespace EvdeZa
                 bustrunkingTableManager = FebUtil.Operations.FebDa_tabases.FebTorletraReg.BusbarTrunkings;
             }
             List<DistinctBusbarTrunking_1> recordSetF;
-			recordSetF = bustrunkingTableManager.FindDistinct_1(expert, str);
+			recordSetF = bustrunkingTableManager.FindDistinct_1(expert, manufacturer);
             if (recordSetF.Count <= 0)
 			{
 				FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM11");
@@ -1872,7 +1872,7 @@ namespace EvdeZa
                     return;
                 }
             }
-            IBusbarTrunking bustrunking = bustrunkingTableManager.FindFirst(null, str, str1);
+            IBusbarTrunking bustrunking = bustrunkingTableManager.FindFirst(null, manufacturer, busbarTrunkingId);
 			if (bustrunking == null)
 			{
 				FebGui.WinForms.FebMessageBox.ShowTxtId("IDS_MSG_DIM12");
