@@ -641,10 +641,10 @@ namespace EvdeZa
         {
             // Starts as a neutral factor of 1.0, so with no transformer and no UPS on the way the
             // value returned is 1.0 and not 0.
-            double tup = 1.0;
+            double upsInSecondary = 1.0;
             if (this.ActiveInputTransformer != null)
             {
-                tup = ActiveInputTransformer.TransformerRatio(true);
+                upsInSecondary = ActiveInputTransformer.TransformerRatio(true);
             }
 
             for (MelmeVik.FebCircuit activeDistributorFeedingCircuit = ActiveDistributor.FeedingCircuit;
@@ -659,16 +659,16 @@ namespace EvdeZa
                         // A UPS that feeds through an output transformer adds that transformer's
                         // ratio before its secondary value. For example, a ratio of 2.0 and an
                         // InSecondary of 16.0 give 32.0 when no input transformer applies.
-                        tup *= activeDistributorFeedingCircuit.UpsOutputTransformer.TransformerRatio(true);
+                        upsInSecondary *= activeDistributorFeedingCircuit.UpsOutputTransformer.TransformerRatio(true);
                     }
 
                     // The nearest UPS ends the walk, so any ratio further upstream is never
                     // applied.
-                    tup *= activeDistributorFeedingCircuit.UpsInCircuit.InSecondary;
-                    return tup;
+                    upsInSecondary *= activeDistributorFeedingCircuit.UpsInCircuit.InSecondary;
+                    return upsInSecondary;
                 }
             }
-            return tup;
+            return upsInSecondary;
         }
 
         private void txtPg9_RefDesRcdRcm_FebEditValidating(object sender, CancelEventArgs e)
