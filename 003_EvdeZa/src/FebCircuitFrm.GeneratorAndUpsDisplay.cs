@@ -624,19 +624,19 @@ namespace EvdeZa
                     InmaxVal = 250;
                 }
             }
-            double docalvalue;
+            double minInPrimary;
             if (FebUtil.Entities.LiveConductorArrangement.Is3Line(ActiveCircuit.LiveConductorArrangement))
             {
                 // This is the three-line rated current from power and voltage. For example, Sn =
                 // 50 and UnPrimary = 400 give 1000 * 50 / (1.732 * 400) ≈ 72.2 A; with two lines,
                 // line 592 would give 125 A. A zero primary voltage makes this value infinite.
-                docalvalue = 1000 * ActiveUps.Sn / (FebMath.SQR3 * ActiveUps.UnPrimary);
+                minInPrimary = 1000 * ActiveUps.Sn / (FebMath.SQR3 * ActiveUps.UnPrimary);
             }
             else
             {
-                docalvalue = 1000 * ActiveUps.Sn / ActiveUps.UnPrimary;
+                minInPrimary = 1000 * ActiveUps.Sn / ActiveUps.UnPrimary;
             }
-            txtPg2_UpsInPrimary.MinDoubleValue = docalvalue;
+            txtPg2_UpsInPrimary.MinDoubleValue = minInPrimary;
             txtPg2_UpsInPrimary.MaxDoubleValue = InmaxVal;
         }
 
@@ -657,7 +657,7 @@ namespace EvdeZa
                     Imax = 250;
                 }
             }
-            double docalvaluemin = ActiveTerminator.Ib;
+            double minInSecondary = ActiveTerminator.Ib;
 
             //add output trafo compares with secondary side
             if (ActiveCircuit.UpsOutputTransformer != null)
@@ -668,9 +668,9 @@ namespace EvdeZa
                 {
                     Imax *= ActiveCircuit.UpsOutputTransformer.TransformerRatio(false);
                 }
-                docalvaluemin *= ActiveCircuit.UpsOutputTransformer.TransformerRatio(false);
+                minInSecondary *= ActiveCircuit.UpsOutputTransformer.TransformerRatio(false);
             }
-            txtPg2_UpsInSecondary.MinDoubleValue = docalvaluemin;
+            txtPg2_UpsInSecondary.MinDoubleValue = minInSecondary;
             txtPg2_UpsInSecondary.MaxDoubleValue = Imax;
         }
 
