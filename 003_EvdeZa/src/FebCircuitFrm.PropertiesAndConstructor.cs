@@ -227,10 +227,10 @@ namespace EvdeZa
 			cboPg9_SpdType.DisplayMember = "SpdTypeText";
 			cboPg9_SpdType.ValueMember = "SpdType";
 
-			var versor = new ArrayList();
+			var vectorGroups = new ArrayList();
 			foreach (VectorGroupEnum i in Enum.GetValues(typeof(VectorGroupEnum)))
-        if (i != VectorGroupEnum.none) versor.Add(new VectorGroupEnumItem(i));
-			cboPg3_TrafoVectorGroup.DataSource = versor;
+        if (i != VectorGroupEnum.none) vectorGroups.Add(new VectorGroupEnumItem(i));
+			cboPg3_TrafoVectorGroup.DataSource = vectorGroups;
 			cboPg3_TrafoVectorGroup.DisplayMember = "VectorGroupEnumText";
 			cboPg3_TrafoVectorGroup.ValueMember = "VectorGroup";
       // Forces a valid vector group right away, since NONE_SELECTED is not in the list and an
