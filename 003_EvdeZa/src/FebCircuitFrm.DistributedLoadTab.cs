@@ -577,12 +577,12 @@ namespace EvdeZa
 			if (ActCableId > 0)
 			{
 				//REQ ##M3060
-				var TmpCbCbts = new CableApplied {CableUsed = FebCableRegisterDlg.SelCable};
-				ActivePrimaryCable.CableBts = TmpCbCbts;
+				var cableApplied = new CableApplied {CableUsed = FebCableRegisterDlg.SelCable};
+				ActivePrimaryCable.CableBts = cableApplied;
 				// Setting zero parallel feeders gives a single, non-parallel cable for the newly
 				// chosen type.
 				ActivePrimaryCable.NoOfParallelFeeders = 0; //#12'666 fix: implicitly provide non-parallel cable
-				txtPg10_DistributionFeederManufacturer.StringValue = TmpCbCbts.Manufacturer; //R2.1.3 actdoku134:0:
+				txtPg10_DistributionFeederManufacturer.StringValue = cableApplied.Manufacturer; //R2.1.3 actdoku134:0:
 				txtPg10_DistributionFeederTypeDesignation.StringValue = ActivePrimaryCable.CableId;
 				DoFaultCalculationsAndChecks(false);
 				DistributedLoadVoltageDrop();
