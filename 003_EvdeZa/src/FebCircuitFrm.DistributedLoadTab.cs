@@ -37,7 +37,7 @@ namespace EvdeZa
 
 			SetLiveConductorArrangementCircuit(false);
 
-			if (EarthingArrangement.IsDC(ActiveDistributor.EarthingArrangement)) //REQ #12'396
+			if (EarthingArrangement.IsDC(ActiveDistributor.EarthingArrangement))
 			{
 				txtPg10_PointCosPhi.Visible = false;
 				lblPg10_PointCosPhi.Visible = false;
@@ -73,7 +73,6 @@ namespace EvdeZa
 				lblPg10_SumLoadL2.Text = "L2";
 			}
 
-			//R2.1.3 backlog890:0:
 			txtPg10_CircuitId.StringValue = ActiveCircuit.ReferenceDesignation;
 			txtPg10_Description.StringValue = ActiveDistributedLoad.Description;
 			txtPg10_TerminalNo.StringValue = ActiveCircuit.TerminalNumber;
@@ -88,10 +87,8 @@ namespace EvdeZa
 			txtPg10_PointSn.DoubleValue = ActiveDistributedLoad.Sn;
 			txtPg10_PointStartCurrent.DoubleValue = ActiveDistributedLoad.StartingCurrentRatio;
 
-			//REQ ##M3040
 			if (ActivePrimaryCable.CableBts != null)
 			{
-				//R2.1.3 actdoku134:0:
 				txtPg10_DistributionFeederManufacturer.StringValue = ActivePrimaryCable.CableBts.Manufacturer;
 				txtPg10_DistributionFeederTypeDesignation.StringValue = ActivePrimaryCable.CableId;
 			}
@@ -105,11 +102,8 @@ namespace EvdeZa
 			// cleared here even when the stored data says otherwise.
 			if (ActiveDistributedLoad.BranchingLength > 0)
 			{
-				//R2.1.3 backlog890:0:
-				//REQ ##M3040
 				if (ActiveSecondaryCable.CableBts != null)
 				{
-					//R2.1.3 actdoku134:0:
 					txtPg10_BranchFeederManufacturer.StringValue = ActiveSecondaryCable.CableBts.Manufacturer;
 					txtPg10_BranchFeederTypeDesignation.StringValue = ActiveSecondaryCable.CableId;
 				}
@@ -125,7 +119,6 @@ namespace EvdeZa
 			else
 			{
 				ActiveDistributedLoad.ProtectiveDeviceAtEachLoad = false;
-				//R2.1.3 backlog890:0:
 				txtPg10_BranchFeederManufacturer.StringValue = "";
 				txtPg10_BranchFeederTypeDesignation.StringValue = "";
 				pnlPg10_BranchFeeder.Visible = false;
@@ -135,7 +128,7 @@ namespace EvdeZa
 
 			//REQ 'iec
 			// DesignBasisEnum declares none of the IEC and DIN VDE bases, only the UK ones.
-			if (ActiveCircuit.DesignBasis.IsUK()) //REQ #11'817,#12'086
+			if (ActiveCircuit.DesignBasis.IsUK())
 			{
 				//REQ 'iec
 				chkPg10_DisconnectionTime.Visible = true;
@@ -155,11 +148,9 @@ namespace EvdeZa
 			chkPg10_OCPdAtEachBranch.Checked = ActiveDistributedLoad.ProtectiveDeviceAtEachLoad;
 			chkPg10_EquipotentialBonding.Checked = ActiveDistributedLoad.EquipotentialBonding;
 
-			//R2.1.3 itl552:
 			chkPg10_RequireRCD.Checked = ActiveCircuit.CircuitRequiresRCD;
 			chkPg10_Rcd.Checked = ActiveRcd == null ? false : true;
 
-			//R2.1.3 EXTRARCD
 			txtPg10_RcdReleaseCurrent.Visible = chkPg10_Rcd.Checked;
 			lblPg10_RcdReleaseCurrent.Visible = chkPg10_Rcd.Checked;
 
@@ -175,7 +166,6 @@ namespace EvdeZa
 			// DesignBasisEnum declares none of the IEC bases that showed it.
 			chkPg10_RequireRCD.Visible = false;
 
-			//REQ #11'597 
 			chkPg10_ContactorInDistributionFeeder.Checked = (ActiveSwitch != null);
 
 			// On DC cos phi and Sn are hidden again and the distributor cos phi is forced to 1.
@@ -221,7 +211,6 @@ namespace EvdeZa
 		/// </remarks>
 		private void txtPg10_CircuitId_FebEditValidating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			// ISSUE ##M12'641
 			if (IsUnambiguousCircuitIdProvided(txtPg10_CircuitId.StringValue, ActiveDistributor, ActiveCircuit))
 			{
 				ActiveCircuit.ReferenceDesignation = txtPg10_CircuitId.StringValue;
@@ -265,12 +254,11 @@ namespace EvdeZa
 		/// <summary>
 		/// Handles the SelectionChangeCommitted event of the cboPg10_LiveConductorArrangementCircuit control.
 		/// </summary>
-		//REQ #11'043
 		private void cboPg10_LiveConductorArrangementCircuit_SelectionChangeCommitted(object sender, System.EventArgs e)
 		{
 			// Reselecting the same arrangement returns at once, so voltages and line counts
 			// already set are not overwritten.
-			if (ActiveCircuit.LiveConductorArrangement == (LiveConductorArrangementEnum) cboPg10_LiveConductorArrangementCircuit.SelectedValue) //REQ #14'673
+			if (ActiveCircuit.LiveConductorArrangement == (LiveConductorArrangementEnum) cboPg10_LiveConductorArrangementCircuit.SelectedValue)
 			{
 				return;
 			}
@@ -367,7 +355,6 @@ namespace EvdeZa
 							DoFaultCalculationsAndChecks(false);
 							DistributedLoadVoltageDrop();
 							DrawCircuitDiagram();
-							//R2.1.3 actdoku134:5:
 							txtPg10_DistributionFeederManufacturer.StringValue = ActivePrimaryCable.CableBts.Manufacturer;
 							txtPg10_DistributionFeederTypeDesignation.StringValue = ActivePrimaryCable.CableId;
 							FebMessageBox.ShowTxtId("IDS_MSG_BRG12");
@@ -397,7 +384,6 @@ namespace EvdeZa
 		/// </summary>
 		private void txtPg10_DistToFirstPoint_Validated(object sender, System.EventArgs e)
 		{
-			//REQ ##M3170
 			if (txtPg10_DistToFirstPoint.DoubleValue != ActiveDistributedLoad.DistanceToFirstLoad)
 			{
 				ActiveDistributedLoad.DistanceToFirstLoad = txtPg10_DistToFirstPoint.DoubleValue;
@@ -426,7 +412,6 @@ namespace EvdeZa
 		/// </summary>
 		private void txtPg10_BranchLength_Validated(object sender, System.EventArgs e)
 		{
-			//REQ ##M3140
 			if (txtPg10_BranchLength.DoubleValue != ActiveDistributedLoad.BranchingLength)
 			{
 				// Branch length going from zero or less to a positive value creates the branch: a
@@ -485,7 +470,6 @@ namespace EvdeZa
 					chkPg10_OCPdAtEachBranch.Checked = false;
 					chkPg10_OCPdAtEachBranch.Visible = false;
 					pnlPg10_BranchFeeder.Visible = false;
-					//R2.1.3 backlog890:11:
 					txtPg10_BranchFeederManufacturer.StringValue = "";
 					txtPg10_BranchFeederTypeDesignation.StringValue = "";
 				}
@@ -567,7 +551,6 @@ namespace EvdeZa
 
 		private void btnPg10_DistributionFeederCableSelect_Click(object sender, EventArgs e)
 		{
-			//REQ #11'455
 			// protective device is not considered in OLPd checks (dokType, NikApply, disconTimeShort, disconTimeEarthFault, rcdAtNik),
 			// concerns IEC only.
 
@@ -576,13 +559,12 @@ namespace EvdeZa
 			ActCableId = FebCableRegisterDlg.SelectCable(FebDokInstance.GetDefaultCableTypes(ActiveCircuit.DesignBasis), FebDokInstance.ShowObseleteCables, (float) ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency, "", ActiveDistributedLoad.CircuitTerminationType, CableBtsSelectEnum.NormalFeeder, FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying, ActivePrimaryCable.LayingConfiguration, actPd, false, (EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)), (EarthingArrangement.IsTN_C(ActiveDistributor.EarthingArrangement)), false, !ActiveCircuit.ProtectedByClassII, ActiveCircuit.ProtectedByClassII, false, 1);//REQ DIN VDE 0100-410
 			if (ActCableId > 0)
 			{
-				//REQ ##M3060
 				var cableApplied = new CableApplied {CableUsed = FebCableRegisterDlg.SelCable};
 				ActivePrimaryCable.CableBts = cableApplied;
 				// Setting zero parallel feeders gives a single, non-parallel cable for the newly
 				// chosen type.
-				ActivePrimaryCable.NoOfParallelFeeders = 0; //#12'666 fix: implicitly provide non-parallel cable
-				txtPg10_DistributionFeederManufacturer.StringValue = cableApplied.Manufacturer; //R2.1.3 actdoku134:0:
+				ActivePrimaryCable.NoOfParallelFeeders = 0;
+				txtPg10_DistributionFeederManufacturer.StringValue = cableApplied.Manufacturer;
 				txtPg10_DistributionFeederTypeDesignation.StringValue = ActivePrimaryCable.CableId;
 				DoFaultCalculationsAndChecks(false);
 				DistributedLoadVoltageDrop();
@@ -617,8 +599,7 @@ namespace EvdeZa
 		/// </summary>
 		private void chkPg10_ContactorInDistributionFeeder_Click(object sender, EventArgs e)
 		{
-			//REQ #11'597,#11'417
-			if (chkPg10_ContactorInDistributionFeeder.Checked) //REQ #11'461
+			if (chkPg10_ContactorInDistributionFeeder.Checked)
 			{
 			   if (ActiveSwitch == null)
 				{
@@ -627,7 +608,7 @@ namespace EvdeZa
 
 				// The contactor goes ahead of the RCD when there is one, otherwise directly ahead
 				// of the feeder cable, so it is always the first device of these in the chain.
-				if (ActiveRcd != null) //REQ #13'127
+				if (ActiveRcd != null)
 				{
 					ActiveCircuit.InsertDeviceUpstreamOfDevice(ActiveSwitch, ActiveRcd);
 				}
@@ -659,7 +640,6 @@ namespace EvdeZa
 		/// </summary>
 		private void chkPg10_OCPdAtEachBranch_Click(object sender, EventArgs e)
 		{
-			//REQ #10'162
 			ActiveDistributedLoad.ProtectiveDeviceAtEachLoad = chkPg10_OCPdAtEachBranch.Checked;
 			if (ActiveDistributedLoad.ProtectiveDeviceAtEachLoad)
 			{
@@ -707,7 +687,7 @@ namespace EvdeZa
 		{
 			ActiveDistributedLoad.EquipotentialBonding = chkPg10_EquipotentialBonding.Checked;
 			DoFaultCalculationsAndChecks(false);
-			DrawCircuitDiagram(); //REQ ##M2080
+			DrawCircuitDiagram();
 		}
 
 		/// <summary>
@@ -723,7 +703,6 @@ namespace EvdeZa
 		/// </summary>
 		private void chkPg10_Rcd_Click(object sender, EventArgs e)
 		{
-			//R2.1.3 itl552:
 			if (chkPg10_Rcd.Checked)
 			{
 				// A new RCD gets its own designation, which is also written into the tab 9 field
@@ -732,7 +711,6 @@ namespace EvdeZa
 				ActiveRcd.ReferenceDesignation = GetNew81346Designation("F");
 				txtPg9_RefDesRcdRcm.StringValue = ActiveRcd.ReferenceDesignation;
 				ActiveCircuit.InsertDeviceUpstreamOfDevice(ActiveRcd, ActivePrimaryCable);
-				//REQ #13'362:
 				txtPg10_RcdReleaseCurrent.Visible = true;
 				lblPg10_RcdReleaseCurrent.Visible = true;
 				txtPg10_RcdReleaseCurrent.Select();
@@ -741,7 +719,6 @@ namespace EvdeZa
 			{
 				ActiveCircuit.RemoveDeviceFromCircuit(ActiveRcd);
 				ActiveRcd = null;
-				//REQ #13'362:
 				txtPg10_RcdReleaseCurrent.Visible = false;
 				lblPg10_RcdReleaseCurrent.Visible = false;
 			}
@@ -754,7 +731,6 @@ namespace EvdeZa
 		/// </summary>
 		private void txtPg10_RcdReleaseCurrent_Validated(object sender, EventArgs e)
 		{
-			//REQ #13'362:
 			if (txtPg10_RcdReleaseCurrent.DoubleValue != ActiveRcd.RatedResidualReleaseCurrent)
 			{
 				ActiveRcd.RatedResidualReleaseCurrent = txtPg10_RcdReleaseCurrent.DoubleValue;
