@@ -629,7 +629,7 @@ namespace EvdeZa
             {
                 // This is the three-line rated current from power and voltage. For example, Sn =
                 // 50 and UnPrimary = 400 give 1000 * 50 / (1.732 * 400) ≈ 72.2 A; with two lines,
-                // line 592 would give 125 A. A zero primary voltage makes this value infinite.
+                // the else branch would give 125 A. A zero primary voltage makes this value infinite.
                 minInPrimary = 1000 * ActiveUps.Sn / (FebMath.SQR3 * ActiveUps.UnPrimary);
             }
             else

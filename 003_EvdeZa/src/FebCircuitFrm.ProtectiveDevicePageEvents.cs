@@ -232,7 +232,7 @@ namespace EvdeZa
                 // Each button stays visible only if at least one other cable button is visible
                 // too, so a lone cable is never offered as a choice. The checks run in order and
                 // read values already updated above them: with only cable 1 and cable 2 available,
-                // line 200 keeps cable 1, and line 201 keeps cable 2 because cable 1 is still
+                // the first line keeps cable 1, and the second keeps cable 2 because cable 1 is still
                 // visible.
                 btnCable1.Visible = btnCable1.Visible && (btnCable2.Visible || btnCable3.Visible || btnCable4.Visible);
                 btnCable2.Visible = btnCable2.Visible && (btnCable1.Visible || btnCable3.Visible || btnCable4.Visible);
