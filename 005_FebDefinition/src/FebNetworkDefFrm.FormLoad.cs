@@ -65,7 +65,7 @@ namespace FebDefinition
             // low-voltage start board that has no circuits yet. Once circuits exist, the list
             // below is limited to the board's current standard and those listed above it in its
             // country's block, so the standard can be moved that way but never back.
-            if (this.IsNewDef || (this.StartNet is LowVoltageNetwork && ((CircuitDistributor)this.StartDistributionBoard).DbCircuits.Count == 0))
+            if (this.IsNewDef || (this.StartNet is LowVoltageNetwork && this.StartDistributionBoard.DbCircuits.Count == 0))
             {
                 if (FebLicenseInfo.DesignBasisNO)
                 {

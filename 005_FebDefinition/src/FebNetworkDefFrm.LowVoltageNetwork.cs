@@ -326,10 +326,10 @@ namespace FebDefinition
 			this.txtPg2_ITEarthFaultMin.DoubleValue = LVnet.IdesignEarthFaultMin;
 			
 			if (this.InRcdInNetMax > 0.0d)
-			{ this.txtPg2_ITRcdInMax.StringValue = ExtendedMethods.ToString(this.InRcdInNetMax, 0, (CultureInfo)null);
+			{ this.txtPg2_ITRcdInMax.StringValue = ExtendedMethods.ToString(this.InRcdInNetMax, 0, null);
 				// The TT resistance is floored and the IT resistance is not. For example, 30 gives
 				// 50000 / 30 = 1666.67, shown as 1666.
-				this.txtPg2_TTRaMax.StringValue = ExtendedMethods.ToString(Math.Floor(50000.0d / this.InRcdInNetMax), 0, (CultureInfo)null);
+				this.txtPg2_TTRaMax.StringValue = ExtendedMethods.ToString(Math.Floor(50000.0d / this.InRcdInNetMax), 0, null);
 			}
 			else
 			{ this.txtPg2_ITRcdInMax.StringValue = "---";
@@ -341,7 +341,7 @@ namespace FebDefinition
 			
 			// The guard prevents division by zero. A zero or negative maximum shows "---".
 			if (LVnet.IdesignEarthFaultMax > 0.0d)
-			{ this.txtPg2_ITRaMax.StringValue = ExtendedMethods.ToString(50000.0d / this.StartNet.IdesignEarthFaultMax, 0, (CultureInfo)null);
+			{ this.txtPg2_ITRaMax.StringValue = ExtendedMethods.ToString(50000.0d / this.StartNet.IdesignEarthFaultMax, 0, null);
 			}
 			else
 			{ this.txtPg2_ITRaMax.StringValue = "---";
@@ -443,7 +443,7 @@ namespace FebDefinition
 			}
 			
 			if (this.StartNet.IdesignEarthFaultMax > 0.0d)
-			{ this.txtPg2_ITRaMax.StringValue = ExtendedMethods.ToString(50000.0d / this.StartNet.IdesignEarthFaultMax, 0, (CultureInfo)null);
+			{ this.txtPg2_ITRaMax.StringValue = ExtendedMethods.ToString(50000.0d / this.StartNet.IdesignEarthFaultMax, 0, null);
 			}
 			else
 			{ this.txtPg2_ITRaMax.StringValue = "---";

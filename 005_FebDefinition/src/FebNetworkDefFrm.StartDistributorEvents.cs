@@ -19,28 +19,28 @@ namespace FebDefinition
 			{
 			// Remember the previous arrangement so the network defaults are reset only when the
 			// selection really changes, not when the same value is committed again.
-			EarthingArrangementEnum oldearth = ((CircuitDistributor)StartDistributionBoard).EarthingArrangement;
-			((CircuitDistributor)StartDistributionBoard).EarthingArrangement = (EarthingArrangementEnum)cboPg1_EarthingArrangement.SelectedValue;
+			EarthingArrangementEnum oldearth = StartDistributionBoard.EarthingArrangement;
+			StartDistributionBoard.EarthingArrangement = (EarthingArrangementEnum)cboPg1_EarthingArrangement.SelectedValue;
 			// An impedance-earthed board is modelled at network level as TN-C-S, so the network
 			// never stores ImpedanceEarthed as its system arrangement.
-			if (((CircuitDistributor)StartDistributionBoard).EarthingArrangement == EarthingArrangementEnum.IMP_NET)
+			if (StartDistributionBoard.EarthingArrangement == EarthingArrangementEnum.IMP_NET)
 				{
 				this.StartNet.SystemEarthingArrangement = EarthingArrangementEnum.TN_C_S;
 				}
 			else
 				{
-				this.StartNet.SystemEarthingArrangement = ((CircuitDistributor)StartDistributionBoard).EarthingArrangement;
+				this.StartNet.SystemEarthingArrangement = StartDistributionBoard.EarthingArrangement;
 				}
 
-			switch (((CircuitDistributor)StartDistributionBoard).EarthingArrangement)
+			switch (StartDistributionBoard.EarthingArrangement)
 				{
 				case EarthingArrangementEnum.DC:
-					((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = 24;
-					((CircuitTermination)StartDistributionBoard).Un = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
-					((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
-					((CircuitTermination)StartDistributionBoard).NoOfLineConductors = 2;
-					((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.NoElectrode;
-					((CircuitTermination)StartDistributionBoard).EquipotentialBonding = false;
+					StartDistributionBoard.SystemReferenceVoltage = 24;
+					StartDistributionBoard.Un = StartDistributionBoard.SystemReferenceVoltage;
+					StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.Lp_Lm;
+					StartDistributionBoard.NoOfLineConductors = 2;
+					StartDistributionBoard.EarthElectrode = EarthElectrodeEnum.NoElectrode;
+					StartDistributionBoard.EquipotentialBonding = false;
 
 					// DC is only supported from a low-voltage supply, so any other start network
 					// is replaced before its voltage is set.
@@ -50,81 +50,81 @@ namespace FebDefinition
 						}
 					// The network voltage must be set after the replacement above, otherwise it
 					// would go to the discarded network.
-					this.StartNet.SystemVoltage = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
+					this.StartNet.SystemVoltage = StartDistributionBoard.SystemReferenceVoltage;
 
 					pictLowVoltageSupply.Image = Properties.Resources.LVsupply_Selected;
 					pictGeneratorSupply.Image = Properties.Resources.GENsupply_NotSelected;
 					pictHighVoltageSupply.Image = Properties.Resources.HVsupply_NotSelected;
 					break;
 				case EarthingArrangementEnum.IT:
-					((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = 230;
-					((CircuitTermination)StartDistributionBoard).Un = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
-					this.StartNet.SystemVoltage = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
+					StartDistributionBoard.SystemReferenceVoltage = 230;
+					StartDistributionBoard.Un = StartDistributionBoard.SystemReferenceVoltage;
+					this.StartNet.SystemVoltage = StartDistributionBoard.SystemReferenceVoltage;
 					if (this.StartNet is LowVoltageNetwork)
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = ((CircuitTermination)StartDistributionBoard).LiveConductorArrangement;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
 						}
 					break;
 				case EarthingArrangementEnum.TN_C:
 				case EarthingArrangementEnum.TN_C_S:
 				case EarthingArrangementEnum.IMP_NET:
 				case EarthingArrangementEnum.TN_S:
-					((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = 400;
+					StartDistributionBoard.SystemReferenceVoltage = 400;
 					// A DC conductor arrangement left over from a DC selection is invalid for TN,
 					// so it is replaced with a three-phase arrangement first; the voltage below
 					// depends on it.
-					if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.Lp_Lm)
+					if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.Lp_Lm)
 						{
-						if (EarthingArrangement.IsTN_C(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
+						if (EarthingArrangement.IsTN_C(StartDistributionBoard.EarthingArrangement))
 							{
-							((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
+							StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 							}
 						else
 							{
-							((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
+							StartDistributionBoard.LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3;
 							}
 						}
 					// Un is the line-to-neutral voltage when a neutral is carried; with the 400 V
 					// reference this comes out at about 230 V.
-					if (LiveConductorArrangement.IsLineAndN(((CircuitTermination)StartDistributionBoard).LiveConductorArrangement))
+					if (LiveConductorArrangement.IsLineAndN(StartDistributionBoard.LiveConductorArrangement))
 						{
-						((CircuitTermination)StartDistributionBoard).Un = FebMath.LineLineToLineNeutralRatedVoltage(((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage);
+						StartDistributionBoard.Un = FebMath.LineLineToLineNeutralRatedVoltage(StartDistributionBoard.SystemReferenceVoltage);
 						}
 					else
 						{
-						((CircuitTermination)StartDistributionBoard).Un = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
+						StartDistributionBoard.Un = StartDistributionBoard.SystemReferenceVoltage;
 						}
-					this.StartNet.SystemVoltage = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
+					this.StartNet.SystemVoltage = StartDistributionBoard.SystemReferenceVoltage;
 					if (this.StartNet is LowVoltageNetwork)
 						{
 						// In TN-C-S the PEN is split into PE and N at this board, so the network
 						// upstream is recorded with the neutral added to the board's arrangement.
-						if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
+						if (EarthingArrangement.IsTN_C_S(StartDistributionBoard.EarthingArrangement))
 							{
-							if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
+							if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 								{
 								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 								}
-							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
+							else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
 								{
 								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
 								}
-							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
+							else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 								{
 								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 								}
-							else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
+							else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 								{
 								((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 								}
 							else
 								{
-								((LowVoltageNetwork)StartNet).LiveConductorArrangement = ((CircuitTermination)StartDistributionBoard).LiveConductorArrangement;
+								((LowVoltageNetwork)StartNet).LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
 								}
 							}
 						else
 							{
-							((LowVoltageNetwork)StartNet).LiveConductorArrangement = ((CircuitTermination)StartDistributionBoard).LiveConductorArrangement;
+							((LowVoltageNetwork)StartNet).LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
 							}
 						}
 					break;
@@ -132,25 +132,25 @@ namespace FebDefinition
 					// Norwegian TT systems use 230 V between lines; other design bases use 400 V.
 					if (DesignBasis.IsNorway(StartDistributionBoard.DesignBasis))
 						{
-						((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = 230;
+						StartDistributionBoard.SystemReferenceVoltage = 230;
 						}
 					else
 						{
-						((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = 400;
+						StartDistributionBoard.SystemReferenceVoltage = 400;
 						}
 
-					if (LiveConductorArrangement.IsLineAndN(((CircuitTermination)StartDistributionBoard).LiveConductorArrangement))
+					if (LiveConductorArrangement.IsLineAndN(StartDistributionBoard.LiveConductorArrangement))
 						{
-						((CircuitTermination)StartDistributionBoard).Un = Math.Floor(((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage / FebMath.SQR3);
+						StartDistributionBoard.Un = Math.Floor(StartDistributionBoard.SystemReferenceVoltage / FebMath.SQR3);
 						}
 					else
 						{
-						((CircuitTermination)StartDistributionBoard).Un = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
+						StartDistributionBoard.Un = StartDistributionBoard.SystemReferenceVoltage;
 						}
-					this.StartNet.SystemVoltage = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
+					this.StartNet.SystemVoltage = StartDistributionBoard.SystemReferenceVoltage;
 					if (this.StartNet is LowVoltageNetwork)
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = ((CircuitTermination)StartDistributionBoard).LiveConductorArrangement;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
 						}
 
 					break;
@@ -158,16 +158,16 @@ namespace FebDefinition
 
 			// Generator and high-voltage supplies are not offered for DC; the generator also needs
 			// the licence option.
-			pictGeneratorSupply.Visible = EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false && FebLicenseInfo.OptionGenerator;
-			pictHighVoltageSupply.Visible = EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
+			pictGeneratorSupply.Visible = EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false && FebLicenseInfo.OptionGenerator;
+			pictHighVoltageSupply.Visible = EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false;
 			// An impedance-earthed system cannot be fed from a low-voltage supply.
-			pictLowVoltageSupply.Visible = EarthingArrangement.IsImpNet(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
+			pictLowVoltageSupply.Visible = EarthingArrangement.IsImpNet(StartDistributionBoard.EarthingArrangement) == false;
 
 			// Network data is reset only for a low-voltage supply and only on a real change; a
 			// high-voltage start network keeps its data.
-			if ((((CircuitDistributor)StartDistributionBoard).EarthingArrangement != oldearth) && (StartNet is LowVoltageNetwork))
+			if ((StartDistributionBoard.EarthingArrangement != oldearth) && (StartNet is LowVoltageNetwork))
 				{
-				if (EarthingArrangement.IsImpNet(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
+				if (EarthingArrangement.IsImpNet(StartDistributionBoard.EarthingArrangement))
 					{
 					// An impedance-earthed system switches the supply to the high-voltage source
 					// through the same path as a click on that picture, and returns at once
@@ -183,7 +183,7 @@ namespace FebDefinition
 				_DataDialogShown = false;
 				// Returning to the default arrangement reloads the stored defaults; any other
 				// arrangement gets the built-in default values.
-				if (DefaultEarthingArrangement != ((CircuitDistributor)StartDistributionBoard).EarthingArrangement)
+				if (DefaultEarthingArrangement != StartDistributionBoard.EarthingArrangement)
 					{
 					((LowVoltageNetwork)StartNet).SetFebDokDefaultValues();
 					}
@@ -191,7 +191,7 @@ namespace FebDefinition
 					{
 					((LowVoltageNetwork)StartNet).RetrieveDefaultData();
 					}
-				if (EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
+				if (EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement))
 					{
 					FebMessageBox.ShowTxtId("IDS_MSG_DC_VERN");
 					}
@@ -204,85 +204,85 @@ namespace FebDefinition
 			// board.
 			if (HighVoltageDistributionBoard != null)
 				{
-				((CircuitDistributor)HighVoltageDistributionBoard).EarthingArrangement = ((CircuitDistributor)StartDistributionBoard).EarthingArrangement;
+				HighVoltageDistributionBoard.EarthingArrangement = StartDistributionBoard.EarthingArrangement;
 				}
 
 			ShowIbPnSn();
 			// Earth electrode, bonding and frequency do not apply to DC, so those controls are
 			// hidden.
-			chkPg1_EarthElectrode.Visible = EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
-			cboPg1_EarthElectrodeType.Visible = chkPg1_EarthElectrode.Checked && EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
-			chkPg1_EquipotentialBonding.Visible = EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
+			chkPg1_EarthElectrode.Visible = EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false;
+			cboPg1_EarthElectrodeType.Visible = chkPg1_EarthElectrode.Checked && EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false;
+			chkPg1_EquipotentialBonding.Visible = EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false;
 
-			txtPg1_Frequency.Visible = EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
-			lblPg1_Frequency.Visible = EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
-			lblPg1_Frequency_Unit.Visible = EarthingArrangement.IsDC(((CircuitDistributor)StartDistributionBoard).EarthingArrangement) == false;
+			txtPg1_Frequency.Visible = EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false;
+			lblPg1_Frequency.Visible = EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false;
+			lblPg1_Frequency_Unit.Visible = EarthingArrangement.IsDC(StartDistributionBoard.EarthingArrangement) == false;
 			}
 
 		private void cboPg1_LiveConductorArrangement_SelectionChangeCommitted(object sender, EventArgs e)
 			{
 			// The supply data is invalidated only if the arrangement really changes and the supply
 			// is low-voltage.
-			if ((((CircuitTermination)StartDistributionBoard).LiveConductorArrangement != (LiveConductorArrangementEnum)this.cboPg1_LiveConductorArrangement.SelectedValue) &&
+			if ((StartDistributionBoard.LiveConductorArrangement != (LiveConductorArrangementEnum)this.cboPg1_LiveConductorArrangement.SelectedValue) &&
 				(StartNet is LowVoltageNetwork))
 				{
 				StartNet.DataDefined = false;
 				_DataDialogShown = false;
 				}
 
-			((CircuitTermination)StartDistributionBoard).LiveConductorArrangement = (LiveConductorArrangementEnum)cboPg1_LiveConductorArrangement.SelectedValue;
+			StartDistributionBoard.LiveConductorArrangement = (LiveConductorArrangementEnum)cboPg1_LiveConductorArrangement.SelectedValue;
 			// Un is kept and the reference voltage is derived from it: line-to-line when a neutral
 			// is carried, otherwise equal to Un.
-			if (LiveConductorArrangement.IsLineAndN(((CircuitTermination)StartDistributionBoard).LiveConductorArrangement))
+			if (LiveConductorArrangement.IsLineAndN(StartDistributionBoard.LiveConductorArrangement))
 				{
-				((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = FebMath.LineNeutralToLineLineRatedVoltage(((CircuitTermination)StartDistributionBoard).Un);
+				StartDistributionBoard.SystemReferenceVoltage = FebMath.LineNeutralToLineLineRatedVoltage(StartDistributionBoard.Un);
 				}
 			else
 				{
-				((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = ((CircuitTermination)StartDistributionBoard).Un;
+				StartDistributionBoard.SystemReferenceVoltage = StartDistributionBoard.Un;
 				}
 
 			if (StartNet is LowVoltageNetwork)
 				{
-				this.StartNet.SystemVoltage = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
-				if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)StartDistributionBoard).EarthingArrangement))
+				this.StartNet.SystemVoltage = StartDistributionBoard.SystemReferenceVoltage;
+				if (EarthingArrangement.IsTN_C_S(StartDistributionBoard.EarthingArrangement))
 					{
-					if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
+					if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 						{
 						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 						}
-					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
+					else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN)
 						{
 						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_PEN;
 						}
-					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
+					else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_N)
 						{
 						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 						}
-					else if (((CircuitTermination)StartDistributionBoard).LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
+					else if (StartDistributionBoard.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3)
 						{
 						((LowVoltageNetwork)StartNet).LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N;
 						}
 					else
 						{
-						((LowVoltageNetwork)StartNet).LiveConductorArrangement = ((CircuitTermination)StartDistributionBoard).LiveConductorArrangement;
+						((LowVoltageNetwork)StartNet).LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
 						}
 					}
 				else
 					{
-					((LowVoltageNetwork)StartNet).LiveConductorArrangement = ((CircuitTermination)StartDistributionBoard).LiveConductorArrangement;
+					((LowVoltageNetwork)StartNet).LiveConductorArrangement = StartDistributionBoard.LiveConductorArrangement;
 					}
 				}
 
 			// Only three-line arrangements give 3 line conductors; every other arrangement, DC
 			// included, counts as 2.
-			if (LiveConductorArrangement.Is3Line(((CircuitTermination)StartDistributionBoard).LiveConductorArrangement))
+			if (LiveConductorArrangement.Is3Line(StartDistributionBoard.LiveConductorArrangement))
 				{
-				((CircuitTermination)StartDistributionBoard).NoOfLineConductors = 3;
+				StartDistributionBoard.NoOfLineConductors = 3;
 				}
 			else
 				{
-				((CircuitTermination)StartDistributionBoard).NoOfLineConductors = 2;
+				StartDistributionBoard.NoOfLineConductors = 2;
 				}
 
 			ShowIbPnSn();
@@ -290,12 +290,12 @@ namespace FebDefinition
 
 		private void cboPg1_Operation_SelectionChangeCommitted(object sender, EventArgs e)
 			{
-			((CircuitDistributor)StartDistributionBoard).DistributionBoardOperation = (DistributionBoardOperationEnum)cboPg1_Operation.SelectedValue;
+			StartDistributionBoard.DistributionBoardOperation = (DistributionBoardOperationEnum)cboPg1_Operation.SelectedValue;
 			// Any mode other than Normal limits the design current to 250 A, and a higher current
 			// already entered is clipped to that limit.
-			if (((CircuitDistributor)StartDistributionBoard).DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
+			if (StartDistributionBoard.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
 				{
-				((CircuitTermination)StartDistributionBoard).Ib = Math.Min(250, StartDistributionBoard.Ib);
+				StartDistributionBoard.Ib = Math.Min(250, StartDistributionBoard.Ib);
 				txtPg1_Ib.MaxDoubleValue = 250;
 				ShowIbPnSn();
 				}
@@ -308,7 +308,7 @@ namespace FebDefinition
 
 		private void txtPg1_Temperature_Validated(object sender, EventArgs e)
 			{
-			((CircuitDistributor)StartDistributionBoard).AmbientTemperature = txtPg1_Temperature.DoubleValue;
+			StartDistributionBoard.AmbientTemperature = txtPg1_Temperature.DoubleValue;
 			}
 
 		private void txtPg1_Ib_Validated(object sender, EventArgs e)
@@ -368,17 +368,17 @@ namespace FebDefinition
 				ShowIbPnSn();
 				// The reference voltage follows the new Un, multiplied by the line-to-line ratio
 				// when a neutral is carried.
-				if (LiveConductorArrangement.IsLineAndN(((CircuitTermination)StartDistributionBoard).LiveConductorArrangement))
+				if (LiveConductorArrangement.IsLineAndN(StartDistributionBoard.LiveConductorArrangement))
 					{
-					((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = FebMath.LineNeutralToLineLineRatedVoltage(((CircuitTermination)StartDistributionBoard).Un);
+					StartDistributionBoard.SystemReferenceVoltage = FebMath.LineNeutralToLineLineRatedVoltage(StartDistributionBoard.Un);
 					}
 				else
 					{
-					((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage = ((CircuitTermination)StartDistributionBoard).Un;
+					StartDistributionBoard.SystemReferenceVoltage = StartDistributionBoard.Un;
 					}
 				if (StartNet is LowVoltageNetwork)
 					{
-					StartNet.SystemVoltage = ((CircuitTermination)StartDistributionBoard).SystemReferenceVoltage;
+					StartNet.SystemVoltage = StartDistributionBoard.SystemReferenceVoltage;
 					this.StartNet.DataDefined = false;
 					((LowVoltageNetwork)StartNet).RecalculateImpedances();
 					_DataDialogShown = false;
@@ -392,27 +392,27 @@ namespace FebDefinition
 			// equipotential bonding too.
 			if (this.chkPg1_EarthElectrode.Checked)
 				{
-				((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.Rod;
-				((CircuitTermination)StartDistributionBoard).EquipotentialBonding = true;
+				StartDistributionBoard.EarthElectrode = EarthElectrodeEnum.Rod;
+				StartDistributionBoard.EquipotentialBonding = true;
 				chkPg1_EquipotentialBonding.Checked = true;
-				cboPg1_EarthElectrodeType.SelectedValue = ((CircuitTermination)StartDistributionBoard).EarthElectrode;
+				cboPg1_EarthElectrodeType.SelectedValue = StartDistributionBoard.EarthElectrode;
 				cboPg1_EarthElectrodeType.Visible = true;
 				}
 			else
 				{
-				((CircuitTermination)StartDistributionBoard).EarthElectrode = EarthElectrodeEnum.NoElectrode;
+				StartDistributionBoard.EarthElectrode = EarthElectrodeEnum.NoElectrode;
 				cboPg1_EarthElectrodeType.Visible = false;
 				}
 			}
 
 		private void cboPg1_EarthElectrodeType_SelectionChangeCommitted(object sender, EventArgs e)
 			{
-			((CircuitTermination)StartDistributionBoard).EarthElectrode = (EarthElectrodeEnum)this.cboPg1_EarthElectrodeType.SelectedValue;
+			StartDistributionBoard.EarthElectrode = (EarthElectrodeEnum)this.cboPg1_EarthElectrodeType.SelectedValue;
 			}
 
 		private void chkPg1_EquipotentialBonding_Click(object sender, EventArgs e)
 			{
-			((CircuitTermination)StartDistributionBoard).EquipotentialBonding = this.chkPg1_EquipotentialBonding.Checked;
+			StartDistributionBoard.EquipotentialBonding = this.chkPg1_EquipotentialBonding.Checked;
 			}
 
 		private void chkPg1_Spd_Click(object sender, EventArgs e)
@@ -508,7 +508,7 @@ namespace FebDefinition
 				case SystemEarthingLocationEnum.AtDistributionBoard:
 					if (this.StartNet is HighVoltageNetwork)
 						{
-						foreach (FebCircuit circuit in ((CircuitDistributor)this.HighVoltageDistributionBoard).DbCircuits)
+						foreach (FebCircuit circuit in this.HighVoltageDistributionBoard.DbCircuits)
 							{
 							if (circuit.TransformerInCircuit != null)
 								{
@@ -520,7 +520,7 @@ namespace FebDefinition
 				case SystemEarthingLocationEnum.AtTransformer:
 					// Earthing at the transformer earths the neutral of every transformer on the
 					// high-voltage board.
-					foreach (FebCircuit circuit in ((CircuitDistributor)this.HighVoltageDistributionBoard).DbCircuits)
+					foreach (FebCircuit circuit in this.HighVoltageDistributionBoard.DbCircuits)
 						{
 						if (circuit.TransformerInCircuit != null)
 							{

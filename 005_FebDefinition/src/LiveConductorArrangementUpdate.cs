@@ -70,13 +70,13 @@ namespace FebDefinition
 
             // The recalculations start from the plant's start board rather than ActiveDistributor,
             // so the whole network from the supply is recomputed.
-            FebCalcObject.UpdateAggregatedLoadCurrents((CircuitDistributor)FebCalcObject.m_Plant.StartDistributionBoard);
+            FebCalcObject.UpdateAggregatedLoadCurrents(FebCalcObject.m_Plant.StartDistributionBoard);
             // findes sammelastströmmer i Forsyningsnettets alle komponenter
 
-            FebCalcObject.UpdateRatedInOverloadPd((CircuitDistributor)FebCalcObject.m_Plant.StartDistributionBoard);
+            FebCalcObject.UpdateRatedInOverloadPd(FebCalcObject.m_Plant.StartDistributionBoard);
             // bestemmer .Iz for Forsyningsnettets alle komponenter med unntak av hovedsikring
 
-            FebCalcObject.FindLossesDownstreamDistributor((CircuitDistributor)FebCalcObject.m_Plant.StartDistributionBoard);
+            FebCalcObject.FindLossesDownstreamDistributor(FebCalcObject.m_Plant.StartDistributionBoard);
 
             FebMessageBox.ShowTxtId("IDS_FASEKOBL_MSG2", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 
@@ -92,7 +92,7 @@ namespace FebDefinition
         {
             var firstCopy = true;
             // The rotation starts from the distributor's own arrangement.
-            var circuitLead = ((CircuitTermination)distributor).LiveConductorArrangement;
+            var circuitLead = distributor.LiveConductorArrangement;
 
             foreach (var circuit in distributor.DbCircuits)
             {
@@ -160,7 +160,7 @@ namespace FebDefinition
                                     // phase missing from the arrangement of ActiveDistributor, the
                                     // board the dialog was opened on. For example, after L1 on an
                                     // L1L3 board the next circuit gets L3.
-                                    if (LiveConductorArrangement.IsWithL2(((CircuitTermination)ActiveDistributor).LiveConductorArrangement))
+                                    if (LiveConductorArrangement.IsWithL2(ActiveDistributor.LiveConductorArrangement))
                                     {
                                         circuitLead = LiveConductorArrangementEnum.L2_N;
                                     }
@@ -170,7 +170,7 @@ namespace FebDefinition
                                     }
                                     break;
                                 case LiveConductorArrangementEnum.L2_N:
-                                    if (LiveConductorArrangement.IsWithL3(((CircuitTermination)ActiveDistributor).LiveConductorArrangement))
+                                    if (LiveConductorArrangement.IsWithL3(ActiveDistributor.LiveConductorArrangement))
                                     {
                                         circuitLead = LiveConductorArrangementEnum.L3_N;
                                     }
@@ -180,7 +180,7 @@ namespace FebDefinition
                                     }
                                     break;
                                 case LiveConductorArrangementEnum.L3_N:
-                                    if (LiveConductorArrangement.IsWithL1(((CircuitTermination)ActiveDistributor).LiveConductorArrangement))
+                                    if (LiveConductorArrangement.IsWithL1(ActiveDistributor.LiveConductorArrangement))
                                     {
                                         circuitLead = LiveConductorArrangementEnum.L1_N;
                                     }
