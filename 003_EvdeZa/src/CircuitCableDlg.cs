@@ -706,7 +706,7 @@ namespace EvdeZa
 			if(CircuitCableBts.CableBts == null) {
 				return;
 			}
-			_CircuitDlg.CheckIz((CircuitCable)CircuitCableBts, _CircuitCableFunction, false);
+			_CircuitDlg.CheckIz(CircuitCableBts, _CircuitCableFunction, false);
 			_txtCableTypeConfiguration.StringValue = _CircuitCableBts.CableId;
 		}
 
@@ -1283,7 +1283,7 @@ namespace EvdeZa
 				}
 
                 // Look in database
-                this._CableLaying.NumberOfCoresInCable = (int)recordSetFwi[0].NoOfLiveConductors;
+                this._CableLaying.NumberOfCoresInCable = recordSetFwi[0].NoOfLiveConductors;
                 // A screen counts as protective only on single-core cables.
                 this._CableLaying.ProtectiveScreen = recordSetFwi[0].NoOfLiveConductors == 1 && recordSetFwi[0].ScreenAvailable;
 				this._CableLaying.CableKind = (CableKindEnum)recordSetFwi[0].CableKind;

@@ -200,22 +200,22 @@ namespace EvdeZa
                         }
                         if (((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed != null)
                         {
-                            ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).Manufacturer + "\r\n";
-                            ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).BreakerUnitType + "\r\n";
+                            ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.Manufacturer + "\r\n";
+                            ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.BreakerUnitType + "\r\n";
                             // MCBs and fuses show rated current and curve. Other breakers show
                             // unit rating, performance class, tripping unit type and setting.
-                            if ((TrippingClass.IsMCB(((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).TrippingClass)) ||
-                                (TrippingClass.IsFuse(((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).TrippingClass)))
+                            if ((TrippingClass.IsMCB(((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.TrippingClass)) ||
+                                (TrippingClass.IsFuse(((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.TrippingClass)))
                             {
-                                ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).RatedInProtection.ToString(1) + " A ";
-                                ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).TrippingUnit.CurveDesignation;
+                                ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.RatedInProtection.ToString(1) + " A ";
+                                ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.TrippingUnit.CurveDesignation;
                             }
                             else
                             {
-                                ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).BreakerUnitRatedIn.ToString(1) + " A  ";
-                                ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).PerformanceClass + "\r\n";
-                                ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).TrippingUnitType + " ";
-                                ToolTipString += ((ProtectiveDevice)((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed).RatedInProtection.ToString(1);
+                                ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.BreakerUnitRatedIn.ToString(1) + " A  ";
+                                ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.PerformanceClass + "\r\n";
+                                ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.TrippingUnitType + " ";
+                                ToolTipString += ((CircuitProtectiveDevice)febGraphicObj.FebObj).ProtectiveDeviceUsed.RatedInProtection.ToString(1);
                             }
                         }
                         if (!String.IsNullOrWhiteSpace(ToolTipString))

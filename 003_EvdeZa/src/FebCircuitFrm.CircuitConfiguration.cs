@@ -580,7 +580,7 @@ namespace EvdeZa
 					shortCircEnabled = false;
 					overloadEnabled  = false;
 				}
-				else if (((CircuitTermination)ActiveTerminator is CircuitFixedLoad))
+				else if ((ActiveTerminator is CircuitFixedLoad))
 				{
 					// "None" is allowed when an upstream short-circuit device exists, or when the
 					// load is not resistance, infrared or an IR heat panel.

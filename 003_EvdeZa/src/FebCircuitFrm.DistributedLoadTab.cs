@@ -351,7 +351,7 @@ namespace EvdeZa
 							// The first entry of the returned list is taken as the replacement;
 							// the fault checks, voltage drop and diagram are then rerun so they
 							// reflect the new cable before the fields are refreshed.
-							ActivePrimaryCable.CableBts = (CableBtsApplied) (new CableApplied {CableUsed = NewCable[0]});
+							ActivePrimaryCable.CableBts = new CableApplied {CableUsed = NewCable[0]};
 							DoFaultCalculationsAndChecks(false);
 							DistributedLoadVoltageDrop();
 							DrawCircuitDiagram();

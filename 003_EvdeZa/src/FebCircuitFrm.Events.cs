@@ -554,8 +554,8 @@ namespace EvdeZa
                                         List<FebGui.Graphs.Curve> upstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.FilledCurve upstreamCurve = new FebGui.Graphs.FilledCurve();
                                         upstreamCurve.Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime;
-                                        upstreamCurve.UpperCurve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
-                                        upstreamCurve.LowerCurve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.MeltingCurve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
+                                        upstreamCurve.UpperCurve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.Curve, (float)no, upstreamDevice.NoOfParallelDevices);
+                                        upstreamCurve.LowerCurve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.MeltingCurve, (float)no, upstreamDevice.NoOfParallelDevices);
                                         upstreamCurve.CurveColor = upstreamDevice.CurveColor;
                                         upstreamCurve.ShowDots = false;
                                         upstreamCurve.LineConductor = 0;
@@ -572,7 +572,7 @@ namespace EvdeZa
                                         List<FebGui.Graphs.Curve> upstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.SingleCurve upstreamCurve = new FebGui.Graphs.SingleCurve();
                                         upstreamCurve.Type = FebGui.Graphs.CurveType.LetThroughEnergy;
-                                        upstreamCurve.Curve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
+                                        upstreamCurve.Curve = upstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveUpstream.Curve, (float)no, upstreamDevice.NoOfParallelDevices);
                                         upstreamCurve.CurveColor = upstreamDevice.CurveColor;
                                         upstreamCurve.ShowDots = false;
                                         upstreamCurve.Name = FebGui.WinForms.FebText.GetRCString("IDS_CURVES_I2tVsIk") + " " + upstreamDevice.Designation;
@@ -592,8 +592,8 @@ namespace EvdeZa
                                         List<FebGui.Graphs.Curve> downstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.FilledCurve downstreamCurve = new FebGui.Graphs.FilledCurve();
                                         downstreamCurve.Type = FebGui.Graphs.CurveType.DiscriminationCurrentTime;
-                                        downstreamCurve.UpperCurve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
-                                        downstreamCurve.LowerCurve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.MeltingCurve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
+                                        downstreamCurve.UpperCurve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.Curve, no, upstreamDevice.NoOfParallelDevices);
+                                        downstreamCurve.LowerCurve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.MeltingCurve, no, upstreamDevice.NoOfParallelDevices);
                                         downstreamCurve.CurveColor = downstreamDevice.CurveColor;
                                         downstreamCurve.ShowDots = false;
                                         downstreamCurve.LineConductor = 0;
@@ -610,7 +610,7 @@ namespace EvdeZa
                                         List<FebGui.Graphs.Curve> downstreamCurves = pnlPg16_Discrimination.CurveList;
                                         FebGui.Graphs.SingleCurve downstreamCurve = new FebGui.Graphs.SingleCurve();
                                         downstreamCurve.Type = FebGui.Graphs.CurveType.LetThroughEnergy;
-                                        downstreamCurve.Curve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.Curve, (float)no, (float)upstreamDevice.NoOfParallelDevices);
+                                        downstreamCurve.Curve = downstreamDevice.CPD.ModifyProtectiveDeviceCurve(iCurveDownstream.Curve, no, upstreamDevice.NoOfParallelDevices);
                                         downstreamCurve.CurveColor = downstreamDevice.CurveColor;
                                         downstreamCurve.ShowDots = false;
                                         downstreamCurve.Name = FebGui.WinForms.FebText.GetRCString("IDS_CURVES_I2tVsIk") + " " + downstreamDevice.Designation;

@@ -178,11 +178,11 @@ namespace EvdeZa
                                 // For line-and-neutral circuits, the primary voltage is the phase
                                 // voltage, so the reference voltage is divided by the square root
                                 // of 3. For example, 400 / 1.732 gives about 231.
-                                ActiveInputTransformer.UnPrimary = ((CircuitTermination)ActiveDistributor).SystemReferenceVoltage / FebMath.SQR3;
+                                ActiveInputTransformer.UnPrimary = ActiveDistributor.SystemReferenceVoltage / FebMath.SQR3;
                             }
                             else
                             {
-                                ActiveInputTransformer.UnPrimary = ((CircuitTermination)ActiveDistributor).Un;
+                                ActiveInputTransformer.UnPrimary = ActiveDistributor.Un;
                             }
                             ActiveInputTransformer.UnSecondary = ActiveTerminator.Un;
                             // For a three-line circuit, a Dyn transformer is used and the
@@ -214,11 +214,11 @@ namespace EvdeZa
                                 // the input transformer above.
                                 if (LiveConductorArrangement.IsLineAndN(ActiveTerminator.LiveConductorArrangement))
                                 {
-                                    cabinetInputTransformer.UnPrimary = ((CircuitTermination)ActiveDistributor).SystemReferenceVoltage / FebMath.SQR3;
+                                    cabinetInputTransformer.UnPrimary = ActiveDistributor.SystemReferenceVoltage / FebMath.SQR3;
                                 }
                                 else
                                 {
-                                    cabinetInputTransformer.UnPrimary = ((CircuitTermination)ActiveDistributor).Un;
+                                    cabinetInputTransformer.UnPrimary = ActiveDistributor.Un;
                                 }
                                 cabinetInputTransformer.UnSecondary = ActiveTerminator.Un;
                                 if (LiveConductorArrangement.Is3Line(ActiveTerminator.LiveConductorArrangement))
@@ -325,7 +325,7 @@ namespace EvdeZa
                         {
                             // Any other line-and-neutral arrangement takes the supply
                             // distributor's arrangement.
-                            ActiveCircuit.LiveConductorArrangement = ((CircuitTermination)ActiveDistributor).LiveConductorArrangement;
+                            ActiveCircuit.LiveConductorArrangement = ActiveDistributor.LiveConductorArrangement;
                         }
                         ActiveTerminator.LiveConductorArrangement = ActiveCircuit.LiveConductorArrangement;
                         ActiveCircuit.RemoveDeviceFromCircuit(ActiveRcd);

@@ -367,7 +367,7 @@ namespace EvdeZa
 				{
 					FebHelp.ShowHelp(FebHelp.HIDDH_CIRCUIT_PROTECTIVE_DEVICE_GENERATOR, true);
 				}
-				else if (((CircuitDistributor)FebPlant.StartDistributionBoard).IsGeneratorInNet(true))
+				else if (FebPlant.StartDistributionBoard.IsGeneratorInNet(true))
 				{
 					FebHelp.ShowHelp(FebHelp.HIDDH_CIRCUIT_PROTECTIVE_DEVICE_GENERATOR, true);
 				}
@@ -406,7 +406,7 @@ namespace EvdeZa
 				{
 					FebHelp.ShowHelp(FebHelp.HIDDH_CIRCUIT_PROTECTIVE_DEVICE_ADJUSTMENT_GENERATOR, true);
 				}
-				else if (((CircuitDistributor)FebPlant.StartDistributionBoard).IsGeneratorInNet(true))
+				else if (FebPlant.StartDistributionBoard.IsGeneratorInNet(true))
 				{
 					FebHelp.ShowHelp(FebHelp.HIDDH_CIRCUIT_PROTECTIVE_DEVICE_ADJUSTMENT_GENERATOR, true);
 				}

@@ -198,7 +198,7 @@ namespace EvdeZa
                     UpdatePdArgs.UpstreamCircuitProtectiveDevice = ProtectiveDevice;
                     // Earlier error and warning circuits are cleared because they belonged to the
                     // old device; CheckCircuit below fills them again for the new one.
-                    ProtectiveDevice.ProtectiveDeviceUsed = (ProtectiveDeviceApplied)NewProtectiveDevice;
+                    ProtectiveDevice.ProtectiveDeviceUsed = NewProtectiveDevice;
                     ProtectiveDevice.ListOfErrorCircuits.Clear();
                     ProtectiveDevice.ListOfWarningCircuits.Clear();
                     UpdatePdArgs.AddDeviceToList = true;

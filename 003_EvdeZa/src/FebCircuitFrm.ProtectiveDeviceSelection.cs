@@ -156,7 +156,7 @@ namespace EvdeZa
             c.WiringCode3 = SelteVel.WiringCode3Enum.NotRelevant;
             c.AmbientTemperature = ((CircuitBusbarTrunking)ActiveTerminator).AmbientTemperature;
             c.UserCorrectionFactor = 1;
-            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, ((CableBtsApplied)FebCalcObject.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit.BtsUsed).FindIz(c, null, null, null));
+            dblMinimumCableLimitValue = System.Math.Min(dblMinimumCableLimitValue, FebCalcObject.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit.BtsUsed.FindIz(c, null, null, null));
           }
           break;
 

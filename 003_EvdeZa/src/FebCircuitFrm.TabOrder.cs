@@ -473,7 +473,7 @@ namespace EvdeZa {
 
                     // generator original und copy
                     if (GeneratorOriginal != null) {
-                        ((IEntityWithGuid)GeneratorCopy).Guid = ((IEntityWithGuid)GeneratorOriginal).Guid;
+                        GeneratorCopy.Guid = GeneratorOriginal.Guid;
                         // At this point the copy already carries the original's Guid. Copy then
                         // brings back the rest of the original's data and discards the edits made
                         // in the dialog. The copy must exist whenever the original does, because
@@ -483,28 +483,28 @@ namespace EvdeZa {
 
                     // inputTransformer original und copy
                     if (InputTransformerOriginal != null) {
-                        ((IEntityWithGuid)InputTransformerCopy).Guid = ((IEntityWithGuid)InputTransformerOriginal).Guid;
+                        InputTransformerCopy.Guid = InputTransformerOriginal.Guid;
                         // Same restore for the input transformer: first the Guid, then the data.
                         InputTransformerOriginal.Copy(InputTransformerCopy);
                     }
 
                     // outputTransformer original und copy
                     if (OutputTransformerOriginal != null) {
-                        ((IEntityWithGuid)OutputTransformerCopy).Guid = ((IEntityWithGuid)OutputTransformerOriginal).Guid;
+                        OutputTransformerCopy.Guid = OutputTransformerOriginal.Guid;
                         // Same restore for the output transformer.
                         OutputTransformerOriginal.Copy(OutputTransformerCopy);
                     }
 
                     // switchTransformer original und copy
                     if (SwitchTransformerOriginal != null) {
-                        ((IEntityWithGuid)SwitchTransformerCopy).Guid = ((IEntityWithGuid)SwitchTransformerOriginal).Guid;
+                        SwitchTransformerCopy.Guid = SwitchTransformerOriginal.Guid;
                         // Same restore for the switch transformer.
                         SwitchTransformerOriginal.Copy(SwitchTransformerCopy);
                     }
 
                     // ups original und copy
                     if (UpsOriginal != null) {
-                        ((IEntityWithGuid)UpsCopy).Guid = ((IEntityWithGuid)UpsOriginal).Guid;
+                        UpsCopy.Guid = UpsOriginal.Guid;
                         // Same restore for the UPS. Equipment with no original is left as it is.
                         UpsOriginal.Copy(UpsCopy);
                     }

@@ -274,7 +274,7 @@ namespace EvdeZa
 					{
 
 						// termination distributro is unskilled
-						unTermination = (MelmeVik.FebMath.GetAdjustedValue(ActiveUps.UnSecondary) * MelmeVik.FebMath.GetNoOfLiveConductorsFactor(((MelmeVik.CircuitTermination)ActiveTerminator).LiveConductorArrangement, ActiveTerminator));
+						unTermination = (MelmeVik.FebMath.GetAdjustedValue(ActiveUps.UnSecondary) * MelmeVik.FebMath.GetNoOfLiveConductorsFactor(ActiveTerminator.LiveConductorArrangement, ActiveTerminator));
 						if (ActiveCircuit.UpsOutputTransformer == null)
 						{
 							maxIn = 0.25 * unTermination;
@@ -368,7 +368,7 @@ namespace EvdeZa
 			}
 
 			// default
-			double unPrimary = ((MelmeVik.CircuitTermination)ActiveDistributor).Un;
+			double unPrimary = ActiveDistributor.Un;
 
 			// Hmm. we don't check if switch cable is primary (from user enabled cable...)
 			if (ActiveUps.PrimaryFeederTransformer)
@@ -377,7 +377,7 @@ namespace EvdeZa
 			}
 			else if (FebUtil.Entities.LiveConductorArrangement.IsLineAndN(ActiveCircuit.LiveConductorArrangement))
 			{
-				unPrimary = ((MelmeVik.CircuitTermination)ActiveDistributor).LineNeutralVoltage;
+				unPrimary = ActiveDistributor.LineNeutralVoltage;
 			}
 			txtPg2_UpsUnPrimary.MinDoubleValue = 0.9 * unPrimary;
 			txtPg2_UpsUnPrimary.MaxDoubleValue = 1.1 * unPrimary;

@@ -166,14 +166,14 @@ namespace EvdeZa
 				
 				// The device is looked up in the register it was picked from: the user register
 				// when the dialog reports a user-defined device, otherwise the default one.
-				FebUtil.DbInterface.IManager.IProtectiveDevice_Manager pdManager = ((IReg) FebDa_tabases.FebTorletraReg).ProtectiveDevices;
+				FebUtil.DbInterface.IManager.IProtectiveDevice_Manager pdManager = FebDa_tabases.FebTorletraReg.ProtectiveDevices;
 				if (FebProtectiveDeviceRegisterDlg.UserDefinedPd) {
-					pdManager = ((IReg) FebDa_tabases.FebUserReg).ProtectiveDevices;
+					pdManager = FebDa_tabases.FebUserReg.ProtectiveDevices;
 				}
 				
 				// Every filter except the selected GUID is null, and the first match is used. The
 				// GUID the register dialog returned must therefore exist in that register.
-				ProtectiveDeviceApplied pdApplied = new ProtectiveDeviceApplied(pdManager.FullFindAll((int?) null, FebProtectiveDeviceRegisterDlg.SelectedProtectiveDeviceGuid, (int?) null, (int?) null, (string) null, (float?) null, (float?) null, (BreakerClassEnum?) null, (TrippingClassEnum?) null, (DateTime?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), (bool?) null, (DefinitionEnum?) null, default(string), default(string), default(string), default(string), (float?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, (bool?) null, default(string), default(string), default(string), default(string), default(string), default(string), default(string), (bool?) null, (bool?) null)[0]);
+				ProtectiveDeviceApplied pdApplied = new ProtectiveDeviceApplied(pdManager.FullFindAll(null, FebProtectiveDeviceRegisterDlg.SelectedProtectiveDeviceGuid, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(string), null, null, default(string), default(string), default(string), default(string), null, null, null, null, null, null, default(string), default(string), default(string), default(string), default(string), default(string), default(string), null, null)[0]);
 				
 				((CircuitProtectiveDevice) ActiveComponent).ProtectiveDeviceUsed = pdApplied;
 				
