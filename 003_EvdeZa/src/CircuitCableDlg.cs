@@ -1033,7 +1033,7 @@ namespace EvdeZa
 				}
 				// Under this design basis, an RCD of 30 mA or less removes the PE requirement,
 				// except on a board operated for registration power.
-				if ((int)_ActiveCircuit.DesignBasis == 202 
+				if (_ActiveCircuit.DesignBasis == FebUtil.Entities.DesignBasisEnum.DK_REG_2017 
                     && _ActiveCircuit.RcdInForCircuit > 0 
                     && _ActiveCircuit.RcdInForCircuit <= 30 
                     && _ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
@@ -1396,7 +1396,7 @@ namespace EvdeZa
 						this.WiringDesignObject.FindIz(this._CircuitCableBts.LayingConfiguration, this._CableLaying, this._LoadLaying, this._ProteciveDeviceLaying);
 						double iz;
 						iz = this._LoadLaying.LoadCurrent;
-						if ((int)this._CircuitCableBts.DesignBasis == 201
+						if (this._CircuitCableBts.DesignBasis == FebUtil.Entities.DesignBasisEnum.DK_IEC60364_52A
 							&& this._CircuitCableBts.LayingConfiguration.WiringCode4 == WiringCode4Enum.DK_75Rule)
 						{
 							// For this design basis with this wiring code, the required current is
@@ -1700,7 +1700,7 @@ namespace EvdeZa
 				}
 				this._txtCableTypeConfiguration.StringValue = this._CircuitCableBts.CableId;
 				this.ShowIz(WiringDesignObject.GetIzForCrossSectionalArea(recordSet[0].LineConductorCsa));
-				if ((int)_CircuitCableBts.DesignBasis == 201)
+				if (_CircuitCableBts.DesignBasis == FebUtil.Entities.DesignBasisEnum.DK_IEC60364_52A)
 				{
 					// The allowed Ib is 75 % of the cable's Iz. For example, an Iz of 80 A allows
 					// 60 A.
@@ -1749,7 +1749,7 @@ namespace EvdeZa
 
 				this._txtCableTypeConfiguration.StringValue = this._CircuitCableBts.CableId;
 				this.ShowIz(this._FebCalcObject.m_BrgCables[this._CircuitCableFunction].Iz);
-				if ((int)_CircuitCableBts.DesignBasis == 201)
+				if (_CircuitCableBts.DesignBasis == FebUtil.Entities.DesignBasisEnum.DK_IEC60364_52A)
 				{
 					_txtMaxAllowedIb.DoubleValue = 0.75 * WiringDesignObject.GetIzForCrossSectionalArea(recordSet[0].LineConductorCsa);
 				}
@@ -1951,7 +1951,7 @@ namespace EvdeZa
                 }
             }
 			// The same PE exemption as in typed input, taken here from the circuit's RCD flag.
-			if ((int)_ActiveCircuit.DesignBasis == 202 && _ActiveCircuit.IsProtectedByRcd30mA
+			if (_ActiveCircuit.DesignBasis == FebUtil.Entities.DesignBasisEnum.DK_REG_2017 && _ActiveCircuit.IsProtectedByRcd30mA
 				&& _ActiveDistributor.DistributionBoardOperation != DistributionBoardOperationEnum.Skilled)
 			{
 				withPe = false;
@@ -2005,7 +2005,7 @@ namespace EvdeZa
 				this.WiringDesignObject.FindIz(this._CircuitCableBts.LayingConfiguration, this._CableLaying
 					, this._LoadLaying, this._ProteciveDeviceLaying);
 				this.ShowIz(WiringDesignObject.GetIzForCrossSectionalArea(cb.CableUsed.LineConductorCsa));
-				if ((int)_CircuitCableBts.DesignBasis == 201)
+				if (_CircuitCableBts.DesignBasis == FebUtil.Entities.DesignBasisEnum.DK_IEC60364_52A)
 				{
 					_txtMaxAllowedIb.DoubleValue = 0.75*WiringDesignObject.GetIzForCrossSectionalArea(cb.CableUsed.LineConductorCsa);
 				}
@@ -2015,7 +2015,7 @@ namespace EvdeZa
 				this._cboManufacturer.SelectedItem = this._CircuitCableBts.CableBts.Manufacturer;
 				this._txtCableTypeConfiguration.StringValue = this._CircuitCableBts.CableId;
 				this.ShowIz(WiringDesignObject.GetIzForCrossSectionalArea(cb.CableUsed.LineConductorCsa));
-				if ((int)_CircuitCableBts.DesignBasis == 201)
+				if (_CircuitCableBts.DesignBasis == FebUtil.Entities.DesignBasisEnum.DK_IEC60364_52A)
 				{
 					_txtMaxAllowedIb.DoubleValue = 0.75*WiringDesignObject.GetIzForCrossSectionalArea(cb.CableUsed.LineConductorCsa);
 				}
