@@ -661,7 +661,7 @@ namespace EvdeZa
             }
             else
             {
-                CircuitIsTNC = (int)ActiveDistributor.LiveConductorArrangement == -1;
+                CircuitIsTNC = ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN;
             }
 
             // The small-PEN checkbox is shown only for TN-C circuits under the Swedish design

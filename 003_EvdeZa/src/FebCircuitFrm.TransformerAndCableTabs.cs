@@ -276,7 +276,7 @@ namespace EvdeZa
                 // When the terminator is not a distributor, the feeding distributor is cast to
                 // CircuitTermination. A live conductor arrangement value of -1 is read as TN-C.
                 // The cast throws if the distributor is not a CircuitTermination.
-                cableSubDlg.CircuitIsTNC = (int)ActiveDistributor.LiveConductorArrangement == -1;
+                cableSubDlg.CircuitIsTNC = ActiveDistributor.LiveConductorArrangement == LiveConductorArrangementEnum.L1_L2_L3_PEN;
             }
 
 
