@@ -19,7 +19,7 @@ namespace RenroLin
         public void SetActiveDistributor(CircuitDistributor activeDistributor)
         {
             CircuitDistributor distributor;
-            CircuitDistributor distributor2;
+            CircuitDistributor parentDistributor;
             FebCircuit circuit;
             CircuitTransformer transformer;
             double rcdIn;
@@ -48,9 +48,9 @@ namespace RenroLin
                 device.ProtectiveDeviceInCircuit = null;
                 device.IsActive = false;
             }
-            foreach (BrgTransformer transformer2 in this.m_BrgTransformers.Values)
+            foreach (BrgTransformer brgTransformer in this.m_BrgTransformers.Values)
             {
-                transformer2.TransformerInCircuit = null;
+                brgTransformer.TransformerInCircuit = null;
             }
             this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit = null;
             this.m_BrgBts[BrgBtsEnum.BtsInTerminator].BtsInCircuit = null;
@@ -89,21 +89,21 @@ namespace RenroLin
             {
                 this.m_UpstreamRcdIn = this.m_Plant.PlantDesignCriteriaData.PlantInsulationMonitoringRatedResidualIn;
             }
-            // flag is true only when network data is defined and, for a high-voltage network,
+            // networkDataUsable is true only when network data is defined and, for a high-voltage network,
             // every circuit on the high-voltage board carries a transformer. Each
             // AddNetworkCircuitCableImpedance call can clear it, and once it is false no further
             // impedance is added and no fault currents are computed.
-            bool flag = false;
+            bool networkDataUsable = false;
             if (this.m_Plant.NetworkDefinition.DataDefined)
             {
-                flag = true;
+                networkDataUsable = true;
                 if (this.m_Plant.NetworkDefinition is HighVoltageNetwork)
                 {
                     for (int k = 0; k < this.m_Plant.HighVoltageDistributionBoard.DbCircuits.Count; k++)
                     {
                         if (this.m_Plant.HighVoltageDistributionBoard.DbCircuits[k].TransformerInCircuit == null)
                         {
-                            flag = false;
+                            networkDataUsable = false;
                             break;
                         }
                     }
@@ -113,8 +113,8 @@ namespace RenroLin
             this.m_BrgCables[CircuitCableEnum.Primary].PEConductorAvailable = this.m_PEConductorAvailableUpstream;
             // Per-unit base impedance is Ubase squared over Sbase. For example, Ubase 400 V with
             // Sbase 1 MVA gives 0.16 ohm. The high-voltage board takes the start board's voltage.
-            double d = (activeDistributor == this.m_Plant.HighVoltageDistributionBoard) ? this.m_Plant.StartDistributionBoard.Ubase : this.m_ActiveDistributor.Ubase;
-            double num6 = (d * d) / FebMath.Sbase;
+            double uBase = (activeDistributor == this.m_Plant.HighVoltageDistributionBoard) ? this.m_Plant.StartDistributionBoard.Ubase : this.m_ActiveDistributor.Ubase;
+            double zBase = (uBase * uBase) / FebMath.Sbase;
             CircuitDistributor nodeDistributor;
             if (this.m_Plant.NetworkDefinition is HighVoltageNetwork)
             {
@@ -126,12 +126,12 @@ namespace RenroLin
             }
             int nodeNo = nodeDistributor.NodeNo;
             CircuitDistributor distributorFromEqualNodeNumberArray = null;
-            bool flag2 = false;
-            bool flag3 = false;
-            // num8 is the squared transformer ratio impedance factor. Impedances found on the far
+            bool distributorInMatrixFound = false;
+            bool transformerNotInMatrix = false;
+            // transformerRatioFactor is the squared transformer ratio impedance factor. Impedances found on the far
             // side of a transformer are divided by it to refer them to the active board's voltage
             // level. It starts at 1 because no transformer has been passed yet.
-            double num8 = 1.0;
+            double transformerRatioFactor = 1.0;
             if (activeDistributor != null)
             {
                 distributor = this.m_ActiveDistributor;
@@ -140,15 +140,15 @@ namespace RenroLin
                 this.m_TNsystemSuppliedFromITsystemLxLy = distributor.TNsystemSuppliedFromITsystemLxLy;
                 this.m_ITsystemSuppliedFromTNsystemLxN = distributor.ITsystemSuppliedFromTNsystemLxN;
                 this.m_TransformersPhaseDisplacement = this.m_ActiveDistributor.TransformersPhaseDisplacement;
-                distributor2 = distributor.ParentDistributor;
+                parentDistributor = distributor.ParentDistributor;
                 circuit = distributor.FeedingCircuit;
                 // Each pass handles one feeding circuit and then steps to the parent board. The
                 // walk ends at the top, or returns early at a circuit with no cable that is not a
                 // group node, trunking or branch connection.
-                while ((distributor2 != null) && (circuit != null))
+                while ((parentDistributor != null) && (circuit != null))
                 {
                     // The first board met that sits in the node matrix becomes the node used for
-                    // the matrix impedances. flag2 then marks everything further upstream as
+                    // the matrix impedances. distributorInMatrixFound then marks everything further upstream as
                     // covered by that matrix entry.
                     if (distributor.NodeInMatrix)
                     {
@@ -156,15 +156,15 @@ namespace RenroLin
                         {
                             distributorFromEqualNodeNumberArray = distributor;
                         }
-                        if (!flag2)
+                        if (!distributorInMatrixFound)
                         {
                             nodeDistributor = distributor;
                             nodeNo = nodeDistributor.NodeNo;
-                            flag2 = true;
+                            distributorInMatrixFound = true;
                         }
                     }
-                    d = distributor.Ubase;
-                    num6 = (d * d) / FebMath.Sbase;
+                    uBase = distributor.Ubase;
+                    zBase = (uBase * uBase) / FebMath.Sbase;
                     // RCD ratings only count on the active board's side of the first transformer.
                     // The smallest positive rating wins; a value of 0 or less means none has been
                     // found yet.
@@ -274,23 +274,23 @@ namespace RenroLin
                         this.m_UpsUpstreamCircuit = circuit;
                         if (this.m_UpsUpstream.OutputFeederTransformer)
                         {
-                            if ((circuit.UpsOutputSecondaryCable != null) && flag)
+                            if ((circuit.UpsOutputSecondaryCable != null) && networkDataUsable)
                             {
-                                flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsOutputSecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                networkDataUsable = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsOutputSecondaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                             }
                             this.m_UpstreamTransformer = true;
                             transformer = circuit.UpsOutputTransformer;
-                            Complex[] cArray = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
+                            Complex[] transformerImpedances = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, zBase, false);
                             if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
                             {
                                 this.m_UpstreamTransformerIs3Phase = true;
-                                flag3 = true;
+                                transformerNotInMatrix = true;
                             }
                             for (int i = 0; i < FebMath.MAXIMP; i++)
                             {
                                 for (int j = 0; j < this.m_NoOfStates; j++)
                                 {
-                                    this.m_DistributionBoardImp[i, j] += cArray[i] / num8;
+                                    this.m_DistributionBoardImp[i, j] += transformerImpedances[i] / transformerRatioFactor;
                                 }
                             }
                             this.m_UpsUpstreamVectorGroup = transformer.VectorGroup;
@@ -298,17 +298,17 @@ namespace RenroLin
                             // A UPS's rated voltage is line-to-line. For boards without a neutral
                             // it is divided by the square root of 3 to give the base. For example,
                             // 400 V gives about 230.9 V.
-                            d = this.m_UpsUpstream.UnSecondary;
+                            uBase = this.m_UpsUpstream.UnSecondary;
                             if (!LiveConductorArrangement.IsLineAndN(distributor.LiveConductorArrangement))
                             {
-                                d /= FebMath.SQR3;
+                                uBase /= FebMath.SQR3;
                             }
-                            num6 = (d * d) / FebMath.Sbase;
-                            num8 = Math.Pow(transformer.TransformerRatioImpedanceFactor(false, d, distributor.Ubase), 2.0);
+                            zBase = (uBase * uBase) / FebMath.Sbase;
+                            transformerRatioFactor = Math.Pow(transformer.TransformerRatioImpedanceFactor(false, uBase, distributor.Ubase), 2.0);
                         }
-                        if ((circuit.UpsOutputPrimaryCable != null) && flag)
+                        if ((circuit.UpsOutputPrimaryCable != null) && networkDataUsable)
                         {
-                            flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsOutputPrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                            networkDataUsable = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsOutputPrimaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                         }
                         for (int k = 0; k < FebMath.MAXIMP; k++)
                         {
@@ -326,45 +326,45 @@ namespace RenroLin
                                 if (this.m_UpsUpstream.SwitchFeederTransformer)
                                 {
                                     transformer = circuit.UpsSwitchTransformer;
-                                    d = this.m_UpsUpstream.UnSecondary;
+                                    uBase = this.m_UpsUpstream.UnSecondary;
                                     if (!LiveConductorArrangement.IsLineAndN(distributor.LiveConductorArrangement))
                                     {
-                                        d /= FebMath.SQR3;
+                                        uBase /= FebMath.SQR3;
                                     }
-                                    num6 = (d * d) / FebMath.Sbase;
+                                    zBase = (uBase * uBase) / FebMath.Sbase;
                                     if (circuit.UpsSwitchSecondaryCable != null)
                                     {
-                                        if (flag)
+                                        if (networkDataUsable)
                                         {
-                                            flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsSwitchSecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                            networkDataUsable = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsSwitchSecondaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                                         }
                                     }
                                     this.m_UpstreamTransformer = true;
-                                    Complex[] cArray2 = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
+                                    Complex[] transformerImpedances = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, zBase, false);
                                     if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
                                     {
                                         this.m_UpstreamTransformerIs3Phase = true;
-                                        flag3 = true;
+                                        transformerNotInMatrix = true;
                                     }
                                     for (int n = 0; n < FebMath.MAXIMP; n++)
                                     {
-                                        for (int num14 = 0; num14 < this.m_NoOfStates; num14++)
+                                        for (int j = 0; j < this.m_NoOfStates; j++)
                                         {
-                                            this.m_DistributionBoardImp[n, num14] += cArray2[n] / num8;
+                                            this.m_DistributionBoardImp[n, j] += transformerImpedances[n] / transformerRatioFactor;
                                         }
                                     }
                                     // The bypass transformer ratio multiplies the existing factor,
                                     // so further-upstream impedances are scaled through both
                                     // transformers.
-                                    num8 *= Math.Pow(transformer.TransformerRatioImpedanceFactor(false, distributor2.Ubase, d), 2.0);
+                                    transformerRatioFactor *= Math.Pow(transformer.TransformerRatioImpedanceFactor(false, parentDistributor.Ubase, uBase), 2.0);
                                 }
-                                d = distributor.ParentDistributor.Ubase;
-                                num6 = (d * d) / FebMath.Sbase;
+                                uBase = distributor.ParentDistributor.Ubase;
+                                zBase = (uBase * uBase) / FebMath.Sbase;
                                 if (circuit.UpsSwitchPrimaryCable != null)
                                 {
-                                    if (flag)
+                                    if (networkDataUsable)
                                     {
-                                        flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsSwitchPrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                        networkDataUsable = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.UpsSwitchPrimaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                                     }
                                 }
                             }
@@ -373,70 +373,70 @@ namespace RenroLin
                                 if (this.m_UpsUpstream.PrimaryFeederTransformer)
                                 {
                                     transformer = circuit.TransformerInCircuit;
-                                    d = this.m_UpsUpstream.UnPrimary;
+                                    uBase = this.m_UpsUpstream.UnPrimary;
                                     if (!LiveConductorArrangement.IsLineAndN(circuit.LiveConductorArrangement))
                                     {
-                                        d /= FebMath.SQR3;
+                                        uBase /= FebMath.SQR3;
                                     }
-                                    num6 = (d * d) / FebMath.Sbase;
-                                    if ((circuit.SecondaryCable != null) && flag)
+                                    zBase = (uBase * uBase) / FebMath.Sbase;
+                                    if ((circuit.SecondaryCable != null) && networkDataUsable)
                                     {
-                                        flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.SecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                        networkDataUsable = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.SecondaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                                     }
                                     this.m_UpstreamTransformer = true;
-                                    Complex[] cArray3 = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
+                                    Complex[] transformerImpedances = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, zBase, false);
                                     if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
                                     {
                                         this.m_UpstreamTransformerIs3Phase = true;
-                                        flag3 = true;
+                                        transformerNotInMatrix = true;
                                     }
-                                    for (int num15 = 0; num15 < FebMath.MAXIMP; num15++)
+                                    for (int i = 0; i < FebMath.MAXIMP; i++)
                                     {
-                                        for (int num16 = 0; num16 < this.m_NoOfStates; num16++)
+                                        for (int j = 0; j < this.m_NoOfStates; j++)
                                         {
-                                            this.m_DistributionBoardImp[num15, num16] += cArray3[num15] / num8;
+                                            this.m_DistributionBoardImp[i, j] += transformerImpedances[i] / transformerRatioFactor;
                                         }
                                     }
-                                    num8 *= Math.Pow(transformer.TransformerRatioImpedanceFactor(false, distributor2.Ubase, d), 2.0);
+                                    transformerRatioFactor *= Math.Pow(transformer.TransformerRatioImpedanceFactor(false, parentDistributor.Ubase, uBase), 2.0);
                                 }
-                                d = distributor.ParentDistributor.Ubase;
-                                num6 = (d * d) / FebMath.Sbase;
-                                if ((circuit.PrimaryCable != null) && flag)
+                                uBase = distributor.ParentDistributor.Ubase;
+                                zBase = (uBase * uBase) / FebMath.Sbase;
+                                if ((circuit.PrimaryCable != null) && networkDataUsable)
                                 {
-                                    flag = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.PrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                    networkDataUsable = this.AddNetworkCircuitCableImpedance(false, distributor, circuit, circuit.PrimaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                                 }
                             }
                             // In this branch the walk moves up here. The non-UPS branch moves up
                             // further down.
-                            distributor = distributor2;
-                            if ((distributor is CircuitBusbarTrunking) && flag)
+                            distributor = parentDistributor;
+                            if ((distributor is CircuitBusbarTrunking) && networkDataUsable)
                             {
                                 // On trunking, the tap-off distance of this circuit sets how much
                                 // busbar length lies in the fault path. The absolute value is
                                 // used, so the direction sign is dropped.
-                                double num11 = Math.Abs(((CircuitBusbarTrunking)distributor).TapOffDistance[distributor.CircuitPositionInCircuitList(circuit)]);
-                                flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, null, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, (CircuitBusbarTrunking) distributor, num11);
+                                double tapOffDistance = Math.Abs(((CircuitBusbarTrunking)distributor).TapOffDistance[distributor.CircuitPositionInCircuitList(circuit)]);
+                                networkDataUsable = this.AddNetworkCircuitCableImpedance(distributorInMatrixFound, distributor, circuit, null, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, (CircuitBusbarTrunking) distributor, tapOffDistance);
                             }
                             if (((distributorFromEqualNodeNumberArray == null) && EarthingArrangement.IsIT(distributor.EarthingArrangement)) && (this.m_EquipotentialBondingExistUpstream && distributor.NodeInMatrix))
                             {
                                 distributorFromEqualNodeNumberArray = distributor;
                             }
                             circuit = distributor.FeedingCircuit;
-                            distributor2 = distributor.ParentDistributor;
+                            parentDistributor = distributor.ParentDistributor;
                         }
                         else
                         {
                             // A UPS without a static switch does not pass upstream fault current.
-                            // Clearing distributor2 ends the walk at this point.
-                            distributor = distributor2;
-                            distributor2 = null;
+                            // Clearing parentDistributor ends the walk at this point.
+                            distributor = parentDistributor;
+                            parentDistributor = null;
                         }
                     }
                     else
                     {
-                        if ((circuit.SecondaryCable != null) && flag)
+                        if ((circuit.SecondaryCable != null) && networkDataUsable)
                         {
-                            flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, circuit.SecondaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                            networkDataUsable = this.AddNetworkCircuitCableImpedance(distributorInMatrixFound, distributor, circuit, circuit.SecondaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                         }
                         if (circuit.TransformerInCircuit != null)
                         {
@@ -444,33 +444,33 @@ namespace RenroLin
                             // upstream transformer.
                             this.m_UpstreamTransformer = distributor != this.m_Plant.StartDistributionBoard;
                             transformer = circuit.TransformerInCircuit;
-                            // Once the matrix node has been reached (flag2), its impedance comes
+                            // Once the matrix node has been reached (distributorInMatrixFound), its impedance comes
                             // from the matrix, so transformer impedance is not added again here.
-                            if (!flag2)
+                            if (!distributorInMatrixFound)
                             {
-                                Complex[] cArray4 = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, num6, false);
-                                for (int num17 = 0; num17 < FebMath.MAXIMP; num17++)
+                                Complex[] transformerImpedances = transformer.TransformerImpedances(this.m_UpstreamTransformerIs3Phase, this.m_ITsystemSuppliedFromTNsystemLxN, zBase, false);
+                                for (int i = 0; i < FebMath.MAXIMP; i++)
                                 {
-                                    for (int num18 = 0; num18 < this.m_NoOfStates; num18++)
+                                    for (int j = 0; j < this.m_NoOfStates; j++)
                                     {
-                                        this.m_DistributionBoardImp[num17, num18] += cArray4[num17] / num8;
+                                        this.m_DistributionBoardImp[i, j] += transformerImpedances[i] / transformerRatioFactor;
                                     }
                                 }
-                                num8 = Math.Pow(transformer.TransformerRatioImpedanceFactor(false, distributor2.Ubase, distributor.Ubase), 2.0);
+                                transformerRatioFactor = Math.Pow(transformer.TransformerRatioImpedanceFactor(false, parentDistributor.Ubase, distributor.Ubase), 2.0);
                             }
                             if (LiveConductorArrangement.Is3Line(distributor.LiveConductorArrangement))
                             {
                                 this.m_UpstreamTransformerIs3Phase = distributor != this.m_Plant.StartDistributionBoard;
-                                if (!flag2)
+                                if (!distributorInMatrixFound)
                                 {
-                                    flag3 = true;
+                                    transformerNotInMatrix = true;
                                 }
                             }
-                            d = distributor.ParentDistributor.Ubase;
-                            num6 = (d * d) / FebMath.Sbase;
-                            if ((circuit.PrimaryCable != null) && flag)
+                            uBase = distributor.ParentDistributor.Ubase;
+                            zBase = (uBase * uBase) / FebMath.Sbase;
+                            if ((circuit.PrimaryCable != null) && networkDataUsable)
                             {
-                                flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, circuit.PrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                networkDataUsable = this.AddNetworkCircuitCableImpedance(distributorInMatrixFound, distributor, circuit, circuit.PrimaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                             }
                             // Without a UPS, one transformer sets the vector group and a second
                             // one resets it to Dyn11. Current ratios multiply along the path.
@@ -489,12 +489,12 @@ namespace RenroLin
                         }
                         else if (circuit.PrimaryCable != null)
                         {
-                            if (flag)
+                            if (networkDataUsable)
                             {
-                                flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, circuit.PrimaryCable, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
+                                networkDataUsable = this.AddNetworkCircuitCableImpedance(distributorInMatrixFound, distributor, circuit, circuit.PrimaryCable, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, null, 0.0);
                             }
                         }
-                        else if (!(distributor is GroupNode) && !(distributor is CircuitBusbarTrunking) && !(distributor2 is BranchNode))
+                        else if (!(distributor is GroupNode) && !(distributor is CircuitBusbarTrunking) && !(parentDistributor is BranchNode))
                         {
                             // The circuit has no cable or transformer and the board is not a group
                             // node, trunking or branch connection. The path cannot be resolved, so
@@ -512,40 +512,40 @@ namespace RenroLin
                                 this.m_EquipotentialBondingExistUpstream = true;
                             }
                         }
-                        distributor = distributor2;
-                        if ((distributor is CircuitBusbarTrunking) && flag)
+                        distributor = parentDistributor;
+                        if ((distributor is CircuitBusbarTrunking) && networkDataUsable)
                         {
-                            double num12 = Math.Abs(((CircuitBusbarTrunking)distributor).TapOffDistance[distributor.CircuitPositionInCircuitList(circuit)]);
-                            flag = this.AddNetworkCircuitCableImpedance(flag2, distributor, circuit, null, num6, num8, this.m_ITsystemSuppliedFromTNsystemLxN, (CircuitBusbarTrunking) distributor, num12);
+                            double tapOffDistance = Math.Abs(((CircuitBusbarTrunking)distributor).TapOffDistance[distributor.CircuitPositionInCircuitList(circuit)]);
+                            networkDataUsable = this.AddNetworkCircuitCableImpedance(distributorInMatrixFound, distributor, circuit, null, zBase, transformerRatioFactor, this.m_ITsystemSuppliedFromTNsystemLxN, (CircuitBusbarTrunking) distributor, tapOffDistance);
                         }
                         if ((((distributorFromEqualNodeNumberArray == null) && EarthingArrangement.IsIT(distributor.EarthingArrangement)) && (this.m_EquipotentialBondingExistUpstream && distributor.NodeInMatrix)) && !this.m_UpstreamTransformer)
                         {
                             distributorFromEqualNodeNumberArray = distributor;
                         }
                         circuit = distributor.FeedingCircuit;
-                        distributor2 = distributor.ParentDistributor;
+                        parentDistributor = distributor.ParentDistributor;
                     }
                 }
             }
-            if (flag)
+            if (networkDataUsable)
             {
                 // A negative node number means no matrix node was found. In that case, the
                 // low-voltage network source impedance is added only when no UPS blocks it, unless
                 // its static switch bypasses it, or the start board is DC or not three-line.
                 if (nodeNo >= 0)
                 {
-                    this.AddImpedancesForDistributorInMatrix(nodeDistributor, distributorFromEqualNodeNumberArray, flag3, num8);
+                    this.AddImpedancesForDistributorInMatrix(nodeDistributor, distributorFromEqualNodeNumberArray, transformerNotInMatrix, transformerRatioFactor);
                 }
                 else
                 {
-                    bool flag4 = ((this.m_UpsUpstream == null) || EarthingArrangement.IsDC(this.m_Plant.StartDistributionBoard.EarthingArrangement)) || (!LiveConductorArrangement.Is3Line(this.m_Plant.StartDistributionBoard.LiveConductorArrangement));
+                    bool addLowVoltageNetwork = ((this.m_UpsUpstream == null) || EarthingArrangement.IsDC(this.m_Plant.StartDistributionBoard.EarthingArrangement)) || (!LiveConductorArrangement.Is3Line(this.m_Plant.StartDistributionBoard.LiveConductorArrangement));
                     if (this.m_UpsUpstream != null)
                     {
-                        flag4 = flag4 || this.m_UpsUpstream.StaticSwitch;
+                        addLowVoltageNetwork = addLowVoltageNetwork || this.m_UpsUpstream.StaticSwitch;
                     }
-                    if (flag4 && this.m_Plant.NetworkDefinition is LowVoltageNetwork)
+                    if (addLowVoltageNetwork && this.m_Plant.NetworkDefinition is LowVoltageNetwork)
                     {
-                        this.AddImpedancesForLowVoltageNetwork(num6);
+                        this.AddImpedancesForLowVoltageNetwork(zBase);
                     }
                 }
                 if (this.m_ActiveDistributor is CircuitBusbarTrunking)
@@ -597,22 +597,22 @@ namespace RenroLin
                 this.CalculateFaultCurrents();
                 if (this.m_UpsUpstream != null)
                 {
-                    for (int num9 = 0; num9 < FebMath.MAXCUR; num9++)
+                    for (int i = 0; i < FebMath.MAXCUR; i++)
                     {
                         // UPS current limits apply only to current kinds where a fault current
                         // actually flows through the UPS path. The UPS values are given in a unit
                         // 1000 times smaller than the one used here, so they are divided by 1000.
-                        if (this.m_BrgCables[CircuitCableEnum.Primary].IkCableUps[CircuitCableEnum.Primary][num9, 0].Magnitude > 0.0)
+                        if (this.m_BrgCables[CircuitCableEnum.Primary].IkCableUps[CircuitCableEnum.Primary][i, 0].Magnitude > 0.0)
                         {
-                            this.m_IkUpsShortTime[num9] = new Complex(this.m_UpsUpstream.ShortTimeI / 1000.0, 0.0);
-                            this.m_IkUpsLongTime[num9] = new Complex(this.m_UpsUpstream.LongTimeI / 1000.0, 0.0);
-                            this.m_IkUpsOverloadLimit[num9] = new Complex(this.m_UpsUpstream.ThermalOverloadLimit / 1000.0, 0.0);
+                            this.m_IkUpsShortTime[i] = new Complex(this.m_UpsUpstream.ShortTimeI / 1000.0, 0.0);
+                            this.m_IkUpsLongTime[i] = new Complex(this.m_UpsUpstream.LongTimeI / 1000.0, 0.0);
+                            this.m_IkUpsOverloadLimit[i] = new Complex(this.m_UpsUpstream.ThermalOverloadLimit / 1000.0, 0.0);
                         }
                         else
                         {
-                            this.m_IkUpsLongTime[num9] = Complex.Zero;
-                            this.m_IkUpsShortTime[num9] = Complex.Zero;
-                            this.m_IkUpsOverloadLimit[num9] = Complex.Zero;
+                            this.m_IkUpsLongTime[i] = Complex.Zero;
+                            this.m_IkUpsShortTime[i] = Complex.Zero;
+                            this.m_IkUpsOverloadLimit[i] = Complex.Zero;
                         }
                     }
                     this.TransformIkThroughTransformerReverse(this.m_IkUpsShortTime, this.m_UpsUpstreamCurrentRatio, this.m_UpsUpstreamVectorGroup, EarthingArrangement.IsIT(this.m_ActiveDistributor.EarthingArrangement));
