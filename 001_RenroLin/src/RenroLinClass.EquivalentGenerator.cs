@@ -17,57 +17,57 @@ namespace RenroLin
 		/// </summary>
 		public CircuitGenerator EstablishEquivalentGenerator(bool upstreamNetwork, bool allGenerators)
 		{
-			double n = 0.0;
-			double num = 0.0;
-			double num2 = 0.0;
-			double num3 = 0.0;
-			double num4 = 0.0;
-			double num5 = 0.0;
-			double num6 = 0.0;
-			double num7 = 0.0;
-			double num8 = 0.0;
+			double iSteadySum = 0.0;
+			double iTransientSum = 0.0;
+			double iSubtransientSum = 0.0;
+			double i20msSum = 0.0;
+			double dcPeakSum = 0.0;
+			double ikSinglePhaseSum = 0.0;
+			double ikTwoPhaseSum = 0.0;
+			double i20msUndecayedSum = 0.0;
+			double regulatorEndCurrentSum = 0.0;
 			int num9 = 0;
-		    var num10 = 6.283185307179586 * m_Plant.NetworkDefinition.SystemFrequency;
-			var num11 = 0.0;
-			var num12 = 0.0;
-			double num14;
-			double num15;
-			double num18;
-			double num19;
-			double num20;
-			double num21;
-			double num22;
-			double num23;
-			double num24;
-			double num25;
-			double num26;
-			var flag3 = false;
+		    var omega = 6.283185307179586 * m_Plant.NetworkDefinition.SystemFrequency;
+			var regulatorEndTime = 0.0;
+			var regulatorStartTime = 0.0;
+			double iSteady;
+			double tau;
+			double baseFactor;
+			double r;
+			double xSubtransient;
+			double xTransient;
+			double xd;
+			double x2;
+			double x0;
+			double tdSubtransient;
+			double tdTransient;
+			var mainSupplyCounted = false;
 
             if (upstreamNetwork && !(m_Plant.NetworkDefinition is GeneratorSupplyNetwork))
 			{
                 // The main supply counts as a source with I = 1/(√3·|Zd|) in every time stage,
                 // because the supply does not decay. It never counts for a generator-supplied
                 // network or for the downstream side.
-                num14 = 1.0 / (FebMath.SQR3 * m_MainSourceSupplyZd.Magnitude);
+                iSteady = 1.0 / (FebMath.SQR3 * m_MainSourceSupplyZd.Magnitude);
 				// DC time constant τ = X/(ω·R), with ω = 2π·f from 27.
-				num15 = m_MainSourceSupplyZd.Imaginary / (num10 * m_MainSourceSupplyZd.Real);
-				n = num14;
-				num = num14;
-				num2 = num14;
-				num3 = num14;
+				tau = m_MainSourceSupplyZd.Imaginary / (omega * m_MainSourceSupplyZd.Real);
+				iSteadySum = iSteady;
+				iTransientSum = iSteady;
+				iSubtransientSum = iSteady;
+				i20msSum = iSteady;
 				// DC peak at 20 ms: √2·I·e^(-0.02/τ).
-				num4 = FebMath.SQR2 * num14 * Math.Pow(Math.E, -0.02 / num15);
+				dcPeakSum = FebMath.SQR2 * iSteady * Math.Pow(Math.E, -0.02 / tau);
 				// Two-phase fault with Z2 equal to Zd.
-				num6 = 0.5 / m_MainSourceSupplyZd.Magnitude;
+				ikTwoPhaseSum = 0.5 / m_MainSourceSupplyZd.Magnitude;
 				// Single-phase fault, √3 / |2·Zd + Z0|.
-				num5 = FebMath.SQR3 / (2.0 * m_MainSourceSupplyZd + m_MainSourceSupplyZ0).Magnitude;
-				num7 = num14;
+				ikSinglePhaseSum = FebMath.SQR3 / (2.0 * m_MainSourceSupplyZd + m_MainSourceSupplyZ0).Magnitude;
+				i20msUndecayedSum = iSteady;
 				// Once the main supply counts, any selected generator makes more than one source,
 				// so the equivalent must be built.
-				flag3 = true;
+				mainSupplyCounted = true;
 			}
-		    bool flag;
-		    bool flag2 = flag = false;
+		    bool generatorCounts;
+		    bool equivalentNeeded = generatorCounts = false;
 			CircuitGenerator circuitGenerator = null;
 		    int num17;
 			for (int i = num9; i < m_NetworkGenerators.Count; i = num17 + 1)
@@ -76,167 +76,167 @@ namespace RenroLin
 				{
 					if (IsGeneratorNodeNoInDownstreamSet(m_NetworkGenerators[i].NodeNo))
 					{
-						flag = !upstreamNetwork;
+						generatorCounts = !upstreamNetwork;
 					}
 					else
 					{
-						flag = upstreamNetwork;
+						generatorCounts = upstreamNetwork;
 					}
 				}
 				else
 				{
-					flag = upstreamNetwork;
+					generatorCounts = upstreamNetwork;
 				}
-				if (flag)
+				if (generatorCounts)
 				{
-					if (flag3)
+					if (mainSupplyCounted)
 					{
-						flag2 = true;
+						equivalentNeeded = true;
 					}
 					else
 					{
 						// Without the main supply, an equivalent is needed only from the second
 						// selected generator on.
-						flag2 = (flag2 || circuitGenerator != null);
+						equivalentNeeded = (equivalentNeeded || circuitGenerator != null);
 					}
 					circuitGenerator = m_NetworkGenerators[i];
 					// Factor that moves a generator's per-unit data from its own rating to the
 					// system base and node voltage: Ubase²·1000·Sn / (Un²·Sbase), Sn in kVA. Example:
 					// Ubase = Un and 1000·Sn = Sbase/2 give 0.5, so Xd'' = 0.1 becomes 0.2 on the system base.
-					num18 = m_UbaseNodes[circuitGenerator.NodeNo] * m_UbaseNodes[circuitGenerator.NodeNo] * 1000 * circuitGenerator.Sn / (circuitGenerator.Un * circuitGenerator.Un * FebMath.Sbase);
-					num19 = circuitGenerator.Ra / num18;
-					num20 = circuitGenerator.XdSubTransient / num18;
-					num21 = circuitGenerator.XdTransient / num18;
-					num22 = circuitGenerator.Xd / num18;
-					num23 = circuitGenerator.X2 / num18;
-					num24 = circuitGenerator.X0 / num18;
-					num25 = circuitGenerator.TdSubTransient;
-					num26 = circuitGenerator.TdTransient;
-					var complex = new Complex(num19, num20);
-					var complex2 = new Complex(num19, num21);
-					var complex3 = new Complex(num19, num22);
-					var complex4 = new Complex(num19, num23);
-					var complex5 = new Complex(num19, num24);
-					num14 = 1.0 / (FebMath.SQR3 * complex3.Magnitude);
-					var num27 = 1.0 / (FebMath.SQR3 * complex2.Magnitude);
-					var num28 = 1.0 / (FebMath.SQR3 * complex.Magnitude);
-					num15 = num20 / (num10 * num19);
-					n += num14;
-					num += num27;
-					num2 += num28;
+					baseFactor = m_UbaseNodes[circuitGenerator.NodeNo] * m_UbaseNodes[circuitGenerator.NodeNo] * 1000 * circuitGenerator.Sn / (circuitGenerator.Un * circuitGenerator.Un * FebMath.Sbase);
+					r = circuitGenerator.Ra / baseFactor;
+					xSubtransient = circuitGenerator.XdSubTransient / baseFactor;
+					xTransient = circuitGenerator.XdTransient / baseFactor;
+					xd = circuitGenerator.Xd / baseFactor;
+					x2 = circuitGenerator.X2 / baseFactor;
+					x0 = circuitGenerator.X0 / baseFactor;
+					tdSubtransient = circuitGenerator.TdSubTransient;
+					tdTransient = circuitGenerator.TdTransient;
+					var zSubtransient = new Complex(r, xSubtransient);
+					var zTransient = new Complex(r, xTransient);
+					var zSteady = new Complex(r, xd);
+					var z2 = new Complex(r, x2);
+					var z0 = new Complex(r, x0);
+					iSteady = 1.0 / (FebMath.SQR3 * zSteady.Magnitude);
+					var iTransient = 1.0 / (FebMath.SQR3 * zTransient.Magnitude);
+					var iSubtransient = 1.0 / (FebMath.SQR3 * zSubtransient.Magnitude);
+					tau = xSubtransient / (omega * r);
+					iSteadySum += iSteady;
+					iTransientSum += iTransient;
+					iSubtransientSum += iSubtransient;
 					// Generator current 20 ms after fault start. Subtransient and transient parts
 					// decay with Td'' and Td' in milliseconds, on top of the steady current.
-					num3 += (num28 - num27) * Math.Pow(Math.E, -20.0 / num25) + (num27 - num14) * Math.Pow(Math.E, -20.0 / num26) + num14;
+					i20msSum += (iSubtransient - iTransient) * Math.Pow(Math.E, -20.0 / tdSubtransient) + (iTransient - iSteady) * Math.Pow(Math.E, -20.0 / tdTransient) + iSteady;
 					// DC peak at 20 ms, √2·I''·e^(-0.02/τ). τ = X''/(ω·R) is in seconds.
-					num4 += FebMath.SQR2 * num28 * Math.Pow(Math.E, -0.02 / num15);
+					dcPeakSum += FebMath.SQR2 * iSubtransient * Math.Pow(Math.E, -0.02 / tau);
 					// Two-phase fault current contribution, using Z1 + Z2.
-					num6 += 1.0 / (complex + complex4).Magnitude;
+					ikTwoPhaseSum += 1.0 / (zSubtransient + z2).Magnitude;
                     // Single-phase fault current contribution, √3 / |Z1 + Z2 + Z0|.
-                    num5 += FebMath.SQR3 / (complex + complex4 + complex5).Magnitude;
-					// Like num3, but the transient part does not decay. Used in 141 to separate
+                    ikSinglePhaseSum += FebMath.SQR3 / (zSubtransient + z2 + z0).Magnitude;
+					// Like i20msSum, but the transient part does not decay. Used in 141 to separate
 					// T''.
-					num7 += (num28 - num27) * Math.Pow(Math.E, -20.0 / num25) + num27;
+					i20msUndecayedSum += (iSubtransient - iTransient) * Math.Pow(Math.E, -20.0 / tdSubtransient) + iTransient;
 					if (circuitGenerator.VoltageRegulatorEndCurrent > 0.0)
 					{
 						// Regulator end currents are summed in amperes. They are turned back into
 						// a per-unit multiple of the equivalent In in 174.
-						num8 += circuitGenerator.VoltageRegulatorEndCurrent * circuitGenerator.In;
+						regulatorEndCurrentSum += circuitGenerator.VoltageRegulatorEndCurrent * circuitGenerator.In;
 						// The equivalent regulator ends at the latest end time.
-						num11 = Math.Max(circuitGenerator.VoltageRegulatorEndTime, num11);
+						regulatorEndTime = Math.Max(circuitGenerator.VoltageRegulatorEndTime, regulatorEndTime);
 						// The start time is the earliest start of the generators that have a
 						// regulator current. Zero means no start taken yet.
-						if (num12 > 0.0)
+						if (regulatorStartTime > 0.0)
 						{
-							num12 = Math.Min(circuitGenerator.VoltageRegulatorStartTime, num12);
+							regulatorStartTime = Math.Min(circuitGenerator.VoltageRegulatorStartTime, regulatorStartTime);
 						}
 						else
 						{
-							num12 = circuitGenerator.VoltageRegulatorStartTime;
+							regulatorStartTime = circuitGenerator.VoltageRegulatorStartTime;
 						}
 					}
 				}
 				num17 = i;
 			}
-			CircuitGenerator circuitGenerator2;
-			if (flag2)
+			CircuitGenerator equivalentGenerator;
+			if (equivalentNeeded)
 			{
 				// If subtransient and transient currents are nearly equal, the log in 141 would be
 				// of about 0/0. Both time constants are then set to zero.
-				if (num2 - num < 1E-06)
+				if (iSubtransientSum - iTransientSum < 1E-06)
 				{
-					num25 = 0.0;
-					num26 = 0.0;
+					tdSubtransient = 0.0;
+					tdTransient = 0.0;
 				}
 				else
 				{
 					// Inverts I(t) = I' + (I'' - I')·e^(-t/T'') at t = 20 ms to T'' = -0.02 /
-					// ln((I20 - I') / (I'' - I')). It only works while num7 lies between num and
-					// num2.
-					num25 = -0.02 / Math.Log((num7 - num) / (num2 - num));
+					// ln((I20 - I') / (I'' - I')). It only works while i20msUndecayedSum lies between iTransientSum and
+					// iSubtransientSum.
+					tdSubtransient = -0.02 / Math.Log((i20msUndecayedSum - iTransientSum) / (iSubtransientSum - iTransientSum));
 					// T' comes the same way, from the 20 ms current after the subtransient part
 					// and the steady current are removed. The result is in seconds.
-					num26 = -0.02 / Math.Log((num3 - (num2 - num) * Math.Pow(Math.E, -0.02 / num25) - n) / (num - n));
+					tdTransient = -0.02 / Math.Log((i20msSum - (iSubtransientSum - iTransientSum) * Math.Pow(Math.E, -0.02 / tdSubtransient) - iSteadySum) / (iTransientSum - iSteadySum));
 				}
 				// Inverts the summed DC peak √2·I''·e^(-0.02/τ) to the equivalent DC time constant
 				// τ.
-				num15 = -0.02 / Math.Log(num4 / (FebMath.SQR2 * num2));
-				// From here num10 holds R/X = 1/(ω·τ), no longer ω. Example: ω = 314.16 and τ =
+				tau = -0.02 / Math.Log(dcPeakSum / (FebMath.SQR2 * iSubtransientSum));
+				// From here omega holds R/X = 1/(ω·τ), no longer ω. Example: ω = 314.16 and τ =
 				// 0.0318 s give R/X = 0.1.
-				num10 = 1.0 / (num10 * num15);
+				omega = 1.0 / (omega * tau);
 				// X'' = |Z''| / √(1 + (R/X)²) with |Z''| = 1/(√3·I''). Example: I'' = 1 and R/X =
 				// 0.1 give X'' ≈ 0.5745.
-				num20 = 1.0 / (FebMath.SQR3 * num2 * Math.Sqrt(1.0 + num10 * num10));
+				xSubtransient = 1.0 / (FebMath.SQR3 * iSubtransientSum * Math.Sqrt(1.0 + omega * omega));
 				// R = (R/X)·X''. Continuing the example, R ≈ 0.0574.
-				num19 = num10 * num20;
+				r = omega * xSubtransient;
 				// X' and Xd use the same R and the impedance magnitudes 1/(√3·I') and 1/(√3·I). If
 				// R exceeds that magnitude, Math.Sqrt returns NaN.
-				num21 = Math.Sqrt(1.0 / (3.0 * num * num) - num19 * num19);
-				num22 = Math.Sqrt(1.0 / (3.0 * n * n) - num19 * num19);
-				var num29 = 1.0;
-				var num30 = 2.0 * num20;
-				var num31 = 4.0 * num19 * num19 + num20 * num20 - 1.0 / (num6 * num6);
+				xTransient = Math.Sqrt(1.0 / (3.0 * iTransientSum * iTransientSum) - r * r);
+				xd = Math.Sqrt(1.0 / (3.0 * iSteadySum * iSteadySum) - r * r);
+				var quadA = 1.0;
+				var quadB = 2.0 * xSubtransient;
+				var quadC = 4.0 * r * r + xSubtransient * xSubtransient - 1.0 / (ikTwoPhaseSum * ikTwoPhaseSum);
 				// Positive root of X2² + 2X''·X2 + (4R² + X''² - 1/num6²) = 0. This gives
-				// (X''+X2)² + (2R)² = (1/num6)², so |Z1 + Z2| matches the summed two-phase
+				// (X''+X2)² + (2R)² = (1/ikTwoPhaseSum)², so |Z1 + Z2| matches the summed two-phase
 				// current.
-				num23 = (-num30 + Math.Sqrt(num30 * num30 - 4.0 * num29 * num31)) / (2.0 * num29);
-				num30 = 2.0 * (num20 + num23);
-				num31 = 9.0 * num19 * num19 + (num20 + num23) * (num20 + num23) - 3.0 / (num5 * num5);
+				x2 = (-quadB + Math.Sqrt(quadB * quadB - 4.0 * quadA * quadC)) / (2.0 * quadA);
+				quadB = 2.0 * (xSubtransient + x2);
+				quadC = 9.0 * r * r + (xSubtransient + x2) * (xSubtransient + x2) - 3.0 / (ikSinglePhaseSum * ikSinglePhaseSum);
 				// Same for the zero sequence: (X''+X2+X0)² + (3R)² = 3/num5², so |Z1 + Z2 + Z0|
 				// matches the summed single-phase current.
-				num24 = (-num30 + Math.Sqrt(num30 * num30 - 4.0 * num29 * num31)) / (2.0 * num29);
+				x0 = (-quadB + Math.Sqrt(quadB * quadB - 4.0 * quadA * quadC)) / (2.0 * quadA);
 				// Ohm base at the start board: Un² / Sbase.
-				num18 = m_Plant.StartDistributionBoard.Un * m_Plant.StartDistributionBoard.Un / FebMath.Sbase;
-				num20 = num20 * num18;
-				num21 = num21 * num18;
-				num22 = num22 * num18;
-				num23 = num23 * num18;
-				num24 = num24 * num18;
-				num19 = num19 * num18;
-				circuitGenerator2 = new CircuitGenerator();
-				circuitGenerator2.NodeNo = m_Plant.StartDistributionBoard.NodeNo;
-				circuitGenerator2.Un = m_Plant.StartDistributionBoard.Un;
+				baseFactor = m_Plant.StartDistributionBoard.Un * m_Plant.StartDistributionBoard.Un / FebMath.Sbase;
+				xSubtransient = xSubtransient * baseFactor;
+				xTransient = xTransient * baseFactor;
+				xd = xd * baseFactor;
+				x2 = x2 * baseFactor;
+				x0 = x0 * baseFactor;
+				r = r * baseFactor;
+				equivalentGenerator = new CircuitGenerator();
+				equivalentGenerator.NodeNo = m_Plant.StartDistributionBoard.NodeNo;
+				equivalentGenerator.Un = m_Plant.StartDistributionBoard.Un;
 				// The rated power comes from the largest of the three reactances, so no reactance
 				// exceeds the base the generator is built on. Sn is in kVA.
-				circuitGenerator2.Sn = circuitGenerator2.Un * circuitGenerator2.Un / Math.Max(num22, Math.Max(num21, num20)) / 1000;
-				circuitGenerator2.Ra = num19 / circuitGenerator2.Zbase.Magnitude;
-				circuitGenerator2.XdSubTransient = num20 / circuitGenerator2.Zbase.Magnitude;
-				circuitGenerator2.XdTransient = num21 / circuitGenerator2.Zbase.Magnitude;
-				circuitGenerator2.Xd = num22 / circuitGenerator2.Zbase.Magnitude;
-				circuitGenerator2.X2 = num23 / circuitGenerator2.Zbase.Magnitude;
-				circuitGenerator2.X0 = num24 / circuitGenerator2.Zbase.Magnitude;
+				equivalentGenerator.Sn = equivalentGenerator.Un * equivalentGenerator.Un / Math.Max(xd, Math.Max(xTransient, xSubtransient)) / 1000;
+				equivalentGenerator.Ra = r / equivalentGenerator.Zbase.Magnitude;
+				equivalentGenerator.XdSubTransient = xSubtransient / equivalentGenerator.Zbase.Magnitude;
+				equivalentGenerator.XdTransient = xTransient / equivalentGenerator.Zbase.Magnitude;
+				equivalentGenerator.Xd = xd / equivalentGenerator.Zbase.Magnitude;
+				equivalentGenerator.X2 = x2 / equivalentGenerator.Zbase.Magnitude;
+				equivalentGenerator.X0 = x0 / equivalentGenerator.Zbase.Magnitude;
 				// The time constants were computed in seconds. Generator time constants are stored
 				// in milliseconds, matching the -20.0 / Td terms above.
-				circuitGenerator2.TdSubTransient = 1000.0 * num25;
-				circuitGenerator2.TdTransient = 1000.0 * num26;
-				circuitGenerator2.VoltageRegulatorStartTime = num12;
-				circuitGenerator2.VoltageRegulatorEndTime = num11;
-				circuitGenerator2.VoltageRegulatorEndCurrent = num8 / circuitGenerator2.In;
+				equivalentGenerator.TdSubTransient = 1000.0 * tdSubtransient;
+				equivalentGenerator.TdTransient = 1000.0 * tdTransient;
+				equivalentGenerator.VoltageRegulatorStartTime = regulatorStartTime;
+				equivalentGenerator.VoltageRegulatorEndTime = regulatorEndTime;
+				equivalentGenerator.VoltageRegulatorEndCurrent = regulatorEndCurrentSum / equivalentGenerator.In;
 			}
 			else
 			{
-				circuitGenerator2 = circuitGenerator;
+				equivalentGenerator = circuitGenerator;
 			}
-			return circuitGenerator2;
+			return equivalentGenerator;
 		}
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace RenroLin
                     }
                 }
             }
-            Complex complex;
+            Complex sign;
             if (makeComplete)
             {
                 for (i = 0; i < m_NoOfStates; i++)
@@ -319,7 +319,7 @@ namespace RenroLin
                     m_DistributionBoardImp[9, i] = m_Z0PEActiveDbMax[i];
                 }
                 // Sign +1 adds generator shunts back to the matrices; -1 in 258 removes them.
-                complex = new Complex(1.0, 0.0);
+                sign = new Complex(1.0, 0.0);
                 if (activeDistributor != null && !(m_Plant.NetworkDefinition is GeneratorSupplyNetwork))
                 {
                     // Node 0 is handled here only when a board is active and the supply is not a
@@ -329,71 +329,71 @@ namespace RenroLin
             }
             else
             {
-                complex = new Complex(-1.0, 0.0);
+                sign = new Complex(-1.0, 0.0);
             }
-            var complex2 = default(Complex);
-            var complex3 = default(Complex);
-            var complex4 = default(Complex);
-            var complex5 = default(Complex);
-            var complex6 = default(Complex);
-            var complex7 = default(Complex);
-            var complex8 = default(Complex);
+            var zPosSubtransient = default(Complex);
+            var zPosTransient = default(Complex);
+            var zPosStationary = default(Complex);
+            var zPosRegulator = default(Complex);
+            var zNegSubtransient = default(Complex);
+            var z0PESubtransient = default(Complex);
+            var z0NSubtransient = default(Complex);
             foreach (var circuitGenerator in m_NetworkGenerators)
             {
                 var nodeNo = circuitGenerator.NodeNo;
                 var dbConnectedTo = circuitGenerator.DbConnectedTo;
-                bool flag;
+                bool modifyGenerator;
                 // Downstream generators are removed when splitting or restoring without an active
                 // board. Upstream ones are added back only when completing with an active board.
                 if (IsGeneratorNodeNoInDownstreamSet(nodeNo))
                 {
-                    flag = (!makeComplete || activeDistributor == null);
+                    modifyGenerator = (!makeComplete || activeDistributor == null);
                 }
                 else
                 {
-                    flag = (makeComplete && activeDistributor != null);
+                    modifyGenerator = (makeComplete && activeDistributor != null);
                 }
-                if (flag)
+                if (modifyGenerator)
                 {
-                    complex2 = Complex.Multiply(complex, circuitGenerator.ZposSubtransient);
-                    complex3 = Complex.Multiply(complex, circuitGenerator.ZposTransient);
-                    complex4 = Complex.Multiply(complex, circuitGenerator.ZposStationary);
-                    complex5 = Complex.Multiply(complex, circuitGenerator.ZposRegulator);
-                    complex6 = Complex.Multiply(complex, circuitGenerator.ZnegSubtransient);
-                    complex8 = Complex.Multiply(complex, circuitGenerator.Z0NSubtransient);
-                    complex7 = Complex.Multiply(complex, circuitGenerator.Z0PESubtransient);
+                    zPosSubtransient = Complex.Multiply(sign, circuitGenerator.ZposSubtransient);
+                    zPosTransient = Complex.Multiply(sign, circuitGenerator.ZposTransient);
+                    zPosStationary = Complex.Multiply(sign, circuitGenerator.ZposStationary);
+                    zPosRegulator = Complex.Multiply(sign, circuitGenerator.ZposRegulator);
+                    zNegSubtransient = Complex.Multiply(sign, circuitGenerator.ZnegSubtransient);
+                    z0NSubtransient = Complex.Multiply(sign, circuitGenerator.Z0NSubtransient);
+                    z0PESubtransient = Complex.Multiply(sign, circuitGenerator.Z0PESubtransient);
                     // The first flag is set only outside IT systems, and in TT only when the board
                     // has more than three line conductors. The second flag requires neither IT nor
                     // TT.
-                    var flag2 = !EarthingArrangement.IsIT(dbConnectedTo.EarthingArrangement) && (!EarthingArrangement.IsTT(dbConnectedTo.EarthingArrangement) || !LiveConductorArrangement.Is3LineOnly(dbConnectedTo.LiveConductorArrangement));
-                    var flag3 = !EarthingArrangement.IsIT(dbConnectedTo.EarthingArrangement) && !EarthingArrangement.IsTT(dbConnectedTo.EarthingArrangement);
+                    var includeN = !EarthingArrangement.IsIT(dbConnectedTo.EarthingArrangement) && (!EarthingArrangement.IsTT(dbConnectedTo.EarthingArrangement) || !LiveConductorArrangement.Is3LineOnly(dbConnectedTo.LiveConductorArrangement));
+                    var includePE = !EarthingArrangement.IsIT(dbConnectedTo.EarthingArrangement) && !EarthingArrangement.IsTT(dbConnectedTo.EarthingArrangement);
                     // Base impedance at the generator node, Ubase² / Sbase, passed to each matrix
                     // update.
-                    var imaginary = new Complex(m_UbaseNodes[nodeNo] * m_UbaseNodes[nodeNo] / FebMath.Sbase, 0.0);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMax, nodeNo, complex2, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosTransientMax, nodeNo, complex3, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosStationaryMax, nodeNo, complex4, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosRegulatorMax, nodeNo, complex5, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.NegSubtransientMax, nodeNo, complex6, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0SubtransientMax, nodeNo, complex8, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0TransientMax, nodeNo, complex3, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0StationaryMax, nodeNo, complex4, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0RegulatorMax, nodeNo, complex5, imaginary, true, flag2, flag3);
+                    var zBase = new Complex(m_UbaseNodes[nodeNo] * m_UbaseNodes[nodeNo] / FebMath.Sbase, 0.0);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMax, nodeNo, zPosSubtransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosTransientMax, nodeNo, zPosTransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosStationaryMax, nodeNo, zPosStationary, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosRegulatorMax, nodeNo, zPosRegulator, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.NegSubtransientMax, nodeNo, zNegSubtransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0SubtransientMax, nodeNo, z0NSubtransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0TransientMax, nodeNo, zPosTransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0StationaryMax, nodeNo, zPosStationary, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0RegulatorMax, nodeNo, zPosRegulator, zBase, true, includeN, includePE);
                     // With this start-board earthing, PE zero-sequence contributions go in as a
                     // loop; otherwise as a shunt like the other matrices.
                     if (EarthingArrangement.IsImpNet(m_Plant.StartDistributionBoard.EarthingArrangement))
                     {
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0SubtransientMax, 1, nodeNo, complex7, imaginary, flag2, flag3, 1.0);
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0TransientMax, 1, nodeNo, complex3, imaginary, flag2, flag3, 1.0);
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0StationaryMax, 1, nodeNo, complex4, imaginary, flag2, flag3, 1.0);
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0RegulatorMax, 1, nodeNo, complex5, imaginary, flag2, flag3, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0SubtransientMax, 1, nodeNo, z0PESubtransient, zBase, includeN, includePE, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0TransientMax, 1, nodeNo, zPosTransient, zBase, includeN, includePE, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0StationaryMax, 1, nodeNo, zPosStationary, zBase, includeN, includePE, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0RegulatorMax, 1, nodeNo, zPosRegulator, zBase, includeN, includePE, 1.0);
                     }
                     else
                     {
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0SubtransientMax, nodeNo, complex7, imaginary, true, flag2, flag3);
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0TransientMax, nodeNo, complex3, imaginary, true, flag2, flag3);
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0StationaryMax, nodeNo, complex4, imaginary, true, flag2, flag3);
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0RegulatorMax, nodeNo, complex5, imaginary, true, flag2, flag3);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0SubtransientMax, nodeNo, z0PESubtransient, zBase, true, includeN, includePE);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0TransientMax, nodeNo, zPosTransient, zBase, true, includeN, includePE);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0StationaryMax, nodeNo, zPosStationary, zBase, true, includeN, includePE);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0RegulatorMax, nodeNo, zPosRegulator, zBase, true, includeN, includePE);
                     }
                 }
             }
@@ -513,53 +513,53 @@ namespace RenroLin
         /// </summary>
         public void ModifyMaxMatricesForDownstreamGeneratorsSub(bool addGenerators)
         {
-            Complex complex;
+            Complex sign;
             if (addGenerators)
             {
-                complex = new Complex(1.0, 0.0);
+                sign = new Complex(1.0, 0.0);
             }
             else
             {
-                complex = new Complex(-1.0, 0.0);
+                sign = new Complex(-1.0, 0.0);
             }
             foreach (var circuitGenerator in m_NetworkGenerators)
             {
-                bool flag;
+                bool modifyGenerator;
                 if (IsGeneratorNodeNoInDownstreamSet(circuitGenerator.NodeNo))
                 {
-                    flag = addGenerators;
+                    modifyGenerator = addGenerators;
                 }
                 else
                 {
-                    flag = !addGenerators;
+                    modifyGenerator = !addGenerators;
                 }
-                if (flag)
+                if (modifyGenerator)
                 {
-                    var flag2 = !EarthingArrangement.IsIT(circuitGenerator.DbConnectedTo.EarthingArrangement) && (!EarthingArrangement.IsTT(circuitGenerator.DbConnectedTo.EarthingArrangement) || !LiveConductorArrangement.Is3LineOnly(circuitGenerator.DbConnectedTo.LiveConductorArrangement));
-                    var flag3 = !EarthingArrangement.IsIT(circuitGenerator.DbConnectedTo.EarthingArrangement) && !EarthingArrangement.IsTT(circuitGenerator.DbConnectedTo.EarthingArrangement);
-                    var imaginary = new Complex(m_UbaseNodes[circuitGenerator.NodeNo] * m_UbaseNodes[circuitGenerator.NodeNo] / FebMath.Sbase, 0.0);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposSubtransient, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosTransientMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposTransient, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosStationaryMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposStationary, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosRegulatorMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposRegulator, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.NegSubtransientMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZnegSubtransient, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0SubtransientMax, circuitGenerator.NodeNo, complex * circuitGenerator.Z0NSubtransient, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0TransientMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposTransient, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0StationaryMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposStationary, imaginary, true, flag2, flag3);
-                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0RegulatorMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposRegulator, imaginary, true, flag2, flag3);
+                    var includeN = !EarthingArrangement.IsIT(circuitGenerator.DbConnectedTo.EarthingArrangement) && (!EarthingArrangement.IsTT(circuitGenerator.DbConnectedTo.EarthingArrangement) || !LiveConductorArrangement.Is3LineOnly(circuitGenerator.DbConnectedTo.LiveConductorArrangement));
+                    var includePE = !EarthingArrangement.IsIT(circuitGenerator.DbConnectedTo.EarthingArrangement) && !EarthingArrangement.IsTT(circuitGenerator.DbConnectedTo.EarthingArrangement);
+                    var zBase = new Complex(m_UbaseNodes[circuitGenerator.NodeNo] * m_UbaseNodes[circuitGenerator.NodeNo] / FebMath.Sbase, 0.0);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosSubtransientMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposSubtransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosTransientMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposTransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosStationaryMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposStationary, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PosRegulatorMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposRegulator, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.NegSubtransientMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZnegSubtransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0SubtransientMax, circuitGenerator.NodeNo, sign * circuitGenerator.Z0NSubtransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0TransientMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposTransient, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0StationaryMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposStationary, zBase, true, includeN, includePE);
+                    EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.N0RegulatorMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposRegulator, zBase, true, includeN, includePE);
                     if (EarthingArrangement.IsImpNet(m_Plant.StartDistributionBoard.EarthingArrangement))
                     {
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0SubtransientMax, 1, circuitGenerator.NodeNo, complex * circuitGenerator.Z0PESubtransient, imaginary, flag2, flag3, 1.0);
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0TransientMax, 1, circuitGenerator.NodeNo, complex * circuitGenerator.ZposTransient, imaginary, flag2, flag3, 1.0);
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0StationaryMax, 1, circuitGenerator.NodeNo, complex * circuitGenerator.ZposStationary, imaginary, flag2, flag3, 1.0);
-                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0RegulatorMax, 1, circuitGenerator.NodeNo, complex * circuitGenerator.ZposRegulator, imaginary, flag2, flag3, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0SubtransientMax, 1, circuitGenerator.NodeNo, sign * circuitGenerator.Z0PESubtransient, zBase, includeN, includePE, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0TransientMax, 1, circuitGenerator.NodeNo, sign * circuitGenerator.ZposTransient, zBase, includeN, includePE, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0StationaryMax, 1, circuitGenerator.NodeNo, sign * circuitGenerator.ZposStationary, zBase, includeN, includePE, 1.0);
+                        EstablishImpedanceMatrixAddLoop(ImpedanceMatricEnum.PE0RegulatorMax, 1, circuitGenerator.NodeNo, sign * circuitGenerator.ZposRegulator, zBase, includeN, includePE, 1.0);
                     }
                     else
                     {
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0SubtransientMax, circuitGenerator.NodeNo, complex * circuitGenerator.Z0PESubtransient, imaginary, true, flag2, flag3);
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0TransientMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposTransient, imaginary, true, flag2, flag3);
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0StationaryMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposStationary, imaginary, true, flag2, flag3);
-                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0RegulatorMax, circuitGenerator.NodeNo, complex * circuitGenerator.ZposRegulator, imaginary, true, flag2, flag3);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0SubtransientMax, circuitGenerator.NodeNo, sign * circuitGenerator.Z0PESubtransient, zBase, true, includeN, includePE);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0TransientMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposTransient, zBase, true, includeN, includePE);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0StationaryMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposStationary, zBase, true, includeN, includePE);
+                        EstablishImpedanceMatrixAddShunt(ImpedanceMatricEnum.PE0RegulatorMax, circuitGenerator.NodeNo, sign * circuitGenerator.ZposRegulator, zBase, true, includeN, includePE);
                     }
                 }
             }
