@@ -204,12 +204,11 @@ namespace FebUserAdmin
 					string backup = path.Replace(".mdb", "_Backup_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".mdb");
 					string str = ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", ""));
 					string upperInvariant = str.ToUpperInvariant();
-					string str1 = upperInvariant;
 					// Only an MDB installation gets a file copy. "SQL", or a missing registry
 					// value (read as ""), skips it.
 					if (upperInvariant != "SQL")
 					{
-						if (str1 == "MDB")
+						if (upperInvariant == "MDB")
 						{
 							File.Copy(path, backup, true);
 						}
@@ -448,10 +447,9 @@ namespace FebUserAdmin
 					{
 						string str = ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", ""));
 						string upperInvariant = str.ToUpperInvariant();
-						string str1 = upperInvariant;
 						if (upperInvariant != "SQL")
 						{
-							if (str1 == "MDB")
+							if (upperInvariant == "MDB")
 							{
 								// DatabasePath "D:\Db\", licence "123" and UserDatabaseName
 								// "Reg.mdb" give "D:\Db\Clients\123\123_Reg.mdb". The copy
