@@ -11,7 +11,7 @@ namespace RenroLin
     {
         public FaultCurrentsCalculationEnum CalculateFaultCurrents()
         {
-            int CIk_ik, i;
+            int state, i;
             IkCableDictionary IkEnInPrimary, IkEnInSecondary, IkUpstreamScEnIn, IkUpstreamOlEnIn;
             FaultLocationDictionary FaultLocationEnIn, FaultLocationOlEn;
             CircuitCableEnum CCableTransf = CircuitCableEnum.Secondary;
@@ -321,20 +321,20 @@ namespace RenroLin
                         // the other cables' bases. For example, with a primary Ibase of 400 and an
                         // upstream Ibase of 100, 8 becomes 8 × 100 / 400 = 2. The secondary-cable
                         // entries are divided by the primary Ibase, not the secondary Ibase.
-                        for (CIk_ik = 0; CIk_ik < m_NoOfStates; CIk_ik++)
+                        for (state = 0; state < m_NoOfStates; state++)
                         {
                             for (i = 0; i < MelmeVik.FebMath.MAXCUR; i++)
                             {
-                                RenroLinStaticClass.Ik(IkUpstreamScEnIn, CircuitCableEnum.Primary)[i, CIk_ik] = RenroLinStaticClass.Ik(IkEnInPrimary, CircuitCableEnum.Primary)[i, CIk_ik] * m_BrgCables[CircuitCableEnum.UpstreamShortCircuit].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
-                                RenroLinStaticClass.Ik(IkUpstreamOlEnIn, CircuitCableEnum.Primary)[i, CIk_ik] = RenroLinStaticClass.Ik(IkEnInPrimary, CircuitCableEnum.Primary)[i, CIk_ik] * m_BrgCables[CircuitCableEnum.UpstreamOverload].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
-                                RenroLinStaticClass.Ik(IkUpstreamScEnIn, CCableTransf)[i, CIk_ik] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, CIk_ik] * m_BrgCables[CircuitCableEnum.UpstreamShortCircuit].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
-                                RenroLinStaticClass.Ik(IkUpstreamOlEnIn, CCableTransf)[i, CIk_ik] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, CIk_ik] * m_BrgCables[CircuitCableEnum.UpstreamOverload].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
+                                RenroLinStaticClass.Ik(IkUpstreamScEnIn, CircuitCableEnum.Primary)[i, state] = RenroLinStaticClass.Ik(IkEnInPrimary, CircuitCableEnum.Primary)[i, state] * m_BrgCables[CircuitCableEnum.UpstreamShortCircuit].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
+                                RenroLinStaticClass.Ik(IkUpstreamOlEnIn, CircuitCableEnum.Primary)[i, state] = RenroLinStaticClass.Ik(IkEnInPrimary, CircuitCableEnum.Primary)[i, state] * m_BrgCables[CircuitCableEnum.UpstreamOverload].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
+                                RenroLinStaticClass.Ik(IkUpstreamScEnIn, CCableTransf)[i, state] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, state] * m_BrgCables[CircuitCableEnum.UpstreamShortCircuit].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
+                                RenroLinStaticClass.Ik(IkUpstreamOlEnIn, CCableTransf)[i, state] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, state] * m_BrgCables[CircuitCableEnum.UpstreamOverload].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
                                 // This must come before the next line. The primary table keeps the
                                 // unscaled secondary-location currents, and the secondary table is
                                 // scaled in place afterwards. Swapping the two lines would copy
                                 // the scaled value.
-                                RenroLinStaticClass.Ik(IkEnInPrimary, CCableTransf)[i, CIk_ik] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, CIk_ik];
-                                RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, CIk_ik] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, CIk_ik] * m_BrgCables[CircuitCableEnum.Secondary].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
+                                RenroLinStaticClass.Ik(IkEnInPrimary, CCableTransf)[i, state] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, state];
+                                RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, state] = RenroLinStaticClass.Ik(IkEnInSecondary, CCableTransf)[i, state] * m_BrgCables[CircuitCableEnum.Secondary].Ibase / m_BrgCables[CircuitCableEnum.Primary].Ibase;
                             }
                         }
 
@@ -536,9 +536,9 @@ namespace RenroLin
                             if (cableEntry.Value.IkCableUps[cableEntry.Key][i, 0].Magnitude > 0)
                             {
                                 var TimeConstant = FindTimeConstantsForFaultCurrents(cableEntry.Value.ZimpFaultCurrentsUps, i, true);
-                                for (CIk_ik = 0; CIk_ik < m_NoOfStates; CIk_ik++)
+                                for (state = 0; state < m_NoOfStates; state++)
                                 {
-                                    cableEntry.Value.TimeConstantsFaultCurrentsUps[i, CIk_ik] = TimeConstant[CIk_ik];
+                                    cableEntry.Value.TimeConstantsFaultCurrentsUps[i, state] = TimeConstant[state];
                                 }
                             }
                         }
@@ -550,9 +550,9 @@ namespace RenroLin
                             if (cableEntry.Value.IkCable[cableEntry.Key][i, 0].Magnitude > 0)
                             {
                                 var TimeConstant = FindTimeConstantsForFaultCurrents(cableEntry.Value.ZimpFaultCurrents, i, true);
-                                for (CIk_ik = 0; CIk_ik < m_NoOfStates; CIk_ik++)
+                                for (state = 0; state < m_NoOfStates; state++)
                                 {
-                                    cableEntry.Value.TimeConstantsFaultCurrents[i, CIk_ik] = TimeConstant[CIk_ik];
+                                    cableEntry.Value.TimeConstantsFaultCurrents[i, state] = TimeConstant[state];
                                 }
                             }
                         }
