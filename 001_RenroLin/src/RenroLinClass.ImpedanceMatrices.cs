@@ -57,44 +57,44 @@ namespace RenroLin
             //Ima niskona mreža   
             if (m_Plant.NetworkDefinition is LowVoltageNetwork)
             {
-                Complex[] Uki_pku = ((LowVoltageNetwork) m_Plant.NetworkDefinition).LowVoltageNetImpedances();
-                m_ZposSubtransientMax[0, 0] = Uki_pku[0]/Sbase;
-                m_ZposSubtransientMin[0, 0] = Uki_pku[1]/Sbase;
-                m_ZnegSubtransientMax[0, 0] = Uki_pku[0]/Sbase;
-                m_ZnegSubtransientMin[0, 0] = Uki_pku[1]/Sbase;
-                m_Z0NSubtransientMax[0, 0] = Uki_pku[6]/Sbase;
-                m_Z0NSubtransientMin[0, 0] = Uki_pku[7]/Sbase;
-                m_Z0PESubtransientMax[0, 0] = Uki_pku[9]/Sbase;
-                m_Z0PESubtransientMin[0, 0] = Uki_pku[10]/Sbase;
+                Complex[] impedances = ((LowVoltageNetwork) m_Plant.NetworkDefinition).LowVoltageNetImpedances();
+                m_ZposSubtransientMax[0, 0] = impedances[0]/Sbase;
+                m_ZposSubtransientMin[0, 0] = impedances[1]/Sbase;
+                m_ZnegSubtransientMax[0, 0] = impedances[0]/Sbase;
+                m_ZnegSubtransientMin[0, 0] = impedances[1]/Sbase;
+                m_Z0NSubtransientMax[0, 0] = impedances[6]/Sbase;
+                m_Z0NSubtransientMin[0, 0] = impedances[7]/Sbase;
+                m_Z0PESubtransientMax[0, 0] = impedances[9]/Sbase;
+                m_Z0PESubtransientMin[0, 0] = impedances[10]/Sbase;
 
                 if (m_ImpedanceMatricesForGeneratorEstablished)
                 {
-                    m_ZposTransientMax[0, 0] = Uki_pku[0]/Sbase;
-                    m_ZposTransientMin[0, 0] = Uki_pku[1]/Sbase;
+                    m_ZposTransientMax[0, 0] = impedances[0]/Sbase;
+                    m_ZposTransientMin[0, 0] = impedances[1]/Sbase;
 
-                    m_ZposStationaryMax[0, 0] = Uki_pku[0]/Sbase;
-                    m_ZposStationaryMin[0, 0] = Uki_pku[1]/Sbase;
+                    m_ZposStationaryMax[0, 0] = impedances[0]/Sbase;
+                    m_ZposStationaryMin[0, 0] = impedances[1]/Sbase;
 
-                    m_ZposRegulatorMax[0, 0] = Uki_pku[0]/Sbase;
-                    m_ZposRegulatorMin[0, 0] = Uki_pku[1]/Sbase;
+                    m_ZposRegulatorMax[0, 0] = impedances[0]/Sbase;
+                    m_ZposRegulatorMin[0, 0] = impedances[1]/Sbase;
 
-                    m_Z0NTransientMax[0, 0] = Uki_pku[6]/Sbase;
-                    m_Z0NTransientMin[0, 0] = Uki_pku[7]/Sbase;
+                    m_Z0NTransientMax[0, 0] = impedances[6]/Sbase;
+                    m_Z0NTransientMin[0, 0] = impedances[7]/Sbase;
 
-                    m_Z0NStationaryMax[0, 0] = Uki_pku[6]/Sbase;
-                    m_Z0NStationaryMin[0, 0] = Uki_pku[7]/Sbase;
+                    m_Z0NStationaryMax[0, 0] = impedances[6]/Sbase;
+                    m_Z0NStationaryMin[0, 0] = impedances[7]/Sbase;
 
-                    m_Z0NRegulatorMax[0, 0] = Uki_pku[6]/Sbase;
-                    m_Z0NRegulatorMin[0, 0] = Uki_pku[7]/Sbase;
+                    m_Z0NRegulatorMax[0, 0] = impedances[6]/Sbase;
+                    m_Z0NRegulatorMin[0, 0] = impedances[7]/Sbase;
 
-                    m_Z0PETransientMax[0, 0] = Uki_pku[9]/Sbase;
-                    m_Z0PETransientMin[0, 0] = Uki_pku[10]/Sbase;
+                    m_Z0PETransientMax[0, 0] = impedances[9]/Sbase;
+                    m_Z0PETransientMin[0, 0] = impedances[10]/Sbase;
 
-                    m_Z0PEStationaryMax[0, 0] = Uki_pku[9]/Sbase;
-                    m_Z0PEStationaryMin[0, 0] = Uki_pku[10]/Sbase;
+                    m_Z0PEStationaryMax[0, 0] = impedances[9]/Sbase;
+                    m_Z0PEStationaryMin[0, 0] = impedances[10]/Sbase;
 
-                    m_Z0PERegulatorMax[0, 0] = Uki_pku[9]/Sbase;
-                    m_Z0PERegulatorMin[0, 0] = Uki_pku[10]/Sbase;
+                    m_Z0PERegulatorMax[0, 0] = impedances[9]/Sbase;
+                    m_Z0PERegulatorMin[0, 0] = impedances[10]/Sbase;
                 }
                 m_GenUpstreamMax = null;
                 m_GenUpstreamMin = null;
