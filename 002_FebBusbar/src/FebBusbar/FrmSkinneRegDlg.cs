@@ -50,14 +50,14 @@ namespace FebBusbar
       {
 
         // This is a crazy query
-        foreach (BusbarTrunking bts in CrazyBtsQuery())
+        foreach (BusbarTrunking bts in BtsWithSufficientCapacity())
         {
           var bts2 = new Busbar_VM(bts);
           double fIz = bts.CurrentCarryingCapacity;
           if (this.bSelect && this.CableBtsSelect == CableBtsSelectEnum.NormalFeeder)
           {
             // Iz shown in the grid uses the same product of factors as the filter in
-            // CrazyBtsQuery. For example, 400 A × 1.0 × 0.72 gives 288 A. The two formulas must
+            // BtsWithSufficientCapacity. For example, 400 A × 1.0 × 0.72 gives 288 A. The two formulas must
             // stay in step, or the grid will list rows whose Iz disagrees with why they were kept.
             fIz = fIz * circuitLaying.UserCorrectionFactor * this.GetBtsLayingFactors(bts);
           }
@@ -149,7 +149,7 @@ namespace FebBusbar
     /// is strictly greater than the load current. A product whose corrected capacity equals the
     /// load exactly is excluded.
     /// </summary>
-    public IEnumerable<IBusbarTrunking> CrazyBtsQuery()
+    public IEnumerable<IBusbarTrunking> BtsWithSufficientCapacity()
     {
         // This is a crazy query
         return this.BusbarManager_ByLanguage.FindAll(this.GetFilterDic()).Where(bts => this.circuitLaying.UserCorrectionFactor*this.GetBtsLayingFactors(bts)*bts.CurrentCarryingCapacity > this.loadLaying.LoadCurrent);
