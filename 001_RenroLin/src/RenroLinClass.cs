@@ -550,7 +550,7 @@ namespace RenroLin
                 }
                 if (this.m_ActiveDistributor is CircuitBusbarTrunking)
                 {
-                    CircuitBusbarTrunking trunking2;
+                    CircuitBusbarTrunking trunking;
                     this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsInCircuit = (CircuitBusbarTrunking) this.m_ActiveDistributor;
                     if (((CircuitBusbarTrunking) this.m_ActiveDistributor).EndPointFeeding)
                     {
@@ -564,12 +564,12 @@ namespace RenroLin
                     }
                     if (((CircuitBusbarTrunking) this.m_ActiveDistributor).BtsUsed != null)
                     {
-                        CircuitLayingConfiguration laying2 = new CircuitLayingConfiguration();
-                        laying2.WiringCode3 = WiringCode3Enum.NotRelevant;
-                        laying2.AmbientTemperature = ((CircuitBusbarTrunking)(trunking2 = (CircuitBusbarTrunking) this.m_ActiveDistributor)).AmbientTemperature;
+                        CircuitLayingConfiguration laying = new CircuitLayingConfiguration();
+                        laying.WiringCode3 = WiringCode3Enum.NotRelevant;
+                        laying.AmbientTemperature = ((CircuitBusbarTrunking)(trunking = (CircuitBusbarTrunking) this.m_ActiveDistributor)).AmbientTemperature;
                         // The impedances are divided by the primary cable's Zbase, which gives
                         // them in per-unit.
-                        this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsImpedances = ((CableBtsApplied)trunking2.BtsUsed).Impedances(this.m_Plant.NetworkDefinition.SystemFrequency, this.m_ActiveDistributor.LiveConductorArrangement, this.m_ActiveDistributor.EarthingArrangement, true, false, trunking2.DesignBasis, laying2, 1, 1.0 / this.m_BrgCables[CircuitCableEnum.Primary].Zbase);
+                        this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsImpedances = ((CableBtsApplied)trunking.BtsUsed).Impedances(this.m_Plant.NetworkDefinition.SystemFrequency, this.m_ActiveDistributor.LiveConductorArrangement, this.m_ActiveDistributor.EarthingArrangement, true, false, trunking.DesignBasis, laying, 1, 1.0 / this.m_BrgCables[CircuitCableEnum.Primary].Zbase);
                     }
                 }
                 this.m_BrgCables[CircuitCableEnum.Primary].NConductorAvailable = this.m_NConductorAvailableUpstream;
@@ -621,15 +621,15 @@ namespace RenroLin
                 }
                 // Index layout used here: 0, 3, 6 and 9 are the maxima, and 2, 5, 8 and 11 are the
                 // minima, for three-phase, two-phase, single-phase and earth fault.
-                Complex[] cArray5 = this.GetFaultCurrentsForCable(CircuitCableEnum.Primary);
-                this.m_ActiveDistributor.Ik3pMax = cArray5[0];
-                this.m_ActiveDistributor.Ik2pMax = cArray5[3];
-                this.m_ActiveDistributor.Ik1pMax = cArray5[6];
-                this.m_ActiveDistributor.IefMax = cArray5[9];
-                this.m_ActiveDistributor.Ik3pMin = cArray5[2];
-                this.m_ActiveDistributor.Ik2pMin = cArray5[5];
-                this.m_ActiveDistributor.Ik1pMin = cArray5[8];
-                this.m_ActiveDistributor.IefMin = cArray5[11];
+                Complex[] faultCurrents = this.GetFaultCurrentsForCable(CircuitCableEnum.Primary);
+                this.m_ActiveDistributor.Ik3pMax = faultCurrents[0];
+                this.m_ActiveDistributor.Ik2pMax = faultCurrents[3];
+                this.m_ActiveDistributor.Ik1pMax = faultCurrents[6];
+                this.m_ActiveDistributor.IefMax = faultCurrents[9];
+                this.m_ActiveDistributor.Ik3pMin = faultCurrents[2];
+                this.m_ActiveDistributor.Ik2pMin = faultCurrents[5];
+                this.m_ActiveDistributor.Ik1pMin = faultCurrents[8];
+                this.m_ActiveDistributor.IefMin = faultCurrents[11];
                 // The loop impedance is stored only for the Swedish, UK and Finnish design bases.
                 if ((DesignBasis.IsSweden(this.m_Plant.StartDistributionBoard.DesignBasis) || DesignBasis.IsUK(this.m_Plant.StartDistributionBoard.DesignBasis)) || DesignBasis.IsFinland(this.m_Plant.StartDistributionBoard.DesignBasis))
                 {
