@@ -562,13 +562,13 @@ namespace RenroLin
             CircuitDistributor upstreamDistributor;
             // Index 0 to 2 hold the phases and index 3 is presumably the neutral. Every array here
             // is read for 4 entries.
-            Complex[] d1 = new Complex[4];                        // load current vectored of actual distributor (upstream loop)
+            Complex[] loadCurrents = new Complex[4];                        // load current vectored of actual distributor (upstream loop)
  
             for (var i = 0; i < 4; i++)
             {
                 // The upstream-referred currents are weighted here once. They are then changed at
                 // each UPS or transformer stage on the way up.
-                d1[i] = factorActual * m_LoadCurrentsActualUpstream[i] + factorOriginal * m_LoadCurrentsOriginalUpstream[i];
+                loadCurrents[i] = factorActual * m_LoadCurrentsActualUpstream[i] + factorOriginal * m_LoadCurrentsOriginalUpstream[i];
             }
 
             if (distributor != null)
@@ -590,13 +590,13 @@ namespace RenroLin
                 }
             }
 
-            // Each distributor receives d1 as it stands at that level, and d1 is then transformed
+            // Each distributor receives loadCurrents as it stands at that level, and loadCurrents is then transformed
             // into the parent's frame.
             while (upstreamDistributor != null)     // upstream distributor loop
             {
                 for (var i = 0; i < 4; i++)
                 {
-                    upstreamDistributor.AggregatedLoadCurrents[i] += d1[i];     // load vectors of terminal circuit
+                    upstreamDistributor.AggregatedLoadCurrents[i] += loadCurrents[i];     // load vectors of terminal circuit
                 }
 
                 var sourceCircuit = upstreamDistributor.FeedingCircuit;
@@ -609,9 +609,9 @@ namespace RenroLin
                     // A UPS takes priority over a transformer in the same feeding circuit.
                     // TransformLoadCurrentsViaUps handles any transformer inside that circuit.
                     if (sourceCircuit.UpsInCircuit != null)
-                        TransformLoadCurrentsViaUps(upstreamDistributor, sourceCircuit, false, ref d1);
+                        TransformLoadCurrentsViaUps(upstreamDistributor, sourceCircuit, false, ref loadCurrents);
                     else if (trafo != null)
-                        TransformerPhaseDisplacementLoadCurrents(trafo.TransformerRatio(true), trafo.VectorGroup, ref d1);
+                        TransformerPhaseDisplacementLoadCurrents(trafo.TransformerRatio(true), trafo.VectorGroup, ref loadCurrents);
                     // The climb follows ParentDistributor, not FeedingCircuit.
                     upstreamDistributor = upstreamDistributor.ParentDistributor;
                 }
