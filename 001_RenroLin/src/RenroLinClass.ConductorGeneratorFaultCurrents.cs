@@ -294,7 +294,7 @@ namespace RenroLin
                                     ref Complex earthFaultImpedance, ref Complex earthFaultCurrentInConductor)
         {
             int i, j, j2;
-            double resLine, Ql, d1;
+            double resLine, Ql, baseSpacing;
             Complex factor;
             // The system is sized n + 2: n conductor currents, then two node unknowns at index n
             // and n + 1 whose difference is returned as the loop impedance.
@@ -318,19 +318,19 @@ namespace RenroLin
             // Spacing between neighbouring parallel cables: twice the outer diameter when known,
             // otherwise four times the live conductor centre distance.
             if (cableInCircuit.CableUsed.CableOuterDiameter > 0)
-                d1 = 2 * cableInCircuit.CableUsed.CableOuterDiameter;
+                baseSpacing = 2 * cableInCircuit.CableUsed.CableOuterDiameter;
             else
-                d1 = 4 * cableInCircuit.CableUsed.LiveConductorsCentreDistance;
+                baseSpacing = 4 * cableInCircuit.CableUsed.LiveConductorsCentreDistance;
 
             for (i = 0; i < noOfParallelFeeders; ++i)
             {
                 a[i, i] = new Complex(resLine, Ql * Math.Log(1.0 / cableInCircuit.CableUsed.GmdLineConductor));
                 for (j = i + 1; j < noOfParallelFeeders; ++j)
                 {
-                    // Mutual reactance falls with spacing (j - i) * d1, so conductor i and
+                    // Mutual reactance falls with spacing (j - i) * baseSpacing, so conductor i and
                     // conductor j are taken to lie j - i spacings apart in a row; only the index
                     // difference matters.
-                    a[i, j] = new Complex(0, Ql * Math.Log(1.0 / ((j - i) * d1)));
+                    a[i, j] = new Complex(0, Ql * Math.Log(1.0 / ((j - i) * baseSpacing)));
                     a[j, i] = a[i, j];
                 }
                 a[i, noOfParallelFeeders] = new Complex(0, 0);
