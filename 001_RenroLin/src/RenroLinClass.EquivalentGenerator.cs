@@ -195,13 +195,13 @@ namespace RenroLin
 				var quadA = 1.0;
 				var quadB = 2.0 * xSubtransient;
 				var quadC = 4.0 * r * r + xSubtransient * xSubtransient - 1.0 / (ikTwoPhaseSum * ikTwoPhaseSum);
-				// Positive root of X2² + 2X''·X2 + (4R² + X''² - 1/num6²) = 0. This gives
+				// Positive root of X2² + 2X''·X2 + (4R² + X''² - 1/ikTwoPhaseSum²) = 0. This gives
 				// (X''+X2)² + (2R)² = (1/ikTwoPhaseSum)², so |Z1 + Z2| matches the summed two-phase
 				// current.
 				x2 = (-quadB + Math.Sqrt(quadB * quadB - 4.0 * quadA * quadC)) / (2.0 * quadA);
 				quadB = 2.0 * (xSubtransient + x2);
 				quadC = 9.0 * r * r + (xSubtransient + x2) * (xSubtransient + x2) - 3.0 / (ikSinglePhaseSum * ikSinglePhaseSum);
-				// Same for the zero sequence: (X''+X2+X0)² + (3R)² = 3/num5², so |Z1 + Z2 + Z0|
+				// Same for the zero sequence: (X''+X2+X0)² + (3R)² = 3/ikSinglePhaseSum², so |Z1 + Z2 + Z0|
 				// matches the summed single-phase current.
 				x0 = (-quadB + Math.Sqrt(quadB * quadB - 4.0 * quadA * quadC)) / (2.0 * quadA);
 				// Ohm base at the start board: Un² / Sbase.
