@@ -40,7 +40,7 @@ namespace FebDokCable
             double Rpe = 0;
             double Dy = 0;
             double Dc = 0;
-            double d111 = 0;
+            double reactance = 0;
             double Ds = 0;
 
             // Ds is the factor on the natural log that gives inductance from a distance ratio. For
@@ -114,10 +114,10 @@ namespace FebDokCable
                 }
                 else if (G11 <= 0)
                 {
-                    d111 = CableCalc.GetReactance(SelCable.LineConductorCsa, SelCable.LineConductorMaterial);
+                    reactance = CableCalc.GetReactance(SelCable.LineConductorCsa, SelCable.LineConductorMaterial);
                     // This inverts the reactance relation X = 2π·50·2e-4·ln(G11/GNN), where the
                     // factor is ≈ 0.0628.
-                    G11 = Math.Round(GNN*Math.Exp(d111/(float)(2d*Math.PI*50*2.0E-4)), 2);
+                    G11 = Math.Round(GNN*Math.Exp(reactance/(float)(2d*Math.PI*50*2.0E-4)), 2);
                     SelCable.LiveConductorsCentreDistance = (float) G11;
                 }
                 // Tc is the temperature-corrected resistance divided by 1000. m grows as the
@@ -148,8 +148,8 @@ namespace FebDokCable
                     GNN = Math.Round(0.8f * Math.Sqrt(SelCable.LineConductorCsa/Math.PI), 2);
                 else
                 {
-                    d111 = CableCalc.GetReactance(SelCable.LineConductorCsa, SelCable.LineConductorMaterial);
-                    GNN = Math.Round(G11/Math.Exp(d111/(float)(2*Math.PI*50*2.0E-4)), 2);
+                    reactance = CableCalc.GetReactance(SelCable.LineConductorCsa, SelCable.LineConductorMaterial);
+                    GNN = Math.Round(G11/Math.Exp(reactance/(float)(2*Math.PI*50*2.0E-4)), 2);
                 }
                 SelCable.GmdLineConductor = (float) GNN;
             }
@@ -157,8 +157,8 @@ namespace FebDokCable
             // block above.
             if (G11 <= 0)
             {
-                d111 = CableCalc.GetReactance(SelCable.LineConductorCsa, SelCable.LineConductorMaterial);
-                G11 = Math.Round(GNN*Math.Exp(d111/(float)(2*Math.PI*50*2.0E-4)), 2);
+                reactance = CableCalc.GetReactance(SelCable.LineConductorCsa, SelCable.LineConductorMaterial);
+                G11 = Math.Round(GNN*Math.Exp(reactance/(float)(2*Math.PI*50*2.0E-4)), 2);
                 SelCable.LiveConductorsCentreDistance = (float) G11;
             }
             // With a screen, the PE path is the screen itself, so its GMD and the line-to-PE
