@@ -47,7 +47,7 @@ namespace RenroLin
                 // All 16 rows are cleared for each state, so rows that no branch below fills for
                 // this arrangement or earthing read as zero current. The magnitude comparisons
                 // further down then treat a zero row as the smaller current.
-                for (int j = 0; j < 16; j++)
+                for (int j = 0; j < FebMath.MAXCUR; j++)
                 {
                     m_IkProtectiveDevicedEachCable[j, i] = Complex.Zero;
                 }

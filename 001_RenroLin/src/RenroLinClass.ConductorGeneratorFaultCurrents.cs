@@ -38,7 +38,7 @@ namespace RenroLin
             {
                 // All 16 fault slots are cleared for every state so that conductor arrangements
                 // which skip a slot leave zero current, not a value from an earlier call.
-                for (int j = 0; j < 16; ++j)
+                for (int j = 0; j < FebMath.MAXCUR; ++j)
                 {
                     m_IkProtectiveDevicedEachCableUps[j, i] = Complex.Zero;
                 }
