@@ -479,9 +479,9 @@ namespace FebToSql
 			if (_portingCanceled)
 			{
 				btnBrowseSqlConStr.SafeInvoke(() => { btnBrowseSqlConStr.Enabled = true; }, true);
-				foreach (var db2 in _dbGridContentVM)
+				foreach (var db in _dbGridContentVM)
 				{
-					db2.Progress = 0;
+					db.Progress = 0;
 				}
 				Status = PorterStatus.Cancelled;
 				VerifySourceFiles();
