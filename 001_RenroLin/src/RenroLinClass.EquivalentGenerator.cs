@@ -434,11 +434,11 @@ namespace RenroLin
                 }
                 else
                 {
-                    foreach (var circuitGenerator2 in m_NetworkGenerators)
+                    foreach (var circuitGenerator in m_NetworkGenerators)
                     {
-                        if (circuitGenerator2.NodeNo == m_NodeNoDownstreamGenerators[0])
+                        if (circuitGenerator.NodeNo == m_NodeNoDownstreamGenerators[0])
                         {
-                            m_GenDownstreamMax = circuitGenerator2;
+                            m_GenDownstreamMax = circuitGenerator;
                             break;
                         }
                     }
