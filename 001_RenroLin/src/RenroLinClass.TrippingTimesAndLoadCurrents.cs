@@ -773,9 +773,9 @@ namespace RenroLin
             // order.
             FebCircuit currentCircuit;  // distributor.DbCircuits complies with distributor.Circuits that cannot be used with loop
             CircuitTermination tm;
-            foreach (var dbLoop1 in distributor.DbCircuits)
+            foreach (var dbCircuit in distributor.DbCircuits)
             {
-                currentCircuit = dbLoop1;
+                currentCircuit = dbCircuit;
                 tm = currentCircuit.CircuitTerminator;
 
                 // Child distributors get their own aggregate through recursion. Their parent
