@@ -52,7 +52,7 @@ namespace FebBusbar
         // This is a crazy query
         foreach (BusbarTrunking bts in BtsWithSufficientCapacity())
         {
-          var bts2 = new Busbar_VM(bts);
+          var busbarView = new Busbar_VM(bts);
           double fIz = bts.CurrentCarryingCapacity;
           if (this.bSelect && this.CableBtsSelect == CableBtsSelectEnum.NormalFeeder)
           {
@@ -61,8 +61,8 @@ namespace FebBusbar
             // stay in step, or the grid will list rows whose Iz disagrees with why they were kept.
             fIz = fIz * circuitLaying.UserCorrectionFactor * this.GetBtsLayingFactors(bts);
           }
-          bts2.Iz = fIz;
-          list.Add(bts2);
+          busbarView.Iz = fIz;
+          list.Add(busbarView);
         }
       }
       else
