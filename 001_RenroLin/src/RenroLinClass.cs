@@ -566,7 +566,7 @@ namespace RenroLin
                     {
                         CircuitLayingConfiguration laying = new CircuitLayingConfiguration();
                         laying.WiringCode3 = WiringCode3Enum.NotRelevant;
-                        laying.AmbientTemperature = ((CircuitBusbarTrunking)(trunking = (CircuitBusbarTrunking) this.m_ActiveDistributor)).AmbientTemperature;
+                        laying.AmbientTemperature = (trunking = (CircuitBusbarTrunking) this.m_ActiveDistributor).AmbientTemperature;
                         // The impedances are divided by the primary cable's Zbase, which gives
                         // them in per-unit.
                         this.m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsImpedances = ((CableBtsApplied)trunking.BtsUsed).Impedances(this.m_Plant.NetworkDefinition.SystemFrequency, this.m_ActiveDistributor.LiveConductorArrangement, this.m_ActiveDistributor.EarthingArrangement, true, false, trunking.DesignBasis, laying, 1, 1.0 / this.m_BrgCables[CircuitCableEnum.Primary].Zbase);
