@@ -103,26 +103,26 @@ namespace IxbeTor
 
             // Collects the company ids of both parties, each id once, so a single GetCompanies
             // call covers the whole list.
-            List<int> lTmp = new List<int>();
+            List<int> companyIds = new List<int>();
             foreach (cIsafViewList.cIsafShort item in IsafsList.tempDbItems)
             {
-                bool b1 = false;
-                bool b2 = false;
-                for (int i = 0; i < lTmp.Count; i++)
+                bool installerListed = false;
+                bool utilityListed = false;
+                for (int i = 0; i < companyIds.Count; i++)
                 {
-                    if ((item.m_lNettselskap == 0) || (item.m_lNettselskap == lTmp[i]))
-                        b2 = true;
-                    if ((item.m_lEntreprenor == 0) || (item.m_lEntreprenor == lTmp[i]))
-                        b1 = true;
-                    if (b2 && b1)
+                    if ((item.m_lNettselskap == 0) || (item.m_lNettselskap == companyIds[i]))
+                        utilityListed = true;
+                    if ((item.m_lEntreprenor == 0) || (item.m_lEntreprenor == companyIds[i]))
+                        installerListed = true;
+                    if (utilityListed && installerListed)
                         break;
                 }
-                if (!b2)
-                    lTmp.Add(item.m_lNettselskap);
-                if (!b1)
-                    lTmp.Add(item.m_lEntreprenor);
+                if (!utilityListed)
+                    companyIds.Add(item.m_lNettselskap);
+                if (!installerListed)
+                    companyIds.Add(item.m_lEntreprenor);
             }
-            List<cCompany> comps = dl.GetCompanies(lTmp);
+            List<cCompany> comps = dl.GetCompanies(companyIds);
 
             foreach (cIsafViewList.cIsafShort item in IsafsList.tempDbItems)
             {
