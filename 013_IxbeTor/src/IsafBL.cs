@@ -338,24 +338,24 @@ namespace IxbeTor
 
             // Company and person ids go into separate lists, each id once. This way two queries
             // resolve the utility, the installer, and each part's customer and owner.
-            List<int> lTmp = new List<int>();
-            lTmp.Add(isaf.m_lNettselskap);
-            lTmp.Add(isaf.m_lEntreprenor);
+            List<int> companyIds = new List<int>();
+            companyIds.Add(isaf.m_lNettselskap);
+            companyIds.Add(isaf.m_lEntreprenor);
 
-            List<int> lTmpP = new List<int>();
-            lTmpP.Add(isaf.m_lNettselskapPerson);
-            lTmpP.Add(isaf.m_lEntreprenorPerson);
+            List<int> personIds = new List<int>();
+            personIds.Add(isaf.m_lNettselskapPerson);
+            personIds.Add(isaf.m_lEntreprenorPerson);
 
             foreach (cIsafPart part in isaf.parts)
             {
-                AddToList(part.m_lAnleggEier, lTmp);
-                AddToList(part.m_lAnleggEierPerson, lTmpP);
-                AddToList(part.m_lNettKunde, lTmp);
-                AddToList(part.m_lNettKundePerson, lTmpP);
+                AddToList(part.m_lAnleggEier, companyIds);
+                AddToList(part.m_lAnleggEierPerson, personIds);
+                AddToList(part.m_lNettKunde, companyIds);
+                AddToList(part.m_lNettKundePerson, personIds);
             }
 
-            List<cCompany> comps = dl.GetCompanies(lTmp);
-            List<cPerson> persons = dl.GetPersons(lTmpP);
+            List<cCompany> comps = dl.GetCompanies(companyIds);
+            List<cPerson> persons = dl.GetPersons(personIds);
 
             isaf.Utility = comps.Find(delegate(cCompany com) { return com.ID == isaf.m_lNettselskap; });
             if (isaf.Utility != null)
