@@ -57,8 +57,8 @@ namespace TalmeRa
             // The record count comes first in the stream; every record is then consumed whether or
             // not it is imported, so a count of zero reads nothing and leaves the tables untouched
             // apart from the truncate in restore mode.
-            var num = reader.MfcIntRead();
-            for (var i = 0; i < num; ++i)
+            var recordCount = reader.MfcIntRead();
+            for (var i = 0; i < recordCount; ++i)
             {
                 if (include)
                 {
@@ -199,8 +199,8 @@ namespace TalmeRa
             int Counter = 0;
             int CounterNew = 0;
             int CounterMod = 0;
-            var num = reader.MfcIntRead();
-            for (var i = 0; i < num; ++i)
+            var recordCount = reader.MfcIntRead();
+            for (var i = 0; i < recordCount; ++i)
             {
                 if (include)
                 {
@@ -323,8 +323,8 @@ namespace TalmeRa
             int Counter = 0;
             int CounterNew = 0;
             int CounterMod = 0;
-            var num = reader.MfcIntRead();
-            for (var i = 0; i < num; ++i)
+            var recordCount = reader.MfcIntRead();
+            for (var i = 0; i < recordCount; ++i)
             {
                 if (include)
                 {
@@ -459,8 +459,8 @@ namespace TalmeRa
             // even though its value is not used, otherwise the count would be read from the wrong
             // position.
             var internalGuid = reader.MfcStringRead();
-            var num = reader.MfcIntRead();
-            for (var i = 0; i < num; ++i)
+            var recordCount = reader.MfcIntRead();
+            for (var i = 0; i < recordCount; ++i)
             {
                 if (include)
                 {
