@@ -399,8 +399,8 @@ namespace TalmeRa
         {
           return (int) contactPersonCache.First(a =>
           {
-                int num = (int)a.ElementAt(0);
-                if (num ==  addressId)
+                int rowAddressId = (int)a.ElementAt(0);
+                if (rowAddressId ==  addressId)
                 {
                    return (string)a.ElementAt(1) == strPersonName;
                 }
