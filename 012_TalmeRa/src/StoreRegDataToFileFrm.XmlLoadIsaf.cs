@@ -55,13 +55,13 @@ namespace TalmeRa
 
                 }
 
-                var isafNodess = eParent.Elements("Isaf");
+                var isafNodes = eParent.Elements("Isaf");
 
 
                 int Counter = 0;
                 int CounterNew = 0;
                 int CounterMod = 0;
-                foreach (var Element in isafNodess)
+                foreach (var Element in isafNodes)
                 {
                     Counter++;
                     // Counters are captured by the lambda. Because Invoke is synchronous, the
