@@ -226,10 +226,10 @@ namespace TalmeRa
                 FileVersion = new Version(version);
 
 
-                XElement Addresss = febDokRegister.Element("AddressList");
-                if (Addresss != null)
+                XElement Addresses = febDokRegister.Element("AddressList");
+                if (Addresses != null)
                 {
-                    IEnumerable<XElement> AddressList = Addresss.Elements("Address");
+                    IEnumerable<XElement> AddressList = Addresses.Elements("Address");
                     txt1_2Address.IntegerValue = AddressList.Count();
                 }
                 else
