@@ -110,13 +110,13 @@ namespace TalmeRa
         {
             string FileToOpen;
 
-            var ofdStduioFile = new System.Windows.Forms.OpenFileDialog();
-            ofdStduioFile.DefaultExt = "xml";
-            ofdStduioFile.Filter = "XML-File (*.xml)|*.xml";
-            ofdStduioFile.Title = "Open XML";
-            if (ofdStduioFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            var ofdXmlFile = new System.Windows.Forms.OpenFileDialog();
+            ofdXmlFile.DefaultExt = "xml";
+            ofdXmlFile.Filter = "XML-File (*.xml)|*.xml";
+            ofdXmlFile.Title = "Open XML";
+            if (ofdXmlFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                FileToOpen = ofdStduioFile.FileName;
+                FileToOpen = ofdXmlFile.FileName;
             }
             else
             {
