@@ -423,19 +423,19 @@ namespace TalmeRa
             dataGridViewGen.Columns["VoltageRegulator"].HeaderText = FebText.GetRCString("txt_GEN_REG_01");
 
             // combobox vectorgroup: liste füllen
-            ArrayList cboajList = new ArrayList();
+            ArrayList vectorGroupList = new ArrayList();
             // The list holds one entry for every value of VectorGroupEnum, in the enum's declared
             // order. A value added to the enum therefore appears in the combo box without further
             // changes.
             foreach (VectorGroupEnum v in Enum.GetValues(typeof(VectorGroupEnum)))
             {
-                cboajList.Add(new VectorGroupEnumItem(v));
+                vectorGroupList.Add(new VectorGroupEnumItem(v));
             }
             // ValueMember and DisplayMember are set before DataSource. This way the binding uses
             // the named members from the start, instead of first showing each item's ToString.
             cboTrafo_Vectorgroup.ValueMember = "VectorGroup";
             cboTrafo_Vectorgroup.DisplayMember = "VectorGroupEnumText";
-            cboTrafo_Vectorgroup.DataSource = cboajList;
+            cboTrafo_Vectorgroup.DataSource = vectorGroupList;
 
             dataGridViewTrafo.Columns["nameDataGridViewTextBoxColumn2"].HeaderText = FebText.GetRCString("txt_Description");
             dataGridViewTrafo.Columns["manufacturerDataGridViewTextBoxColumn"].HeaderText = FebText.GetRCString("txt_Manufacturer");
