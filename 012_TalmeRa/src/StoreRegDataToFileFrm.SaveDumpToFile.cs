@@ -51,15 +51,15 @@ namespace TalmeRa {
           originalFileStream.Close();
         }
         
-        string fileOvner = "Backup";
+        string dumpKind = "Backup";
         if (!backup)
-          fileOvner = "RegistryDump";
+          dumpKind = "RegistryDump";
         long installationFileBytes = (int)FebDokKeys.KeyFebDokCurrentUser.GetValue("InstallationFileBytes", 100000000);
 
         using (FileStream saveWriter = new FileStream(saveFileName, FileMode.Create)) {
 
           string s1 = "FebDok vs. " + FebDokVersionInfo.FebDokVersion.Major.ToString("d2") + "." + FebDokVersionInfo.FebDokVersion.Minor.ToString("d2") + "." + FebDokVersionInfo.FebDokVersion.Build.ToString("d3") +
-            " © Voltrana License: " + FebLicenseInfo.LicenseNumber + " Installation: " + FebDokKeys.KeyFebDokLocalMachine.GetValue("Installation", "").ToString() + " FebDok " + fileOvner + " Saved: " + DateTime.Now.ToString("yyyy-MM-dd HH.mm.ss");
+            " © Voltrana License: " + FebLicenseInfo.LicenseNumber + " Installation: " + FebDokKeys.KeyFebDokLocalMachine.GetValue("Installation", "").ToString() + " FebDok " + dumpKind + " Saved: " + DateTime.Now.ToString("yyyy-MM-dd HH.mm.ss");
 
           string s2 = "";
           // The hash is taken over the reversed header text, so a reader must reverse the stored
