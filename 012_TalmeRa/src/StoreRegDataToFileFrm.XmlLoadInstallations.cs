@@ -214,23 +214,23 @@ namespace TalmeRa
             existingItems = null;
             existing = null;
             toReplaceGuids = null;
-            var collection2 = _ureg.FebdokInstallations.FindSelectedValues(new List<FE_FebdokInstallation>
+            var installationGuidsAndIds = _ureg.FebdokInstallations.FindSelectedValues(new List<FE_FebdokInstallation>
 				    {
 						FE_FebdokInstallation.Guid,
 						FE_FebdokInstallation.ID
 				    });
 
-            var existingInstallations = collection2.ToDictionary(a => (string)a.ElementAt(0), b => (int)b.ElementAt(1));
+            var existingInstallations = installationGuidsAndIds.ToDictionary(a => (string)a.ElementAt(0), b => (int)b.ElementAt(1));
 
-            var collection3 = _ureg.InstallationFiles.FindSelectedValues(new List<FE_InstallationFile>
+            var installationFileIds = _ureg.InstallationFiles.FindSelectedValues(new List<FE_InstallationFile>
 				    {
 						FE_InstallationFile.InstallationId,
 						FE_InstallationFile.ID
 				    });
 
-            var existingFilesByInstId = collection3.ToDictionary(a => (int)a.ElementAt(0), b => (int)b.ElementAt(1));
-            List<IInstallationFile> newItems2 = new List<IInstallationFile>();
-            List<IInstallationFile> existingItems2 = new List<IInstallationFile>();
+            var existingFilesByInstId = installationFileIds.ToDictionary(a => (int)a.ElementAt(0), b => (int)b.ElementAt(1));
+            List<IInstallationFile> newFiles = new List<IInstallationFile>();
+            List<IInstallationFile> existingFiles = new List<IInstallationFile>();
 
             string CounterText = Counter.ToString() + " / ";
             txt4_3Inst.Invoke(new MethodInvoker(() => txt4_3Inst.ValueType = FebEditValueType.StringValue));
@@ -295,20 +295,20 @@ namespace TalmeRa
                             if (existingFilesByInstId.ContainsKey(installationFile.InstallationId))
                             {
                                 installationFile.ID = existingFilesByInstId[installationFile.InstallationId];
-                                existingItems2.Add(installationFile);
-                                if (existingItems2.Count == 50)
+                                existingFiles.Add(installationFile);
+                                if (existingFiles.Count == 50)
                                 {
-                                    _ureg.InstallationFiles.UpdateMultiple(existingItems2);
-                                    existingItems2.Clear();
+                                    _ureg.InstallationFiles.UpdateMultiple(existingFiles);
+                                    existingFiles.Clear();
                                 }
                             }
                             else
                             {                                
-                                newItems2.Add(installationFile);
-                                if (newItems2.Count == 50)
+                                newFiles.Add(installationFile);
+                                if (newFiles.Count == 50)
                                 {
-                                    _ureg.InstallationFiles.InsertMultiple(newItems2);
-                                    newItems2.Clear();
+                                    _ureg.InstallationFiles.InsertMultiple(newFiles);
+                                    newFiles.Clear();
                                 }
                             }
                         }
@@ -368,26 +368,26 @@ namespace TalmeRa
                             if (existingFilesByInstId.ContainsKey(installationFile.InstallationId))
                             {
                                 installationFile.ID = existingFilesByInstId[installationFile.InstallationId];
-                                existingItems2.Add(installationFile);
+                                existingFiles.Add(installationFile);
                             }
                             else
                             {
-                                newItems2.Add(installationFile);
+                                newFiles.Add(installationFile);
                             }
                         }
                         totalLength += installationFile.InstallationFileLength;
                         if (totalLength >= 50000000)
                         {
-                            if (newItems2.Count > 0)
+                            if (newFiles.Count > 0)
                             {
-                                _ureg.InstallationFiles.InsertMultiple(newItems2);
+                                _ureg.InstallationFiles.InsertMultiple(newFiles);
                             }
-                            if (existingItems2.Count > 0)
+                            if (existingFiles.Count > 0)
                             {
-                                _ureg.InstallationFiles.UpdateMultiple(existingItems2);
+                                _ureg.InstallationFiles.UpdateMultiple(existingFiles);
                             }
-                            newItems2.Clear();
-                            existingItems2.Clear();
+                            newFiles.Clear();
+                            existingFiles.Clear();
                             installationFile = null;
                             GC.Collect();
                             totalLength = 0;
@@ -399,17 +399,17 @@ namespace TalmeRa
                     if (fs != null) ((IDisposable)fs).Dispose();
                 }
             }
-            if (newItems2.Count > 0)
+            if (newFiles.Count > 0)
             {
-                _ureg.InstallationFiles.InsertMultiple(newItems2);
+                _ureg.InstallationFiles.InsertMultiple(newFiles);
             }
-            if (existingItems2.Count > 0)
+            if (existingFiles.Count > 0)
             {
-                _ureg.InstallationFiles.UpdateMultiple(existingItems2);
+                _ureg.InstallationFiles.UpdateMultiple(existingFiles);
             }
 
-            newItems2.Clear();
-            existingItems2.Clear();
+            newFiles.Clear();
+            existingFiles.Clear();
             newReplaceGuids.Clear();
             replacedGuids.Clear();
             newReplaceGuids = null;
