@@ -34,20 +34,20 @@ namespace TalmeRa
                 parentnode.Add(xels);
             }
 
-            var importer2 = new BuXmlPorter();
+            var breakerUnitPorter = new BuXmlPorter();
             // Several protective devices can share one breaker unit. Grouping by Guid writes each
             // unit once, keeping the first occurrence.
             var bus = protdevs.Select(pd => pd.BreakerUnit).GroupBy(b => b.Guid).Select(g => g.First());
-            var xelb = (XElement)importer2.ListToXml(bus);
+            var xelb = (XElement)breakerUnitPorter.ListToXml(bus);
             if (xelb != null)
             {
                 parentnode.Add(xelb);
             }
 
-            var importer3 = new TuXmlPorter();
+            var trippingUnitPorter = new TuXmlPorter();
             // Tripping units are deduplicated by Guid the same way as breaker units.
             var tus = protdevs.Select(pd => pd.TrippingUnit).GroupBy(t => t.Guid).Select(g => g.First());
-            var xelt = (XElement)importer3.ListToXml(tus);
+            var xelt = (XElement)trippingUnitPorter.ListToXml(tus);
             if (xelt != null)
             {
                 parentnode.Add(xelt);
