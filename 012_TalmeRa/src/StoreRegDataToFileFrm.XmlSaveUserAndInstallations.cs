@@ -27,7 +27,7 @@ namespace TalmeRa
             };
 
             var protdevs = _ureg.ProtectiveDevices.FullFindAll();
-            var xels = (XElement)importer.ListToXml(protdevs);
+            var xels = importer.ListToXml(protdevs);
             // ListToXml can give null, and only a real element is appended under the parent.
             if (xels != null)
             {
@@ -38,7 +38,7 @@ namespace TalmeRa
             // Several protective devices can share one breaker unit. Grouping by Guid writes each
             // unit once, keeping the first occurrence.
             var bus = protdevs.Select(pd => pd.BreakerUnit).GroupBy(b => b.Guid).Select(g => g.First());
-            var xelb = (XElement)breakerUnitPorter.ListToXml(bus);
+            var xelb = breakerUnitPorter.ListToXml(bus);
             if (xelb != null)
             {
                 parentnode.Add(xelb);
@@ -47,7 +47,7 @@ namespace TalmeRa
             var trippingUnitPorter = new TuXmlPorter();
             // Tripping units are deduplicated by Guid the same way as breaker units.
             var tus = protdevs.Select(pd => pd.TrippingUnit).GroupBy(t => t.Guid).Select(g => g.First());
-            var xelt = (XElement)trippingUnitPorter.ListToXml(tus);
+            var xelt = trippingUnitPorter.ListToXml(tus);
             if (xelt != null)
             {
                 parentnode.Add(xelt);
