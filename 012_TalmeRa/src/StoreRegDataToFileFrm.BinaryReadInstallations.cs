@@ -155,7 +155,7 @@ namespace TalmeRa {
             List<IFebdokInstallation> listInstallationsUpdate = null;
             Dictionary<string, IInstallationFile> dictGuidFileCollection = null;
             Dictionary<string, List<object>> dictGuidMultiInstList = null;
-            List<string> lsti = null;
+            List<string> readGuids = null;
             // Installations and their files are written in batches of this size, so only about
             // this many file blobs are held in memory at once.
             int iCacheLimit = 15;
@@ -167,7 +167,7 @@ namespace TalmeRa {
                 listInstallationsInsert = new List<IFebdokInstallation>();
                 listInstallationsUpdate = new List<IFebdokInstallation>();
                 dictGuidFileCollection = new Dictionary<string, IInstallationFile>();
-                lsti = new List<string>();
+                readGuids = new List<string>();
                 if (!Backup) {
                     var tlist = _ureg.FebdokInstallations.FindSelectedValues(new List<FE_FebdokInstallation> { FE_FebdokInstallation.Guid, FE_FebdokInstallation.ID, FE_FebdokInstallation.LastModified });
                     dictGuidMultiInstList = tlist.ToDictionary(a => (string)a.ElementAt(0));
@@ -257,9 +257,9 @@ namespace TalmeRa {
                     try {
                         // First throws InvalidOperationException when no cached project has this
                         // guid; the installation is then stored without a project.
-                        List<object> lso = projectCache.First(a => (string)a.ElementAt(0) == strGuid);
-                        inst.ProjectName = (string)lso[1];
-                        inst.ProjectId = (int)lso[2];
+                        List<object> projectRow = projectCache.First(a => (string)a.ElementAt(0) == strGuid);
+                        inst.ProjectName = (string)projectRow[1];
+                        inst.ProjectId = (int)projectRow[2];
                     } catch (InvalidOperationException) {
                         inst.ProjectId = 0;
                         inst.ProjectName = "";
@@ -300,8 +300,8 @@ namespace TalmeRa {
                     // within the file gets a fresh one before its file is keyed. Later lookups by
                     // guid then find the right installation, and dictGuidFileCollection.Add cannot
                     // throw on a duplicate key.
-                    if (lsti.Contains(inst.Guid)) { inst.Guid = FebGuid.CreateIfcGuid(); }
-                    lsti.Add(inst.Guid);
+                    if (readGuids.Contains(inst.Guid)) { inst.Guid = FebGuid.CreateIfcGuid(); }
+                    readGuids.Add(inst.Guid);
                     if (file.InstallationFileLength > 0 && (listInstallationsInsert.Contains(inst) || listInstallationsUpdate.Contains(inst))) {
                         dictGuidFileCollection.Add(inst.Guid, file);
                     }
