@@ -366,10 +366,10 @@ namespace TalmeRa {
 
             var tlist = _ureg.FebdokInstallations.FindSelectedValues(new List<FE_FebdokInstallation> { FE_FebdokInstallation.Guid, FE_FebdokInstallation.ID });
             Dictionary<string, int> dictExisting = tlist.ToDictionary(a => (string)a.ElementAt(0), b => (int)b.ElementAt(1));
-            var tlist2 = _ureg.InstallationFiles.FindSelectedValues(new List<FE_InstallationFile> { FE_InstallationFile.InstallationId, FE_InstallationFile.ID });
+            var installationFileRows = _ureg.InstallationFiles.FindSelectedValues(new List<FE_InstallationFile> { FE_InstallationFile.InstallationId, FE_InstallationFile.ID });
             // Maps installation ID to the ID of its file row, which assumes at most one file per
             // installation; ToDictionary throws on a duplicate.
-            Dictionary<int, int> dictExisting2 = tlist2.ToDictionary(a => (int)a.ElementAt(0), b => (int)b.ElementAt(1));
+            Dictionary<int, int> dictExistingFiles = installationFileRows.ToDictionary(a => (int)a.ElementAt(0), b => (int)b.ElementAt(1));
 
             List<IInstallationFile> InstFileListNew = new List<IInstallationFile>();
             List<IInstallationFile> InstFileListMod = new List<IInstallationFile>();
@@ -380,8 +380,8 @@ namespace TalmeRa {
                     f.InstallationId = dictExisting[kvp.Key]; f.InstallationGuid = kvp.Key;
                     // An installation that already has a file row gets that row updated in place;
                     // otherwise a new row is inserted.
-                    if (dictExisting2.ContainsKey(f.InstallationId)) {
-                        f.ID = dictExisting2[f.InstallationId];
+                    if (dictExistingFiles.ContainsKey(f.InstallationId)) {
+                        f.ID = dictExistingFiles[f.InstallationId];
                         InstFileListMod.Add(f);
                         // The file writes use the same batch size, which limits how many blobs go
                         // out in each database call.
