@@ -57,23 +57,23 @@ namespace TalmeRa
                 rlOrder.AsOffer = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlOrder.AsOffer, "AsOffer");
                 rlOrder.AsService = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlOrder.AsService, "AsService");
 
-                string s = "";
-                s = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, s, "ClientAddressGuid");
-                if (convertedAddressGuids.ContainsKey(s))
-                    s = convertedAddressGuids[s];
+                string clientAddressGuid = "";
+                clientAddressGuid = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, clientAddressGuid, "ClientAddressGuid");
+                if (convertedAddressGuids.ContainsKey(clientAddressGuid))
+                    clientAddressGuid = convertedAddressGuids[clientAddressGuid];
 
-                if (addressCache.ContainsKey(s))
-                    rlOrder.ClientAddress = addressCache[s];
+                if (addressCache.ContainsKey(clientAddressGuid))
+                    rlOrder.ClientAddress = addressCache[clientAddressGuid];
                 else
                     rlOrder.ClientAddress = 0;
 
-                string s2 = "";
-                s2 = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, s2, "ClientContactPersonGuid");
-                if (convertedContactPersonGuids.ContainsKey(s2))
-                    s2 = convertedContactPersonGuids[s2];
+                string clientContactPersonGuid = "";
+                clientContactPersonGuid = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, clientContactPersonGuid, "ClientContactPersonGuid");
+                if (convertedContactPersonGuids.ContainsKey(clientContactPersonGuid))
+                    clientContactPersonGuid = convertedContactPersonGuids[clientContactPersonGuid];
 
-                if (contactPersonCache.ContainsKey(s2))
-                    rlOrder.ClientContactPerson = contactPersonCache[s2];
+                if (contactPersonCache.ContainsKey(clientContactPersonGuid))
+                    rlOrder.ClientContactPerson = contactPersonCache[clientContactPersonGuid];
                 else
                     rlOrder.ClientContactPerson = 0;
 
@@ -82,13 +82,13 @@ namespace TalmeRa
                 rlOrder.EndDate = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlOrder.EndDate, "EndDate");
                 rlOrder.FebdokInstallation = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, rlOrder.FebdokInstallation, "FebdokInstallation");
 
-                string s3 = "";
-                s3 = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, s3, "InstallationAddressGuid");
-                if (convertedAddressGuids.ContainsKey(s3))
-                    s3 = convertedAddressGuids[s3];
+                string installationAddressGuid = "";
+                installationAddressGuid = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node, installationAddressGuid, "InstallationAddressGuid");
+                if (convertedAddressGuids.ContainsKey(installationAddressGuid))
+                    installationAddressGuid = convertedAddressGuids[installationAddressGuid];
 
-                if (addressCache.ContainsKey(s3))
-                    rlOrder.InstallationAddress = addressCache[s3];
+                if (addressCache.ContainsKey(installationAddressGuid))
+                    rlOrder.InstallationAddress = addressCache[installationAddressGuid];
                 else
                     rlOrder.InstallationAddress = 0;
 
