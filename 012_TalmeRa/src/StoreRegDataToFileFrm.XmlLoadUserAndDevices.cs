@@ -236,7 +236,7 @@ namespace TalmeRa
                 var allSubNodes = node.Elements("DialogColor");
                 var dlgCols = new Dictionary<FebUtil.Entities.DialogColor, Color>();
 
-                foreach (var node2 in allSubNodes)
+                foreach (var colorNode in allSubNodes)
                 {
                     FebUtil.Entities.DialogColor key = new FebUtil.Entities.DialogColor();
                     Color value = new Color();
@@ -245,12 +245,12 @@ namespace TalmeRa
                     byte G = 0;
                     byte R = 0;
 
-                    key = (FebUtil.Entities.DialogColor)MelmeVik.FebDokPlantXml.LoadObjectFromXml(node2, key, "Key");
+                    key = (FebUtil.Entities.DialogColor)MelmeVik.FebDokPlantXml.LoadObjectFromXml(colorNode, key, "Key");
 
-                    A = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node2, A, "A");
-                    B = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node2, B, "B");
-                    G = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node2, G, "G");
-                    R = MelmeVik.FebDokPlantXml.LoadObjectFromXml(node2, R, "R");
+                    A = MelmeVik.FebDokPlantXml.LoadObjectFromXml(colorNode, A, "A");
+                    B = MelmeVik.FebDokPlantXml.LoadObjectFromXml(colorNode, B, "B");
+                    G = MelmeVik.FebDokPlantXml.LoadObjectFromXml(colorNode, G, "G");
+                    R = MelmeVik.FebDokPlantXml.LoadObjectFromXml(colorNode, R, "R");
 
                     value = Color.FromArgb(A, R, G, B);
 
