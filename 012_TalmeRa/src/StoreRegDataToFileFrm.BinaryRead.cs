@@ -23,11 +23,11 @@ namespace TalmeRa
         /// </summary>
         public int[] ReadRegistryBinaryFileListOfContent(string readFileName)
         {
-            int[] arrayoffSum = new int[15];
+            int[] recordCounts = new int[15];
 
             for (int x = 0; x < 15; x++)
             {
-                arrayoffSum[x] = 0;
+                recordCounts[x] = 0;
             }
 
             using (System.IO.FileStream fs1 = new System.IO.FileStream(readFileName, System.IO.FileMode.Open))
@@ -46,17 +46,17 @@ namespace TalmeRa
                     // skipped to keep the following reads aligned; they stay 0.
                     if (version >= new Version("5.5.02") || x < 9 || x > 11)
                     { 
-                    arrayoffSum[x] = frFile.MfcIntRead();
+                    recordCounts[x] = frFile.MfcIntRead();
                     }
                     // Slots 5 to 8 are reported one higher than the stored count. The same
                     // adjustment is made in ReadRegistryBinaryFile, so both must change together.
                     if (x >= 5 && x <= 8)
                     {
-                        arrayoffSum[x]++;
+                        recordCounts[x]++;
                     }
                 }
             }
-            return arrayoffSum;
+            return recordCounts;
         }
 
 
@@ -69,11 +69,11 @@ namespace TalmeRa
         {
             // Create array for statistics about read data
 
-            int[] arrayoffSum = new int[15];
+            int[] recordCounts = new int[15];
 
             for (int x = 0; x < 15; x++)
             {
-                arrayoffSum[x] = 0;
+                recordCounts[x] = 0;
             }
 
             try
@@ -101,11 +101,11 @@ namespace TalmeRa
                         // shift every later field.
                         if (version >= new Version("5.5.02") || x < 9 || x > 11) 
                         { 
-                        arrayoffSum[x] = frFile.MfcIntRead();
+                        recordCounts[x] = frFile.MfcIntRead();
                         }
                         if (x >= 5 && x <= 8)
                         {
-                            arrayoffSum[x]++;
+                            recordCounts[x]++;
                         }
                     }
 
