@@ -30,9 +30,9 @@ namespace TalmeRa
                 recordCounts[x] = 0;
             }
 
-            using (System.IO.FileStream fs1 = new System.IO.FileStream(readFileName, System.IO.FileMode.Open))
+            using (System.IO.FileStream fileStream = new System.IO.FileStream(readFileName, System.IO.FileMode.Open))
             {
-                FebBinaryReader frFile = new FebBinaryReader(fs1);
+                FebBinaryReader frFile = new FebBinaryReader(fileStream);
 
                 frFile.MfcStringRead();
 
