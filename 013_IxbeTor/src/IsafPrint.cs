@@ -417,7 +417,7 @@ namespace IxbeTor
 
             WriteFrm21Soknad(wr, isaf);
             WriteFrm21Installasjon(wr, isaf);
-            WriteFrm21TilbakeMlding(wr, isaf);
+            WriteFrm21TilbakeMelding(wr, isaf);
 
             wr.WriteEndElement(); // MOA_XML_MELDING
         }
@@ -868,7 +868,7 @@ namespace IxbeTor
             wr.WriteEndElement(); // MOA_ANLEGG
         }
         
-        private void WriteFrm21TilbakeMlding(XmlWriter wr, cIsafLong isaf)
+        private void WriteFrm21TilbakeMelding(XmlWriter wr, cIsafLong isaf)
         {
             wr.WriteStartElement("MOA_TILBAKEMELD_FRA_NS");
             
