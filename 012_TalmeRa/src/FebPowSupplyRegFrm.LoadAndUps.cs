@@ -326,7 +326,7 @@ namespace TalmeRa
                 workerUpsFill(bwAsync, e);
         }
 
-        private void BackgrounWork(BackgroundWorker bwAsync, DoWorkEventArgs e)
+        private void BackgroundWork(BackgroundWorker bwAsync, DoWorkEventArgs e)
         {
         }
 
