@@ -321,7 +321,7 @@ namespace TalmeRa
         private void LoadBusbar(System.Xml.Linq.XElement parentnode)
         {
             MelmeVik.BbtXmlPorter importer = new MelmeVik.BbtXmlPorter();
-            importer.Progress += bBbtImporter_Progress;
+            importer.Progress += BbtImporter_Progress;
             var bbts = importer.XmlToList(parentnode);
             importer.XmlToReg(bbts, _ureg.BusbarTrunkings, Backup);
         }
@@ -344,7 +344,7 @@ namespace TalmeRa
             UpdateFebEditIntFromThread(this.txt8_5ProtDev, p.Counters[MelmeVik.CountType.Modified]);
         }
 
-        private void bBbtImporter_Progress(object sender, EventArgs e)
+        private void BbtImporter_Progress(object sender, EventArgs e)
         {
             var p = e as MelmeVik.PortEventArgs;
             UpdateFebEditIntFromThread(this.txt7_3Busbar, p.Counters[MelmeVik.CountType.Total]);
