@@ -172,23 +172,23 @@ namespace TalmeRa
         // The six records follow in a fixed order: client, installation address, designer 1,
         // designer 2, constructor and inspector. The person and date from the first two records
         // are read but not used.
-        this.ReadBsCertAddressAndPersonFromregistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
+        this.ReadBsCertAddressAndPersonFromRegistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
         instance.Client = addressId;
-        this.ReadBsCertAddressAndPersonFromregistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
+        this.ReadBsCertAddressAndPersonFromRegistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
         instance.InstallationAddress = addressId;
-        this.ReadBsCertAddressAndPersonFromregistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
+        this.ReadBsCertAddressAndPersonFromRegistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
         instance.Designer1Company = addressId;
         instance.Designer1Person = personId;
         instance.Designer1Date = dateSigned;
-        this.ReadBsCertAddressAndPersonFromregistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
+        this.ReadBsCertAddressAndPersonFromRegistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
         instance.Designer2Company = addressId;
         instance.Designer2Person = personId;
         instance.Designer2Date = dateSigned;
-        this.ReadBsCertAddressAndPersonFromregistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
+        this.ReadBsCertAddressAndPersonFromRegistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
         instance.ConstructorCompany = addressId;
         instance.ConstructorPerson = personId;
         instance.ConstructorDate = dateSigned;
-        this.ReadBsCertAddressAndPersonFromregistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
+        this.ReadBsCertAddressAndPersonFromRegistryBinaryFile(reader, fileVersion, out addressId, out personId, out dateSigned, addressCache, contactPersonCache);
         instance.InspectorCompany = addressId;
         instance.InspectorPerson = personId;
         instance.InspectorDate = dateSigned;
@@ -329,7 +329,7 @@ namespace TalmeRa
     /// box and zip code are read only to skip them. The address is matched on name, department,
     /// address, post office box and zip code, and the person is matched within that address.
     /// </summary>
-    private void ReadBsCertAddressAndPersonFromregistryBinaryFile(FebBinaryReader reader, Version fileVersion, out int addressId, out int personId, out DateTime? dateSigned, List<List<object>> addressCache, List<List<object>> contactPersonCache)
+    private void ReadBsCertAddressAndPersonFromRegistryBinaryFile(FebBinaryReader reader, Version fileVersion, out int addressId, out int personId, out DateTime? dateSigned, List<List<object>> addressCache, List<List<object>> contactPersonCache)
     {
       string strName = reader.MfcStringRead();
       string strDepartment = reader.MfcStringRead();
