@@ -425,7 +425,7 @@ namespace IxdeDex
                 copyInstFrmWithoutAccess.IDbPLant = installationInDb;
                 // The copy dialog is told whether the plant was view-only. After a successful copy
                 // the view-only flag is cleared, so the copy can be edited.
-                copyInstFrmWithoutAccess.VievFebPlantOnly = FebPlant.ViewPlantOnly;
+                copyInstFrmWithoutAccess.ViewFebPlantOnly = FebPlant.ViewPlantOnly;
                 int idInstallationInOriginalWithoutAccess = installationInDb.ID;
                 if (copyInstFrmWithoutAccess.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {

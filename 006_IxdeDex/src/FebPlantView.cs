@@ -793,7 +793,7 @@ namespace IxdeDex
                 {
                     febplant = febplantCopy,
                     IDbPLant = iplant,
-                    VievFebPlantOnly = this.FebPlant.ViewPlantOnly
+                    ViewFebPlantOnly = this.FebPlant.ViewPlantOnly
                 };
                 frmCopyInst.ShowDialog(this);
                 // The dialog is disposed here because ShowDialog does not dispose the form when it

@@ -25,7 +25,7 @@ namespace TalmeRa
 		/// The original is only viewed (checked out, or without the licence options): the copy then
 		/// has to take a new name.
 		/// </summary>
-		public bool VievFebPlantOnly { get; set; }
+		public bool ViewFebPlantOnly { get; set; }
 		/// <summary>
 		/// The copy is taken from a file in developer mode: it is recorded as imported from the
 		/// file rather than copied from a registered installation.
@@ -51,9 +51,9 @@ namespace TalmeRa
 			txtVersion.IntegerValue = febplant.PlantMetadata.NameEdition;
 			txtVersionKeep.IntegerValue = FebDokPlantMetadata.GetUnambiguousNameEdition(febplant.PlantMetadata.Name, febplant.PlantMetadata.NameEdition);
 
-			rbKeepInst.Enabled = !VievFebPlantOnly;
-			rbKeepInst.Checked = !VievFebPlantOnly;
-			rbNewInst.Checked = VievFebPlantOnly;
+			rbKeepInst.Enabled = !ViewFebPlantOnly;
+			rbKeepInst.Checked = !ViewFebPlantOnly;
+			rbNewInst.Checked = ViewFebPlantOnly;
 			rbInst_Click(sender, e);
 		}
 

@@ -449,7 +449,7 @@ namespace TalmeRa
                     frmCopyInst.febplant = febplant;
                     frmCopyInst.IDbPLant = IDbPLant;
                     // If the installation is checked out, the copy dialog can only view the plant.
-                    frmCopyInst.VievFebPlantOnly = !String.IsNullOrWhiteSpace(IDbPLant.CheckedOutBy);
+                    frmCopyInst.ViewFebPlantOnly = !String.IsNullOrWhiteSpace(IDbPLant.CheckedOutBy);
                     if (frmCopyInst.ShowDialog(this) == DialogResult.OK)
                     {
                         if (!backgroundWorker1.IsBusy)
