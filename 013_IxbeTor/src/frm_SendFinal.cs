@@ -82,13 +82,13 @@ namespace IxbeTor
                         list[pos].Ferdigmeldes = Properties.Resources.empty10;
                         isaf.parts[pos].finalValid = false;
                         // Send stays enabled only while at least one part is marked.
-                        bool something = false;
+                        bool anyMarked = false;
                         for (int i = 0; i < list.Count; i++)
                         {
                             if (isaf.parts[i].finalValid)
-                                something = true;
+                                anyMarked = true;
                         }
-                        if (!something)
+                        if (!anyMarked)
                             btn_Send.Enabled = false;
                     }
                     else
