@@ -626,7 +626,7 @@ namespace MelmeVik
         {
             double f = _CableUsed.PEConductorCsa;
             double f0 = _CableUsed.MaxOperationalTemperature;
-            double num3 = _CableUsed.MaxShortCircuitTemperature;
+            double finalTemperature = _CableUsed.MaxShortCircuitTemperature;
 
             if (_CableUsed.InsulationMaterial != InsulationMaterialEnum.MI)
                 return OldK2S2PEConductor(designBasis);
@@ -636,7 +636,7 @@ namespace MelmeVik
             {
                 // An external PE conductor is assumed to start at 30 °C, as it carries no load
                 // current.
-                var z1 = CableCalc.GetKfactor(30.0, num3, _CableUsed.ExternalPEConductorMaterial);
+                var z1 = CableCalc.GetKfactor(30.0, finalTemperature, _CableUsed.ExternalPEConductorMaterial);
                 z = z1*z1*_CableUsed.ExternalPEConductorCsa*_CableUsed.ExternalPEConductorCsa;
             }
             else
@@ -658,7 +658,7 @@ namespace MelmeVik
             }
             else if (_CableUsed.ScreenAvailable && _CableUsed.ScreenDiameter > 0.0f)
             {
-                num3 = 200.0;
+                finalTemperature = 200.0;
                 switch (_CableUsed.InsulationMaterial)
                 {
                     case InsulationMaterialEnum.PVC:
@@ -678,12 +678,12 @@ namespace MelmeVik
                         else
                         {
                             f0 = 75.0;
-                            num3 = 220.0;
+                            finalTemperature = 220.0;
                         }
                         break;
                     case InsulationMaterialEnum.MI:
                         f0 = 105.0;
-                        num3 = 250.0;
+                        finalTemperature = 250.0;
                         break;
                     case InsulationMaterialEnum.MI_PVC:
                         f0 = 70.0;
@@ -691,7 +691,7 @@ namespace MelmeVik
                 }
             }
 
-            double f1 = CableCalc.GetKfactor(f0, num3, _CableUsed.PEConductorMaterial);
+            double f1 = CableCalc.GetKfactor(f0, finalTemperature, _CableUsed.PEConductorMaterial);
             if (f > 0.0) f1 = f1*f1*f*f;
             else f1 = 0;
             // -1 signals that there is no protective conductor capacity at all.
