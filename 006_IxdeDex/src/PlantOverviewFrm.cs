@@ -974,7 +974,7 @@ namespace IxdeDex
                     return false;
                 }
                 dbObject = temp;
-                name = temp.Manufacturer + " " + ProtectiveDevice.GetStandardPdId(temp) + " " + ProtectiveDevicePoleUsageEnumtatic.ToText(pdAsFebObject.PoleUsage, false);
+                name = temp.Manufacturer + " " + ProtectiveDevice.GetStandardPdId(temp) + " " + ProtectiveDevicePoleUsageEnumStatic.ToText(pdAsFebObject.PoleUsage, false);
                 // The key joins the catalogue Guid, the pole usage and the last-modified stamp, so
                 // one device used as 1P and as 3P, or edited between uses, gives separate product
                 // rows. That is what lets GetArticleNumber, GetGtin and the grid read the pole

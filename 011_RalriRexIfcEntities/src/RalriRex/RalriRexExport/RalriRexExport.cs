@@ -2792,7 +2792,7 @@ namespace RalriRex.RalriRexExport
             }
 
             IfcPropertySet ifcPropertySet = RalriRexAddPropertySet(ownerHistory, null, "Pset_ProtectiveDeviceOccurrence");
-            RalriRexAddEnumeratedProperty(ifcPropertySet.HasProperties, "PoleUsage", new IfcLabel(ProtectiveDevicePoleUsageEnumtatic.ToText(cpd.PoleUsage, true)));
+            RalriRexAddEnumeratedProperty(ifcPropertySet.HasProperties, "PoleUsage", new IfcLabel(ProtectiveDevicePoleUsageEnumStatic.ToText(cpd.PoleUsage, true)));
             RalriRexAddSingleProperty(ifcPropertySet.HasProperties, "LongTimeFunction", new IfcBoolean(cpd.LFunctionApplied));
             RalriRexAddSingleProperty(ifcPropertySet.HasProperties, "ShortTimeFunction", new IfcBoolean(cpd.SFunctionApplied));
             RalriRexAddSingleProperty(ifcPropertySet.HasProperties, "ShortTimei2tFunction", new IfcBoolean(cpd.SI2tFunctionApplied));

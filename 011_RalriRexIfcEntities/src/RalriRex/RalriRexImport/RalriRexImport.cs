@@ -3360,7 +3360,7 @@ namespace RalriRex.RalriRexImport
                             if ((string)propertyItem.Name != "PoleUsage") continue;
                             foreach (var item in ((IfcPropertyEnumeratedValue)propertyItem).EnumerationValues)
                             {
-                                cpd.PoleUsage = ProtectiveDevicePoleUsageEnumtatic.ToProtectiveDevicePoleUsageEnum(((IfcLabel)item).ToString());
+                                cpd.PoleUsage = ProtectiveDevicePoleUsageEnumStatic.ToProtectiveDevicePoleUsageEnum(((IfcLabel)item).ToString());
                                 break;
                             }
                             break;

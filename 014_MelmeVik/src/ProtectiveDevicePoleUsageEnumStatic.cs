@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace MelmeVik
 {
-    public static class ProtectiveDevicePoleUsageEnumtatic
+    public static class ProtectiveDevicePoleUsageEnumStatic
     {
         public static string ToText(this ProtectiveDevicePoleUsageEnum pole, bool toUpper = false)
         {
