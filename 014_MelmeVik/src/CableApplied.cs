@@ -703,7 +703,7 @@ namespace MelmeVik
         public double OldK2S2LiveConductor(DesignBasisEnum designBasis, ConductorMaterialEnum conductorMaterial,
             double conductorCsa)
         {
-            double num;
+            double k;
             var insulationMaterial = _CableUsed.InsulationMaterial;
             if (designBasis.IsIEC())
             {
@@ -711,29 +711,29 @@ namespace MelmeVik
                 // matches ||.
                 if (insulationMaterial == InsulationMaterialEnum.PVC |
                     insulationMaterial == InsulationMaterialEnum.EPR)
-                    num = conductorMaterial == ConductorMaterialEnum.AL ? 74 : 115;
+                    k = conductorMaterial == ConductorMaterialEnum.AL ? 74 : 115;
                 else
-                    num = conductorMaterial == ConductorMaterialEnum.AL ? 87 : 135;
+                    k = conductorMaterial == ConductorMaterialEnum.AL ? 87 : 135;
             }
             else if (insulationMaterial == InsulationMaterialEnum.PVC |
                      insulationMaterial == InsulationMaterialEnum.EPR)
             {
                 if (_CableUsed.MaxOperationalTemperature > 70.0f)
                     if (conductorCsa > 300.0)
-                        num = conductorMaterial == ConductorMaterialEnum.AL ? 57 : 86;
+                        k = conductorMaterial == ConductorMaterialEnum.AL ? 57 : 86;
                     else
-                        num = conductorMaterial == ConductorMaterialEnum.AL ? 66 : 100;
+                        k = conductorMaterial == ConductorMaterialEnum.AL ? 66 : 100;
                 else if (conductorCsa > 300.0)
-                    num = conductorMaterial == ConductorMaterialEnum.AL ? 68 : 103;
+                    k = conductorMaterial == ConductorMaterialEnum.AL ? 68 : 103;
                 else
-                    num = conductorMaterial == ConductorMaterialEnum.AL ? 76 : 115;
+                    k = conductorMaterial == ConductorMaterialEnum.AL ? 76 : 115;
             }
             else if (insulationMaterial == InsulationMaterialEnum.MI_PVC)
-                num = conductorCsa > 300.0 ? 115 : 135;
+                k = conductorCsa > 300.0 ? 115 : 135;
             else
-                num = conductorMaterial == ConductorMaterialEnum.AL ? 94 : 143;
+                k = conductorMaterial == ConductorMaterialEnum.AL ? 94 : 143;
 
-            return num*num*conductorCsa*conductorCsa;
+            return k*k*conductorCsa*conductorCsa;
         }
 
         public double OldK2S2PEConductor(DesignBasisEnum designBasis)
