@@ -822,13 +822,13 @@ namespace MelmeVik
             // Armour k is 51 only for paper insulation below 90 °C, otherwise 46.
             if (_CableUsed.CableArmourArea <= 0.0)
                 return 0.0;
-            double num;
+            double k;
             if (_CableUsed.InsulationMaterial == InsulationMaterialEnum.PVC)
-                num = _CableUsed.MaxOperationalTemperature < 90.0f ? 51 : 46;
+                k = _CableUsed.MaxOperationalTemperature < 90.0f ? 51 : 46;
             else
-                num = 46;
+                k = 46;
 
-            return num*num*_CableUsed.CableArmourArea*_CableUsed.CableArmourArea;
+            return k*k*_CableUsed.CableArmourArea*_CableUsed.CableArmourArea;
         }
 
         public override double CurrentSharingArmour
