@@ -394,40 +394,40 @@ namespace MelmeVik
                     // The trunking or conduit index is looked up with fixed arguments; Fr1 and Fr2
                     // are two resistance factors for that enclosure, and each produces its own set
                     // of impedances.
-                    var i1 = layingConfiguration.WiringCode7Index(false, false, 3, 3,
+                    var trunkingIndex = layingConfiguration.WiringCode7Index(false, false, 3, 3,
                         InsulationMaterialEnum.PVC);
-                    var t = CableCalc.GetResistance(TrunkingData.TrunkingConduitCSA[i1],
+                    var t = CableCalc.GetResistance(TrunkingData.TrunkingConduitCSA[trunkingIndex],
                         ConductorMaterialEnum.ST);
                     if (_CableUsed.RPE > 0.0)
                     {
-                        zPe0 = 1/(1.1/(TrunkingData.TrunkingConduitFr2[i1]*t) + 1/_CableUsed.RPE);
-                        zPe0Fr1 = 1/(1.1/(TrunkingData.TrunkingConduitFr1[i1]*t) + 1/_CableUsed.RPE);
+                        zPe0 = 1/(1.1/(TrunkingData.TrunkingConduitFr2[trunkingIndex]*t) + 1/_CableUsed.RPE);
+                        zPe0Fr1 = 1/(1.1/(TrunkingData.TrunkingConduitFr1[trunkingIndex]*t) + 1/_CableUsed.RPE);
 
                         double t1 = f2conductor*_CableUsed.RPE;
-                        ResistanceArmour = f2conductor*TrunkingData.TrunkingConduitFr2[i1]*t;
+                        ResistanceArmour = f2conductor*TrunkingData.TrunkingConduitFr2[trunkingIndex]*t;
                         ResistanceAdditionalCpc = t1;
                         // After this point f2conductor stops being the PE correction and becomes
                         // the steel correction at 50 °C; the zLoop and zLinePe lines below use the
                         // new value.
                         f2conductor = CableCalc.GetTemperatureCorrection(50.0, ConductorMaterialEnum.ST);
 
-                        t0 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[i1]*t) + 1/t1);
-                        zPe1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[i1]*t) + 1/(f1PE*_CableUsed.RPE));
-                        zPe = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[i1]*t) + 1/t1);
-                        zPe2 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[i1]*t) + 1/(f2PE*_CableUsed.RPE));
-                        t0Fr1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr1[i1]*t) + 1/t1);
-                        zPe1Fr1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr1[i1]*t) + 1/(f1PE*_CableUsed.RPE));
-                        zPeFr1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr1[i1]*t) + 1/t1);
+                        t0 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[trunkingIndex]*t) + 1/t1);
+                        zPe1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[trunkingIndex]*t) + 1/(f1PE*_CableUsed.RPE));
+                        zPe = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[trunkingIndex]*t) + 1/t1);
+                        zPe2 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr2[trunkingIndex]*t) + 1/(f2PE*_CableUsed.RPE));
+                        t0Fr1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr1[trunkingIndex]*t) + 1/t1);
+                        zPe1Fr1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr1[trunkingIndex]*t) + 1/(f1PE*_CableUsed.RPE));
+                        zPeFr1 = 1/(1.1/(f2conductor*TrunkingData.TrunkingConduitFr1[trunkingIndex]*t) + 1/t1);
                     }
                     else
                     {
                         f2conductor = CableCalc.GetTemperatureCorrection(50.0, ConductorMaterialEnum.ST);
-                        t0 = TrunkingData.TrunkingConduitFr2[i1]*t;
+                        t0 = TrunkingData.TrunkingConduitFr2[trunkingIndex]*t;
                         ResistanceArmour = f2conductor*t0;
                         zPe0 = f0PE*t0;
                         zPe1 = f1PE*t0;
                         zPe = f2conductor*t0;
-                        t0Fr1 = TrunkingData.TrunkingConduitFr1[i1]*t;
+                        t0Fr1 = TrunkingData.TrunkingConduitFr1[trunkingIndex]*t;
                         zPe0Fr1 = f0PE*t0Fr1;
                         zPe1Fr1 = f1PE*t0Fr1;
                         zPeFr1 = f2conductor*t0Fr1;
@@ -442,7 +442,7 @@ namespace MelmeVik
                     zLinePe0 = f0C*r0 + zPe0;
                     zLinePe1 = f1C*r0 + zPe1;
                     zLinePe = f1conductor*r0 + zPe;
-                    xlN = TrunkingData.TrunkingConduitFx2[i1]*t*frequency/50.0;
+                    xlN = TrunkingData.TrunkingConduitFx2[trunkingIndex]*t*frequency/50.0;
                     xl0N = xlN;
                     xl0Pen = 0.0;
 
@@ -452,7 +452,7 @@ namespace MelmeVik
                     zLinePe0Fr1 = f0C*r0 + zPe0Fr1;
                     zLinePe1Fr1 = f1C*r0 + zPe1Fr1;
                     zLinePeFr1 = f1conductor*r0 + zPeFr1;
-                    xlNFr1 = TrunkingData.TrunkingConduitFx1[i1]*t*frequency/50.0;
+                    xlNFr1 = TrunkingData.TrunkingConduitFx1[trunkingIndex]*t*frequency/50.0;
                     xl0NFr1 = xlNFr1;
                     xl0PenFr1 = 0.0;
 
