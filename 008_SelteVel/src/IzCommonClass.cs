@@ -10,7 +10,7 @@ namespace SelteVel
         /// Returns the index of the first exact, case-sensitive match; an unknown or null text
         /// falls back to index 0, the same as a match on the first entry.
         /// </summary>
-        public static int GetRefenceInstallationMethodCode(string strReferenceInstallationMethod, string[] ReferenceInstallationMethods)
+        public static int GetReferenceInstallationMethodCode(string strReferenceInstallationMethod, string[] ReferenceInstallationMethods)
         {
             for (int i = 0; i < ReferenceInstallationMethods.GetLength(0); i++)
             {

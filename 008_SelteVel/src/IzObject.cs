@@ -31,9 +31,9 @@ namespace SelteVel
             return IzObjectStatic.GetRefenceInstallationMethod(circuitLaying);
         }
 
-        public int GetRefenceInstallationMethodCode(FebUtil.Entities.DesignBasisEnum activeDesign, string strRefenceInstallationMethod)
+        public int GetReferenceInstallationMethodCode(FebUtil.Entities.DesignBasisEnum activeDesign, string strRefenceInstallationMethod)
         {
-            return IzObjectStatic.GetRefenceInstallationMethodCode(activeDesign, strRefenceInstallationMethod);
+            return IzObjectStatic.GetReferenceInstallationMethodCode(activeDesign, strRefenceInstallationMethod);
         }
 
         /// <summary>

@@ -232,7 +232,7 @@ namespace SelteVel {
         /// Usually the refered RefenceInstallationMethod also is the most alike.
         /// </summary>
         /// <returns>The index of the method in the list of the design basis, or 0 if not found.</returns>
-        public static int GetRefenceInstallationMethodCode(DesignBasisEnum activeDesign, string strRefenceInstallationMethod) {
+        public static int GetReferenceInstallationMethodCode(DesignBasisEnum activeDesign, string strRefenceInstallationMethod) {
             // The list is built with anticipatedLoad 0.0, so the index refers to the unfiltered
             // list for the design basis. It can differ from a list built with a real load.
             List<RefInstMethodsEnum> lstWiringCode1 =
