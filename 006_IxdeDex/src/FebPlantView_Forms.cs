@@ -587,7 +587,7 @@ namespace IxdeDex
             }
             if (circuitCable != null && circuitCable.CableBts != null)
             {
-                bs7671CertificateCircuit.Circ_Col7 = IzObjectStatic.GetRefenceInstallationMethod(circuitCable.LayingConfiguration);   // Reference installation method.
+                bs7671CertificateCircuit.Circ_Col7 = IzObjectStatic.GetReferenceInstallationMethod(circuitCable.LayingConfiguration);   // Reference installation method.
                 bs7671CertificateCircuit.Circ_Col8 = circuitCable.CableBts.LiveConductorCsa;
                 bs7671CertificateCircuit.Circ_Col9 = circuitCable.CableBts.PEConductorCsa(circuitCable.DesignBasis);
             }

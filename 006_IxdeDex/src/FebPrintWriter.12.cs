@@ -448,7 +448,7 @@ namespace IxdeDex
           conductorCrossSectionalArea = ((CableApplied) cableInCircuit.CableBts).CableUsed.LineConductorCsa;
           // Distributed loads are written without a reference installation method.
           if (!isDistributedLoad)
-            refInstMet = SelteVel.IzObjectStatic.GetRefenceInstallationMethod(cableInCircuit.LayingConfiguration);
+            refInstMet = SelteVel.IzObjectStatic.GetReferenceInstallationMethod(cableInCircuit.LayingConfiguration);
         }
 
       this.XmlDocument07CircuitCableSaveToXml(parent, cableInCircuit.ReferenceDesignation, cableInCircuit.CableManufacturerAndId, refInstMet, conductorCrossSectionalArea, cableInCircuit.Length);

@@ -595,7 +595,7 @@ namespace IxdeDex
                 circuitCableIb = Math.Round(PlantView.FebCalcObject.m_BrgCables[cableFunction].LoadLaying.LoadCurrent, 2);
                 circuitCableLength = Math.Round(cc.Length, 1);
                 circuitCableTambDes = Math.Round(cc.LayingConfiguration.AmbientTemperature, 1);
-                circuitCableRefInstMethod = SelteVel.IzObjectStatic.GetRefenceInstallationMethod(cc.LayingConfiguration);
+                circuitCableRefInstMethod = SelteVel.IzObjectStatic.GetReferenceInstallationMethod(cc.LayingConfiguration);
                 // The installation method is always written as -1, and only the reference method
                 // text is filled.
                 circuitCableInstMethod = (-1);

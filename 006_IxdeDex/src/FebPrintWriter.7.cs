@@ -606,7 +606,7 @@ namespace IxdeDex
                 cableCurrentCarryingCapacity = PlantView.FebCalcObject.m_BrgCables[cableFunction].Iz;
                 circuitLoadCurrent = PlantView.FebCalcObject.m_BrgCables[cableFunction].LoadLaying.LoadCurrent;
                 cableCorrectionFactorUserSpecified = cableInCircuit.LayingConfiguration.UserCorrectionFactor;
-                referenceInstallationMethod = IzObjectStatic.GetRefenceInstallationMethod(
+                referenceInstallationMethod = IzObjectStatic.GetReferenceInstallationMethod(
                               cableInCircuit.LayingConfiguration);
             }
 

@@ -26,9 +26,9 @@ namespace SelteVel
             return IzObjectStatic.GetCrossSectionalAreaForLoadCurrent(loadCurrent);
         }
 
-        public string GetRefenceInstallationMethod(CircuitLayingConfiguration circuitLaying)
+        public string GetReferenceInstallationMethod(CircuitLayingConfiguration circuitLaying)
         {
-            return IzObjectStatic.GetRefenceInstallationMethod(circuitLaying);
+            return IzObjectStatic.GetReferenceInstallationMethod(circuitLaying);
         }
 
         public int GetReferenceInstallationMethodCode(FebUtil.Entities.DesignBasisEnum activeDesign, string strRefenceInstallationMethod)

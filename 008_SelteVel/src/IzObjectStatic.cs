@@ -222,7 +222,7 @@ namespace SelteVel {
         /// Gets the Current ReferenceInstallationMethod short description. 
         /// </summary>
         /// <returns>The short text of the circuit's reference installation method.</returns>
-        public static string GetRefenceInstallationMethod(CircuitLayingConfiguration circuitLaying) {
+        public static string GetReferenceInstallationMethod(CircuitLayingConfiguration circuitLaying) {
             // The text comes from WiringCode1 only. It does not depend on the design basis.
             return (WiringCodes.ToShortText(circuitLaying.WiringCode1));
         }

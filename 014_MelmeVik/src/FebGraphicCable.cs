@@ -173,7 +173,7 @@ namespace MelmeVik
                 // label and reference, assuming ToString(2) means two decimals.
                 return _ShowText3 ? ((CircuitCable) _FebObj).Length.ToString(2) + " m   " +
                                     FebGui.WinForms.FebText.GetRCString("IDS_UT06_KAB11") + ": " +
-                                    SelteVel.IzObjectStatic.GetRefenceInstallationMethod(
+                                    SelteVel.IzObjectStatic.GetReferenceInstallationMethod(
                                         ((CircuitCable) _FebObj).LayingConfiguration)
                     : "";
             }

@@ -1313,7 +1313,7 @@ namespace RalriRex.RalriRexExport
             // This property set is added with a null list, so it reaches the cable only through
             // the occurrence relation below.
             IfcPropertySet pset = RalriRexAddPropertySet(ownerHistory, null, "Pset_CableSegmentOccurrence");
-            RalriRexAddSingleProperty(pset.HasProperties, "InstallationMethod", new IfcLabel(SelteVel.IzObjectStatic.GetRefenceInstallationMethod(cable.LayingConfiguration)));
+            RalriRexAddSingleProperty(pset.HasProperties, "InstallationMethod", new IfcLabel(SelteVel.IzObjectStatic.GetReferenceInstallationMethod(cable.LayingConfiguration)));
             RalriRexAddBoundedProperty(pset.HasProperties, "DesignAmbientTemperature", null, null, new IfcThermodynamicTemperatureMeasure(cable.LayingConfiguration.AmbientTemperature));
             RalriRexAddSingleProperty(pset.HasProperties, "UserCorrectionFactor", new IfcReal(cable.LayingConfiguration.UserCorrectionFactor));
 
