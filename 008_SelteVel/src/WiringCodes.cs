@@ -685,7 +685,7 @@ namespace SelteVel
         /// <param name="refInstmethod">ReferenceInstallation to check </param>
         /// <param name="designBasis">DesignBasisEnum</param>
         /// <returns>true if it is legal</returns>
-        public static bool IsRefenceInstallationLegal(this RefInstMethodsEnum refInstmethod, DesignBasisEnum designBasis)
+        public static bool IsReferenceInstallationLegal(this RefInstMethodsEnum refInstmethod, DesignBasisEnum designBasis)
         {
             // The legality check calls the list builder with the default anticipated load of 0, so
             // both 801 methods always pass regardless of load.

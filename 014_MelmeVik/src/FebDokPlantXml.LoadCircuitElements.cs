@@ -446,7 +446,7 @@ namespace MelmeVik
                 // Under the Tab523101_2Ed4 design basis, a reference installation that the table
                 // does not allow is replaced by a fixed in-air set of codes, and codes 5 to 9 are
                 // cleared to 0.
-                if (circuitLayingConfiguration.DesignBasis == DesignBasisEnum.DK_IEC60364_52A && !WiringCodes.IsRefenceInstallationLegal(circuitLayingConfiguration.WiringCode1, circuitLayingConfiguration.DesignBasis))
+                if (circuitLayingConfiguration.DesignBasis == DesignBasisEnum.DK_IEC60364_52A && !WiringCodes.IsReferenceInstallationLegal(circuitLayingConfiguration.WiringCode1, circuitLayingConfiguration.DesignBasis))
                 {
                     // Invalid code, change to Air install
                     circuitLayingConfiguration.WiringCode1 = RefInstMethodsEnum.DK_52A1;
