@@ -44,9 +44,9 @@ namespace SelteVel
             return IzObjectStatic.GetBusbarTrunkingLayingMethodCode(activeDesign);
         }
         
-        public bool IsRefenceInstallationMethodInGround(CircuitLayingConfiguration circuitLaying)
+        public bool IsReferenceInstallationMethodInGround(CircuitLayingConfiguration circuitLaying)
         {
-            return IzObjectStatic.IsRefenceInstallationMethodInGround(circuitLaying);
+            return IzObjectStatic.IsReferenceInstallationMethodInGround(circuitLaying);
         }
 
         public string GetParallelCircuitText(CircuitLayingConfiguration circuitLaying)

@@ -266,8 +266,8 @@ namespace SelteVel {
         /// <summary>
         /// The answer depends on WiringCode1 alone.
         /// </summary>
-        public static bool IsRefenceInstallationMethodInGround(CircuitLayingConfiguration circuitLaying) {
-            return (WiringCodes.IsRefenceInstallationMethodInGround(circuitLaying.WiringCode1));
+        public static bool IsReferenceInstallationMethodInGround(CircuitLayingConfiguration circuitLaying) {
+            return (WiringCodes.IsReferenceInstallationMethodInGround(circuitLaying.WiringCode1));
         }
 
         #region Parrallel Circuits, Wiring Code 2

@@ -649,7 +649,7 @@ namespace SelteVel
         /// </summary>
         /// <param name="refInstmethod">Laying Method to check</param>
         /// <returns>True if it is an underground LayingMethod</returns>
-        public static bool IsRefenceInstallationMethodInGround(this RefInstMethodsEnum refInstmethod)
+        public static bool IsReferenceInstallationMethodInGround(this RefInstMethodsEnum refInstmethod)
         {
             // This is the set of underground methods. The BS_ERA methods count as in ground even
             // though they are not labelled D.
