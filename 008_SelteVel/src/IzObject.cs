@@ -31,9 +31,9 @@ namespace SelteVel
             return IzObjectStatic.GetReferenceInstallationMethod(circuitLaying);
         }
 
-        public int GetReferenceInstallationMethodCode(FebUtil.Entities.DesignBasisEnum activeDesign, string strRefenceInstallationMethod)
+        public int GetReferenceInstallationMethodCode(FebUtil.Entities.DesignBasisEnum activeDesign, string strReferenceInstallationMethod)
         {
-            return IzObjectStatic.GetReferenceInstallationMethodCode(activeDesign, strRefenceInstallationMethod);
+            return IzObjectStatic.GetReferenceInstallationMethodCode(activeDesign, strReferenceInstallationMethod);
         }
 
         /// <summary>

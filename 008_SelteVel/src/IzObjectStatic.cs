@@ -228,11 +228,11 @@ namespace SelteVel {
         }
 
         /// <summary>
-        /// Gets the code for the most alike Current RefenceInstallationMethod. 
-        /// Usually the refered RefenceInstallationMethod also is the most alike.
+        /// Gets the code for the most alike Current ReferenceInstallationMethod. 
+        /// Usually the refered ReferenceInstallationMethod also is the most alike.
         /// </summary>
         /// <returns>The index of the method in the list of the design basis, or 0 if not found.</returns>
-        public static int GetReferenceInstallationMethodCode(DesignBasisEnum activeDesign, string strRefenceInstallationMethod) {
+        public static int GetReferenceInstallationMethodCode(DesignBasisEnum activeDesign, string strReferenceInstallationMethod) {
             // The list is built with anticipatedLoad 0.0, so the index refers to the unfiltered
             // list for the design basis. It can differ from a list built with a real load.
             List<RefInstMethodsEnum> lstWiringCode1 =
@@ -241,7 +241,7 @@ namespace SelteVel {
             for (int i = 0; i < lstWiringCode1.Count; i++) {
                 // The short texts are compared exactly, so case and spacing must match what
                 // ToShortText produces.
-                if (WiringCodes.ToShortText(lstWiringCode1[i]) == strRefenceInstallationMethod) {
+                if (WiringCodes.ToShortText(lstWiringCode1[i]) == strReferenceInstallationMethod) {
                     return (i);
                 }
             }
