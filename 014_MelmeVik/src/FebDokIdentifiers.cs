@@ -984,7 +984,7 @@ namespace MelmeVik
         /// <param name="febPlant"></param>
         /// <param name="circuit"></param>
         /// <param name="continueDownstream"></param>
-        public static void GenerateNewReferenceDesignationssForCircuit(FebDokPlant febPlant, FebCircuit circuit, bool continueDownstream = true)
+        public static void GenerateNewReferenceDesignationsForCircuit(FebDokPlant febPlant, FebCircuit circuit, bool continueDownstream = true)
         {
             //Generate new reference designations for circuit elements
             FebObject circuitElement = circuit.FirstConnectedElement;
@@ -1018,7 +1018,7 @@ namespace MelmeVik
             {
                 foreach (FebCircuit circ in ((CircuitDistributor)(circuit.CircuitTerminator)).DbCircuits)
                 {
-                    GenerateNewReferenceDesignationssForCircuit(febPlant, circ, true);
+                    GenerateNewReferenceDesignationsForCircuit(febPlant, circ, true);
                 }
             }
         }
