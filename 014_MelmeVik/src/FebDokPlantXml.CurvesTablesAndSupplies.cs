@@ -70,16 +70,16 @@ namespace MelmeVik
             XElement CurvePointListNode = new XElement(tagName);
             // Index is the point's position in the list, starting at 0, written so the order can
             // be rebuilt. For example, three points get Index 0, 1 and 2 in list order.
-            int currvePointNum = 0;
+            int curvePointNum = 0;
             foreach (CurvePoint cp in list)
             {
                 XElement CurvePointNode = new XElement("CurvePoint");
-                SaveObjectToXml(CurvePointNode, currvePointNum, "Index");
+                SaveObjectToXml(CurvePointNode, curvePointNum, "Index");
                 SaveObjectToXml(CurvePointNode, cp.X, "X");
                 SaveObjectToXml(CurvePointNode, cp.Y, "Y");
                 // The counter is advanced after the point's fields are written, so the first point
                 // gets Index 0.
-                currvePointNum++;
+                curvePointNum++;
                 CurvePointListNode.Add(CurvePointNode);
             }
             parentNode.Add(CurvePointListNode);
