@@ -1673,7 +1673,7 @@ namespace RalriRex.RalriRexImport
         public void RalriRexImportCircuitCableNEK400(CircuitCable circuitCable, IfcCableSegment cableSegment)
         {
             int noOfHorizontalCables = -1;
-            int numberOfParrallels = -1;
+            int numberOfParallels = -1;
             int Quantity = -1;
             int SI = -1;
             bool IsHorizontalBusbar = true;
@@ -1722,7 +1722,7 @@ namespace RalriRex.RalriRexImport
                                     break;
 
                                 case "NumberOfParallelCircuits":
-                                    numberOfParrallels = (short)(IfcInteger)((IfcPropertySingleValue)propertyItem).NominalValue;
+                                    numberOfParallels = (short)(IfcInteger)((IfcPropertySingleValue)propertyItem).NominalValue;
                                     break;
 
                                 case "SoilConductivity":
@@ -1765,7 +1765,7 @@ namespace RalriRex.RalriRexImport
 
                 // The parallel-circuit code depends on WiringCode1. InstallationMethod must
                 // therefore have been read in the loop above before this runs.
-                circuitCable.LayingConfiguration.WiringCode2 = WiringCodes.ToParallelCircuitsEnum(numberOfParrallels, circuitCable.LayingConfiguration.WiringCode1);
+                circuitCable.LayingConfiguration.WiringCode2 = WiringCodes.ToParallelCircuitsEnum(numberOfParallels, circuitCable.LayingConfiguration.WiringCode1);
                 bool groupOfParallelCircuitArrangement = false;
                 // Any parallel code other than Enum_1_0 or Enum_1_1 counts as a group of parallel
                 // circuits for the ladder and conduit branches below.
