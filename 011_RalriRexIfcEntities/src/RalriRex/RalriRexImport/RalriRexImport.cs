@@ -101,7 +101,7 @@ namespace RalriRex.RalriRexImport
         {
             bool returnValue = false;
 
-            DistributionBoard statrtDistributionBord = new DistributionBoard();
+            DistributionBoard startDistributionBoard = new DistributionBoard();
 
             foreach (IfcPropertySet pSetOccurrence in this.IfcEntities.Values.ToList().FindAll(item => item.GetType().Name == "IfcPropertySet" && (string)((IfcPropertySet)item).Name == "Pset_ElectricDistributionBoardOccurrence"))
             {
