@@ -387,7 +387,7 @@ namespace MelmeVik
             cable.CableOuterDiameter = reader.ReadSingle();
             // The jacket thickness and supply time are read only to advance the stream. Neither is
             // stored on the cable.
-            float jacentThickness = reader.ReadSingle();
+            float jacketThickness = reader.ReadSingle();
             cable.ScreenDiameter = reader.ReadSingle();
             cable.LiveConductorsCentreDistance = reader.ReadSingle();
             cable.CableWeight = reader.ReadSingle();
