@@ -246,8 +246,8 @@ namespace MelmeVik
             // skipped only to keep the stream aligned.
             if (fileVersion < new Version("2.0.06"))
             {
-                var reaedCec34 = reader.ReadSingle();
-                var reaedCec37 = reader.ReadSingle();
+                var readCec34 = reader.ReadSingle();
+                var readCec37 = reader.ReadSingle();
 
                 var cableTypeToUse = reader.MfcIntRead();
                 var cableArmourCategory = reader.MfcIntRead();
