@@ -36,7 +36,7 @@ namespace MelmeVik
             // X0 and the rest of the stream stay aligned.
             if (fileVersion < new Version("5.3.63"))
             {
-                var reaedYgfad = reader.ReadSingle();
+                var readYgfad = reader.ReadSingle();
             }
 
             generator.X0 = reader.ReadSingle();
