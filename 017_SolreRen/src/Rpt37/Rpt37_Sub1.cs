@@ -149,8 +149,8 @@ namespace SolreRen.Rpt37
 
             // Same DistributionType field as above, shown here as text. It also feeds the TT test
             // earlier.
-            object fieldPartoF= ((XMLDataSource)this.DataSource).Field("DistributionType", false);
-			sFord = fieldPartoF.ToString();
+            object fieldDistributionType= ((XMLDataSource)this.DataSource).Field("DistributionType", false);
+			sFord = fieldDistributionType.ToString();
             this.txtFordSystem.Text = string.Format(Resources.IDS_FORDSYSTEM, sFord);
 
             object fieldProtCode= ((XMLDataSource)this.DataSource).Field("UpstreamProtectiveDeviceCode", false);
