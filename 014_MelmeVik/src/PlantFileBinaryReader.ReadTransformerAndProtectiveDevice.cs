@@ -12,7 +12,7 @@ namespace MelmeVik
     {
         #region Private methods
 
-        private void ReadTransformerFromBinaryFile(FebBinaryReader reader, CircuitTransformer transformer, CircuitDistributor paremtDistributor, Version fileVersion, FebDokPlant febPlant)
+        private void ReadTransformerFromBinaryFile(FebBinaryReader reader, CircuitTransformer transformer, CircuitDistributor parentDistributor, Version fileVersion, FebDokPlant febPlant)
         {
             transformer.FebPlant = febPlant;
             transformer.ReferenceDesignation = reader.MfcStringRead();
@@ -25,7 +25,7 @@ namespace MelmeVik
 
             // The type record is created before the fields are read and is filled after them.
             transformer.Transformer = new UserTransformer();
-            transformer.DbConnectedTo = paremtDistributor;
+            transformer.DbConnectedTo = parentDistributor;
             var tempStr = reader.MfcStringRead();
             // Unknown or blank vector-group text maps to NoneDefined instead of failing, so a file
             // with an unsupported group still loads.
