@@ -604,13 +604,13 @@ namespace MelmeVik
         /// runtime type are not copied. Each one visited needs a public setter for SetValue to
         /// succeed.
         /// </summary>
-        public static void CopyAllProperties<T>(T souce, T target)
+        public static void CopyAllProperties<T>(T source, T target)
         {
             System.Type Type = typeof(T);
 
             foreach (System.Reflection.PropertyInfo Property in Type.GetProperties())
             {
-                Type.GetProperty(Property.Name).SetValue(target, Property.GetValue(souce, null), null);
+                Type.GetProperty(Property.Name).SetValue(target, Property.GetValue(source, null), null);
             }
         }
         /// <summary>
