@@ -1070,7 +1070,7 @@ namespace MelmeVik
         /// Update Protective Device list for a protective device alread included in pdApplied
         /// </summary>
         /// <param name="cpd"></param>
-        public void UpdateListOfPds(CircuitProtectiveDevice cpd, FebUtil.Entities.LiveConductorArrangementEnum liveConductorArrangement, int noOfDesignConductors, int noOfdevices = 1, bool selectionProcess = true)
+        public void UpdateListOfPds(CircuitProtectiveDevice cpd, FebUtil.Entities.LiveConductorArrangementEnum liveConductorArrangement, int noOfDesignConductors, int noOfDevices = 1, bool selectionProcess = true)
         {
             if (cpd?.ProtectiveDeviceUsed == null)
                 return;
@@ -1083,7 +1083,7 @@ namespace MelmeVik
                 CheckForRebrandingOfAddingProtectiveDevice(cpd.ProtectiveDeviceUsed);
 
             // The circuit keeps the shared list instance that is returned.
-            cpd.ProtectiveDeviceUsed = AddProtectiveDeviceApplied(cpd.ProtectiveDeviceUsed, liveConductorArrangement, noOfDesignConductors, noOfdevices);
+            cpd.ProtectiveDeviceUsed = AddProtectiveDeviceApplied(cpd.ProtectiveDeviceUsed, liveConductorArrangement, noOfDesignConductors, noOfDevices);
         }
         #endregion
 
