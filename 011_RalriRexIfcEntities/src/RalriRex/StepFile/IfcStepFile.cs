@@ -980,13 +980,13 @@ namespace RalriRex.StepFile
         /// entity, 'text' for a string, a number, .ENUM., or a defined type. Any other value is
         /// cast to RalriRexDefinedSelect and written through its IfcObj.
         /// </summary>
-        public void RepresentAttribute(object value, long stepId, int itemNo, ref string stepRepresentation, bool addTypeName = false, bool addPreceedingComma = true)
+        public void RepresentAttribute(object value, long stepId, int itemNo, ref string stepRepresentation, bool addTypeName = false, bool addPrecedingComma = true)
         {
             // The comma is left out at the start of the text and right after '(', so the first
             // element of a list gets none.
             if (!string.IsNullOrWhiteSpace(stepRepresentation) && 
                 (stepRepresentation[stepRepresentation.Length - 1] != '(') && 
-                addPreceedingComma)
+                addPrecedingComma)
             {
                 stepRepresentation += ",";
             }
