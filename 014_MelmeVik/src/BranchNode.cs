@@ -31,7 +31,7 @@ namespace MelmeVik
             Copy.DbCircuits = new List<FebCircuit>();
             foreach (FebCircuit subCircuit in DbCircuits)
             {
-                Copy.DbCircuits.Add((FebCircuit)subCircuit);
+                Copy.DbCircuits.Add(subCircuit);
             }
             return Copy;
         }

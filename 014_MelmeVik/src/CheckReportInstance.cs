@@ -93,7 +93,7 @@ namespace MelmeVik
                     }
                     else
                     {
-                        _CheckReport = value as ICheckReport;
+                        _CheckReport = value;
                     }
                 }
                 else

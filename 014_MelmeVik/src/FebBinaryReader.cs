@@ -171,7 +171,7 @@ namespace MelmeVik
 				UInt32 ul;
 				ul = this.ReadUInt32();
 				var reference = new DateTime(1970, 1, 1);
-				return reference.AddSeconds((double)ul);
+				return reference.AddSeconds(ul);
 			}
 
 			// Newer files store a status word followed by an OLE automation date. Status 1 or 2

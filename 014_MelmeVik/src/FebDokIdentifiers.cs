@@ -298,7 +298,7 @@ namespace MelmeVik
                 {
                     // The place value grows by 10 for each digit read. A run of more than 9 digits
                     // can overflow int without error.
-                    number += mult * (int)(ch - '0');
+                    number += mult * (ch - '0');
                     mult *= 10;
                 }
                 else

@@ -247,7 +247,7 @@ namespace MelmeVik
                     // lets the generic flag act as the fallback.
                     bool? obsolete = LoadObjectFromXml(CableUsed, string.Format("ObsoleteIn{0}", country.ToString().ToUpper()));
                     if (obsolete == null)
-                        obsolete = LoadObjectFromXml(CableUsed, (bool)false, "Obsolete");
+                        obsolete = LoadObjectFromXml(CableUsed, false, "Obsolete");
                     Cable.Availability.Add(country, obsolete == true ? Availability.Obsolete : Availability.Available);
                 }
             }

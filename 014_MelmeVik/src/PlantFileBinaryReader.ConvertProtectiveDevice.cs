@@ -60,7 +60,7 @@ namespace MelmeVik
             
             protDev.BreakerUnit = new BreakerUnit();
             protDev.TrippingUnit = new TrippingUnit();
-            protDev.TrippingUnit.ThermalMagnetic = (IThermalMagneticTrippingUnit)thermalMagnetic;
+            protDev.TrippingUnit.ThermalMagnetic = thermalMagnetic;
 
             //// Init
             for (i = 0; i < 5; i++)
