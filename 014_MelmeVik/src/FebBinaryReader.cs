@@ -48,13 +48,13 @@ namespace MelmeVik
 		public string MfcStringRead()
 		{
 			string ActualString = "";
-			int iByoteSize = 1;
+			int iByteSize = 1;
 
 			uint StrSize = MfcStringLength();
 
 			if (StrSize == uint.MaxValue)
 			{
-				iByoteSize = 1 - iByoteSize;
+				iByteSize = 1 - iByteSize;
 				StrSize = MfcStringLength();
 
 				if (StrSize == uint.MaxValue)
@@ -62,7 +62,7 @@ namespace MelmeVik
 			}
 
             // This is the byte count. For example, 5 wide characters give 10 bytes.
-            long tempStrSize = (long)StrSize * (2 - iByoteSize);
+            long tempStrSize = (long)StrSize * (2 - iByteSize);
 			if (StrSize != 0)
 			{
 				if (tempStrSize > int.MaxValue)
@@ -76,7 +76,7 @@ namespace MelmeVik
 				if (byteString.Length < tempStrSize)
 					throw new EndOfStreamException();
 				var newString = new StringBuilder();
-				if (iByoteSize != 0)
+				if (iByteSize != 0)
 				{
 					for (int i = 0; i < StrSize; i++)
 					{
