@@ -498,7 +498,7 @@ namespace RalriRex.RalriRexExport
             IfcProtectiveDeviceTrippingUnitType trippingUnit;
 
             Dictionary<string, IfcProtectiveDeviceType> breakerUnitTypeDictionary = new Dictionary<string, IfcProtectiveDeviceType>();
-            Dictionary<string, IfcProtectiveDeviceTrippingUnitType> trippungUnitTypeDictionary = new Dictionary<string, IfcProtectiveDeviceTrippingUnitType>();
+            Dictionary<string, IfcProtectiveDeviceTrippingUnitType> trippingUnitTypeDictionary = new Dictionary<string, IfcProtectiveDeviceTrippingUnitType>();
 
             // The static import flags are reset so that the objects created below are built as
             // export objects and are not tied to an earlier step-file import.
@@ -729,14 +729,14 @@ namespace RalriRex.RalriRexExport
                             {
                                 breakerUnit = breakerUnitTypeDictionary[((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).BreakerUnit.Guid];
                             }
-                            if (!trippungUnitTypeDictionary.ContainsKey(((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).TrippingUnit.Guid))
+                            if (!trippingUnitTypeDictionary.ContainsKey(((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).TrippingUnit.Guid))
                             {
                                 trippingUnit = RalriRexExportTrippingUnit(ownerHistory, ((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).TrippingUnit, i);
-                                trippungUnitTypeDictionary.Add(((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).TrippingUnit.Guid, trippingUnit);
+                                trippingUnitTypeDictionary.Add(((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).TrippingUnit.Guid, trippingUnit);
                             }
                             else
                             {
-                                trippingUnit = trippungUnitTypeDictionary[((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).TrippingUnit.Guid];
+                                trippingUnit = trippingUnitTypeDictionary[((ProtectiveDevice)pdaCount.ProtectiveDeviceAppliedInstance).TrippingUnit.Guid];
                             }
                         }
                         RalriRexExportProtectiveDevice(ownerHistory, pdaCount.ProtectiveDeviceAppliedInstance, i, breakerUnitTrippingUnitGuid, false, breakerUnit, trippingUnit);
