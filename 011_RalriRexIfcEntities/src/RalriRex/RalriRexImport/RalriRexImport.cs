@@ -2136,7 +2136,7 @@ namespace RalriRex.RalriRexImport
                         {
                             currentObject = new DistributionBoard();
                             currentObject.DesignBasis = circuit.DesignBasis;
-                            ((CircuitDistributor)(DistributionBoard)currentObject).EarthingArrangement = earthingArrangement;
+                            ((DistributionBoard)currentObject).EarthingArrangement = earthingArrangement;
                             ((CircuitDistributor)currentObject).ParentDistributor = circuit.FedFrom;
                             ((CircuitTermination)currentObject).SystemReferenceVoltage = sPriVoltage;
                             ((CircuitTermination)currentObject).Un = 0;
@@ -2345,11 +2345,11 @@ namespace RalriRex.RalriRexImport
 
                         silhouette.DesignBasis = circuit.DesignBasis;
                         ((CircuitDistributor)silhouette).ParentDistributor = circuit.FedFrom;
-                        ((CircuitDistributor)(CircuitDistributor)silhouette).EarthingArrangement = earthingArrangement;
-                        ((CircuitTermination)(CircuitDistributor)silhouette).SystemReferenceVoltage = sPriVoltage;
-                        ((CircuitTermination)(CircuitDistributor)silhouette).Un = 0;
-                        ((CircuitTermination)(CircuitDistributor)silhouette).LiveConductorArrangement = circuit.LiveConductorArrangement;
-                        ((CircuitTermination)(CircuitDistributor)silhouette).NoOfLineConductors = noOfLiveConductors;
+                        ((CircuitDistributor)silhouette).EarthingArrangement = earthingArrangement;
+                        ((CircuitDistributor)silhouette).SystemReferenceVoltage = sPriVoltage;
+                        ((CircuitDistributor)silhouette).Un = 0;
+                        ((CircuitDistributor)silhouette).LiveConductorArrangement = circuit.LiveConductorArrangement;
+                        ((CircuitDistributor)silhouette).NoOfLineConductors = noOfLiveConductors;
 
                         RalriRexImportDistributor(circuit.FebPlant, (CircuitDistributor)silhouette, null, ifcCircuit, false);
                     }                        
