@@ -223,7 +223,7 @@ namespace SolreRen.Rpt72
 
             // The same string goes to both trip-unit subreports and to the switch below, so they
             // all agree on the class. "." arrives here when the field is absent.
-            strUnitClass = ((object)dsrpt.Field("TrippingUnitClass", false)).ToString();
+            strUnitClass = dsrpt.Field("TrippingUnitClass", false).ToString();
 
             sub3.strTrpUclass = strUnitClass;
             sub4.strTrpUclass = strUnitClass;
@@ -299,8 +299,8 @@ namespace SolreRen.Rpt72
             // Every text field below follows the same rule: "0" or "." hides both the caption and
             // the value. The comparison is on the raw string, so a stored "0.0" or "00" is not
             // treated as empty and is printed.
-            if ((((object)dsrpt.Field("Manufacturer", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("Manufacturer", false)).ToString() == "."))
+            if ((dsrpt.Field("Manufacturer", false).ToString() == "0") ||
+                (dsrpt.Field("Manufacturer", false).ToString() == "."))
             {
                 label_Manufacturer.Visible = false;
                 txtManufacturer.Visible = false;
@@ -309,13 +309,13 @@ namespace SolreRen.Rpt72
             {
                 label_Manufacturer.Visible = true;
                 txtManufacturer.Visible = true;
-                this.txtManufacturer.Text = ((object)this.dsrpt.Field("Manufacturer", false)).ToString();
+                this.txtManufacturer.Text = this.dsrpt.Field("Manufacturer", false).ToString();
             }
             #endregion
 
             #region TypeDesignationBreakingUnit
-            if ((((object)dsrpt.Field("TypeDesignationBreakingUnit", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("TypeDesignationBreakingUnit", false)).ToString() == "."))
+            if ((dsrpt.Field("TypeDesignationBreakingUnit", false).ToString() == "0") ||
+                (dsrpt.Field("TypeDesignationBreakingUnit", false).ToString() == "."))
             {
                 label_TypeDesignationBreakingUnit.Visible = false;
                 txtTypeDesignationBreakingUnit.Visible = false;
@@ -324,13 +324,13 @@ namespace SolreRen.Rpt72
             {
                 label_TypeDesignationBreakingUnit.Visible = true;
                 txtTypeDesignationBreakingUnit.Visible = true;
-                this.txtTypeDesignationBreakingUnit.Text = ((object)this.dsrpt.Field("TypeDesignationBreakingUnit", false)).ToString();
+                this.txtTypeDesignationBreakingUnit.Text = this.dsrpt.Field("TypeDesignationBreakingUnit", false).ToString();
             }
             #endregion
 
             #region UltimateRatedCurrent
-            if ((((object)dsrpt.Field("UltimateRatedCurrent", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("UltimateRatedCurrent", false)).ToString() == "."))
+            if ((dsrpt.Field("UltimateRatedCurrent", false).ToString() == "0") ||
+                (dsrpt.Field("UltimateRatedCurrent", false).ToString() == "."))
             {
                 this.label_UltimateRatedCurrent.Visible = false;
                 this.txtUltimateRatedCurrent.Visible = false;
@@ -346,13 +346,13 @@ namespace SolreRen.Rpt72
                 // "16.00", and it uses the current culture's separator. A non-numeric value throws
                 // here, and this handler has no catch.
                 this.txtUltimateRatedCurrent.Text = string.Format("{0:0.00}",
-                                Convert.ToDouble(((object)dsrpt.Field("UltimateRatedCurrent", false)), CultureInfo.InvariantCulture));
+                                Convert.ToDouble(dsrpt.Field("UltimateRatedCurrent", false), CultureInfo.InvariantCulture));
             }
             #endregion
 
             #region NominalCurrent
-            if ((((object)dsrpt.Field("NominalCurrent", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("NominalCurrent", false)).ToString() == "."))
+            if ((dsrpt.Field("NominalCurrent", false).ToString() == "0") ||
+                (dsrpt.Field("NominalCurrent", false).ToString() == "."))
             {
                 this.label_NominalCurrent.Visible = false;
                 this.txtNominalCurrent.Visible = false;
@@ -364,13 +364,13 @@ namespace SolreRen.Rpt72
                 this.lbltxtNominalCurrent.Visible = true;
                 this.txtNominalCurrent.Visible = true;
                 this.txtNominalCurrent.Text = string.Format("{0:0.00}",
-                                Convert.ToDouble(((object)dsrpt.Field("NominalCurrent", false)), CultureInfo.InvariantCulture));
+                                Convert.ToDouble(dsrpt.Field("NominalCurrent", false), CultureInfo.InvariantCulture));
             }
             #endregion
 
             #region PerformanceClass
-            if ((((object)dsrpt.Field("PerformanceClass", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("PerformanceClass", false)).ToString() == "."))
+            if ((dsrpt.Field("PerformanceClass", false).ToString() == "0") ||
+                (dsrpt.Field("PerformanceClass", false).ToString() == "."))
             {
                 label_PerformanceClass.Visible = false;
                 txtPerformanceClass.Visible = false;
@@ -379,13 +379,13 @@ namespace SolreRen.Rpt72
             {
                 label_PerformanceClass.Visible = true;
                 txtPerformanceClass.Visible = true;
-                this.txtPerformanceClass.Text = ((object)this.dsrpt.Field("PerformanceClass", false)).ToString();
+                this.txtPerformanceClass.Text = this.dsrpt.Field("PerformanceClass", false).ToString();
             }
             #endregion
 
             #region TypeDesignationTrippingUnit
-            if ((((object)dsrpt.Field("TypeDesignationTrippingUnit", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("TypeDesignationTrippingUnit", false)).ToString() == "."))
+            if ((dsrpt.Field("TypeDesignationTrippingUnit", false).ToString() == "0") ||
+                (dsrpt.Field("TypeDesignationTrippingUnit", false).ToString() == "."))
             {
                 label_TypeDesignationTrippingUnit.Visible = false;
                 txtTypeDesignationTrippingUnit.Visible = false;
@@ -394,13 +394,13 @@ namespace SolreRen.Rpt72
             {
                 label_TypeDesignationTrippingUnit.Visible = true;
                 txtTypeDesignationTrippingUnit.Visible = true;
-                this.txtTypeDesignationTrippingUnit.Text = ((object)this.dsrpt.Field("TypeDesignationTrippingUnit", false)).ToString();
+                this.txtTypeDesignationTrippingUnit.Text = this.dsrpt.Field("TypeDesignationTrippingUnit", false).ToString();
             }
             #endregion
 
             #region RatedResidualOperatingCurrent
-            if ((((object)dsrpt.Field("RatedResidualOperatingCurrent", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("RatedResidualOperatingCurrent", false)).ToString() == "."))
+            if ((dsrpt.Field("RatedResidualOperatingCurrent", false).ToString() == "0") ||
+                (dsrpt.Field("RatedResidualOperatingCurrent", false).ToString() == "."))
             {
                 this.label_RatedResidualOperatingCurrent.Visible = false;
                 this.txtRatedResidualOperatingCurrent.Visible = false;
@@ -412,13 +412,13 @@ namespace SolreRen.Rpt72
                 this.lbltxtRatedResidualOperatingCurrent.Visible = true;
                 this.txtRatedResidualOperatingCurrent.Visible = true;
                 this.txtRatedResidualOperatingCurrent.Text = string.Format("{0:0.00}",
-                                Convert.ToDouble(((object)dsrpt.Field("RatedResidualOperatingCurrent", false)), CultureInfo.InvariantCulture));
+                                Convert.ToDouble(dsrpt.Field("RatedResidualOperatingCurrent", false), CultureInfo.InvariantCulture));
             }
             #endregion
 
             #region RatedVoltage
-            if ((((object)dsrpt.Field("RatedVoltage", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("RatedVoltage", false)).ToString() == "."))
+            if ((dsrpt.Field("RatedVoltage", false).ToString() == "0") ||
+                (dsrpt.Field("RatedVoltage", false).ToString() == "."))
             {
                 this.label_RatedVoltage.Visible = false;
                 this.txtRatedVoltage.Visible = false;
@@ -432,13 +432,13 @@ namespace SolreRen.Rpt72
                 // Voltages are shown with one decimal, for example "230" becomes "230.0" and
                 // "400.25" becomes "400.3".
                 this.txtRatedVoltage.Text = string.Format("{0:0.0}",
-                                Convert.ToDouble(((object)dsrpt.Field("RatedVoltage", false)), CultureInfo.InvariantCulture));
+                                Convert.ToDouble(dsrpt.Field("RatedVoltage", false), CultureInfo.InvariantCulture));
             }
             #endregion
 
             #region MaxOperationalVoltage
-            if ((((object)dsrpt.Field("MaxOperationalVoltage", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("MaxOperationalVoltage", false)).ToString() == "."))
+            if ((dsrpt.Field("MaxOperationalVoltage", false).ToString() == "0") ||
+                (dsrpt.Field("MaxOperationalVoltage", false).ToString() == "."))
             {
                 this.label_MaxOperationalVoltage.Visible = false;
                 this.txtMaxOperationalVoltage.Visible = false;
@@ -450,7 +450,7 @@ namespace SolreRen.Rpt72
                 this.lbltxtMaxOperationalVoltage.Visible = true;
                 this.txtMaxOperationalVoltage.Visible = true;
                 this.txtMaxOperationalVoltage.Text = string.Format("{0:0.0}",
-                                Convert.ToDouble(((object)dsrpt.Field("MaxOperationalVoltage", false)), CultureInfo.InvariantCulture));
+                                Convert.ToDouble(dsrpt.Field("MaxOperationalVoltage", false), CultureInfo.InvariantCulture));
             }
             #endregion
 
@@ -458,12 +458,12 @@ namespace SolreRen.Rpt72
             // The GTIN and article-number table is hidden only when all six GTIN fields are ".".
             // The article-number fields are not consulted, so article numbers without any GTIN are
             // never printed.
-            if ((((object)dsrpt.Field("GTIN_1p", false)).ToString() == ".") &&
-                (((object)dsrpt.Field("GTIN_2p", false)).ToString() == ".") &&
-                (((object)dsrpt.Field("GTIN_3p", false)).ToString() == ".") &&
-                (((object)dsrpt.Field("GTIN_4p", false)).ToString() == ".") &&
-                (((object)dsrpt.Field("GTIN_1pN", false)).ToString() == ".") &&
-                (((object)dsrpt.Field("GTIN_3pN", false)).ToString() == ".")
+            if ((dsrpt.Field("GTIN_1p", false).ToString() == ".") &&
+                (dsrpt.Field("GTIN_2p", false).ToString() == ".") &&
+                (dsrpt.Field("GTIN_3p", false).ToString() == ".") &&
+                (dsrpt.Field("GTIN_4p", false).ToString() == ".") &&
+                (dsrpt.Field("GTIN_1pN", false).ToString() == ".") &&
+                (dsrpt.Field("GTIN_3pN", false).ToString() == ".")
                 )
             {
                 this.label_GTIN.Visible = false;
@@ -528,7 +528,7 @@ namespace SolreRen.Rpt72
             // Once the table is shown, an empty cell is blanked rather than hidden. This keeps the
             // bordered grid complete. The Visible assignments in the else branches repeat what the
             // block above already set.
-            if ((((object)dsrpt.Field("GTIN_1p", false)).ToString() == "."))
+            if ((dsrpt.Field("GTIN_1p", false).ToString() == "."))
             {
                 this.txtGTIN_1p.Text = "";
             }
@@ -536,10 +536,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_GTIN_1p.Visible = true;
                 this.txtGTIN_1p.Visible = true;
-                this.txtGTIN_1p.Text = ((object)this.dsrpt.Field("GTIN_1p", false)).ToString();
+                this.txtGTIN_1p.Text = this.dsrpt.Field("GTIN_1p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("ArticleNumber_1p", false)).ToString() == "."))
+            if ((dsrpt.Field("ArticleNumber_1p", false).ToString() == "."))
             {
                 this.txtArticleNumber_1p.Text = "";
             }
@@ -547,10 +547,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_ArticleNumber_1p.Visible = true;
                 this.txtArticleNumber_1p.Visible = true;
-                this.txtArticleNumber_1p.Text = ((object)this.dsrpt.Field("ArticleNumber_1p", false)).ToString();
+                this.txtArticleNumber_1p.Text = this.dsrpt.Field("ArticleNumber_1p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("GTIN_2p", false)).ToString() == "."))
+            if ((dsrpt.Field("GTIN_2p", false).ToString() == "."))
             {
                 this.txtGTIN_2p.Text = "";
             }
@@ -558,10 +558,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_GTIN_2p.Visible = true;
                 this.txtGTIN_2p.Visible = true;
-                this.txtGTIN_2p.Text = ((object)this.dsrpt.Field("GTIN_2p", false)).ToString();
+                this.txtGTIN_2p.Text = this.dsrpt.Field("GTIN_2p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("ArticleNumber_2p", false)).ToString() == "."))
+            if ((dsrpt.Field("ArticleNumber_2p", false).ToString() == "."))
             {
                 this.txtArticleNumber_2p.Text = "";
             }
@@ -569,10 +569,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_ArticleNumber_2p.Visible = true;
                 this.txtArticleNumber_2p.Visible = true;
-                this.txtArticleNumber_2p.Text = ((object)this.dsrpt.Field("ArticleNumber_2p", false)).ToString();
+                this.txtArticleNumber_2p.Text = this.dsrpt.Field("ArticleNumber_2p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("GTIN_3p", false)).ToString() == "."))
+            if ((dsrpt.Field("GTIN_3p", false).ToString() == "."))
             {
                 this.txtGTIN_3p.Text = "";
             }
@@ -580,10 +580,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_GTIN_3p.Visible = true;
                 this.txtGTIN_3p.Visible = true;
-                this.txtGTIN_3p.Text = ((object)this.dsrpt.Field("GTIN_3p", false)).ToString();
+                this.txtGTIN_3p.Text = this.dsrpt.Field("GTIN_3p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("ArticleNumber_3p", false)).ToString() == "."))
+            if ((dsrpt.Field("ArticleNumber_3p", false).ToString() == "."))
             {
                 this.txtArticleNumber_3p.Text = "";
             }
@@ -591,10 +591,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_ArticleNumber_3p.Visible = true;
                 this.txtArticleNumber_3p.Visible = true;
-                this.txtArticleNumber_3p.Text = ((object)this.dsrpt.Field("ArticleNumber_3p", false)).ToString();
+                this.txtArticleNumber_3p.Text = this.dsrpt.Field("ArticleNumber_3p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("GTIN_4p", false)).ToString() == "."))
+            if ((dsrpt.Field("GTIN_4p", false).ToString() == "."))
             {
                 this.txtGTIN_4p.Text = "";
             }
@@ -602,10 +602,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_GTIN_4p.Visible = true;
                 this.txtGTIN_4p.Visible = true;
-                this.txtGTIN_4p.Text = ((object)this.dsrpt.Field("GTIN_4p", false)).ToString();
+                this.txtGTIN_4p.Text = this.dsrpt.Field("GTIN_4p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("ArticleNumber_4p", false)).ToString() == "."))
+            if ((dsrpt.Field("ArticleNumber_4p", false).ToString() == "."))
             {
                 this.txtArticleNumber_4p.Text = "";
             }
@@ -613,10 +613,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_ArticleNumber_4p.Visible = true;
                 this.txtArticleNumber_4p.Visible = true;
-                this.txtArticleNumber_4p.Text = ((object)this.dsrpt.Field("ArticleNumber_4p", false)).ToString();
+                this.txtArticleNumber_4p.Text = this.dsrpt.Field("ArticleNumber_4p", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("GTIN_1pN", false)).ToString() == "."))
+            if ((dsrpt.Field("GTIN_1pN", false).ToString() == "."))
             {
                 this.txtGTIN_1pN.Text = "";
             }
@@ -624,10 +624,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_GTIN_1pN.Visible = true;
                 this.txtGTIN_1pN.Visible = true;
-                this.txtGTIN_1pN.Text = ((object)this.dsrpt.Field("GTIN_1pN", false)).ToString();
+                this.txtGTIN_1pN.Text = this.dsrpt.Field("GTIN_1pN", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("ArticleNumber_1pN", false)).ToString() == "."))
+            if ((dsrpt.Field("ArticleNumber_1pN", false).ToString() == "."))
             {
                 this.txtArticleNumber_1pN.Text = "";
             }
@@ -635,10 +635,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_ArticleNumber_1pN.Visible = true;
                 this.txtArticleNumber_1pN.Visible = true;
-                this.txtArticleNumber_1pN.Text = ((object)this.dsrpt.Field("ArticleNumber_1pN", false)).ToString();
+                this.txtArticleNumber_1pN.Text = this.dsrpt.Field("ArticleNumber_1pN", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("GTIN_3pN", false)).ToString() == "."))
+            if ((dsrpt.Field("GTIN_3pN", false).ToString() == "."))
             {
                 this.txtGTIN_3pN.Text = "";
             }
@@ -646,10 +646,10 @@ namespace SolreRen.Rpt72
             {
                 this.label_GTIN_3pN.Visible = true;
                 this.txtGTIN_3pN.Visible = true;
-                this.txtGTIN_3pN.Text = ((object)this.dsrpt.Field("GTIN_3pN", false)).ToString();
+                this.txtGTIN_3pN.Text = this.dsrpt.Field("GTIN_3pN", false).ToString();
             }
 
-            if ((((object)dsrpt.Field("ArticleNumber_3pN", false)).ToString() == "."))
+            if ((dsrpt.Field("ArticleNumber_3pN", false).ToString() == "."))
             {
                 this.txtArticleNumber_3pN.Text = "";
             }
@@ -657,7 +657,7 @@ namespace SolreRen.Rpt72
             {
                 this.label_ArticleNumber_3pN.Visible = true;
                 this.txtArticleNumber_3pN.Visible = true;
-                this.txtArticleNumber_3pN.Text = ((object)this.dsrpt.Field("ArticleNumber_3pN", false)).ToString();
+                this.txtArticleNumber_3pN.Text = this.dsrpt.Field("ArticleNumber_3pN", false).ToString();
             }
 
             #endregion
@@ -665,19 +665,19 @@ namespace SolreRen.Rpt72
             #region ObsoleteDevice
             // Each flag is set only for "0" or "1". Any other value, "." included, leaves the
             // checkbox as the previous record or the designer left it.
-            if ((((object)dsrpt.Field("ObsoleteDevice", false)).ToString() == "0"))
+            if ((dsrpt.Field("ObsoleteDevice", false).ToString() == "0"))
             {
                 chk_ObsoleteDevice.Checked = false;
             }
-            else if ((((object)dsrpt.Field("ObsoleteDevice", false)).ToString() == "1"))
+            else if ((dsrpt.Field("ObsoleteDevice", false).ToString() == "1"))
             {
                 chk_ObsoleteDevice.Checked = true;
             }
             #endregion
 
             #region LastModifiedDate
-            if ((((object)dsrpt.Field("LastModifiedDate", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("LastModifiedDate", false)).ToString() == "."))
+            if ((dsrpt.Field("LastModifiedDate", false).ToString() == "0") ||
+                (dsrpt.Field("LastModifiedDate", false).ToString() == "."))
             {
                 lbl_LastModifiedDate.Visible = false;
                 txtLastModifiedDate.Visible = false;
@@ -686,14 +686,14 @@ namespace SolreRen.Rpt72
             {
                 lbl_LastModifiedDate.Visible = true;
                 txtLastModifiedDate.Visible = true;
-                this.txtLastModifiedDate.Text = ((object)this.dsrpt.Field("LastModifiedDate", false)).ToString();
+                this.txtLastModifiedDate.Text = this.dsrpt.Field("LastModifiedDate", false).ToString();
             }
             #endregion
 
             #region BreakerUnitClass
             // Unlike the fields above, "0" is not treated as empty here. It is passed to
             // GetBreakerUnitClass as a real class code, and only "." hides the row.
-            if ((((object)dsrpt.Field("BreakerUnitClass", false)).ToString() == "."))
+            if ((dsrpt.Field("BreakerUnitClass", false).ToString() == "."))
             {
                 this.label_BreakerUnitClass.Visible = false;
                 this.txtBreakerUnitClass.Visible = false;
@@ -702,13 +702,13 @@ namespace SolreRen.Rpt72
             {
                 this.label_BreakerUnitClass.Visible = true;
                 this.txtBreakerUnitClass.Visible = true;
-                this.txtBreakerUnitClass.Text = CommonItems.GetBreakerUnitClass(((object)this.dsrpt.Field("BreakerUnitClass", false)).ToString());
+                this.txtBreakerUnitClass.Text = CommonItems.GetBreakerUnitClass(this.dsrpt.Field("BreakerUnitClass", false).ToString());
             }
             #endregion
 
             #region TrippingUnitClass
             // Only "." hides this row, so class "0" is displayed by name.
-            if ((((object)dsrpt.Field("TrippingUnitClass", false)).ToString() == "."))
+            if ((dsrpt.Field("TrippingUnitClass", false).ToString() == "."))
             {
                 label_TrippingUnitClass.Visible = false;
                 txtTrippingUnitClass.Visible = false;
@@ -717,13 +717,13 @@ namespace SolreRen.Rpt72
             {
                 label_TrippingUnitClass.Visible = true;
                 txtTrippingUnitClass.Visible = true;
-                this.txtTrippingUnitClass.Text = CommonItems.GetTrippingUnitClass(((object)this.dsrpt.Field("TrippingUnitClass", false)).ToString());
+                this.txtTrippingUnitClass.Text = CommonItems.GetTrippingUnitClass(this.dsrpt.Field("TrippingUnitClass", false).ToString());
             }
             #endregion
 
             #region Availability
-            if ((((object)dsrpt.Field("Availability", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("Availability", false)).ToString() == "."))
+            if ((dsrpt.Field("Availability", false).ToString() == "0") ||
+                (dsrpt.Field("Availability", false).ToString() == "."))
             {
                 label_Availability.Visible = false;
                 txtAvailability.Visible = false;
@@ -733,35 +733,35 @@ namespace SolreRen.Rpt72
                 label_Availability.Visible = true;
                 txtAvailability.Visible = true;
 
-                this.txtAvailability.Text = ((object)this.dsrpt.Field("Availability", false)).ToString();
+                this.txtAvailability.Text = this.dsrpt.Field("Availability", false).ToString();
             }
             #endregion
 
             #region CurrentLimitingDevice
-            if ((((object)dsrpt.Field("CurrentLimitingDevice", false)).ToString() == "0"))
+            if ((dsrpt.Field("CurrentLimitingDevice", false).ToString() == "0"))
             {
                 chk_CurrentLimitingDevice.Checked = false;
             }
-            else if ((((object)dsrpt.Field("CurrentLimitingDevice", false)).ToString() == "1"))
+            else if ((dsrpt.Field("CurrentLimitingDevice", false).ToString() == "1"))
             {
                 chk_CurrentLimitingDevice.Checked = true;
             }
             #endregion
 
             #region ATEXCertifiedDevice
-            if ((((object)dsrpt.Field("ATEXCertifiedDevice", false)).ToString() == "0"))
+            if ((dsrpt.Field("ATEXCertifiedDevice", false).ToString() == "0"))
             {
                 chk_ATEXCertifiedDevice.Checked = false;
             }
-            else if ((((object)dsrpt.Field("ATEXCertifiedDevice", false)).ToString() == "1"))
+            else if ((dsrpt.Field("ATEXCertifiedDevice", false).ToString() == "1"))
             {
                 chk_ATEXCertifiedDevice.Checked = true;
             }
             #endregion
 
             #region Standard
-            if ((((object)dsrpt.Field("Standard", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("Standard", false)).ToString() == "."))
+            if ((dsrpt.Field("Standard", false).ToString() == "0") ||
+                (dsrpt.Field("Standard", false).ToString() == "."))
             {
                 label_Standard.Visible = false;
                 txtStandard.Visible = false;
@@ -770,16 +770,16 @@ namespace SolreRen.Rpt72
             {
                 label_Standard.Visible = true;
                 txtStandard.Visible = true;
-                this.txtStandard.Text = ((object)this.dsrpt.Field("Standard", false)).ToString();
+                this.txtStandard.Text = this.dsrpt.Field("Standard", false).ToString();
             }
             #endregion
 
             #region UseDataInDiscriminationAnalysis
-            if ((((object)dsrpt.Field("UseDataInDiscriminationAnalysis", false)).ToString() == "0"))
+            if ((dsrpt.Field("UseDataInDiscriminationAnalysis", false).ToString() == "0"))
             {
                 chk_UseDataInDiscriminationAnalysis.Checked = false;
             }
-            else if ((((object)dsrpt.Field("UseDataInDiscriminationAnalysis", false)).ToString() == "1"))
+            else if ((dsrpt.Field("UseDataInDiscriminationAnalysis", false).ToString() == "1"))
             {
                 chk_UseDataInDiscriminationAnalysis.Checked = true;
             }
@@ -788,41 +788,41 @@ namespace SolreRen.Rpt72
             #region BreakingCapacitiesHeading
             // Breaking-capacity column headings are blanked rather than hidden, so the bordered
             // header cells keep their width and line up with the subreport columns.
-            if ((((object)dsrpt.Field("BreakingCapacitiesHeading1", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("BreakingCapacitiesHeading1", false)).ToString() == "."))
+            if ((dsrpt.Field("BreakingCapacitiesHeading1", false).ToString() == "0") ||
+                (dsrpt.Field("BreakingCapacitiesHeading1", false).ToString() == "."))
             {
                 this.label_BreakingCapacitiesHeading1.Text = "";
             }
             else
             {
-                this.label_BreakingCapacitiesHeading1.Text = ((object)this.dsrpt.Field("BreakingCapacitiesHeading1", false)).ToString();
+                this.label_BreakingCapacitiesHeading1.Text = this.dsrpt.Field("BreakingCapacitiesHeading1", false).ToString();
             }
-            if ((((object)dsrpt.Field("BreakingCapacitiesHeading2", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("BreakingCapacitiesHeading2", false)).ToString() == "."))
+            if ((dsrpt.Field("BreakingCapacitiesHeading2", false).ToString() == "0") ||
+                (dsrpt.Field("BreakingCapacitiesHeading2", false).ToString() == "."))
             {
                 this.label_BreakingCapacitiesHeading2.Text = "";
             }
             else
             {
-                this.label_BreakingCapacitiesHeading2.Text = ((object)this.dsrpt.Field("BreakingCapacitiesHeading2", false)).ToString();
+                this.label_BreakingCapacitiesHeading2.Text = this.dsrpt.Field("BreakingCapacitiesHeading2", false).ToString();
             }
-            if ((((object)dsrpt.Field("BreakingCapacitiesHeading3", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("BreakingCapacitiesHeading3", false)).ToString() == "."))
+            if ((dsrpt.Field("BreakingCapacitiesHeading3", false).ToString() == "0") ||
+                (dsrpt.Field("BreakingCapacitiesHeading3", false).ToString() == "."))
             {
                 this.label_BreakingCapacitiesHeading3.Text = "";
             }
             else
             {
-                this.label_BreakingCapacitiesHeading3.Text = ((object)this.dsrpt.Field("BreakingCapacitiesHeading3", false)).ToString();
+                this.label_BreakingCapacitiesHeading3.Text = this.dsrpt.Field("BreakingCapacitiesHeading3", false).ToString();
             }
-            if ((((object)dsrpt.Field("BreakingCapacitiesHeading4", false)).ToString() == "0") ||
-                (((object)dsrpt.Field("BreakingCapacitiesHeading4", false)).ToString() == "."))
+            if ((dsrpt.Field("BreakingCapacitiesHeading4", false).ToString() == "0") ||
+                (dsrpt.Field("BreakingCapacitiesHeading4", false).ToString() == "."))
             {
                 this.label_BreakingCapacitiesHeading4.Text = "";
             }
             else
             {
-                this.label_BreakingCapacitiesHeading4.Text = ((object)this.dsrpt.Field("BreakingCapacitiesHeading4", false)).ToString();
+                this.label_BreakingCapacitiesHeading4.Text = this.dsrpt.Field("BreakingCapacitiesHeading4", false).ToString();
             }
             #endregion
 
@@ -856,57 +856,57 @@ namespace SolreRen.Rpt72
 
                 // v0 and v1 are reused as scratch strings for the two composite lines below.
                 v0 = v1 = "";
-                if (((object)dsrpt.Field("../Contractor/Name", false)).ToString() != ".")
+                if (dsrpt.Field("../Contractor/Name", false).ToString() != ".")
                 {
-                    this.txtCtrName.Text = ((object)this.dsrpt.Field("../Contractor/Name", false)).ToString();
+                    this.txtCtrName.Text = this.dsrpt.Field("../Contractor/Name", false).ToString();
                 }
                 else
                 {
                     this.txtCtrName.Text = "";
                 }
 
-                if (((object)dsrpt.Field("../Contractor/Department", false)).ToString() != ".")
+                if (dsrpt.Field("../Contractor/Department", false).ToString() != ".")
                 {
-                    this.txtCtrDep.Text = ((object)this.dsrpt.Field("../Contractor/Department", false)).ToString();
+                    this.txtCtrDep.Text = this.dsrpt.Field("../Contractor/Department", false).ToString();
                 }
                 else
                 {
                     this.txtCtrDep.Text =  "";
                 }
 
-                if (((object)dsrpt.Field("../Contractor/StreetAddress", false)).ToString() == ".")
+                if (dsrpt.Field("../Contractor/StreetAddress", false).ToString() == ".")
                 {
                     this.txtCtrStreet.Text = "";
                 }
                 else
                 {
-                    this.txtCtrStreet.Text = ((object)this.dsrpt.Field("../Contractor/StreetAddress", false)).ToString();
+                    this.txtCtrStreet.Text = this.dsrpt.Field("../Contractor/StreetAddress", false).ToString();
                 }
-                if (((object)dsrpt.Field("../Contractor/PostalAddress", false)).ToString() == ".")
+                if (dsrpt.Field("../Contractor/PostalAddress", false).ToString() == ".")
                 {
                     this.txtCtrPostal.Text = "";
                 }
                 else
                 {
-                    this.txtCtrPostal.Text = ((object)this.dsrpt.Field("../Contractor/PostalAddress", false)).ToString();
+                    this.txtCtrPostal.Text = this.dsrpt.Field("../Contractor/PostalAddress", false).ToString();
                 }
 
-                if (((object)dsrpt.Field("../Contractor/PostalCode", false)).ToString() == ".")
+                if (dsrpt.Field("../Contractor/PostalCode", false).ToString() == ".")
                 {
                     v0 = "";
                 }
                 else
                 {
-                    v0 = ((object)this.dsrpt.Field("../Contractor/PostalCode", false)).ToString();
+                    v0 = this.dsrpt.Field("../Contractor/PostalCode", false).ToString();
                 }
 
-                if (((object)dsrpt.Field("../Contractor/PostalDistrict", false)).ToString() == ".")
+                if (dsrpt.Field("../Contractor/PostalDistrict", false).ToString() == ".")
                 {
                     v1 = "";
                 }
                 else
                 {
-                    v1 = ((object)this.dsrpt.Field("../Contractor/PostalDistrict", false)).ToString();
+                    v1 = this.dsrpt.Field("../Contractor/PostalDistrict", false).ToString();
                 }
                 // Postal code and district are joined with a single space. When both are empty the
                 // box holds just " ".
@@ -915,13 +915,13 @@ namespace SolreRen.Rpt72
                 // Reset before reuse, so the phone line cannot pick up the district value.
                 v0 = v1 = "";
 
-                if (((object)dsrpt.Field("../Contractor/PhoneNumber", false)).ToString() == ".")
+                if (dsrpt.Field("../Contractor/PhoneNumber", false).ToString() == ".")
                 {
                     v0 = "";
                 }
                 else
                 {
-                    v0 = ((object)this.dsrpt.Field("../Contractor/PhoneNumber", false)).ToString();
+                    v0 = this.dsrpt.Field("../Contractor/PhoneNumber", false).ToString();
                 }
                 // An absent phone number still prints the localised caption with an empty value.
                 this.txtCtrPhone.Text = String.Format(SolreRen.Properties.Resources.IDS_PHONE_TXT, v0);
