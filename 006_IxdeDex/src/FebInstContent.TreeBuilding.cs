@@ -283,57 +283,57 @@ namespace IxdeDex
             // generators, UPS.
             if (febOverviewLists.ListOfProtectiveDevices.Count > 0)
             {
-                string text = FebText.GetRCString("txt_Protective_device");
-                TreeNode treeNode = node.Nodes.Add("PD", text);
-                treeNode.Tag = febOverviewLists.ListOfProtectiveDevices;
-                foreach (ProtectiveDeviceAppliedCount listOfProtectiveDevice in febOverviewLists.ListOfProtectiveDevices)
+                string groupText = FebText.GetRCString("txt_Protective_device");
+                TreeNode groupNode = node.Nodes.Add("PD", groupText);
+                groupNode.Tag = febOverviewLists.ListOfProtectiveDevices;
+                foreach (ProtectiveDeviceAppliedCount protectiveDeviceCount in febOverviewLists.ListOfProtectiveDevices)
                 {
-                    TreeNode treeNode2 = treeNode.Nodes.Add(listOfProtectiveDevice.ProtectiveDeviceAppliedInstance.Guid, listOfProtectiveDevice.ProtectiveDeviceAppliedInstance.ProtectiveDeviceType);
-                    treeNode2.Tag = listOfProtectiveDevice;
-                    foreach (FebCircuit item in distributor.DbCircuits)
+                    TreeNode productNode = groupNode.Nodes.Add(protectiveDeviceCount.ProtectiveDeviceAppliedInstance.Guid, protectiveDeviceCount.ProtectiveDeviceAppliedInstance.ProtectiveDeviceType);
+                    productNode.Tag = protectiveDeviceCount;
+                    foreach (FebCircuit circuit in distributor.DbCircuits)
                     {
-                        if (ProtectiveDeviceAppliedExistInCircuit(listOfProtectiveDevice.ProtectiveDeviceAppliedInstance, item))
+                        if (ProtectiveDeviceAppliedExistInCircuit(protectiveDeviceCount.ProtectiveDeviceAppliedInstance, circuit))
                         {
-                            TreeNode treeNode3 = treeNode2.Nodes.Add(item.Guid, CircuitText + item.ReferenceDesignation);
-                            treeNode3.Tag = item;
+                            TreeNode circuitNode = productNode.Nodes.Add(circuit.Guid, CircuitText + circuit.ReferenceDesignation);
+                            circuitNode.Tag = circuit;
                         }
                     }
                 }
             }
             if (febOverviewLists.ListOfCables.Count > 0)
             {
-                string text2 = FebText.GetRCString("txt_Cable");
-                TreeNode treeNode4 = node.Nodes.Add("CABLE", text2);
-                treeNode4.Tag = febOverviewLists.ListOfCables;
-                foreach (CableAppliedCount listOfCable in febOverviewLists.ListOfCables)
+                string groupText = FebText.GetRCString("txt_Cable");
+                TreeNode groupNode = node.Nodes.Add("CABLE", groupText);
+                groupNode.Tag = febOverviewLists.ListOfCables;
+                foreach (CableAppliedCount cableCount in febOverviewLists.ListOfCables)
                 {
-                    TreeNode treeNode5 = treeNode4.Nodes.Add(listOfCable.CableAppliedInstance.CableUsed.Guid, listOfCable.CableAppliedInstance.CableUsed.CableId);
-                    treeNode5.Tag = listOfCable;
-                    foreach (FebCircuit item2 in distributor.DbCircuits)
+                    TreeNode productNode = groupNode.Nodes.Add(cableCount.CableAppliedInstance.CableUsed.Guid, cableCount.CableAppliedInstance.CableUsed.CableId);
+                    productNode.Tag = cableCount;
+                    foreach (FebCircuit circuit in distributor.DbCircuits)
                     {
-                        if (CableAppliedExistInCircuit(listOfCable.CableAppliedInstance, item2))
+                        if (CableAppliedExistInCircuit(cableCount.CableAppliedInstance, circuit))
                         {
-                            TreeNode treeNode6 = treeNode5.Nodes.Add(item2.Guid, CircuitText + item2.ReferenceDesignation);
-                            treeNode6.Tag = item2;
+                            TreeNode circuitNode = productNode.Nodes.Add(circuit.Guid, CircuitText + circuit.ReferenceDesignation);
+                            circuitNode.Tag = circuit;
                         }
                     }
                 }
             }
             if (febOverviewLists.ListOfBTSs.Count > 0)
             {
-                string text3 = FebText.GetRCString("txt_Busbar");
-                TreeNode treeNode7 = node.Nodes.Add("BTS", text3);
-                treeNode7.Tag = febOverviewLists.ListOfBTSs;
-                foreach (BtsAppliedCount listOfBTS in febOverviewLists.ListOfBTSs)
+                string groupText = FebText.GetRCString("txt_Busbar");
+                TreeNode groupNode = node.Nodes.Add("BTS", groupText);
+                groupNode.Tag = febOverviewLists.ListOfBTSs;
+                foreach (BtsAppliedCount btsCount in febOverviewLists.ListOfBTSs)
                 {
-                    TreeNode treeNode8 = treeNode7.Nodes.Add(listOfBTS.BtsAppliedInstance.BtsUsed.Guid, listOfBTS.BtsAppliedInstance.BtsUsed.BusbarTrunkingId);
-                    treeNode8.Tag = listOfBTS;
-                    foreach (FebCircuit item3 in distributor.DbCircuits)
+                    TreeNode productNode = groupNode.Nodes.Add(btsCount.BtsAppliedInstance.BtsUsed.Guid, btsCount.BtsAppliedInstance.BtsUsed.BusbarTrunkingId);
+                    productNode.Tag = btsCount;
+                    foreach (FebCircuit circuit in distributor.DbCircuits)
                     {
-                        if (BtsAppliedExistInCircuit(listOfBTS.BtsAppliedInstance, item3))
+                        if (BtsAppliedExistInCircuit(btsCount.BtsAppliedInstance, circuit))
                         {
-                            TreeNode treeNode9 = treeNode8.Nodes.Add(item3.Guid, CircuitText + item3.ReferenceDesignation);
-                            treeNode9.Tag = item3;
+                            TreeNode circuitNode = productNode.Nodes.Add(circuit.Guid, CircuitText + circuit.ReferenceDesignation);
+                            circuitNode.Tag = circuit;
                         }
                     }
                 }
@@ -343,20 +343,20 @@ namespace IxdeDex
             // by key has to use the one that belongs to the tree it searches.
             if (febOverviewLists.ListOfTransformers.Count > 0)
             {
-                const string text = "TRANSFORMER";
-                string text4 = FebText.GetRCString("txt_Transformer");
-                TreeNode treeNode10 = node.Nodes.Add(text, text4);
-                treeNode10.Tag = febOverviewLists.ListOfTransformers;
-                foreach (TransformerAppliedCount listOfTransformer in febOverviewLists.ListOfTransformers)
+                const string groupKey = "TRANSFORMER";
+                string groupText = FebText.GetRCString("txt_Transformer");
+                TreeNode groupNode = node.Nodes.Add(groupKey, groupText);
+                groupNode.Tag = febOverviewLists.ListOfTransformers;
+                foreach (TransformerAppliedCount transformerCount in febOverviewLists.ListOfTransformers)
                 {
-                    TreeNode treeNode11 = treeNode10.Nodes.Add(listOfTransformer.TransformerApplied.Guid, listOfTransformer.TransformerApplied.TransformerManufacturer + "  " + listOfTransformer.TransformerApplied.TransformerTypeDesignation);
-                    treeNode11.Tag = listOfTransformer;
-                    foreach (FebCircuit item4 in distributor.DbCircuits)
+                    TreeNode productNode = groupNode.Nodes.Add(transformerCount.TransformerApplied.Guid, transformerCount.TransformerApplied.TransformerManufacturer + "  " + transformerCount.TransformerApplied.TransformerTypeDesignation);
+                    productNode.Tag = transformerCount;
+                    foreach (FebCircuit circuit in distributor.DbCircuits)
                     {
-                        if (TransformerAppliedExistInCircuit(listOfTransformer.TransformerApplied, item4))
+                        if (TransformerAppliedExistInCircuit(transformerCount.TransformerApplied, circuit))
                         {
-                            TreeNode treeNode12 = treeNode11.Nodes.Add(item4.Guid, CircuitText + item4.ReferenceDesignation);
-                            treeNode12.Tag = item4;
+                            TreeNode circuitNode = productNode.Nodes.Add(circuit.Guid, CircuitText + circuit.ReferenceDesignation);
+                            circuitNode.Tag = circuit;
                         }
                     }
                 }
@@ -365,20 +365,20 @@ namespace IxdeDex
             if (febOverviewLists.ListOfGenerators.Count > 0)
             {
                 // This group key is "GENERATORS", not the "GEN" used by the plant-wide tree.
-                const string text = "GENERATORS";
-                string text5 = FebText.GetRCString("txt_Generator");
-                TreeNode treeNode13 = node.Nodes.Add(text, text5);
-                treeNode13.Tag = febOverviewLists.ListOfGenerators;
-                foreach (GeneratorAppliedCount listOfGenerator in febOverviewLists.ListOfGenerators)
+                const string groupKey = "GENERATORS";
+                string groupText = FebText.GetRCString("txt_Generator");
+                TreeNode groupNode = node.Nodes.Add(groupKey, groupText);
+                groupNode.Tag = febOverviewLists.ListOfGenerators;
+                foreach (GeneratorAppliedCount generatorCount in febOverviewLists.ListOfGenerators)
                 {
-                    TreeNode treeNode14 = treeNode13.Nodes.Add(listOfGenerator.GeneratorApplied.Guid, listOfGenerator.GeneratorApplied.GeneratorManufacturer + "  " + listOfGenerator.GeneratorApplied.GeneratorTypeDesignation);
-                    treeNode14.Tag = listOfGenerator;
-                    foreach (FebCircuit item5 in distributor.DbCircuits)
+                    TreeNode productNode = groupNode.Nodes.Add(generatorCount.GeneratorApplied.Guid, generatorCount.GeneratorApplied.GeneratorManufacturer + "  " + generatorCount.GeneratorApplied.GeneratorTypeDesignation);
+                    productNode.Tag = generatorCount;
+                    foreach (FebCircuit circuit in distributor.DbCircuits)
                     {
-                        if (GeneratorAppliedExistInCircuit(listOfGenerator.GeneratorApplied, item5))
+                        if (GeneratorAppliedExistInCircuit(generatorCount.GeneratorApplied, circuit))
                         {
-                            TreeNode treeNode15 = treeNode14.Nodes.Add(item5.Guid, CircuitText + item5.ReferenceDesignation);
-                            treeNode15.Tag = item5;
+                            TreeNode circuitNode = productNode.Nodes.Add(circuit.Guid, CircuitText + circuit.ReferenceDesignation);
+                            circuitNode.Tag = circuit;
                         }
                     }
                 }
@@ -386,19 +386,19 @@ namespace IxdeDex
 
             if (febOverviewLists.ListOfUPSs.Count > 0)
             {
-                string text6 = "UPS";
-                TreeNode treeNode16 = node.Nodes.Add(text6, text6);
-                treeNode16.Tag = febOverviewLists.ListOfUPSs;
-                foreach (UpsAppliedCount listOfUP in febOverviewLists.ListOfUPSs)
+                string groupKey = "UPS";
+                TreeNode groupNode = node.Nodes.Add(groupKey, groupKey);
+                groupNode.Tag = febOverviewLists.ListOfUPSs;
+                foreach (UpsAppliedCount upsCount in febOverviewLists.ListOfUPSs)
                 {
-                    TreeNode treeNode17 = treeNode16.Nodes.Add(listOfUP.UpsApplied.Guid, listOfUP.UpsApplied.UpsManufacturer + "  " + listOfUP.UpsApplied.UpsTypeDesignation);
-                    treeNode17.Tag = listOfUP;
-                    foreach (FebCircuit item6 in distributor.DbCircuits)
+                    TreeNode productNode = groupNode.Nodes.Add(upsCount.UpsApplied.Guid, upsCount.UpsApplied.UpsManufacturer + "  " + upsCount.UpsApplied.UpsTypeDesignation);
+                    productNode.Tag = upsCount;
+                    foreach (FebCircuit circuit in distributor.DbCircuits)
                     {
-                        if (UpsAppliedExistInCircuit(listOfUP.UpsApplied, item6))
+                        if (UpsAppliedExistInCircuit(upsCount.UpsApplied, circuit))
                         {
-                            TreeNode treeNode18 = treeNode17.Nodes.Add(item6.Guid, CircuitText + item6.ReferenceDesignation);
-                            treeNode18.Tag = item6;
+                            TreeNode circuitNode = productNode.Nodes.Add(circuit.Guid, CircuitText + circuit.ReferenceDesignation);
+                            circuitNode.Tag = circuit;
                         }
                     }
                 }
