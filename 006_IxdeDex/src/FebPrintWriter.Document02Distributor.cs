@@ -36,7 +36,7 @@ namespace IxdeDex
 					string colour = XmlColourBlack;
 					string txt = "";
 					string deviceType = "";
-					string lineStyle = "Solid";
+					string lineStyle = XmlLineStyleSolid;
 
 					float xstart, yCoveredStart, xEnd, yEnd;
 					bool lineDrawing;
@@ -103,7 +103,7 @@ namespace IxdeDex
 
 							if (rectCoverd.IntersectsWith(rect))
 							{
-								CreateDrawingElement6(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, "Solid", XmlColourBlack, "Solid");
+								CreateDrawingElement6(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
 							}
 						}
 
@@ -117,7 +117,7 @@ namespace IxdeDex
 
 							if (rectCoverd.IntersectsWith(rect))
 							{
-								CreateDrawingElement6(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, "Solid", XmlColourBlack, "Solid");
+								CreateDrawingElement6(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
 							}
 						}
 
@@ -139,7 +139,7 @@ namespace IxdeDex
 									yEnd = -0.1f;
 									float rotation = obj.Rotation;
 									lineDrawing = false;
-									lineStyle = "Solid";
+									lineStyle = XmlLineStyleSolid;
 									string objecttype = obj.GetType().Name;
 									switch (objecttype)
 									{

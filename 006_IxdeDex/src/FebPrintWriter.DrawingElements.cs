@@ -12,8 +12,8 @@ namespace IxdeDex {
 		/// second point.
 		/// </summary>
 		private void CreateDrawingElement2(XElement parentNode, string drawingElement, float xPos1, float yPos1,
-			float rotation, float lineThickness, string lineColour = XmlColourBlack, string lineStyle = "Solid",
-			string fillColour = "White", string fillStyle = "None", float textHeight = 2, string textColour = XmlColourBlack,
+			float rotation, float lineThickness, string lineColour = XmlColourBlack, string lineStyle = XmlLineStyleSolid,
+			string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone, float textHeight = 2, string textColour = XmlColourBlack,
 			string text1 = ".", string text2 = ".", string text3 = ".", string text4 = ".",
 			string textAlignment = XmlTextAlignmentLeft, string textVerticalAlignment = XmlTextVerticalAlignmentBottom) {
 			
@@ -56,8 +56,8 @@ namespace IxdeDex {
 		/// the text fields are filled with the unused values -1 and ".".
 		/// </summary>
 		private void CreateDrawingElement3(XElement parentNode, string drawingElement, float xPos1, float yPos1,
-			float xPos2, float yPos2, float lineThickness = -1, string lineColour = XmlColourBlack, string lineStyle = "Solid",
-			string fillColour = "White", string fillStyle = "None") {
+			float xPos2, float yPos2, float lineThickness = -1, string lineColour = XmlColourBlack, string lineStyle = XmlLineStyleSolid,
+			string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone) {
 			
 			// Every variant writes the same child elements in the same order, so all
 			// DrawingElement nodes have one shape.
@@ -93,8 +93,8 @@ namespace IxdeDex {
 		/// default thickness here is 0.1 mm, which is stored as 1.
 		/// </summary>
 		private void CreateDrawingElement4(XElement parentNode, string drawingElement, float xPos1, float yPos1,
-			float rotation, float lineThickness = 0.1f, string lineColour = XmlColourBlack, string lineStyle = "Solid",
-			string fillColour = "White", string fillStyle = "None") {
+			float rotation, float lineThickness = 0.1f, string lineColour = XmlColourBlack, string lineStyle = XmlLineStyleSolid,
+			string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone) {
 			
 			XElement drawingElementNode = new XElement("DrawingElement");
 			parentNode.Add(drawingElementNode);
@@ -162,7 +162,7 @@ namespace IxdeDex {
 		/// </summary>
 		private void CreateDrawingElement6(XElement parentNode, string drawingElement, RectangleF rectClip,
 			float xPos1, float yPos1, float xPos2, float yPos2, float lineThickness = -1, string lineColour = XmlColourBlack,
-			string lineStyle = "Solid", string fillColour = "White", string fillStyle = "None") {
+			string lineStyle = XmlLineStyleSolid, string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone) {
 			
 			// Only the minimum corner is clamped to 0, so a box starting left of or above the page
 			// origin starts at 0.

@@ -534,7 +534,7 @@ namespace IxdeDex
                                         // it.
                                         CreateDrawingElement6(DrawingElements, XmlRectangle,
                                             translateContentRect, Xpos, Ypos - 0.6f, XposEnd, Ypos + 0.6f, 0.1f,
-                                        XmlColourBlack, "Solid", XmlColourWhite, XmlFillStyleNone);
+                                        XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
                                         CreateDrawingElement6(DrawingElements, XmlLine,
                                                 translateContentRect, Xpos, Ypos, XposEnd, Ypos, 0.1f,
                                                 XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
@@ -567,7 +567,7 @@ namespace IxdeDex
                                         YposEnd = Ypos + 0.4f;
                                         CreateDrawingElement6(DrawingElements, XmlRectangle,
                                             translateContentRect, Xpos, Ypos, XposEnd, YposEnd, 0.1f,
-                                        XmlColourBlack, "Solid", XmlColourBlack, "Solid");
+                                        XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
 
                                         CreateDrawingElement5(DrawingElements, XmlText, Xpos,
                                                     Ypos + 0.2f, 0, Obj.GetDrawingText(), XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom, 2);
