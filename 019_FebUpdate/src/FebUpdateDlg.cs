@@ -28,7 +28,7 @@ namespace FebUpdate
     private DataTable DataUpdate = new DataTable("Updates");
     private string strTmpPath = "";
     private string strUpdateFile = "";
-    private string strUdateLink = "";
+    private string strUpdateLink = "";
     private string strMoreInfoLink = "";
     private string strDescription = "";
     private string m_FebPath = "";
@@ -278,7 +278,7 @@ namespace FebUpdate
       strDescription = DataUpdate.Rows[0].ItemArray.GetValue(2).ToString();
       webDescriptionTxt.DocumentText = strDescription;
 
-      strUdateLink = DataUpdate.Rows[0].ItemArray.GetValue(1).ToString();
+      strUpdateLink = DataUpdate.Rows[0].ItemArray.GetValue(1).ToString();
 
       //Check if update is from TorletraUpdateLocal from login or from Task schaduler then the "bTorletraRegUpdate" is already set...
       if (!bTorletraRegUpdate)
@@ -309,7 +309,7 @@ namespace FebUpdate
       // File name is in the link, get it after the last /
       try
       {
-        urlFile = new Uri(strUdateLink);
+        urlFile = new Uri(strUpdateLink);
 
         int segments = urlFile.Segments.Length;
         strUpdateFile = urlFile.Segments.GetValue(segments - 1).ToString(); //Get the file name from path

@@ -54,7 +54,7 @@ namespace FebUpdate
         /// </summary>
         protected CancellationTokenSource CancellationSource = null;
         private string strUpdateFile { set; get; }
-        private string strUdateLink { set; get; }
+        private string strUpdateLink { set; get; }
         private Uri urlFile { set; get; }
         private string strTorletraDb
         {
@@ -81,11 +81,11 @@ namespace FebUpdate
         {
             //Markerer at download av update er ferdig.
             WebClient.DownloadFileCompleted += WebClient_DownloadFileCompleted;
-            strUdateLink = update.DownloadLink;
+            strUpdateLink = update.DownloadLink;
             // Striper ut filnavnet som skal lastes ned
             try
             {
-                urlFile = new Uri(strUdateLink);
+                urlFile = new Uri(strUpdateLink);
                 var iLenght = urlFile.Segments.Length;
                 strUpdateFile = urlFile.Segments.GetValue(iLenght - 1).ToString();
 
