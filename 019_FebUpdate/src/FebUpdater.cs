@@ -86,8 +86,8 @@ namespace FebUpdate
             try
             {
                 urlFile = new Uri(strUpdateLink);
-                var iLenght = urlFile.Segments.Length;
-                strUpdateFile = urlFile.Segments.GetValue(iLenght - 1).ToString();
+                var iLength = urlFile.Segments.Length;
+                strUpdateFile = urlFile.Segments.GetValue(iLength - 1).ToString();
 
             }
             catch (Exception ex)
