@@ -28,7 +28,7 @@ namespace IxdeDex
                     // An unnamed one extends the inherited path, e.g. prefix "P" with circuit "Q1"
                     // gives "P => Q1", and one level further down "P => Q1 => Q3".
                     string text;
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         text = preCircuitText + " => " + febCircuit.ReferenceDesignation;
                     else
                         text = DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + febCircuit.ReferenceDesignation;
@@ -44,7 +44,7 @@ namespace IxdeDex
                 // The child prefix follows the same rule as the labels above, so an unnamed board
                 // passes on its accumulated "=>" path.
                 if (item.CircuitTerminator is CircuitDistributor)
-                    AddAllCablesInDistributors(node, ca, (CircuitDistributor)item.CircuitTerminator, ((!string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation)) ? DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + item.ReferenceDesignation : (preCircuitText + " => " + item.ReferenceDesignation)));
+                    AddAllCablesInDistributors(node, ca, (CircuitDistributor)item.CircuitTerminator, ((!string.IsNullOrWhiteSpace(distributor.ReferenceDesignation)) ? DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + item.ReferenceDesignation : (preCircuitText + " => " + item.ReferenceDesignation)));
             }
         }
         private bool CableAppliedExistInCircuit(CableApplied ca, FebCircuit circuit)
@@ -86,7 +86,7 @@ namespace IxdeDex
                 if (BtsAppliedExistInCircuit(btsa, febCircuit))
                 {
                     string text;
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         text = preCircuitText + " => " + febCircuit.ReferenceDesignation;
                     else
                         text = DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + febCircuit.ReferenceDesignation;
@@ -98,7 +98,7 @@ namespace IxdeDex
             {
                 if (item.CircuitTerminator is CircuitDistributor)
                 {
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         AddAllBtsInDistributors(node, btsa, (CircuitDistributor)item.CircuitTerminator, preCircuitText + " => " + item.ReferenceDesignation);
                     else
                         AddAllBtsInDistributors(node, btsa, (CircuitDistributor)item.CircuitTerminator, DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + item.ReferenceDesignation);
@@ -141,7 +141,7 @@ namespace IxdeDex
                 if (TransformerAppliedExistInCircuit(trafo, febCircuit))
                 {
                     string text;
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         text = preCircuitText + " => " + febCircuit.ReferenceDesignation;
                     else
                         text = DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + febCircuit.ReferenceDesignation;
@@ -153,7 +153,7 @@ namespace IxdeDex
             {
                 if (item.CircuitTerminator is CircuitDistributor)
                 {
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         AddAllTransformersInDistributors(node, trafo, (CircuitDistributor)item.CircuitTerminator, preCircuitText + " => " + item.ReferenceDesignation);
                     else
                         AddAllTransformersInDistributors(node, trafo, (CircuitDistributor)item.CircuitTerminator, DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + item.ReferenceDesignation);
@@ -192,7 +192,7 @@ namespace IxdeDex
                 if (GeneratorAppliedExistInCircuit(gen, febCircuit))
                 {
                     string text;
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         text = preCircuitText + " => " + febCircuit.ReferenceDesignation;
                     else
                         text = DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + febCircuit.ReferenceDesignation;
@@ -203,7 +203,7 @@ namespace IxdeDex
             {
                 if (item.CircuitTerminator is CircuitDistributor)
                 {
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         AddAllGeneratorsInDistributors(node, gen, (CircuitDistributor)item.CircuitTerminator, preCircuitText + " => " + item.ReferenceDesignation);
                     else
                         AddAllGeneratorsInDistributors(node, gen, (CircuitDistributor)item.CircuitTerminator, DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + item.ReferenceDesignation);
@@ -244,7 +244,7 @@ namespace IxdeDex
                 if (UpsAppliedExistInCircuit(ups, febCircuit))
                 {
                     string text;
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         text = preCircuitText + " => " + febCircuit.ReferenceDesignation;
                     else
                         text = DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + febCircuit.ReferenceDesignation;
@@ -256,7 +256,7 @@ namespace IxdeDex
             {
                 if (item.CircuitTerminator is CircuitDistributor)
                 {
-                    if (string.IsNullOrWhiteSpace((string)distributor.ReferenceDesignation))
+                    if (string.IsNullOrWhiteSpace(distributor.ReferenceDesignation))
                         AddAllUPSsInDistributors(node, ups, (CircuitDistributor)item.CircuitTerminator, preCircuitText + " => " + item.ReferenceDesignation);
                     else
                         AddAllUPSsInDistributors(node, ups, (CircuitDistributor)item.CircuitTerminator, DistributorText + distributor.ReferenceDesignation + "  " + CircuitText + item.ReferenceDesignation);
