@@ -349,7 +349,7 @@ namespace IxdeDex
             bs7671Certificate.UsedInFebDokProject = true;
             bs7671Certificate.FebDokProjectGuid = _FebPlant.PlantMetadata.Guid;
             // The certificate fields filled here are stored as short codes.
-            bs7671Certificate.CertificateType = (short)3;
+            bs7671Certificate.CertificateType = 3;
             bs7671Certificate.InstallationAddress = FebUtil.Operations.FebDokSubClass.GetAddressId(_FebPlant.PlantMetadata.PlantAddress);
             if (_FebPlant.PlantMetadata.PlantClient == null)
             {
@@ -377,16 +377,16 @@ namespace IxdeDex
                 // TN_C and TN_CS share code 0, TN_S gives 2, TT 4 and IT 3.
                 case EarthingArrangementEnum.TN_C:
                 case EarthingArrangementEnum.TN_C_S:
-                    bs7671Certificate.EarthingArrangement = (short)0;
+                    bs7671Certificate.EarthingArrangement = 0;
                     break;
                 case EarthingArrangementEnum.TN_S:
-                    bs7671Certificate.EarthingArrangement = (short)2;
+                    bs7671Certificate.EarthingArrangement = 2;
                     break;
                 case EarthingArrangementEnum.TT:
-                    bs7671Certificate.EarthingArrangement = (short)4;
+                    bs7671Certificate.EarthingArrangement = 4;
                     break;
                 case EarthingArrangementEnum.IT:
-                    bs7671Certificate.EarthingArrangement = (short)3;
+                    bs7671Certificate.EarthingArrangement = 3;
                     break;
             }
 
@@ -394,23 +394,23 @@ namespace IxdeDex
             {
                 // L2L3 maps to 0, L1N to 1. L1L2 shares 3 with L1L2L3 and L1L2N; L1L3 gives 2.
                 case LiveConductorArrangementEnum.L2_L3:
-                    bs7671Certificate.LiveConductorArrangement = (short)0;
+                    bs7671Certificate.LiveConductorArrangement = 0;
                     break;
                 case LiveConductorArrangementEnum.L1_N:
-                    bs7671Certificate.LiveConductorArrangement = (short)1;
+                    bs7671Certificate.LiveConductorArrangement = 1;
                     break;
                 case LiveConductorArrangementEnum.L1_L2_L3:
                 case LiveConductorArrangementEnum.L1_L2:
-                    bs7671Certificate.LiveConductorArrangement = (short)3;
+                    bs7671Certificate.LiveConductorArrangement = 3;
                     break;
                 case LiveConductorArrangementEnum.L1_L3:
-                    bs7671Certificate.LiveConductorArrangement = (short)2;
+                    bs7671Certificate.LiveConductorArrangement = 2;
                     break;
                 case LiveConductorArrangementEnum.L1_L2_N:
-                    bs7671Certificate.LiveConductorArrangement = (short)3;
+                    bs7671Certificate.LiveConductorArrangement = 3;
                     break;
                 case LiveConductorArrangementEnum.L1_L2_L3_N:
-                    bs7671Certificate.LiveConductorArrangement = (short)4;
+                    bs7671Certificate.LiveConductorArrangement = 4;
                     break;
             }
 

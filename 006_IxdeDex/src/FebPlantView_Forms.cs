@@ -149,7 +149,7 @@ namespace IxdeDex
         {
             bs7671Certificate.UsedInFebDokProject = true;
             bs7671Certificate.FebDokProjectGuid = _FebPlant.PlantMetadata.Guid;
-            bs7671Certificate.CertificateType = (short)3;
+            bs7671Certificate.CertificateType = 3;
             bs7671Certificate.InstallationAddress = FebDokSubClass.GetAddressId(_FebPlant.PlantMetadata.PlantAddress);
             // A plant without a client stores 0 as the client address id.
             if (_FebPlant.PlantMetadata.PlantClient == null)
@@ -177,40 +177,40 @@ namespace IxdeDex
             switch (_FebPlant.StartDistributionBoard.EarthingArrangement)
             {
                 case EarthingArrangementEnum.IMP_NET:
-                    bs7671Certificate.EarthingArrangement = (short)0;
+                    bs7671Certificate.EarthingArrangement = 0;
                     break;
                 case EarthingArrangementEnum.TN_C:
                 case EarthingArrangementEnum.TN_C_S:
-                    bs7671Certificate.EarthingArrangement = (short)2;
+                    bs7671Certificate.EarthingArrangement = 2;
                     break;
                 case EarthingArrangementEnum.TN_S:
-                    bs7671Certificate.EarthingArrangement = (short)4;
+                    bs7671Certificate.EarthingArrangement = 4;
                     break;
                 case EarthingArrangementEnum.TT:
-                    bs7671Certificate.EarthingArrangement = (short)3;
+                    bs7671Certificate.EarthingArrangement = 3;
                     break;
                 case EarthingArrangementEnum.IT:
-                    bs7671Certificate.EarthingArrangement = (short)4;
+                    bs7671Certificate.EarthingArrangement = 4;
                     break;
             }
             switch (_FebPlant.StartDistributionBoard.LiveConductorArrangement)
             {
                 case LiveConductorArrangementEnum.L1_N:
-                    bs7671Certificate.LiveConductorArrangement = (short)0;
+                    bs7671Certificate.LiveConductorArrangement = 0;
                     break;
                 case LiveConductorArrangementEnum.L1_L2:
-                    bs7671Certificate.LiveConductorArrangement = (short)1;
+                    bs7671Certificate.LiveConductorArrangement = 1;
                     break;
                 case LiveConductorArrangementEnum.L1_L2_N:
-                    bs7671Certificate.LiveConductorArrangement = (short)3;
+                    bs7671Certificate.LiveConductorArrangement = 3;
                     break;
                 case LiveConductorArrangementEnum.L1_L2_L3:
                 case LiveConductorArrangementEnum.L1_L2_L3_PEN:
                 case LiveConductorArrangementEnum.L1_L2_L3_N:
-                    bs7671Certificate.LiveConductorArrangement = (short)2;
+                    bs7671Certificate.LiveConductorArrangement = 2;
                     break;
                 case LiveConductorArrangementEnum.Lp_Lm:
-                    bs7671Certificate.LiveConductorArrangement = (short)3;
+                    bs7671Certificate.LiveConductorArrangement = 3;
                     break;
             }
             bs7671Certificate.NominalVoltageLineLine = (float)_FebPlant.StartDistributionBoard.LineLineVoltage;
