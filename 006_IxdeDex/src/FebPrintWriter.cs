@@ -604,9 +604,8 @@ namespace IxdeDex
                                     {
                                         xAlignment = XmlTextAlignmentRight;
                                     }
-                                    // The value 0 is StringAlignment.Near, which here maps to top
-                                    // alignment.
-                                    if ((int)Obj.TextAlignmentVerticall == 0)
+                                    // StringAlignment.Near here maps to top alignment.
+                                    if (Obj.TextAlignmentVerticall == StringAlignment.Near)
                                     {
                                         yAlignment = XmlTextVerticalAlignmentTop;
                                     }
