@@ -322,10 +322,10 @@ namespace IxdeDex
 			// CheckCircuit can change the role of the upstream short-circuit device. That role is
 			// saved here and written back after the check, so the upstream circuit keeps its
 			// setting.
-			CircuitProtectiveDeviceFunctionEnum oldValue1 = default(CircuitProtectiveDeviceFunctionEnum);
+			CircuitProtectiveDeviceFunctionEnum upstreamDeviceFunction = default(CircuitProtectiveDeviceFunctionEnum);
 			if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
 			{
-				oldValue1 = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
+				upstreamDeviceFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
 			}
 
 			// The circuit is rechecked with the new load type and the adjusted devices.
@@ -333,7 +333,7 @@ namespace IxdeDex
 
 			if ((FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null))
 			{
-				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = oldValue1;
+				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = upstreamDeviceFunction;
 			}
 
 			// Restore the distributor that was active before the check.
@@ -407,16 +407,16 @@ namespace IxdeDex
 
 			// The upstream device's role is saved, because CheckCircuit may change it. It is
 			// restored after the check.
-			CircuitProtectiveDeviceFunctionEnum oldValue1 = default(CircuitProtectiveDeviceFunctionEnum);
+			CircuitProtectiveDeviceFunctionEnum upstreamDeviceFunction = default(CircuitProtectiveDeviceFunctionEnum);
 			if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
 			{
-				oldValue1 = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
+				upstreamDeviceFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
 			}
 			FebCalcObject.CheckCircuit(CircuitSelectedInDiagram, null);
 
 			if ((FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null))
 			{
-				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = oldValue1;
+				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = upstreamDeviceFunction;
 			}
 
 			if ((tActiveDistributor != CircuitSelectedInDiagram.FedFrom))
@@ -489,17 +489,17 @@ namespace IxdeDex
 
 			// The upstream device's role is saved, because CheckCircuit may change it. It is
 			// restored after the check.
-			CircuitProtectiveDeviceFunctionEnum oldValue1 = default(CircuitProtectiveDeviceFunctionEnum);
+			CircuitProtectiveDeviceFunctionEnum upstreamDeviceFunction = default(CircuitProtectiveDeviceFunctionEnum);
 			if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
 			{
-				oldValue1 = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
+				upstreamDeviceFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
 			}
 
 			FebCalcObject.CheckCircuit(CircuitSelectedInDiagram, null);
 
 			if ((FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null))
 			{
-				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = oldValue1;
+				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = upstreamDeviceFunction;
 			}
 
 			if ((tActiveDistributor != CircuitSelectedInDiagram.FedFrom))
@@ -569,10 +569,10 @@ namespace IxdeDex
 				FebCalcObject.SetActiveDistributor((CircuitDistributor)CircuitSelectedInDiagram.FedFrom);
 			}
 
-			CircuitProtectiveDeviceFunctionEnum oldValue1 = default(CircuitProtectiveDeviceFunctionEnum);
+			CircuitProtectiveDeviceFunctionEnum upstreamDeviceFunction = default(CircuitProtectiveDeviceFunctionEnum);
 			if (FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null)
 			{
-				oldValue1 = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
+				upstreamDeviceFunction = FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction;
 			}
 
 			// The circuit is rechecked as a spare circuit.
@@ -580,7 +580,7 @@ namespace IxdeDex
 
 			if ((FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit != null))
 			{
-				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = oldValue1;
+				FebCalcObject.m_UpstreamShortCircuitProtectiveDeviceCircuit.ProtectiveDeviceFunction = upstreamDeviceFunction;
 			}
 
 			if ((tActiveDistributor != CircuitSelectedInDiagram.FedFrom))
