@@ -67,7 +67,7 @@ namespace IxdeDex
 				protectiveDeviceFunction = ((CircuitDistributor)testDistributor).FeedingCircuit.ProtectiveDeviceFunction;
 			}
 
-			CircuitDistributor testDistributor2 = distributorTo;
+			CircuitDistributor checkedDistributor = distributorTo;
 			foreach (FebCircuit circuit in ListOfActiveCircuits)
 			{
 				if (distributorTo != null)
@@ -80,17 +80,17 @@ namespace IxdeDex
 				}
 				CircuitTermination terminator = circuit.CircuitTerminator;
 				// Each failed rule returns false only when distributorFrom is null. Otherwise
-				// testDistributor2 becomes distributorFrom and the loop runs again, which skips
-				// the rules, because they run only while testDistributor2 equals distributorTo.
+				// checkedDistributor becomes distributorFrom and the loop runs again, which skips
+				// the rules, because they run only while checkedDistributor equals distributorTo.
 				while (true)
 				{
-					if (testDistributor2 == distributorTo)
+					if (checkedDistributor == distributorTo)
 					{
 						if (distributorTo is BranchNode && !(terminator is DistributionBoard || terminator is BranchNode))
 						{
 							if (distributorFrom != null)
 							{
-								testDistributor2 = distributorFrom;
+								checkedDistributor = distributorFrom;
 								continue;
 							}
 							return false;
@@ -99,7 +99,7 @@ namespace IxdeDex
 						{
 							if (distributorFrom != null)
 							{
-								testDistributor2 = distributorFrom;
+								checkedDistributor = distributorFrom;
 								continue;
 							}
 							return false;
@@ -108,7 +108,7 @@ namespace IxdeDex
 						{
 							if (distributorFrom != null)
 							{
-								testDistributor2 = distributorFrom;
+								checkedDistributor = distributorFrom;
 								continue;
 							}
 							return false;
@@ -117,7 +117,7 @@ namespace IxdeDex
 						{
 							if (distributorFrom != null)
 							{
-								testDistributor2 = distributorFrom;
+								checkedDistributor = distributorFrom;
 								continue;
 							}
 							return false;
@@ -126,7 +126,7 @@ namespace IxdeDex
 						{
 							if (distributorFrom != null)
 							{
-								testDistributor2 = distributorFrom;
+								checkedDistributor = distributorFrom;
 								continue;
 							}
 							return false;
@@ -169,7 +169,7 @@ namespace IxdeDex
 						{
 							if (distributorFrom != null)
 							{
-								testDistributor2 = distributorFrom;
+								checkedDistributor = distributorFrom;
 								continue;
 							}
 							return false;
@@ -183,7 +183,7 @@ namespace IxdeDex
 							{
 								if (distributorFrom != null)
 								{
-									testDistributor2 = distributorFrom;
+									checkedDistributor = distributorFrom;
 									continue;
 								}
 								return false;
@@ -196,7 +196,7 @@ namespace IxdeDex
 						{
 							if (distributorFrom != null)
 							{
-								testDistributor2 = distributorFrom;
+								checkedDistributor = distributorFrom;
 								continue;
 							}
 							return false;
@@ -216,7 +216,7 @@ namespace IxdeDex
 							{
 								if (distributorFrom != null)
 								{
-									testDistributor2 = distributorFrom;
+									checkedDistributor = distributorFrom;
 									continue;
 								}
 								return false;
@@ -231,7 +231,7 @@ namespace IxdeDex
 							{
 								if (distributorFrom != null)
 								{
-									testDistributor2 = distributorFrom;
+									checkedDistributor = distributorFrom;
 									continue;
 								}
 								return false;
@@ -263,7 +263,7 @@ namespace IxdeDex
 									{
 										if (distributorFrom != null)
 										{
-											testDistributor2 = distributorFrom;
+											checkedDistributor = distributorFrom;
 											retryWithDistributorFrom = true;
 											// break only leaves the UPS walk, so the flag carries
 											// the retry to the outer loop.
