@@ -258,14 +258,14 @@ namespace IxdeDex
             {
                 // Check if the junction box is fed through a switch
 
-                CircuitDistributor distributor2 = ActiveDistributor;
+                CircuitDistributor outermostJunctionBox = ActiveDistributor;
                 // Junction boxes can be nested, so the loop climbs until the parent is no longer a
                 // junction box. That distributor's feeding circuit is the one that is examined.
-                while (distributor2.ParentDistributor is JunctionBox)
+                while (outermostJunctionBox.ParentDistributor is JunctionBox)
                 {
-                    distributor2 = distributor2.ParentDistributor;
+                    outermostJunctionBox = outermostJunctionBox.ParentDistributor;
                 }
-                if (distributor2.FeedingCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
+                if (outermostJunctionBox.FeedingCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.NoDevice)
                 {
                     return false;
                 }
