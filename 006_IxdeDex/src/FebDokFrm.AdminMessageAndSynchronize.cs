@@ -253,7 +253,7 @@ namespace IxdeDex
         /// destination. fromServer and UsingGlobalDb together decide which physical database plays
         /// each role.
         /// </summary>
-        public void SynchonizeToFromLocalDatabase(bool fromServer)
+        public void SynchronizeToFromLocalDatabase(bool fromServer)
         {
             /*
             1. synk adresses, datetime created and datetime last changed
@@ -358,13 +358,13 @@ namespace IxdeDex
             Dictionary<string, int> addressGuidToNewIdDict = null;
             // Addresses and projects must be synchronized first, because the remapping below uses
             // the Guid-to-new-ID dictionaries these calls fill.
-            this.SynchonizeAddressesToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, ref addressGuidToNewIdDict);
+            this.SynchronizeAddressesToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, ref addressGuidToNewIdDict);
             #endregion Addresses ========================================
 
             #region Projects
             Dictionary<string, IProject> GuidToProjectDict = null;
             Dictionary<int, string> IdToProjectGuidDict = null;
-            this.SynchonizeProjectsToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, ref GuidToProjectDict, ref IdToProjectGuidDict);
+            this.SynchronizeProjectsToFromLocalDatabase(objUserReg, objUserRegServer, fromServer, dtLastBackupDate, ref GuidToProjectDict, ref IdToProjectGuidDict);
             #endregion Projects
 
             #region Installations

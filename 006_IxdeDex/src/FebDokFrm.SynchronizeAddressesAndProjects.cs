@@ -30,7 +30,7 @@ namespace IxdeDex {
         /// <param name="toAddressCache">Cache of address ids in toDb</param>        
         /// <param name="updateUsers">true to update users records (from UserPasswords)</param>        
         /// <param name="febMsg">Progress window</param>        
-        public void SynchonizeAddressesToFromLocalDatabase(IUserReg fromDb, IUserReg toDb, bool fromServer, DateTime modifiedAfter, ref Dictionary<string, int> toAddressCache
+        public void SynchronizeAddressesToFromLocalDatabase(IUserReg fromDb, IUserReg toDb, bool fromServer, DateTime modifiedAfter, ref Dictionary<string, int> toAddressCache
                         , FebMessage febMsg = null, bool updateUsers = true) {
             if (false) {
                 // Align the ids of the system user and bin addresses in both databases
@@ -239,7 +239,7 @@ namespace IxdeDex {
         /// <param name="existingProjects">Projects in toDb by guid</param>
         /// <param name="projectIdToGuids">Guids of the projects in fromDb by id</param>
         /// <param name="febMsg">Progress indicator</param>
-        public void SynchonizeProjectsToFromLocalDatabase(IUserReg fromDb, IUserReg toDb, bool fromServer, DateTime modifiedAfter, ref Dictionary<string, IProject> existingProjects, 
+        public void SynchronizeProjectsToFromLocalDatabase(IUserReg fromDb, IUserReg toDb, bool fromServer, DateTime modifiedAfter, ref Dictionary<string, IProject> existingProjects, 
                 ref Dictionary<int, string> projectIdToGuids, FebMessage febMsg = null) {
             if (false) {
                 // Align the ids of the obligatory folder projects in both databases

@@ -46,12 +46,12 @@ namespace IxdeDex
     private void FebDokMenuSetupSynchronizeFromServerToLocal_Click(object sender, EventArgs e)
     {
       // true syncs from server to local, false from local to server.
-      SynchonizeToFromLocalDatabase(true);
+      SynchronizeToFromLocalDatabase(true);
     }
 
     private void FebDokMenuSetupSynchronizeFromLocalToServer_Click(object sender, EventArgs e)
     {
-      SynchonizeToFromLocalDatabase(false);
+      SynchronizeToFromLocalDatabase(false);
     }
 
     private void FebDokMenuWindowsCascade_Click(object sender, EventArgs e)
