@@ -654,7 +654,7 @@ namespace IxdeDex
 					// The cast selects the IEntityWithGuid Guid of the cable product, not of the
 					// applied instance. Entries that share one cable product therefore share a
 					// node key, which TreeNodeCollection accepts, and Find returns all of them.
-					TreeNode treeNode2 = treeNode.Nodes.Add(((IEntityWithGuid)listOfCable.CableAppliedInstance.CableUsed).Guid, listOfCable.CableAppliedInstance.CableUsed.CableId);
+					TreeNode treeNode2 = treeNode.Nodes.Add(listOfCable.CableAppliedInstance.CableUsed.Guid, listOfCable.CableAppliedInstance.CableUsed.CableId);
 					treeNode2.Tag = listOfCable;
 					// The path text starts at the start board's designation, so circuits directly
 					// on an unnamed start board read as that designation followed by "=>" and the

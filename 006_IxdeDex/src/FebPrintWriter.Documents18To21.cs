@@ -380,7 +380,7 @@ namespace IxdeDex
 
             // The cast assumes the form object also implements IEntityWithGuid. If it does not,
             // the cast throws.
-            SavePrintObjectToXml(MOA_SOKNAD, ((IEntityWithGuid)isaf).Guid, "REFNR_ELENTR");
+            SavePrintObjectToXml(MOA_SOKNAD, isaf.Guid, "REFNR_ELENTR");
 
             // These strings are filled by reference, first for the installer and then again for
             // the utility. The second call overwrites the first, so each block must be written

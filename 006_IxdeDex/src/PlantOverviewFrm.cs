@@ -979,7 +979,7 @@ namespace IxdeDex
                 // one device used as 1P and as 3P, or edited between uses, gives separate product
                 // rows. That is what lets GetArticleNumber, GetGtin and the grid read the pole
                 // usage from Instances[0] alone.
-                guid = string.Format("{0}_{1}_{2}", temp.Guid, pdAsFebObject.PoleUsage, ((IEntityWithLastModified)temp).LastModified);
+                guid = string.Format("{0}_{1}_{2}", temp.Guid, pdAsFebObject.PoleUsage, temp.LastModified);
                 return true;
             }
 

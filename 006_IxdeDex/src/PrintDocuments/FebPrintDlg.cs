@@ -249,7 +249,7 @@ namespace IxdeDex.PrintDocuments
                     }
                 }
                 chkPrintDoc_18.Enabled = (FebPlant.DeclarationOfConformancesInPlant.Count > 0);
-                if ((FebPlant.IsafForPlant != null) && (!string.IsNullOrWhiteSpace(((IEntityWithGuid)FebPlant.IsafForPlant).Guid)))
+                if ((FebPlant.IsafForPlant != null) && (!string.IsNullOrWhiteSpace(FebPlant.IsafForPlant.Guid)))
                     chkPrintDoc_21.Enabled = true;
                 else
                     chkPrintDoc_21.Enabled = false;
