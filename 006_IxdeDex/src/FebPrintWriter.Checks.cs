@@ -134,27 +134,27 @@ namespace IxdeDex
         {
             const float yMid = 12F;
             float xPos = 5F;
-            CreateDrawingElement3(drawingElements, XmlRectangle, xPos, yMid - 8F, xPos + 0.8F, yMid + 8F, 0.1F, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
+            CreateTwoPointDrawingElement(drawingElements, XmlRectangle, xPos, yMid - 8F, xPos + 0.8F, yMid + 8F, 0.1F, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
             XmlDocument14FaultCurrents(drawingElements, devices[0].FeedingDistributor, xPos + 1.3F, yMid);
             xPos += 0.8F;
             foreach (Discrimination_PD_VM device in devices)
             {
-                CreateDrawingElement3(drawingElements, XmlLine, xPos, yMid, xPos + 2F, yMid, 0.1F);
+                CreateTwoPointDrawingElement(drawingElements, XmlLine, xPos, yMid, xPos + 2F, yMid, 0.1F);
                 xPos += 2F;
                 string lineStyle = device.PD == null ? XmlLineStyleDot : XmlLineStyleSolid;
-                CreateDrawingElement2(drawingElements, ProtectiveDeviceDrawingKind(device.CPD), xPos, yMid, 270, 0.1F, XmlColourBlack, lineStyle);
-                CreateDrawingElement5(drawingElements, XmlText, xPos + 6F, yMid - 9F, 0, device.Designation, XmlColourBlack, XmlTextAlignmentCenter, XmlTextVerticalAlignmentBottom, 3);
+                CreatePointDrawingElement(drawingElements, ProtectiveDeviceDrawingKind(device.CPD), xPos, yMid, 270, 0.1F, XmlColourBlack, lineStyle);
+                CreateTextDrawingElement(drawingElements, XmlText, xPos + 6F, yMid - 9F, 0, device.Designation, XmlColourBlack, XmlTextAlignmentCenter, XmlTextVerticalAlignmentBottom, 3);
                 xPos += 12F;
-                CreateDrawingElement3(drawingElements, XmlLine, xPos, yMid, xPos + 2F, yMid, 0.1F);
+                CreateTwoPointDrawingElement(drawingElements, XmlLine, xPos, yMid, xPos + 2F, yMid, 0.1F);
                 xPos += 2F;
                 if (device.Distributor != null && device.Distributor != circuit.CircuitTerminator)
                 {
-                    CreateDrawingElement3(drawingElements, XmlRectangle, xPos - 0.4F, yMid - 8F, xPos + 0.4F, yMid + 8F, 0.1F, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
+                    CreateTwoPointDrawingElement(drawingElements, XmlRectangle, xPos - 0.4F, yMid - 8F, xPos + 0.4F, yMid + 8F, 0.1F, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
                     XmlDocument14FaultCurrents(drawingElements, device.Distributor, xPos + 0.9F, yMid);
                 }
             }
-            CreateDrawingElement3(drawingElements, XmlLine, xPos, yMid, xPos + 5F, yMid, 0.1F);
-            CreateDrawingElement5(drawingElements, XmlText, xPos + 6F, yMid, 0, TextOrDot((circuit.ReferenceDesignation + " " + circuit.CircuitTerminator?.Description).Trim()),
+            CreateTwoPointDrawingElement(drawingElements, XmlLine, xPos, yMid, xPos + 5F, yMid, 0.1F);
+            CreateTextDrawingElement(drawingElements, XmlText, xPos + 6F, yMid, 0, TextOrDot((circuit.ReferenceDesignation + " " + circuit.CircuitTerminator?.Description).Trim()),
                 XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentMiddle, 2);
         }
 
@@ -163,8 +163,8 @@ namespace IxdeDex
             // The high voltage board has no low voltage fault currents to show.
             if (distributor == null || distributor == FebPlant.HighVoltageDistributionBoard)
                 return;
-            CreateDrawingElement5(drawingElements, XmlText, xPos, yMid + 6F, 0, distributor.IkMax.ToString(3), XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom, 2);
-            CreateDrawingElement5(drawingElements, XmlText, xPos, yMid + 8.5F, 0, distributor.IkMin.ToString(3), XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom, 2);
+            CreateTextDrawingElement(drawingElements, XmlText, xPos, yMid + 6F, 0, distributor.IkMax.ToString(3), XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom, 2);
+            CreateTextDrawingElement(drawingElements, XmlText, xPos, yMid + 8.5F, 0, distributor.IkMin.ToString(3), XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom, 2);
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace IxdeDex
 
 							if (rectCoverd.IntersectsWith(rect))
 							{
-								CreateDrawingElement6(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
+								CreateClippedTwoPointDrawingElement(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
 							}
 						}
 
@@ -117,7 +117,7 @@ namespace IxdeDex
 
 							if (rectCoverd.IntersectsWith(rect))
 							{
-								CreateDrawingElement6(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
+								CreateClippedTwoPointDrawingElement(drawingElements, XmlRectangle, rectCoverd, xstart, yCoveredStart, xstart + 0.5f, yEnd, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
 							}
 						}
 
@@ -290,7 +290,7 @@ namespace IxdeDex
 											// Protective devices are written here with their
 											// status text and colour, so they are excluded from
 											// the generic symbol output below.
-											CreateDrawingElement2(drawingElements, deviceType, xstart, yCoveredStart, obj.Rotation, 0.1f, colour, lineStyle, XmlColourWhite, XmlFillStyleNone, 2f, XmlColourBlack, ".", ".", ".", txt, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
+											CreatePointDrawingElement(drawingElements, deviceType, xstart, yCoveredStart, obj.Rotation, 0.1f, colour, lineStyle, XmlColourWhite, XmlFillStyleNone, 2f, XmlColourBlack, ".", ".", ".", txt, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
 											break;
 										case "FebGraphicRcd":
 											deviceType = XmlRcd;
@@ -343,16 +343,16 @@ namespace IxdeDex
 											{
 												RectangleF r = ((FebGraphicUps)obj).GetInternalTransformerEnclosingRect(true);
 
-												CreateDrawingElement6(drawingElements, XmlLine, rectCoverd, r.Left - rectPage.Left, r.Top - rectPage.Top, r.Right - rectPage.Left, r.Top - rectPage.Top,
+												CreateClippedTwoPointDrawingElement(drawingElements, XmlLine, rectCoverd, r.Left - rectPage.Left, r.Top - rectPage.Top, r.Right - rectPage.Left, r.Top - rectPage.Top,
 													0.1f, XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
 
-												CreateDrawingElement6(drawingElements, XmlLine, rectCoverd, r.Left - rectPage.Left, r.Bottom - rectPage.Top, r.Right - rectPage.Left, r.Bottom - rectPage.Top,
+												CreateClippedTwoPointDrawingElement(drawingElements, XmlLine, rectCoverd, r.Left - rectPage.Left, r.Bottom - rectPage.Top, r.Right - rectPage.Left, r.Bottom - rectPage.Top,
 													0.1f, XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
 
-												CreateDrawingElement6(drawingElements, XmlLine, rectCoverd, r.Left - rectPage.Left, r.Top - rectPage.Top, r.Left - rectPage.Left, r.Bottom - rectPage.Top,
+												CreateClippedTwoPointDrawingElement(drawingElements, XmlLine, rectCoverd, r.Left - rectPage.Left, r.Top - rectPage.Top, r.Left - rectPage.Left, r.Bottom - rectPage.Top,
 													0.1f, XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
 
-												CreateDrawingElement6(drawingElements, XmlLine, rectCoverd, r.Right - rectPage.Left, r.Top - rectPage.Top, r.Right - rectPage.Left, r.Bottom - rectPage.Top,
+												CreateClippedTwoPointDrawingElement(drawingElements, XmlLine, rectCoverd, r.Right - rectPage.Left, r.Top - rectPage.Top, r.Right - rectPage.Left, r.Bottom - rectPage.Top,
 													0.1f, XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
 											}
 
@@ -364,11 +364,11 @@ namespace IxdeDex
 
 									if (lineDrawing)
 									{
-										CreateDrawingElement6(drawingElements, deviceType, rectCoverd, xstart, yCoveredStart, xEnd, yEnd, 0.1f, XmlColourBlack, lineStyle, XmlColourWhite, XmlFillStyleNone);
+										CreateClippedTwoPointDrawingElement(drawingElements, deviceType, rectCoverd, xstart, yCoveredStart, xEnd, yEnd, 0.1f, XmlColourBlack, lineStyle, XmlColourWhite, XmlFillStyleNone);
 									}
 									else if (objecttype != "FebGraphicProtectiveDevice")
 									{
-										CreateDrawingElement2(drawingElements, deviceType, xstart, yCoveredStart, rotation, 0.1f, XmlColourBlack, lineStyle, XmlColourWhite, XmlFillStyleNone, 2f, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
+										CreatePointDrawingElement(drawingElements, deviceType, xstart, yCoveredStart, rotation, 0.1f, XmlColourBlack, lineStyle, XmlColourWhite, XmlFillStyleNone, 2f, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
 									}
 
 									// Nodes and junction boxes get an extra label with their
@@ -378,7 +378,7 @@ namespace IxdeDex
 										string xTextAlignment = XmlTextAlignmentLeft;
 										string yTextAlignment = XmlTextVerticalAlignmentBottom;
 
-										CreateDrawingElement5(drawingElements, XmlText, obj.XposPrint + 3 - rectPage.Left, obj.YposPrint - 0.5f - rectPage.Top, 0, obj.FebObj.ReferenceDesignation + " (" + obj.FebObj.Description + ")", XmlColourBlack, xTextAlignment, yTextAlignment, 2);
+										CreateTextDrawingElement(drawingElements, XmlText, obj.XposPrint + 3 - rectPage.Left, obj.YposPrint - 0.5f - rectPage.Top, 0, obj.FebObj.ReferenceDesignation + " (" + obj.FebObj.Description + ")", XmlColourBlack, xTextAlignment, yTextAlignment, 2);
 									}
 									
 									if (!string.IsNullOrWhiteSpace(obj.GetDrawingText()))
@@ -395,7 +395,7 @@ namespace IxdeDex
 										{
 											yTextAlignment = XmlTextVerticalAlignmentTop;
 										}
-										CreateDrawingElement5(drawingElements, XmlText, obj.TextXPosPrint - rectPage.Left, obj.TextYPosPrint - rectPage.Top, rotation, obj.GetDrawingText(), XmlColourBlack, xTextAlignment, yTextAlignment, 2);
+										CreateTextDrawingElement(drawingElements, XmlText, obj.TextXPosPrint - rectPage.Left, obj.TextYPosPrint - rectPage.Top, rotation, obj.GetDrawingText(), XmlColourBlack, xTextAlignment, yTextAlignment, 2);
 									}
 								}
 							}

@@ -441,7 +441,7 @@ namespace IxdeDex
             }
             if (LiveConductorArrangement.IsWithL1(circuit.LiveConductorArrangement))
             {
-                CreateDrawingElement2(parentNode, XmlLineConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
+                CreatePointDrawingElement(parentNode, XmlLineConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
             }
             // The position advances even for a conductor that is absent, so L1, L2, L3 and N
             // always keep fixed slots.
@@ -449,19 +449,19 @@ namespace IxdeDex
             yConductors = yConductors + yDelta;
             if (LiveConductorArrangement.IsWithL2(circuit.LiveConductorArrangement))
             {
-                CreateDrawingElement2(parentNode, XmlLineConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
+                CreatePointDrawingElement(parentNode, XmlLineConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
             }
             xConductors = xConductors + xDelta;
             yConductors = yConductors + yDelta;
             if (LiveConductorArrangement.IsWithL3(circuit.LiveConductorArrangement))
             {
-                CreateDrawingElement2(parentNode, XmlLineConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
+                CreatePointDrawingElement(parentNode, XmlLineConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
             }
             xConductors = xConductors + xDelta;
             yConductors = yConductors + yDelta;
             if (LiveConductorArrangement.IsWithN(circuit.LiveConductorArrangement))
             {
-                CreateDrawingElement2(parentNode, XmlNeutralConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
+                CreatePointDrawingElement(parentNode, XmlNeutralConductor, xConductors, yConductors, rotation, 0.2F, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
             }
         }
 

@@ -11,7 +11,7 @@ namespace IxdeDex {
 		/// settings, under parentNode. X2pos and Y2pos are always -1 because this element has no
 		/// second point.
 		/// </summary>
-		private void CreateDrawingElement2(XElement parentNode, string drawingElement, float xPos1, float yPos1,
+		private void CreatePointDrawingElement(XElement parentNode, string drawingElement, float xPos1, float yPos1,
 			float rotation, float lineThickness, string lineColour = XmlColourBlack, string lineStyle = XmlLineStyleSolid,
 			string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone, float textHeight = 2, string textColour = XmlColourBlack,
 			string text1 = ".", string text2 = ".", string text3 = ".", string text4 = ".",
@@ -55,7 +55,7 @@ namespace IxdeDex {
 		/// Writes a DrawingElement between two points with no clipping. Rotation, TextHeight and
 		/// the text fields are filled with the unused values -1 and ".".
 		/// </summary>
-		private void CreateDrawingElement3(XElement parentNode, string drawingElement, float xPos1, float yPos1,
+		private void CreateTwoPointDrawingElement(XElement parentNode, string drawingElement, float xPos1, float yPos1,
 			float xPos2, float yPos2, float lineThickness = -1, string lineColour = XmlColourBlack, string lineStyle = XmlLineStyleSolid,
 			string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone) {
 			
@@ -92,7 +92,7 @@ namespace IxdeDex {
 		/// Writes a rotated single-point element with no text. Unlike the other variants, the
 		/// default thickness here is 0.1 mm, which is stored as 1.
 		/// </summary>
-		private void CreateDrawingElement4(XElement parentNode, string drawingElement, float xPos1, float yPos1,
+		private void CreatePointDrawingElementWithoutText(XElement parentNode, string drawingElement, float xPos1, float yPos1,
 			float rotation, float lineThickness = 0.1f, string lineColour = XmlColourBlack, string lineStyle = XmlLineStyleSolid,
 			string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone) {
 			
@@ -127,7 +127,7 @@ namespace IxdeDex {
 		/// Writes a text-only element. The line and fill fields are written as "." and the
 		/// thickness as "-1", so no line or fill style is given.
 		/// </summary>
-		private void CreateDrawingElement5(XElement parentNode, string drawingElement, float xPos1, float yPos1, float rotation,
+		private void CreateTextDrawingElement(XElement parentNode, string drawingElement, float xPos1, float yPos1, float rotation,
 			string text1 = ".", string textColour = XmlColourBlack, string textAlignment = XmlTextAlignmentLeft,
 			string textVerticalAlignment = XmlTextVerticalAlignmentBottom, float textHeight = 2)
 		{
@@ -160,7 +160,7 @@ namespace IxdeDex {
 		/// Writes a two-point element clipped to rectClip. If the element's bounding box does not
 		/// touch rectClip, nothing at all is added to parentNode.
 		/// </summary>
-		private void CreateDrawingElement6(XElement parentNode, string drawingElement, RectangleF rectClip,
+		private void CreateClippedTwoPointDrawingElement(XElement parentNode, string drawingElement, RectangleF rectClip,
 			float xPos1, float yPos1, float xPos2, float yPos2, float lineThickness = -1, string lineColour = XmlColourBlack,
 			string lineStyle = XmlLineStyleSolid, string fillColour = XmlColourWhite, string fillStyle = XmlFillStyleNone) {
 			

@@ -212,7 +212,7 @@ namespace IxdeDex
                                             // Left-edge reference to the previous page, written as
                                             // the sequential page number minus one, at the
                                             // distributor's height.
-                                            CreateDrawingElement5(DrawingElements, XmlText, 0, Obj.YposPrint - contentRect.Top, 0,
+                                            CreateTextDrawingElement(DrawingElements, XmlText, 0, Obj.YposPrint - contentRect.Top, 0,
                                                 (i - 1).ToString() + " /...  ", XmlColourBlack, XmlTextAlignmentRight, XmlTextVerticalAlignmentMiddle, 2);
                                         }
                                         if (right || (Obj.XposPrint > contentRect.Right))
@@ -220,7 +220,7 @@ namespace IxdeDex
                                             // Right-edge reference to the next sequential page,
                                             // anchored at the page's right edge and aligned left
                                             // so the text runs outward.
-                                            CreateDrawingElement5(DrawingElements, XmlText, contentRect.Width, Obj.YposPrint - contentRect.Top, 0,
+                                            CreateTextDrawingElement(DrawingElements, XmlText, contentRect.Width, Obj.YposPrint - contentRect.Top, 0,
                                                 "  " + (i + 1).ToString() + " /...", XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentMiddle, 2);
                                         }
                                     }
@@ -329,14 +329,14 @@ namespace IxdeDex
                                         // red localised notice.
                                         if (FebPlant.NetworkDefinition.DataDefined)
                                         {
-                                            CreateDrawingElement2(DrawingElements, ObjectTypeText, Xpos,
+                                            CreatePointDrawingElement(DrawingElements, ObjectTypeText, Xpos,
                                                 Ypos, Obj.Rotation, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite,
                                                 XmlFillStyleDiagonalCross, 2, XmlColourBlack, ".", ".", ".", ".", XmlTextAlignmentLeft,
                                                 XmlTextVerticalAlignmentBottom);
                                         }
                                         else
                                         {
-                                            CreateDrawingElement2(DrawingElements, ObjectTypeText, Xpos,
+                                            CreatePointDrawingElement(DrawingElements, ObjectTypeText, Xpos,
                                                 Ypos, Obj.Rotation, 0.1f, XmlColourBlack, XmlLineStyleDot, XmlColourWhite, XmlFillStyleNone, 2, XmlColourRed,
                                                 FebGui.WinForms.FebText.GetRCString("IDS_NETT_IKKE_DEFINERT", language), ".", ".", ".",
                                                 XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
@@ -425,7 +425,7 @@ namespace IxdeDex
                                                 marking = "";
                                                 break;
                                         }
-                                        CreateDrawingElement2(DrawingElements, ObjectTypeText, Xpos,
+                                        CreatePointDrawingElement(DrawingElements, ObjectTypeText, Xpos,
                                                 Ypos, Obj.Rotation, 0.1f, colourCode, lineStyle, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack,
                                                 ".", ".", ".",
                                                 marking, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
@@ -466,16 +466,16 @@ namespace IxdeDex
                                             // units either side of the anchor. Otherwise a single
                                             // input is drawn at the anchor. Each input is 2 units
                                             // long.
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
+                                            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, (Xpos + 2), Ypos, (Xpos + 2), (Ypos + 2), 0.1f,
                                                 XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
+                                            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, (Xpos - 2), Ypos, (Xpos - 2), (Ypos + 2), 0.1f,
                                                 XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
                                         }
                                         else
                                         {
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
+                                            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, Xpos, Ypos, Xpos, (Ypos + 2), 0.1f,
                                                 XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
                                         }
@@ -486,19 +486,19 @@ namespace IxdeDex
                                             // dash-dot lines, with the rectangle shifted from
                                             // diagram space into page space.
                                             RectangleF TransformerRect = ((FebGraphicUps)Obj).GetInternalTransformerEnclosingRect(true);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
+                                            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, TransformerRect.Left-contentRect.Left, TransformerRect.Top-contentRect.Top, 
                                                 TransformerRect.Right - contentRect.Left, TransformerRect.Top - contentRect.Top, 0.1f,
                                                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
+                                            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, TransformerRect.Left - contentRect.Left, TransformerRect.Bottom - contentRect.Top, 
                                                 TransformerRect.Right - contentRect.Left, TransformerRect.Bottom - contentRect.Top, 0.1f,
                                                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
+                                            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, TransformerRect.Left - contentRect.Left, TransformerRect.Top - contentRect.Top, 
                                                 TransformerRect.Left - contentRect.Left, TransformerRect.Bottom - contentRect.Top, 0.1f,
                                                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-                                            CreateDrawingElement6(DrawingElements, XmlLine,
+                                            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, TransformerRect.Right - contentRect.Left, TransformerRect.Top - contentRect.Top, 
                                                 TransformerRect.Right - contentRect.Left, TransformerRect.Bottom - contentRect.Top, 0.1f,
                                                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
@@ -517,7 +517,7 @@ namespace IxdeDex
                                     if (!(FebPlant.NetworkDefinition is GeneratorSupplyNetwork) ||
                                         (Obj.FebObj != FebPlant.StartDistributionBoard))
                                     {
-                                        CreateDrawingElement6(DrawingElements, XmlLine,
+                                        CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, Xpos, Ypos - 5, Xpos, Ypos, 0.1f,
                                                 XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
                                     }
@@ -532,13 +532,13 @@ namespace IxdeDex
                                         // The trunking body is a rectangle 1.2 high centred on
                                         // Ypos, with a centre line inside and the name just above
                                         // it.
-                                        CreateDrawingElement6(DrawingElements, XmlRectangle,
+                                        CreateClippedTwoPointDrawingElement(DrawingElements, XmlRectangle,
                                             translateContentRect, Xpos, Ypos - 0.6f, XposEnd, Ypos + 0.6f, 0.1f,
                                         XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
-                                        CreateDrawingElement6(DrawingElements, XmlLine,
+                                        CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                                                 translateContentRect, Xpos, Ypos, XposEnd, Ypos, 0.1f,
                                                 XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone);
-                                        CreateDrawingElement5(DrawingElements, XmlText, Xpos, Ypos - 0.6f, 0, Obj.GetDrawingText(), XmlColourBlack,
+                                        CreateTextDrawingElement(DrawingElements, XmlText, Xpos, Ypos - 0.6f, 0, Obj.GetDrawingText(), XmlColourBlack,
                                                 XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom, 2);
                                     }
                                     else
@@ -547,13 +547,13 @@ namespace IxdeDex
                                         {
                                             // The board symbol sits 0.3 below the bar with a 0.1
                                             // line width. Other nodes use 0.2 with no offset.
-                                            CreateDrawingElement2(DrawingElements, ObjectTypeText, Xpos,
+                                            CreatePointDrawingElement(DrawingElements, ObjectTypeText, Xpos,
                                                     Ypos + 0.3f, 0, 0.1f, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".",
                                                     ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
                                         }
                                         else
                                         {
-                                            CreateDrawingElement2(DrawingElements, ObjectTypeText, Xpos,
+                                            CreatePointDrawingElement(DrawingElements, ObjectTypeText, Xpos,
                                                     Ypos, 0, 0.2f, XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".",
                                                     ".", XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
                                         }
@@ -565,11 +565,11 @@ namespace IxdeDex
                                         XposEnd = Math.Min(((FebGraphicDistributor)Obj).XmaxPrint - contentRect.Left, PrintingWidth);
                                         Ypos = Ypos - 0.2f;
                                         YposEnd = Ypos + 0.4f;
-                                        CreateDrawingElement6(DrawingElements, XmlRectangle,
+                                        CreateClippedTwoPointDrawingElement(DrawingElements, XmlRectangle,
                                             translateContentRect, Xpos, Ypos, XposEnd, YposEnd, 0.1f,
                                         XmlColourBlack, XmlLineStyleSolid, XmlColourBlack, XmlFillStyleSolid);
 
-                                        CreateDrawingElement5(DrawingElements, XmlText, Xpos,
+                                        CreateTextDrawingElement(DrawingElements, XmlText, Xpos,
                                                     Ypos + 0.2f, 0, Obj.GetDrawingText(), XmlColourBlack, XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom, 2);
                                     }
                                 }
@@ -577,13 +577,13 @@ namespace IxdeDex
                                 {
                                     if (isCircuitOrLine)
                                     {
-                                        CreateDrawingElement6(DrawingElements, ObjectTypeText,
+                                        CreateClippedTwoPointDrawingElement(DrawingElements, ObjectTypeText,
                                             translateContentRect, Xpos, Ypos, XposEnd, YposEnd, 0.1f,
                                             XmlColourBlack, lineStyle, XmlColourWhite, XmlFillStyleNone);
                                     }
                                     else if ((Obj.GetType().Name != "FebGraphicProtectiveDevice") && (ObjectTypeText != XmlNetwork))
                                     {
-                                        CreateDrawingElement2(DrawingElements, ObjectTypeText,
+                                        CreatePointDrawingElement(DrawingElements, ObjectTypeText,
                                                 Xpos, Ypos, Obj.Rotation, 0.1f, XmlColourBlack, lineStyle, XmlColourWhite, XmlFillStyleNone, 2, XmlColourBlack, ".", ".", ".", ".",
                                                 XmlTextAlignmentLeft, XmlTextVerticalAlignmentBottom);
                                     }
@@ -609,7 +609,7 @@ namespace IxdeDex
                                     {
                                         yAlignment = XmlTextVerticalAlignmentTop;
                                     }
-                                    CreateDrawingElement5(DrawingElements, XmlText,
+                                    CreateTextDrawingElement(DrawingElements, XmlText,
                                              Obj.TextXPosPrint - contentRect.Left, Obj.TextYPosPrint - contentRect.Top, TextRotation,
                                              Obj.GetDrawingText(), XmlColourBlack, xAlignment, yAlignment, 2);
                                 }
@@ -676,11 +676,11 @@ namespace IxdeDex
                                     // distance.
                                     if (contentRect.Contains(Obj1.XposPrint, Obj1.YposPrint))
                                     {
-                                        CreateDrawingElement6(DrawingElements, XmlRectangle,
+                                        CreateClippedTwoPointDrawingElement(DrawingElements, XmlRectangle,
                                             translateContentRect, (Obj1.XposPrint-5-contentRect.Left), (busbarTrunking.YposPrint - 2 - contentRect.Top),
                                             (Obj1.XposPrint+5-contentRect.Left), (busbarTrunking.YposPrint + 2 - contentRect.Top), 0.1f,
                                             XmlColourBlack, XmlLineStyleSolid, XmlColourWhite, XmlFillStyleSolid);
-                                        CreateDrawingElement5(DrawingElements, XmlText, (Obj1.XposPrint - contentRect.Left), (busbarTrunking.YposPrint - contentRect.Top), 0,
+                                        CreateTextDrawingElement(DrawingElements, XmlText, (Obj1.XposPrint - contentRect.Left), (busbarTrunking.YposPrint - contentRect.Top), 0,
                                             Math.Abs(((CircuitBusbarTrunking)busbarTrunking.FebObj).TapOffDistance[i1]).ToString(), XmlColourBlack, XmlTextAlignmentCenter,
                                             XmlTextVerticalAlignmentMiddle, 2);
                                     }
@@ -711,13 +711,13 @@ namespace IxdeDex
                                 // point and shows the number of the page below.
                                 if (crossLink.PageRefUp)
                                 {                                    
-                                    CreateDrawingElement5(DrawingElements, XmlText, crossLink.Xpos - contentRect.Left, 0, 0,
+                                    CreateTextDrawingElement(DrawingElements, XmlText, crossLink.Xpos - contentRect.Left, 0, 0,
                                                    DocumentPages[((PageRow -1)* NoOfPagesOnWidth) + PageColumn].ToString() + " /...", XmlColourBlack, XmlTextAlignmentCenter,
                                                  XmlTextVerticalAlignmentBottom, 2);
                                 }
                                 else
                                 {
-                                    CreateDrawingElement5(DrawingElements, XmlText, crossLink.Xpos - contentRect.Left,
+                                    CreateTextDrawingElement(DrawingElements, XmlText, crossLink.Xpos - contentRect.Left,
                                         crossLink.Ypos - contentRect.Top, 0,
                                         DocumentPages[((PageRow + 1) * NoOfPagesOnWidth) + PageColumn].ToString() + " /...", XmlColourBlack, XmlTextAlignmentCenter,
                                         XmlTextVerticalAlignmentTop, 2);
@@ -746,19 +746,19 @@ namespace IxdeDex
         private void CreateTapOffGroupBox(XElement DrawingElements, RectangleF translateContentRect, RectangleF contentRect,
             FebGraphicObject busbarTrunking, float CrossChecker, float NextCross)
         {
-            CreateDrawingElement6(DrawingElements, XmlLine,
+            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                 translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
                 (NextCross - contentRect.Left), (busbarTrunking.YposPrint - 3 - contentRect.Top), 0.1f,
                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-            CreateDrawingElement6(DrawingElements, XmlLine,
+            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                 translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint + 3f - contentRect.Top),
                 (NextCross - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-            CreateDrawingElement6(DrawingElements, XmlLine,
+            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                 translateContentRect, (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
                 (CrossChecker - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
-            CreateDrawingElement6(DrawingElements, XmlLine,
+            CreateClippedTwoPointDrawingElement(DrawingElements, XmlLine,
                 translateContentRect, (NextCross - contentRect.Left), (busbarTrunking.YposPrint - 3f - contentRect.Top),
                 (NextCross - contentRect.Left), (busbarTrunking.YposPrint + 3 - contentRect.Top), 0.1f,
                 XmlColourBlack, XmlLineStyleDashDot, XmlColourWhite, XmlFillStyleNone);
