@@ -226,12 +226,12 @@ namespace RenroLin
                 m_BrgCables[primaryCableEnum].VoltageReferenceVoltageDrop = lineNumberNextDistributorSide;
                 m_BrgCables[secondaryCableEnum].VoltageReferenceVoltageDrop = lineNumberNextDistributorSide;
                 accumulatedCircuitCurrentVectors = ((CircuitDistributedLoad)m_ActiveTerminator).TotalCircuitLoadCurrentsCopy;
-                for (int i2 = 0; i2 <= phasesNumber; i2++)
+                for (int phase = 0; phase <= phasesNumber; phase++)
                 {
                     // Index 22 of CableImpedances is the impedance term used for every drop in
                     // this method. Zbase × length scales it to the run. The first run carries the
                     // full circuit current.
-                    m_BrgCables[primaryCableEnum].VoltageDropVectors[i2] = (Complex)(m_BrgCables[primaryCableEnum].Zbase * ((CircuitDistributedLoad)m_ActiveTerminator).DistanceToFirstLoad) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[i2];
+                    m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] = (Complex)(m_BrgCables[primaryCableEnum].Zbase * ((CircuitDistributedLoad)m_ActiveTerminator).DistanceToFirstLoad) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[phase];
                 }
                 if (LiveConductorArrangement.Is2LineOnly(m_ActiveTerminator.LiveConductorArrangement) || LiveConductorArrangement.IsLineAndN(m_ActiveTerminator.LiveConductorArrangement))
                 {
@@ -265,7 +265,7 @@ namespace RenroLin
                 // → L2L3 → L3L1, or through the lines present) to spread the load.
                 // transformerLiveConductorArrangement is reused here as the current tap's
                 // arrangement.
-                for (int i3 = 1; i3 < ((CircuitDistributedLoad)m_ActiveTerminator).NoOfLoads; i3++)
+                for (int tap = 1; tap < ((CircuitDistributedLoad)m_ActiveTerminator).NoOfLoads; tap++)
                 {
                     if (LiveConductorArrangement.Is3Line(m_ActiveTerminator.LiveConductorArrangement) || LiveConductorArrangement.Is2LineAndN(m_ActiveTerminator.LiveConductorArrangement))
                     {
@@ -317,44 +317,44 @@ namespace RenroLin
                             }
                         }
                     }
-                    for (int i4 = 0; i4 <= phasesNumber; i4++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
                         // The current drawn at this tap is removed before the next segment's drop,
                         // because downstream segments carry only the remainder.
                         // voltageVectorsAtLoadForBranch holds currents, despite its name.
-                        accumulatedCircuitCurrentVectors[i4] = accumulatedCircuitCurrentVectors[i4] - voltageVectorsAtLoadForBranch[i4];
-                        m_BrgCables[primaryCableEnum].VoltageDropVectors[i4] += (Complex)(m_BrgCables[primaryCableEnum].Zbase * ((CircuitDistributedLoad)m_ActiveTerminator).IntermediateLoadDistance) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[i4];
+                        accumulatedCircuitCurrentVectors[phase] = accumulatedCircuitCurrentVectors[phase] - voltageVectorsAtLoadForBranch[phase];
+                        m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] += (Complex)(m_BrgCables[primaryCableEnum].Zbase * ((CircuitDistributedLoad)m_ActiveTerminator).IntermediateLoadDistance) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[phase];
                     }
                 }
-                for (int i5 = 0; i5 <= phasesNumber; i5++)
+                for (int phase = 0; phase <= phasesNumber; phase++)
                 {
                     // The branch drop uses the secondary cable's impedance but is added onto the
                     // primary cable's drop vectors. The whole distributed-load drop is therefore
                     // reported on the primary cable.
-                    m_BrgCables[primaryCableEnum].VoltageDropVectors[i5] += (Complex)(m_BrgCables[secondaryCableEnum].Zbase * ((CircuitDistributedLoad)m_ActiveTerminator).BranchingLength) * m_BrgCables[secondaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[i5];
+                    m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] += (Complex)(m_BrgCables[secondaryCableEnum].Zbase * ((CircuitDistributedLoad)m_ActiveTerminator).BranchingLength) * m_BrgCables[secondaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[phase];
                 }
                 bool voltageDropReached = false;
-                for (int i6 = 0; i6 <= phasesNumber; i6++)
+                for (int phase = 0; phase <= phasesNumber; phase++)
                 {
                     // Each line drop is measured relative to the neutral-slot drop. If it exceeds
                     // the reference magnitude, the load voltage is forced to zero, because no
                     // usable voltage remains.
-                    double cableVoltageDrop = (m_BrgCables[primaryCableEnum].VoltageDropVectors[i6] - m_BrgCables[primaryCableEnum].VoltageDropVectors[phasesNumber]).Magnitude;
-                    if (cableVoltageDrop > voltageVectorsAtNextDistributor[i6].Magnitude)
+                    double cableVoltageDrop = (m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] - m_BrgCables[primaryCableEnum].VoltageDropVectors[phasesNumber]).Magnitude;
+                    if (cableVoltageDrop > voltageVectorsAtNextDistributor[phase].Magnitude)
                     {
                         voltageDropReached = true;
                         break;
                     }
                 }
-                for (int i7 = 0; i7 <= phasesNumber; i7++)
+                for (int phase = 0; phase <= phasesNumber; phase++)
                 {
                     if (voltageDropReached)
                     {
-                        m_VoltageVectorsAtLoad[i7] = Complex.Zero;
+                        m_VoltageVectorsAtLoad[phase] = Complex.Zero;
                     }
                     else
                     {
-                        m_VoltageVectorsAtLoad[i7] = distributorVoltageVectors[i7] - m_BrgCables[primaryCableEnum].VoltageDropVectors[i7];
+                        m_VoltageVectorsAtLoad[phase] = distributorVoltageVectors[phase] - m_BrgCables[primaryCableEnum].VoltageDropVectors[phase];
                     }
                 }
                 // The third out parameter writes into B a second time, so B keeps the value of the
@@ -369,9 +369,9 @@ namespace RenroLin
                 if (m_ActiveDistributor is CircuitBusbarTrunking && m_TapOffPositionInActiveBts >= 0 && m_ActiveCircuit.UpsInCircuit == null)
                 {
                     Complex[] btsVoltageDropVectors = CalculateVoltageDropInBts((CircuitBusbarTrunking)m_ActiveDistributor, m_TapOffCircuitsInActiveBts, m_TapOffDistancesInActiveBts, m_TapOffPositionInActiveBts, m_BrgBts[BrgBtsEnum.BtsInDistributor].BtsImpedances[22], m_BrgCables[CircuitCableEnum.Primary].Ibase, !m_Plant.PlantDesignCriteriaData.VoltageDropBasedOnAggregatetLoadCurrents);
-                    for (int i11 = 0; i11 <= phasesNumber; i11++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
-                        distributorVoltageVectors[i11] = distributorVoltageVectors[i11] - btsVoltageDropVectors[i11];
+                        distributorVoltageVectors[phase] = distributorVoltageVectors[phase] - btsVoltageDropVectors[phase];
                     }
                 }
                 // The currents are recomputed unless the terminator is a distributor in aggregated
@@ -402,17 +402,17 @@ namespace RenroLin
                     else
                     {
                         EstablishLoadCurrents(EstablishLoadCurrentsEnum.ForVoltageDropActual);
-                        for (int i12 = 0; i12 <= phasesNumber; i12++)
+                        for (int phase = 0; phase <= phasesNumber; phase++)
                         {
-                            accumulatedCircuitCurrentVectors[i12] = m_LoadCurrentsVoltageDropActual[i12] / (Complex)m_ActiveTerminator.DiversityFactor;
+                            accumulatedCircuitCurrentVectors[phase] = m_LoadCurrentsVoltageDropActual[phase] / (Complex)m_ActiveTerminator.DiversityFactor;
                         }
                     }
                 }
                 else
                 {
-                    for (int i13 = 0; i13 <= phasesNumber; i13++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
-                        accumulatedCircuitCurrentVectors[i13] = m_LoadCurrentsVoltageDropActual[i13] / (Complex)m_ActiveTerminator.DiversityFactor;
+                        accumulatedCircuitCurrentVectors[phase] = m_LoadCurrentsVoltageDropActual[phase] / (Complex)m_ActiveTerminator.DiversityFactor;
                     }
                 }
                 if (primaryExists)
@@ -421,83 +421,83 @@ namespace RenroLin
                     if (m_ActiveTerminator is CircuitDistributor && m_Plant.PlantDesignCriteriaData.VoltageDropBasedOnAggregatetLoadCurrents)
                     {
                         TransformerPhaseDisplacementUI(accumulatedCircuitCurrentVectors, (-phaseDisplacementNextDistributorSide));
-                        for (int i14 = 0; i14 <= phasesNumber; i14++)
+                        for (int phase = 0; phase <= phasesNumber; phase++)
                         {
-                            accumulatedCircuitCurrentVectors[i14] *= (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false);
+                            accumulatedCircuitCurrentVectors[phase] *= (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false);
                         }
                     }
-                    for (int i16 = 0; i16 <= phasesNumber; i16++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
                         if (m_BrgCables[primaryCableEnum].IsExisting)
                         {
-                            m_BrgCables[primaryCableEnum].VoltageDropVectors[i16] = (Complex)(m_BrgCables[primaryCableEnum].Zbase * m_BrgCables[primaryCableEnum].Length) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[i16];
+                            m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] = (Complex)(m_BrgCables[primaryCableEnum].Zbase * m_BrgCables[primaryCableEnum].Length) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[phase];
                         }
                         // For three-line terminators the neutral slot of the transformer drop is
                         // skipped, so it stays zero.
-                        if (i16 < phasesNumber || !LiveConductorArrangement.Is3Line(m_ActiveTerminator.LiveConductorArrangement))
+                        if (phase < phasesNumber || !LiveConductorArrangement.Is3Line(m_ActiveTerminator.LiveConductorArrangement))
                         {
-                            m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[i16] = transformerImpedance * accumulatedCircuitCurrentVectors[i16];
+                            m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[phase] = transformerImpedance * accumulatedCircuitCurrentVectors[phase];
                         }
                     }
                     bool voltageDropReached = false;
-                    for (int i17 = 0; i17 < phasesNumber; i17++)
+                    for (int phase = 0; phase < phasesNumber; phase++)
                     {
                         // The primary-side drop is scaled to the secondary by the ratio and then
                         // compared with the secondary reference voltage. Reaching that voltage
                         // means the transformer output is set to zero.
-                        sinceLastBusbarTrunkingVoltageRelative = ((m_BrgCables[primaryCableEnum].VoltageDropVectors[i17] + m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[i17]) * (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false)).Magnitude;
-                        if (sinceLastBusbarTrunkingVoltageRelative >= voltageVectorsAtNextDistributor[i17].Magnitude)
+                        sinceLastBusbarTrunkingVoltageRelative = ((m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] + m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[phase]) * (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false)).Magnitude;
+                        if (sinceLastBusbarTrunkingVoltageRelative >= voltageVectorsAtNextDistributor[phase].Magnitude)
                         {
                             voltageDropReached = true;
                             break;
                         }
                     }
-                    for (int i18 = 0; i18 <= phasesNumber; i18++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
                         if (voltageDropReached)
                         {
-                            m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[i18] = Complex.Zero;
+                            m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[phase] = Complex.Zero;
                         }
                         else
                         {
-                            m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[i18] = (distributorVoltageVectors[i18] - m_BrgCables[primaryCableEnum].VoltageDropVectors[i18] - m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[i18]) * (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false);
+                            m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[phase] = (distributorVoltageVectors[phase] - m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] - m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[phase]) * (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false);
                         }
                         // After the secondary voltage has been computed, the transformer drop is
                         // scaled to the secondary in place. That secondary-side value is the one
                         // reported later.
-                        m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[i18] *= (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false);
+                        m_BrgTransformers[transformerEnum].VoltageDropPrimarySideVectors[phase] *= (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(false);
                     }
                     // Currents and secondary voltages are rotated by the vector-group shift and
                     // then scaled back by the ratio, so that the secondary cable drop is computed
                     // with secondary-side currents.
                     TransformerPhaseDisplacementUI(accumulatedCircuitCurrentVectors, phaseDisplacementNextDistributorSide);
                     TransformerPhaseDisplacementUI(m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors, phaseDisplacementNextDistributorSide);
-                    for (int i19 = 0; i19 <= phasesNumber; i19++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
-                        accumulatedCircuitCurrentVectors[i19] *= (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(true);
+                        accumulatedCircuitCurrentVectors[phase] *= (Complex)m_BrgTransformers[transformerEnum].TransformerInCircuit.TransformerRatio(true);
                         if (m_BrgCables[secondaryCableEnum].IsExisting)
                         {
-                            m_BrgCables[secondaryCableEnum].VoltageDropVectors[i19] = (Complex)(m_BrgCables[secondaryCableEnum].Zbase * m_BrgCables[secondaryCableEnum].Length) * m_BrgCables[secondaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[i19];
+                            m_BrgCables[secondaryCableEnum].VoltageDropVectors[phase] = (Complex)(m_BrgCables[secondaryCableEnum].Zbase * m_BrgCables[secondaryCableEnum].Length) * m_BrgCables[secondaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[phase];
                         }
                     }
                     voltageDropReached = false;
-                    for (int i20 = 0; i20 < phasesNumber; i20++)
+                    for (int phase = 0; phase < phasesNumber; phase++)
                     {
-                        if (m_BrgCables[secondaryCableEnum].VoltageDropVectors[i20].Magnitude > m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[i20].Magnitude)
+                        if (m_BrgCables[secondaryCableEnum].VoltageDropVectors[phase].Magnitude > m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[phase].Magnitude)
                         {
                             voltageDropReached = true;
                             break;
                         }
                     }
-                    for (int i21 = 0; i21 <= phasesNumber; i21++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
                         if (voltageDropReached)
                         {
-                            m_VoltageVectorsAtLoad[i21] = Complex.Zero;
+                            m_VoltageVectorsAtLoad[phase] = Complex.Zero;
                         }
                         else
                         {
-                            m_VoltageVectorsAtLoad[i21] = m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[i21] - m_BrgCables[secondaryCableEnum].VoltageDropVectors[i21];
+                            m_VoltageVectorsAtLoad[phase] = m_BrgTransformers[transformerEnum].VoltageSecondarySideVectors[phase] - m_BrgCables[secondaryCableEnum].VoltageDropVectors[phase];
                         }
                     }
                 }
@@ -507,20 +507,20 @@ namespace RenroLin
                     bool voltageDropReached = false;
                     if (m_BrgCables[primaryCableEnum].IsExisting)
                     {
-                        for (int i22 = 0; i22 <= phasesNumber; i22++)
+                        for (int phase = 0; phase <= phasesNumber; phase++)
                         {
-                            m_BrgCables[primaryCableEnum].VoltageDropVectors[i22] = (Complex)(m_BrgCables[primaryCableEnum].Zbase * m_BrgCables[primaryCableEnum].Length) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[i22];
+                            m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] = (Complex)(m_BrgCables[primaryCableEnum].Zbase * m_BrgCables[primaryCableEnum].Length) * m_BrgCables[primaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[phase];
                             // A ring load is fed from both ends. Dividing by 4 applies the usual
                             // ring approximation to the radial drop: half the length at half the
                             // current.
                             if (m_ActiveTerminator is CircuitRingLoad)
                             {
-                                m_BrgCables[primaryCableEnum].VoltageDropVectors[i22] /= 4.0;
+                                m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] /= 4.0;
                             }
                         }
-                        for (int i16 = 0; i16 < phasesNumber; i16++)
+                        for (int phase = 0; phase < phasesNumber; phase++)
                         {
-                            if (m_BrgCables[primaryCableEnum].VoltageDropVectors[i16].Magnitude > voltageVectorsAtNextDistributor[i16].Magnitude)
+                            if (m_BrgCables[primaryCableEnum].VoltageDropVectors[phase].Magnitude > voltageVectorsAtNextDistributor[phase].Magnitude)
                             {
                                 voltageDropReached = true;
                                 break;
@@ -532,32 +532,32 @@ namespace RenroLin
                         // Losses on the secondary cable are reset here and not recomputed in this
                         // method.
                         m_BrgCables[secondaryCableEnum].CableInCircuit.Losses = 0.0;
-                        for (int i17 = 0; i17 <= phasesNumber; i17++)
+                        for (int phase = 0; phase <= phasesNumber; phase++)
                         {
-                            m_BrgCables[secondaryCableEnum].VoltageDropVectors[i17] = (Complex)(m_BrgCables[secondaryCableEnum].Zbase * m_BrgCables[secondaryCableEnum].Length) * m_BrgCables[secondaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[i17];
+                            m_BrgCables[secondaryCableEnum].VoltageDropVectors[phase] = (Complex)(m_BrgCables[secondaryCableEnum].Zbase * m_BrgCables[secondaryCableEnum].Length) * m_BrgCables[secondaryCableEnum].CableImpedances[22] * accumulatedCircuitCurrentVectors[phase];
                             if (m_ActiveTerminator is CircuitRingLoad)
                             {
-                                m_BrgCables[secondaryCableEnum].VoltageDropVectors[i17] /= 4.0;
+                                m_BrgCables[secondaryCableEnum].VoltageDropVectors[phase] /= 4.0;
                             }
                         }
-                        for (int i18 = 0; i18 < phasesNumber; i18++)
+                        for (int phase = 0; phase < phasesNumber; phase++)
                         {
-                            if (m_BrgCables[secondaryCableEnum].VoltageDropVectors[i18].Magnitude > voltageVectorsAtNextDistributor[i18].Magnitude)
+                            if (m_BrgCables[secondaryCableEnum].VoltageDropVectors[phase].Magnitude > voltageVectorsAtNextDistributor[phase].Magnitude)
                             {
                                 voltageDropReached = true;
                                 break;
                             }
                         }
                     }
-                    for (int i19 = 0; i19 <= phasesNumber; i19++)
+                    for (int phase = 0; phase <= phasesNumber; phase++)
                     {
                         if (voltageDropReached)
                         {
-                            m_VoltageVectorsAtLoad[i19] = Complex.Zero;
+                            m_VoltageVectorsAtLoad[phase] = Complex.Zero;
                         }
                         else
                         {
-                            m_VoltageVectorsAtLoad[i19] = distributorVoltageVectors[i19] - m_BrgCables[primaryCableEnum].VoltageDropVectors[i19] - m_BrgCables[secondaryCableEnum].VoltageDropVectors[i19];
+                            m_VoltageVectorsAtLoad[phase] = distributorVoltageVectors[phase] - m_BrgCables[primaryCableEnum].VoltageDropVectors[phase] - m_BrgCables[secondaryCableEnum].VoltageDropVectors[phase];
                         }
                     }
                 }
@@ -574,16 +574,16 @@ namespace RenroLin
                     // Example: 230 V becomes about 398 V.
                     if (m_ActiveTerminator.NoOfDesignConductors == 3)
                     {
-                        for (int i22 = 0; i22 < 3; i22++)
+                        for (int line = 0; line < 3; line++)
                         {
-                            for (int i23 = 0; i23 < 3; i23++)
+                            for (int otherLine = 0; otherLine < 3; otherLine++)
                             {
-                                currentToEvaluateA = (m_VoltageVectorsAtLoad[i22] - m_VoltageVectorsAtLoad[i23]).Magnitude;
-                                if (i22 != i23 && currentToEvaluateA < voltageDropMax)
+                                currentToEvaluateA = (m_VoltageVectorsAtLoad[line] - m_VoltageVectorsAtLoad[otherLine]).Magnitude;
+                                if (line != otherLine && currentToEvaluateA < voltageDropMax)
                                 {
                                     voltageDropMax = currentToEvaluateA;
-                                    m_LiveConductorNoVoltageDropA = i22;
-                                    m_LiveConductorNoVoltageDropB = i23;
+                                    m_LiveConductorNoVoltageDropA = line;
+                                    m_LiveConductorNoVoltageDropB = otherLine;
                                 }
                             }
                         }
@@ -594,13 +594,13 @@ namespace RenroLin
                     {
                         // With a neutral, the line with the smallest voltage to the neutral (index
                         // 3) is taken as the worst case.
-                        for (int i12 = 0; i12 < 3; i12++)
+                        for (int phase = 0; phase < 3; phase++)
                         {
-                            currentToEvaluateA = (m_VoltageVectorsAtLoad[i12] - m_VoltageVectorsAtLoad[3]).Magnitude;
+                            currentToEvaluateA = (m_VoltageVectorsAtLoad[phase] - m_VoltageVectorsAtLoad[3]).Magnitude;
                             if (currentToEvaluateA < voltageDropMax)
                             {
                                 voltageDropMax = currentToEvaluateA;
-                                m_LiveConductorNoVoltageDropA = i12;
+                                m_LiveConductorNoVoltageDropA = phase;
                             }
                         }
                         m_LiveConductorNoVoltageDropB = 3;
