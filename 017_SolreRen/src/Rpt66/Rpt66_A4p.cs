@@ -89,8 +89,8 @@ namespace SolreRen.Rpt66
 
                 // The logo path sits on the Contractor node, a sibling of BusbarData, so it is
                 // reached with "../".
-                strPicPath = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                    base.DataSource).Field("../Contractor/LogoFile", false)).ToString();
+                strPicPath = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                    base.DataSource).Field("../Contractor/LogoFile", false).ToString();
 
                 // In this XML a single "." marks a field with no value. Both "." and an empty path
                 // hide the logo box instead of loading an image.
@@ -157,10 +157,10 @@ namespace SolreRen.Rpt66
             try
             {
                 //Manufacturer
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Manufacturer" ,false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Manufacturer" ,false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Manufacturer" ,false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Manufacturer" ,false).ToString() == "."))
 
                 {
                     this.label_Manufacturer.Visible = false;
@@ -171,15 +171,15 @@ namespace SolreRen.Rpt66
                     this.label_Manufacturer.Visible = true;
                     this.txtManufacturer.Visible = true;
 
-                    this.txtManufacturer.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("Manufacturer" ,false)).ToString();
+                    this.txtManufacturer.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("Manufacturer" ,false).ToString();
                 }
 
                 //TypeDesignation
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("TypeDesignation", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("TypeDesignation", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("TypeDesignation", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("TypeDesignation", false).ToString() == "."))
 
                 {
                     this.label_TypeDesignation.Visible = false;
@@ -190,15 +190,15 @@ namespace SolreRen.Rpt66
                     this.label_TypeDesignation.Visible = true;
                     this.txtTypeDesignation.Visible = true;
 
-                    this.txtTypeDesignation.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("TypeDesignation", false)).ToString();
+                    this.txtTypeDesignation.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("TypeDesignation", false).ToString();
                 }
 
                 //IPClass
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("IPClass", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("IPClass", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("IPClass", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("IPClass", false).ToString() == "."))
 
                 {
                     this.label_IPClass.Visible = false;
@@ -209,15 +209,15 @@ namespace SolreRen.Rpt66
                     this.label_IPClass.Visible = true;
                     this.txtIPClass.Visible = true;
 
-                    this.txtIPClass.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("IPClass", false)).ToString();
+                    this.txtIPClass.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("IPClass", false).ToString();
                 }
 
                 //NumberOfLiveConductors
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("NumberOfLiveConductors", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("NumberOfLiveConductors", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("NumberOfLiveConductors", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("NumberOfLiveConductors", false).ToString() == "."))
 
                 {
                     this.label_NumberOfLiveConductors.Visible = false;
@@ -228,15 +228,15 @@ namespace SolreRen.Rpt66
                     this.label_NumberOfLiveConductors.Visible = true;
                     this.txtNumberOfLiveConductors.Visible = true;
 
-                    this.txtNumberOfLiveConductors.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("NumberOfLiveConductors", false)).ToString();
+                    this.txtNumberOfLiveConductors.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("NumberOfLiveConductors", false).ToString();
                 }
 
                 //CrossSectionalAreaLineConductors
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CrossSectionalAreaLineConductors", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CrossSectionalAreaLineConductors", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CrossSectionalAreaLineConductors", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CrossSectionalAreaLineConductors", false).ToString() == "."))
 
                 {
                     // The line conductor material is shown and hidden together with its
@@ -255,19 +255,19 @@ namespace SolreRen.Rpt66
                     // One decimal place, for example "120" becomes "120.0" and "2.55" rounds to
                     // "2.6".
                     this.txtCrossSectionalAreaLineConductors.Text = string.Format("{0:0.0}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("CrossSectionalAreaLineConductors", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("CrossSectionalAreaLineConductors", false).ToString(), CultureInfo.InvariantCulture));
 
-                    this.txtConductorMaterialLineConductors.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
+                    this.txtConductorMaterialLineConductors.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
 
-                        base.DataSource).Field("ConductorMaterialLineConductors", false)).ToString();
+                        base.DataSource).Field("ConductorMaterialLineConductors", false).ToString();
                 }
 
                 //CrossSectionalAreaNConductor
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CrossSectionalAreaNConductor", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CrossSectionalAreaNConductor", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CrossSectionalAreaNConductor", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CrossSectionalAreaNConductor", false).ToString() == "."))
 
                 {
                     // Same pairing for the N conductor: its material follows the N cross-section.
@@ -282,19 +282,19 @@ namespace SolreRen.Rpt66
                     this.txtConductorMaterialNConductor.Visible = true;
 
                     this.txtCrossSectionalAreaNConductor.Text = string.Format("{0:0.0}",
-                             Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                             base.DataSource).Field("CrossSectionalAreaNConductor", false)).ToString(), CultureInfo.InvariantCulture));
+                             Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                             base.DataSource).Field("CrossSectionalAreaNConductor", false).ToString(), CultureInfo.InvariantCulture));
 
                     this.txtConductorMaterialNConductor.Text =
-                        ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("ConductorMaterialNConductor", false)).ToString();
+                        ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("ConductorMaterialNConductor", false).ToString();
                 }
 
                 //CrossSectionalAreaPEConductor
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CrossSectionalAreaPEConductor", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CrossSectionalAreaPEConductor", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CrossSectionalAreaPEConductor", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CrossSectionalAreaPEConductor", false).ToString() == "."))
 
                 {
                     // Same pairing for the PE conductor. Here the material is shown in a Label,
@@ -310,18 +310,18 @@ namespace SolreRen.Rpt66
                     this.lblTxtConductorMaterialPEConductor.Visible = true;
 
                     this.txtCrossSectionalAreaPEConductor.Text = string.Format("{0:0.0}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CrossSectionalAreaPEConductor", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CrossSectionalAreaPEConductor", false).ToString(), CultureInfo.InvariantCulture));
 
-                    this.lblTxtConductorMaterialPEConductor.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("ConductorMaterialPEConductor", false)).ToString();
+                    this.lblTxtConductorMaterialPEConductor.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("ConductorMaterialPEConductor", false).ToString();
                 }
                 //NConductorLineConductorRatio
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("NConductorLineConductorRatio", false)).ToString() == "0") ||
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("NConductorLineConductorRatio", false).ToString() == "0") ||
 
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("NConductorLineConductorRatio", false)).ToString() == "."))
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("NConductorLineConductorRatio", false).ToString() == "."))
                 {
                     // The data field is NConductorLineConductorRatio, but the controls are named
                     // LiveConductorRatio.
@@ -336,8 +336,8 @@ namespace SolreRen.Rpt66
 
                     // Only "F" gives the full text. Any other value that is not "0" or "." prints
                     // the half text.
-                    if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("NConductorLineConductorRatio", false)).ToString()) == "F")
+                    if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("NConductorLineConductorRatio", false).ToString()) == "F")
                     {
                         this.txtNConductorLiveConductorRatio.Text = SolreRen.Properties.Resources.IDS_FULL;
                     }
@@ -348,10 +348,10 @@ namespace SolreRen.Rpt66
                 }
 
                 //Rpos
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Rpos", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Rpos", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Rpos", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Rpos", false).ToString() == "."))
                 {
                     this.label_Rpos.Visible = false;
                     this.txtRpos.Visible = false;
@@ -365,15 +365,15 @@ namespace SolreRen.Rpt66
 
                     // Resistances use four decimals, for example "0.012345" becomes "0.0123".
                     this.txtRpos.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Rpos", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Rpos", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //R0N
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("R0N", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("R0N", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("R0N", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("R0N", false).ToString() == "."))
                 {
                     this.rtf_R0N.Visible = false;
                     this.txtR0N.Visible = false;
@@ -386,15 +386,15 @@ namespace SolreRen.Rpt66
                     this.lbltxtR0N.Visible = true;
 
                     this.txtR0N.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("R0N", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("R0N", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //R0PE
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("R0PE", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("R0PE", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("R0PE", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("R0PE", false).ToString() == "."))
                 {
                     this.rtf_R0PE.Visible = false;
                     this.txtR0PE.Visible = false;
@@ -407,15 +407,15 @@ namespace SolreRen.Rpt66
                     this.lbltxtR0PE.Visible = true;
 
                     this.txtR0PE.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("R0PE", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("R0PE", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //Rphph
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Rphph", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Rphph", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Rphph", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Rphph", false).ToString() == "."))
                 {
                     this.rtf_Rphph.Visible = false;
                     this.txtRphph.Visible = false;
@@ -427,15 +427,15 @@ namespace SolreRen.Rpt66
                     this.txtRphph.Visible = true;
                     this.lbltxtRphph.Visible = true;
                     this.txtRphph.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Rphph", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Rphph", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //RphN
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RphN", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RphN", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RphN", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RphN", false).ToString() == "."))
                 {
                     this.rtf_RphN.Visible = false;
                     this.txtRphN.Visible = false;
@@ -447,15 +447,15 @@ namespace SolreRen.Rpt66
                     this.txtRphN.Visible = true;
                     this.lbltxtRphN.Visible = true;
                     this.txtRphN.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RphN", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RphN", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //RphPE
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RphPE", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RphPE", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RphPE", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RphPE", false).ToString() == "."))
                 {
                     this.rtf_RphPE.Visible = false;
                     this.txtRphPE.Visible = false;
@@ -468,28 +468,28 @@ namespace SolreRen.Rpt66
                     this.lbltxtRphPE.Visible = true;
 
                     this.txtRphPE.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RphPE", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RphPE", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //ObsoleteBusbar
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("ObsoleteBusbar", false)).ToString() == "0"))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("ObsoleteBusbar", false).ToString() == "0"))
                 {
                     this.chk_ObsoleteCable.Checked = false;
                 }
-                else if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("ObsoleteBusbar", false)).ToString() == "1"))
+                else if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("ObsoleteBusbar", false).ToString() == "1"))
                 {
                     this.chk_ObsoleteCable.Checked = true;
                 }
 
 
                 //LastModifiedDate
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("LastModifiedDate", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("LastModifiedDate", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("LastModifiedDate", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("LastModifiedDate", false).ToString() == "."))
                 {
                     this.lbl_LastModifiedDate.Visible = false;
                     this.txtLastModifiedDate.Visible = false;
@@ -499,15 +499,15 @@ namespace SolreRen.Rpt66
                     this.lbl_LastModifiedDate.Visible = true;
                     this.txtLastModifiedDate.Visible = true;
 
-                    this.txtLastModifiedDate.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("LastModifiedDate", false)).ToString();
+                    this.txtLastModifiedDate.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("LastModifiedDate", false).ToString();
                 }
 
                 //ArticleNumber
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("ArticleNumber", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("ArticleNumber", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("ArticleNumber", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("ArticleNumber", false).ToString() == "."))
                 {
                     this.lbl_ArticleNumber.Visible = false;
                     this.txtArticleNumber.Visible = false;
@@ -516,15 +516,15 @@ namespace SolreRen.Rpt66
                 {
                     this.lbl_ArticleNumber.Visible = true;
                     this.txtArticleNumber.Visible = true;
-                    this.txtArticleNumber.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("ArticleNumber", false)).ToString();
+                    this.txtArticleNumber.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("ArticleNumber", false).ToString();
                 }
 
                 //RatedVoltage
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RatedVoltage", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RatedVoltage", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RatedVoltage", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RatedVoltage", false).ToString() == "."))
                 {
                     this.lbl_RatedVoltage.Visible = false;
                     this.txtRatedVoltage.Visible = false;
@@ -539,15 +539,15 @@ namespace SolreRen.Rpt66
                     // The ratings below use the current-culture output as well. Icw and peak
                     // current use two decimals, for example "31.5" becomes "31.50".
                     this.txtRatedVoltage.Text = string.Format("{0:0.0}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("RatedVoltage", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("RatedVoltage", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CurrentCarryingCapacity
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CurrentCarryingCapacity", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CurrentCarryingCapacity", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CurrentCarryingCapacity", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CurrentCarryingCapacity", false).ToString() == "."))
                 {
                     this.label_CurrentCarryingCapacity.Visible = false;
                     this.txtCurrentCarryingCapacity.Visible = false;
@@ -560,15 +560,15 @@ namespace SolreRen.Rpt66
                     this.lbltxt_CurrentCarryingCapacity.Visible = true;
 
                     this.txtCurrentCarryingCapacity.Text = string.Format("{0:0.0}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CurrentCarryingCapacity", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CurrentCarryingCapacity", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //Icw
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Icw", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Icw", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Icw", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Icw", false).ToString() == "."))
                 {
                     this.lbl_Icw.Visible = false;
                     this.txtIcw.Visible = false;
@@ -580,15 +580,15 @@ namespace SolreRen.Rpt66
                     this.txtIcw.Visible = true;
                     this.lbltxt_Icw.Visible = true;
                     this.txtIcw.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Icw", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Icw", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //MaxPeakCurrent
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("MaxPeakCurrent", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("MaxPeakCurrent", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("MaxPeakCurrent", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("MaxPeakCurrent", false).ToString() == "."))
                 {
                     this.lbl_MaxPeakCurrent.Visible = false;
                     this.txtMaxPeakCurrent.Visible = false;
@@ -601,13 +601,13 @@ namespace SolreRen.Rpt66
                     this.lbltxt_MaxPeakCurrent.Visible = true;
 
                     this.txtMaxPeakCurrent.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("MaxPeakCurrent", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("MaxPeakCurrent", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //Xpos
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Xpos", false)).ToString() == "0"))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Xpos", false).ToString() == "0"))
                 {
                     this.rtf_Xpos.Visible = false;
                     this.txtFrequency_1.Visible = false;
@@ -623,17 +623,17 @@ namespace SolreRen.Rpt66
 
                     // The frequency is inserted into the resource text exactly as stored, without
                     // parsing. It is shown beside each reactance.
-                    this.txtFrequency_1.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("Frequency", false)).ToString());
+                    this.txtFrequency_1.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("Frequency", false).ToString());
                     this.txtXpos.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Xpos", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Xpos", false).ToString(), CultureInfo.InvariantCulture));
 
                 }
 
                 //X0N
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("X0N", false)).ToString() == "0"))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("X0N", false).ToString() == "0"))
                 {
                     this.rtf_X0N.Visible = false;
                     this.txtFrequency_2.Visible = false;
@@ -651,16 +651,16 @@ namespace SolreRen.Rpt66
                     // resistance captions at the top.
                     CommonItems.RtfSupercsriptDown(this.rtf_X0N, "0N");
 
-                    this.txtFrequency_2.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("Frequency", false)).ToString());
+                    this.txtFrequency_2.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("Frequency", false).ToString());
                     this.txtX0N.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("X0N", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("X0N", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //X0PE
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("X0PE", false)).ToString() == "0"))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("X0PE", false).ToString() == "0"))
                 {
                     this.rtf_X0PE.Visible = false;
                     this.txtFrequency_3.Visible = false;
@@ -676,16 +676,16 @@ namespace SolreRen.Rpt66
 
                     CommonItems.RtfSupercsriptDown(this.rtf_X0PE, "0PE");
 
-                    this.txtFrequency_3.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("Frequency", false)).ToString());
+                    this.txtFrequency_3.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("Frequency", false).ToString());
                     this.txtX0PE.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("X0PE", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("X0PE", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //Xphph
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Xphph", false)).ToString() == "0"))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Xphph", false).ToString() == "0"))
                 {
                     this.rtf_Xphph.Visible = false;
                     this.txtFrequency_4.Visible = false;
@@ -701,16 +701,16 @@ namespace SolreRen.Rpt66
 
                     CommonItems.RtfSupercsriptDown(this.rtf_Xphph, "phph");
 
-                    this.txtFrequency_4.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("Frequency", false)).ToString());
+                    this.txtFrequency_4.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("Frequency", false).ToString());
                     this.txtXphph.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("Xphph", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("Xphph", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //XphN
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("XphN", false)).ToString() == "0"))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("XphN", false).ToString() == "0"))
                 {
                     this.rtf_XphN.Visible = false;
                     this.txtFrequency_5.Visible = false;
@@ -726,16 +726,16 @@ namespace SolreRen.Rpt66
 
                     CommonItems.RtfSupercsriptDown(this.rtf_XphN, "phN");
 
-                    this.txtFrequency_5.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("Frequency", false)).ToString());
+                    this.txtFrequency_5.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("Frequency", false).ToString());
                     this.txtXphN.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("XphN", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("XphN", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //XphPE
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("XphPE", false)).ToString() == "0"))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("XphPE", false).ToString() == "0"))
                 {
                     this.rtf_XphPE.Visible = false;
                     this.txtFrequency_6.Visible = false;
@@ -751,18 +751,18 @@ namespace SolreRen.Rpt66
 
                     CommonItems.RtfSupercsriptDown(this.rtf_XphPE, "phPE");
 
-                    this.txtFrequency_6.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                        base.DataSource).Field("Frequency", false)).ToString());
+                    this.txtFrequency_6.Text = string.Format(SolreRen.Properties.Resources.IDS_FREQ_VAL, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                        base.DataSource).Field("Frequency", false).ToString());
                     this.txtXphPE.Text = string.Format("{0:0.0000}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("XphPE", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("XphPE", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactorLandscape
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorLandscape", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorLandscape", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorLandscape", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorLandscape", false).ToString() == "."))
                 {
 
                     this.label_CorrectionFactorLandscape.Visible = false;
@@ -776,15 +776,15 @@ namespace SolreRen.Rpt66
                     
                     // Correction factors use two decimals, for example "0.9" becomes "0.90".
                     this.txtCorrectionFactorLandscape.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorLandscape", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorLandscape", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactorPortrait
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorPortrait", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorPortrait", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorPortrait", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorPortrait", false).ToString() == "."))
                 {
 
                     this.label_CorrectionFactorPortrait.Visible = false;
@@ -796,15 +796,15 @@ namespace SolreRen.Rpt66
                     this.label_CorrectionFactorPortrait.Visible = true;
                     this.txtCorrectionFactorPortrait.Visible = true;
                     this.txtCorrectionFactorPortrait.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorPortrait", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorPortrait", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactorVertical
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorVertical", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorVertical", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorVertical", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorVertical", false).ToString() == "."))
 
                 {
 
@@ -817,15 +817,15 @@ namespace SolreRen.Rpt66
                     this.label_CorrectionFactorVertical.Visible = true;
                     this.txtCorrectionFactorVertical.Visible = true;
                     this.txtCorrectionFactorVertical.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactorVertical", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactorVertical", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor10
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor10", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor10", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor10", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor10", false).ToString() == "."))
                 {
                     // The temperature rows 10 to 65 all follow the same hide-on-"0"-or-"." rule,
                     // each with its own caption.
@@ -839,15 +839,15 @@ namespace SolreRen.Rpt66
                     this.txtCorrectionFactor10.Visible = true;
 
                     this.txtCorrectionFactor10.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor10", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor10", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor15
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor15", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor15", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor15", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor15", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor15.Visible = false;
                     this.txtCorrectionFactor15.Visible = false;
@@ -859,15 +859,15 @@ namespace SolreRen.Rpt66
                     this.txtCorrectionFactor15.Visible = true;
 
                     this.txtCorrectionFactor15.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor15", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor15", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor20
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor20", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor20", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor20", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor20", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor20.Visible = false;
                     this.txtCorrectionFactor20.Visible = false;
@@ -878,15 +878,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor20.Visible = true;
                     this.txtCorrectionFactor20.Visible = true;
                     this.txtCorrectionFactor20.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor20", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor20", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor25
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor25", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor25", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor25", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor25", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor25.Visible = false;
                     this.txtCorrectionFactor25.Visible = false;
@@ -898,15 +898,15 @@ namespace SolreRen.Rpt66
                     this.txtCorrectionFactor25.Visible = true;
 
                     this.txtCorrectionFactor25.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor25", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor25", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor30
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor30", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor30", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor30", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor30", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor30.Visible = false;
                     this.txtCorrectionFactor30.Visible = false;
@@ -917,15 +917,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor30.Visible = true;
                     this.txtCorrectionFactor30.Visible = true;
                     this.txtCorrectionFactor30.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor30", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor30", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor35
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor35", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor35", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor35", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor35", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor35.Visible = false;
                     this.txtCorrectionFactor35.Visible = false;
@@ -936,15 +936,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor35.Visible = true;
                     this.txtCorrectionFactor35.Visible = true;
                     this.txtCorrectionFactor35.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor35", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor35", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor40
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor40", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor40", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor40", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor40", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor40.Visible = false;
                     this.txtCorrectionFactor40.Visible = false;
@@ -955,15 +955,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor40.Visible = true;
                     this.txtCorrectionFactor40.Visible = true;
                     this.txtCorrectionFactor40.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor40", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor40", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor45
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor45", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor45", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor45", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor45", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor45.Visible = false;
                     this.txtCorrectionFactor45.Visible = false;
@@ -974,15 +974,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor45.Visible = true;
                     this.txtCorrectionFactor45.Visible = true;
                     this.txtCorrectionFactor45.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor45", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor45", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor50
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor50", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor50", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor50", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor50", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor50.Visible = false;
                     this.txtCorrectionFactor50.Visible = false;
@@ -993,15 +993,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor50.Visible = true;
                     this.txtCorrectionFactor50.Visible = true;
                     this.txtCorrectionFactor50.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor50", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor50", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor55
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor55", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor55", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor55", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor55", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor55.Visible = false;
                     this.txtCorrectionFactor55.Visible = false;
@@ -1012,15 +1012,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor55.Visible = true;
                     this.txtCorrectionFactor55.Visible = true;
                     this.txtCorrectionFactor55.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor55", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor55", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor60
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor60", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor60", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor60", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor60", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor60.Visible = false;
                     this.txtCorrectionFactor60.Visible = false;
@@ -1031,15 +1031,15 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor60.Visible = true;
                     this.txtCorrectionFactor60.Visible = true;
                     this.txtCorrectionFactor60.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor60", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor60", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
                 //CorrectionFactor65
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor65", false)).ToString() == "0") ||
-                    (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor65", false)).ToString() == "."))
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor65", false).ToString() == "0") ||
+                    (((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor65", false).ToString() == "."))
                 {
                     this.rtf_CorrectionFactor65.Visible = false;
                     this.txtCorrectionFactor65.Visible = false;
@@ -1050,8 +1050,8 @@ namespace SolreRen.Rpt66
                     this.rtf_CorrectionFactor65.Visible = true;
                     this.txtCorrectionFactor65.Visible = true;
                     this.txtCorrectionFactor65.Text = string.Format("{0:0.00}",
-                        Convert.ToDouble(((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("CorrectionFactor65", false)).ToString(), CultureInfo.InvariantCulture));
+                        Convert.ToDouble(((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("CorrectionFactor65", false).ToString(), CultureInfo.InvariantCulture));
                 }
 
 
@@ -1090,20 +1090,20 @@ namespace SolreRen.Rpt66
             {
                 // The version text and date also have DataField bindings in the designer. The
                 // formatted text set here is what is printed.
-                this.txtFebdokVersion.Text = string.Format(SolreRen.Properties.Resources.IDS_FEBDOKVERSION_TXT, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                       base.DataSource).Field("../FEBDOK/FEBDOKVersion", false)).ToString());
+                this.txtFebdokVersion.Text = string.Format(SolreRen.Properties.Resources.IDS_FEBDOKVERSION_TXT, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                       base.DataSource).Field("../FEBDOK/FEBDOKVersion", false).ToString());
 
-                this.txtFebdokDate.Text = string.Format(SolreRen.Properties.Resources.IDS_FEBDOKDATE_TXT, ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                       base.DataSource).Field("../FEBDOK/FEBDOKVersionDate", false)).ToString());
+                this.txtFebdokDate.Text = string.Format(SolreRen.Properties.Resources.IDS_FEBDOKDATE_TXT, ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                       base.DataSource).Field("../FEBDOK/FEBDOKVersionDate", false).ToString());
 
                 //Contractor
                 //Navn
                 strZip = strcity = "";
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/Name", false)).ToString()) != ".")
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/Name", false).ToString()) != ".")
                 {
-                    this.txtCtrName.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/Name", false)).ToString();
+                    this.txtCtrName.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/Name", false).ToString();
                 }
                 else
                 {
@@ -1111,12 +1111,12 @@ namespace SolreRen.Rpt66
                 }
 
                 //Afdeling
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/Department", false)).ToString()) != ".")
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/Department", false).ToString()) != ".")
                 {
                     this.txtCtrDep.Text =
-                        ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/Department", false)).ToString();
+                        ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/Department", false).ToString();
                 }
                 else
                 {
@@ -1124,49 +1124,49 @@ namespace SolreRen.Rpt66
                 }
 
                 //Gade
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/StreetAddress", false)).ToString()) == ".")
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/StreetAddress", false).ToString()) == ".")
                 {
                     this.txtCtrStreet.Text = "";
                 }
                 else
                 {
-                    this.txtCtrStreet.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/StreetAddress", false)).ToString();
+                    this.txtCtrStreet.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/StreetAddress", false).ToString();
                 }
 
                 //Postbox
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PostalAddress", false)).ToString()) == ".")
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PostalAddress", false).ToString()) == ".")
                 {
                     this.txtCtrPostal.Text = "";
                 }
                 else
                 {
-                    this.txtCtrPostal.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PostalAddress", false)).ToString();
+                    this.txtCtrPostal.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PostalAddress", false).ToString();
                 }
 
                 //ZipCode and City
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PostalCode", false)).ToString()) == ".")
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PostalCode", false).ToString()) == ".")
                 {
                     strZip = "";
                 }
                 else
                 {
-                    strZip = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PostalCode", false)).ToString();
+                    strZip = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PostalCode", false).ToString();
                 }
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PostalDistrict", false)).ToString()) == ".")
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PostalDistrict", false).ToString()) == ".")
                 {
                     strcity = "";
                 }
                 else
                 {
-                    strcity = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PostalDistrict", false)).ToString();
+                    strcity = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PostalDistrict", false).ToString();
                 }
                 // Postal code and district are joined with one space. If both are empty, the text
                 // is a single space.
@@ -1174,15 +1174,15 @@ namespace SolreRen.Rpt66
 
                 //phone
                 strZip = strcity = "";
-                if ((((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PhoneNumber", false)).ToString()) == ".")
+                if ((((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PhoneNumber", false).ToString()) == ".")
                 {
                     strZip = "";
                 }
                 else
                 {
-                    strZip = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)
-                            base.DataSource).Field("../Contractor/PhoneNumber", false)).ToString();
+                    strZip = ((GrapeCity.ActiveReports.Data.XMLDataSource)
+                            base.DataSource).Field("../Contractor/PhoneNumber", false).ToString();
                 }
                 // strZip now holds the phone number, not a postal code.
                 this.txtCtrPhone.Text = string.Format(SolreRen.Properties.Resources.IDS_PHONE_TXT, strZip);
