@@ -12,57 +12,57 @@ namespace SolreRen.Rpt_Lanmebex
         {
             // Only blanking happens here. A field with a real value keeps the text the box already
             // holds, so every listed box must be bound to its field elsewhere.
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col1", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col1", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col1", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col1", false).ToString() == "-1")
             {
                 txtCirc_Col1.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col2", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col2", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col2", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col2", false).ToString() == "-1")
             {
                 txtCirc_Col2.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col3", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col3", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col3", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col3", false).ToString() == "-1")
             {
                 txtCirc_Col3.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col4", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col4", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col4", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col4", false).ToString() == "-1")
             {
                 txtCirc_Col4.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col5", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col5", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col5", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col5", false).ToString() == "-1")
             {
                 txtCirc_Col5.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col8", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col8", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col8", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col8", false).ToString() == "-1")
             {
                 txtCirc_Col8.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col9", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col9", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col9", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col9", false).ToString() == "-1")
             {
                 txtCirc_Col9.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col21", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col21", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col21", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col21", false).ToString() == "-1")
             {
                 txtCirc_Col21.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col22", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col22", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col22", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col22", false).ToString() == "-1")
             {
                 txtCirc_Col22.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col23", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col23", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col23", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col23", false).ToString() == "-1")
             {
                 txtCirc_Col23.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col24", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col24", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col24", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Circ_Col24", false).ToString() == "-1")
             {
                 txtCirc_Col24.Text = "";
             }
@@ -71,34 +71,34 @@ namespace SolreRen.Rpt_Lanmebex
 
             // The test columns follow the same placeholder rule as the circuit columns above.
             // Test_Col16 is the exception and also handles the tick flag.
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col10", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col10", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col10", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col10", false).ToString() == "-1")
             {
                 txtTest_Col10.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col11", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col11", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col11", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col11", false).ToString() == "-1")
             {
                 txtTest_Col11.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col12", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col12", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col12", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col12", false).ToString() == "-1")
             {
                 txtTest_Col12.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col13", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col13", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col13", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col13", false).ToString() == "-1")
             {
                 txtTest_Col13.Text = "";
             }
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col14", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col14", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col14", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col14", false).ToString() == "-1")
             {
                 txtTest_Col14.Text = "";
             }
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col15", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col15", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col15", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col15", false).ToString() == "-1")
             {
                 txtTest_Col15.Text = "";
             }
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col16", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col16", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col16", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col16", false).ToString() == "-1")
             {
                 // Test_Col16 is the only column here that can print as a tick. A placeholder
                 // blanks it, an exact "Y" becomes a tick, and any other value, including "y" or
@@ -118,22 +118,22 @@ namespace SolreRen.Rpt_Lanmebex
                 txtTest_Col16.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col17", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col17", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col17", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col17", false).ToString() == "-1")
             {
                 txtTest_Col17.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col18", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col18", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col18", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col18", false).ToString() == "-1")
             {
                 txtTest_Col18.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col25", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col25", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col25", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col25", false).ToString() == "-1")
             {
                 txtTest_Col25.Text = "";
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col26", false)).ToString() == "." || ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col26", false)).ToString() == "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col26", false).ToString() == "." || ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("Test_Col26", false).ToString() == "-1")
             {
                 txtTest_Col26.Text = "";
             }
@@ -152,29 +152,29 @@ namespace SolreRen.Rpt_Lanmebex
         private void groupFooter1_Format(object sender, System.EventArgs e)
         {
             // Both conditions must hold. A value is copied only if it is neither "." nor "-1".
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType1", false)).ToString() != "." && ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType1", false)).ToString() != "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType1", false).ToString() != "." && ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType1", false).ToString() != "-1")
             {
-                txtMeasurement1.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType1", false)).ToString();
+                txtMeasurement1.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType1", false).ToString();
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType2", false)).ToString() != "." && ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType2", false)).ToString() != "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType2", false).ToString() != "." && ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType2", false).ToString() != "-1")
             {
-                txtMeasurement2.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType2", false)).ToString();
+                txtMeasurement2.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType2", false).ToString();
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType3", false)).ToString() != "." && ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType3", false)).ToString() != "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType3", false).ToString() != "." && ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType3", false).ToString() != "-1")
             {
-                txtMeasurement3.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType3", false)).ToString();
+                txtMeasurement3.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType3", false).ToString();
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType4", false)).ToString() != "." && ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType4", false)).ToString() != "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType4", false).ToString() != "." && ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType4", false).ToString() != "-1")
             {
-                txtMeasurement4.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType4", false)).ToString();
+                txtMeasurement4.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType4", false).ToString();
             }
 
-            if (((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType5", false)).ToString() != "." && ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType5", false)).ToString() != "-1")
+            if (((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType5", false).ToString() != "." && ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType5", false).ToString() != "-1")
             {
-                txtMeasurement5.Text = ((object)((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType5", false)).ToString();
+                txtMeasurement5.Text = ((GrapeCity.ActiveReports.Data.XMLDataSource)DataSource).Field("../MeasurementType5", false).ToString();
             }
 
         }
