@@ -149,8 +149,7 @@ namespace EvdeZa
 			}
 			txtPg3_TrafoShortCirc_Er.DoubleValue = ActiveTransformer.Er;
 			txtPg3_TrafoShortCirc_Ek.DoubleValue = ActiveTransformer.Ek;
-			// Unlike the Er and Ek handlers, this one does not refresh the zero-sequence ohm
-			// display before the fault checks.
+			ShowTransformerImpedances();
 			DoFaultCalculationsAndChecks(false);
 			FebCalcObject.CalculateVoltageDropTotal();
 			ShowTransformerVoltageDrop();

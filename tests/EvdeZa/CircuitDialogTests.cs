@@ -230,6 +230,29 @@ namespace Tests.EvdeZa
         }
 
         [Fact]
+        public void TransformerEx_RefreshesTheZeroSequenceReactanceInOhm()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewSubBoardCircuit(plant);
+            double x0 = 0;
+
+            Edit(plant, circuit, dialog =>
+            {
+                Click(dialog, "chkPg1_Trafo");
+                dialog.SelectTransformerPage(dialog.ActiveCircuit.TransformerInCircuit, CircuitTransformerEnum.Normal);
+                Type(dialog, "txtPg3_TrafoCapacity", 100);
+                Type(dialog, "txtPg3_TrafoZeroSeqImp_X0", 1);
+                Type(dialog, "txtPg3_TrafoShortCirc_Ex", 5);
+                x0 = Ui.Find<FebEdit>(dialog, "txtPg3_TrafoZeroSeqImp_X0Ohm").DoubleValue;
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            // X0 = U0x ex Un² / Sn / 100 = 1 x 5 x 400² / 100 / 100 = 80 (mohm).
+            Assert.Equal(80, x0, 3);
+        }
+
+        [Fact]
         public void Ok_CalculatesTheMotorCircuitFromItsMotorData()
         {
             FebDokPlant plant = Plant();
