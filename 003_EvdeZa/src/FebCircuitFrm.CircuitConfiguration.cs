@@ -590,8 +590,8 @@ namespace EvdeZa
 												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater);
 					combinedEnabled  = false;
 					separateEnabled  = false;
-					shortCircEnabled = ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater ||
-												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater ||
+					shortCircEnabled = ((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater &&
+												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater &&
 												((CircuitFixedLoad)ActiveTerminator).FixedLoadType != FixedLoadTypeEnum.Heater;
 					overloadEnabled  = false;
 				}
