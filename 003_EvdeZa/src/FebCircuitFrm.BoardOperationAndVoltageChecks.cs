@@ -9,14 +9,15 @@ namespace EvdeZa
     public partial class FebCircuitFrm : FebGui.WinForms.FebDokBaseForm
     {
         /// <summary>
-        /// Offers Undefined only when the board is already Undefined, so an unset value can still
-        /// be shown but not chosen afresh; Restricted and Unrestricted appear only when the circuit
+        /// Offers Skilled when the supplying distributor is Skilled or the board already is, so a
+        /// kept value can still be shown; Unskilled and Dwelling appear only when the circuit
         /// distributor allows unskilled operation.
         /// </summary>
         private void FillDistributionBoardOperationControl()
         {
             ArrayList arrList = new ArrayList();
-            if (ActiveDistributor.DistributionBoardOperation == FebUtil.Entities.DistributionBoardOperationEnum.Skilled)
+            if (ActiveDistributor.DistributionBoardOperation == FebUtil.Entities.DistributionBoardOperationEnum.Skilled ||
+                ((MelmeVik.CircuitDistributor) ActiveTerminator).DistributionBoardOperation == FebUtil.Entities.DistributionBoardOperationEnum.Skilled)
             {
                 arrList.Add(new FebGui.WinForms.DistributionBoardOperationEnumItem(FebUtil.Entities.DistributionBoardOperationEnum.Skilled));
             }

@@ -590,5 +590,27 @@ namespace Tests.EvdeZa
 
             Assert.Equal(new[] { "Pg13_ProtDevice", "Pg1_Load", "Pg6_Cable_NEK400" }, pages);
         }
+
+        /// <summary>
+        /// A sub-board kept for skilled operation after its board was set to unskilled operation
+        /// shows its own operation.
+        /// </summary>
+        [Fact]
+        public void BoardOperation_ShowsTheSubBoardsOwnOperation()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewSubBoardCircuit(plant);
+            plant.StartDistributionBoard.DistributionBoardOperation = DistributionBoardOperationEnum.Unskilled;
+            object shown = null;
+
+            Edit(plant, circuit, dialog =>
+            {
+                shown = Ui.Find<ComboBox>(dialog, "cboPg1_Db_Operation").SelectedValue;
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(DistributionBoardOperationEnum.Skilled, shown);
+        }
     }
 }
