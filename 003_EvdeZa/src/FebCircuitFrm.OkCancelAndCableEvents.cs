@@ -57,8 +57,9 @@ namespace EvdeZa
       if (maxFaultCurrent >= 0 || minFaultCurrent >= 0)
       {
         // The fault type at the chosen index decides whether downstream or upstream generator data
-        // applies; maximum and minimum may use different sides.
-        var vGenMax = vPdCableCheck.FaultType[maxFaultCurrent] == ProtectiveDeviceFaultIkTypeEnum.Generator ? FebCalcObject.m_GenDownstreamMax : FebCalcObject.m_GenUpstreamMax;
+        // applies; maximum and minimum may use different sides. With no index left for the
+        // maximum, only the minimum curve is drawn.
+        var vGenMax = maxFaultCurrent >= 0 && vPdCableCheck.FaultType[maxFaultCurrent] == ProtectiveDeviceFaultIkTypeEnum.Generator ? FebCalcObject.m_GenDownstreamMax : FebCalcObject.m_GenUpstreamMax;
         var vGenMin = vPdCableCheck.FaultType[minFaultCurrent] == ProtectiveDeviceFaultIkTypeEnum.Generator ? FebCalcObject.m_GenDownstreamMin : FebCalcObject.m_GenUpstreamMin;
         // Without generator data this is 0, and since every sample time is positive the extra
         // point at the regulator end time is never added.
@@ -73,7 +74,7 @@ namespace EvdeZa
         {
           for (int j = 0; j < 10; j++)
           {
-            if (faultCurrentCurveMax != null)
+            if (faultCurrentCurveMax != null && maxFaultCurrent >= 0)
             {
               // ratio scales every sampled current; the default of 1.0 leaves them unchanged.
               ik = ratio * vPdCableCheck.TimeDependentFaultCurrent(maxFaultCurrent, upper, vPdCableCheck.FaultType[maxFaultCurrent], false, true, 0.0);
