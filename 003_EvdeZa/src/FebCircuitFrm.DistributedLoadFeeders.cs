@@ -113,14 +113,14 @@ namespace EvdeZa
         private void btnPg10_BranchFeederBtsSelect_Click(object sender, System.EventArgs e)
         {
 
-            // Branch busbar selection uses the primary feeder's laying configuration while taking
+            // Branch busbar selection uses the branch feeder's laying configuration while taking
             // the load laying of the distributed load feeder.
             long ret = FebBusbarTrunkingRegisterDlg.SelectBts(false,
                 (float)ActiveCircuit.FebPlant.NetworkDefinition.SystemFrequency,
                 ActiveDistributedLoad.CircuitTerminationType,
                 CableBtsSelectEnum.BranchFeeder,
                 FebCalcObject.m_BrgCables[CircuitCableEnum.Primary].LoadLaying,
-                ActivePrimaryCable.LayingConfiguration,
+                ActiveSecondaryCable.LayingConfiguration,
                 (FebUtil.Entities.EarthingArrangement.IsTN(ActiveDistributor.EarthingArrangement) || FebUtil.Entities.EarthingArrangement.IsImpNet(ActiveDistributor.EarthingArrangement)),                
                 false, true);
 
