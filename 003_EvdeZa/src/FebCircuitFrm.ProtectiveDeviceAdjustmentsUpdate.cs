@@ -369,7 +369,7 @@ namespace EvdeZa {
           // device.
           this.pnlPg15_CurrentTime.Dim     = new GraphDimensions { xLower = 0.1f, yLower = 0.001f, xDecades = 4, yDecades = 7 };
           this.pnlPg15_CurrentTime.CurveList.Add(new FilledCurve {
-            Type        = CurveType.TrippingCurveInAmps,
+            Type        = CurveType.TrippingCurve,
             UpperCurve  = upper_curve,
             LowerCurve  = lower_curve,
             ShowDots    = false,  
@@ -381,7 +381,7 @@ namespace EvdeZa {
 
           if (addload != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type        = CurveType.TrippingCurveInAmps,
+              Type        = CurveType.TrippingCurve,
               Curve       = addload,
               CurveColor  = Color.Red,
               ShowDots    = false,
@@ -390,7 +390,7 @@ namespace EvdeZa {
           }
           if (izcurve != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type        = CurveType.TrippingCurveInAmps,
+              Type        = CurveType.TrippingCurve,
               Curve       = izcurve,
               CurveColor  = Color.Orange,
               ShowDots    = false,
@@ -399,7 +399,7 @@ namespace EvdeZa {
           }
           if (motor_te != null) {
             this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-              Type        = CurveType.TrippingCurveInAmps,
+              Type        = CurveType.TrippingCurve,
               Curve       = motor_te,
               CurveColor  = Color.Pink,
               ShowDots    = false,
@@ -408,14 +408,14 @@ namespace EvdeZa {
           }
 
           this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-            Type        = CurveType.TrippingCurveInAmps,
+            Type        = CurveType.TrippingCurve,
             Curve       = ikmax_f,
             CurveColor  = Color.Yellow,
             ShowDots    = false,  
             Name        = FebText.GetRCString("IDS_CURVES_IkMax")
           });
           this.pnlPg15_CurrentTime.CurveList.Add(new SingleCurve {
-            Type        = CurveType.TrippingCurveInAmps,
+            Type        = CurveType.TrippingCurve,
             Curve       = ikmin_f,
             CurveColor  = Color.Blue,
             ShowDots    = false,
