@@ -366,7 +366,7 @@ namespace RenroLin
                             iNoOfLiveConductors2 = iNoOfLiveConductors;
                             if (m_ActiveCircuit.TransformerInCircuit.NeutralEarthed)
                             {
-                                primarySwitchEarthingArrangement = EarthingArrangementEnum.TN_S;
+                                InputEarthingArrangement = EarthingArrangementEnum.TN_S;
                             }
                         }
                     }

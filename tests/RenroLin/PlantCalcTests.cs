@@ -260,6 +260,27 @@ namespace Tests.RenroLin
             Assert.Equal(FaultCurrentsCalculationEnum.TransformerDataMissing, calc.CalculateFaultCurrents());
         }
 
+        /// <summary>A UPS with input and output feeder transformers on a TT board, feeding a
+        /// single-phase load: the input transformer's earthed neutral makes its secondary cable TN-S.</summary>
+        [Fact]
+        public void UpsInputTransformerWithEarthedNeutral_MakesTheInputSecondaryCableTnS()
+        {
+            FebDokPlant plant = Plant();
+            plant.StartDistributionBoard.EarthingArrangement = EarthingArrangementEnum.TT;
+            FebCircuit circuit = AddCircuit(plant, 2.5f, 20);
+            CircuitTermination load = circuit.CircuitTerminator;
+            load.LiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitTransformer { UnPrimary = 400, UnSecondary = 400, Sn = 10, NeutralEarthed = true }, load);
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitCable { Length = 5, CableBts = new CableApplied { CableUsed = CableOf(2.5f) } }, load);
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitUps { PrimaryFeederTransformer = true, OutputFeederTransformer = true }, load);
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitTransformer { UnPrimary = 400, UnSecondary = 230, Sn = 10 }, load);
+            var calc = new RenroLinClass { m_Plant = plant };
+            calc.SetActiveDistributor(plant.StartDistributionBoard);
+            calc.SetActiveCircuit(circuit, false);
+
+            Assert.Equal(EarthingArrangementEnum.TN_S, calc.m_BrgCables[CircuitCableEnum.Secondary].EarthingArrangement);
+        }
+
         /// <summary>A cable without a product adds no impedance and is given no Iz.</summary>
         [Fact]
         public void CircuitWithoutCableProduct_SeesTheBoardCurrentAndHasNoIz()
