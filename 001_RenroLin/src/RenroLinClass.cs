@@ -200,7 +200,7 @@ namespace RenroLin
                     // overload device open.
                     if (this.m_UpsUpstream == null)
                     {
-                        if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit == null) || (this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.Combined))
+                        if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit == null) || (this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamShortCircuit].ProtectiveDeviceInCircuit.ProtectiveDeviceFunction == CircuitProtectiveDeviceFunctionEnum.ShortCircuit))
                         {
                             if ((this.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit == null) && (circuit.OverloadCircuitProtectiveDevice != null))
                             {

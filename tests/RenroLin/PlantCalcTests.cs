@@ -281,6 +281,33 @@ namespace Tests.RenroLin
             Assert.Equal(EarthingArrangementEnum.TN_S, calc.m_BrgCables[CircuitCableEnum.Secondary].EarthingArrangement);
         }
 
+        /// <summary>A board fed through a short-circuit-only device, from a board whose own feeder
+        /// has an overload-only device: that device is the upstream overload device.</summary>
+        [Fact]
+        public void ShortCircuitOnlyFeeder_TakesTheOverloadDeviceFurtherUpstream()
+        {
+            FebDokPlant plant = Plant();
+            CircuitProtectiveDevice Feed(DistributionBoard from, DistributionBoard to, CircuitProtectiveDeviceFunctionEnum function)
+            {
+                var circuit = new FebCircuit { FebPlant = plant, FedFrom = from, DesignBasis = from.DesignBasis, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N, FirstConnectedElement = to, ProtectiveDeviceFunction = function };
+                var device = new CircuitProtectiveDevice { ProtectiveDeviceFunction = function, ProtectiveDeviceUsed = Mcb(16) };
+                circuit.InsertDeviceUpstreamOfDevice(new CircuitCable { Length = 10, CableBts = new CableApplied { CableUsed = CableOf(2.5f) } }, to);
+                circuit.InsertDeviceUpstreamOfDevice(device, circuit.FirstConnectedElement);
+                to.ParentDistributor = from;
+                from.DbCircuits.Add(circuit);
+                return device;
+            }
+            DistributionBoard Board() => new DistributionBoard { FebPlant = plant, EarthingArrangement = EarthingArrangementEnum.TN_S, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N, Un = 400, SystemReferenceVoltage = 400, DesignBasis = DesignBasisEnum.NEK400_2018 };
+            DistributionBoard subBoard = Board(), lastBoard = Board();
+            CircuitProtectiveDevice overload = Feed(plant.StartDistributionBoard, subBoard, CircuitProtectiveDeviceFunctionEnum.Overload);
+            Feed(subBoard, lastBoard, CircuitProtectiveDeviceFunctionEnum.ShortCircuit);
+            var calc = new RenroLinClass { m_Plant = plant };
+            calc.SetActiveDistributor(lastBoard);
+
+            Assert.Same(overload, calc.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.UpstreamOverload].ProtectiveDeviceInCircuit);
+            Assert.True(calc.m_UpstreamOverloadDeviceUpstreamOfShortCircuitDevice);
+        }
+
         /// <summary>A cable without a product adds no impedance and is given no Iz.</summary>
         [Fact]
         public void CircuitWithoutCableProduct_SeesTheBoardCurrentAndHasNoIz()
