@@ -1559,7 +1559,7 @@ namespace SelteVel
 					}
 					if (wc1 == 5)
 					{
-						wc3 = Math.Min(Math.Max(wc1, 0), 4);
+						wc3 = Math.Min(Math.Max(wc3, 0), 4);
 					}
 					break;
 				case DesignBasisEnum.SS4241424_ED5:

@@ -86,5 +86,17 @@ namespace Tests.SelteVel
             Assert.Empty(WiringCodes.ListOfWiringCode3Enums(RefInstMethodsEnum.C, 3, CableKindEnum.MultiCore, InsulationMaterialEnum.MI_PVC));
             Assert.Equal(2, WiringCodes.ListOfWiringCode3Enums(RefInstMethodsEnum.C, 3, CableKindEnum.SingleCore, InsulationMaterialEnum.MI_PVC).Count);
         }
+
+        /// <summary>
+        /// An old NEK 400 file with method D (old index 5) keeps its code 3, the soil's thermal
+        /// resistivity: old code 1 is 1.5 K·m/W.
+        /// </summary>
+        [Fact]
+        public void OldNek400MethodD_KeepsItsThermalResistivity()
+        {
+            var laying = new CircuitLayingConfiguration { DesignBasis = DesignBasisEnum.NEK400_2010 };
+            laying.ConvertToNewStructure(5, 0, 1, 0, 0, 0, 0, 0, 0, CableKindEnum.MultiCore, InsulationMaterialEnum.PVC, true, false, 2.5, 3, 4);
+            Assert.Equal(WiringCode3Enum.ThermalResistivity_15, laying.WiringCode3);
+        }
     }
 }
