@@ -266,16 +266,24 @@ namespace Tests.RalriRex
         [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
-            // A STEP file without an electrical system gets the import's own message.
-            File.WriteAllLines(_file, new[] { "ISO-10303-21;", "HEADER;", "FILE_SCHEMA(('IFC4'));", "ENDSEC;", "DATA;",
-                "#1=IFCORGANIZATION($,'Installer',$,$,$);", "ENDSEC;", "END-ISO-10303-21;" });
-            var stepFile = new IfcStepFile();
-            Assert.True(Read(stepFile, _file, out string boxes), boxes);
-            var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = new ProtectiveDeviceDefaultSelectFrm().DesignBasis };
-            using (var answerer = new Tests.VelnoTia.DialogAnswerer())
+            // A STEP file without an electrical system, and one whose system groups a cable
+            // segment and no distribution board, get the import's own message.
+            string boxes;
+            foreach (string[] data in new[] { new[] { "#1=IFCORGANIZATION($,'Installer',$,$,$);" }, new[] {
+                "#1=IFCDISTRIBUTIONSYSTEM('0hnTbbzq95XOUVNS3Qu$Ta',$,'System',$,$,$,.ELECTRICAL.);",
+                "#2=IFCCABLESEGMENT('1hnTbbzq95XOUVNS3Qu$Ta',$,'Cable',$,$,$,$,$,.CABLESEGMENT.);",
+                "#3=IFCRELASSIGNSTOGROUP('2hnTbbzq95XOUVNS3Qu$Ta',$,$,$,(#2),$,#1);" } })
             {
-                Assert.False(import.RalriRexImportPlant(new FebDokPlant()));
-                Assert.Equal(new[] { "No entry point found for electrical circuits" }, answerer.Boxes);
+                File.WriteAllLines(_file, new[] { "ISO-10303-21;", "HEADER;", "FILE_SCHEMA(('IFC4'));", "ENDSEC;", "DATA;" }
+                    .Concat(data).Concat(new[] { "ENDSEC;", "END-ISO-10303-21;" }));
+                var stepFile = new IfcStepFile();
+                Assert.True(Read(stepFile, _file, out boxes), boxes);
+                var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = new ProtectiveDeviceDefaultSelectFrm().DesignBasis };
+                using (var answerer = new Tests.VelnoTia.DialogAnswerer())
+                {
+                    Assert.False(import.RalriRexImportPlant(new FebDokPlant()));
+                    Assert.Equal(new[] { "No entry point found for electrical circuits" }, answerer.Boxes);
+                }
             }
 
             // Two lines of text are no STEP file.

@@ -245,7 +245,7 @@ namespace RalriRex.RalriRexImport
                     foreach (IfcRelAssignsToGroup itemHasAssignment in distributionSystem.IsGroupedBy)
                     {
                         // The first distribution board in the group is used.
-                        electricDistributionBoard = (IfcElectricDistributionBoard)itemHasAssignment.RelatedObjects.First(item => item.GetType().Name == "IfcElectricDistributionBoard");
+                        electricDistributionBoard = (IfcElectricDistributionBoard)itemHasAssignment.RelatedObjects.FirstOrDefault(item => item.GetType().Name == "IfcElectricDistributionBoard");
 
                         if (electricDistributionBoard == null) continue;
 
