@@ -275,7 +275,7 @@ namespace FebDefinition
             {
                 // Nodes.Find matches on the node key, which is the project ID string set above,
                 // searches every level below the root and leaves the root itself out.
-                var tnArray = treePg1_SelectProject.Nodes[0].Nodes.Find(PlantMetaData.ProjectName, true);
+                var tnArray = treePg1_SelectProject.Nodes[0].Nodes.Find(PlantMetaData.ProjectId.ToString(), true);
                 // With no match, the top node, the "no project" root, is checked instead so some
                 // choice is always marked.
                 if (tnArray.Length == 0)

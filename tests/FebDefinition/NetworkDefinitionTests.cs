@@ -279,7 +279,8 @@ namespace Tests.FebDefinition
 
         /// <summary>
         /// The plant definition dialog, opened as the plant view opens it on a copy of the
-        /// metadata: a new name and an installation address are in the copy after OK, and the new
+        /// metadata: the plant's project is the one checked in its tree, a new name and an
+        /// installation address are in the copy after OK, and the new
         /// address is stored in the user register.
         /// </summary>
         [Fact]
@@ -297,8 +298,12 @@ namespace Tests.FebDefinition
             // The signed-in user of the register the setup step made.
             FebDokInstance.FebDokUser = "Admin";
             FebDokPlant plant = NewPlant();
+            // The plant belongs to a project of the register, which its tree shows checked.
+            plant.PlantMetadata.ProjectId = FebDa_tabases.FebUserReg.Projects.Insert(new Project { Name = "Skoler" });
+            plant.PlantMetadata.ProjectName = "Skoler";
             var dlg = new FebMetaDataFrm { PlantMetaData = plant.PlantMetadata.CopyDeep(true), FebPlant = plant, IsNewDef = false };
             DialogResult result = DialogResult.None;
+            bool[] projectChecks = null;
             int step = 0;
             try
             {
@@ -308,6 +313,8 @@ namespace Tests.FebDefinition
                     switch (step++)
                     {
                         case 0:
+                            var projects = Ui.Find<TreeView>(form, "treePg1_SelectProject").Nodes[0];
+                            projectChecks = new[] { projects.Checked, projects.Nodes[0].Checked };
                             Type(form, Ui.Find<FebEdit>(form, "txtPg1_InstallationName"), "Storgata skole");
                             return false;
                         case 1:
@@ -326,6 +333,7 @@ namespace Tests.FebDefinition
                 }
 
                 Assert.Equal(DialogResult.OK, result);
+                Assert.Equal(new[] { false, true }, projectChecks);
                 Assert.Equal("Storgata skole", dlg.PlantMetaData.Name);
                 Assert.Equal("Storgata 1", dlg.PlantMetaData.PlantAddress.StreetAddress);
                 Assert.NotNull(FebDa_tabases.FebUserReg.Addresses.FindFirst(StreetAddress: "Storgata 1"));
