@@ -78,6 +78,18 @@ namespace Tests.SolmeRa
         }
 
         [Fact]
+        public void CableDescriptionsFoundTogetherKeepTheirWebSitesApart()
+        {
+            var cd = new CableDescription { Manufacturer = "Nexans", TypeDesignation = "PFXP" };
+            cd.WebSites.Add(CountryEnum.no, "www.nexans.no");
+            int id = _torletraReg.CableDescriptions.FullInsert(cd);
+
+            var found = _torletraReg.CableDescriptions.LazyFindAll(ID: id).Single();
+            Assert.Empty(found.Descriptions);
+            Assert.Equal("www.nexans.no", found.WebSites[CountryEnum.no]);
+        }
+
+        [Fact]
         public void TrippingUnitCurvesAreReadWithTheirType()
         {
             var unit = _torletraReg.ThermalMagneticTrippingUnits.FullFindFirst(CriteriaBase<FE_ThermalMagneticTrippingUnit>.Equals(FE_ThermalMagneticTrippingUnit.TrippingUnitID, 2));

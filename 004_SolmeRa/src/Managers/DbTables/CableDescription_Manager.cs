@@ -221,6 +221,7 @@ namespace SolmeRa.Managers.DbTables
             // Only Descriptions is replaced with an empty dictionary here; WebSites keeps whatever
             // FindAll mapped. The dictionary is keyed by ID, so two rows with the same ID would
             // make ToDictionary throw.
+            var props = GetPropDicFuncDic();
             var dict = FindAll(criteria).ToDictionary(cd =>
             {
                 cd.Descriptions = new Dictionary<FebUtil.Entities.CountryEnum, string>();
@@ -229,15 +230,15 @@ namespace SolmeRa.Managers.DbTables
 
             // All language texts for the found products come back in one query instead of one
             // query per product. Each text row carries its product ID, so it is routed through the
-            // dictionary to its cable.
-            foreach (var td in RegisterReference.LanguageDependendTexts.FindByProducts(dict.Values.Select(cd => cd.ID)))
+            // dictionary to its cable, and by its text property to Descriptions or WebSites; the
+            // texts of other properties (another product with the same ID) are skipped.
+            foreach (var td in RegisterReference.LanguageDependendTexts.FindByProducts(dict.Values.Select(cd => cd.ID)).Where(t => props.ContainsKey(t.PropertyCode)))
             {
                 // Only the first text for a given country is kept and later duplicates are skipped
                 // silently. Without this check Dictionary.Add would throw on a duplicate country.
-                // Every text row goes to Descriptions, whatever its text property.
-                if (!dict[td.ProductId].Descriptions.ContainsKey(td.CountryCode))
+                if (!props[td.PropertyCode](dict[td.ProductId]).ContainsKey(td.CountryCode))
                 {
-                    dict[td.ProductId].Descriptions.Add(td.CountryCode, td.TextValue);
+                    props[td.PropertyCode](dict[td.ProductId]).Add(td.CountryCode, td.TextValue);
                 }
             }
             // The order of the result follows Dictionary.Values and is not guaranteed to match the
