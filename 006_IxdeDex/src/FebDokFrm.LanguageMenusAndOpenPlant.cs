@@ -106,7 +106,7 @@ namespace IxdeDex
 				user.DefaultDno = FebDokInstance.DefaultDnoAddressGuid;
 				user.DefaultDnoIsafEmail = FebDokInstance.DefaultDnoIsafEmail;
 				user.DefaultDnoContactPerson = FebDokInstance.DefaultDnoContactPersonGuid;
-				user.InstallerIsafEmail = FebDokInstance.DefaultDnoIsafEmail;
+				user.InstallerIsafEmail = FebDokInstance.LicenseeIsafEmail;
 			}
 			// The batch update and the SMTP refresh run only when new users were found.
 			if (users.Count > 0)

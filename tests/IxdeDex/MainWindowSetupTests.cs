@@ -207,6 +207,30 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void AUserMadeInTheUserAdministrationGetsTheInstallersEmailOfTheAdministrator()
+        {
+            OpenRegisters();
+            SetAdminPassword();
+            IUserPassword admin = FebDa_tabases.FebUserReg.UserPasswords.FindByLogin("Admin");
+            admin.DefaultDnoIsafEmail = "nett@example.no";
+            admin.InstallerIsafEmail = "installator@example.no";
+            FebDa_tabases.FebUserReg.UserPasswords.Update(admin, false);
+            RunJob("Admin", "Secret1", () => Click("FebDokMenuSetupUserAdministration"), window =>
+            {
+                if (window.GetType().Name != "frm_UserAdmin")
+                    return;
+                Find<Button>(window, "btn_Com_NewUser").PerformClick();
+                Find<TextBox>(window, "txt_Usr_Name").Text = "Ola Hansen";
+                Find<TextBox>(window, "txt_Usr_UserID").Text = "ola";
+                Find<TextBox>(window, "txt_Usr_PassWord").Text = "hemmelig1";
+                Find<Button>(window, "btn_Usr_Save").PerformClick();
+                Find<Button>(window, "btnClose").PerformClick();
+            });
+
+            Assert.Equal("installator@example.no", FebDa_tabases.FebUserReg.UserPasswords.FindByLogin("ola").InstallerIsafEmail);
+        }
+
+        [Fact]
         public void TheLicenceServersRefusalShowsAndTheTrialStays()
         {
             OpenRegisters();
