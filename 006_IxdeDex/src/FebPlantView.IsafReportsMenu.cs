@@ -47,15 +47,14 @@ namespace IxdeDex
 
 				if (!string.IsNullOrWhiteSpace(FebDokInstance.DefaultDnoAddressGuid))
 				{
-					// The Guid lookup result is dereferenced directly, so a stored default Guid
-					// with no matching address throws here.
+					// A stored default Guid with no matching address leaves the address unset.
 					IsafForPlant.UtilityAddress = FebUtil.Operations.FebDa_tabases.FebUserReg.Addresses.FindFirst(ID: null, GUID: FebDokInstance.DefaultDnoAddressGuid);
-					IsafForPlant.UtilityAddressId = IsafForPlant.UtilityAddress.ID;
+					IsafForPlant.UtilityAddressId = IsafForPlant.UtilityAddress?.ID ?? 0;
 				}
 				if (!string.IsNullOrWhiteSpace(FebDokInstance.DefaultDnoContactPersonGuid))
 				{
 					IsafForPlant.UtilityContact = FebUtil.Operations.FebDa_tabases.FebUserReg.ContactPersons.FindFirst(ID: null, AddressId: null, GUID: FebDokInstance.DefaultDnoContactPersonGuid);
-					IsafForPlant.UtilityContactId = IsafForPlant.UtilityContact.ID;
+					IsafForPlant.UtilityContactId = IsafForPlant.UtilityContact?.ID ?? 0;
 				}
 
 				// The utility organisation is built only when at least one of address or contact

@@ -117,5 +117,33 @@ namespace Tests.IxbeTor
             string pdf = File.ReadAllText(Path.Combine(_dir, "isaf.pdf"), System.Text.Encoding.GetEncoding("ISO-8859-1"));
             Assert.Contains("Elektro AS", pdf);
         }
+
+        [Fact]
+        public void ANewNoticeIsMadeWhenTheUsersDefaultUtilityAddressWasDeleted()
+        {
+            FebDokPlant plant = Plant(new Address { StreetAddress = "Storgata 5", ZipCode = "0155", City = "Oslo" });
+            FebLicenseInfo.OptionIsafNewApplication = true;
+            var utility = new Address { Name = "Nett AS", Guid = FebGuid.CreateGuid() };
+            FebDa_tabases.FebUserReg.Addresses.DeleteById(FebDa_tabases.FebUserReg.Addresses.Insert(utility, true, true));
+            FebDokInstance.DefaultDnoAddressGuid = utility.Guid;
+            try
+            {
+                FebPlantView view = Open(plant);
+                string shown = null;
+                Run(view, "FebPlantMenuReportsIsafPlant", window =>
+                {
+                    if (window is frm_Isaf isaf)
+                    {
+                        shown = Ui.Find<TextBox>(isaf, "txtInstallationName").Text;
+                        Tool(isaf, "btnClose").PerformClick();
+                    }
+                }, DialogResult.Yes);
+                Assert.Equal(plant.PlantMetadata.NameAndEdition, shown);
+            }
+            finally
+            {
+                FebDokInstance.DefaultDnoAddressGuid = "";
+            }
+        }
     }
 }
