@@ -391,8 +391,8 @@ namespace IxdeDex
 
                 if (protectiveDevice != null && protectiveDevice.ProtectiveDeviceUsed != null)
                 {
-                    bs7671CertificateDB.ProspectiveFaultCurrent = (float)protectiveDevice.ThermalSetValueInAmp;
-                    bs7671CertificateDB.ProspectiveFaultCurrent = (float)FebCalcObject.m_BrgProtectiveDevices[pdConfig].PdCableCheck[cableConfig].Ic;
+                    bs7671CertificateDB.ProtectiveDeviceRatedCurrent = (float)protectiveDevice.ThermalSetValueInAmp;
+                    bs7671CertificateDB.OvercurrentDeviceBreakingCapacity = (float)FebCalcObject.m_BrgProtectiveDevices[pdConfig].PdCableCheck[cableConfig].Ic;
                 }
             }
             // The board row is stored before its circuits are handled. New circuit rows copy this

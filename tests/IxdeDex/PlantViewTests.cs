@@ -300,6 +300,27 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void TheCertificateUpdatedFromThePlantKeepsTheSubBoardsFaultCurrentAndItsDevicesRating()
+        {
+            FebDokPlant plant = Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            plant.PlantMetadata.PlantLicensee = new OrganizationAndPerson { Organization = new Address { Name = "Elektro AS" } };
+            plant.StartDistributionBoard.DesignBasis = subBoard.DesignBasis = DesignBasisEnum.BS7671_AMD3_2015;
+            FebPlantView view = Open(plant);
+            using (new DialogAnswerer(window => window.BeginInvoke(new Action(() =>
+            {
+                if (!(window is BSDialog.BSCertDialog))
+                    return;
+                ((Button)window.Controls.Find("btnUpdateFromPlant", true).Single()).PerformClick();
+                window.Close();
+            }))))
+                ClickItem(view, "FebPlantMenuReportsBS7671CertificatesPlant");
+
+            IBS7671CertificateDistributionBoard row = FebDa_tabases.FebUserReg.CertificateDistributionBoards.FindFirst(ReferenceDesignation: "=H1.2");
+            Assert.Equal((float)subBoard.IkMax, row.ProspectiveFaultCurrent);
+            Assert.Equal(16f, row.ProtectiveDeviceRatedCurrent);
+        }
+
+        [Fact]
         public void PrintDialog_WritesTheMasterFileThatSolreRenPrintsWithThePlantsValues()
         {
             FebDokPlant plant = Plant(out DistributionBoard subBoard, out FebCircuit lighting);
