@@ -177,7 +177,7 @@ namespace IxdeDex
                 FebPlantToolStripNewVariableLoadCircuit.Enabled = false;
                 FebPlantToolStripNewControlCircuit.Enabled = false;
                 FebPlantToolStripNewDistributedLoadCircuit.Enabled = false;
-                FebPlantToolStripNewRingCircuit.Visible = false;
+                FebPlantToolStripNewRingCircuit.Enabled = false;
                 FebPlantToolStripNewSpareCircuit.Enabled = false;
                 FebPlantToolStripCircuitDiscrimination.Enabled = false;
             }

@@ -300,6 +300,42 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void NoRingCircuitIsOfferedWhileTheCircuitFormIsMadeAgainAfterALanguageChange()
+        {
+            FebDokPlant plant = Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            plant.StartDistributionBoard.DesignBasis = subBoard.DesignBasis = DesignBasisEnum.BS7671_AMD3_2015;
+            FebLicenseInfo.DesignBasisUK = true;
+            CountryEnum language = FebDokInstance.UserInterfaceLanguage;
+            try
+            {
+                FebPlantView view = Open(plant);
+                var worker = (BackgroundWorker)typeof(FebDokFrm).GetField("backgroundWorkerLoadDialogs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_main);
+                while (worker.IsBusy)
+                    Application.DoEvents();
+                ToolStripItem ring = FindItem(_main.MainMenuStrip.Items, "FebPlantMenuNetworkNewCircuitRingCircuit");
+                Assert.True(ring.Enabled);
+                using (new DialogAnswerer(window =>
+                {
+                    if (!(window is CountryLanguageSelect))
+                        return;
+                    ((RadioButton)window.Controls.Find(language == CountryEnum.uk ? "rbno" : "rbuk", true).Single()).Checked = true;
+                    ((Button)window.Controls.Find("btnOk", true).Single()).PerformClick();
+                }))
+                    ClickItem(view, "FebDokMenuSetupLanguageChange");
+
+                // The worker makes the circuit form again only once the window handles messages.
+                RectangleF load = Overview(view).FindGraphicCircuitTerminationByObject(lighting.CircuitTerminator).TrackingRect;
+                Click(Overview(view), new PointF(load.X + load.Width / 2, load.Y + load.Height / 2));
+                Assert.False(ring.Enabled);
+            }
+            finally
+            {
+                FebLicenseInfo.DesignBasisUK = false;
+                FebDokInstance.UserInterfaceLanguage = language;
+            }
+        }
+
+        [Fact]
         public void TheCertificateUpdatedFromThePlantKeepsTheSubBoardsFaultCurrentAndItsDevicesRating()
         {
             FebDokPlant plant = Plant(out DistributionBoard subBoard, out FebCircuit lighting);
