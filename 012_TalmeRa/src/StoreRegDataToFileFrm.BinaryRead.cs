@@ -37,6 +37,7 @@ namespace TalmeRa
                 frFile.MfcStringRead();
 
                 Version version = new Version(frFile.MfcStringRead());
+                frFile.FileVersion = version;
 
                 frFile.MfcStringRead();
 
@@ -109,21 +110,21 @@ namespace TalmeRa
                         }
                     }
 
-                    // Three counter values always follow the count table, so they are read only
-                    // when counter record 1 exists; if it is missing, the stream is left before
-                    // them and the section readers start at the wrong offset.
+                    // Three counter values always follow the count table, so they are read
+                    // whether or not counter record 1 exists, and stored only when it does.
                     var ct = FebDa_tabases.FebUserReg.Counters.FindById(1);
+                    int orderCount = frFile.MfcIntRead(), orderYear = frFile.MfcIntRead(), departmentCounter = frFile.MfcIntRead();
 
                     if (ct != null)
                     {
                         // Math.Max keeps the database counters from going backwards, so order
                         // numbers issued after the backup are not handed out again. Example:
                         // stored 120, file 95 gives 120.
-                        ct.OrderCount = Math.Max(ct.OrderCount, frFile.MfcIntRead());
+                        ct.OrderCount = Math.Max(ct.OrderCount, orderCount);
                         // The year and department values are read as int and narrowed to short; a
                         // value outside the short range wraps rather than failing.
-                        ct.OrderYear = Math.Max(ct.OrderYear, (short)frFile.MfcIntRead());
-                        ct.DepartmentCounter = Math.Max(ct.DepartmentCounter, (short)frFile.MfcIntRead());
+                        ct.OrderYear = Math.Max(ct.OrderYear, (short)orderYear);
+                        ct.DepartmentCounter = Math.Max(ct.DepartmentCounter, (short)departmentCounter);
 
                         FebDa_tabases.FebUserReg.Counters.Update(ct);
                     }

@@ -152,6 +152,63 @@ namespace Tests.TalmeRa
             ureg.InstallationSupplyApplicationForms.TruncateTable();
         }
 
+        /// <summary>
+        /// Writes each value as the old binary register file holds it: a string with its length
+        /// byte, an int or a flag as 4 bytes, a float as 4 bytes, a date as its status and OLE date.
+        /// </summary>
+        private static void Fields(BinaryWriter w, params object[] values)
+        {
+            foreach (object v in values)
+            {
+                if (v is string s) { w.Write((byte)s.Length); w.Write(System.Text.Encoding.ASCII.GetBytes(s)); }
+                else if (v is bool b) w.Write(b ? 1 : 0);
+                else if (v is float f) w.Write(f);
+                else if (v is DateTime d) { w.Write(0u); w.Write(d.ToOADate()); }
+                else w.Write((int)v);
+            }
+        }
+
+        /// <summary>
+        /// An old binary register file (version 5.6.0) with the given users and transformers
+        /// (count and records) and no other records.
+        /// </summary>
+        private static void WriteOldFrg(string file, int users, Action<BinaryWriter> userRecords, int transformers, Action<BinaryWriter> transformerRecords)
+        {
+            using (var w = new BinaryWriter(File.Create(file)))
+            {
+                Fields(w, "FEBDOK", "5.6.0", "");
+                // The counts; cables to device tables are stored one lower.
+                for (int x = 0; x < 15; x++)
+                    Fields(w, x == 4 ? users : x == 9 ? transformers : x >= 5 && x <= 8 ? -1 : 0);
+                Fields(w, 95, 2024, 3, 0, 0, 0, 0, users);
+                userRecords?.Invoke(w);
+                Fields(w, "", -1, "", -1, "", -1, "", -1, transformers);
+                transformerRecords?.Invoke(w);
+                Fields(w, 0, 0, "", 0, "", 0);
+            }
+        }
+
+        private static void Transformer(BinaryWriter w, string name) =>
+            Fields(w, FebGuid.CreateGuid(), name, "Trafo AS", "TT 800", 0, 800f, 11000f, 400f, 1f, 5f, 1f, 1f, 0.5f, false, DateTime.Now);
+
+        /// <summary>
+        /// An old binary file read into a register without its counter record: the counters are
+        /// passed over and the records after them are read in.
+        /// </summary>
+        [Fact]
+        public void AnOldFrgFileIsReadIntoARegisterWithoutCounters()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            ureg.Counters.TruncateTable();
+            ureg.UserTransformers.TruncateTable();
+            string file = Path.Combine(_registers.Dir, "old.frg");
+            WriteOldFrg(file, 0, null, 1, w => Transformer(w, "T2"));
+
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = false, strPath = _registers.Dir }, file);
+
+            Assert.Equal("T2", ureg.UserTransformers.FindAll().Single().TransformerName);
+        }
+
         [Fact]
         public void TheRegisterWrittenToAnFrgFileIsReadBackIntoAnEmptyRegisterWithTheSameRows()
         {
