@@ -95,7 +95,7 @@ namespace TalmeRa
                     }
                 }
                 user.UserModifyingList = new UsersList(reader.MfcStringRead());
-                user.UserModifyingList = new UsersList(reader.MfcStringRead());
+                user.UserReadingList = new UsersList(reader.MfcStringRead());
                 user.CableListNO = reader.MfcStringRead();
                 user.CableListDK = reader.MfcStringRead();
                 user.CableListUK = reader.MfcStringRead();

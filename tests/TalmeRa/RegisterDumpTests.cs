@@ -209,6 +209,24 @@ namespace Tests.TalmeRa
             Assert.Equal("T2", ureg.UserTransformers.FindAll().Single().TransformerName);
         }
 
+        /// <summary>
+        /// A user read from an old binary file keeps both its lists: users who may modify and
+        /// users who may read its installations.
+        /// </summary>
+        [Fact]
+        public void AUserReadFromAnOldFrgFileKeepsItsModifyingAndReadingLists()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            string file = Path.Combine(_registers.Dir, "old.frg");
+            WriteOldFrg(file, 1, w => Fields(w, "kari", "hash", false, "Kari Nordmann", false, "ola", "per", "", "", "", "", "", "", "", "", "", "", "",
+                false, false, 0, 0, false, 0, "", "", 0, "", "", "", 0, false, 0, false), 0, null);
+
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = false, strPath = _registers.Dir }, file);
+
+            IUserPassword kari = ureg.UserPasswords.FindFirst(null, "kari");
+            Assert.Equal(("ola", "per"), (kari.UserModifyingList.ListOfLogins.Single(), kari.UserReadingList.ListOfLogins.Single()));
+        }
+
         [Fact]
         public void TheRegisterWrittenToAnFrgFileIsReadBackIntoAnEmptyRegisterWithTheSameRows()
         {
