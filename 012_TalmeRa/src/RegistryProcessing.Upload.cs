@@ -34,16 +34,11 @@ namespace TalmeRa
             Dictionary<string, IAddress> addressToInsertCache = null;
             Dictionary<string, List<IContactPerson>> addressContactPersonToInsertCache = null;
             var isLicenseAddressNoted = false;
-            // With Backup the address and contact person tables are emptied first, so every record
-            // in the file is inserted as new. Without Backup the existing rows are loaded once
-            // into memory and each file record is compared against them.
+            // With Backup the address and contact person tables are emptied before the writes, so
+            // every record in the file is inserted as new. Without Backup the existing rows are
+            // loaded once into memory and each file record is compared against them.
             if (include)
             {
-                if (Backup)
-                {
-                    _ureg.Addresses.TruncateTable();
-                    _ureg.ContactPersons.TruncateTable();
-                }
                 addressToUpdateCache = new List<IAddress>();
                 addressToInsertCache = new Dictionary<string, IAddress>();
                 addressContactPersonToInsertCache = new Dictionary<string, List<IContactPerson>>();
@@ -463,6 +458,11 @@ namespace TalmeRa
 
             if (include)
             {
+                if (Backup)
+                {
+                    _ureg.Addresses.TruncateTable();
+                    _ureg.ContactPersons.TruncateTable();
+                }
                 // Addresses are written before contact persons, because the contact persons need
                 // the database IDs assigned on insert.
                 if (addressToInsertCache.Count > 0)
@@ -511,11 +511,7 @@ namespace TalmeRa
             Dictionary<string, List<object>> orderCache = null;
             if (include)
             {
-                if (Backup)
-                {
-                    _ureg.Orders.TruncateTable();
-                }
-                else
+                if (!Backup)
                 {
                     List<List<object>> hashAndId = _ureg.Orders.FindSelectedValues(
                         new List<FE_Order>
@@ -642,6 +638,10 @@ namespace TalmeRa
             }
             // This runs even when include is false. In that case both lists are empty, so nothing
             // is written.
+            if (include && Backup)
+            {
+                _ureg.Orders.TruncateTable();
+            }
             if (orderInsertTemp.Count > 0)
             {
                 _ureg.Orders.InsertMultiple(orderInsertTemp, false);

@@ -29,10 +29,8 @@ namespace TalmeRa
       int addressId = 0;
       int personId = 0;
       DateTime? dateSigned = new DateTime?();
-      // In backup mode the table is emptied first and every certificate from the file is inserted
-      // as new, so no Guid lookup is built.
-      if (Backup)
-        _ureg.Certificates.TruncateTable();
+      // In backup mode every certificate from the file is inserted as new, so no Guid lookup is
+      // built.
       List<IBS7671Certificate> notExistingItems = new List<IBS7671Certificate>();
       List<IBS7671Certificate> existingItems = new List<IBS7671Certificate>();
       Dictionary<string, List<object>> dictionaryCertGuidIdDateModified = null;
@@ -315,8 +313,9 @@ namespace TalmeRa
         }
       }
       // Nothing is written to the database until the whole file section has been read, so a read
-      // error partway leaves the database unchanged apart from a truncate already done in backup
-      // mode.
+      // error partway leaves the database unchanged; backup mode empties the table only then.
+      if (Backup)
+        _ureg.Certificates.TruncateTable();
       if (notExistingItems.Count > 0)
         _ureg.Certificates.InsertMultiple(notExistingItems, false);
       if (existingItems.Count <= 0)

@@ -28,13 +28,6 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup)
-                {
-                    // A full restore empties the table first, so every record read below is
-                    // inserted and none are compared.
-                    _ureg.DeclarationOfConformances.TruncateTable();
-                }
-
                 recsToSave = new List<IDeclarationOfConformance>();
                 recsToModify = new List<IDeclarationOfConformance>();
 
@@ -150,9 +143,13 @@ namespace TalmeRa
 
             if (include)
             {
-                // Nothing is written until the whole section has been read. An exception while
-                // reading leaves the merge unapplied, although in a full restore the table is
-                // already empty.
+                // Nothing is written until the whole section has been read, so an exception while
+                // reading leaves the table as it was. A full restore empties it only now, so every
+                // record read above is inserted and none are compared.
+                if (Backup)
+                {
+                    _ureg.DeclarationOfConformances.TruncateTable();
+                }
                 if(recsToSave.Count > 0)
                 {
                     _ureg.DeclarationOfConformances.InsertMultiple(recsToSave, false, false);
@@ -167,12 +164,6 @@ namespace TalmeRa
         private void ReadBsTestInstrumentsFromRegistryBinaryFile(FebBinaryReader reader, Version fileVersion)
         {
             IBS7671CertificateTestInstrument rec = null;
-
-            if (Backup)
-            {
-                // A full restore replaces all instruments, so every record read below is inserted.
-                _ureg.CertificateTestInstruments.TruncateTable();
-            }
 
             List<IBS7671CertificateTestInstrument> recsToSave = new List<IBS7671CertificateTestInstrument>();
             List<IBS7671CertificateTestInstrument> recsToModify = new List<IBS7671CertificateTestInstrument>();
@@ -220,6 +211,11 @@ namespace TalmeRa
                 }
             }
 
+            if (Backup)
+            {
+                // A full restore replaces all instruments, so every record read above is inserted.
+                _ureg.CertificateTestInstruments.TruncateTable();
+            }
             if(recsToSave.Count>0)
             {
                 _ureg.CertificateTestInstruments.InsertMultiple(recsToSave, false);

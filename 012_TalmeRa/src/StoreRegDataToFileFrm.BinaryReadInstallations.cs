@@ -25,11 +25,8 @@ namespace TalmeRa {
             Dictionary<string, IProject> projGuidDict = null;
             IProject proj = null;
             if (include) {
-                // In backup mode the table is emptied first and every record is inserted, so there
-                // is no guid lookup and no timestamp comparison.
-                if (Backup) {
-                    _ureg.Projects.TruncateTable();
-                }
+                // In backup mode every record is inserted into the emptied table, so there is no
+                // guid lookup and no timestamp comparison.
                 strGuidList = new List<string>();
                 projectInsertList = new List<IProject>();
                 projectUpdateMultipleList = new List<IProject>();
@@ -97,6 +94,9 @@ namespace TalmeRa {
                 }
             }
             if (include) {
+                if (Backup) {
+                    _ureg.Projects.TruncateTable();
+                }
                 if (projectInsertList.Count > 0) {
                     _ureg.Projects.InsertMultiple(projectInsertList);
                 }

@@ -16,9 +16,9 @@ namespace TalmeRa
     {
         /// <summary>
         /// Reads the transformer section of the file. With include false the section is only
-        /// skipped over. In restore mode (Backup) the table is emptied first and every record is
-        /// inserted; in merge mode unknown guids are inserted and known guids are updated only when
-        /// the file copy is strictly newer.
+        /// skipped over. In restore mode (Backup) the table is emptied once the section has been
+        /// read and every record is inserted; in merge mode unknown guids are inserted and known
+        /// guids are updated only when the file copy is strictly newer.
         /// </summary>
         private void ReadTransformersFromRegistryBinaryFile(FebBinaryReader reader,Version fileVersion, bool include)
         {
@@ -29,14 +29,6 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup)
-                {
-                    // Truncation happens before any record is read, so if reading fails part way
-                    // the table stays empty in restore mode; nothing is inserted until the whole
-                    // section has been read.
-                    _ureg.UserTransformers.TruncateTable();
-                }
-
                 newUTransformers = new List<IUserTransformer>();
                 modUTransformers = new List<IUserTransformer>();
 
@@ -155,8 +147,14 @@ namespace TalmeRa
 
             if (include)
             {
-                // All inserts and updates are sent as batches after the loop, so nothing from this
-                // section reaches the database until every record has been read.
+                // All inserts and updates are sent as batches after the loop, and a restore empties
+                // the table only then, so nothing from this section reaches the database until every
+                // record has been read.
+                if (Backup)
+                {
+                    _ureg.UserTransformers.TruncateTable();
+                }
+
                 if (newUTransformers.Count > 0)
                 {
                     _ureg.UserTransformers.InsertMultiple(newUTransformers);
@@ -182,11 +180,6 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup)
-                {
-                    _ureg.UserGenerators.TruncateTable();
-                }
-
                 newUGenerators = new List<IUserGenerator>();
                 modUGenerators = new List<IUserGenerator>();
 
@@ -281,6 +274,11 @@ namespace TalmeRa
 
             if (include)
             {
+                if (Backup)
+                {
+                    _ureg.UserGenerators.TruncateTable();
+                }
+
                 if (newUGenerators.Count > 0)
                 {
                     _ureg.UserGenerators.InsertMultiple(newUGenerators);
@@ -306,11 +304,6 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup)
-                {
-                    _ureg.UserUps.TruncateTable();
-                }
-
                 newUUpss = new List<IUserUps>();
                 modUUpss = new List<IUserUps>();
 
@@ -412,6 +405,11 @@ namespace TalmeRa
 
             if (include)
             {
+                if (Backup)
+                {
+                    _ureg.UserUps.TruncateTable();
+                }
+
                 if (newUUpss.Count > 0)
                 {
                     _ureg.UserUps.InsertMultiple(newUUpss);
@@ -438,11 +436,6 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup)
-                {
-                    _ureg.InstallationSupplyApplicationForms.TruncateTable();
-                }
-
                 newIsafs = new List<IInstallationSupplyApplicationForm>();
                 modIsafs = new List<IInstallationSupplyApplicationForm>();
 
@@ -560,6 +553,11 @@ namespace TalmeRa
 
             if (include)
             {
+                if (Backup)
+                {
+                    _ureg.InstallationSupplyApplicationForms.TruncateTable();
+                }
+
                 if (newIsafs.Count > 0)
                 {
                     // Forms are written with the full insert and update calls rather than the

@@ -30,16 +30,13 @@ namespace TalmeRa
 
             if (include)
             {
-                // A restore replaces the whole table, so all existing users are removed before the
-                // file is read.
-                if (Backup) _ureg.UserPasswords.TruncateTable();
                 insertList = new List<IUserPassword>();
                 updateList = new List<IUserPassword>();
 
                 // Each row is Login, ID, LastModified in the order of this list; the code below
                 // reads index 1 as ID and index 2 as LastModified, so the order must not change. A
                 // duplicate login in the table would make ToDictionary throw.
-                currentValues = _ureg.UserPasswords.FindSelectedValues(new List<FE_UserPassword> { FE_UserPassword.Login, FE_UserPassword.ID, FE_UserPassword.LastModified }).ToDictionary(a => (string)a.ElementAt(0));
+                if (!Backup) currentValues = _ureg.UserPasswords.FindSelectedValues(new List<FE_UserPassword> { FE_UserPassword.Login, FE_UserPassword.ID, FE_UserPassword.LastModified }).ToDictionary(a => (string)a.ElementAt(0));
             }
 
             // Counter counts every record read, CounterNew counts inserts and CounterMod counts
@@ -149,14 +146,12 @@ namespace TalmeRa
                         FebColors.RetrieveDefaultColors(user);
                     }
                     // Users are matched on login, not on Guid, because the dictionary above is
-                    // keyed on Login.
-                    if (currentValues.ContainsKey(login))
+                    // keyed on Login. In a backup restore every user goes to the insert list.
+                    if (!Backup && currentValues.ContainsKey(login))
                     {
-                        // In a backup restore the table was truncated above, so this lookup finds
-                        // nothing and every user goes to the insert list. Otherwise a row is
-                        // updated only when the file copy is strictly newer, and equal timestamps
-                        // are left alone.
-                        if (Backup || user.LastModified > (DateTime)currentValues[user.Login][2])
+                        // A row is updated only when the file copy is strictly newer, and equal
+                        // timestamps are left alone.
+                        if (user.LastModified > (DateTime)currentValues[user.Login][2])
                         {
                             CounterMod++;
                             txt5_5User.Invoke(new MethodInvoker(delegate()
@@ -181,10 +176,11 @@ namespace TalmeRa
             }
 
             // All database writes happen after the whole section has been read, so an error in the
-            // middle of reading leaves the table unchanged, apart from any truncate done for a
-            // restore.
+            // middle of reading leaves the table unchanged.
             if (include)
             {
+                // A restore replaces the whole table, so all existing users are removed first.
+                if (Backup) _ureg.UserPasswords.TruncateTable();
                 // Write to database
                 if (insertList.Count > 0) _ureg.UserPasswords.InsertMultiple(insertList);
                 if (updateList.Count > 0) _ureg.UserPasswords.UpdateMultiple(updateList);
@@ -201,13 +197,12 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup) _ureg.Cables.TruncateTable();
                 insertList = new List<ICable>();
                 updateList = new List<ICable>();
 
-                // The lookup is skipped in a restore because the table has just been emptied and
-                // every record becomes an insert; currentValues stays null in that case and is
-                // only used in the non-backup branch.
+                // The lookup is skipped in a restore because the table is emptied before the
+                // writes and every record becomes an insert; currentValues stays null in that case
+                // and is only used in the non-backup branch.
                 if (!Backup) currentValues = _ureg.Cables.FindSelectedValues(new List<FE_Cable> { FE_Cable.Guid, FE_Cable.ID, FE_Cable.LastModified }).ToDictionary(a => (string)a.ElementAt(0));
             }
 
@@ -283,6 +278,7 @@ namespace TalmeRa
             // Inserts are written before updates, and an empty list makes no database call at all.
             if (include)
             {
+                if (Backup) _ureg.Cables.TruncateTable();
                 // Write to database
                 if (insertList.Count > 0) _ureg.Cables.InsertMultiple(insertList);
                 if (updateList.Count > 0) _ureg.Cables.UpdateMultiple(updateList);
@@ -299,7 +295,6 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup) _ureg.BusbarTrunkings.TruncateTable();
                 insertList = new List<IBusbarTrunking>();
                 updateList = new List<IBusbarTrunking>();
 
@@ -374,6 +369,7 @@ namespace TalmeRa
 
             if (include)
             {
+                if (Backup) _ureg.BusbarTrunkings.TruncateTable();
                 // Write to database
                 if (insertList.Count > 0) _ureg.BusbarTrunkings.InsertMultiple(insertList);
                 if (updateList.Count > 0) _ureg.BusbarTrunkings.UpdateMultiple(updateList);
@@ -390,24 +386,6 @@ namespace TalmeRa
 
             if (include)
             {
-                // A restore empties the breaker unit, LSIG, curve and tripping unit tables
-                // together with the devices, so that no detail rows are left pointing at devices
-                // that were removed.
-                if (Backup)
-                {
-                    _ureg.BreakerUnitEans.TruncateTable();
-                    _ureg.BreakerUnitIcs.TruncateTable();
-                    _ureg.BreakerUnits.TruncateTable();
-                    _ureg.LSIGRadjustments.TruncateTable();
-                    _ureg.LSIGRprotections.TruncateTable();
-                    // remove protective device
-                    _ureg.ProtectiveDevices.TruncateTable();
-                    // remove curves and TU
-                    _ureg.ProtectiveDeviceCurves.TruncateTable();
-                    _ureg.ThermalMagneticTrippingUnits.TruncateTable();
-                    _ureg.TrippingUnitInModules.TruncateTable();
-                    _ureg.TrippingUnits.TruncateTable();
-                }
                 insertList = new List<IProtectiveDevice>();
                 updateList = new List<IProtectiveDevice>();
 
@@ -466,6 +444,24 @@ namespace TalmeRa
 
             if (include)
             {
+                // A restore empties the breaker unit, LSIG, curve and tripping unit tables
+                // together with the devices, so that no detail rows are left pointing at devices
+                // that were removed.
+                if (Backup)
+                {
+                    _ureg.BreakerUnitEans.TruncateTable();
+                    _ureg.BreakerUnitIcs.TruncateTable();
+                    _ureg.BreakerUnits.TruncateTable();
+                    _ureg.LSIGRadjustments.TruncateTable();
+                    _ureg.LSIGRprotections.TruncateTable();
+                    // remove protective device
+                    _ureg.ProtectiveDevices.TruncateTable();
+                    // remove curves and TU
+                    _ureg.ProtectiveDeviceCurves.TruncateTable();
+                    _ureg.ThermalMagneticTrippingUnits.TruncateTable();
+                    _ureg.TrippingUnitInModules.TruncateTable();
+                    _ureg.TrippingUnits.TruncateTable();
+                }
                 // Write to database
                 if (insertList.Count > 0) _ureg.ProtectiveDevices.FullInsertMultiple(insertList);
                 if (updateList.Count > 0) _ureg.ProtectiveDevices.FullUpdateMultiple(updateList);
@@ -482,7 +478,6 @@ namespace TalmeRa
 
             if (include)
             {
-                if (Backup) _ureg.ProtectiveDeviceTables.TruncateTable();
                 insertList = new List<IProtectiveDeviceTable>();
                 updateList = new List<IProtectiveDeviceTable>();
 
@@ -543,6 +538,7 @@ namespace TalmeRa
 
             if (include)
             {
+                if (Backup) _ureg.ProtectiveDeviceTables.TruncateTable();
                 // Write to database
                 if (insertList.Count > 0) _ureg.ProtectiveDeviceTables.FullInsertMultiple(insertList);
                 if (updateList.Count > 0) _ureg.ProtectiveDeviceTables.FullUpdateMultiple(updateList);

@@ -227,6 +227,25 @@ namespace Tests.TalmeRa
             Assert.Equal(("ola", "per"), (kari.UserModifyingList.ListOfLogins.Single(), kari.UserReadingList.ListOfLogins.Single()));
         }
 
+        /// <summary>
+        /// A restore from an old binary file that ends inside the transformers fails and keeps
+        /// the transformers the register held.
+        /// </summary>
+        [Fact]
+        public void ARestoreFromACutOldFrgFileKeepsTheStoredTransformers()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            ureg.UserTransformers.TruncateTable();
+            ureg.UserTransformers.Insert(new UserTransformer { TransformerName = "T1", TransformerManufacturer = "Trafo AS", TransformerTypeDesignation = "TT 630" }, true, true);
+            string file = Path.Combine(_registers.Dir, "old.frg");
+            WriteOldFrg(file, 0, null, 2, w => Transformer(w, "T2"));
+
+            string message = Run(new StoreRegDataToFileFrm { Backup = true, SavingData = false, strPath = _registers.Dir }, file);
+
+            Assert.StartsWith(FebText.GetRCString("IDS_REGDUMP_12"), message);
+            Assert.Equal("T1", ureg.UserTransformers.FindAll().Single().TransformerName);
+        }
+
         [Fact]
         public void TheRegisterWrittenToAnFrgFileIsReadBackIntoAnEmptyRegisterWithTheSameRows()
         {
