@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvdeZa;
+using FebGui.Graphs;
 using FebGui.WinForms;
 using FebUtil.Entities;
 using FebUtil.Operations;
@@ -515,6 +516,31 @@ namespace Tests.EvdeZa
             Assert.Equal(new[] { "ABB", "S200", trippingClass, "S200 B", 10.0.ToString("F1") }, shown);
             int[] errors = FebStaticDlgs.EvdeZa.FebCalcObject.m_BrgProtectiveDevices[CircuitProtectiveDeviceEnum.ShortCircuit].PdCableCheck[CircuitCableEnum.Primary].ErrorCodes;
             Assert.DoesNotContain(errors, code => code >= ErrorCode.BRGCHK_IC______09 && code <= ErrorCode.BRGCHK_IC______13 || code >= ErrorCode.BRGCHK_IC______37 && code <= ErrorCode.BRGCHK_IC______43);
+        }
+
+        [Fact]
+        public void AdjustmentPage_LabelsTheCurrentAxisAsTheGraphIsShown()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewFixedLoadCircuit(plant, 10);
+            var units = new System.Collections.Generic.List<string>();
+
+            Edit(plant, circuit, dialog =>
+            {
+                dialog.SelectProtectiveDevicePageFromCircuitProtectiveDevice(dialog.ActiveCircuit.ShortCircuitCircuitProtectiveDevice);
+                Ui.Find<Button>(dialog, "btnPg13_Adjustment").PerformClick();
+                // The label under the graph that names the current axis, as the graph is painted.
+                FebCurvePanel graph = Ui.Find<TabPage>(dialog, "Pg15_ProtDeviceAdj").Controls.OfType<FebCurvePanel>().Single();
+                Func<string> axis = () => { graph.Refresh(); return Ui.Find<Label>(graph, "_lblXinput").Text; };
+                units.Add(axis());
+                Click(dialog, "chkPg15_ShowAmpere");
+                units.Add(axis());
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            // The page opens in per-unit (the currents divided by the device's 10 A), then in amperes.
+            Assert.Equal(new[] { "I [x In]", "I [A]" }, units);
         }
 
         [Fact]
