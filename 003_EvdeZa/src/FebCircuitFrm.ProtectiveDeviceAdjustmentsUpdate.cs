@@ -373,9 +373,11 @@ namespace EvdeZa {
             UpperCurve  = upper_curve,
             LowerCurve  = lower_curve,
             ShowDots    = false,  
-            LineConductor = (float)this.FebCalcObject.m_BrgCables[this.ActiveCableFunction].K2S2LiveConductor,
-            PEConductor = (float)this.FebCalcObject.m_BrgCables[this.ActiveCableFunction].K2S2PEConductor,
-            RatedIn = this.ActiveAdjustmentDevice.ProtectiveDeviceUsed.RatedInProtection,
+            // The rating line sits at 1, and k²S² is divided by the rating squared so that the
+            // conductor curves, I = √(k²S²/t), share the per-unit axis.
+            LineConductor = (float)(this.FebCalcObject.m_BrgCables[this.ActiveCableFunction].K2S2LiveConductor / (this.ActiveAdjustmentDevice.ProtectiveDeviceUsed.RatedInProtection * this.ActiveAdjustmentDevice.ProtectiveDeviceUsed.RatedInProtection)),
+            PEConductor = (float)(this.FebCalcObject.m_BrgCables[this.ActiveCableFunction].K2S2PEConductor / (this.ActiveAdjustmentDevice.ProtectiveDeviceUsed.RatedInProtection * this.ActiveAdjustmentDevice.ProtectiveDeviceUsed.RatedInProtection)),
+            RatedIn = 1,
             Name = FebText.GetRCString("IDS_CURVES_TimeVsCurrent"),
           });
 

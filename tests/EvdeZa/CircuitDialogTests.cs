@@ -524,6 +524,7 @@ namespace Tests.EvdeZa
             FebDokPlant plant = Plant();
             FebCircuit circuit = NewFixedLoadCircuit(plant, 10);
             var units = new System.Collections.Generic.List<string>();
+            var ratingLines = new System.Collections.Generic.List<float>();
 
             Edit(plant, circuit, dialog =>
             {
@@ -533,14 +534,18 @@ namespace Tests.EvdeZa
                 FebCurvePanel graph = Ui.Find<TabPage>(dialog, "Pg15_ProtDeviceAdj").Controls.OfType<FebCurvePanel>().Single();
                 Func<string> axis = () => { graph.Refresh(); return Ui.Find<Label>(graph, "_lblXinput").Text; };
                 units.Add(axis());
+                ratingLines.Add(((FilledCurve)graph.CurveList[0]).RatedIn);
                 Click(dialog, "chkPg15_ShowAmpere");
                 units.Add(axis());
+                ratingLines.Add(((FilledCurve)graph.CurveList[0]).RatedIn);
                 Ui.Find<Button>(dialog, "btnCancel").PerformClick();
                 return true;
             });
 
             // The page opens in per-unit (the currents divided by the device's 10 A), then in amperes.
             Assert.Equal(new[] { "I [x In]", "I [A]" }, units);
+            // The dashed rating line sits at In: 1 in per-unit, 10 A in amperes.
+            Assert.Equal(new[] { 1f, 10f }, ratingLines);
         }
 
         [Fact]
