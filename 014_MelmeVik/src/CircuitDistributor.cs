@@ -792,15 +792,15 @@ namespace MelmeVik
             get => Math.Max(Math.Max(Math.Max(_Ik3pMax.Magnitude, _Ik2pMax.Magnitude), _Ik1pMax.Magnitude), IefMax.Magnitude);
         }
         /// <summary>
-        /// Zero magnitudes count as "not calculated" and are skipped. 999 only marks that nothing
-        /// was found, and 0 is returned when every value is zero. Example: 3-phase 5000 A, 1-phase
-        /// 0 A, earth fault 800 A gives 800.
+        /// Zero magnitudes count as "not calculated" and are skipped. double.MaxValue only marks
+        /// that nothing was found, and 0 is returned when every value is zero. Example: 3-phase
+        /// 5000 A, 1-phase 0 A, earth fault 800 A gives 800.
         /// </summary>
         public double IkMin
         {
             get
             {
-                double val = 999;
+                double val = double.MaxValue;
                 if (_Ik3pMin.Magnitude > 0)
                 {
                     val = Math.Min(val, _Ik3pMin.Magnitude);
@@ -817,7 +817,7 @@ namespace MelmeVik
                 {
                     val = Math.Min(val, _IefMin.Magnitude);
                 }
-                if (val == 999)
+                if (val == double.MaxValue)
                 {
                     val = 0;
                 }
