@@ -140,7 +140,7 @@ namespace MelmeVik
 		public DateTime? MfcOleDateTimeRead()
 		{
 			// .feb files store the date as text, with year at 0-3, month at 5-6 and day at 8-9.
-			// Text that is too short or not numeric gives null.
+			// Text that is too short, not numeric or no valid date gives null.
 			if (FileExtensionFeb)
 			{
 				string isoString = MfcStringRead();
@@ -163,7 +163,14 @@ namespace MelmeVik
                 {
                     return null;
                 }
-                return new DateTime(year, month, day);
+                try
+                {
+                    return new DateTime(year, month, day);
+                }
+                catch (ArgumentOutOfRangeException)
+                {
+                    return null;
+                }
 			}
 			// Files older than 2.2.00 store unsigned seconds since 1970-01-01.
 			if (this.FileVersion < new Version("2.2.00"))

@@ -167,6 +167,19 @@ namespace Tests.MelmeVik
         }
 
         /// <summary>
+        /// A .feb file keeps its dates as text; an empty date may be stored as zeros.
+        /// </summary>
+        [Theory]
+        [InlineData("0000-00-00")]
+        [InlineData("2019-13-01")]
+        public void FebFileWithAnInvalidDate_ReadsNoDate(string date)
+        {
+            byte[] bytes = new[] { (byte)date.Length }.Concat(System.Text.Encoding.ASCII.GetBytes(date)).ToArray();
+            using (var reader = new FebBinaryReader(new MemoryStream(bytes)) { FileExtensionFeb = true })
+                Assert.Null(reader.MfcOleDateTimeRead());
+        }
+
+        /// <summary>
         /// The header of an .fdw file is guarded by a hash of its text; a file whose header was
         /// changed afterwards is not imported.
         /// </summary>
