@@ -37,8 +37,8 @@ namespace MelmeVik
             // Er must be copied before Ek, because the Ek setter derives the reactive part from
             // the resistive part already stored.
             this.VectorGroup = f.VectorGroup;
-            this.Ek = f.Ek;
             this.Er = f.Er;
+            this.Ek = f.Ek;
             this.U0r = f.U0r;
             this.U0x = f.U0x;
             this.InrushCurrent = f.InrushCurrent;
