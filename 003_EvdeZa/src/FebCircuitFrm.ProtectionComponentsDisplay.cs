@@ -80,9 +80,9 @@ namespace EvdeZa
                 lblPg9_RcdType.Visible = true;
                 bShowRcd_RcdTypes_ReleaseCurrent = true;
 
-                // The release current is raised to at least 30.0; higher values are kept. For
-                // example, 10.0 becomes 30.0 and 100.0 stays 100.0.
-                ActiveRcd.RatedResidualReleaseCurrent = Math.Max(ActiveRcd.RatedResidualReleaseCurrent, 30.0);
+                // A release current not yet set gets 30.0; a set value, also below 30.0, is kept.
+                if (ActiveRcd.RatedResidualReleaseCurrent <= 0.0)
+                    ActiveRcd.RatedResidualReleaseCurrent = 30.0;
             }
             else
             {
@@ -103,8 +103,9 @@ namespace EvdeZa
                 chkPg9_Rcd.Enabled = false;
                 bShowRcd_RcdTypes_ReleaseCurrent = true;
 
-                // The same 30.0 minimum applies to the RCM warning current.
-                ActiveRcm.RatedResidualWarningCurrent = Math.Max(ActiveRcm.RatedResidualWarningCurrent, 30.0);
+                // The same default of 30.0 applies to the RCM warning current.
+                if (ActiveRcm.RatedResidualWarningCurrent <= 0.0)
+                    ActiveRcm.RatedResidualWarningCurrent = 30.0;
             }
             else
             {

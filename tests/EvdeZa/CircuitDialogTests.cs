@@ -548,6 +548,30 @@ namespace Tests.EvdeZa
             Assert.Equal(new[] { 1f, 10f }, ratingLines);
         }
 
+        [Theory]
+        [InlineData("chkPg9_Rcd")]
+        [InlineData("chkPg9_Rcm")]
+        public void DesignPage_KeepsAResidualCurrentBelow30mA(string device)
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewFixedLoadCircuit(plant, 16);
+            double shown = 0;
+
+            Edit(plant, circuit, dialog =>
+            {
+                Ui.Find<Button>(dialog, "btnDesign").PerformClick();
+                Click(dialog, device);
+                Type(dialog, "txtPg9_ReleaseCurrent", 10);
+                // Back to the design page, which shows the devices again.
+                Ui.Find<Button>(dialog, "btnDesign").PerformClick();
+                shown = Ui.Find<FebEdit>(dialog, "txtPg9_ReleaseCurrent").DoubleValue;
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            Assert.Equal(10, shown, 3);
+        }
+
         [Fact]
         public void Cancel_KeepsTheCircuit()
         {
