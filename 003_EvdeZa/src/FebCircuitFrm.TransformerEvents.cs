@@ -363,7 +363,7 @@ namespace EvdeZa
 			//---if transformer is used in plant, save is skipped
 			if (string.IsNullOrWhiteSpace(circTransformer.Transformer.Guid) == false)
 			{
-				if (FebUserReg.UserUps.FindByGuid(circTransformer.Transformer.Guid) != null)
+				if (FebUserReg.UserTransformers.FindByGuid(circTransformer.Transformer.Guid) != null)
 				{
 					return true;
 				}
