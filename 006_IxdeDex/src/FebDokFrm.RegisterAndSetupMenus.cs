@@ -582,8 +582,13 @@ namespace IxdeDex
                     FebDokKeys.KeyFebDokCurrentUser.SetValue("LanguageVersion", FebDokInstance.UserInterfaceLanguage.ToLanguageCode());
                 // The dialog-loading worker must finish before texts are switched, and it is
                 // started again at the end. RunWorkerAsync throws while the worker is still busy.
+                // Its steps on this thread and its completion, which clears IsBusy, run only while
+                // messages are pumped.
                 while (backgroundWorkerLoadDialogs.IsBusy)
+                {
+                    Application.DoEvents();
                     Thread.Sleep(250);
+                }
                 SetUserInterfaceLanguage(languageForm.Country);
                 // Sprachänderungen in geöffneten Anlagen mitteilen
                 foreach (Form plantChild in MdiChildren)

@@ -143,6 +143,41 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void ChangingTheLanguageWhileTheDialogsAreMadeAnewWaitsForThemAndChangesIt()
+        {
+            OpenRegisters();
+            var languages = new Queue<string>(new[] { "rbuk", "rbno" });
+            string after = null;
+            RunJob("Kari", "Secret2", () =>
+            {
+                // The first change makes the dialogs anew in the background; the item is taken
+                // again before the worker has disabled it.
+                Click("FebDokMenuSetupLanguageChange");
+                Assert.True(Item(MainWindow.MainMenuStrip.Items, "FebDokMenuSetupLanguageChange").Enabled);
+                var ui = System.Threading.Thread.CurrentThread;
+                bool done = false;
+                // A wait that never ends is broken off after 30 s, so that the test fails.
+                using (new System.Threading.Timer(_ => { if (!done) ui.Interrupt(); }, null, 30000, System.Threading.Timeout.Infinite))
+                {
+                    Click("FebDokMenuSetupLanguageChange");
+                    done = true;
+                }
+                after = MainWindow.MainMenuStrip.Items["FebDokMenuSetup"].Text;
+            }, window =>
+            {
+                if (window is CountryLanguageSelect select)
+                {
+                    Find<RadioButton>(select, languages.Dequeue()).Checked = true;
+                    Find<Button>(select, "btnOk").PerformClick();
+                }
+            });
+
+            Assert.Empty(languages);
+            Assert.Equal(CountryEnum.no, FebDokInstance.UserInterfaceLanguage);
+            Assert.Equal("Oppsett", after);
+        }
+
+        [Fact]
         public void ThePasswordIsChangedFromTheMenu()
         {
             OpenRegisters();
