@@ -372,16 +372,16 @@ namespace IxdeDex
                     ((CircuitDistributor)terminator).NullSetOldEarthingArrangement();
                 #endregion
 
-                #region if new circuit is not added and RD is generated, reset last generated number
+                #region if RD is generated but not used, reset last generated number
 
                 //"Un-generate" the reference designation of the circuit
-                //If the new circuit is not added then rollback the reference
+                //If the generated reference is not used then rollback the reference
                 if (_FebPlant.PlantDesignCriteriaData.EN81346Usage == EN81346UsageEnum.NoUsage && !(_ActiveDistributor is CircuitBusbarTrunking) && !(terminator is CircuitDistributor) &&
-                    !(terminator is JunctionBox) && (terminator.ReferenceDesignation == origRefDes))
+                    !(terminator is JunctionBox) && (terminator.ReferenceDesignation != origRefDes))
                 {
-                    // When the terminator still holds origRefDes, the sequence number is reset to
-                    // its value before the call. This runs only with 81346 referencing off and for
-                    // boards and terminators that generated no designation here.
+                    // When the terminator no longer holds origRefDes, the generated number is not
+                    // used and the sequence number is reset to its value before the call. This runs
+                    // only with 81346 referencing off and never for boards.
                     FebPlant.PlantDesignCriteriaData.LastGeneratedIdSequenceNumber = origFebUniqueId;
                 }
 

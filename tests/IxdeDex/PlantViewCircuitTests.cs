@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using FebGui.WinForms;
 using FebUtil.Entities;
+using FebUtil.Operations;
 using IxdeDex;
 using MelmeVik;
 using Tests.VelnoTia;
@@ -409,6 +410,51 @@ namespace Tests.IxdeDex
             Assert.True(checkReportMenu.Visible, "check-report menu not shown");
             Assert.Same(feeder, view.CircuitSelectedInDiagram);
             checkReportMenu.Hide();
+        }
+
+        [Fact]
+        public void AGeneratorKeepingItsGeneratedDesignationKeepsItsNumberTaken()
+        {
+            // Under a licence with the generator option.
+            bool optionGenerator = FebLicenseInfo.OptionGenerator;
+            FebLicenseInfo.OptionGenerator = true;
+            try
+            {
+                FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+                FebPlantView view = _session.Open(plant);
+                WaitForTheCircuitDialog(view);
+                var windows = new List<string>();
+
+                // The generator's data is typed, the generated designation kept and OK pressed.
+                var boxes = Click(view, "FebPlantMenuNetworkNewCircuitGenerator", dialog =>
+                {
+                    windows.Add(dialog.GetType().Name);
+                    void Type(string field, object value)
+                    {
+                        var edit = Find<FebEdit>(dialog, "txtPg12_" + field);
+                        if (value is string text) edit.StringValue = text; else edit.DoubleValue = (double)value;
+                        typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { new CancelEventArgs() });
+                        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { EventArgs.Empty });
+                    }
+                    Type("GeneratorManufacturer", "Cummins");
+                    Type("GeneratorType", "C8");
+                    Type("RatedTotPower", 8.0);
+                    Type("SubTransReactXd", 0.12);
+                    Type("TransReactXd", 0.2);
+                    Type("SyncReactance", 2.5);
+                    PressOk(dialog);
+                });
+
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { "FebCircuitFrm" }, windows);
+                var generator = view.DistributionBoardDiagram.ActiveDistributor.DbCircuits.Select(c => c.CircuitTerminator).OfType<CircuitGenerator>().Single();
+                // The plant's counter (saved with it) stays at the number the generator took.
+                Assert.Equal(generator.ReferenceDesignation, "FEBDOK_" + plant.PlantDesignCriteriaData.LastGeneratedIdSequenceNumber);
+            }
+            finally
+            {
+                FebLicenseInfo.OptionGenerator = optionGenerator;
+            }
         }
     }
 }
