@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests.SolreRen
 {
     /// <summary>
-    /// Document 70 (installation certificate with its circuit schedule), printed from the master file as the plant
+    /// Documents 70 and 77 (installation certificates with their circuit schedules), printed from the master file as the plant
     /// view's print dialog does (PrintDocumentTests' builders and print run).
     /// </summary>
     public class CertificateReportTests
@@ -26,15 +26,17 @@ namespace Tests.SolreRen
             "GeneralSelectionAppropriateExternalInfluences GeneralSelectionAppropriatFunctionalDevices")
             .Split(' ').Select(n => "<" + n + ">.</" + n + ">"));
 
-        private static string Certificate(string jobId, string live, string earthing, string circuit) =>
-            "<BS7671Certificate><JobId>" + jobId + "</JobId><CertificateId>" + jobId + "-C</CertificateId>" +
+        private static string Certificate(string jobId, string live, string earthing, string circuit, string values = "") =>
+            "<BS7671Certificate><JobId>" + jobId + "</JobId>" + values + "<CertificateId>" + jobId + "-C</CertificateId>" +
             "<LiveConductorArrangement>" + live + "</LiveConductorArrangement><EarthingArrangement>" + earthing + "</EarthingArrangement>" +
             Inspection + "<DistributionBoard><ReferenceDesignation>DB1</ReferenceDesignation><Location>Plant room</Location>" +
             "<ProspectiveFaultCurrent>.</ProspectiveFaultCurrent>" + circuit + "</DistributionBoard></BS7671Certificate>";
 
-        private static (string pdf, System.Collections.Generic.List<string> boxes) Print(params string[] certificates)
+        private static (string pdf, System.Collections.Generic.List<string> boxes) Print(params string[] certificates) => Print(70, certificates);
+
+        private static (string pdf, System.Collections.Generic.List<string> boxes) Print(int document, params string[] certificates)
         {
-            PrintDocumentTests.Master((70, global::FebUtil.Entities.PrintOrientationEnum.Portrait, PrintDocumentTests.Document(70, string.Concat(certificates))));
+            PrintDocumentTests.Master((document, global::FebUtil.Entities.PrintOrientationEnum.Portrait, PrintDocumentTests.Document(document, string.Concat(certificates))));
             var (pdf, pages, boxes) = PrintDocumentTests.Print();
             return (pdf, boxes);
         }
@@ -58,6 +60,23 @@ namespace Tests.SolreRen
             Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
             // One live-conductor and one earthing box per certificate; no other box is ticked by this data.
             Assert.Equal(4, Regex.Matches(pdf, @"\[x\]").Count);
+        }
+
+        [Fact]
+        public void SecondCertificateOfDocument77TicksOnlyItsOwnArrangements()
+        {
+            // The numbers the certificate and its circuit schedule format, each "not recorded".
+            System.Func<string, string> unset = names => string.Concat(names.Split(' ').Select(n => "<" + n + ">-1</" + n + ">"));
+            string circuit = "<Circuit><Circ_Col1>1</Circ_Col1>" + unset("Circ_Col5 Circ_Col22 Circ_Col8 Circ_Col9 Test_Col10 Test_Col11 Test_Col12 " +
+                "Test_Col13 Test_Col14 Test_Col15 Test_Col17 Test_Col18 Test_Col25 Test_Col26") + "</Circuit><EarthLoopImpedance>-1</EarthLoopImpedance>";
+            string values = unset("NominalFrequency ProspectiveFaultCurrent ExternalLoopImpedance SupplyProtectiveDeviceNominalCurrent " +
+                "NominalVoltageLineLine EarthingConductorCSA EquipotentialBondingConductorCSA MainSwitchRatedCurrent MainSwitchRatedVoltage " +
+                "MainSwitchFuseRatingSetting MainSwitchRatedTrippingCurrentRCD MainSwitchTrippingTimeRCD");
+            var (pdf, boxes) = Print(77, Certificate("J1", "0", "1", circuit, values), Certificate("J2", "3", "3", circuit, values));
+
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            // Per certificate one arrangement box, its AC box and one earthing box; no other box is ticked by this data.
+            Assert.Equal(6, Regex.Matches(pdf, @"\[x\]").Count);
         }
     }
 }

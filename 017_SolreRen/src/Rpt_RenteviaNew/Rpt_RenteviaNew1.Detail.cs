@@ -240,6 +240,9 @@ namespace SolreRen.Rpt_RenteviaNew
 
             if (((XMLDataSource)this.DataSource).Field("InstallationComments", false).ToString() == "." || ((XMLDataSource)this.DataSource).Field("InstallationComments", false).ToString() == "-1") { this.txtInstallationComments.Text = ""; }
             
+            // Every arrangement and current-type box is cleared first, so only this record's boxes are ticked.
+            this.chkLive1P2W.Checked = false; this.chkLive2P3W.Checked = false; this.chkLive3P3W.Checked = false; this.chkLive3P4W.Checked = false;
+            this.chkLive2P.Checked = false; this.chkLive3P.Checked = false; this.chkLiveOTHER.Checked = false; this.chkLiveAC.Checked = false; this.chkLiveDC.Checked = false;
             if (((XMLDataSource)this.DataSource).Field("LiveConductorArrangement", false).ToString() != "." && ((XMLDataSource)this.DataSource).Field("LiveConductorArrangement", false).ToString() != "-1")
             {
                 // The code is shown in the trailing comment. Each case ticks one arrangement box
@@ -258,10 +261,10 @@ namespace SolreRen.Rpt_RenteviaNew
                     default : { break; }
                 }
             }
-            // Only the exact string "1" ticks this box. Any other value leaves the box as it
-            // already is.
-            if (((XMLDataSource)this.DataSource).Field("AlternativeSupplySources", false).ToString() != "." && ((XMLDataSource)this.DataSource).Field("AlternativeSupplySources", false).ToString() == "1")     { this.chkEarthAlternative.Checked = true; }
+            // Only the exact string "1" ticks this box. Any other value unticks it.
+            if (((XMLDataSource)this.DataSource).Field("AlternativeSupplySources", false).ToString() != "." && ((XMLDataSource)this.DataSource).Field("AlternativeSupplySources", false).ToString() == "1")     { this.chkEarthAlternative.Checked = true; } else { this.chkEarthAlternative.Checked = false; }
 
+            this.chkEarthTNC.Checked = false; this.chkEarthTNS.Checked = false; this.chkEarthTNCS.Checked = false; this.chkEarthTT.Checked = false; this.chkEarthIT.Checked = false;
             if (((XMLDataSource)this.DataSource).Field("EarthingArrangement", false).ToString() != "." && ((XMLDataSource)this.DataSource).Field("EarthingArrangement", false).ToString() != "-1")
             {
                 // The mapping of 0 to 4 to the earthing types is in the trailing comment. Any
