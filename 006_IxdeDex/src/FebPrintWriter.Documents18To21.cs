@@ -587,9 +587,7 @@ namespace IxdeDex
             SavePrintObjectToXml(MOA_TILBAKEMELD_FRA_NS, noOfLiveConductors, "NS_STIKKL_FASE");
             SavePrintObjectToXml(MOA_TILBAKEMELD_FRA_NS,
                 isaf.UtilityReplyBranchFeederConductorMaterial.ToString(), "NS_STIKKL_TYPE");
-            // The reply's NS_STIKKL_J_L maps ApplicationBranchFeederKind, the applicant's value,
-            // not a reply field.
-            switch (isaf.ApplicationBranchFeederKind)
+            switch (isaf.UtilityReplyBranchFeederKind)
             {
                 case 0:
                     kind = "J";

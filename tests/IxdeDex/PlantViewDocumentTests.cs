@@ -505,6 +505,37 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void PrintSupplyApplication_WritesTheUtilitysReplyFeederKindInTheReply()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out _, out _);
+            // Applied for as an earth cable (0); the utility's reply gives an overhead line (1).
+            plant.IsafForPlant = new InstallationSupplyApplicationForm { Guid = FebGuid.CreateGuid(), ApplicationBranchFeederKind = 0, UtilityReplyBranchFeederKind = 1 };
+            plant.IsafForPlant.PartInstallations.Add(new InstallationSupplyApplicationFormPartInstallation());
+            FebPlantView view = _session.Open(plant);
+            System.Xml.Linq.XDocument written = null;
+            var boxes = Click(view, "FebPlantMenuReportsPrintDocuments", window =>
+            {
+                if (window is PrintFebdok2 viewer)
+                {
+                    written = System.Xml.Linq.XDocument.Load(Path.GetTempPath() + "FEBDOK_XmlDocument_1.xml");
+                    viewer.Close();
+                }
+                else if (window is global::IxdeDex.PrintDocuments.FebPrintDlg dialog)
+                {
+                    var document = Find<CheckBox>(dialog, "chkPrintDoc_21");
+                    Assert.True(document.Visible && document.Enabled);
+                    document.Checked = true;
+                    Find<Button>(dialog, "btnPrintOk").PerformClick();
+                    dialog.Close();
+                }
+            });
+
+            Assert.Empty(boxes);
+            Assert.Equal("J", written.Descendants("STIKKL_J_L").Single().Value);
+            Assert.Equal("L", written.Descendants("NS_STIKKL_J_L").Single().Value);
+        }
+
+        [Fact]
         public void F1InThePrintDialogOpensItsHelp()
         {
             // The help the start sets (FebDokFrm.SetUserInterfaceLanguage).
