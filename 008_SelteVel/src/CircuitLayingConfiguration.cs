@@ -1125,8 +1125,11 @@ namespace SelteVel
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_08;
 						}
 
-						// This clears the InConduits value set above for SS4364000_2003.
-						WiringCode5 = WiringCode5Enum.NotRelevant;
+						// Only SS4364000_2003 keeps the InConduits value set above; D1 and D2 need no code 5.
+						if (newDesignBasis != DesignBasisEnum.SS4364000_2003)
+						{
+							WiringCode5 = WiringCode5Enum.NotRelevant;
+						}
 						break;
 
 					case RefInstMethodsEnum.SE_D2:
@@ -1154,8 +1157,11 @@ namespace SelteVel
 							WiringCode3 = WiringCode3Enum.ThermalResistivity_08;
 						}
 
-						// This clears the DirectInGround value set above for SS4364000_2003.
-						WiringCode5 = WiringCode5Enum.NotRelevant;
+						// Only SS4364000_2003 keeps the DirectInGround value set above; D1 and D2 need no code 5.
+						if (newDesignBasis != DesignBasisEnum.SS4364000_2003)
+						{
+							WiringCode5 = WiringCode5Enum.NotRelevant;
+						}
 						break;
 
 					case RefInstMethodsEnum.SE_E:

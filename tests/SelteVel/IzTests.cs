@@ -98,5 +98,24 @@ namespace Tests.SelteVel
             laying.ConvertToNewStructure(5, 0, 1, 0, 0, 0, 0, 0, 0, CableKindEnum.MultiCore, InsulationMaterialEnum.PVC, true, false, 2.5, 3, 4);
             Assert.Equal(WiringCode3Enum.ThermalResistivity_15, laying.WiringCode3);
         }
+
+        /// <summary>
+        /// A Swedish ed. 6 circuit laid by method D1 (in conduits in ground), moved to SS 436 40 00:2003 as the circuit
+        /// window sets its design basis, becomes method D with code 5 "in conduits".
+        /// </summary>
+        [Fact]
+        public void SwedishEd6MethodD1_MovedToSs4364000Of2003_IsMethodDInConduits()
+        {
+            var load = new global::MelmeVik.CircuitFixedLoad();
+            var circuit = new global::MelmeVik.FebCircuit { FirstConnectedElement = load };
+            var cable = new global::MelmeVik.CircuitCable();
+            circuit.InsertDeviceUpstreamOfDevice(cable, load);
+            circuit.DesignBasis = DesignBasisEnum.SS4241424_ED6;
+            cable.LayingConfiguration.WiringCode1 = RefInstMethodsEnum.SE_D1;
+
+            circuit.DesignBasis = DesignBasisEnum.SS4364000_2003;
+            Assert.Equal(RefInstMethodsEnum.D, cable.LayingConfiguration.WiringCode1);
+            Assert.Equal(WiringCode5Enum.InConduits, cable.LayingConfiguration.WiringCode5);
+        }
     }
 }
