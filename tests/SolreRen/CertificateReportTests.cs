@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests.SolreRen
 {
     /// <summary>
-    /// Documents 70 and 77 (installation certificates with their circuit schedules), printed from the master file as the plant
+    /// Documents 68, 70 and 77 (installation certificates with their circuit schedules), printed from the master file as the plant
     /// view's print dialog does (PrintDocumentTests' builders and print run).
     /// </summary>
     public class CertificateReportTests
@@ -62,8 +62,10 @@ namespace Tests.SolreRen
             Assert.Equal(4, Regex.Matches(pdf, @"\[x\]").Count);
         }
 
-        [Fact]
-        public void SecondCertificateOfDocument77TicksOnlyItsOwnArrangements()
+        [Theory]
+        [InlineData(68)]
+        [InlineData(77)]
+        public void SecondCertificateOfDocuments68And77TicksOnlyItsOwnArrangements(int document)
         {
             // The numbers the certificate and its circuit schedule format, each "not recorded".
             System.Func<string, string> unset = names => string.Concat(names.Split(' ').Select(n => "<" + n + ">-1</" + n + ">"));
@@ -72,7 +74,7 @@ namespace Tests.SolreRen
             string values = unset("NominalFrequency ProspectiveFaultCurrent ExternalLoopImpedance SupplyProtectiveDeviceNominalCurrent " +
                 "NominalVoltageLineLine EarthingConductorCSA EquipotentialBondingConductorCSA MainSwitchRatedCurrent MainSwitchRatedVoltage " +
                 "MainSwitchFuseRatingSetting MainSwitchRatedTrippingCurrentRCD MainSwitchTrippingTimeRCD");
-            var (pdf, boxes) = Print(77, Certificate("J1", "0", "1", circuit, values), Certificate("J2", "3", "3", circuit, values));
+            var (pdf, boxes) = Print(document, Certificate("J1", "0", "1", circuit, values), Certificate("J2", "3", "3", circuit, values));
 
             Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
             // Per certificate one arrangement box, its AC box and one earthing box; no other box is ticked by this data.

@@ -235,7 +235,10 @@ namespace SolreRen.Rpt_RENTEVIA
 
             // The guard keeps the placeholders away from Convert.ToInt32. Any other text that is
             // not an integer still throws FormatException and stops formatting. A numeric value
-            // outside 0–6 matches no case, so no arrangement box is ticked.
+            // outside 0–6 matches no case, so no arrangement box is ticked. Every box is cleared first,
+            // so only this record's boxes are ticked.
+            chkLive1P2W.Checked = false; chkLive2P3W.Checked = false; chkLive3P3W.Checked = false; chkLive3P4W.Checked = false;
+            chkLive2P.Checked = false; chkLive3P.Checked = false; chkLiveOTHER.Checked = false; chkLiveAC.Checked = false; chkLiveDC.Checked = false;
             if (DataSource.Field("LiveConductorArrangement").ToString() != "." && DataSource.Field("LiveConductorArrangement").ToString() != "-1")
             {
                 int arr = Convert.ToInt32(DataSource.Field("LiveConductorArrangement"));
@@ -284,15 +287,20 @@ namespace SolreRen.Rpt_RENTEVIA
 
 
             // The alternative-supply box is ticked only for the exact text "1". Any other value,
-            // including a placeholder, leaves the box as it was.
+            // including a placeholder, unticks it.
             if (DataSource.Field("AlternativeSupplySources").ToString() != "." && DataSource.Field("AlternativeSupplySources").ToString() == "1")
             {
                 chkEarthAlternative.Checked = true;
+            }
+            else
+            {
+                chkEarthAlternative.Checked = false;
             }
 
             // The earthing codes map as 0 TN-C, 1 TN-S, 2 TN-C-S, 3 TT and 4 IT. Any other number
             // ticks none of them. Text that is not numeric throws here, just as it does for the
             // conductor arrangement.
+            chkEarthTNC.Checked = false; chkEarthTNS.Checked = false; chkEarthTNCS.Checked = false; chkEarthTT.Checked = false; chkEarthIT.Checked = false;
             if (DataSource.Field("EarthingArrangement").ToString() != "." && DataSource.Field("EarthingArrangement").ToString() != "-1")
             {
                 int arr = Convert.ToInt32(DataSource.Field("EarthingArrangement"));
