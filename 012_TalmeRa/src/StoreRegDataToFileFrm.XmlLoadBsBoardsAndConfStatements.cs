@@ -31,15 +31,10 @@ namespace TalmeRa
             var BsDboardNodes = fcnode1.Elements("BsDboard");
 
 
-            // In Backup mode every stored board is removed. Otherwise only the boards of the given
+            // In Backup mode LoadBsCert has emptied the table. Otherwise only the boards of the given
             // certificate are removed and then rebuilt from the file, so boards that are absent
             // from the file disappear for that certificate.
-            if (Backup)
-            {
-                // delete any existing stuff in the database
-                _ureg.CertificateDistributionBoards.TruncateTable();
-            }
-            else
+            if (!Backup)
             {                
                 // delete just the ones for this certificate (in Bs mode re-use for Ec)
 
@@ -117,7 +112,7 @@ namespace TalmeRa
             // add all the lines in one go...
             if (boards.Count > 0)
             {                
-                _ureg.CertificateDistributionBoards.InsertMultiple(boards, true);                
+                _ureg.CertificateDistributionBoards.InsertMultiple(boards, false);                
             }
         }
 
@@ -146,13 +141,9 @@ namespace TalmeRa
 				instrument.Guid = FebGuid.CreateIfcGuid();
 
 			// The delete runs after the Guid is settled, so in non-Backup mode the row with that
-			// same Guid is replaced rather than duplicated.
-			if (Backup)
-			{
-				// delete any existing stuff in the database
-				_ureg.CertificateTestInstruments.TruncateTable();
-			}
-			else
+			// same Guid is replaced rather than duplicated. In Backup mode LoadBsCert has emptied
+			// the table.
+			if (!Backup)
 			{
 				// delete just the one with the same guid if it exists...
 
@@ -164,7 +155,7 @@ namespace TalmeRa
 
 			// The returned database ID is copied back so the caller can use it as the board's
 			// foreign key.
-			int newid = _ureg.CertificateTestInstruments.Insert(instrument, true);
+			int newid = _ureg.CertificateTestInstruments.Insert(instrument, false);
 
 			instrument.ID = newid;
 
@@ -186,13 +177,9 @@ namespace TalmeRa
             var BsClines = fcnode1.Elements("BsCircuit");
             
             // In non-Backup mode only the circuits of this board are removed, so circuits
-            // belonging to other boards survive the import.
-            if (Backup)
-            {
-                // delete any existing stuff in the database
-                _ureg.CertificateCircuits.TruncateTable();
-            }
-            else
+            // belonging to other boards survive the import. In Backup mode LoadBsCert has emptied
+            // the table.
+            if (!Backup)
             {
                 // delete just the ones belonging to this board...
                 

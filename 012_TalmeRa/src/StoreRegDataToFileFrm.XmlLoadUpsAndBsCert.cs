@@ -50,8 +50,12 @@ namespace TalmeRa
             {
                 // This runs before anything is read, so a backup file whose list element is
                 // present but empty still leaves the table empty. Because the table is cleared,
-                // every record in the file is treated as new below.
+                // every record in the file is treated as new below. The boards, their circuits
+                // and test instruments are emptied here once, as every certificate adds its own.
                 _ureg.Certificates.TruncateTable();
+                _ureg.CertificateTestInstruments.TruncateTable();
+                _ureg.CertificateCircuits.TruncateTable();
+                _ureg.CertificateDistributionBoards.TruncateTable();
             }
             
             List<IBS7671Certificate> listnew = new List<IBS7671Certificate>();

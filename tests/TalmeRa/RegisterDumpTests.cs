@@ -285,6 +285,40 @@ namespace Tests.TalmeRa
         }
 
         /// <summary>
+        /// A restore of certificates whose boards hold two test instruments and circuits keeps
+        /// every instrument (under its Guid) and circuit, and each board names its own instruments.
+        /// </summary>
+        [Fact]
+        public void ARestoreKeepsEveryTestInstrumentAndCircuitOfTheBoards()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            Action empty = () => { ureg.CertificateTestInstruments.TruncateTable(); ureg.CertificateCircuits.TruncateTable(); ureg.CertificateDistributionBoards.TruncateTable(); ureg.Certificates.TruncateTable(); };
+            empty();
+            var certificates = new[] { "A", "B" }.Select(c => (IBS7671Certificate)new BS7671Certificate { Description = c }).ToList();
+            ureg.Certificates.FullInsertMultiple(certificates);
+            foreach (var c in certificates)
+            {
+                var board = new BS7671CertificateDistributionBoard { CertificateGuid = c.Guid, CertificateId = c.ID, Location = c.Description,
+                    TestInstrument1_ID = ureg.CertificateTestInstruments.Insert(new BS7671CertificateTestInstrument { Name = c.Description + "1" }, true),
+                    TestInstrument2_ID = ureg.CertificateTestInstruments.Insert(new BS7671CertificateTestInstrument { Name = c.Description + "2" }, true) };
+                ureg.CertificateDistributionBoards.InsertMultiple(new[] { board }, true);
+                ureg.CertificateCircuits.InsertMultiple(new[] { new BS7671CertificateCircuit { DBoardGuid = board.Guid, Circ_Col1 = c.Description + "c" } });
+            }
+            string guids = string.Join(";", ureg.CertificateTestInstruments.FindAll().Select(i => i.Guid).OrderBy(g => g));
+            string file = Path.Combine(_registers.Dir, "register.frg");
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = true, strPath = file }, file);
+            empty();
+
+            string message = Run(new StoreRegDataToFileFrm { Backup = true, SavingData = false, strPath = _registers.Dir }, file);
+
+            Assert.Equal(FebText.GetRCString("IDS_REGDUMP_11"), message);
+            var names = ureg.CertificateTestInstruments.FindAll().ToDictionary(i => i.ID, i => i.Name);
+            Assert.Equal(new[] { "A|A1|A2|Ac", "B|B1|B2|Bc" }, ureg.CertificateDistributionBoards.FindAll().OrderBy(b => b.Location).Select(b => b.Location + "|" + (names.TryGetValue(b.TestInstrument1_ID, out var n1) ? n1 : "")
+                + "|" + (names.TryGetValue(b.TestInstrument2_ID, out var n2) ? n2 : "") + "|" + string.Join(",", ureg.CertificateCircuits.FindAll().Where(c => c.DBoardGuid == b.Guid).Select(c => c.Circ_Col1))));
+            Assert.Equal(guids, string.Join(";", ureg.CertificateTestInstruments.FindAll().Select(i => i.Guid).OrderBy(g => g)));
+        }
+
+        /// <summary>
         /// Read into a register that holds the same client under other Guids, changed there later:
         /// the order read in names that client and its contact person.
         /// </summary>
