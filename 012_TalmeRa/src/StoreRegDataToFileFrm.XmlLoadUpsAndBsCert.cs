@@ -345,13 +345,13 @@ namespace TalmeRa
             // sent.
             if (listnew.Count > 0)
             {
-                _ureg.Certificates.FullInsertMultiple(listnew);
+                _ureg.Certificates.InsertMultiple(listnew, false);
             }
             // Updates run after inserts. The two lists never share a GUID taken from the register,
             // since a record goes into only one of them.
             if (listmod.Count > 0)
             {
-                _ureg.Certificates.FullUpdateMultiple(listmod);
+                _ureg.Certificates.UpdateMultiple(listmod, false);
             }
         }
     }

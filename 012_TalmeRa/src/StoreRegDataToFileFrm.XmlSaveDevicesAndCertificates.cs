@@ -240,6 +240,7 @@ namespace TalmeRa
                 node.SaveObjectToXml(certificate.IdentificationDocumentation, "IdentificationDocumentation");
                 node.SaveObjectToXml(certificate.IdentificationLabelling, "IdentificationLabelling");
                 node.SaveObjectToXml(certificate.IdentificationWarningNotices, "IdentificationWarningNotices");
+                node.SaveObjectToXml(certificate.LastModified, "LastModified");
                 SaveBsDbBoards(node, certificate.Guid);
             }
         }

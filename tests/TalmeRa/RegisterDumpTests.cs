@@ -285,16 +285,16 @@ namespace Tests.TalmeRa
         }
 
         /// <summary>
-        /// A restore of certificates whose boards hold two test instruments and circuits keeps
-        /// every instrument (under its Guid) and circuit, and each board names its own instruments.
+        /// Empties the certificate tables and stores a certificate for each name, each with a
+        /// board holding two test instruments and a circuit.
         /// </summary>
-        [Fact]
-        public void ARestoreKeepsEveryTestInstrumentAndCircuitOfTheBoards()
+        private static void Certificates(IUserReg ureg, params string[] names)
         {
-            IUserReg ureg = FebDa_tabases.FebUserReg;
-            Action empty = () => { ureg.CertificateTestInstruments.TruncateTable(); ureg.CertificateCircuits.TruncateTable(); ureg.CertificateDistributionBoards.TruncateTable(); ureg.Certificates.TruncateTable(); };
-            empty();
-            var certificates = new[] { "A", "B" }.Select(c => (IBS7671Certificate)new BS7671Certificate { Description = c }).ToList();
+            ureg.CertificateTestInstruments.TruncateTable();
+            ureg.CertificateCircuits.TruncateTable();
+            ureg.CertificateDistributionBoards.TruncateTable();
+            ureg.Certificates.TruncateTable();
+            var certificates = names.Select(c => (IBS7671Certificate)new BS7671Certificate { Description = c }).ToList();
             ureg.Certificates.FullInsertMultiple(certificates);
             foreach (var c in certificates)
             {
@@ -304,10 +304,22 @@ namespace Tests.TalmeRa
                 ureg.CertificateDistributionBoards.InsertMultiple(new[] { board }, true);
                 ureg.CertificateCircuits.InsertMultiple(new[] { new BS7671CertificateCircuit { DBoardGuid = board.Guid, Circ_Col1 = c.Description + "c" } });
             }
+        }
+
+        /// <summary>
+        /// A restore of certificates whose boards hold two test instruments and circuits keeps
+        /// every instrument (under its Guid) and circuit, and each board names its own instruments
+        /// and certificate.
+        /// </summary>
+        [Fact]
+        public void ARestoreKeepsEveryTestInstrumentAndCircuitOfTheBoards()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            Certificates(ureg, "A", "B");
             string guids = string.Join(";", ureg.CertificateTestInstruments.FindAll().Select(i => i.Guid).OrderBy(g => g));
             string file = Path.Combine(_registers.Dir, "register.frg");
             Run(new StoreRegDataToFileFrm { Backup = false, SavingData = true, strPath = file }, file);
-            empty();
+            Certificates(ureg);
 
             string message = Run(new StoreRegDataToFileFrm { Backup = true, SavingData = false, strPath = _registers.Dir }, file);
 
@@ -316,6 +328,29 @@ namespace Tests.TalmeRa
             Assert.Equal(new[] { "A|A1|A2|Ac", "B|B1|B2|Bc" }, ureg.CertificateDistributionBoards.FindAll().OrderBy(b => b.Location).Select(b => b.Location + "|" + (names.TryGetValue(b.TestInstrument1_ID, out var n1) ? n1 : "")
                 + "|" + (names.TryGetValue(b.TestInstrument2_ID, out var n2) ? n2 : "") + "|" + string.Join(",", ureg.CertificateCircuits.FindAll().Where(c => c.DBoardGuid == b.Guid).Select(c => c.Circ_Col1))));
             Assert.Equal(guids, string.Join(";", ureg.CertificateTestInstruments.FindAll().Select(i => i.Guid).OrderBy(g => g)));
+            Assert.Equal(string.Join(";", ureg.Certificates.FindAll().Select(c => c.Guid).OrderBy(g => g)), string.Join(";", ureg.CertificateDistributionBoards.FindAll().Select(b => b.CertificateGuid).OrderBy(g => g)));
+        }
+
+        /// <summary>
+        /// A certificate read in over an older copy of itself takes the file's copy and keeps the
+        /// board the file gives it.
+        /// </summary>
+        [Fact]
+        public void ACertificateReadInOverAnOlderCopyKeepsItsBoard()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            Certificates(ureg, "A");
+            string file = Path.Combine(_registers.Dir, "register.frg");
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = true, strPath = file }, file);
+            IBS7671Certificate stored = ureg.Certificates.FindAll().Single();
+            stored.Description = "Old";
+            stored.LastModified = stored.LastModified.AddDays(-1);
+            ureg.Certificates.UpdateMultiple(new[] { stored });
+
+            Run(new StoreRegDataToFileFrm { Backup = false, SavingData = false, strPath = _registers.Dir }, file);
+
+            Assert.Equal("A", ureg.Certificates.FindAll().Single().Description);
+            Assert.Equal("A", ureg.CertificateDistributionBoards.FindAll().Single(b => b.CertificateGuid == stored.Guid).Location);
         }
 
         /// <summary>
