@@ -123,7 +123,7 @@ namespace FebUpdate
             // Just in case backup nelfodb mdb
             try
             {
-              string backupFileName = strTorletraDb.Replace(".mdb", ".bak");
+              string backupFileName = Path.ChangeExtension(strTorletraDb, ".bak");
               if (File.Exists(backupFileName))
               {
                 File.Delete(backupFileName);

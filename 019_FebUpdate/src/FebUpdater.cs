@@ -143,7 +143,7 @@ namespace FebUpdate
                 try
                 {
                     // backup av fil.
-                    string newPath = strTorletraDb.Replace(".mdb", ".bak");
+                    string newPath = System.IO.Path.ChangeExtension(strTorletraDb, ".bak");
                     if (System.IO.File.Exists(newPath))
                     {
                         System.IO.File.Delete(newPath);
