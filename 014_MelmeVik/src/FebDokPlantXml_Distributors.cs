@@ -91,15 +91,14 @@ namespace MelmeVik {
             circuit.TerminalNumber = LoadObjectFromXml(xmlNode, circuit.TerminalNumber, "TerminalNumber");
 
             // Parallel feeders count only when every conductor has its own protective device;
-            // otherwise one device set is assumed. The primary cable wins over the secondary cable
-            // when both exist.
+            // otherwise one device set is assumed. The cables are loaded with the elements below,
+            // so the count is read from the first cable element of the circuit.
             var noOfParallelFeedersInCable = 1;
             if (circuit.ProtectiveDeviceInEachConductor) {
-                if (circuit.PrimaryCable != null) {
-                    noOfParallelFeedersInCable = circuit.PrimaryCable.NoOfParallelFeeders;
-                }
-                else if (circuit.SecondaryCable != null) {
-                    noOfParallelFeedersInCable = circuit.SecondaryCable.NoOfParallelFeeders;
+                XElement cableNode = parentNode.Elements("CircuitElement").OrderBy(item => Convert.ToInt16(item.Element("Index").Value))
+                    .Select(item => item.Element("CircuitCable")).FirstOrDefault(item => item != null);
+                if (cableNode != null) {
+                    noOfParallelFeedersInCable = LoadObjectFromXml(cableNode, noOfParallelFeedersInCable, "NoOfParallelFeeders");
                 }
             }
             // Number of live conductors used to size devices and cables: three lines plus N gives

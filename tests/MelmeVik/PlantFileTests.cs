@@ -146,6 +146,32 @@ namespace Tests.MelmeVik
             Assert.Equal(0.6, ((LowVoltageNetwork)loaded.NetworkDefinition).CosphiIk2pMax, 3);
         }
 
+        /// <summary>
+        /// A circuit with a protective device in each conductor of two parallel feeders counts two
+        /// device sets in the plant's list of devices, in the file as in the plant.
+        /// </summary>
+        [Fact]
+        public void DeviceInEachOfTwoParallelFeeders_SavedAndLoaded_KeepsItsCount()
+        {
+            using (new Tests.LorroMex.Registers())
+            {
+                FebDokPlant plant = NewPlant();
+                FebCircuit circuit = plant.StartDistributionBoard.DbCircuits[0];
+                circuit.ProtectiveDeviceInEachConductor = true;
+                circuit.PrimaryCable.NoOfParallelFeeders = 2;
+                ((CircuitProtectiveDevice)circuit.FirstConnectedElement).ProtectiveDeviceUsed =
+                    new ProtectiveDeviceApplied(FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll().First());
+                plant.OverviewLists.UpdateListOfCablesBtsPdsInDistributor(plant.StartDistributionBoard);
+                Func<FebDokPlant, int> count = p => p.OverviewLists.ListOfProtectiveDevices.Sum(c =>
+                    c.CountInUse1p + c.CountInUse1pN + c.CountInUse2p + c.CountInUse3p + c.CountInUse3pN + c.CountInUse4p);
+
+                FebDokPlant loaded = FebDokPlantXml.LoadFromXml(new XDocument(FebDokPlantXml.SaveToXml(plant)));
+
+                Assert.Equal(2, count(plant));
+                Assert.Equal(2, count(loaded));
+            }
+        }
+
         [Fact]
         public void NewPlant_ExportedToFdwAndImported_HasTheSameContent()
         {
