@@ -1173,7 +1173,7 @@ namespace MelmeVik
 					{
 						upsSecProtectiveDeviceInCircuit = new CircuitProtectiveDevice();
 					}
-					priProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsOutputEnd;
+					upsSecProtectiveDeviceInCircuit.ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.UpsSwitch;
 					break;
 				case CircuitProtectiveDeviceFunctionEnum.NoDevice:
 					break;
