@@ -273,7 +273,7 @@ namespace LorroMex
 				chkAdjustedToLcurve.Visible = true;
 				chkNotSIatSameTime.Visible = (TUF.ProtectionType != ProtectionTypeEnum.Type_G);
 				chkAdjustedToTransformer.Visible = (TUF.ProtectionType == ProtectionTypeEnum.Type_G);
-				grp_S_PointB.Visible = (TUF.ProtectionType == ProtectionTypeEnum.Type_S || TUF.ProtectionType == ProtectionTypeEnum.Type_I);
+				grp_S_PointB.Visible = (TUF.ProtectionType == ProtectionTypeEnum.Type_S);
 				grp_SG_I2t.Visible = (TUF.ProtectionType != ProtectionTypeEnum.Type_I) && (TUF.I2Tcurve || EditModus);
 
 				// Set to defaults

@@ -174,6 +174,40 @@ namespace Tests.LorroMex
         }
 
         /// <summary>
+        /// A new electronic tripping unit with an I function: the I page offers no point b, which
+        /// only S has.
+        /// </summary>
+        [Fact]
+        public void IFunctionOffersNoPointB()
+        {
+            string page = null;
+            bool pointB = true;
+            var script = new UiScript<LorroMexRegDlg>(
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnNewItem")),
+                (Action<LorroMexRegDlg>)(dlg =>
+                {
+                    ComboBox cls = Ui.Find<ComboBox>(dlg, "cbo8TrippingClass");
+                    cls.SelectedValue = TrippingClassEnum.ElectronicStandard;
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cls, new object[] { EventArgs.Empty });
+                    CheckBox i = Ui.Find<CheckBox>(dlg, "chk8Ifunction");
+                    Assert.True(i.Visible && i.Enabled, "I function is not offered");
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(i, new object[] { EventArgs.Empty });
+                    Dialogs.Click(dlg, "btnIfunction");
+                    page = Ui.Find<Label>(dlg, "lblHead_pg11").Text;
+                    pointB = Ui.Find<GroupBox>(dlg, "grp_S_PointB").Visible;
+                    Dialogs.Click(dlg, "btnCancelItemEditModus");
+                    Dialogs.Click(dlg, "btnClose");
+                }));
+            // Leaving the page's first field, still empty, asks for a value in its bounds: OK takes it.
+            using (Ui.Drive<global::FebGui.WinForms.FebMinMax>(w => { Dialogs.Click(w, "btnOK"); return false; }))
+            using (script)
+                _register.TrippingUnitRegister();
+            script.Check();
+            Assert.Equal("I function", page);
+            Assert.False(pointB);
+        }
+
+        /// <summary>
         /// Saves a picture of the dialog (in the temp folder) for a look.
         /// </summary>
         internal static void Shot(Form form, string file)
