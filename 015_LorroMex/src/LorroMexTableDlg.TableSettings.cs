@@ -22,12 +22,10 @@ namespace LorroMex {
                 // ID. A table pointing at another GUID shares that owner's rows, so it is only
                 // removed itself.
                 if (SelPdTable.TableGUID == SelPdTable.Guid) {
-                    // Looks for any other table in the same group. The NotEqual compares ID
-                    // against the Guid, so the selected table is excluded only when its ID and
-                    // Guid agree.
+                    // Looks for any other table in the same group.
                     pdt = PDTManager.FindFirst(FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.And(
                         FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.Equals(FE_ProtectiveDeviceTable.TableGuid, SelPdTable.Guid),
-                        FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.NotEqual(FE_ProtectiveDeviceTable.ID, SelPdTable.Guid)));
+                        FebUtil.DbInterface.CriteriaBase<FE_ProtectiveDeviceTable>.NotEqual(FE_ProtectiveDeviceTable.ID, SelPdTable.ID)));
                     if (pdt != null) {
                         Dictionary<FE_ProtectiveDeviceTable, object> dict0 = new Dictionary<FE_ProtectiveDeviceTable, object>() {
                             { FE_ProtectiveDeviceTable.TableGuid, pdt.Guid },

@@ -118,6 +118,47 @@ namespace Tests.LorroMex
         }
 
         /// <summary>
+        /// The selectivity table heads a group with a second table (for a 20 A upstream setting);
+        /// deleting it makes the second table the head, which keeps the group's values.
+        /// </summary>
+        [Fact]
+        public void DeletingAGroupHeadMakesTheOtherTableHead()
+        {
+            var tables = FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables;
+            IProtectiveDeviceTable head = tables.FullFindAll(ManufacturerUpstream: "ABB").Single(t => t.DiscriminationTable);
+            var member = new ProtectiveDeviceTable
+            {
+                ManufacturerUpstream = "ABB", BreakerTypeUpstream = "S200", UltimateRatedInUpstream = 63, ReleaseTypeUpstream = "C", PerformanceClass1Upstream = "10kA", NominalInUpstream = 20,
+                ManufacturerDownstream = "ABB", BreakerTypeDownstream = "S200", UltimateRatedInDownstream = 63, ReleaseTypeDownstream = "B", PerformanceClass1Downstream = "10kA",
+                VoltageLevel = 400, DiscriminationTable = true, ThermalFactor = 1, ShortTimeFactor = 1, InstantaneousFactor = 1,
+                ShortTimeSetting = -1, ShortTimeTimeSetting = -1, InstantaneousSetting = -1, Originator = "NO", NoRatedInUpstream = 1, NoRatedInDownstream = 1,
+            };
+            tables.Insert(member);
+            member.TableGUID = head.Guid;
+            member.TableNumber = head.ID;
+            tables.Update(member);
+            var script = new UiScript<LorroMexTableDlg>(
+                (Func<LorroMexTableDlg, bool>)(dlg => Ui.Find<DataGridView>(dlg, "dataGridView1").Rows.Count > 0 && Ui.Find<Button>(dlg, "btnShowAll").Enabled),
+                (Action<LorroMexTableDlg>)(dlg =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(dlg, "dataGridView1");
+                    int row = grid.Rows.Cast<DataGridViewRow>().First(r => ((ProtectiveDeviceTable_VM)r.DataBoundItem).InternalPdt.Guid == head.Guid).Index;
+                    grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Dialogs.Click(dlg, "btnDeleteItem");
+                }),
+                (Action<LorroMexTableDlg>)(dlg => Dialogs.Click(dlg, "btnClose")));
+            using (Dialogs.AnswerMessageBoxes(new List<string>()))
+            using (script)
+                _register.FebBibProtectiveDeviceTables();
+            script.Check();
+            IProtectiveDeviceTable left = tables.FullFindAll(ManufacturerUpstream: "ABB").Single(t => t.DiscriminationTable);
+            Assert.Equal(member.Guid, left.Guid);
+            Assert.Equal(left.Guid, left.TableGUID);
+            Assert.Equal(left.ID, left.TableNumber);
+            Assert.Equal(new[] { 0.8f }, left.TableData.Values.SelectMany(v => v));
+        }
+
+        /// <summary>
         /// Export from the Registers menu: the manufacturer's two tables go to an external register
         /// (a catalogue register without tables) once each, with their values.
         /// </summary>
