@@ -406,10 +406,9 @@ namespace LorroMex
                     _writer.WriteElementString("AvailableInSWE", "1");
                 else
                     _writer.WriteElementString("AvailableInSWE", "0");
- 
-            }
 
-            _writer.WriteEndElement();
+                _writer.WriteEndElement();
+            }
         }
     }
 }
