@@ -402,9 +402,8 @@ namespace LorroMex
                 // The heads are written again so that the TableNumber set after their first insert
                 // is saved.
                 toDb.ProtectiveDeviceTables.UpdateMultiple(pdtsToInsert);
+            }
 
-                // Deletion only runs when at least one table was inserted, because it sits inside
-                // the insert branch.
                 if (chkRemoveDeletedTables.Checked)
                 {
                     var pdtsToDelete = new List<IProtectiveDeviceTable>();
@@ -528,7 +527,6 @@ namespace LorroMex
                         }
                     }
                 }
-            }
         }
     }
 }
