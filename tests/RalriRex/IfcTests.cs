@@ -264,6 +264,47 @@ namespace Tests.RalriRex
         }
 
         [Fact]
+        public void ACircuitWhoseCableIsGivenAsCoreSegments_IsImportedWithTheLoadAfterIt()
+        {
+            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
+            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            FebDokPlant plant = NewPlant();
+            var export = new global::RalriRex.RalriRexExport.RalriRexExport();
+            export.CreateIfcObjects(plant, false);
+            // As another program writes it: the first circuit's group lists one core segment for
+            // each core of the cable type, where the export lists the cable.
+            var entities = export.IfcEntities;
+            IfcCableSegment cable = entities.Values.OfType<IfcCableSegment>().First(s => (string)s.GlobalId == plant.StartDistributionBoard.DbCircuits[0].PrimaryCable.Guid);
+            IfcTypeObject cableType = entities.Values.OfType<IfcRelDefinesByType>().First(t => t.RelatedObjects.Contains(cable)).RelatingType;
+            var cores = entities.Values.OfType<IfcRelAggregates>().First(a => a.RelatingObject == cableType).RelatedObjects.Select(coreType =>
+            {
+                var core = new IfcCableSegment { GlobalId = FebGuid.CreateIfcGuid(null), Tag = cable.Tag, PredefinedType = IfcCableSegmentTypeEnum.CORESEGMENT };
+                var typed = new IfcRelDefinesByType { GlobalId = FebGuid.CreateIfcGuid(null), RelatingType = (IfcTypeObject)coreType };
+                typed.RelatedObjects.Add(core);
+                return new RalriRexBaseObject[] { core, typed };
+            }).ToList();
+            foreach (RalriRexBaseObject entity in cores.SelectMany(c => c))
+                entities.Add(entity.StepId = entities.Keys.Max() + 1, entity);
+            foreach (IfcRelDefinesByProperties properties in entities.Values.OfType<IfcRelDefinesByProperties>().Where(p => p.RelatedObjects.Contains(cable)))
+                properties.RelatedObjects.AddRange(cores.Select(c => (IfcCableSegment)c[0]));
+            IfcRelAssignsToGroup group = entities.Values.OfType<IfcRelAssignsToGroup>().First(g => g.RelatedObjects.Contains(cable));
+            group.RelatedObjects.InsertRange(group.RelatedObjects.IndexOf(cable), cores.Select(c => (IfcCableSegment)c[0]));
+            group.RelatedObjects.Remove(cable);
+            Assert.True(new IfcStepFile { IfcEntities = entities }.WriteStepFile(_file, plant.PlantMetadata.NameAndEdition));
+            var stepFile = new IfcStepFile();
+            Assert.True(Read(stepFile, _file, out string boxes), boxes);
+            var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = new ProtectiveDeviceDefaultSelectFrm().DesignBasis };
+            var imported = new FebDokPlant();
+            Assert.True(import.RalriRexImportPlant(imported));
+
+            // The cores make one cable of the circuit's length, and the load after them ends it.
+            FebCircuit circuit = imported.StartDistributionBoard.DbCircuits[0];
+            Assert.Equal(25, circuit.PrimaryCable.Length);
+            Assert.IsType<CircuitFixedLoad>(circuit.CircuitTerminator);
+        }
+
+        [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
             // A STEP file without an electrical system, and one whose system groups a cable

@@ -2031,9 +2031,10 @@ namespace RalriRex.RalriRexImport
                                     currentObject.DesignBasis = circuit.DesignBasis;
                                     // Consecutive core or conductor segments in the group are
                                     // merged into one circuit cable. Afterwards indexObject points
-                                    // at the first non-segment element, and the loop's own
-                                    // increment then skips it.
+                                    // at the first non-segment element, so it steps back one
+                                    // for the loop's own increment to land on that element.
                                     RalriRexImportCircuitCableCores(circuit.FebPlant, (CircuitCable)currentObject, (IfcCableSegment)itemObject, itemGroup.RelatedObjects, ref indexObject);
+                                    indexObject--;
                                     break;
                                 case IfcCableSegmentTypeEnum.USERDEFINED:
                                     currentObject = new CircuitCable();
