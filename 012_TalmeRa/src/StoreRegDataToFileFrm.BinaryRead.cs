@@ -30,7 +30,7 @@ namespace TalmeRa
                 recordCounts[x] = 0;
             }
 
-            using (System.IO.FileStream fileStream = new System.IO.FileStream(readFileName, System.IO.FileMode.Open))
+            using (System.IO.FileStream fileStream = new System.IO.FileStream(readFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
                 FebBinaryReader frFile = new FebBinaryReader(fileStream);
 
@@ -82,7 +82,7 @@ namespace TalmeRa
 
 
                 // Open file for reading
-                using (System.IO.FileStream fs = new FileStream(readFileName, FileMode.Open))
+                using (System.IO.FileStream fs = new FileStream(readFileName, FileMode.Open, FileAccess.Read))
                 {
 
                     // Read file header

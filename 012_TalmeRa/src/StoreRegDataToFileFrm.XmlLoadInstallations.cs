@@ -318,7 +318,7 @@ namespace TalmeRa
             else
             {
                 var totalLength = 0;
-                var fs = new FileStream(strPath, FileMode.Open);
+                var fs = new FileStream(strPath, FileMode.Open, FileAccess.Read);
                 try
                 {
                     var miniBuf = new byte[100];

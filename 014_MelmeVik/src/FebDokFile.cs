@@ -759,7 +759,7 @@ namespace MelmeVik
 
         public static bool IsFebDokRegisterDumpOld(string readFileName)
         {
-            using (FileStream inFile = new FileStream(readFileName, FileMode.Open))
+            using (FileStream inFile = new FileStream(readFileName, FileMode.Open, FileAccess.Read))
             {
                 string test = "xxx";
                 int numBytes = Encoding.Unicode.GetByteCount(test);
@@ -789,7 +789,7 @@ namespace MelmeVik
             string tempFileRegXml = readFileName.Replace(".frg", "_Temp1.frg").Replace(".FRG", "_Temp1.frg");
             string tempFileRegXmlDecompressed = readFileName.Replace(".frg", "_Temp2.frg").Replace(".FRG", "_Temp2.frg");
 
-            using (FileStream inFile = new FileStream(readFileName, FileMode.Open))
+            using (FileStream inFile = new FileStream(readFileName, FileMode.Open, FileAccess.Read))
             {
                 string test = "xxx";
                 int numBytes = Encoding.Unicode.GetByteCount(test);

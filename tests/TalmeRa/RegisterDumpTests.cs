@@ -210,6 +210,24 @@ namespace Tests.TalmeRa
         }
 
         /// <summary>
+        /// An old binary file that another program holds open for reading is read in all the
+        /// same: reading it asks for no write access.
+        /// </summary>
+        [Fact]
+        public void AnOldFrgFileHeldOpenForReadingIsReadIn()
+        {
+            IUserReg ureg = FebDa_tabases.FebUserReg;
+            ureg.UserTransformers.TruncateTable();
+            string file = Path.Combine(_registers.Dir, "old.frg");
+            WriteOldFrg(file, 0, null, 1, w => Transformer(w, "T2"));
+
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Run(new StoreRegDataToFileFrm { Backup = false, SavingData = false, strPath = _registers.Dir }, file);
+
+            Assert.Equal("T2", ureg.UserTransformers.FindAll().Single().TransformerName);
+        }
+
+        /// <summary>
         /// A user read from an old binary file keeps both its lists: users who may modify and
         /// users who may read its installations.
         /// </summary>
