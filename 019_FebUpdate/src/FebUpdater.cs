@@ -162,7 +162,7 @@ namespace FebUpdate
                 }
                 catch (Exception ex)
                 {
-
+                    return;
                 }
                 if ((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("DatabaseType", "") == "SQL")
                 {
