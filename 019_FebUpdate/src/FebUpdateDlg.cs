@@ -135,6 +135,7 @@ namespace FebUpdate
             catch (Exception ex)
             {
               MessageBox.Show(ex.Message);
+              return;
             }
 
             if (bSql)
