@@ -569,7 +569,7 @@ namespace RenroLin
                         {
                             if (EarthingArrangement.IsTN_C_S(((CircuitDistributor)m_ActiveTerminator).EarthingArrangement))
                             {
-                                secondaryLiveConductorArrangement = LiveConductorArrangementEnum.L1_N;
+                                secondaryLiveConductorArrangement = m_ActiveTerminator.LiveConductorArrangement;
                             }
                             else
                             {

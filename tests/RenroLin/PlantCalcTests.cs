@@ -281,6 +281,27 @@ namespace Tests.RenroLin
             Assert.Equal(EarthingArrangementEnum.TN_S, calc.m_BrgCables[CircuitCableEnum.Secondary].EarthingArrangement);
         }
 
+        /// <summary>A transformer with an earthed neutral feeding a three-phase TN-C-S board: the
+        /// secondary cable is three-phase, the neutral in the PEN not counted as live.</summary>
+        [Fact]
+        public void TransformerToTnCsBoard_MakesTheSecondaryCableThreePhaseWithThreeLiveConductors()
+        {
+            FebDokPlant plant = Plant();
+            var subBoard = new DistributionBoard { FebPlant = plant, ParentDistributor = plant.StartDistributionBoard, EarthingArrangement = EarthingArrangementEnum.TN_C_S, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N, Un = 400, SystemReferenceVoltage = 400, DesignBasis = DesignBasisEnum.NEK400_2018 };
+            var circuit = new FebCircuit { FebPlant = plant, FedFrom = plant.StartDistributionBoard, DesignBasis = subBoard.DesignBasis, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N, FirstConnectedElement = subBoard, ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined };
+            circuit.InsertBeforeEndOfCircuit(new CircuitProtectiveDevice { ProtectiveDeviceFunction = CircuitProtectiveDeviceFunctionEnum.Combined, ProtectiveDeviceUsed = Mcb(16) });
+            circuit.InsertBeforeEndOfCircuit(new CircuitCable { Length = 20, CableBts = new CableApplied { CableUsed = CableOf(2.5f) } });
+            circuit.InsertBeforeEndOfCircuit(new CircuitTransformer { UnPrimary = 400, UnSecondary = 400, Sn = 10, NeutralEarthed = true });
+            circuit.InsertBeforeEndOfCircuit(new CircuitCable { Length = 5, CableBts = new CableApplied { CableUsed = CableOf(2.5f) } });
+            plant.StartDistributionBoard.DbCircuits.Add(circuit);
+            var calc = new RenroLinClass { m_Plant = plant };
+            calc.SetActiveDistributor(plant.StartDistributionBoard);
+            calc.SetActiveCircuit(circuit, false);
+
+            Assert.Equal(LiveConductorArrangementEnum.L1_L2_L3_N, calc.m_BrgCables[CircuitCableEnum.Secondary].LiveConductorArrangement);
+            Assert.Equal(3, calc.m_BrgCables[CircuitCableEnum.Secondary].NoOfLiveConductors);
+        }
+
         /// <summary>A board fed through a short-circuit-only device, from a board whose own feeder
         /// has an overload-only device: that device is the upstream overload device.</summary>
         [Fact]
