@@ -337,7 +337,7 @@ namespace EvdeZa
 					}				
 				}
 
-				if ((rcd | rcm) && chkPg9_CableDownstreamSwitch.Checked && chkPg9_RcdLocAfterSwitch.Checked)
+				if ((rcd | rcm) && chkPg9_CableDownstreamRcdRcm.Checked && chkPg9_RcdLocAfterSwitch.Checked)
 				{
 					if (isSwitchBeforeMeter)
 					{

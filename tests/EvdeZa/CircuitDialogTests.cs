@@ -391,6 +391,35 @@ namespace Tests.EvdeZa
             Assert.True(rcd);
         }
 
+        /// <summary>
+        /// A transformer circuit with the switch and the RCD at the load, the RCD after the switch
+        /// and the secondary cable downstream of the RCD: the cable follows the RCD.
+        /// </summary>
+        [Fact]
+        public void Transformer_RcdAfterSwitch_PutsTheSecondaryCableDownstreamOfTheRcd()
+        {
+            FebDokPlant plant = Plant();
+            FebCircuit circuit = NewSubBoardCircuit(plant);
+            var secondaryCable = new CircuitCable { Length = 5, CableBts = new CableApplied { CableUsed = FebDa_tabases.FebTorletraReg.Cables.FullFindFirst(LineConductorCsa: 50f) } };
+            var rcd = new CircuitRCD();
+            circuit.InsertDeviceUpstreamOfDevice(secondaryCable, circuit.CircuitTerminator);
+            circuit.InsertDeviceUpstreamOfDevice(rcd, secondaryCable);
+            circuit.InsertDeviceUpstreamOfDevice(new CircuitLoadSwitch(), rcd);
+            circuit.InsertDeviceDownstreamOfDevice(new CircuitTransformer { UnPrimary = 400, UnSecondary = 400, Sn = 100, Er = 1, Ex = 3.873, NeutralEarthed = true }, circuit.PrimaryCable);
+            bool downstream = false;
+
+            Edit(plant, circuit, dialog =>
+            {
+                Ui.Find<Button>(dialog, "btnDesign").PerformClick();
+                Click(dialog, "chkPg9_RcdLocAfterSwitch");
+                downstream = dialog.ActiveCircuit.IsObjectDownstreamOfObject(dialog.ActiveCircuit.SecondaryCable, dialog.ActiveCircuit.RcdInCircuit);
+                Ui.Find<Button>(dialog, "btnCancel").PerformClick();
+                return true;
+            });
+
+            Assert.True(downstream);
+        }
+
         /// <summary>Runs the step on a generator circuit, under a licence with the generator option.</summary>
         private static DialogResult EditGenerator(FebDokPlant plant, FebCircuit circuit, Func<FebCircuitFrm, bool> step)
         {
