@@ -34,5 +34,17 @@ namespace Tests.FebGui
                 Assert.False(edit.ReadOnly);
             }
         }
+
+        [Fact]
+        public void MarkedIntegerField_Unmarked_ShowsItsValueWithoutTheMarker()
+        {
+            using (FebEdit edit = new FebEdit { ValueType = FebEditValueType.IntegerValue })
+            {
+                edit.IntegerValue = 5;
+                edit.MarkField = true;
+                edit.MarkField = false;
+                Assert.Equal("5", edit.Text);
+            }
+        }
     }
 }

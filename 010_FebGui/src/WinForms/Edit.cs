@@ -429,8 +429,14 @@ namespace FebGui.WinForms
                 else
                 {
                     // Setting the property with its own value rebuilds the text, which drops the "
-                    // ***" marker for float and double fields.
+                    // ***" marker for float and double fields; integer and string fields cut it off.
                     MaxNumberOfDesimals = _MaxDesimals;
+                    if (this.Text.EndsWith(" ***"))
+                    {
+                        this.TextChanged -= new System.EventHandler(this.FebEdit_TextChanged);
+                        this.Text = _OldText = this.Text.Substring(0, this.Text.Length - 4);
+                        this.TextChanged += new System.EventHandler(this.FebEdit_TextChanged);
+                    }
                 }
             }
         }
