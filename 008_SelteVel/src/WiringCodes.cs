@@ -51,10 +51,9 @@ namespace SelteVel
             // appended, so an index taken from a zero-load list that pointed at 801B falls off the
             // end.
             var list = ListOfRefInstMethodsEnum(designBasis, anticipatedLoad);
-            // There is no lower-bound check, unlike the parallel-circuit and wiring-code
-            // converters. A negative index goes straight to the list indexer and throws instead of
-            // returning NotRelevant.
-            if (index >= list.Count)
+            // A negative index (ToIndex's "not legal") maps to NotRelevant rather than throwing,
+            // as in the parallel-circuit and wiring-code converters.
+            if (index < 0 || index >= list.Count)
             {
                 return RefInstMethodsEnum.NotRelevant;
             }

@@ -88,6 +88,17 @@ namespace Tests.SelteVel
         }
 
         /// <summary>
+        /// A Swedish method is not legal under NEK 400 (index -1); that index turned back is no method.
+        /// </summary>
+        [Fact]
+        public void MethodNotLegalForTheDesignBasis_IndexTurnedBack_IsNotRelevant()
+        {
+            int index = RefInstMethodsEnum.SE_D2.ToIndex(DesignBasisEnum.NEK400_2018);
+            Assert.Equal(-1, index);
+            Assert.Equal(RefInstMethodsEnum.NotRelevant, index.ToRefInstMethodsEnum(DesignBasisEnum.NEK400_2018));
+        }
+
+        /// <summary>
         /// An old NEK 400 file with method D (old index 5) keeps its code 3, the soil's thermal
         /// resistivity: old code 1 is 1.5 K·m/W.
         /// </summary>
