@@ -108,6 +108,14 @@ namespace System.Data.OleDb
             s = Regex.Replace(s, @"'%'\s*\+\s*", "'%' || ");
             s = Regex.Replace(s, @"\s*\+\s*'%'", " || '%'");
             s = Regex.Replace(s, @"\bBAND\b", "&", Options);
+            // SELECT TOP n: SQLite ends that select (up to its closing parenthesis) with LIMIT n.
+            foreach (Match top in Regex.Matches(s, @"\bSELECT\s+TOP\s+(\d+)\s+", Options | RegexOptions.RightToLeft))
+            {
+                int end = top.Index + top.Length;
+                for (int depth = 0; end < s.Length && (depth > 0 || s[end] != ')'); end++)
+                    depth += s[end] == '(' ? 1 : s[end] == ')' ? -1 : 0;
+                s = s.Substring(0, top.Index) + "SELECT " + s.Substring(top.Index + top.Length, end - top.Index - top.Length) + " LIMIT " + top.Groups[1].Value + s.Substring(end);
+            }
             return new[] { s };
         }
 

@@ -78,6 +78,16 @@ namespace Tests.SolmeRa
         }
 
         [Fact]
+        public void CablesAreFoundOnePageAtATime()
+        {
+            var pfsp = CriteriaBase<FE_Cable>.BeginsWith(FE_Cable.CableId, "pfsp");
+            var byId = new SortCriteria<FE_Cable> { SortEnum = FE_Cable.CableId, SortAscending = true };
+            var all = _torletraReg.Cables.FindAll(pfsp, 0, null, byId).Select(c => c.CableId).ToList();
+
+            Assert.Equal(all.Skip(1).Take(1), _torletraReg.Cables.FindAll(pfsp, 1, 1, byId).Select(c => c.CableId));
+        }
+
+        [Fact]
         public void CableDescriptionsFoundTogetherKeepTheirWebSitesApart()
         {
             var cd = new CableDescription { Manufacturer = "Nexans", TypeDesignation = "PFXP" };

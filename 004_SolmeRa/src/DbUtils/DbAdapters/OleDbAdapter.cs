@@ -602,11 +602,19 @@ namespace SolmeRa.DbUtils.DbAdapters
             }
 
             _critValues = new Dictionary<String, Object>();
+            // Access has no OFFSET: TOP ends the page, and the rows before it (the same query cut to
+            // its first skip rows, with its own criteria values) are left out by their ID.
+            string select = commandString;
+            if (take != null)
+            {
+                commandString = commandString.Insert("SELECT".Length, " TOP " + take);
+            }
             if (criteria != null)
             {
                 commandString = string.Format("{0} WHERE {1}", commandString, GenerateCriteriaString(criteria));
             }
 
+            string orderBy = "";
             if (sortParameter != null)
             {
                 var sortCriteria = new List<string>();
@@ -625,9 +633,17 @@ namespace SolmeRa.DbUtils.DbAdapters
                 }
                 if (sortCriteria.Count > 0)
                 {
-                    commandString = commandString + " ORDER BY " + string.Join(", ", sortCriteria.ToArray());
+                    orderBy = " ORDER BY " + string.Join(", ", sortCriteria.ToArray());
                 }
             }
+            if (skip > 0)
+            {
+                string skipped = "SELECT TOP " + skip + " ID" + select.Substring(select.IndexOf(" FROM "));
+                if (criteria != null)
+                    skipped = string.Format("{0} WHERE {1}", skipped, GenerateCriteriaString(criteria));
+                commandString = string.Format("{0} {1} ID NOT IN ({2}{3})", commandString, criteria != null ? "AND" : "WHERE", skipped, orderBy);
+            }
+            commandString = commandString + orderBy;
             OleDbCommand cmd = new OleDbCommand(commandString, (OleDbConnection)GetNewConnection());
             if (_critValues != null)
             {
