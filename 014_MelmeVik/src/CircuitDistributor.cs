@@ -1102,10 +1102,10 @@ namespace MelmeVik
                                 newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1_L2;
                                 break;
                             case LiveConductorArrangementEnum.L2_N:
-                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
+                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
                                 break;
                             default:
-                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L2_L3;
+                                newCircuitLiveConductorArrangement = LiveConductorArrangementEnum.L1_L3;
                                 break;
                         }
                     }

@@ -1,3 +1,4 @@
+using FebUtil.Entities;
 using MelmeVik;
 using Xunit;
 
@@ -14,6 +15,21 @@ namespace Tests.MelmeVik
             var board = new DistributionBoard { Ik3pMin = 1500, Ik2pMin = 1300, Ik1pMin = 1200, IefMin = 1100 };
 
             Assert.Equal(1100, board.IkMin, 3);
+        }
+
+        /// <summary>
+        /// Under IT a 3-line board's L2-N circuit keeps its line: L2-L3, as a board of its own gets.
+        /// </summary>
+        [Fact]
+        public void EarthingArrangement_SetToIT_GivesL2NCircuitTheL2L3Pair()
+        {
+            var board = new DistributionBoard { LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2_L3_N };
+            var circuit = new FebCircuit { FedFrom = board, LiveConductorArrangement = LiveConductorArrangementEnum.L2_N, FirstConnectedElement = new CircuitFixedLoad { LiveConductorArrangement = LiveConductorArrangementEnum.L2_N } };
+            board.DbCircuits.Add(circuit);
+
+            board.EarthingArrangement = EarthingArrangementEnum.IT;
+
+            Assert.Equal(LiveConductorArrangementEnum.L2_L3, circuit.LiveConductorArrangement);
         }
     }
 }
