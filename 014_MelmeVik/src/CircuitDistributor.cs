@@ -1342,7 +1342,7 @@ namespace MelmeVik
                             }
                             // Recursion into the terminator happens only where its voltage
                             // followed this node, which is the same condition the Un setter uses.
-                            circuit.CircuitTerminator.ResetUn();
+                            circuit.CircuitTerminator?.ResetUn();
                         }
                     }
                 }
@@ -1381,7 +1381,7 @@ namespace MelmeVik
                     {
                         scCpd.OperationalVoltage = _Un;
                     }
-                    circuit.CircuitTerminator.ResetUn();  // Old value is back
+                    circuit.CircuitTerminator?.ResetUn();  // Old value is back
                 }
                 if (circuit.UpsSwitchTransformer != null)  // Bypassswitch is transformed if UnPrimary has a value!
                 {

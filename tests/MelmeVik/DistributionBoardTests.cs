@@ -31,5 +31,20 @@ namespace Tests.MelmeVik
 
             Assert.Equal(LiveConductorArrangementEnum.L2_L3, circuit.LiveConductorArrangement);
         }
+
+        /// <summary>
+        /// Resetting the voltage passes over an outgoing circuit that has no terminator yet.
+        /// </summary>
+        [Fact]
+        public void ResetUn_WithCircuitWithoutTerminator_RestoresTheVoltage()
+        {
+            var board = new DistributionBoard { Un = 230 };
+            board.DbCircuits.Add(new FebCircuit { FedFrom = board });
+            board.Un = 400;
+
+            board.ResetUn();
+
+            Assert.Equal(230, board.Un, 3);
+        }
     }
 }
