@@ -15,7 +15,15 @@ namespace MelmeVik
         #region Construction and death
 
         public override FebObject CopyShallow() => (CircuitTransformer)this.MemberwiseClone();
-        public override FebObject CopyDeep( Boolean onlyOneLevel = true ) => this.CopyShallow();
+        public override FebObject CopyDeep( Boolean onlyOneLevel = true )
+        {
+            // The deep copy gets its own transformer record, so its ratings can change apart
+            // from the original's.
+            CircuitTransformer copy = (CircuitTransformer)this.CopyShallow();
+            copy._Transformer = new UserTransformer();
+            copy._Transformer.Copy( this.Transformer );
+            return copy;
+        }
 
         /// <summary>
         /// Transformer identity fields are copied onto this object's record, which the getter

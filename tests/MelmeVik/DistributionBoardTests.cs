@@ -46,5 +46,19 @@ namespace Tests.MelmeVik
 
             Assert.Equal(230, board.Un, 3);
         }
+
+        /// <summary>
+        /// A deep copy of a transformer has ratings of its own.
+        /// </summary>
+        [Fact]
+        public void TransformerCopyDeep_ChangingTheCopy_LeavesTheOriginal()
+        {
+            var transformer = new CircuitTransformer { Sn = 100 };
+            var copy = (CircuitTransformer)transformer.CopyDeep();
+
+            copy.Sn = 250;
+
+            Assert.Equal(100, transformer.Sn, 3);
+        }
     }
 }
