@@ -14,6 +14,7 @@ namespace MelmeVik
     public class FebGraphicProtectiveDevice : FebGraphicObject
     {
         private GraphicsPath _FebSymbol;
+        private ProtectiveDeviceApplied _FebSymbolDevice;
 
         public int NoOfParallelDevices
         {
@@ -77,10 +78,11 @@ namespace MelmeVik
                     }
                     return _NoSelectedProtectiveDevice;
                 }
-                // The symbol is chosen once and cached. Changing the device class without first
-                // clearing the device keeps the old symbol.
-                if (_FebSymbol == null)
+                // The symbol is cached for the device it was chosen for, and chosen again when
+                // another device is assigned.
+                if (_FebSymbol == null || _FebSymbolDevice != ((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed)
                 {
+                    _FebSymbolDevice = ((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed;
                     if (((CircuitProtectiveDevice)_FebObj).ProtectiveDeviceUsed.BreakerClass == BreakerClassEnum.Contactor)
                     {
                         if (_ContactorSymbol == null)

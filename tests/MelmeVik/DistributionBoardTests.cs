@@ -60,5 +60,20 @@ namespace Tests.MelmeVik
 
             Assert.Equal(100, transformer.Sn, 3);
         }
+
+        /// <summary>
+        /// The diagram symbol follows a device that is replaced by one of another class.
+        /// </summary>
+        [Fact]
+        public void ProtectiveDeviceSymbol_AfterReplacingFuseByMcb_IsTheMcbSymbol()
+        {
+            var device = new CircuitProtectiveDevice { ProtectiveDeviceUsed = new ProtectiveDeviceApplied { BreakerClass = BreakerClassEnum.Fuse, TrippingClass = TrippingClassEnum.Diazed } };
+            var graphic = FebGraphicObject.CreateGraphicObject(device, FebGraphicRepresentation.DistributionBoardDiagram);
+            var fuseSymbol = graphic.FebSymbol;
+
+            device.ProtectiveDeviceUsed = new ProtectiveDeviceApplied { BreakerClass = BreakerClassEnum.MCB, TrippingClass = TrippingClassEnum.MCB };
+
+            Assert.NotSame(fuseSymbol, graphic.FebSymbol);
+        }
     }
 }
