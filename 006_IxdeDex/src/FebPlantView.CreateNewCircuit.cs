@@ -307,6 +307,8 @@ namespace IxdeDex
                 circuit.ProtectedByElectricalSeparation = false;
 
             #region Add circuit to the Distributor
+            // A tap-off appended here is taken away again on cancel.
+            bool btsTapOffAppended = _ActiveDistributor is CircuitBusbarTrunking && btsTapOffCircuitPosition < 0;
             if (_ActiveDistributor is CircuitBusbarTrunking)
             {
                 // Only a negative position appends a tap-off. The new position is the last index,
@@ -623,12 +625,17 @@ namespace IxdeDex
                 // this circuit.
                 _FebPlant.PlantDesignCriteriaData.LastGeneratedIdSequenceNumber = origFebUniqueId;
 
-                // Busbar trunking and converted spare circuits are not removed from the board list
-                // here.
+                // Converted spare circuits and existing tap-offs are not removed from the board list
+                // here. A tap-off appended to busbar trunking is removed with its position.
                 if (!(ActiveDistributor is CircuitBusbarTrunking) && !convertSpareCircuit)
                 {
                     //Rollback the circuit - to be done if ther user cancels from the dialogbox or if the change is not regsitered by UI
                     ActiveDistributor.DbCircuits.Remove(circuit);
+                }
+                else if (btsTapOffAppended)
+                {
+                    ActiveDistributor.DbCircuits.Remove(circuit);
+                    ((CircuitBusbarTrunking)ActiveDistributor).TapOffDistance.RemoveAt(btsTapOffCircuitPosition);
                 }
                 #endregion
                 return false;

@@ -413,6 +413,28 @@ namespace Tests.IxdeDex
         }
 
         [Fact]
+        public void ANewCircuitOnBusbarTrunkingCancelledLeavesItsTapOffsAsTheyWere()
+        {
+            FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out FebCircuit lighting);
+            FebPlantView view = _session.Open(plant);
+            WaitForTheCircuitDialog(view);
+            view.SetActiveDistributor(subBoard);
+            // Busbar trunking on =H1.2, from the Network menu, with its one tap-off (a spare).
+            var boxes = Click(view, "FebPlantMenuNetworkNewCircuitBusbarTrunking", PressOk);
+            var trunking = subBoard.DbCircuits.Select(c => c.CircuitTerminator).OfType<CircuitBusbarTrunking>().Single();
+            view.SetActiveDistributor(trunking);
+            FebCircuit[] tapOffs = trunking.DbCircuits.ToArray();
+            double[] distances = trunking.TapOffDistance.ToArray();
+
+            // A new fixed load on the trunking, its dialog cancelled.
+            boxes.AddRange(Click(view, "FebPlantMenuNetworkNewCircuitFixedLoad", dialog => Find<Button>(dialog, "btnCancel").PerformClick()));
+
+            Assert.Empty(boxes);
+            Assert.Equal(tapOffs, trunking.DbCircuits);
+            Assert.Equal(distances, trunking.TapOffDistance);
+        }
+
+        [Fact]
         public void AGeneratorKeepingItsGeneratedDesignationKeepsItsNumberTaken()
         {
             // Under a licence with the generator option.
