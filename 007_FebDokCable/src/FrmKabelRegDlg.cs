@@ -433,11 +433,17 @@ namespace FebDokCable
         private void btnKabelCalculate_Click(object sender, EventArgs e)
         {
             // Each record is recalculated and saved in turn by moving the binding source, because
-            // CalculateImpedances works on SelCable.
+            // CalculateImpedances works on SelCable. A record that fails validation is not saved:
+            // its message is shown and the run stops there, as for a single cable.
             cableBindingSource.MoveFirst();
             for (int i = 0; i < cableBindingSource.Count + 1; i++)
             {
-                CalculateImpedances();
+                string message = CalculateImpedances();
+                if (message != "")
+                {
+                    FebMessageBox.Show(message);
+                    return;
+                }
                 CableManager.Update(SelCable, false, true);
                 cableBindingSource.MoveNext();
             }

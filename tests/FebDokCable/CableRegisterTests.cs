@@ -138,6 +138,49 @@ namespace Tests.FebDokCable
         }
 
         /// <summary>
+        /// From the Registers menu, the user's own cables, and the impedances calculated for all
+        /// cables in the list: a cable whose screen is wider than the cable itself is refused with
+        /// its message and not saved.
+        /// </summary>
+        [Fact]
+        public void CableRegister_CalculatingAllUserCablesShowsTheMessageOfACableThatFails()
+        {
+            ICable cable = FebDa_tabases.FebTorletraReg.Cables.FindByCableId("TFXP 4x50");
+            cable.CableId = cable.TypeDesignation = "!TFXP 4x50";
+            cable.DefinitionType = DefinitionEnum.SelfDefined;
+            cable.ScreenDiameter = 2 * cable.CableOuterDiameter;
+            FebDa_tabases.FebUserReg.Cables.Insert(cable);
+            DateTime modified = FebDa_tabases.FebUserReg.Cables.FindByCableId("!TFXP 4x50").LastModified;
+            System.Collections.Generic.List<string> boxes = null;
+            DateTime deadline = DateTime.Now.AddSeconds(30);
+            using (Ui.Drive<FrmKabelRegDlg>(dlg =>
+            {
+                // The step ticks on inside the message box's loop: it clicks once.
+                if (boxes != null || DateTime.Now < deadline && !Loaded(dlg))
+                    return false;
+                CheckBox userDefined = Ui.Find<CheckBox>(dlg, "chkUserDefined");
+                if (!userDefined.Checked)
+                {
+                    userDefined.Checked = true;
+                    return false;
+                }
+                if (DateTime.Now < deadline && !ListedCables(dlg).SequenceEqual(new[] { "!TFXP 4x50" }))
+                    return false;
+                using (var answerer = new Tests.VelnoTia.DialogAnswerer { BoxAnswer = DialogResult.OK })
+                {
+                    boxes = answerer.Boxes;
+                    Ui.Find<Button>(dlg, "btnKabelCalculate").PerformClick();
+                }
+                Ui.Find<Button>(dlg, "btnClose").PerformClick();
+                return true;
+            }))
+                new FebCableRegister().CableRegister(RegistryUsageEnum.Febdok, CountryEnum.no, "", false);
+
+            Assert.Equal(new[] { FebText.GetRCString("IDS_KABEL_MSG2") }, boxes);
+            Assert.Equal(modified, FebDa_tabases.FebUserReg.Cables.FindByCableId("!TFXP 4x50").LastModified);
+        }
+
+        /// <summary>
         /// A cable of a circuit is shown on the data and impedance pages; the reactance is the
         /// stored inductance times ω = 2π·50.
         /// </summary>
