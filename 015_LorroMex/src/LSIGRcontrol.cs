@@ -328,6 +328,8 @@ namespace LorroMex
 				rb_SIG_ToleranceTimePlus.Checked = !(TUF.ToleranceTimePM);
 
 				chk_SG_I2t_Included.Checked = TUF.I2Tcurve;
+				grp_SG_PointC.Visible = TUF.I2Tcurve;
+				grp_SG_PointD.Visible = TUF.I2Tcurve;
 				// When the I2t curve is not included, the fields show 0 but Ip3, Ip4, Tp3 and Tp4
 				// in TUF are left as they are.
 				if (TUF.I2Tcurve)

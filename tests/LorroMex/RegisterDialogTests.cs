@@ -208,6 +208,40 @@ namespace Tests.LorroMex
         }
 
         /// <summary>
+        /// A new electronic unit with S and G functions: points c and d of the I2t curve are shown
+        /// only while the shown function includes the curve.
+        /// </summary>
+        [Fact]
+        public void I2tPointsAreShownOnlyWhenTheCurveIsIncluded()
+        {
+            var shown = new List<bool>();
+            Action<Control> click = c => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+            var script = new UiScript<LorroMexRegDlg>(
+                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnNewItem")),
+                (Action<LorroMexRegDlg>)(dlg =>
+                {
+                    ComboBox cls = Ui.Find<ComboBox>(dlg, "cbo8TrippingClass");
+                    cls.SelectedValue = TrippingClassEnum.ElectronicStandard;
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cls, new object[] { EventArgs.Empty });
+                    click(Ui.Find<CheckBox>(dlg, "chk8Sfunction"));
+                    click(Ui.Find<CheckBox>(dlg, "chk8Gfunction"));
+                    Dialogs.Click(dlg, "btnSfunction");
+                    shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointC").Visible);
+                    click(Ui.Find<CheckBox>(dlg, "chk_SG_I2t_Included"));
+                    shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointD").Visible);
+                    Dialogs.Click(dlg, "btnGfunction");
+                    shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointC").Visible);
+                    Dialogs.Click(dlg, "btnCancelItemEditModus");
+                    Dialogs.Click(dlg, "btnClose");
+                }));
+            using (Ui.Drive<global::FebGui.WinForms.FebMinMax>(w => { Dialogs.Click(w, "btnOK"); return false; }))
+            using (script)
+                _register.TrippingUnitRegister();
+            script.Check();
+            Assert.Equal(new[] { false, true, false }, shown);
+        }
+
+        /// <summary>
         /// Saves a picture of the dialog (in the temp folder) for a look.
         /// </summary>
         internal static void Shot(Form form, string file)
