@@ -140,9 +140,8 @@ namespace LorroMex
 						}
 
 						// With a null InDownstream the null-conditional comparison is false, so no
-						// rows are added; TableData must hold at least as many entries as
-						// InDownstream.
-						for (int i = 0; i < pdt.InDownstream?.Count; i++)
+						// rows are added; downstream currents past the end of TableData get no row.
+						for (int i = 0; i < pdt.InDownstream?.Count && i < pdt.TableData.Count; i++)
 						{
 							IpfAll.TableRows.Add(new TableData_VM(i, pdt.TableData[i], pdt.InDownstream[i]));
 						}
@@ -306,7 +305,7 @@ namespace LorroMex
 									pdt.NoRatedInDownstream = 0;
 								}
 
-								for (int i = 0; i < pdt.InDownstream?.Count; i++)
+								for (int i = 0; i < pdt.InDownstream?.Count && i < pdt.TableData.Count; i++)
 								{
 									IpfAll.TableRows.Add(new TableData_VM(i, pdt.TableData[i], pdt.InDownstream[i]));
 								}
@@ -372,10 +371,10 @@ namespace LorroMex
 
 				if (SelPdTable.TableData != null && SelPdTable.InDownstream != null)
 				{
-					// The stored row count is the smaller of the two lists, but the loop runs over
-					// every InDownstream entry and so needs TableData to be at least as long.
+					// The stored row count is the smaller of the two lists, and only that many rows
+					// are shown, so downstream currents without values get no row.
 					SelPdTable.NoRatedInDownstream = (short)Math.Min(SelPdTable.InDownstream.Count, SelPdTable.TableData.Count);
-					for (int i = 0; i < SelPdTable.InDownstream.Count; i++)
+					for (int i = 0; i < SelPdTable.NoRatedInDownstream; i++)
 					{
 						ListOfTableRows.Add(new TableData_VM(i, SelPdTable.TableData[i], SelPdTable.InDownstream[i]));
 					}
@@ -428,16 +427,16 @@ namespace LorroMex
 					// Goes from the bottom row upward, so a negative value takes the already
 					// filled value of the row below. Example: a column -1, -1, 5 becomes 5, 5, 5.
 					// The bottom row has no row below it and stays as it is.
-					for (int row = (SelPdTable.InDownstream?.Count ?? 0) - 1; row >= 0; row--)
+					for (int row = ListOfTableRows.Count - 1; row >= 0; row--)
 					{
 						if (ListOfTableRows[row].Values[col] < 0.0f)
 						{
-							if (row < (SelPdTable.InDownstream?.Count ?? 0) - 1)
+							if (row < ListOfTableRows.Count - 1)
 								ListOfTableRows[row].Values[col] = ListOfTableRows[row + 1].Values[col];
 
 							// Whatever is still negative takes the value of the column to its
 							// left, except in the bottom row and the first column.
-							if (ListOfTableRows[row].Values[col] < 0.0f && col > 0 && row < SelPdTable.InDownstream.Count - 1)
+							if (ListOfTableRows[row].Values[col] < 0.0f && col > 0 && row < ListOfTableRows.Count - 1)
 							{
 								ListOfTableRows[row].Values[col] = ListOfTableRows[row].Values[col - 1];
 							}
@@ -446,7 +445,7 @@ namespace LorroMex
 				}
 				for (int col = 0; col < SelPdTable.InUpstream?.Count; col++)
 				{
-					for (int row = 0; row < SelPdTable.InDownstream?.Count; row++)
+					for (int row = 0; row < ListOfTableRows.Count; row++)
 					{
 
 						// A zero stops the column: every row below it is set to zero as well.
@@ -454,7 +453,7 @@ namespace LorroMex
 						if (ListOfTableRows[row].Values[col] == 0.0f)
 						{
 							// Wenn schon ein nicht zugewiesener Wert, dann alle folgenden Werte auch auf Auslösung davor setzen
-							for (int rowActual = row; rowActual < SelPdTable.InDownstream?.Count; rowActual++)
+							for (int rowActual = row; rowActual < ListOfTableRows.Count; rowActual++)
 								ListOfTableRows[rowActual].Values[col] = 0.0f;
 						}
 					}

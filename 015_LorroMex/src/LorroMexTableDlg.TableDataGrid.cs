@@ -405,9 +405,9 @@ namespace LorroMex
 					// this column is zero. Negative cells and positive cells above the new value
 					// are lowered to it. With a new value of 5 and cells below of 8, -1, 3, 0, 7,
 					// the first two become 5, the 3 stays, and the 7 below the zero is never
-					// reached. The loop bound is lifted with ?. so a null InDownstream compares
-					// false and the loop does not run.
-					for (int i1 = igc_Row; i1 < SelPdTable.InDownstream?.Count; i1++)
+					// reached. The loop runs over the rows shown, which are fewer than the
+					// downstream currents when the table's values are.
+					for (int i1 = igc_Row; i1 < ListOfTableRows.Count; i1++)
 					{
 						// Change this and all successive cells with value lower than zero or higher than the new value, until a cell with zero value
 						if (ListOfTableRows[i1].Values[igc_Col] < 0 || (ListOfTableRows[i1].Values[igc_Col] > igc_Tripp && ListOfTableRows[i1].Values[igc_Col] > 0))

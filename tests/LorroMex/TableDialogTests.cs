@@ -82,6 +82,34 @@ namespace Tests.LorroMex
         }
 
         /// <summary>
+        /// A selectivity table at 230 V with values for the first of its two downstream currents
+        /// only: the page shows the row that has values.
+        /// </summary>
+        [Fact]
+        public void TableWithFewerValueRowsThanDownstreamCurrentsIsShown()
+        {
+            FebDa_tabases.FebTorletraReg.ProtectiveDeviceTables.FullInsertSingle(new ProtectiveDeviceTable
+            {
+                ManufacturerUpstream = "ABB", BreakerTypeUpstream = "S200", UltimateRatedInUpstream = 63, ReleaseTypeUpstream = "C", PerformanceClass1Upstream = "10kA",
+                ManufacturerDownstream = "ABB", BreakerTypeDownstream = "S200", UltimateRatedInDownstream = 63, ReleaseTypeDownstream = "B", PerformanceClass1Downstream = "10kA",
+                VoltageLevel = 230, DiscriminationTable = true, ThermalFactor = 1, ShortTimeFactor = 1, InstantaneousFactor = 1,
+                ShortTimeSetting = -1, ShortTimeTimeSetting = -1, InstantaneousSetting = -1, Originator = "NO",
+                InUpstream = new List<float> { 16 }, InDownstream = new List<float> { 10, 13 }, NoRatedInUpstream = 1, NoRatedInDownstream = 2,
+                TableData = new Dictionary<int, List<float>> { { 0, new List<float> { 0.5f } } },
+            });
+            string values = null;
+            var script = new UiScript<LorroMexTableDlg>((Action<LorroMexTableDlg>)(dlg =>
+            {
+                values = string.Join(";", Ui.Find<DataGridView>(dlg, "dataGridViewTableData").Rows.Cast<DataGridViewRow>().Select(r => ((TableData_VM)r.DataBoundItem).InDownstream + ":" + ((TableData_VM)r.DataBoundItem).Val00));
+                Dialogs.Click(dlg, "btnClose");
+            }));
+            using (script)
+                _register.ShowActualProtectiveDeviceTable(_c16.Guid, _b10.Guid, 230, true);
+            script.Check();
+            Assert.Equal("10:" + 0.5f.ToString("0.0#"), values);
+        }
+
+        /// <summary>
         /// For the circuit's downstream B10 the backup tables are listed and checked against the
         /// fault current; the table that holds is taken, and the upstream device is chosen among
         /// the devices that table allows.
