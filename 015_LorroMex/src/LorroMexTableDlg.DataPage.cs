@@ -394,8 +394,8 @@ namespace LorroMex
 
 		/// <summary>
 		/// Shows the rated-current selection controls only for discrimination tables. The checkbox
-		/// is enabled only in edit or new mode, when there is something to choose from, and when
-		/// the caller passes true.
+		/// is enabled only in edit or new mode, when the table has upstream currents to choose from
+		/// or the box is ticked, and when the caller passes true.
 		/// </summary>
 		private void MakeUseSetInForCheckAvailable(bool enabled = true)
 		{
@@ -413,7 +413,7 @@ namespace LorroMex
 			cboPg2_InUpstream.Visible = SelPdTable.UseSetInWhenChecking;
 			btnPg2_InUpstream.Visible = SelPdTable.UseSetInWhenChecking;
 
-			chkPg2_UseIrForSelectingValue.Enabled = (EditModus || NewModus) && (ListOfNominalInPdt.Count > 0 || (SelPdTable.InUpstream?.Count > 0)) && enabled;
+			chkPg2_UseIrForSelectingValue.Enabled = (EditModus || NewModus) && (SelPdTable.UseSetInWhenChecking || (SelPdTable.InUpstream?.Count > 0)) && enabled;
 			btnPg2_InUpstream.Enabled = (EditModus ||NewModus) && (ListOfNominalInPdt.Count > 0) && enabled;
 		}
 

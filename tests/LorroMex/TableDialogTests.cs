@@ -187,6 +187,41 @@ namespace Tests.LorroMex
         }
 
         /// <summary>
+        /// The per-current box, ticked while editing the selectivity table and then cancelled, is
+        /// not offered on a new table that has no upstream currents yet.
+        /// </summary>
+        [Fact]
+        public void PerCurrentBoxWaitsForTheNewTablesUpstreamCurrents()
+        {
+            bool offered = true;
+            var script = new UiScript<LorroMexTableDlg>(
+                (Func<LorroMexTableDlg, bool>)(dlg => Ui.Find<DataGridView>(dlg, "dataGridView1").Rows.Count > 0 && Ui.Find<Button>(dlg, "btnShowAll").Enabled),
+                (Action<LorroMexTableDlg>)(dlg =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(dlg, "dataGridView1");
+                    int row = grid.Rows.Cast<DataGridViewRow>().First(r => ((ProtectiveDeviceTable_VM)r.DataBoundItem).InternalPdt.DiscriminationTable).Index;
+                    grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Dialogs.Click(dlg, "btnEditItem");
+                }),
+                (Action<LorroMexTableDlg>)(dlg =>
+                {
+                    CheckBox perCurrent = Ui.Find<CheckBox>(dlg, "chkPg2_UseIrForSelectingValue");
+                    Assert.True(perCurrent.Visible && perCurrent.Enabled, "per-current box is not offered");
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(perCurrent, new object[] { EventArgs.Empty });
+                    Dialogs.Click(dlg, "btnCancelItemEditModus");
+                    Dialogs.Click(dlg, "btnNewItem");
+                    offered = perCurrent.Enabled;
+                    Dialogs.Click(dlg, "btnCancelItemEditModus");
+                    Dialogs.Click(dlg, "btnClose");
+                }));
+            using (Dialogs.AnswerMessageBoxes(new List<string>()))
+            using (script)
+                _register.FebBibProtectiveDeviceTables();
+            script.Check();
+            Assert.False(offered);
+        }
+
+        /// <summary>
         /// Export from the Registers menu: the manufacturer's two tables go to an external register
         /// (a catalogue register without tables) once each, with their values.
         /// </summary>
