@@ -182,27 +182,15 @@ namespace Tests.LorroMex
         {
             string page = null;
             bool pointB = true;
-            var script = new UiScript<LorroMexRegDlg>(
-                (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnNewItem")),
-                (Action<LorroMexRegDlg>)(dlg =>
-                {
-                    ComboBox cls = Ui.Find<ComboBox>(dlg, "cbo8TrippingClass");
-                    cls.SelectedValue = TrippingClassEnum.ElectronicStandard;
-                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cls, new object[] { EventArgs.Empty });
-                    CheckBox i = Ui.Find<CheckBox>(dlg, "chk8Ifunction");
-                    Assert.True(i.Visible && i.Enabled, "I function is not offered");
-                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(i, new object[] { EventArgs.Empty });
-                    Dialogs.Click(dlg, "btnIfunction");
-                    page = Ui.Find<Label>(dlg, "lblHead_pg11").Text;
-                    pointB = Ui.Find<GroupBox>(dlg, "grp_S_PointB").Visible;
-                    Dialogs.Click(dlg, "btnCancelItemEditModus");
-                    Dialogs.Click(dlg, "btnClose");
-                }));
-            // Leaving the page's first field, still empty, asks for a value in its bounds: OK takes it.
-            using (Ui.Drive<global::FebGui.WinForms.FebMinMax>(w => { Dialogs.Click(w, "btnOK"); return false; }))
-            using (script)
-                _register.TrippingUnitRegister();
-            script.Check();
+            OnANewElectronicUnit(dlg =>
+            {
+                CheckBox i = Ui.Find<CheckBox>(dlg, "chk8Ifunction");
+                Assert.True(i.Visible && i.Enabled, "I function is not offered");
+                Click(i);
+                Dialogs.Click(dlg, "btnIfunction");
+                page = Ui.Find<Label>(dlg, "lblHead_pg11").Text;
+                pointB = Ui.Find<GroupBox>(dlg, "grp_S_PointB").Visible;
+            });
             Assert.Equal("I function", page);
             Assert.False(pointB);
         }
@@ -215,7 +203,26 @@ namespace Tests.LorroMex
         public void I2tPointsAreShownOnlyWhenTheCurveIsIncluded()
         {
             var shown = new List<bool>();
-            Action<Control> click = c => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+            OnANewElectronicUnit(dlg =>
+            {
+                Click(Ui.Find<CheckBox>(dlg, "chk8Sfunction"));
+                Click(Ui.Find<CheckBox>(dlg, "chk8Gfunction"));
+                Dialogs.Click(dlg, "btnSfunction");
+                shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointC").Visible);
+                Click(Ui.Find<CheckBox>(dlg, "chk_SG_I2t_Included"));
+                shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointD").Visible);
+                Dialogs.Click(dlg, "btnGfunction");
+                shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointC").Visible);
+            });
+            Assert.Equal(new[] { false, true, false }, shown);
+        }
+
+        /// <summary>
+        /// Opens the tripping-unit register, starts a new unit of the electronic class, runs the
+        /// steps on it, then cancels the new unit and closes the register.
+        /// </summary>
+        private void OnANewElectronicUnit(Action<LorroMexRegDlg> steps)
+        {
             var script = new UiScript<LorroMexRegDlg>(
                 (Action<LorroMexRegDlg>)(dlg => Dialogs.Click(dlg, "btnNewItem")),
                 (Action<LorroMexRegDlg>)(dlg =>
@@ -223,23 +230,19 @@ namespace Tests.LorroMex
                     ComboBox cls = Ui.Find<ComboBox>(dlg, "cbo8TrippingClass");
                     cls.SelectedValue = TrippingClassEnum.ElectronicStandard;
                     typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cls, new object[] { EventArgs.Empty });
-                    click(Ui.Find<CheckBox>(dlg, "chk8Sfunction"));
-                    click(Ui.Find<CheckBox>(dlg, "chk8Gfunction"));
-                    Dialogs.Click(dlg, "btnSfunction");
-                    shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointC").Visible);
-                    click(Ui.Find<CheckBox>(dlg, "chk_SG_I2t_Included"));
-                    shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointD").Visible);
-                    Dialogs.Click(dlg, "btnGfunction");
-                    shown.Add(Ui.Find<GroupBox>(dlg, "grp_SG_PointC").Visible);
+                    steps(dlg);
                     Dialogs.Click(dlg, "btnCancelItemEditModus");
                     Dialogs.Click(dlg, "btnClose");
                 }));
+            // Leaving a page's first field, still empty, asks for a value in its bounds: OK takes it.
             using (Ui.Drive<global::FebGui.WinForms.FebMinMax>(w => { Dialogs.Click(w, "btnOK"); return false; }))
             using (script)
                 _register.TrippingUnitRegister();
             script.Check();
-            Assert.Equal(new[] { false, true, false }, shown);
         }
+
+        private static void Click(Control control) =>
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 
         /// <summary>
         /// Saves a picture of the dialog (in the temp folder) for a look.

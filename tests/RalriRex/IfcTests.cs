@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -195,10 +196,7 @@ namespace Tests.RalriRex
         [Fact]
         public void Plant_ExportedToIfcAndImported_HasTheSameBoardsAndCircuits()
         {
-            // The catalogue as the setup step made it, opened as the port code opens it.
-            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
-            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
-            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            OpenCatalogue();
 
             FebDokPlant plant = NewPlant();
             var export = new global::RalriRex.RalriRexExport.RalriRexExport();
@@ -218,11 +216,20 @@ namespace Tests.RalriRex
             Assert.Equal(plant.NetworkDefinition.SystemVoltage, imported.NetworkDefinition.SystemVoltage, 1);
         }
 
-        /// <summary>Writes the plant as the plant view's IFC export does and reads it back as a new plant, as the IFC import does.</summary>
-        private FebDokPlant ExportAndImport(FebDokPlant plant)
+        /// <summary>The catalogue as the setup step made it, opened as the port code opens it.</summary>
+        private void OpenCatalogue()
+        {
+            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
+            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
+            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+        }
+
+        /// <summary>Writes the plant as the plant view's IFC export does (after the given change to its entities, if any) and reads it back as a new plant, as the IFC import does.</summary>
+        private FebDokPlant ExportAndImport(FebDokPlant plant, Action<Dictionary<long, RalriRexBaseObject>> change = null)
         {
             var export = new global::RalriRex.RalriRexExport.RalriRexExport();
             export.CreateIfcObjects(plant, false);
+            change?.Invoke(export.IfcEntities);
             Assert.True(new IfcStepFile { IfcEntities = export.IfcEntities }.WriteStepFile(_file, plant.PlantMetadata.NameAndEdition));
             var stepFile = new IfcStepFile();
             Assert.True(Read(stepFile, _file, out string boxes), boxes);
@@ -235,9 +242,7 @@ namespace Tests.RalriRex
         [Fact]
         public void APlantImportedFromIfc_KeepsLayingBreakerSettingsEarthingAndLoadConductors()
         {
-            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
-            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
-            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            OpenCatalogue();
             FebDokPlant plant = NewPlant();
             // The motor's circuit (its breaker used by no other) goes L1-N.
             FebCircuit motor = plant.StartDistributionBoard.DbCircuits[1];
@@ -266,37 +271,29 @@ namespace Tests.RalriRex
         [Fact]
         public void ACircuitWhoseCableIsGivenAsCoreSegments_IsImportedWithTheLoadAfterIt()
         {
-            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
-            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
-            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            OpenCatalogue();
             FebDokPlant plant = NewPlant();
-            var export = new global::RalriRex.RalriRexExport.RalriRexExport();
-            export.CreateIfcObjects(plant, false);
             // As another program writes it: the first circuit's group lists one core segment for
             // each core of the cable type, where the export lists the cable.
-            var entities = export.IfcEntities;
-            IfcCableSegment cable = entities.Values.OfType<IfcCableSegment>().First(s => (string)s.GlobalId == plant.StartDistributionBoard.DbCircuits[0].PrimaryCable.Guid);
-            IfcTypeObject cableType = entities.Values.OfType<IfcRelDefinesByType>().First(t => t.RelatedObjects.Contains(cable)).RelatingType;
-            var cores = entities.Values.OfType<IfcRelAggregates>().First(a => a.RelatingObject == cableType).RelatedObjects.Select(coreType =>
+            FebDokPlant imported = ExportAndImport(plant, entities =>
             {
-                var core = new IfcCableSegment { GlobalId = FebGuid.CreateIfcGuid(null), Tag = cable.Tag, PredefinedType = IfcCableSegmentTypeEnum.CORESEGMENT };
-                var typed = new IfcRelDefinesByType { GlobalId = FebGuid.CreateIfcGuid(null), RelatingType = (IfcTypeObject)coreType };
-                typed.RelatedObjects.Add(core);
-                return new RalriRexBaseObject[] { core, typed };
-            }).ToList();
-            foreach (RalriRexBaseObject entity in cores.SelectMany(c => c))
-                entities.Add(entity.StepId = entities.Keys.Max() + 1, entity);
-            foreach (IfcRelDefinesByProperties properties in entities.Values.OfType<IfcRelDefinesByProperties>().Where(p => p.RelatedObjects.Contains(cable)))
-                properties.RelatedObjects.AddRange(cores.Select(c => (IfcCableSegment)c[0]));
-            IfcRelAssignsToGroup group = entities.Values.OfType<IfcRelAssignsToGroup>().First(g => g.RelatedObjects.Contains(cable));
-            group.RelatedObjects.InsertRange(group.RelatedObjects.IndexOf(cable), cores.Select(c => (IfcCableSegment)c[0]));
-            group.RelatedObjects.Remove(cable);
-            Assert.True(new IfcStepFile { IfcEntities = entities }.WriteStepFile(_file, plant.PlantMetadata.NameAndEdition));
-            var stepFile = new IfcStepFile();
-            Assert.True(Read(stepFile, _file, out string boxes), boxes);
-            var import = new global::RalriRex.RalriRexImport.RalriRexImport { IfcEntities = stepFile.IfcEntities, DesignBasis = new ProtectiveDeviceDefaultSelectFrm().DesignBasis };
-            var imported = new FebDokPlant();
-            Assert.True(import.RalriRexImportPlant(imported));
+                IfcCableSegment cable = entities.Values.OfType<IfcCableSegment>().First(s => (string)s.GlobalId == plant.StartDistributionBoard.DbCircuits[0].PrimaryCable.Guid);
+                IfcTypeObject cableType = entities.Values.OfType<IfcRelDefinesByType>().First(t => t.RelatedObjects.Contains(cable)).RelatingType;
+                var cores = entities.Values.OfType<IfcRelAggregates>().First(a => a.RelatingObject == cableType).RelatedObjects.Select(coreType =>
+                {
+                    var core = new IfcCableSegment { GlobalId = FebGuid.CreateIfcGuid(null), Tag = cable.Tag, PredefinedType = IfcCableSegmentTypeEnum.CORESEGMENT };
+                    var typed = new IfcRelDefinesByType { GlobalId = FebGuid.CreateIfcGuid(null), RelatingType = (IfcTypeObject)coreType };
+                    typed.RelatedObjects.Add(core);
+                    return new RalriRexBaseObject[] { core, typed };
+                }).ToList();
+                foreach (RalriRexBaseObject entity in cores.SelectMany(c => c))
+                    entities.Add(entity.StepId = entities.Keys.Max() + 1, entity);
+                foreach (IfcRelDefinesByProperties properties in entities.Values.OfType<IfcRelDefinesByProperties>().Where(p => p.RelatedObjects.Contains(cable)))
+                    properties.RelatedObjects.AddRange(cores.Select(c => (IfcCableSegment)c[0]));
+                IfcRelAssignsToGroup group = entities.Values.OfType<IfcRelAssignsToGroup>().First(g => g.RelatedObjects.Contains(cable));
+                group.RelatedObjects.InsertRange(group.RelatedObjects.IndexOf(cable), cores.Select(c => (IfcCableSegment)c[0]));
+                group.RelatedObjects.Remove(cable);
+            });
 
             // The cores make one cable of the circuit's length, and the load after them ends it.
             FebCircuit circuit = imported.StartDistributionBoard.DbCircuits[0];
@@ -336,9 +333,7 @@ namespace Tests.RalriRex
         [Fact]
         public void APlantFedFromAHighVoltageNetwork_IsExportedAndImportedBack()
         {
-            File.Copy((string)FebDokKeys.KeyFebDokLocalMachine.GetValue("TorletraDb"), _catalogue);
-            FebDa_tabases.FebTorletraReg = new TorletraReg(ConnectionStrings.GetAccdbConnectionString(_catalogue), true);
-            FebDa_tabases.ListOfProtectiveDevices = FebDa_tabases.FebTorletraReg.ProtectiveDevices.FullFindAll();
+            OpenCatalogue();
             // The plant the plant-view tests build: a 10 kV network and a transformer feed =H1.
             FebDokPlant plant = PlantViewTests.Plant(out DistributionBoard subBoard, out _);
             // The lists of devices and cables the plant view keeps as circuits are added.
