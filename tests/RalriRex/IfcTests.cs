@@ -302,6 +302,27 @@ namespace Tests.RalriRex
         }
 
         [Fact]
+        public void AnOutletWhoseCircuitHasASubCircuit_IsImportedAsASocketOutletBoxFeedingIt()
+        {
+            OpenCatalogue();
+            FebDokPlant plant = NewPlant();
+            // As another program writes it: the motor's circuit is a sub-circuit of the outlet's.
+            FebDokPlant imported = ExportAndImport(plant, entities =>
+            {
+                var circuits = entities.Values.OfType<IfcDistributionCircuit>().ToList();
+                IfcDistributionCircuit motor = circuits.First(c => (string)c.GlobalId == plant.StartDistributionBoard.DbCircuits[1].Guid);
+                entities.Values.OfType<IfcRelAggregates>().First(a => a.RelatedObjects.Contains(motor)).RelatedObjects.Remove(motor);
+                var sub = new IfcRelAggregates { GlobalId = FebGuid.CreateIfcGuid(null), RelatingObject = circuits.First(c => (string)c.GlobalId == plant.StartDistributionBoard.DbCircuits[2].Guid) };
+                sub.RelatedObjects.Add(motor);
+                entities.Add(sub.StepId = entities.Keys.Max() + 1, sub);
+            });
+
+            var box = Assert.IsType<JunctionBox>(imported.StartDistributionBoard.DbCircuits[1].CircuitTerminator);
+            Assert.Equal(JunctionBoxLoadTypeEnum.SocketOutlet, box.JunctionBoxUsage);
+            Assert.IsType<CircuitMotorLoad>(box.DbCircuits.Single().CircuitTerminator);
+        }
+
+        [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
             // A STEP file without an electrical system, and one whose system groups a cable

@@ -2176,8 +2176,7 @@ namespace RalriRex.RalriRexImport
                         {
                             // When sub-circuits exist and no terminator is set yet, the outlet
                             // becomes a plug-in junction box that distributes to them. Because the
-                            // box then terminates the circuit, the check below skips creating a
-                            // load.
+                            // box then terminates the circuit, no load is created for the outlet.
                             if (RalriRexImportSubCircuitExist(ifcCircuit) && circuit.CircuitTerminator == null)
                             {
                                 currentObject = new JunctionBox();
@@ -2196,20 +2195,22 @@ namespace RalriRex.RalriRexImport
                             }
 
                             // Only one load can terminate each sub circuit
-                            if (circuit.CircuitTerminator != null)
+                            else if (circuit.CircuitTerminator != null)
                                 continue;
+                            else
+                            {
+                                currentObject = new CircuitVariableLoad();
+                                currentObject.DesignBasis = circuit.DesignBasis;
 
-                            currentObject = new CircuitVariableLoad();
-                            currentObject.DesignBasis = circuit.DesignBasis;
+                                ((CircuitTermination)currentObject).SystemReferenceVoltage = sPriVoltage;
+                                ((CircuitTermination)currentObject).Un = 0;
+                                ((CircuitTermination)currentObject).LiveConductorArrangement = circuit.LiveConductorArrangement;
+                                ((CircuitTermination)currentObject).NoOfLineConductors = noOfLiveConductors;
+                                ((CircuitTermination)currentObject).DiversityFactor = diversity;
 
-                            ((CircuitTermination)currentObject).SystemReferenceVoltage = sPriVoltage;
-                            ((CircuitTermination)currentObject).Un = 0;
-                            ((CircuitTermination)currentObject).LiveConductorArrangement = circuit.LiveConductorArrangement;
-                            ((CircuitTermination)currentObject).NoOfLineConductors = noOfLiveConductors;
-                            ((CircuitTermination)currentObject).DiversityFactor = diversity;
-
-                            RalriRexImportCircuitLoad((CircuitTermination)currentObject, (IfcObject)itemObject, isTypedBy);
-                            RalriRexImportCheckUn(circuit, (CircuitTermination)currentObject);
+                                RalriRexImportCircuitLoad((CircuitTermination)currentObject, (IfcObject)itemObject, isTypedBy);
+                                RalriRexImportCheckUn(circuit, (CircuitTermination)currentObject);
+                            }
                         } // if (itemObject is IfcOutlet)
 
                         //  ***** Light, applicance, heater
@@ -2240,25 +2241,27 @@ namespace RalriRex.RalriRexImport
 
                             // Only one load can terminate each sub circuit
 
-                            if (circuit.CircuitTerminator != null)
+                            else if (circuit.CircuitTerminator != null)
                                 continue;
-
-                            currentObject = new CircuitFixedLoad();
-
-                            if (itemObject is IfcLightFixture)
-                                ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.Luminaire;
                             else
-                                ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.FixedLoad;
+                            {
+                                currentObject = new CircuitFixedLoad();
 
-                            currentObject.DesignBasis = circuit.DesignBasis;
-                            ((CircuitTermination)currentObject).SystemReferenceVoltage = sPriVoltage;
-                            ((CircuitTermination)currentObject).Un = 0;
-                            ((CircuitTermination)currentObject).LiveConductorArrangement = circuit.LiveConductorArrangement;
-                            ((CircuitTermination)currentObject).NoOfLineConductors = noOfLiveConductors;
-                            ((CircuitTermination)currentObject).DiversityFactor = diversity;
+                                if (itemObject is IfcLightFixture)
+                                    ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.Luminaire;
+                                else
+                                    ((CircuitFixedLoad)currentObject).FixedLoadType = FixedLoadTypeEnum.FixedLoad;
 
-                            RalriRexImportCircuitLoad((CircuitTermination)currentObject, (IfcObject)itemObject, isTypedBy);
-                            RalriRexImportCheckUn(circuit, (CircuitTermination)currentObject);
+                                currentObject.DesignBasis = circuit.DesignBasis;
+                                ((CircuitTermination)currentObject).SystemReferenceVoltage = sPriVoltage;
+                                ((CircuitTermination)currentObject).Un = 0;
+                                ((CircuitTermination)currentObject).LiveConductorArrangement = circuit.LiveConductorArrangement;
+                                ((CircuitTermination)currentObject).NoOfLineConductors = noOfLiveConductors;
+                                ((CircuitTermination)currentObject).DiversityFactor = diversity;
+
+                                RalriRexImportCircuitLoad((CircuitTermination)currentObject, (IfcObject)itemObject, isTypedBy);
+                                RalriRexImportCheckUn(circuit, (CircuitTermination)currentObject);
+                            }
                         } // if (itemObject is "IfcLightFixture, IfcElectricAppliance, IfcSpaceHeater")
 
                         //  ***** Motor
