@@ -323,6 +323,27 @@ namespace Tests.RalriRex
         }
 
         [Fact]
+        public void ABoardNotMarkedMainAndAlsoInAZone_IsImportedFromItsSystem()
+        {
+            OpenCatalogue();
+            FebDokPlant plant = NewPlant();
+            // As another program writes it: the start board is not the main one, and its first
+            // group is a zone, its second the electrical system.
+            FebDokPlant imported = ExportAndImport(plant, entities =>
+            {
+                entities.Values.OfType<IfcPropertySingleValue>().First(p => (string)p.Name == "IsMain").NominalValue = new IfcBoolean(false);
+                IfcRelAssignsToGroup first = entities.Values.OfType<IfcRelAssignsToGroup>().First(g => g.RelatedObjects.OfType<IfcElectricDistributionBoard>().Any());
+                var inSystem = new IfcRelAssignsToGroup { GlobalId = FebGuid.CreateIfcGuid(null), RelatingGroup = first.RelatingGroup, RelatedObjects = first.RelatedObjects.ToList() };
+                var zone = new IfcZone { GlobalId = FebGuid.CreateIfcGuid(null), Name = "Zone" };
+                first.RelatingGroup = zone;
+                foreach (RalriRexBaseObject entity in new RalriRexBaseObject[] { zone, inSystem })
+                    entities.Add(entity.StepId = entities.Keys.Max() + 1, entity);
+            });
+
+            Assert.Equal(Describe(plant), Describe(imported));
+        }
+
+        [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
             // A STEP file without an electrical system, and one whose system groups a cable

@@ -150,6 +150,9 @@ namespace RalriRex.RalriRexImport
                 {
                     foreach (IfcRelAssigns itemHasAssignment in electricDistributionBoard.HasAssignments.FindAll(item => item.GetType().Name == "IfcRelAssignsToGroup"))
                     {
+                        if (!(((IfcRelAssignsToGroup)itemHasAssignment).RelatingGroup is IfcDistributionSystem))
+                            continue;
+
                         var distributionSystem = (IfcDistributionSystem)((IfcRelAssignsToGroup)itemHasAssignment).RelatingGroup;
 
                         bool circuitExist = false;
