@@ -150,6 +150,22 @@ namespace Tests.RalriRex
             Assert.Contains("Error in ENTITY reference at [2:", boxes);
         }
 
+        [Fact]
+        public void AnEntityOfATypeTheLibraryDoesNotModel_IsLeftOut()
+        {
+            File.WriteAllLines(_file, new[]
+            {
+                "ISO-10303-21;", "HEADER;", "FILE_SCHEMA(('IFC2X3'));", "ENDSEC;", "DATA;",
+                "#1=IFCORGANIZATION($,'Installer',$,$,$);",
+                "#2=IFCELECTRICALELEMENT('0hnTbbzq95XOUVNS3Qu$Ta',$,'Element',$,$,$,$,$);",
+                "ENDSEC;", "END-ISO-10303-21;"
+            });
+
+            var read = new IfcStepFile();
+            Assert.True(Read(read, _file, out string boxes), boxes);
+            Assert.Equal(new long[] { 1 }, read.IfcEntities.Keys);
+        }
+
         /// <summary>
         /// A new plant as the program makes one, with three circuits from its start board, each
         /// with a protective device and a cable of the catalogue, and a load.

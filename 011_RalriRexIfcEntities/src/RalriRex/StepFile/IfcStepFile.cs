@@ -201,10 +201,10 @@ namespace RalriRex.StepFile
 
             febMsg.SetCurrentMessage("Entity: " + EntityName + "   StepId: " + stepId.ToString());
 
-            // The match ignores case. First() throws when no type has this name, so the null check
-            // below never sees an unknown name; the exception reaches the catch in ReadStepFile.
+            // The match ignores case. A name that no type has gives null, and the entity is left
+            // out.
             Type IfcType = RalriRexRoot.TypeDict
-                .Where(item => item.Value.Name.ToUpper() == EntityName.ToUpper()).First().Value;
+                .Where(item => item.Value.Name.ToUpper() == EntityName.ToUpper()).FirstOrDefault().Value;
             if (IfcType == null) { return null; }
 
             try
