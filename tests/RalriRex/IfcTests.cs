@@ -360,6 +360,21 @@ namespace Tests.RalriRex
         }
 
         [Fact]
+        public void ATransformerType_IsReadWithItsApparentPower()
+        {
+            // The transformer type as the export writes it: the apparent power in W.
+            var type = new IfcTransformerType { PredefinedType = IfcTransformerTypeEnum.VOLTAGE };
+            var pset = new IfcPropertySet { Name = "Pset_TransformerTypeCommon" };
+            pset.HasProperties.Add(new IfcPropertySingleValue { Name = "PrimaryApparentPower", NominalValue = new IfcPowerMeasure(630000) });
+            type.HasPropertySets.Add(pset);
+            var transformer = new CircuitTransformer();
+
+            new global::RalriRex.RalriRexImport.RalriRexImport().RalriRexImportCircuitTransformer(transformer, new IfcTransformer(), type);
+
+            Assert.Equal(630, transformer.Sn);
+        }
+
+        [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
             // A STEP file without an electrical system, and one whose system groups a cable

@@ -2784,11 +2784,11 @@ namespace RalriRex.RalriRexImport
                                     // For example, 630000 from the file gives Sn = 630. If both
                                     // the primary and secondary power are present, whichever
                                     // property is listed later overwrites Sn.
-                                    circuitObject.Sn = (double)((IfcElectricVoltageMeasure)((IfcPropertySingleValue)propertyItem).NominalValue) / 1000;
+                                    circuitObject.Sn = (double)((IfcPowerMeasure)((IfcPropertySingleValue)propertyItem).NominalValue) / 1000;
                                     break;
 
                                 case "SecondaryApparentPower":
-                                    circuitObject.Sn = (double)((IfcElectricVoltageMeasure)((IfcPropertySingleValue)propertyItem).NominalValue) / 1000;
+                                    circuitObject.Sn = (double)((IfcPowerMeasure)((IfcPropertySingleValue)propertyItem).NominalValue) / 1000;
                                     break;
 
                                 case "ShortCircuitVoltage":
