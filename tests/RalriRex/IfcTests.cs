@@ -375,6 +375,21 @@ namespace Tests.RalriRex
         }
 
         [Fact]
+        public void ABusbarConductorOfAluminium_IsReadAsAluminium()
+        {
+            // A busbar's conductor segment as another program writes it: its material named in full.
+            var conductor = new IfcCableSegmentType { PredefinedType = IfcCableSegmentTypeEnum.CONDUCTORSEGMENT };
+            var pset = new IfcPropertySet { Name = "Pset_CableSegmentTypeConductorSegment" };
+            pset.HasProperties.Add(new IfcPropertyEnumeratedValue { Name = "Function", EnumerationValues = { new IfcText("LINE") } });
+            pset.HasProperties.Add(new IfcPropertyEnumeratedValue { Name = "Material", EnumerationValues = { new IfcText("ALUMINIUM") } });
+            conductor.HasPropertySets.Add(pset);
+            var busbar = new BusbarTrunking();
+
+            Assert.Equal("LINE", new global::RalriRex.RalriRexImport.RalriRexImport().RalriRexImportBusbarTrunkingConductor(conductor, busbar));
+            Assert.Equal(ConductorMaterialEnum.AL, busbar.ConductorMaterial);
+        }
+
+        [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
             // A STEP file without an electrical system, and one whose system groups a cable

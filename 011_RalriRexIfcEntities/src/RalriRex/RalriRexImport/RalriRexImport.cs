@@ -832,12 +832,9 @@ namespace RalriRex.RalriRexImport
 
                                         if (string.IsNullOrWhiteSpace(material)) continue;
 
-                                        // The enumerated material is classified by its second
-                                        // character rather than its first. For example, "CA..."
-                                        // counts as aluminium.
-                                        if (((string)material)[1] == 'A')
+                                        if (material.StartsWith("A"))
                                             materialType = ConductorMaterialEnum.AL;
-                                        else if (((string)material)[1] == 'C')
+                                        else if (material.StartsWith("C"))
                                             materialType = ConductorMaterialEnum.CU;
                                         else
                                             materialType = ConductorMaterialEnum.Unspecified;
