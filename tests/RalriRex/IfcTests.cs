@@ -390,6 +390,25 @@ namespace Tests.RalriRex
         }
 
         [Fact]
+        public void ACableTypeWithoutElementType_TakesItsDesignationFromItsName()
+        {
+            OpenCatalogue();
+            // As another program writes it: a cable type of no catalogue, with no element type,
+            // named in the +J form, with and without the count of cores.
+            foreach (string[] names in new[] { new[] { "PFSP 3X2,5+J", "PFSP 3G2,5" }, new[] { "PFSP+J", "PFSP" } })
+            {
+                FebDokPlant imported = ExportAndImport(NewPlant(), entities =>
+                {
+                    IfcCableSegmentType type = entities.Values.OfType<IfcCableSegmentType>().First(t => t.PredefinedType == IfcCableSegmentTypeEnum.CABLESEGMENT);
+                    type.GlobalId = FebGuid.CreateIfcGuid(null);
+                    type.Name = names[0];
+                    type.ElementType = null;
+                });
+                Assert.Equal(names[1], ((CableApplied)imported.StartDistributionBoard.DbCircuits[0].PrimaryCable.CableBts).CableUsed.TypeDesignation);
+            }
+        }
+
+        [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
             // A STEP file without an electrical system, and one whose system groups a cable

@@ -903,8 +903,8 @@ namespace RalriRex.RalriRexImport
                 if (string.IsNullOrWhiteSpace(cableType.TypeDesignation))
                 {
                     // When there is no element type, the designation is derived from the cable id
-                    // by removing the first "+J" found past position 0. For example, "ABC 3X2,5+J"
-                    // loses the "+J" at its position.
+                    // by removing the first "+J" found past position 0 and writing the last X
+                    // before it as G. For example, "ABC 3X2,5+J" gives "ABC 3G2,5".
                     string name = cableType.CableId.ToUpper();
                     int findLocation = name.IndexOf("+J");
 
@@ -913,10 +913,13 @@ namespace RalriRex.RalriRexImport
                         cableType.TypeDesignation = cableType.CableId.Remove(findLocation, 2);
                         name = cableType.TypeDesignation.Substring(0, findLocation).ToUpper();
                         findLocation = name.LastIndexOf('X');
-                        cableType.TypeDesignation.ReplaceAt(findLocation, 'G');
-                        var number = Convert.ToInt32(cableType.TypeDesignation.Substring((findLocation - 1), 1));
-                        name = number.ToString();
-                        cableType.TypeDesignation.ReplaceAt(findLocation - 1, name[0]);
+                        if (findLocation > 0)
+                        {
+                            cableType.TypeDesignation = cableType.TypeDesignation.ReplaceAt(findLocation, 'G');
+                            var number = Convert.ToInt32(cableType.TypeDesignation.Substring((findLocation - 1), 1));
+                            name = number.ToString();
+                            cableType.TypeDesignation = cableType.TypeDesignation.ReplaceAt(findLocation - 1, name[0]);
+                        }
                     }
                 }
 
