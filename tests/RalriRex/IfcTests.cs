@@ -409,6 +409,27 @@ namespace Tests.RalriRex
         }
 
         [Fact]
+        public void ASecondBreakerTypeWithoutArticleNumberOrRatings_IsNotTakenForTheFirst()
+        {
+            OpenCatalogue();
+            // As another program writes it: no pole counts, the first breaker type with its
+            // article number, the second under a GlobalId of no catalogue and without rated current.
+            FebDokPlant imported = ExportAndImport(NewPlant(), entities =>
+            {
+                List<IfcProtectiveDeviceType> types = entities.Values.OfType<IfcProtectiveDeviceType>().ToList();
+                var article = new IfcPropertySingleValue { Name = "ArticleNumber", NominalValue = new IfcIdentifier("1614010") };
+                entities.Add(article.StepId = entities.Keys.Max() + 1, article);
+                types[0].HasPropertySets.OfType<IfcPropertySet>().First(p => (string)p.Name == "Pset_ManufacturerTypeInformation").HasProperties.Add(article);
+                types[1].GlobalId = FebGuid.CreateIfcGuid(null);
+                foreach (IfcPropertySet pset in types.SelectMany(t => t.HasPropertySets).OfType<IfcPropertySet>())
+                    pset.HasProperties.RemoveAll(p => (string)p.Name == "NumberOfPoles" || (string)p.Name == "RatedCurrent" && types[1].HasPropertySets.Contains(pset));
+            });
+
+            // Nothing left of the second finds a device of the catalogue: its circuit gets none, not the first type's.
+            Assert.Null(imported.StartDistributionBoard.DbCircuits[1].ShortCircuitCircuitProtectiveDevice.ProtectiveDeviceUsed);
+        }
+
+        [Fact]
         public void AFileThatIsNotIfc_IsRefused()
         {
             // A STEP file without an electrical system, and one whose system groups a cable

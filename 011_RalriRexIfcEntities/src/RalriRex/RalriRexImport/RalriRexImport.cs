@@ -2937,8 +2937,7 @@ namespace RalriRex.RalriRexImport
         /// </summary>
         public bool RalriRexImportProtectiveDevice(FebDokPlant plant)
         {
-            // These values are declared outside the loop, so a type missing a property keeps the
-            // value from the previous type.
+            // These values are declared outside the loop and set back at the start of each type.
             string ArticleNumber = "";
             string BreakerUnitType = "";
             string Manufacturer = "";
@@ -2958,6 +2957,11 @@ namespace RalriRex.RalriRexImport
                                 ((IfcProtectiveDeviceType)item).PredefinedType == IfcProtectiveDeviceTypeEnum.RESIDUALCURRENTCIRCUITBREAKER ||
                                 ((IfcProtectiveDeviceType)item).PredefinedType == IfcProtectiveDeviceTypeEnum.USERDEFINED)))
             {
+                ArticleNumber = BreakerUnitType = Manufacturer = PerformanceClass = TrippingUnitType = "";
+                noOfPoles = 0;
+                NominalIn = UltimateRatedIn = 0;
+                BreakerClass = BreakerClassEnum.MCCB;
+
                 foreach (IfcPropertySetDefinition itemPropertySet in typeObject.HasPropertySets)
                 {
                     if (itemPropertySet.GetType().Name != "IfcPropertySet")
