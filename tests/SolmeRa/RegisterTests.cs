@@ -171,6 +171,16 @@ namespace Tests.SolmeRa
         }
 
         [Fact]
+        public void ProtectiveDevicesAreFoundByTheirReleaseFlag()
+        {
+            var device = _torletraReg.ProtectiveDevices.FindFirst(ArtNo1p: "1614010");
+            device.ReleasedForPublication = true;
+            _torletraReg.ProtectiveDevices.Update(device);
+
+            Assert.Equal(new[] { "1614010" }, _torletraReg.ProtectiveDevices.FindAll(ReleasedForPublication: true).Select(d => d.ArtNo1p));
+        }
+
+        [Fact]
         public void ACertificateSavedAgainWithoutTestInstrumentsKeepsTheOtherCertificatesInstrument()
         {
             int instrumentId = _userReg.CertificateTestInstruments.Insert(new BS7671CertificateTestInstrument { Name = "Megger MFT1741", SerialNumber = "101" });
