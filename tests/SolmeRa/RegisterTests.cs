@@ -124,6 +124,16 @@ namespace Tests.SolmeRa
         }
 
         [Fact]
+        public void ARenamedColumnIsThereOnlyUnderItsNewName()
+        {
+            _userReg.CustomQueries.RenameColumn("Address", "PostalCodeName", "PostalTown");
+
+            var columns = _userReg.CustomQueries.GetColumnNames("Address").ToList();
+            Assert.Contains("PostalTown", columns);
+            Assert.DoesNotContain("PostalCodeName", columns);
+        }
+
+        [Fact]
         public void CompactAndRepairKeepsTheRegister()
         {
             _userReg.Addresses.Insert(new Address { Name = "Kept AS" });

@@ -218,12 +218,13 @@ namespace SolmeRa.DbUtils.DbAdapters
         {
             string tmpTableName = "tmptmptable";
             List<IDbCommand> commands = new List<IDbCommand>();
-            // The temporary copy holds every old column plus the renamed one. Both columns are
-            // therefore still present once the copy is moved back.
+            // The temporary copy holds every old column plus the renamed one; the old column is
+            // dropped from it, so only the renamed one is present once the copy is moved back.
             commands.Add(new OleDbCommand(string.Format("SELECT *, [{0}] AS [{1}] INTO {2} FROM {3}", oldColumnName, newColumnName, tmpTableName, tableName)));
-            // The statements must run in this order: copy out, drop the original, copy back, drop
-            // the temporary table. They share the fixed name tmptmptable, so only one rename can
-            // run at a time.
+            commands.AddRange(GetDropColumnCommands(tmpTableName, oldColumnName));
+            // The statements must run in this order: copy out, drop the old column from the copy,
+            // drop the original, copy back, drop the temporary table. They share the fixed name
+            // tmptmptable, so only one rename can run at a time.
             commands.Add(new OleDbCommand(string.Format("DROP TABLE {0}", tableName)));
             commands.Add(new OleDbCommand(string.Format("SELECT * INTO {0} FROM {1}", tableName, tmpTableName)));
             commands.Add(new OleDbCommand(string.Format("DROP TABLE {0}", tmpTableName)));
