@@ -502,6 +502,7 @@ namespace IxdeDex
             string name;
             int signInteger;
             FebDokIdentifiers.SplitCircuitId(circuit.ReferenceDesignation, out sign, out name, out signInteger);
+            circuit.FedFrom = distributor;
 
             string signDbCircuit;
             string nameDbCircuit;
@@ -538,10 +539,7 @@ namespace IxdeDex
                     }
                 }
             }
-            // FedFrom is set only on this append path. The early returns above insert the circuit
-            // without touching FedFrom.
             distributor.DbCircuits.Add(circuit);
-            circuit.FedFrom = distributor;
         }
     }
 }
