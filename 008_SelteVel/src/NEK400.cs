@@ -364,7 +364,7 @@ namespace SelteVel
         private static readonly double[] m_rTableD1PvcAl3 = new double[] { 50, 64, 77, 91, 112, 132, 150, 169, 190, 218, 247, 0, 0 };
         private static readonly double[] m_rTableD1PexCu2 = new double[] { 0, 0, 0, 0, 0, 26, 33, 43, 53, 71, 91, 116, 139, 164, 203, 239, 271, 306, 343, 395, 446, 0, 0, 0 };
         private static readonly double[] m_rTableD1PexCu3 = new double[] { 0, 0, 0, 0, 0, 21, 28, 36, 44, 58, 75, 96, 115, 135, 167, 197, 223, 251, 281, 324, 365, 0, 0, 0 };
-        private static readonly double[] m_rTableD1PexAl2 = new double[] { 71, 90, 108, 128, 158, 186, 211, 238, 267, 307, 246, 0, 0 };
+        private static readonly double[] m_rTableD1PexAl2 = new double[] { 71, 90, 108, 128, 158, 186, 211, 238, 267, 307, 346, 0, 0 };
         private static readonly double[] m_rTableD1PexAl3 = new double[] { 59, 75, 90, 106, 130, 154, 174, 197, 220, 253, 286, 0, 0 };
 
         /// <summary>

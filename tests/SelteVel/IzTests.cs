@@ -70,6 +70,20 @@ namespace Tests.SelteVel
             Assert.Equal(35.0 / 44.0, IzObjectStatic.GetIzForCrossSectionalArea(4) / IzObjectStatic.GetIzForCrossSectionalArea(6), 2);
         }
 
+        /// <summary>
+        /// IEC 60364-5-52 method D1, XLPE, aluminium, two loaded conductors: 240 mm² carries 307 A
+        /// and 300 mm² 346 A.
+        /// </summary>
+        [Fact]
+        public void Nek400_D1XlpeAluminiumTwoLoadedConductors_300mm2CarriesMoreThan240mm2()
+        {
+            var circuit = new CircuitLayingConfiguration { DesignBasis = DesignBasisEnum.NEK400_2018, WiringCode1 = RefInstMethodsEnum.D1 };
+            var cable = new CableLayingConfiguration { InsulationMaterial = InsulationMaterialEnum.XLPE, ConductorMaterial = ConductorMaterialEnum.AL };
+            var load = new LoadLayingConfiguration { NumberOfLiveConductors = 2, MaxCableLoading = 1.0 };
+            IzObjectStatic.FindIz(circuit, cable, load, new ProtectiveDeviceLayingConfiguration());
+            Assert.Equal(346.0 / 307.0, IzObjectStatic.GetIzForCrossSectionalArea(300) / IzObjectStatic.GetIzForCrossSectionalArea(240), 3);
+        }
+
         [Fact]
         public void DesignBasisWithoutTables_IsRefused()
         {
