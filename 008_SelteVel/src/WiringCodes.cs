@@ -3089,9 +3089,8 @@ namespace SelteVel
                         minimumCsa = lineConductorCsa.Value / 2.0 - 0.1;
                     }
                     // The loop runs over every member of the enum, so the Swedish depth codes and
-                    // NotRelevant are tested too. ToValue gives 999999.9 for all of them, which is
-                    // above any threshold, so they are always included. Their place in the result
-                    // follows their declared enum order.
+                    // NotRelevant are tested too. ToValue gives -1.0 for all of them, which is at
+                    // or below any threshold, so they are never included.
                     foreach (WiringCode8Enum code in Enum.GetValues(typeof(WiringCode8Enum)))
                     {
                         if (code.ToValue() > minimumCsa)
@@ -3127,8 +3126,8 @@ namespace SelteVel
                 if (list.Count > 0)
                 {
                     // The first entry is used, which is the first qualifying member in declared
-                    // enum order. That is the smallest allowed cross-section only if the enum
-                    // declares sizes in ascending order before the other members.
+                    // enum order. That is the smallest allowed cross-section, as the enum
+                    // declares the sizes in ascending order.
                     return list[0];
                 }
             }
@@ -3299,9 +3298,9 @@ namespace SelteVel
                     return 630.0;
                 default:
                     // Any other member, including NotRelevant and the Swedish depths, gives a
-                    // sentinel well above any real size. That means it always passes the minimum
+                    // sentinel at or below every threshold. That means it never passes the minimum
                     // filter.
-                    return 999999.9;
+                    return -1.0;
             }
         }
 

@@ -84,6 +84,18 @@ namespace Tests.SelteVel
             Assert.Equal(346.0 / 307.0, IzObjectStatic.GetIzForCrossSectionalArea(300) / IzObjectStatic.GetIzForCrossSectionalArea(240), 3);
         }
 
+        /// <summary>
+        /// A British method offers protective conductor sizes only, from the smallest allowed
+        /// one: 95 mm² line conductors allow 50 mm² and up.
+        /// </summary>
+        [Fact]
+        public void BritishMethod_OffersOnlySizesFromTheSmallestAllowed()
+        {
+            var sizes = WiringCodes.ListOfWiringCode8Enums(RefInstMethodsEnum.BS_C, WiringCode7Enum.BS_Armour_ExternalPEOnly, 95);
+            Assert.Equal(WiringCode8Enum.BS_Csa_50, sizes[0]);
+            Assert.Equal(WiringCode8Enum.BS_Csa_50, RefInstMethodsEnum.BS_C.DefaultWiringCode8(WiringCode7Enum.BS_Armour_ExternalPEOnly, 95));
+        }
+
         [Fact]
         public void DesignBasisWithoutTables_IsRefused()
         {
