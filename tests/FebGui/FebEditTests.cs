@@ -36,6 +36,16 @@ namespace Tests.FebGui
         }
 
         [Fact]
+        public void ValueWithMultiplierAndNoDecimals_IsShownScaled()
+        {
+            using (FebEdit edit = new FebEdit { ValueType = FebEditValueType.DoubleValue, Multiplier = 10, MaxNumberOfDesimals = 0 })
+            {
+                edit.DoubleValue = 2.5;
+                Assert.Equal("25", edit.Text);
+            }
+        }
+
+        [Fact]
         public void MarkedIntegerField_Unmarked_ShowsItsValueWithoutTheMarker()
         {
             using (FebEdit edit = new FebEdit { ValueType = FebEditValueType.IntegerValue })

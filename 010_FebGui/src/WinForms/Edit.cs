@@ -265,7 +265,7 @@ namespace FebGui.WinForms
                     }
 
                     if (_MaxDesimals == 0)
-                        this.Text = (Math.Floor((double)_FloatValue) * (float)_Multiplier).ToString(_MaxDesimals);
+                        this.Text = Math.Floor((double)(_FloatValue * (float)_Multiplier)).ToString(_MaxDesimals);
                     else
                         this.Text = ((float)(_FloatValue* (float)_Multiplier)).ToString(_MaxDesimals);
 
@@ -308,7 +308,7 @@ namespace FebGui.WinForms
                     }
 
                     if (_MaxDesimals == 0)
-                        this.Text = (Math.Floor(_DoubleValue)* _Multiplier).ToString(_MaxDesimals);
+                        this.Text = Math.Floor(_DoubleValue * _Multiplier).ToString(_MaxDesimals);
                     else
                         this.Text = ((_DoubleValue*_Multiplier)).ToString(_MaxDesimals);
                     _OldText = this.Text;
