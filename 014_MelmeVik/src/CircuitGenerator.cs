@@ -29,11 +29,15 @@ namespace MelmeVik
         }
 
         /// <summary>
-        /// A shallow clone, so the copy shares the same Generator object and connected board.
+        /// The copy gets a Generator object of its own, so its ratings can change apart from the
+        /// original's; the connected board is shared.
         /// </summary>
         public override FebObject CopyDeep(bool onlyOneLevel = true)
         {
-            return CopyShallow();
+            CircuitGenerator copy = (CircuitGenerator)CopyShallow();
+            copy._Generator = new UserGenerator();
+            copy._Generator.Copy(this.Generator);
+            return copy;
         }
 
         public override void CopyData(FebObject from)

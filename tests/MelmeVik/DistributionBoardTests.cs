@@ -62,6 +62,20 @@ namespace Tests.MelmeVik
         }
 
         /// <summary>
+        /// A deep copy of a generator has ratings of its own.
+        /// </summary>
+        [Fact]
+        public void GeneratorCopyDeep_ChangingTheCopy_LeavesTheOriginal()
+        {
+            var generator = new CircuitGenerator { Sn = 100 };
+            var copy = (CircuitGenerator)generator.CopyDeep();
+
+            copy.Sn = 250;
+
+            Assert.Equal(100, generator.Sn, 3);
+        }
+
+        /// <summary>
         /// The diagram symbol follows a device that is replaced by one of another class.
         /// </summary>
         [Fact]
