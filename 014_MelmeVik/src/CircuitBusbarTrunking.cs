@@ -184,7 +184,7 @@ namespace MelmeVik
         public double Length 
         {
            get { return _Length; }
-           set { _Length = Math.Max(_LengthToLeft, value); }
+           set { _Length = Math.Max(LengthToLeft, value); }
         }
 
         public double LengthToLeft

@@ -76,6 +76,21 @@ namespace Tests.MelmeVik
         }
 
         /// <summary>
+        /// An end-fed busbar trunking can be shortened below a left length it had before.
+        /// </summary>
+        [Fact]
+        public void BusbarTrunkingLength_AfterSwitchingToEndFeeding_IsNotHeldAtTheOldLeftLength()
+        {
+            var trunking = new CircuitBusbarTrunking { Length = 10, EndPointFeeding = false };
+            trunking.LengthToLeft = 5;
+            trunking.EndPointFeeding = true;
+
+            trunking.Length = 3;
+
+            Assert.Equal(3, trunking.Length, 3);
+        }
+
+        /// <summary>
         /// The diagram symbol follows a device that is replaced by one of another class.
         /// </summary>
         [Fact]
