@@ -1433,8 +1433,10 @@ namespace MelmeVik
                 return;
             }
 
-            // ZLxPE changes take effect here only for arrangements with a neutral.
-            if (FebUtil.Entities.LiveConductorArrangement.IsWithN(LiveConductorArrangement) == true)
+            // ZLxPE changes take effect here only for the earthing arrangements that carry PE data.
+            if (SystemEarthingArrangement == EarthingArrangementEnum.TT ||
+                SystemEarthingArrangement == EarthingArrangementEnum.TN_C_S ||
+                SystemEarthingArrangement == EarthingArrangementEnum.TN_S)
             {
                 Complex MaxImp = new Complex(_RLxPEMax, _XLxPEMax);
                 if (MaxImp.Magnitude > 0.0)
@@ -1469,6 +1471,8 @@ namespace MelmeVik
                 }
                 // Ij1pMin
                 Ij1pMin = Math.Min(_Ij1pMin, _Ij1pMax);
+                // Zloop
+                UpdateOnZloopMax();
             }
         }
 

@@ -91,6 +91,20 @@ namespace Tests.MelmeVik
         }
 
         /// <summary>
+        /// In TN-S a two-line network's Lx-PE impedance gives its earth fault loop.
+        /// </summary>
+        [Fact]
+        public void RLxPEMax_OfTwoLineNetworkInTNS_GivesTheLoopImpedance()
+        {
+            var network = new LowVoltageNetwork { SystemEarthingArrangement = EarthingArrangementEnum.TN_S, LiveConductorArrangement = LiveConductorArrangementEnum.L1_L2 };
+
+            network.RLxPEMax = 60;
+            network.XLxPEMax = 80;
+
+            Assert.Equal(100, network.ZloopMax, 3);
+        }
+
+        /// <summary>
         /// The diagram symbol follows a device that is replaced by one of another class.
         /// </summary>
         [Fact]
