@@ -32,6 +32,13 @@ namespace Tests.SolreRen
             Inspection + "<DistributionBoard><ReferenceDesignation>DB1</ReferenceDesignation><Location>Plant room</Location>" +
             "<ProspectiveFaultCurrent>.</ProspectiveFaultCurrent>" + circuit + "</DistributionBoard></BS7671Certificate>";
 
+        /// <summary>The numbers of a certificate (but its line-to-line voltage) that its section formats.</summary>
+        private const string Numbers = "NominalFrequency ProspectiveFaultCurrent ExternalLoopImpedance SupplyProtectiveDeviceNominalCurrent " +
+            "EarthingConductorCSA EquipotentialBondingConductorCSA MainSwitchRatedCurrent MainSwitchRatedVoltage MainSwitchFuseRatingSetting " +
+            "MainSwitchRatedTrippingCurrentRCD MainSwitchTrippingTimeRCD";
+
+        private static string Unset(string names) => string.Concat(names.Split(' ').Select(n => "<" + n + ">-1</" + n + ">"));
+
         private static (string pdf, System.Collections.Generic.List<string> boxes) Print(params string[] certificates) => Print(70, certificates);
 
         private static (string pdf, System.Collections.Generic.List<string> boxes) Print(int document, params string[] certificates)
@@ -79,6 +86,16 @@ namespace Tests.SolreRen
             Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
             // Per certificate one arrangement box, its AC box and one earthing box; no other box is ticked by this data.
             Assert.Equal(6, Regex.Matches(pdf, @"\[x\]").Count);
+        }
+
+        [Fact]
+        public void CertificateOfDocument77WithoutNeutralPrintsItsLineToLineVoltage()
+        {
+            var (pdf, boxes) = Print(77, Certificate("J1", "2", "4", "", Unset(Numbers) +
+                "<NominalVoltageLineLine>398</NominalVoltageLineLine><NominalVoltageLineNeutral>.</NominalVoltageLineNeutral>"));
+
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            Assert.Contains("398", pdf);
         }
     }
 }

@@ -164,9 +164,12 @@ namespace SolreRen.Rpt_RenteviaNew
             
             // This test is the reverse of the others: text is written only when the line-to-line
             // value is present. Both voltages print rounded to whole volts, for example 400 and
-            // 230 give "400 / 230". The line-to-neutral value is parsed without its own "." or
-            // "-1" check, so it must be a number whenever line-to-line is.
-            if (((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false).ToString() != "." && ((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false).ToString() != "-1")
+            // 230 give "400 / 230". A line-to-neutral value of "." or "-1" (a supply without
+            // neutral) prints the line-to-line value alone, for example "400".
+            if (((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false).ToString() != "." && ((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false).ToString() != "-1"
+                && (((XMLDataSource)this.DataSource).Field("NominalVoltageLineNeutral", false).ToString() == "." || ((XMLDataSource)this.DataSource).Field("NominalVoltageLineNeutral", false).ToString() == "-1"))
+                 { this.txtNomVoltage.Text = string.Format("{0:#0}", Convert.ToDouble(((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false), System.Globalization.CultureInfo.InvariantCulture)); }
+            else if (((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false).ToString() != "." && ((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false).ToString() != "-1")
                  { this.txtNomVoltage.Text = string.Format("{0:#0} / {1:#0}"
                                                               , Convert.ToDouble(((XMLDataSource)this.DataSource).Field("NominalVoltageLineLine", false), System.Globalization.CultureInfo.InvariantCulture)
                                                               , Convert.ToDouble(((XMLDataSource)this.DataSource).Field("NominalVoltageLineNeutral", false), System.Globalization.CultureInfo.InvariantCulture)); }
