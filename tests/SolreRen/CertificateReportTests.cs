@@ -97,5 +97,27 @@ namespace Tests.SolreRen
             Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
             Assert.Contains("398", pdf);
         }
+
+        [Fact]
+        public void UnsignedCertificateOfDocument77ShowsNoSignatureOfTheCertificateBefore()
+        {
+            string signature;
+            using (var image = new System.Drawing.Bitmap(2, 2))
+            using (var stream = new System.IO.MemoryStream())
+            {
+                image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                signature = System.Convert.ToBase64String(stream.ToArray());
+            }
+            string values = Unset(Numbers + " NominalVoltageLineLine");
+            string file = PrintDocumentTests.Document(77, Certificate("J1", "0", "1", "", values + "<Constructor><ContactPersonSignature>" + signature + "</ContactPersonSignature></Constructor>") +
+                Certificate("J2", "0", "1", "", values + "<Constructor><ContactPersonSignature></ContactPersonSignature></Constructor>"));
+            // The certificate section as the document's master runs it, one certificate after the other.
+            var section = new global::SolreRen.Rpt_RenteviaNew.Rpt_RenteviaNew1 { DataSource = new GrapeCity.ActiveReports.Data.XMLDataSource(file, "//BS7671Certificate") };
+            section.Run();
+
+            var picture = (GrapeCity.ActiveReports.SectionReportModel.Picture)section.GetType()
+                .GetField("picConstructor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(section);
+            Assert.Null(picture.Image);
+        }
     }
 }

@@ -304,13 +304,18 @@ namespace SolreRen.Rpt_RenteviaNew
             try
             {
                 // Each signature is in its own try, so one image that fails to decode still lets
-                // the other signatures load. An empty value leaves the picture box unchanged.
+                // the other signatures load. An empty value clears the picture box, so a signature
+                // from an earlier record is not printed on this one.
                 string bilderUS = ((XMLDataSource)this.DataSource).Field("Constructor/ContactPersonSignature", false).ToString();
                 if (String.IsNullOrEmpty(bilderUS) == false)
                 {
                     // The constructor's signature is decoded from the string stored with the
                     // record.
                     this.picConstructor.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
+                }
+                else
+                {
+                    this.picConstructor.Image = null;
                 }
             }
             catch (Exception ex)
@@ -326,6 +331,10 @@ namespace SolreRen.Rpt_RenteviaNew
                 {
                     this.picDesigner1.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
                 }
+                else
+                {
+                    this.picDesigner1.Image = null;
+                }
             }
             catch (Exception ex)
             {
@@ -333,11 +342,16 @@ namespace SolreRen.Rpt_RenteviaNew
             }
             try
             {
-                // This reads the designer 2 signature; an empty string skips the decoder.
+                // This reads the designer 2 signature; an empty string skips the decoder and clears
+                // the picture.
                 string bilderUS = ((XMLDataSource)this.DataSource).Field("Designer2/ContactPersonSignature", false).ToString();
                 if (String.IsNullOrEmpty(bilderUS) == false)
                 {
                     this.picDesigner2.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
+                }
+                else
+                {
+                    this.picDesigner2.Image = null;
                 }
             }
             catch (Exception ex)
@@ -352,6 +366,10 @@ namespace SolreRen.Rpt_RenteviaNew
                 if (String.IsNullOrEmpty(bilderUS) == false)
                 {
                     this.picInspector.Image = FebUtil.Operations.BitmapService.GetImageForBitmapString(bilderUS);
+                }
+                else
+                {
+                    this.picInspector.Image = null;
                 }
             }
             catch (Exception ex)
