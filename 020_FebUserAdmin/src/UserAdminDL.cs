@@ -394,6 +394,7 @@ namespace FebUserAdmin
       }
       catch (OdbcException ex)
       {
+        throw;
       }
     }
 
