@@ -283,19 +283,21 @@ namespace FebDefinition
            cFactorList.Add(enumType , false);
          }
 
-         // A "_Fault_Min" value and its base value share a case, so either one offers the same set
-         // of choices. The current value is always inside its own set, so SelectedValue below can
-         // find it.
+         // The values of a group share its case, so each one offers the same set of choices (a value
+         // that other groups offer too has the case of its own group). The current value is always
+         // inside its own set, so SelectedValue below can find it.
          switch (PlantDesignCriteriaData.CfactorsUsage)
          {
              case CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P:
              case CfactorsEnum.IEC60909_2001_2016_6P:
+             case CfactorsEnum.IEC60909_2001_Corr_2016_6P:
                  cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_2001_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_2001_Corr_2016_6P] = true;
                  break;
              case CfactorsEnum.IEC60909_1988_2016_6P:
              case CfactorsEnum.IEC60909_2001_2001_Corr_2016_10P:
+             case CfactorsEnum.IEC60909_2001_Corr_2016_10P:
                  cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_2001_Corr_2016_10P] = true;
@@ -303,6 +305,7 @@ namespace FebDefinition
                  break;
              case CfactorsEnum.IEC60909_1988_2001_Corr_2016_6P:
              case CfactorsEnum.IEC60909_1988_2001_2016_6P:
+             case CfactorsEnum.IEC60909_1988_2001_2001_Corr_2016_6P:
                  cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2001_Corr_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2001_2001_Corr_2016_6P] = true;
@@ -310,6 +313,7 @@ namespace FebDefinition
                  break;
              case CfactorsEnum.IEC60909_2001_2016_10P:
              case CfactorsEnum.IEC60909_1988_2001_Corr_2016_10P:
+             case CfactorsEnum.IEC60909_1988_2001_2001_Corr_2016_10P:
                  cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2016_6P] = true;
                  cFactorList[CfactorsEnum.IEC60909_2001_2016_10P] = true;
@@ -318,18 +322,21 @@ namespace FebDefinition
                  break;
              case CfactorsEnum.IEC60909_2001:
              case CfactorsEnum.IEC60909_1988:
+             case CfactorsEnum.IEC60909_1988_2001:
                  cFactorList[CfactorsEnum.IEC60909_2001] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2001] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988] = true;
                  break;
              case CfactorsEnum.IEC60909_1988_2001_2016_10P:
              case CfactorsEnum.IEC60909_2001_Corr:
+             case CfactorsEnum.IEC60909_1988_2016_10P:
                  cFactorList[CfactorsEnum.IEC60909_1988_2001_2016_10P] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2016_10P] = true;
                  cFactorList[CfactorsEnum.IEC60909_2001_Corr] = true;
                  break;
              case CfactorsEnum.IEC60909_2001_2001_Corr:
              case CfactorsEnum.IEC60909_1988_2001_Corr:
+             case CfactorsEnum.IEC60909_1988_2001_2001_Corr:
                  cFactorList[CfactorsEnum.IEC60909_2001_2001_Corr] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2001_2001_Corr] = true;
                  cFactorList[CfactorsEnum.IEC60909_1988_2001_Corr] = true;

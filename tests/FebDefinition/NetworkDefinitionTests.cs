@@ -119,6 +119,30 @@ namespace Tests.FebDefinition
         }
 
         /// <summary>
+        /// A plant's c-factor setting that the list offers as the third choice of its group (with
+        /// IEC 60909 1988 and 2001) is the one the list shows when the dialog opens again.
+        /// </summary>
+        [Fact]
+        public void Cfactor_ThirdChoiceOfItsGroupIsShownAgain()
+        {
+            FebDokPlant plant = NewPlant();
+            plant.PlantDesignCriteriaData.CfactorsUsage = CfactorsEnum.IEC60909_1988_2001;
+            object shown = null;
+            using (FebNetworkDefFrm dlg = NetworkDefinitionDialog(plant))
+            using (Ui.Drive<FebNetworkDefFrm>(form =>
+            {
+                shown = Ui.Find<ComboBox>(form, "cboPg1_ModifyCfactor").SelectedValue;
+                form.Close();
+                return true;
+            }))
+            {
+                dlg.ShowDialog();
+            }
+
+            Assert.Equal(CfactorsEnum.IEC60909_1988_2001, shown);
+        }
+
+        /// <summary>
         /// A supply with no provision date keeps none after its page is shown: the date picker is
         /// only set to today for display.
         /// </summary>
