@@ -105,8 +105,8 @@ namespace FebUpdate
           foreach (Process pc in Process.GetProcessesByName("Febdok"))
           {
             pc.CloseMainWindow();
-            pc.WaitForExit();
-            localOK = pc.HasExited;
+            pc.WaitForExit(10000);
+            localOK &= pc.HasExited;
           }
           if (!localOK)
           {

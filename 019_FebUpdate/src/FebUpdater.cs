@@ -127,8 +127,8 @@ namespace FebUpdate
                 foreach (var fprocess in System.Diagnostics.Process.GetProcessesByName("Febdok"))
                 {
                     fprocess.CloseMainWindow();
-                    fprocess.WaitForExit();
-                    bExited = fprocess.HasExited;
+                    fprocess.WaitForExit(10000);
+                    bExited &= fprocess.HasExited;
                 }
                 if (bExited == true)
                 {
