@@ -195,7 +195,7 @@ namespace FebUpdate
         /// </summary>
         /// <param name="update"></param>
         /// <param name="adminMessage"></param>
-        public async void RunScheduledUpdate(Update update, IAdminMessage adminMessage)
+        public async Task RunScheduledUpdate(Update update, IAdminMessage adminMessage)
         {
             // throws InvalidOperationException if adminMessage.StartTime is null
             if (!adminMessage.StartTime.HasValue)

@@ -1,13 +1,16 @@
 using System;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using FebUpdate;
 using FebUtil.DbInterface;
+using FebUtil.Entities;
 using FebUtil.Operations;
 using Microsoft.Win32;
 using SolmeRa;
 using SolmeRa.DbUtils.Helpers;
 using Tests.VelnoTia;
+using VelnoTia.NlsLogic.LsModels;
 using Xunit;
 
 namespace Tests.FebUpdate
@@ -67,6 +70,15 @@ namespace Tests.FebUpdate
 
             Assert.Single(boxes);
             Assert.Contains("UpdateInfo for licence ''", _server.Log);
+        }
+
+        /// <summary>
+        /// A scheduled update whose message has no start time hands its error to the caller.
+        /// </summary>
+        [Fact]
+        public async Task AScheduledUpdateWithoutStartTimeFailsToItsCaller()
+        {
+            await Assert.ThrowsAsync<ArgumentOutOfRangeException>(() => new FebUpdater().RunScheduledUpdate(new Update(), new AdminMessage()));
         }
 
         public void Dispose()
