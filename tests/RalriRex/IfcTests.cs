@@ -108,9 +108,13 @@ namespace Tests.RalriRex
             add(isMain);
             var voltage = new IfcPropertySingleValue { Name = "Voltage", NominalValue = new IfcElectricVoltageMeasure(230.5) };
             add(voltage);
+            // As the export writes a transformer's short-circuit voltage.
+            var scVoltage = new IfcPropertySingleValue { Name = "ShortCircuitVoltage", NominalValue = new IfcComplexNumber(new System.Numerics.Complex(1.5, 4)) };
+            add(scVoltage);
             var pset = new IfcPropertySet { GlobalId = FebGuid.CreateIfcGuid(null), Name = "Pset_ElectricDistributionBoardOccurrence" };
             pset.HasProperties.Add(isMain);
             pset.HasProperties.Add(voltage);
+            pset.HasProperties.Add(scVoltage);
             add(pset);
             var relation = new IfcRelDefinesByProperties { GlobalId = FebGuid.CreateIfcGuid(null), RelatingPropertyDefinition = pset };
             relation.RelatedObjects.Add(board);
@@ -127,11 +131,12 @@ namespace Tests.RalriRex
             var readBoard = (IfcElectricDistributionBoard)read.IfcEntities[2];
             Assert.Equal((string)board.GlobalId, (string)readBoard.GlobalId);
             Assert.Equal(IfcElectricDistributionBoardTypeEnum.DISTRIBUTIONBOARD, readBoard.PredefinedType);
-            var readPset = (IfcPropertySet)read.IfcEntities[5];
+            var readPset = (IfcPropertySet)read.IfcEntities[6];
             Assert.True((bool)(IfcBoolean)((IfcPropertySingleValue)readPset.HasProperties[0]).NominalValue);
             Assert.Equal(230.5, (double)(IfcElectricVoltageMeasure)((IfcPropertySingleValue)readPset.HasProperties[1]).NominalValue);
+            Assert.Equal(new System.Numerics.Complex(1.5, 4), (System.Numerics.Complex)(IfcComplexNumber)((IfcPropertySingleValue)readPset.HasProperties[2]).NominalValue);
             // The inverse set through the relation's SELECT attribute finds the relation.
-            Assert.Same(read.IfcEntities[6], readPset.DefinesOccurrence.Single());
+            Assert.Same(read.IfcEntities[7], readPset.DefinesOccurrence.Single());
         }
 
         [Fact]

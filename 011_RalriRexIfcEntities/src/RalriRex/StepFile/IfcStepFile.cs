@@ -591,11 +591,14 @@ namespace RalriRex.StepFile
                         newTypedInstance.LogicalValue = GetNullableBoolItem(stepId, itemNo, ref stepRepresentation);
                         break;
                     case RalriRexDefinedTypeDataTypeEnum.Complex:
-                        // The real part is read first and then the imaginary part; both are
-                        // consumed from the same text in that order.
+                        // The value is a list of two REALs, as the writer gives it: "(1, 3)". The
+                        // real part is read first and then the imaginary part; both are consumed
+                        // from the same text in that order, between the list's parentheses.
+                        stepRepresentation = stepRepresentation.Remove(0, 1).Trim();
                         newTypedInstance.ComplexValue = new Complex(
                             GetDoubleItem(stepId, itemNo, ref stepRepresentation),
                             GetDoubleItem(stepId, itemNo, ref stepRepresentation));
+                        RemoveSeparator(ref stepRepresentation, true);
                         break;
                     default:
                         throw new IfcStepFileException("Error in TYPE data", stepId, itemNo);
